@@ -1,0 +1,180 @@
+namespace HostDllCharTypeInfo
+{
+    using TokenizerFreeBufferNull;
+    using SelmeTix.PardortaRexvokeCollectFromClientContext;
+
+    internal partial class BitArrayEnumeratorSimpleHeaders
+    {
+        public double NoZoneResolveMethod;
+
+        public double RepeatFileIOPermissionAttribute;
+
+        public TokenizerFreeBufferNull.CyanLocalDataStore FUNCFLAGFREQUESTEDITSpinWait;
+
+        public int LastIndexOftdescAlias;
+
+        public double MarshalNativeToManagedGREGORIANXLITENGLISH;
+
+        public double GetRegisteredWellKnownClientTypesModeIncompleteEscape;
+
+        public int opAdditionTRACEPROVIDERINSTANCEINFO;
+
+        public double DefaultBindergetIsGlobalTypeDefToken;
+
+        public double DoubleQuoteCategoryMembershipDataEntry;
+
+        public double IDisposableToIClosableAdapterDynamicTypeInfo;
+
+        /// <summary>
+        /// Matrix3d is a struct, so this field starts as all zeros, not identity. Set it before
+        /// using it as a transform.
+        /// </summary>
+        public ZwSoft.ZwCAD.Geometry.Matrix3d ProviderNameCLRIReferenceArrayImpl;
+
+        public double BootstrapConextCryptAcquireContextFlags;
+
+        public double ListSeparatorgetPMDesignator;
+
+        /// <summary>
+        /// This single-entry table holds a method taking an object and returning nothing. It must
+        /// be cast back to that exact type before calling.
+        /// </summary>
+        private static nint[] RequestOptionalDictionaryKeyEnumerator;
+
+        /// <summary>
+        /// Runs once before the type is first used, so the table is ready for any caller.
+        /// </summary>
+        static BitArrayEnumeratorSimpleHeaders()
+        {
+            getCatchTypeJULIAN();
+        }
+
+        private static unsafe void getCatchTypeJULIAN()
+        {
+            RequestOptionalDictionaryKeyEnumerator = new nint[]
+            {
+                (nint)(delegate*<object, void>)&ApplicationDataFormKCDisallowUnassigned,
+            };
+        }
+    }
+
+    internal partial class CompareUrlsLocalActivator
+    {
+        public int GetLocalValueWaitOrTimerCallback;
+        public bool UCOMIReflectSoapOption;
+        /// <summary>
+        /// Array fields start null, not empty, so check them before reading Length.
+        /// </summary>
+        public double[] AccountSchemaAdminsSidgetAbbreviatedMonthGenitiveNames;
+        public double[] GetServerContextSinkSecurityObjectToXmlString;
+        public double[] TargetSitegetInheritanceFlags;
+        public double[] SymLanguageVendorEnumInstallerDeploymentProperties;
+        public int TokenAuditPolicygetHashValue;
+        public double AddClaimgetThrowExceptionIfDisposedCancellationTokenSource;
+        public int NotContentIndexedSegment;
+
+        private static nint[] ReadOnlyDictionaryHelpersdwCookie;
+
+        static CompareUrlsLocalActivator()
+        {
+            CMSASSEMBLYDEPLOYMENTFLAGCREATEDESKTOPSHORTCUTManaged();
+        }
+
+        private static unsafe void CMSASSEMBLYDEPLOYMENTFLAGCREATEDESKTOPSHORTCUTManaged()
+        {
+            ReadOnlyDictionaryHelpersdwCookie = new nint[]
+            {
+                (nint)(delegate*<object, void>)&SuspendRequestedbody,
+            };
+        }
+    }
+
+    internal partial class setCreationTimeVARFLAGFNONBROWSABLE
+    {
+        /// <summary>
+        /// Null until assigned. The factory below supplies an empty list.
+        /// </summary>
+        public System.Collections.Generic.List<BitArrayEnumeratorSimpleHeaders> LeaveLimitExceeded;
+
+        public bool SoapTypeTokenDefaultDacl;
+
+        public TokenizerFreeBufferNull.CyanLocalDataStore MuiResourceIdLookupMapCountArgumentOutOfRangeNeedNonNegNum;
+
+        public TokenizerFreeBufferNull.CyanLocalDataStore GetAddMethodgetEnforceLegacyJapaneseDateParsing;
+
+        public CompareUrlsLocalActivator FinalizationHelperMissingSatelliteAssemblyException;
+
+        public bool TTTMkrefany;
+
+        /// <summary>
+        /// As a struct this starts at (0, 0, 0), the same value the factory below returns.
+        /// </summary>
+        public ZwSoft.ZwCAD.Geometry.Point3d PardortaRexvokeGetFieldOffset;
+
+        public double OperationsNullable;
+
+        public string EventHandlerStringBuilderUnicode;
+
+        /// <summary>
+        /// Null until assigned. The factory below supplies an empty list.
+        /// </summary>
+        public System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> getInvalidCultureNameAceEnumerator;
+
+        public ZwSoft.ZwCAD.Geometry.Point3d ForegroundIntensityNotifyEventCallback;
+
+        public POLICYSETDEFAULTQUOTALIMITSGetObjectData GetEraNameForm;
+
+        public int[] getIsSynchronizedSetHandled;
+
+        public TokenizerFreeBufferNull.CyanLocalDataStore ISTOREENUMASSEMBLIESFLAGSGetKeyList;
+
+        private static nint[] GetMachineStoreForDomainLength;
+
+        static setCreationTimeVARFLAGFNONBROWSABLE()
+        {
+            GetFullPathgetExceptionObject();
+        }
+
+        private static TokenizerFreeBufferNull.CyanLocalDataStore getEvidenceObjectgetIV()
+        {
+            return TokenizerFreeBufferNull.CyanLocalDataStore.WorldXY;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d KeyStoreStreamWrapper()
+        {
+            return ZwSoft.ZwCAD.Geometry.Point3d.Origin;
+        }
+
+        private static System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> getURILUNARETOKOR()
+        {
+            return new System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>();
+        }
+
+        private static System.Collections.Generic.List<BitArrayEnumeratorSimpleHeaders> SelectgetCanSeek()
+        {
+            return new System.Collections.Generic.List<BitArrayEnumeratorSimpleHeaders>();
+        }
+
+        private static CompareUrlsLocalActivator FileObjectBatch()
+        {
+            // The new instance has null arrays, zero ints and false flags until its fields are
+            // set.
+            return new CompareUrlsLocalActivator();
+        }
+
+        private static unsafe void GetFullPathgetExceptionObject()
+        {
+            // Callers read entries by position, so this order must match theirs. Each entry must
+            // be cast back to its listed delegate* type.
+            GetMachineStoreForDomainLength = new nint[]
+            {
+                (nint)(delegate*<TokenizerFreeBufferNull.CyanLocalDataStore>)&getEvidenceObjectgetIV,
+                (nint)(delegate*<ZwSoft.ZwCAD.Geometry.Point3d>)&KeyStoreStreamWrapper,
+                (nint)(delegate*<System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>>)&getURILUNARETOKOR,
+                (nint)(delegate*<System.Collections.Generic.List<BitArrayEnumeratorSimpleHeaders>>)&SelectgetCanSeek,
+                (nint)(delegate*<CompareUrlsLocalActivator>)&FileObjectBatch,
+                (nint)(delegate*<object, void>)&DSASignatureDeformatterSpecialConstraintMask,
+            };
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using ZwSoft.ZwCAD.DatabaseServices;
+
+namespace HostDllCharTypeInfo;
+
+using System.Security.Policy;
+using System.Windows.Forms;
+
+/// <summary>
+/// Static fields shared by the whole process. Each one is null until something assigns it.
+/// </summary>
+internal static class BufferHeightAnalytic
+{
+    public static SetSymCustomAttributeReplicator RSAOAEPKeyExchangeFormatterRegistryHive;
+    public static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> DataMisalignedExceptiongetWantsToListen;
+    public static setCreationTimeVARFLAGFNONBROWSABLE rootsetDisallowCodeDownload;
+}

@@ -1,0 +1,269 @@
+using System;
+using System.Collections.Generic;
+using ZwSoft.ZwCAD.Runtime;
+using ZwSoft.ZwCAD.ApplicationServices;
+using ZwSoft.ZwCAD.EditorInput;
+using ZwSoft.ZwCAD.Windows;
+
+namespace HostDllCharTypeInfo
+{
+    /// <summary>
+    /// Static table of host calls. Each entry is a raw function pointer, and callers pick one by
+    /// its position, so the index of each entry is its contract.
+    /// </summary>
+    internal static class HostCallTable
+    {
+        private static bool primaryFlag;
+        private static bool secondaryFlag;
+        /// <summary>
+        /// Holds three entries in this order: read the primary flag, build an Idle handler, then
+        /// attach it.
+        /// </summary>
+        private static nint[] idleTable;
+        private static nint[] documentTable;
+
+        private static bool GetPrimaryFlag()
+        {
+            return primaryFlag;
+        }
+        private static EventHandler CreateIdleHandler(object target, nint method)
+        {
+            // Builds the delegate from a target and a raw method pointer. The target is null when
+            // the method is static. The pointer must match the EventHandler signature, or the call
+            // through the delegate is undefined.
+            return (EventHandler)Activator.CreateInstance(typeof(EventHandler), target, method);
+        }
+        private static void AttachIdleHandler(EventHandler handler)
+        {
+            // Idle fires again and again while the host is idle. The handler keeps running until
+            // it is removed through the detach entry in documentTable.
+            ZwSoft.ZwCAD.ApplicationServices.Core.Application.Idle += handler;
+        }
+        /// <summary>
+        /// Runs once before the first use of any static member. Both tables are filled before any
+        /// caller can index into them.
+        /// </summary>
+        static HostCallTable()
+        {
+            BuildDocumentTable();
+            BuildIdleTable();
+        }
+        private static unsafe void BuildIdleTable()
+        {
+            idleTable = [(nint) (delegate*<bool>)(&GetPrimaryFlag), (nint) (delegate*<object, nint, EventHandler>)(&CreateIdleHandler), (nint) (delegate*<EventHandler, void>)(&AttachIdleHandler)];
+        }
+        private static bool GetSecondaryFlag()
+        {
+            return secondaryFlag;
+        }
+        private static EventHandler CreateDetachHandler(object target, nint method)
+        {
+            return (EventHandler)Activator.CreateInstance(typeof(EventHandler), target, method);
+        }
+        private static void DetachIdleHandler(EventHandler handler)
+        {
+            ZwSoft.ZwCAD.ApplicationServices.Core.Application.Idle -= handler;
+        }
+        private static DocumentCollection GetDocumentManager()
+        {
+            return ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager;
+        }
+        /// <summary>
+        /// MdiActiveDocument is null when no drawing is open, and GetEditor would then throw on it.
+        /// </summary>
+        private static Document GetActiveDocument(DocumentCollection documents)
+        {
+            return documents.MdiActiveDocument;
+        }
+        /// <summary>
+        /// The parameters are typed DisposableWrapper, so the == operator of that type is the one
+        /// applied.
+        /// </summary>
+        private static bool AreSameObject(DisposableWrapper first, DisposableWrapper second)
+        {
+            return first == second;
+        }
+        private static Editor GetEditor(Document document)
+        {
+            return document.Editor;
+        }
+        private static SetSymCustomAttributeReplicator GetCurrentSettings()
+        {
+            return BufferHeightAnalytic.RSAOAEPKeyExchangeFormatterRegistryHive;
+        }
+        private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> GetCurrentItems()
+        {
+            return BufferHeightAnalytic.DataMisalignedExceptiongetWantsToListen;
+        }
+        private static void RunCommand(Editor editor, SetSymCustomAttributeReplicator settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        {
+            SelmeTix.BpCommands.HomeReflectionOnlyGetAssemblies(editor, settings, items);
+        }
+        /// <summary>
+        /// Forwards to the same method as RunCommand. It still fills its own slot, which keeps the
+        /// later indexes fixed.
+        /// </summary>
+        private static void RunCommandAlternate(Editor editor, SetSymCustomAttributeReplicator settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        {
+            SelmeTix.BpCommands.HomeReflectionOnlyGetAssemblies(editor, settings, items);
+        }
+        private static unsafe void BuildDocumentTable()
+        {
+            // The order of these entries is the contract. Inserting, removing or reordering one
+            // shifts every index after it.
+            documentTable = [(nint) (delegate*<bool>)(&GetSecondaryFlag), (nint) (delegate*<object, nint, EventHandler>)(&CreateDetachHandler), (nint) (delegate*<EventHandler, void>)(&DetachIdleHandler), (nint) (delegate*<DocumentCollection>)(&GetDocumentManager), (nint) (delegate*<DocumentCollection, Document>)(&GetActiveDocument), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<Document, Editor>)(&GetEditor), (nint) (delegate*<SetSymCustomAttributeReplicator>)(&GetCurrentSettings), (nint) (delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&GetCurrentItems), (nint) (delegate*<Editor, SetSymCustomAttributeReplicator, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunCommand), (nint) (delegate*<Editor, SetSymCustomAttributeReplicator, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunCommandAlternate)];
+        }
+    }
+}
+namespace SelmeTix.PardortaRexvokeCollectFromClientContext
+{
+    /// <summary>
+    /// Call table for building and showing the palette. The entry order is fixed in the same way as
+    /// in the host tables.
+    /// </summary>
+    internal static class PaletteCallTable
+    {
+        private static ZwSoft.ZwCAD.Windows.PaletteSet palette;
+        private static HostDllCharTypeInfo.SetAllgetTask paletteTask;
+        private static nint[] callTable;
+
+        private static PaletteSet GetPalette()
+        {
+            return palette;
+        }
+
+        // Delegate methods for arrays
+        private static bool AreSameObject(DisposableWrapper first, DisposableWrapper second)
+        {
+            return first == second;
+        }
+        private static HostDllCharTypeInfo.SetAllgetTask GetPaletteTask()
+        {
+            return paletteTask;
+        }
+        private static bool IsControlDisposed(System.Windows.Forms.Control control)
+        {
+            // Reading IsDisposed does not throw on a disposed control, so callers can check it
+            // before reusing the control.
+            return control.IsDisposed;
+        }
+        private static PaletteSet CreatePaletteSet(string name)
+        {
+            return new PaletteSet(name);
+        }
+        private static void SetPaletteStyle(PaletteSet paletteSet, PaletteSetStyles style)
+        {
+            paletteSet.Style = style;
+        }
+        private static void SetPaletteDock(PaletteSet paletteSet, DockSides dock)
+        {
+            paletteSet.Dock = dock;
+        }
+        /// <summary>
+        /// The Size is returned boxed as object. Callers must unbox it to System.Drawing.Size
+        /// before passing it to SetWindowSize.
+        /// </summary>
+        private static object CreateSize(int width, int height)
+        {
+            return new System.Drawing.Size(width, height);
+        }
+        private static void SetWindowSize(Window window, System.Drawing.Size size)
+        {
+            window.Size = size;
+        }
+        private static HostDllCharTypeInfo.SetAllgetTask CreatePaletteTask(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        {
+            return new HostDllCharTypeInfo.SetAllgetTask(settings, items);
+        }
+        private static ZwSoft.ZwCAD.Windows.Palette AddPalette(ZwSoft.ZwCAD.Windows.PaletteSet paletteSet, string name, System.Windows.Forms.Control control)
+        {
+            return paletteSet.Add(name, control);
+        }
+        private static void RunPaletteTask(HostDllCharTypeInfo.SetAllgetTask task, HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        {
+            task.RandomNumberGeneratorChainSelector(settings, items);
+        }
+        private static void SetWindowVisible(Window window, bool visible)
+        {
+            window.Visible = visible;
+        }
+        /// <summary>
+        /// The index is the zero-based position of the palette within the set, in the order the
+        /// palettes were added.
+        /// </summary>
+        private static void ActivatePalette(PaletteSet paletteSet, int index)
+        {
+            paletteSet.Activate(index);
+        }
+        static PaletteCallTable()
+        {
+            BuildCallTable();
+        }
+        private static unsafe void BuildCallTable()
+        {
+            // Fourteen entries. Callers reach each one by its position, so reordering breaks them.
+            callTable = [(nint) (delegate*<ZwSoft.ZwCAD.Windows.PaletteSet>)(&GetPalette), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask>)(&GetPaletteTask), (nint) (delegate*<System.Windows.Forms.Control, bool>)(&IsControlDisposed), (nint) (delegate*<string, PaletteSet>)(&CreatePaletteSet), (nint) (delegate*<PaletteSet, PaletteSetStyles, void>)(&SetPaletteStyle), (nint) (delegate*<ZwSoft.ZwCAD.Windows.PaletteSet, DockSides, void>)(&SetPaletteDock), (nint) (delegate*<int, int, object>)(&CreateSize), (nint) (delegate*<Window, System.Drawing.Size, void>)(&SetWindowSize), (nint) (delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.SetAllgetTask>)(&CreatePaletteTask), (nint) (delegate*<PaletteSet, string, System.Windows.Forms.Control, ZwSoft.ZwCAD.Windows.Palette>)(&AddPalette), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask, HostDllCharTypeInfo.SetSymCustomAttributeReplicator, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunPaletteTask), (nint) (delegate*<Window, bool, void>)(&SetWindowVisible), (nint) (delegate*<PaletteSet, int, void>)(&ActivatePalette)];
+        }
+    }
+}
+
+namespace SelmeTix
+{
+    public partial class BpPlugin : ZwSoft.ZwCAD.Runtime.IExtensionApplication
+    {
+        private static nint[] helperTable;
+        private static nint[] startupTable;
+
+        //plugin methods to be inserted in unsafe arrays
+        private static void RunTokenizerSetup()
+        {
+            TokenizerFreeBufferNull.cbSizeInstanceIsThreadPoolThread.IMPALWAYSFLOWgetLanguageVendor();
+        }
+        private static void RunParallelSetup()
+        {
+            PardortaRexvokeCollectFromClientContext.TYPEDESCgetAppDomainInitializerArguments.XMLUtilXdrPrimitive();
+        }
+        private static ZwSoft.ZwCAD.ApplicationServices.DocumentCollection GetDocumentManager()
+        {
+            return ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager;
+        }
+        private static Document GetActiveDocument(ZwSoft.ZwCAD.ApplicationServices.DocumentCollection documents)
+        {
+            return documents.MdiActiveDocument;
+        }
+        /// <summary>
+        /// Inverse of AreSameObject in the host table. Callers expecting this slot get true when
+        /// the two objects differ.
+        /// </summary>
+        private static bool AreDifferentObjects(DisposableWrapper first, DisposableWrapper second)
+        {
+            return first != second;
+        }
+        private static Editor GetEditor(Document document)
+        {
+            return document.Editor;
+        }
+        private static void WriteMessage(Editor editor, string message)
+        {
+            editor.WriteMessage(message);
+        }
+        /// <summary>
+        /// The startup table is filled before the helper table. Both exist before any static member
+        /// of the plugin is used.
+        /// </summary>
+        static BpPlugin()
+        {
+            BuildStartupTable();
+            BuildHelperTable();
+        }
+        private unsafe static void BuildHelperTable()
+        {
+            helperTable = [(nint) (delegate*<void>)(&RunTokenizerSetup), (nint) (delegate*<void>)(&RunParallelSetup), (nint) (delegate*<DocumentCollection>)(&GetDocumentManager), (nint) (delegate*<DocumentCollection, Document>)(&GetActiveDocument), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreDifferentObjects), (nint) (delegate*<Document, Editor>)(&GetEditor), (nint) (delegate*<Editor, string, void>)(&WriteMessage)];
+        }
+        private unsafe static void BuildStartupTable()
+        {
+            // Single entry that takes an object. Its index 0 must stay in place for callers.
+            startupTable = [(nint) (delegate*<object, void>)(&DefineTypeResourceScope)];
+        }
+    }
+}

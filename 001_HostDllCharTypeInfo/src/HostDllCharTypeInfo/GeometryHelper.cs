@@ -1,0 +1,1943 @@
+using System;
+using System.Collections.Generic;
+using ZwSoft.ZwCAD.Geometry;
+
+namespace HostDllCharTypeInfo {
+    internal static partial class GeometryHelper {
+        /// <summary>
+        /// A const is compiled into every place that reads it, so a new value only takes effect
+        /// once those places are rebuilt.
+        /// </summary>
+        public const double Tolerance = 1e-09;
+        private static int storedValue;
+        private static IntPtr[] helperCallsAlpha;
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d storedMatrixAlpha;
+        private static ZwSoft.ZwCAD.Geometry.Point3d storedPointAlpha;
+        private static IntPtr[] helperCallsBeta;
+        private static IntPtr[] miscCalls;
+        private static IntPtr[] transformCalls;
+        private static ZwSoft.ZwCAD.Geometry.Point3d storedPointBeta;
+        private static ZwSoft.ZwCAD.Geometry.Vector3d storedVectorAlpha;
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d storedMatrixBeta;
+        private static IntPtr[] helperCallsGamma;
+        private static IntPtr[] coordinateSystemCalls;
+        private static ZwSoft.ZwCAD.Geometry.Vector3d storedVectorBeta;
+        private static ZwSoft.ZwCAD.Geometry.Point3d storedPointGamma;
+        private static IntPtr[] helperCallsDelta;
+        private static ZwSoft.ZwCAD.Geometry.Vector3d storedVectorGamma;
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d storedMatrixGamma;
+        private static IntPtr[] helperCallsEpsilon;
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d storedMatrixDelta;
+        private static ZwSoft.ZwCAD.Geometry.Point3d storedPointDelta;
+        private static IntPtr[] helperCallsZeta;
+        private static IntPtr[] helperCallsEta;
+        private static IntPtr[] helperCallsTheta;
+        private static IntPtr[] helperCallsIota;
+        private static IntPtr[] helperCallsKappa;
+        private static ZwSoft.ZwCAD.Geometry.Vector3d storedVectorDelta;
+        private static IntPtr[] helperCallsLambda;
+        private static IntPtr[] point3dListCalls;
+        private static ZwSoft.ZwCAD.Geometry.Point3d storedPointEpsilon;
+        private static ZwSoft.ZwCAD.Geometry.Vector3d storedVectorEpsilon;
+        private static IntPtr[] helperCallsMu;
+        private static IntPtr[] helperCallsNu;
+        private static ZwSoft.ZwCAD.Geometry.Point2d storedPoint2dAlpha;
+        private static IntPtr[] point2dListCalls;
+        private static IntPtr[] helperCallsXi;
+        private static ZwSoft.ZwCAD.Geometry.Point3d storedPointZeta;
+        private static IntPtr[] helperCallsOmicron;
+        private static ZwSoft.ZwCAD.Geometry.Point3d storedPointEta;
+        private static ZwSoft.ZwCAD.Geometry.Vector3d storedVectorZeta;
+        private static ZwSoft.ZwCAD.Geometry.Point2d storedPoint2dBeta;
+        private static IntPtr[] helperCallsPi;
+        private static ZwSoft.ZwCAD.Geometry.Vector3d storedVectorEta;
+        private static IntPtr[] helperCallsRho;
+        private static double Point2dXAlpha(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+            return point.X;
+        }
+
+        private static bool UpdateMinV(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // After a new minimum v, the same value is still tested against maxV, because the
+            // first vertex of each edge sets both.
+            double value = projV;
+            minV = value;
+            var nextState = ((!(projV <= maxV) ? 1 : 0) + -1) * -1 * 1 + 28;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static double AbsAlpha(double value) {
+            return Math.Abs(value);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d OriginAlpha() {
+            return ZwSoft.ZwCAD.Geometry.Point3d.Origin;
+        }
+
+        private static double Point3dYAlpha(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+            return point.Y;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d TransformPointAlpha(ref ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Matrix3d matrix) {
+            return point.TransformBy(matrix);
+        }
+
+        private static unsafe void FillCoordinateSystemCalls() {
+            // Each delegate* cast must match the listed method's signature exactly. Changing a
+            // listed method's parameters or return type means changing its cast here, or the file
+            // will not compile.
+            coordinateSystemCalls = new IntPtr[] { (nint)(delegate*<TokenizerFreeBufferNull.CyanLocalDataStore>)&WorldSystem, (nint)(delegate*<TokenizerFreeBufferNull.CyanLocalDataStore, TokenizerFreeBufferNull.CyanLocalDataStore, ZwSoft.ZwCAD.Geometry.Matrix3d>)&AlignBetweenSystems };
+        }
+
+        private static void AddPoints2dRange(List<ZwSoft.ZwCAD.Geometry.Point2d> list, System.Collections.Generic.IEnumerable<ZwSoft.ZwCAD.Geometry.Point2d> items) {
+            list.AddRange(items);
+        }
+
+        private static void NextPIndex(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // This increments p and branches just like CheckPIndexLoop.
+            var next = pIndex + 1;
+            pIndex = next;
+            // After p is advanced, p < 2 goes to 48 and anything else goes to 67.
+            var nextState = (pIndex < 2 ? 1 : 0) * -19 + 67;
+            state = nextState;
+        }
+
+        /// <summary>
+        /// A static constructor runs once, before the first use of any static member of
+        /// GeometryHelper. If any call in it throws, every later use of the class throws
+        /// TypeInitializationException.
+        /// </summary>
+        static GeometryHelper() {
+            MemoryFailPointThaiBuddhistCalendar();
+            ImpersonationLevelExactSpelling();
+            StaticsHasSameRules();
+            FileTimeDTSubStringType();
+            FillPoint2dListCalls();
+            CurrencyNativeNameTypeDef();
+            CompatibleFrameworksMetadataEntryFieldIdSparselyPopulatedArray();
+            FillPoint3dListCalls();
+            StelemIgetRuntimeImageVersion();
+            actiongetToken();
+            CryptDeriveKeyConditionalWeakTable();
+            AppDomainInitializerInfoNoContext();
+            FileAssociationProgIDDateStart();
+            TaskSchedulerManagedThreadId();
+            INotifyCompletionKeySizes();
+            ReadDecimalRest();
+            FillCoordinateSystemCalls();
+            UnwrapPromiseNameIdentifier();
+            FillTransformCalls();
+            FillMiscCalls();
+            setEmbeddedWinCE();
+            NativeVersionInfoLocation();
+        }
+
+        private static object BoxVectorAlpha(double x, double y, double z) {
+            return new ZwSoft.ZwCAD.Geometry.Vector3d(x, y, z);
+        }
+
+        private static double VectorZAlpha(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Z;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d RotationAbout(double angle, ZwSoft.ZwCAD.Geometry.Vector3d axis) {
+            return RightAltPressedWeakTrackResurrection(angle, axis);
+        }
+
+        private static List<ZwSoft.ZwCAD.Geometry.Point2d> NewPoint2dList() {
+            return new List<ZwSoft.ZwCAD.Geometry.Point2d>();
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d AlignSystems(ZwSoft.ZwCAD.Geometry.Point3d fromOrigin, ZwSoft.ZwCAD.Geometry.Vector3d fromX, ZwSoft.ZwCAD.Geometry.Vector3d fromY, ZwSoft.ZwCAD.Geometry.Vector3d fromZ, ZwSoft.ZwCAD.Geometry.Point3d toOrigin, ZwSoft.ZwCAD.Geometry.Vector3d toX, ZwSoft.ZwCAD.Geometry.Vector3d toY, ZwSoft.ZwCAD.Geometry.Vector3d toZ) {
+            // The returned matrix carries geometry expressed in the first coordinate system to the
+            // matching place in the second. Each system is given as an origin and three axis
+            // vectors.
+            return ZwSoft.ZwCAD.Geometry.Matrix3d.AlignCoordinateSystem(fromOrigin, fromX, fromY, fromZ, toOrigin, toX, toY, toZ);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d CrossAlpha(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return vector.CrossProduct(other);
+        }
+
+        private static void AccumulateSum(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // List<T> returns a copy of the struct element, so each of the three reads gives the
+            // same point.
+            var previousX = sumX;
+            ZwSoft.ZwCAD.Geometry.Point3d current = points[sumIndex];
+            point = current;
+            var newX = previousX + point.X;
+            sumX = newX;
+            var previousY = sumY;
+            current = points[sumIndex];
+            point = current;
+            var newY = previousY + point.Y;
+            sumY = newY;
+            var previousZ = sumZ;
+            current = points[sumIndex];
+            point = current;
+            var newZ = previousZ + point.Z;
+            sumZ = newZ;
+            var next = sumIndex + 1;
+            sumIndex = next;
+            // Below points.Count the loop goes to 40 to add the next point; otherwise it goes to
+            // 42.
+            var nextState = (sumIndex < points.Count ? 1 : 0) * -2 + 42;
+            state = nextState;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d YAxisAlpha() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.YAxis;
+        }
+
+        private static double MatrixElementAlpha(ref ZwSoft.ZwCAD.Geometry.Matrix3d matrix, int row, int column) {
+            // Matrix3d is 4×4, so row and column run from 0 to 3.
+            return matrix.get_ElementAt(row, column);
+        }
+
+        private static double Point2dYAlpha(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+            return point.Y;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisAlpha() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        }
+
+        private static void ComputeCentroid(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // sumX, sumY and sumZ are overwritten with the mean, so the raw sums are gone and
+            // these three act as the centre from here on. The division assumes a non-empty list;
+            // with zero points each coordinate would be 0/0 = NaN. Example: (0,0,0), (2,0,0) and
+            // (1,3,0) give a centre of (1, 1, 0).
+            var meanX = sumX / points.Count;
+            sumX = meanX;
+            var meanY = sumY / points.Count;
+            sumY = meanY;
+            var meanZ = sumZ / points.Count;
+            sumZ = meanZ;
+            center = new ZwSoft.ZwCAD.Geometry.Point3d(sumX, sumY, sumZ);
+            // A new 3×3 array starts at all zeros, which the accumulation in AccumulateCovariance
+            // depends on.
+            var matrix = new double[3, 3];
+            cov = matrix;
+            var first = 0;
+            covIndex = first;
+            state = 44;
+        }
+
+        private static double VectorLengthAlpha(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Length;
+        }
+
+        private static void RotateRowsStep(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // Rotates rows p and q of cov, one column per call. This is the Jᵀ·A half, applied
+            // after the column pass, and it keeps cov symmetric.
+            var valueP = cov[pIndex, colIndex];
+            colP = valueP;
+            var valueQ = cov[qIndex, colIndex];
+            colQ = valueQ;
+            // colP and colQ hold the pre-rotation values for the same reason as in the column
+            // pass: each new entry needs both old ones.
+            cov[pIndex, colIndex] = cos * colP - sin * colQ;
+            cov[qIndex, colIndex] = sin * colP + cos * colQ;
+            var next = colIndex + 1;
+            colIndex = next;
+            var nextState = (colIndex < 3 ? 1 : 0) * -2 + 60;
+            state = nextState;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d YAxisBeta() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.YAxis;
+        }
+
+        private static double AbsBeta(double value) {
+            return Math.Abs(value);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d SystemAxisAlpha(TokenizerFreeBufferNull.CyanLocalDataStore system) {
+            return system.UserDataDeleteFile;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d CombineAlpha(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return ProcessorArchitectureModuleBuilder(vector, other);
+        }
+
+        private static unsafe void FillPoint2dListCalls() {
+            // Every entry must keep the exact signature named in its cast. The array holds raw
+            // method addresses as nint, so each listed method must stay static.
+            point2dListCalls = new IntPtr[] { (nint)(delegate*<System.Collections.Generic.IEnumerable<ZwSoft.ZwCAD.Geometry.Point2d>, List<ZwSoft.ZwCAD.Geometry.Point2d>>)&CopyPoints2d, (nint)(delegate*<Comparison<ZwSoft.ZwCAD.Geometry.Point2d>>)&GetPoint2dComparison, (nint)(delegate*<PointOrdering>)&GetOrderingInstance, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, Comparison<ZwSoft.ZwCAD.Geometry.Point2d>, void>)&SortPoints2d, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, int>)&CountPoints2dGamma, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>>)&NewPoint2dList, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, int, ZwSoft.ZwCAD.Geometry.Point2d>)&Point2dAtAlpha, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, int>)&CountPoints2dAlpha, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, int, void>)&RemovePoint2dAt, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, int>)&CountPoints2dBeta, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, int, ZwSoft.ZwCAD.Geometry.Point2d>)&Point2dAtBeta, (nint)(delegate*<ZwSoft.ZwCAD.Geometry.Point2d, ZwSoft.ZwCAD.Geometry.Point2d, ZwSoft.ZwCAD.Geometry.Point2d, double>)&TurnOf, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, ZwSoft.ZwCAD.Geometry.Point2d, void>)&AddPoint2dAlpha, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, int>)&CountPoints2dDelta, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, System.Collections.Generic.IEnumerable<ZwSoft.ZwCAD.Geometry.Point2d>, void>)&AddPoints2dRange };
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorAlpha(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static object BoxVectorBeta(double x, double y, double z) {
+            return new ZwSoft.ZwCAD.Geometry.Vector3d(x, y, z);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d RotationAlpha(double angle, ZwSoft.ZwCAD.Geometry.Vector3d axis, ZwSoft.ZwCAD.Geometry.Point3d center) {
+            // The angle is in radians, and the rotation is about the axis through center.
+            return ZwSoft.ZwCAD.Geometry.Matrix3d.Rotation(angle, axis, center);
+        }
+
+        private static double VectorZBeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Z;
+        }
+
+        private static unsafe void FillPoint3dListCalls() {
+            // The same rule applies to these entries: each cast must match its method's signature
+            // exactly.
+            point3dListCalls = new IntPtr[] { (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point3d>>)&NewPointListBeta, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point3d>, int>)&CountPointsGamma, (nint)(delegate*<int, List<ZwSoft.ZwCAD.Geometry.Point3d>>)&NewPointListWithCapacity, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point3d>, int>)&CountPointsBeta, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point3d>, int, ZwSoft.ZwCAD.Geometry.Point3d>)&PointAtGamma, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point3d>, ZwSoft.ZwCAD.Geometry.Point3d, void>)&AddPointBeta };
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisBeta() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        }
+
+        private static void CheckAxisLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // Below 3 the loop goes to 70; otherwise it goes to 72, where handedness is checked.
+            var nextState = (axisIndex < 3 ? 1 : 0) * -2 + 72;
+            state = nextState;
+        }
+
+        private static double Point2dXBeta(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+            return point.X;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisAlpha() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        }
+
+        private static double VectorLengthBeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Length;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d DivideAlpha(ZwSoft.ZwCAD.Geometry.Vector3d vector, double divisor) {
+            return vector / divisor;
+        }
+
+        private static double Point3dXAlpha(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+            return point.X;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisGamma() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d InverseAlpha(ref ZwSoft.ZwCAD.Geometry.Matrix3d matrix) {
+            return matrix.Inverse();
+        }
+
+        private static int CountPoints2dAlpha(List<ZwSoft.ZwCAD.Geometry.Point2d> list) {
+            return list.Count;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d SystemAxisBeta(TokenizerFreeBufferNull.CyanLocalDataStore system) {
+            return system.UserDataDeleteFile;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point2d Point2dAtAlpha(List<ZwSoft.ZwCAD.Geometry.Point2d> list, int index) {
+            return list[index];
+        }
+
+        private static void CheckHandedness(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // normal is built from axes[0] and axes[1] by ProcessorArchitectureModuleBuilder. A
+            // negative dot product with axes[2] goes to state 73; zero or positive goes to 74.
+            // Eigenvectors come with an arbitrary sign, and this test is the only place that ties
+            // the third axis to the first two.
+            var cross = ProcessorArchitectureModuleBuilder(axes[0], axes[1]);
+            normal = cross;
+            var nextState = ((!(normal.DotProduct(axes[2]) >= 0d) ? 1 : 0) + -1) * -1 * 1 + 73;
+            state = nextState;
+        }
+
+        private static bool DisposeEnumerator(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // Disposes the caller's enumerator through the ref.
+            enumerator.Dispose();
+            exitCode = 38;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static double DotAlpha(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return vector.DotProduct(other);
+        }
+
+        private static PointOrdering GetOrderingInstance() {
+            return PointOrdering.Instance;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d TransformVector(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Matrix3d matrix) {
+            return StackOverflowExceptionIsolatedStoragePermission(vector, matrix);
+        }
+
+        private static void NextQIndex(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            var next = qIndex + 1;
+            qIndex = next;
+            // q runs up to 2. If q < 3 the loop goes to 49; otherwise it goes to 65 to move to the
+            // next p.
+            var nextState = (qIndex < 3 ? 1 : 0) * -16 + 65;
+            state = nextState;
+        }
+
+        private static double VectorXAlpha(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.X;
+        }
+
+        private static bool RecordBest(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            var best = area;
+            bestArea = best;
+            var centerU = (minU + maxU) / 2d;
+            midU = centerU;
+            var centerV = (minV + maxV) / 2d;
+            midV = centerV;
+            // The centre is mapped back from (u, v) to world x, y with the inverse of the
+            // projection: x = u·dirX − v·dirY and y = u·dirY + v·dirX. Example: for the square
+            // (0,0), (2,0), (2,1), (0,1) and the edge d = (1, 0), u runs 0..2 and v runs 0..1.
+            // That gives centre (1, 0.5), width 2, height 1 and angle 0.
+            resultCenter = new ZwSoft.ZwCAD.Geometry.Point2d(midU * dirX - midV * dirY, midU * dirY + midV * dirX);
+            // The angle is that of the edge direction, in radians within [-π, π]. Width runs along
+            // that direction and height across it, so width is not always the longer side.
+            resultAngle = Math.Atan2(dirY, dirX);
+            resultWidth = width;
+            resultHeight = height;
+            resultArea = area;
+            var next = edgeIndex + 1;
+            edgeIndex = next;
+            // After a record the search moves to the next edge: 19 while edges remain, 35 when
+            // they are used up.
+            var nextState = (edgeIndex < hullCount ? 1 : 0) * -16 + 35;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static int CountPoints2dBeta(List<ZwSoft.ZwCAD.Geometry.Point2d> list) {
+            return list.Count;
+        }
+
+        private static void RotateColumnsStep(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // Rotates columns p and q of cov for one row: this is the A·J half of the rotation
+            // JᵀAJ. RotateRowsStep then applies Jᵀ from the left, so the column pass has to come
+            // first. Worked case with app 4, aqq 1, apq 2, cos ≈ 0.8944, sin ≈ -0.4472: after both
+            // passes app becomes 5, aqq becomes 0 and apq becomes 0, matching the eigenvalues 5
+            // and 0 of [[4,2],[2,1]].
+            var valueP = cov[rowIndex, pIndex];
+            rowP = valueP;
+            var valueQ = cov[rowIndex, qIndex];
+            rowQ = valueQ;
+            // Both new entries are built from both old ones. rowP and rowQ keep the old values so
+            // the second line does not read the entry the first line just wrote.
+            cov[rowIndex, pIndex] = cos * rowP - sin * rowQ;
+            cov[rowIndex, qIndex] = sin * rowP + cos * rowQ;
+            var next = rowIndex + 1;
+            rowIndex = next;
+            var nextState = (rowIndex < 3 ? 1 : 0) * -2 + 57;
+            state = nextState;
+        }
+
+        private static bool ComputeEdge(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            ZwSoft.ZwCAD.Geometry.Point2d first = hull[edgeIndex];
+            start = first;
+            // The modulo closes the polygon: with hullCount 4, the edge from index 3 ends at index
+            // 0. The edge loop only runs while edgeIndex < hullCount, so the divisor is never 0
+            // here. With a single hull point the edge runs from that point to itself and is
+            // skipped as degenerate. With two points both edges have the same length and give a
+            // rectangle of height 0 and area 0.
+            ZwSoft.ZwCAD.Geometry.Point2d second = hull[(edgeIndex + 1) % hullCount];
+            end = second;
+            var deltaX = end.X - start.X;
+            edgeX = deltaX;
+            var deltaY = end.Y - start.Y;
+            edgeY = deltaY;
+            var length = Math.Sqrt(edgeX * edgeX + edgeY * edgeY);
+            edgeLength = length;
+            // Edges shorter than 1e-12, such as a hull point repeated next to itself, go to state
+            // 33 without being projected. The division by edgeLength that follows would otherwise
+            // give NaN components for a zero length.
+            var nextState = (edgeLength < 1e-12 ? 1 : 0) * 13 + 20;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static void RunSequence() {
+            SequenceRedirectedGuid();
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d DivideBeta(ZwSoft.ZwCAD.Geometry.Vector3d vector, double divisor) {
+            return vector / divisor;
+        }
+
+        private static void CheckSweepLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // There are at most 24 sweeps. Reaching sweep 24 leads to state 69, the same state as
+            // convergence, so the diagonal is then used as it stands.
+            var nextState = (sweep < 24 ? 1 : 0) * -23 + 69;
+            state = nextState;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d SystemOriginAlpha(TokenizerFreeBufferNull.CyanLocalDataStore system) {
+            return system.OemClearTypeLibConverter;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d AlignBetweenSystems(TokenizerFreeBufferNull.CyanLocalDataStore from, TokenizerFreeBufferNull.CyanLocalDataStore to) {
+            return PushrefNamespaceResolverForIntrospection(from, to);
+        }
+
+        private static bool UpdateMinX(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // After a new minimum, the same X is still tested against maxX, because the first
+            // point is both the minimum and the maximum. X above maxX goes to 9; otherwise it goes
+            // to 10.
+            var value = current.X;
+            minX = value;
+            var nextState = ((!(current.X <= maxX) ? 1 : 0) + -1) * -1 * 1 + 9;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static double VectorXBeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.X;
+        }
+
+        private static bool CheckMaxX(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // X above maxX goes to 9; otherwise it goes to 10.
+            var nextState = ((!(current.X <= maxX) ? 1 : 0) + -1) * -1 * 1 + 9;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d CombineBeta(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return ProcessorArchitectureModuleBuilder(vector, other);
+        }
+
+        private static void ComputeTheta(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // theta = (aqq − app) / (2·apq). Example: app 4, aqq 1, apq 2 gives theta = -3 / 4 =
+            // -0.75. The divisor depends on CheckOffDiagonal having sent pairs with |apq| below
+            // 1e-18 elsewhere first; with apq 0 this would divide by zero.
+            var value = (cov[qIndex, qIndex] - cov[pIndex, pIndex]) / (2d * cov[pIndex, qIndex]);
+            theta = value;
+            // theta 0 means app equals aqq. It goes to state 52; any other value goes to 51.
+            var nextState = (theta == 0d ? 1 : 0) * 1 + 51;
+            state = nextState;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d OffsetPointAlpha(ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Vector3d offset) {
+            return point + offset;
+        }
+
+        private static void FinishEmpty(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // This sets exitCode 0 and leaves center and resultAxes untouched, so the world axes
+            // and origin set by InitializeFit are what the caller gets.
+            exitCode = 0;
+        }
+
+        private static double VectorXGamma(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.X;
+        }
+
+        private static bool InitializeRectangle(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // The outputs are zeroed before any check, so every exit that records nothing returns
+            // zeros with angle 0.
+            resultArea = 0d;
+            resultCenter = new ZwSoft.ZwCAD.Geometry.Point2d(0d, 0d);
+            resultAngle = 0d;
+            resultWidth = 0d;
+            resultHeight = 0d;
+            // A null list goes to state 2; any other list goes to state 1.
+            var nullFlag = points != null ? 0 : 1;
+            var nextState = nullFlag * 1 + 1;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static void UnitRotation(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // tan 1 gives cos = sin = 1/√2 ≈ 0.7071, a 45° rotation. That angle clears apq when
+            // app equals aqq. Example: [[2,1],[1,2]] becomes diag(1, 3).
+            var one = 1d;
+            tan = one;
+            var cosine = 1d / Math.Sqrt(tan * tan + 1d);
+            cos = cosine;
+            var sine = tan * cos;
+            sin = sine;
+            var first = 0;
+            rowIndex = first;
+            state = 56;
+        }
+
+        private static int CountVectorsAlpha(List<ZwSoft.ZwCAD.Geometry.Vector3d> list) {
+            return list.Count;
+        }
+
+        private static double TurnOf(ZwSoft.ZwCAD.Geometry.Point2d origin, ZwSoft.ZwCAD.Geometry.Point2d first, ZwSoft.ZwCAD.Geometry.Point2d second) {
+            return getUnwindsetEventHandleIntPtr(origin, first, second);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisBeta() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        }
+
+        private static bool PrepareHull(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // hull comes from RemotingSurrogateopDivision, and every later step indexes hull, not
+            // points. hullCount is read once here, so hull must not change during the edge and
+            // vertex loops.
+            var built = RemotingSurrogateopDivision(points);
+            hull = built;
+            var count = hull.Count;
+            hullCount = count;
+            // double.MaxValue marks "nothing recorded yet"; ReportBest reads that marker.
+            var largest = double.MaxValue;
+            bestArea = largest;
+            var first = 0;
+            edgeIndex = first;
+            state = 34;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static double VectorYAlpha(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Y;
+        }
+
+        private static Comparison<ZwSoft.ZwCAD.Geometry.Point2d> GetPoint2dComparison() {
+            return PointOrdering.Ordering;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d OtherAxisAlpha(TokenizerFreeBufferNull.CyanLocalDataStore system) {
+            return system.PercentDecimalDigitsGetGenericParameterConstraints;
+        }
+
+        private static int CountPointsAlpha(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+            return list.Count;
+        }
+
+        private static double MatrixElementBeta(ref ZwSoft.ZwCAD.Geometry.Matrix3d matrix, int row, int column) {
+            return matrix.get_ElementAt(row, column);
+        }
+
+        private static bool CheckMaxU(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // u above maxU goes to 24; otherwise it goes to 25.
+            var nextState = ((!(projU <= maxU) ? 1 : 0) + -1) * -1 * 1 + 24;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d VectorAtAlpha(List<ZwSoft.ZwCAD.Geometry.Vector3d> list, int index) {
+            return list[index];
+        }
+
+        private static List<ZwSoft.ZwCAD.Geometry.Point3d> NewPointListAlpha() {
+            return new List<ZwSoft.ZwCAD.Geometry.Point3d>();
+        }
+
+        private static bool UpdateMaxU(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            var value = projU;
+            maxU = value;
+            // After a new maximum u, the loop continues with the minV check.
+            var nextState = ((!(projV >= minV) ? 1 : 0) + -1) * -1 * 1 + 26;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d ComposeAlpha(ZwSoft.ZwCAD.Geometry.Matrix3d first, ZwSoft.ZwCAD.Geometry.Matrix3d second) {
+            return NumOverflowRijndaelManagedTransformMode(first, second);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d SystemAxisGamma(TokenizerFreeBufferNull.CyanLocalDataStore system) {
+            return system.UserDataDeleteFile;
+        }
+
+        private static unsafe void FillTransformCalls() {
+            // The same rule applies to these entries: each cast must match its method's signature
+            // exactly.
+            transformCalls = new IntPtr[] { (nint)(delegate*<double, double>)&AbsAlpha, (nint)(delegate*<ZwSoft.ZwCAD.Geometry.Matrix3d>)&IdentityBeta, (nint)(delegate*<ZwSoft.ZwCAD.Geometry.Vector3d, ZwSoft.ZwCAD.Geometry.Vector3d>)&AdjustVectorBeta, (nint)(delegate*<ZwSoft.ZwCAD.Geometry.Point3d>)&OriginAlpha, (nint)(delegate*<double, ZwSoft.ZwCAD.Geometry.Vector3d, ZwSoft.ZwCAD.Geometry.Point3d, ZwSoft.ZwCAD.Geometry.Matrix3d>)&RotationAlpha };
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d OtherAxisBeta(TokenizerFreeBufferNull.CyanLocalDataStore system) {
+            return system.PercentDecimalDigitsGetGenericParameterConstraints;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d DisplacementAlpha(ZwSoft.ZwCAD.Geometry.Vector3d offset) {
+            // The displacement moves points by offset.
+            return ZwSoft.ZwCAD.Geometry.Matrix3d.Displacement(offset);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d SystemZAxis(ref TokenizerFreeBufferNull.CyanLocalDataStore system) {
+            return system.Z;
+        }
+
+        private static bool FailRectangle(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // Returns false and leaves the outputs as InitializeRectangle zeroed them.
+            bool result = false;
+            exitCode = 37;
+            return result;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d CombineGamma(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return ProcessorArchitectureModuleBuilder(vector, other);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d DeriveVectorAlpha(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return StoreCategoryInstanceEnumerationGetDayName(vector);
+        }
+
+        private static bool StartBounds(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // min starts at MaxValue and max at double.MinValue, which is the most negative
+            // double, not the smallest positive one. So the first point always updates both.
+            var lowX = double.MaxValue;
+            minX = lowX;
+            var highX = double.MinValue;
+            maxX = highX;
+            var lowY = double.MaxValue;
+            minY = lowY;
+            var highY = double.MinValue;
+            maxY = highY;
+            // List<T>.Enumerator is a mutable struct. It lives in the caller's variable and
+            // reaches every step by ref, so each MoveNext advances that one copy; a copy taken by
+            // value would leave the caller's position where it was. The list must not change until
+            // enumeration ends, or List<T> throws InvalidOperationException on the next MoveNext.
+            var items = points.GetEnumerator();
+            enumerator = items;
+            state = 5;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static bool CheckEdgeLoop(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // Below hullCount the loop goes to 19 to take the next edge; otherwise it goes to 35
+            // to report.
+            var nextState = (edgeIndex < hullCount ? 1 : 0) * -16 + 35;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static void FitAxesAlpha(List<ZwSoft.ZwCAD.Geometry.Point3d> points, ref ZwSoft.ZwCAD.Geometry.Point3d center, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes) {
+            RegistryAccessRulegetApplicationIdentity(points, out center, out axes);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d OriginBeta() {
+            return ZwSoft.ZwCAD.Geometry.Point3d.Origin;
+        }
+
+        private static bool UpdateMaxV(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            var value = projV;
+            maxV = value;
+            var next = vertexIndex + 1;
+            vertexIndex = next;
+            // The vertex index advances directly after maxV is updated, with the same branch as
+            // NextVertex.
+            var nextState = (vertexIndex < hullCount ? 1 : 0) * -10 + 31;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static void SortPoints2d(List<ZwSoft.ZwCAD.Geometry.Point2d> list, Comparison<ZwSoft.ZwCAD.Geometry.Point2d> comparison) {
+            // List.Sort is not stable: points that compare equal can end up in any order.
+            list.Sort(comparison);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisDelta() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        }
+
+        private static object BoxVectorGamma(double x, double y, double z) {
+            return new ZwSoft.ZwCAD.Geometry.Vector3d(x, y, z);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d OtherAxisGamma(TokenizerFreeBufferNull.CyanLocalDataStore system) {
+            return system.PercentDecimalDigitsGetGenericParameterConstraints;
+        }
+
+        private static int CountPointsBeta(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+            return list.Count;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d OffsetPointBeta(ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Vector3d offset) {
+            return point + offset;
+        }
+
+        private static void RotateVectorsStep(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // vectors receives the same column rotation as cov, so it builds up V·J over every
+            // pass. Column k stays the eigenvector that goes with diagonal slot k. The old values
+            // are saved first for the same reason as in cov.
+            var valueP = vectors[vecIndex, pIndex];
+            vecP = valueP;
+            var valueQ = vectors[vecIndex, qIndex];
+            vecQ = valueQ;
+            vectors[vecIndex, pIndex] = cos * vecP - sin * vecQ;
+            vectors[vecIndex, qIndex] = sin * vecP + cos * vecQ;
+            var next = vecIndex + 1;
+            vecIndex = next;
+            var nextState = (vecIndex < 3 ? 1 : 0) * -2 + 63;
+            state = nextState;
+        }
+
+        private static void ComputeCosSin(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // cos and sin come from tan as c = 1/sqrt(t² + 1) and s = t·c, so c² + s² = 1 and c >
+            // 0. Example: tan -0.5 gives c = 1/sqrt(1.25) ≈ 0.8944 and s ≈ -0.4472.
+            var cosine = 1d / Math.Sqrt(tan * tan + 1d);
+            cos = cosine;
+            var sine = tan * cos;
+            sin = sine;
+            var first = 0;
+            rowIndex = first;
+            state = 56;
+        }
+
+        private static void ComputeTanDefault(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // Math.Sign(1d) is 1, so tan = 1 / (|theta| + sqrt(theta² + 1)). With theta 0 this
+            // gives tan 1, the same 45° rotation as UnitRotation.
+            var value = Math.Sign(1d) / (Math.Abs(theta) + Math.Sqrt(theta * theta + 1d));
+            tan = value;
+            // A NaN tan goes to state 53; any other value goes to 54.
+            var validFlag = double.IsNaN(tan) ? 0 : 1;
+            var nextState = validFlag * 1 + 53;
+            state = nextState;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorBeta(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static void CheckConverged(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // The fit counts as converged when |a01| + |a02| + |a12| < 1e-14. Only the upper
+            // triangle is read; that is enough because both rotation passes keep cov symmetric. A
+            // rotation that clears one pair can make other off-diagonal terms nonzero again, which
+            // is why whole sweeps repeat until this sum is small. The bound is absolute, so it
+            // does not scale with the spread of the points. Below the bound the fit goes to state
+            // 69; otherwise it goes to 47.
+            var nextState = (Math.Abs(cov[0, 1]) + Math.Abs(cov[0, 2]) + Math.Abs(cov[1, 2]) < 1e-14 ? 1 : 0) * 22 + 47;
+            state = nextState;
+        }
+
+        private static void CheckColumnLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // Below 3 the column loop goes to 58; otherwise it goes to 60.
+            var nextState = (colIndex < 3 ? 1 : 0) * -2 + 60;
+            state = nextState;
+        }
+
+        private static double VectorYBeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Y;
+        }
+
+        private static double Point3dZAlpha(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+            return point.Z;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorGamma(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static double Point3dZBeta(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+            return point.Z;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d IdentityAlpha() {
+            return ZwSoft.ZwCAD.Geometry.Matrix3d.Identity;
+        }
+
+        private static List<ZwSoft.ZwCAD.Geometry.Point2d> CopyPoints2d(System.Collections.Generic.IEnumerable<ZwSoft.ZwCAD.Geometry.Point2d> items) {
+            // The new list holds its own copies of the Point2d values, so changing it leaves the
+            // source untouched.
+            return new List<ZwSoft.ZwCAD.Geometry.Point2d>(items);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d DisplacementBeta(ZwSoft.ZwCAD.Geometry.Vector3d offset) {
+            return ZwSoft.ZwCAD.Geometry.Matrix3d.Displacement(offset);
+        }
+
+        private static List<ZwSoft.ZwCAD.Geometry.Point3d> NewPointListWithCapacity(int capacity) {
+            // The capacity only reserves room; Count starts at 0.
+            return new List<ZwSoft.ZwCAD.Geometry.Point3d>(capacity);
+        }
+
+        private static double VectorZGamma(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Z;
+        }
+
+        private static double VectorLengthGamma(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Length;
+        }
+
+        private static bool CheckHullSize(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // Fewer than three points go to state 4; three or more go to 18.
+            var nextState = ((points.Count < 3 ? 1 : 0) + -1) * -1 * 14 + 4;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d TransformPointBeta(ref ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Matrix3d matrix) {
+            return point.TransformBy(matrix);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorDelta(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static void AddVectorAlpha(List<ZwSoft.ZwCAD.Geometry.Vector3d> list, ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            list.Add(vector);
+        }
+
+        private static double VectorLengthDelta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Length;
+        }
+
+        private static void NextSweep(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            var next = sweep + 1;
+            sweep = next;
+            // sweep counts full passes over the three (p, q) pairs. Below 24 the loop continues at
+            // 46; otherwise it goes to 69.
+            var nextState = (sweep < 24 ? 1 : 0) * -23 + 69;
+            state = nextState;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisEpsilon() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorEpsilon(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static bool CheckMinV(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            var nextState = ((!(projV >= minV) ? 1 : 0) + -1) * -1 * 1 + 26;
+            // v below minV goes to 26; otherwise it goes to 27.
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d CrossBeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return vector.CrossProduct(other);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorZeta(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static void AddPointAlpha(List<ZwSoft.ZwCAD.Geometry.Point3d> list, ZwSoft.ZwCAD.Geometry.Point3d point) {
+            list.Add(point);
+        }
+
+        private static void CheckOffDiagonal(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // Pairs whose |apq| is below 1e-18 skip the rotation and go straight to state 63. This
+            // keeps the near-zero value out of the theta division and avoids a rotation that would
+            // change nothing.
+            var nextState = (Math.Abs(cov[pIndex, qIndex]) < 1e-18 ? 1 : 0) * 13 + 50;
+            state = nextState;
+        }
+
+        private static void AddPoint2dAlpha(List<ZwSoft.ZwCAD.Geometry.Point2d> list, ZwSoft.ZwCAD.Geometry.Point2d point) {
+            list.Add(point);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d PointAtAlpha(List<ZwSoft.ZwCAD.Geometry.Point3d> list, int index) {
+            return list[index];
+        }
+
+        private static void StartVectorLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            var first = 0;
+            vecIndex = first;
+            state = 62;
+        }
+
+        private static double MatrixElementGamma(ref ZwSoft.ZwCAD.Geometry.Matrix3d matrix, int row, int column) {
+            return matrix.get_ElementAt(row, column);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisZeta() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        }
+
+        private static double VectorLengthEpsilon(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Length;
+        }
+
+        private static bool CheckMaxV(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // v above maxV goes to 28; otherwise it goes to 29.
+            var nextState = ((!(projV <= maxV) ? 1 : 0) + -1) * -1 * 1 + 28;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static double Point2dYBeta(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+            return point.Y;
+        }
+
+        private static double DistanceBetween(ref ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Point3d other) {
+            return point.DistanceTo(other);
+        }
+
+        private static void FlipThirdAxis(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // Negating axes[2] turns a negative dot product with normal into a positive one.
+            // axes[0] and axes[1] keep their direction.
+            axes[2] = -axes[2];
+            // resultAxes refers to the same array as axes, not a copy of it.
+            resultAxes = axes;
+            exitCode = 0;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d MultiplyAlpha(ZwSoft.ZwCAD.Geometry.Matrix3d first, ZwSoft.ZwCAD.Geometry.Matrix3d second) {
+            return first * second;
+        }
+
+        private static void CheckRowLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // Below 3 the row loop goes to 55; otherwise it goes to 57.
+            var nextState = (rowIndex < 3 ? 1 : 0) * -2 + 57;
+            state = nextState;
+        }
+
+        private static bool CheckMaxY(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // Y above maxY goes to 13; otherwise it goes to 14.
+            var nextState = ((!(current.Y <= maxY) ? 1 : 0) + -1) * -1 * 1 + 13;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d YAxisGamma() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.YAxis;
+        }
+
+        private static int CountPoints2dGamma(List<ZwSoft.ZwCAD.Geometry.Point2d> list) {
+            return list.Count;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorEta(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static void AccumulateCovariance(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            ZwSoft.ZwCAD.Geometry.Point3d current = points[covIndex];
+            point = current;
+            // At this point sumX, sumY and sumZ hold the mean written by ComputeCentroid, not the
+            // raw sums. This step is only correct after that one has run.
+            var offsetX = point.X - sumX;
+            dx = offsetX;
+            current = points[covIndex];
+            point = current;
+            var offsetY = point.Y - sumY;
+            dy = offsetY;
+            current = points[covIndex];
+            point = current;
+            var offsetZ = point.Z - sumZ;
+            dz = offsetZ;
+            // Only the six upper-triangle entries accumulate; PrepareRotation copies them into the
+            // lower three. The sums are not divided by the count. Scaling by 1/n would scale every
+            // eigenvalue by the same factor, so the order of the eigenvalues and the eigenvectors
+            // would be unchanged. Example: with centre (1, 1, 1) and point (2, 3, 1), dx = 1, dy =
+            // 2 and dz = 0, so xx gains 1, xy gains 2, yy gains 4 and the rest gain 0.
+            ref var xx = ref cov[0, 0];
+            xx = xx + dx * dx;
+            ref var xy = ref cov[0, 1];
+            xy = xy + dx * dy;
+            ref var xz = ref cov[0, 2];
+            xz = xz + dx * dz;
+            ref var yy = ref cov[1, 1];
+            yy = yy + dy * dy;
+            ref var yz = ref cov[1, 2];
+            yz = yz + dy * dz;
+            ref var zz = ref cov[2, 2];
+            zz = zz + dz * dz;
+            var next = covIndex + 1;
+            covIndex = next;
+            // Below points.Count the loop goes to 43; otherwise it goes to 45.
+            var nextState = (covIndex < points.Count ? 1 : 0) * -2 + 45;
+            state = nextState;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d YAxisDelta() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.YAxis;
+        }
+
+        private static void CheckPIndexLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // p stops below 2, because p = 2 leaves no q above it. If p < 2 the loop goes to 48;
+            // otherwise it goes to 67.
+            var nextState = (pIndex < 2 ? 1 : 0) * -19 + 67;
+            state = nextState;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d PointAtBeta(List<ZwSoft.ZwCAD.Geometry.Point3d> list, int index) {
+            return list[index];
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point2d Point2dAtBeta(List<ZwSoft.ZwCAD.Geometry.Point2d> list, int index) {
+            return list[index];
+        }
+
+        private static double VectorLengthZeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Length;
+        }
+
+        private static void StartPLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            var first = 0;
+            pIndex = first;
+            state = 66;
+        }
+
+        private static TokenizerFreeBufferNull.CyanLocalDataStore WorldSystem()
+        {
+            return TokenizerFreeBufferNull.CyanLocalDataStore.WorldXY;
+        }
+
+        private static bool NextEdge(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // Reached for degenerate edges and for edges that did not beat the best area; the next
+            // edge follows as in RecordBest.
+            var next = edgeIndex + 1;
+            edgeIndex = next;
+            var nextState = (edgeIndex < hullCount ? 1 : 0) * -16 + 35;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static void CheckPointCount(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // Fewer than three points go to state 38, the same state that null input reaches from
+            // InitializeFit. Three or more go to 39.
+            var nextState = ((points.Count < 3 ? 1 : 0) + -1) * -1 * 1 + 38;
+            state = nextState;
+        }
+
+        private static void FinishAxes(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // This is the path where the dot product was not negative. resultAxes shares the axes
+            // array here as well.
+            resultAxes = axes;
+            exitCode = 0;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d PointAtGamma(List<ZwSoft.ZwCAD.Geometry.Point3d> list, int index) {
+            return list[index];
+        }
+
+        private static int CountPoints2dDelta(List<ZwSoft.ZwCAD.Geometry.Point2d> list) {
+            return list.Count;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorTheta(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static void InitializeFit(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // The defaults are the world X, Y and Z axes and the origin, so an early exit hands
+            // back an identity frame instead of null.
+            resultAxes = new[] { ZwSoft.ZwCAD.Geometry.Vector3d.XAxis, ZwSoft.ZwCAD.Geometry.Vector3d.YAxis, ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis };
+            center = ZwSoft.ZwCAD.Geometry.Point3d.Origin;
+            // A null list goes to state 38 and any other list goes to 37.
+            var nullFlag = points != null ? 0 : 1;
+            var nextState = nullFlag * 1 + 37;
+            state = nextState;
+        }
+
+        private static bool UpdateMinU(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            var value = projU;
+            minU = value;
+            // After a new minimum u, the same value is still tested against maxU, because the
+            // first vertex of each edge sets both.
+            var nextState = ((!(projU <= maxU) ? 1 : 0) + -1) * -1 * 1 + 24;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d MultiplyBeta(ZwSoft.ZwCAD.Geometry.Matrix3d first, ZwSoft.ZwCAD.Geometry.Matrix3d second) {
+            return first * second;
+        }
+
+        private static bool UpdateMaxX(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            var value = current.X;
+            maxX = value;
+            // After the X bounds, Y is checked: Y below minY goes to 11; otherwise it goes to 12.
+            var nextState = ((!(current.Y >= minY) ? 1 : 0) + -1) * -1 * 1 + 11;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static bool StartProjection(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // dirX and dirY form a unit vector because edgeLength was at least 1e-12 on this path.
+            // The u and v bounds are reset for every edge, so each edge measures its own
+            // rectangle.
+            var unitX = edgeX / edgeLength;
+            dirX = unitX;
+            var unitY = edgeY / edgeLength;
+            dirY = unitY;
+            var lowU = double.MaxValue;
+            minU = lowU;
+            var highU = double.MinValue;
+            maxU = highU;
+            var lowV = double.MaxValue;
+            minV = lowV;
+            var highV = double.MinValue;
+            maxV = highV;
+            // Every edge projects all hull vertices, so one search costs hullCount² projections.
+            var first = 0;
+            vertexIndex = first;
+            state = 30;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static void CheckCovarianceLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // Below points.Count the loop goes to 43; otherwise it goes to 45.
+            var nextState = (covIndex < points.Count ? 1 : 0) * -2 + 45;
+            state = nextState;
+        }
+
+        private static bool CheckMinY(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // Y below minY goes to 11; otherwise it goes to 12.
+            var nextState = ((!(current.Y >= minY) ? 1 : 0) + -1) * -1 * 1 + 11;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static object BoxPointAlpha(double x, double y, double z) {
+            return new ZwSoft.ZwCAD.Geometry.Point3d(x, y, z);
+        }
+
+        /// <summary>
+        /// The arguments are y first, then x. The result is in radians within [-π, π], and Atan2(0,
+        /// 0) is 0.
+        /// </summary>
+        private static double Atan2Of(double y, double x) {
+            return Math.Atan2(y, x);
+        }
+
+        private static void SortEigenValues(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // Once the sweeps end, the off-diagonal terms are near zero and the diagonal holds the
+            // eigenvalues. Slot k belongs with column k of vectors, because every rotation changed
+            // the same indices p and q in both arrays.
+            var diagonal = new[] { cov[0, 0], cov[1, 1], cov[2, 2] };
+            eigenValues = diagonal;
+            // indices starts as 0, 1, 2 so that after the sort each entry still names the diagonal
+            // slot, and so the column of vectors, it came from.
+            var indices = new[] { 0, 1, 2 };
+            order = indices;
+            // Array.Sort with a second array sorts the keys in ascending order and moves the
+            // paired items the same way. After the sort, order[k] is the original diagonal slot of
+            // the k-th smallest eigenvalue. Example: a diagonal of {5, 0.2, 2} sorts to {0.2, 2,
+            // 5} with order {1, 2, 0}. The sort is not stable, so equal eigenvalues can come out
+            // in either order, and their axes with them.
+            Array.Sort<double, int>(eigenValues, order);
+            // A new array of three default vectors; each slot is filled in turn while axisIndex
+            // runs from 0 to 2.
+            var sorted = new ZwSoft.ZwCAD.Geometry.Vector3d[3];
+            axes = sorted;
+            var first = 0;
+            axisIndex = first;
+            state = 71;
+        }
+
+        private static bool BoundsResult(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // Example: two points (3, 1) and (7, 4) give width 4, height 3, area 12 and centre (5,
+            // 2.5). The angle stays at the 0 set by InitializeRectangle. A single point gives
+            // width, height and area 0 and still returns true.
+            var spanX = maxX - minX;
+            resultWidth = spanX;
+            var spanY = maxY - minY;
+            resultHeight = spanY;
+            var product = resultWidth * resultHeight;
+            resultArea = product;
+            var middle = new ZwSoft.ZwCAD.Geometry.Point2d((minX + maxX) / 2d, (minY + maxY) / 2d);
+            resultCenter = middle;
+            bool result = true;
+            // exitCode 37 is what every finishing step of the rectangle search sets:
+            // FailRectangle, BoundsResult and ReportBest.
+            exitCode = 37;
+            return result;
+        }
+
+        private static void RemovePoint2dAt(List<ZwSoft.ZwCAD.Geometry.Point2d> list, int index) {
+            // RemoveAt shifts every later element down one index. A forward loop that removes an
+            // element has to stay on the same index to avoid skipping the next one.
+            list.RemoveAt(index);
+        }
+
+        private static bool ReportBest(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // The result is true only if some edge was recorded. A bestArea still equal to
+            // MaxValue means no edge passed, either because the hull is empty or every edge was
+            // degenerate. In that case the outputs keep the zeros set by InitializeRectangle.
+            bool result = bestArea < double.MaxValue;
+            exitCode = 37;
+            return result;
+        }
+
+        private static bool ReadCurrent(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // Current is only meaningful after MoveNext has returned true.
+            ZwSoft.ZwCAD.Geometry.Point2d item = enumerator.Current;
+            current = item;
+            // X below minX goes to 7; otherwise it goes to 8.
+            var nextState = ((!(current.X >= minX) ? 1 : 0) + -1) * -1 * 1 + 7;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static int GetStoredValue()
+        {
+            return storedValue;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d SystemOriginBeta(TokenizerFreeBufferNull.CyanLocalDataStore system) {
+            return system.OemClearTypeLibConverter;
+        }
+
+        private static void StartQLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // q starts at p + 1, so each sweep visits (0,1), (0,2) and (1,2) once and never a
+            // diagonal pair.
+            var next = pIndex + 1;
+            qIndex = next;
+            state = 64;
+        }
+
+        private static bool AdvanceEnumerator(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // Another point goes to 6; the end of the list goes to 15.
+            var nextState = (enumerator.MoveNext() ? 1 : 0) * -9 + 15;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorIota(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static void ResetSums(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // The sums must start at zero because AccumulateSum adds to whatever they hold.
+            var zeroX = 0d;
+            sumX = zeroX;
+            var zeroY = 0d;
+            sumY = zeroY;
+            var zeroZ = 0d;
+            sumZ = zeroZ;
+            var first = 0;
+            sumIndex = first;
+            state = 41;
+        }
+
+        private static int CountPointsDelta(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+            return list.Count;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d PointDifferenceAlpha(ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Point3d other) {
+            return point - other;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d DivideGamma(ZwSoft.ZwCAD.Geometry.Vector3d vector, double divisor) {
+            return vector / divisor;
+        }
+
+        private static void CheckVectorLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // Below 3 the vector loop goes to 61; otherwise it goes to 63.
+            var nextState = (vecIndex < 3 ? 1 : 0) * -2 + 63;
+            state = nextState;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d IdentityBeta() {
+            return ZwSoft.ZwCAD.Geometry.Matrix3d.Identity;
+        }
+
+        private static bool NextVertex(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            var next = vertexIndex + 1;
+            vertexIndex = next;
+            // Below hullCount the loop goes to 21 for the next vertex; otherwise it goes to 31 to
+            // compute the area.
+            var nextState = (vertexIndex < hullCount ? 1 : 0) * -10 + 31;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisGamma() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        }
+
+        private static void CheckSumLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // Below points.Count the loop goes to 40; otherwise it goes to 42.
+            var nextState = (sumIndex < points.Count ? 1 : 0) * -2 + 42;
+            state = nextState;
+        }
+
+        private static bool ProjectVertex(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            ZwSoft.ZwCAD.Geometry.Point2d item = hull[vertexIndex];
+            vertex = item;
+            // u is the coordinate along the edge direction d = (dirX, dirY) and v the coordinate
+            // along its left normal (-dirY, dirX). Together they rotate the hull into the edge's
+            // own frame. Example: d = (0.6, 0.8) and vertex (3, 4) give u = 1.8 + 3.2 = 5 and v =
+            // -2.4 + 2.4 = 0.
+            var along = vertex.X * dirX + vertex.Y * dirY;
+            projU = along;
+            var across = -vertex.X * dirY + vertex.Y * dirX;
+            projV = across;
+            // u below minU goes to 22; otherwise it goes to 23. The same pattern then checks maxU,
+            // minV and maxV in turn.
+            var nextState = ((!(projU >= minU) ? 1 : 0) + -1) * -1 * 1 + 22;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisDelta() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d SystemMatrixAlpha(TokenizerFreeBufferNull.CyanLocalDataStore system) {
+            return LdlocSoapIdrefs(system);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d SystemMatrixBeta(TokenizerFreeBufferNull.CyanLocalDataStore system) {
+            return AppDomainManagerTypegetTargetScheduler(system);
+        }
+
+        private static double VectorYGamma(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Y;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d TransformPointGamma(ref ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Matrix3d matrix) {
+            return point.TransformBy(matrix);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d RotationBeta(double angle, ZwSoft.ZwCAD.Geometry.Vector3d axis, ZwSoft.ZwCAD.Geometry.Point3d center) {
+            // The angle is in radians, and the rotation is about the axis through center.
+            return ZwSoft.ZwCAD.Geometry.Matrix3d.Rotation(angle, axis, center);
+        }
+
+        private static HashSet<int> NewIndexSet() {
+            return new HashSet<int>();
+        }
+
+        private static double Point2dXGamma(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+            return point.X;
+        }
+
+        private static double Point3dYBeta(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+            return point.Y;
+        }
+
+        private static double DotBeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return vector.DotProduct(other);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d ComposeBeta(ZwSoft.ZwCAD.Geometry.Matrix3d first, ZwSoft.ZwCAD.Geometry.Matrix3d second) {
+            return NumOverflowRijndaelManagedTransformMode(first, second);
+        }
+
+        private static bool UpdateMaxY(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            var value = current.Y;
+            maxY = value;
+            // This is the last bound for the current point. Another point goes to 6; the end of
+            // the list goes to 15.
+            var nextState = (enumerator.MoveNext() ? 1 : 0) * -9 + 15;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static bool CheckEmpty(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // An empty list goes to state 2, the same state a null list reaches from
+            // InitializeRectangle. Any other list goes to 3.
+            var emptyFlag = points.Count == 0 ? 0 : 1;
+            var nextState = emptyFlag * 1 + 2;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static void StartColumnLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            var first = 0;
+            colIndex = first;
+            state = 59;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d IdentityGamma() {
+            return ZwSoft.ZwCAD.Geometry.Matrix3d.Identity;
+        }
+
+        private static double Point3dXBeta(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+            return point.X;
+        }
+
+        private static double VectorZDelta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Z;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisEpsilon() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        }
+
+        private static bool SkipToMoveNext(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            state = 14;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Matrix3d InverseBeta(ref ZwSoft.ZwCAD.Geometry.Matrix3d matrix) {
+            return matrix.Inverse();
+        }
+
+        private static List<ZwSoft.ZwCAD.Geometry.Point3d> NewPointListBeta() {
+            return new List<ZwSoft.ZwCAD.Geometry.Point3d>();
+        }
+
+        private static void PrepareRotation(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // Only the upper triangle was summed. Copying it into the lower triangle makes cov
+            // symmetric before the rotation passes read all nine entries.
+            cov[1, 0] = cov[0, 1];
+            cov[2, 0] = cov[0, 2];
+            cov[2, 1] = cov[1, 2];
+            // vectors starts as the identity, so after all rotations it holds their product and
+            // its columns are the eigenvectors. If there were no rotations at all, the world axes
+            // would come back.
+            var identity = new double[3, 3] { { 1d, 0d, 0d }, { 0d, 1d, 0d }, { 0d, 0d, 1d } };
+            vectors = identity;
+            var first = 0;
+            // Sweep counting starts here, and the first check happens at state 68.
+            sweep = first;
+            state = 68;
+        }
+
+        private static double VectorYDelta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Y;
+        }
+
+        private static double VectorXDelta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.X;
+        }
+
+        private static void AddPointBeta(List<ZwSoft.ZwCAD.Geometry.Point3d> list, ZwSoft.ZwCAD.Geometry.Point3d point) {
+            list.Add(point);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d SubtractVectors(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return vector - other;
+        }
+
+        private static double VectorLengthEta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Length;
+        }
+
+        private static double DotGamma(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return vector.DotProduct(other);
+        }
+
+        private static void CheckQIndexLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            var nextState = (qIndex < 3 ? 1 : 0) * -16 + 65;
+            state = nextState;
+        }
+
+        private static object BoxVectorDelta(double x, double y, double z) {
+            return new ZwSoft.ZwCAD.Geometry.Vector3d(x, y, z);
+        }
+
+        private static double VectorLengthTheta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Length;
+        }
+
+        private static int CountPointsGamma(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+            return list.Count;
+        }
+
+        private static double Point2dXDelta(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+            return point.X;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d PointAtDelta(List<ZwSoft.ZwCAD.Geometry.Point3d> list, int index) {
+            return list[index];
+        }
+
+        private static bool LeaveWithResume(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // Sets exitCode 41 and stores 17 in resumeState; none of the other values change.
+            exitCode = 41;
+            resumeState = 17;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static bool ComputeArea(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // Width is the span along the edge and height the span across it. Example: u in [0, 5]
+            // and v in [-2.4, 0] give width 5, height 2.4 and area 12.
+            var spanU = maxU - minU;
+            width = spanU;
+            var spanV = maxV - minV;
+            height = spanV;
+            var product = width * height;
+            area = product;
+            // A new edge wins only when its area is more than 1e-12 below the best so far, in
+            // which case it goes to state 32; otherwise it goes to 33. On a tie the earlier edge
+            // keeps the result. bestArea starts at double.MaxValue, and MaxValue − 1e-12 is still
+            // MaxValue in double, so the first edge with a finite area always wins.
+            var nextState = ((!(area >= bestArea - 1e-12) ? 1 : 0) + -1) * -1 * 1 + 32;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static double MatrixElementDelta(ref ZwSoft.ZwCAD.Geometry.Matrix3d matrix, int row, int column) {
+            return matrix.get_ElementAt(row, column);
+        }
+
+        private static bool CheckVertexLoop(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            var nextState = (vertexIndex < hullCount ? 1 : 0) * -10 + 31;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static bool CheckSystems(ZwSoft.ZwCAD.Geometry.Matrix3d matrix, TokenizerFreeBufferNull.CyanLocalDataStore from, TokenizerFreeBufferNull.CyanLocalDataStore to) {
+            return MustUnderstandgetObjectUri(matrix, from, to);
+        }
+
+        private static unsafe void FillMiscCalls() {
+            // The same rule applies to these entries: each cast must match its method's signature
+            // exactly.
+            miscCalls = new IntPtr[] { (nint)(delegate*<int>)&GetStoredValue, (nint)(delegate*<void>)&RunSequence, (nint)(delegate*<ZwSoft.ZwCAD.Geometry.Matrix3d, ZwSoft.ZwCAD.Geometry.Matrix3d, ZwSoft.ZwCAD.Geometry.Matrix3d>)&MultiplyAlpha };
+        }
+
+        private static bool UpdateMinY(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+            // The same reasoning as for X: a new minimum Y is still tested against maxY. Y above
+            // maxY goes to 13; otherwise it goes to 14.
+            var value = current.Y;
+            minY = value;
+            var nextState = ((!(current.Y <= maxY) ? 1 : 0) + -1) * -1 * 1 + 13;
+            state = nextState;
+            bool result = default(bool);
+            return result;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d SystemOriginGamma(TokenizerFreeBufferNull.CyanLocalDataStore system) {
+            return system.OemClearTypeLibConverter;
+        }
+
+        private static List<ZwSoft.ZwCAD.Geometry.Vector3d> NewVectorListAlpha() {
+            return new List<ZwSoft.ZwCAD.Geometry.Vector3d>();
+        }
+
+        private static void ComputeTan(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            // This tangent is the smaller-magnitude root of t² + 2·theta·t − 1 = 0, so |tan| ≤ 1
+            // and the rotation angle stays within 45°. Example: theta = -0.75 gives tan = -1 /
+            // (0.75 + 1.25) = -0.5, where the other root would be 2. Math.Sign(0) is 0, so theta 0
+            // would give tan 0 here, which is why ComputeTheta sends theta 0 to a separate state.
+            // When |theta| is above about 1e154, theta * theta overflows to infinity, tan comes
+            // out 0 and the pair is left unrotated.
+            var value = Math.Sign(theta) / (Math.Abs(theta) + Math.Sqrt(theta * theta + 1d));
+            tan = value;
+            var validFlag = double.IsNaN(tan) ? 0 : 1;
+            var nextState = validFlag * 1 + 53;
+            state = nextState;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisEta() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        }
+
+        private static object BoxPointBeta(double x, double y, double z) {
+            return new ZwSoft.ZwCAD.Geometry.Point3d(x, y, z);
+        }
+
+        private static bool AddIndex(HashSet<int> set, int index) {
+            // Returns false and leaves the set unchanged when the index is already in it.
+            return set.Add(index);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisZeta() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        }
+
+        private static SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData NewResultAlpha() {
+            return new SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData();
+        }
+
+        private static int CountPointsEpsilon(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+            return list.Count;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d PointAtEpsilon(List<ZwSoft.ZwCAD.Geometry.Point3d> list, int index) {
+            return list[index];
+        }
+
+        private static double Point3dXGamma(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+            return point.X;
+        }
+
+        private static double Point3dYGamma(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+            return point.Y;
+        }
+
+        private static double Point3dZGamma(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+            return point.Z;
+        }
+
+        private static int CountPointsZeta(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+            return list.Count;
+        }
+
+        private static object BoxPointGamma(double x, double y, double z) {
+            return new ZwSoft.ZwCAD.Geometry.Point3d(x, y, z);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisTheta() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d YAxisEpsilon() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.YAxis;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisEta() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        }
+
+        private static int CountPointsEta(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+            return list.Count;
+        }
+
+        private static SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData NewResultBeta() {
+            return new SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData();
+        }
+
+        private static SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData BuildResult(List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+            return PrintComposedOfAllPrivateMethods(points);
+        }
+
+        private static List<ZwSoft.ZwCAD.Geometry.Point3d> SelectPoints(List<ZwSoft.ZwCAD.Geometry.Point3d> points, int count) {
+            return VTCFgetStringSection(points, count);
+        }
+
+        private static List<ZwSoft.ZwCAD.Geometry.Vector3d> NewVectorListBeta() {
+            return new List<ZwSoft.ZwCAD.Geometry.Vector3d>();
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisIota() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        }
+
+        private static void AddVectorBeta(List<ZwSoft.ZwCAD.Geometry.Vector3d> list, ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            list.Add(vector);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d YAxisZeta() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.YAxis;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisTheta() {
+            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d VectorAtBeta(List<ZwSoft.ZwCAD.Geometry.Vector3d> list, int index) {
+            return list[index];
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorKappa(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static double VectorLengthIota(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return vector.Length;
+        }
+
+        private static double MeasureVectors(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return getUtcDateTimeMuiResourceTypeIdIntStringIds(vector, other);
+        }
+
+        private static double AbsGamma(double value) {
+            return Math.Abs(value);
+        }
+
+        private static int CountVectorsBeta(List<ZwSoft.ZwCAD.Geometry.Vector3d> list) {
+            return list.Count;
+        }
+
+        private static int CountVectorsGamma(List<ZwSoft.ZwCAD.Geometry.Vector3d> list) {
+            return list.Count;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d VectorAtGamma(List<ZwSoft.ZwCAD.Geometry.Vector3d> list, int index) {
+            return list[index];
+        }
+
+        private static void AddVectorsRange(List<ZwSoft.ZwCAD.Geometry.Vector3d> list, System.Collections.Generic.IEnumerable<ZwSoft.ZwCAD.Geometry.Vector3d> items) {
+            list.AddRange(items);
+        }
+
+        private static void FitAxesBeta(List<ZwSoft.ZwCAD.Geometry.Point3d> points, ref ZwSoft.ZwCAD.Geometry.Point3d center, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes) {
+            RegistryAccessRulegetApplicationIdentity(points, out center, out axes);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d DeriveVectorBeta(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+            return StoreCategoryInstanceEnumerationGetDayName(vector);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d CombineDelta(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return ProcessorArchitectureModuleBuilder(vector, other);
+        }
+
+        private static List<ZwSoft.ZwCAD.Geometry.Point2d> NewPoint2dListWithCapacity(int capacity) {
+            // The capacity only reserves room; Count starts at 0.
+            return new List<ZwSoft.ZwCAD.Geometry.Point2d>(capacity);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d PointAtZeta(List<ZwSoft.ZwCAD.Geometry.Point3d> list, int index) {
+            return list[index];
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d PointDifferenceBeta(ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Point3d other) {
+            return point - other;
+        }
+
+        private static double DotDelta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return vector.DotProduct(other);
+        }
+
+        private static double DotEpsilon(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return vector.DotProduct(other);
+        }
+
+        private static object BoxPoint2d(double x, double y) {
+            return new ZwSoft.ZwCAD.Geometry.Point2d(x, y);
+        }
+
+        private static void AddPoint2dBeta(List<ZwSoft.ZwCAD.Geometry.Point2d> list, ZwSoft.ZwCAD.Geometry.Point2d point) {
+            list.Add(point);
+        }
+
+        private static double DotZeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return vector.DotProduct(other);
+        }
+
+        private static int CountPointsTheta(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+            return list.Count;
+        }
+
+        private static bool FindRectangle(List<ZwSoft.ZwCAD.Geometry.Point2d> points, ref double area, ref ZwSoft.ZwCAD.Geometry.Point2d center, ref double angle, ref double width, ref double height) {
+            return DumpStackGenerateDefinitionKey(points, out area, out center, out angle, out width, out height);
+        }
+
+        /// <summary>
+        /// The angle is in radians.
+        /// </summary>
+        private static double CosOf(double angle) {
+            return Math.Cos(angle);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d ScaleAlpha(ZwSoft.ZwCAD.Geometry.Vector3d vector, double factor) {
+            return vector * factor;
+        }
+
+        /// <summary>
+        /// The angle is in radians.
+        /// </summary>
+        private static double SinOf(double angle) {
+            return Math.Sin(angle);
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d ScaleBeta(ZwSoft.ZwCAD.Geometry.Vector3d vector, double factor) {
+            return vector * factor;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d AddVectors(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return vector + other;
+        }
+
+        private static double Point2dXEpsilon(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+            return point.X;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d ScaleGamma(ZwSoft.ZwCAD.Geometry.Vector3d vector, double factor) {
+            return vector * factor;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d OffsetPointGamma(ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Vector3d offset) {
+            return point + offset;
+        }
+
+        private static double Point2dYGamma(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+            return point.Y;
+        }
+
+        private static SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData NewResultGamma() {
+            return new SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData();
+        }
+
+        private static int CountPointsIota(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+            return list.Count;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d PointAtEta(List<ZwSoft.ZwCAD.Geometry.Point3d> list, int index) {
+            return list[index];
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d PointDifferenceGamma(ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Point3d other) {
+            return point - other;
+        }
+
+        private static double DotEta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+            return vector.DotProduct(other);
+        }
+
+        private static int CountPointsKappa(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+            return list.Count;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Vector3d ScaleDelta(ZwSoft.ZwCAD.Geometry.Vector3d vector, double factor) {
+            return vector * factor;
+        }
+
+        private static ZwSoft.ZwCAD.Geometry.Point3d OffsetPointDelta(ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Vector3d offset) {
+            return point + offset;
+        }
+
+        [Serializable]
+        private sealed partial class PointOrdering {
+            public static readonly PointOrdering Instance;
+            public static Comparison<ZwSoft.ZwCAD.Geometry.Point2d> Ordering;
+            private static IntPtr[] factoryCalls;
+            private static IntPtr[] handlerCalls;
+            private static IntPtr[] spareCalls;
+
+            private static PointOrdering Create() {
+                return new PointOrdering();
+            }
+
+            private static unsafe void FillFactoryCalls() {
+                // Create must stay static and parameterless to match this cast.
+                factoryCalls = new IntPtr[] { (nint)(delegate*<PointOrdering>)&Create };
+            }
+
+            private static unsafe void FillHandlerCalls() {
+                handlerCalls = new IntPtr[] { (nint)(delegate*<object, void>)&getIgnorePersistedDecisionWindowApplication };
+            }
+
+            private static double XAlpha(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+                return point.X;
+            }
+
+            private static double XBeta(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+                return point.X;
+            }
+
+            /// <summary>
+            /// double.CompareTo ranks NaN below every number and equal to another NaN, so a sort
+            /// using it stays consistent where the &lt; operator would not.
+            /// </summary>
+            private static int CompareValues(ref double value, double other) {
+                return value.CompareTo(other);
+            }
+
+            private static double YAlpha(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+                return point.Y;
+            }
+
+            private static double YBeta(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+                return point.Y;
+            }
+        }
+    }
+}

@@ -1,0 +1,2258 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using ZwSoft.ZwCAD.DatabaseServices;
+using ZwSoft.ZwCAD.Geometry;
+using ZwSoft.ZwCAD.GraphicsInterface;
+
+namespace HostDllCharTypeInfo
+{
+    internal static partial class SetPublicKeyQuery
+    {
+        /// <summary>
+        /// The nint arrays hold raw function pointers to the static methods below, set once by the
+        /// static constructor. All other fields are static too, so every call in the process reads
+        /// and overwrites the same values.
+        /// </summary>
+        private static nint[] stringTable;
+        private static nint[] layerTable;
+        private static nint[] styleInfoTable;
+        private static FontDescriptor fontA;
+        private static nint[] callTableA;
+        private static FontDescriptor fontB;
+        private static nint[] callTableB;
+        private static nint[] fontFileTable;
+        private static nint[] callTableC;
+        private static ObjectId objectIdA;
+        private static nint[] dimStyleTable;
+        private static nint[] dimSettingTable;
+        private static nint[] lineTable;
+        private static nint[] polylineTable;
+        private static ObjectId objectIdB;
+        private static nint[] callTableD;
+        private static Vector3d vectorA;
+        private static Point3d pointA;
+        private static Point2d point2dA;
+        private static nint[] callTableE;
+        private static Extents3d extentsA;
+        private static ObjectId objectIdC;
+        private static Vector3d vectorB;
+        private static nint[] callTableF;
+        private static ObjectId objectIdD;
+        private static DateTime timestampA;
+        private static nint[] callTableG;
+        private static nint[] callTableH;
+        private static nint[] callTableI;
+        private static nint[] callTableJ;
+        private static Vector3d vectorC;
+        private static Point3d pointB;
+        private static nint[] callTableK;
+        private static ObjectId objectIdE;
+        private static TokenizerFreeBufferNull.CyanLocalDataStore frameA;
+        private static ObjectId? optionalObjectId;
+        private static Point3d pointC;
+        private static Point2d point2dB;
+        private static Vector3d vectorD;
+        private static nint[] callTableL;
+
+        /// <summary>
+        /// Throws NullReferenceException for null; the IsNullOrEmpty helpers test for that first.
+        /// </summary>
+        private static int GetTextLength(string text)
+        {
+            return text.Length;
+        }
+
+        private static string GetFileTitle(string path)
+        {
+            // Drops the folder and only the last extension: dir\name.v2.ttf gives name.v2; a null
+            // path gives null.
+            return Path.GetFileNameWithoutExtension(path);
+        }
+
+        /// <summary>
+        /// True for null and for zero length; a string made only of spaces counts as not empty.
+        /// </summary>
+        private static bool IsNameEmpty(string text)
+        {
+            return string.IsNullOrEmpty(text);
+        }
+
+        private static unsafe void InitStyleInfoTable()
+        {
+            // Entries are found only by index and each is stored under its exact pointer type, so
+            // reordering entries or changing a target's parameters changes what an index-based
+            // call reaches; calling an entry through a different pointer type is undefined
+            // behaviour.
+            styleInfoTable = new nint[4];
+            styleInfoTable[0] = (nint)(delegate*<SetPublicKeyQuery.EnableEventsMemberReference>)(&CreateStyleInfo);
+            styleInfoTable[1] = (nint)(delegate*<string, bool>)(&IsNameEmpty);
+            styleInfoTable[2] = (nint)(delegate*<string, string, int>)(&IndexOfText);
+            styleInfoTable[3] = (nint)(delegate*<string, string, StringComparison, int>)(&IndexOfTextWithComparison);
+        }
+
+        private static ObjectId StepOpenTextStyleTable(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            // info is built from fontFile before the table is read; its RecoverRSACspObject is the
+            // style name used by the Has test below, by the lookup in StepCompareExistingStyle and
+            // as the start of the name built in StepBuildStyleName.
+            info = SetPublicKeyQuery.IndexOfValueContractClassForAttribute(fontFile);
+            // Opened ForRead with openErased false; adding a new style record to this table would
+            // first need UpgradeOpen.
+            table = (TextStyleTable)transaction.GetObject(database.TextStyleTableId, OpenMode.ForRead, false);
+
+            // Branches on whether the style name is already in the table: a present name gives
+            // state 4, an absent one gives 1 * 11 + 4 = 15.
+            state = (table.Has(info.RecoverRSACspObject) ? 0 : 1) * 11 + 4;
+
+            return default(ObjectId);
+        }
+
+        private static unsafe void InitFontFileTable()
+        {
+            // Index 8 throws for any index not below the count returned by index 13; index 6 tests
+            // membership before index 7 adds.
+            fontFileTable = new nint[14];
+            fontFileTable[0] = (nint)(delegate*<Environment.SpecialFolder, string>)(&GetSpecialFolder);
+            fontFileTable[1] = (nint)(delegate*<List<string>>)(&CreateNameList);
+            fontFileTable[2] = (nint)(delegate*<string, int>)(&GetNameLength);
+            fontFileTable[3] = (nint)(delegate*<SetPublicKeyQuery.EnableEventsMemberReference, string[]>)(&GetFirstFileList);
+            fontFileTable[4] = (nint)(delegate*<string, string, string>)(&CombinePath);
+            fontFileTable[5] = (nint)(delegate*<string, bool>)(&FileExists);
+            fontFileTable[6] = (nint)(delegate*<List<string>, string, bool>)(&ListContainsName);
+            fontFileTable[7] = (nint)(delegate*<List<string>, string, void>)(&AddName);
+            fontFileTable[8] = (nint)(delegate*<List<string>, int, string>)(&GetNameAt);
+            fontFileTable[9] = (nint)(delegate*<string, string>)(&GetFileTitleForFont);
+            // Returned as object, so the FontDescriptor struct comes back boxed and has to be
+            // unboxed to FontDescriptor before use.
+            fontFileTable[10] = (nint)(delegate*<string, bool, bool, int, int, object>)(&CreateFontDescriptor);
+            fontFileTable[11] = (nint)(delegate*<TextStyleTableRecord, FontDescriptor, void>)(&SetStyleFont);
+            fontFileTable[12] = (nint)(delegate*<TextStyleTableRecord, SetPublicKeyQuery.EnableEventsMemberReference, bool>)(&StyleMatchesInfo);
+            fontFileTable[13] = (nint)(delegate*<List<string>, int>)(&GetNameCount);
+        }
+
+        private static int GetStringLength(string text)
+        {
+            return text.Length;
+        }
+
+        private static int GetNameCount(List<string> names)
+        {
+            return names.Count;
+        }
+
+        /// <summary>
+        /// Same sharing as GetFirstFileList: the array is info's own.
+        /// </summary>
+        private static string[] GetSecondFileList(SetPublicKeyQuery.EnableEventsMemberReference info)
+        {
+            return info.TokenImpersonationNested;
+        }
+
+        private static int GetNameLength(string text)
+        {
+            return text.Length;
+        }
+
+        private static bool IsFontFileEmpty(string text)
+        {
+            return string.IsNullOrEmpty(text);
+        }
+
+        private static ObjectId StepCheckFontFile(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            char[] chars = new char[0];
+            scratch = chars;
+            // styleName is assigned here, before the branch, so it holds a string on every path,
+            // including the one taken for a null or empty fontFile. The zero-length array is also
+            // left in scratch.
+            styleName = new string(chars);
+            // A null or empty fontFile gives state 1 and any other value gives state 3, e.g. a
+            // null fontFile gives 0 * 2 + 1 = 1 and "a.ttf" gives 1 * 2 + 1 = 3.
+            state = (string.IsNullOrEmpty(fontFile) ? 0 : 1) * 2 + 1;
+
+            return default(ObjectId);
+        }
+
+        /// <summary>
+        /// Each call returns a new, separate list.
+        /// </summary>
+        private static List<string> CreateNameList()
+        {
+            return [];
+        }
+
+        private static string GetStyleFileName(TextStyleTableRecord style)
+        {
+            return style.FileName;
+        }
+
+        private static unsafe void InitLayerTable()
+        {
+            // Listed in the order a new layer needs: open the table, test Has, upgrade to write,
+            // create and name the record, set its colour, Add it, and only then register it with
+            // the transaction.
+            layerTable = new nint[12];
+            layerTable[0] = (nint)(delegate*<string, string>)(&ResolveLayerName);
+            layerTable[1] = (nint)(delegate*<Database, ObjectId>)(&GetLayerTableId);
+            layerTable[2] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetLayerObject);
+            layerTable[3] = (nint)(delegate*<SymbolTable, string, bool>)(&LayerTableHas);
+            layerTable[4] = (nint)(delegate*<SymbolTable, string, ObjectId>)(&GetLayerId);
+            layerTable[5] = (nint)(delegate*<DBObject, void>)(&UpgradeLayerTable);
+            layerTable[6] = (nint)(delegate*<LayerTableRecord>)(&CreateLayerRecord);
+            layerTable[7] = (nint)(delegate*<SymbolTableRecord, string, void>)(&SetLayerName);
+            layerTable[8] = (nint)(delegate*<ZwSoft.ZwCAD.Colors.ColorMethod, short, ZwSoft.ZwCAD.Colors.Color>)(&CreateLayerColor);
+            layerTable[9] = (nint)(delegate*<LayerTableRecord, ZwSoft.ZwCAD.Colors.Color, void>)(&SetLayerColor);
+            layerTable[10] = (nint)(delegate*<SymbolTable, SymbolTableRecord, ObjectId>)(&AddLayerRecord);
+            layerTable[11] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewLayer);
+        }
+
+        private static LayerTableRecord CreateLayerRecord()
+        {
+            return new LayerTableRecord();
+        }
+
+        /// <summary>
+        /// Returns a copy of the style's descriptor; edits to it need SetStyleFont to take effect.
+        /// </summary>
+        private static FontDescriptor GetStyleFont(TextStyleTableRecord style)
+        {
+            return style.Font;
+        }
+
+        private static bool IsTextEmpty(string text)
+        {
+            return string.IsNullOrEmpty(text);
+        }
+
+        private static bool LayerTableHas(SymbolTable table, string name)
+        {
+            // Symbol table names compare without regard to case, so "Walls" and "WALLS" name the
+            // same layer.
+            return table.Has(name);
+        }
+
+        /// <summary>
+        /// Add throws when a record with the same name already exists, which is why LayerTableHas
+        /// tests first; the record needs its name set before this call.
+        /// </summary>
+        private static ObjectId AddLayerRecord(SymbolTable table, SymbolTableRecord record)
+        {
+            return table.Add(record);
+        }
+
+        private static ObjectId StepLeaveA(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            // Every leave step sets exitState 17 and differs only in nextState: StepLeaveA,
+            // StepLeaveB and StepResetTextSize continue at 14; StepLeaveC, StepMarkForUpdate and
+            // StepCheckWidthFactor at 9; StepLeaveD at 3. None of them sets state.
+            exitState = 17;
+            nextState = 14;
+
+            return default(ObjectId);
+        }
+
+        private static ObjectId StepBuildStyleName(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            string baseName = info.RecoverRSACspObject;
+            char[] opening = new char[1];
+            scratch = opening;
+            ((char[])scratch)[0] = (char)(192 ^ 65480);
+            string openingText = new string(opening);
+            // Reads from style, so style has to hold an opened record when this step runs.
+            string fileTitle = SpinWaitSingleArrayTypeInfo(style);
+            char[] closing = new char[1];
+            scratch = closing;
+            ((char[])scratch)[0] = (char)(32 ^ 65321);
+            // The name is, in this order, the style name from info, one opening character, the
+            // text derived from style, and one closing character.
+            styleName = string.Concat(baseName, openingText, fileTitle, new string(closing));
+            // exitState 18 goes with handing back an id: only this step and StepReturnExisting set
+            // it, and only those two return something other than default(ObjectId), which equals
+            // ObjectId.Null.
+            exitState = 18;
+
+            // Returns the id found in StepCompareExistingStyle; this step only builds styleName
+            // and does not create or rename a record.
+            return styleId;
+        }
+
+        private static ObjectId StepResetTextSize(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            // A stored height of 0 leaves the height open, so each text using this style sets its
+            // own height instead of taking a fixed one.
+            style.TextSize = 0.0;
+            exitState = 17;
+            nextState = 14;
+
+            return default(ObjectId);
+        }
+
+        private static unsafe void InitStringTable()
+        {
+            stringTable = new nint[6];
+            stringTable[0] = (nint)(delegate*<string, bool>)(&IsTextEmpty);
+            stringTable[1] = (nint)(delegate*<Array, RuntimeFieldHandle, void>)(&InitializeArray);
+            stringTable[2] = (nint)(delegate*<string, char, char, string>)(&ReplaceChar);
+            stringTable[3] = (nint)(delegate*<string, string>)(&TrimText);
+            stringTable[4] = (nint)(delegate*<string, int>)(&GetStringLength);
+            stringTable[5] = (nint)(delegate*<string, int, int, string>)(&TakeSubstring);
+        }
+
+        private static ObjectId StepCheckWidthFactor(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            // A width factor further than 1e-9 from 1.0 counts as needing an update: XScale 0.8
+            // sets needsUpdate, 1.0000000001 does not, so rounding noise in a stored 1.0 does not
+            // force a rewrite. This replaces any earlier needsUpdate value rather than combining
+            // with it.
+            needsUpdate = System.Math.Abs(style.XScale - 1.0) > 1e-09;
+            exitState = 17;
+            nextState = 9;
+
+            return default(ObjectId);
+        }
+
+        private static void SetLayerColor(LayerTableRecord layer, ZwSoft.ZwCAD.Colors.Color color)
+        {
+            layer.Color = color;
+        }
+
+        private static int IndexOfTextAlt(string text, string value, StringComparison comparison)
+        {
+            return text.IndexOf(value, comparison);
+        }
+
+        /// <summary>
+        /// Must follow AppendEntity, SymbolTable.Add or DBDictionary.SetAt: the object has to
+        /// belong to the database before the transaction can take it over. With add true it is
+        /// committed with the transaction and discarded if the transaction aborts.
+        /// </summary>
+        private static void RegisterNewLayer(Transaction transaction, DBObject obj, bool add)
+        {
+            transaction.AddNewlyCreatedDBObject(obj, add);
+        }
+
+        private static string GetStyleFileNameAlt(TextStyleTableRecord style)
+        {
+            return style.FileName;
+        }
+
+        private static bool FileExists(string path)
+        {
+            // Returns false instead of throwing for a null, empty or malformed path, for a missing
+            // file and when access is denied.
+            return File.Exists(path);
+        }
+
+        /// <summary>
+        /// SymbolTable.Add requires the table open for write; UpgradeOpen switches an object opened
+        /// ForRead without reopening it.
+        /// </summary>
+        private static void UpgradeLayerTable(DBObject obj)
+        {
+            obj.UpgradeOpen();
+        }
+
+        private static ZwSoft.ZwCAD.Colors.Color CreateLayerColor(ZwSoft.ZwCAD.Colors.ColorMethod method, short index)
+        {
+            return ZwSoft.ZwCAD.Colors.Color.FromColorIndex(method, index);
+        }
+
+        private static DBObject GetLayerObject(Transaction transaction, ObjectId id, OpenMode mode)
+        {
+            // openErased false: an erased object raises an error instead of being opened.
+            return transaction.GetObject(id, mode, false);
+        }
+
+        /// <summary>
+        /// The runtime runs this once, before the first access to any static member of the class,
+        /// so every call table is filled before any method can read one. An exception thrown here
+        /// leaves the type unusable: every later access throws TypeInitializationException. The
+        /// Init methods shown each write only their own array, so their order among themselves does
+        /// not matter for those tables.
+        /// </summary>
+        static SetPublicKeyQuery()
+        {
+            DataPointerResourceExposureLevel();
+            MissingMemberExceptionRevertAll();
+            SoapTimeDisallowCodeDownload();
+            IsolatedStorageFilePermissionAttributesetInputEncoding();
+            TopIActContext();
+            GetStringConstantCreateDecryptor();
+            setMayLeakOnAbortCheckSumAlgorithmId();
+            SoapLanguageSynchronizationContextAwaitTaskContinuation();
+            PostconditionOnExceptionFileSourcePath();
+            InArgsCheckLevel();
+            InitPolylineTable();
+            InitLineTable();
+            InitDimSettingTable();
+            InitDimStyleTable();
+            InitFontFileTable();
+            getClaimsPrincipalSelectorGetNonZeroBytes();
+            MonitoringSurvivedMemorySizeImageRuntimeVersion();
+            InitStyleInfoTable();
+            InitLayerTable();
+            InitStringTable();
+        }
+
+        private static void SetLayerName(SymbolTableRecord record, string name)
+        {
+            record.Name = name;
+        }
+
+        private static string GetNameAt(List<string> names, int index)
+        {
+            return names[index];
+        }
+
+        private static string GetSpecialFolder(Environment.SpecialFolder folder)
+        {
+            return Environment.GetFolderPath(folder);
+        }
+
+        private static ObjectId StepLeaveC(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            // Same exit as StepMarkForUpdate and StepCheckWidthFactor: exitState 17, continuing at
+            // 9.
+            exitState = 17;
+            nextState = 9;
+
+            return default(ObjectId);
+        }
+
+        private static ObjectId GetLayerTableId(Database database)
+        {
+            return database.LayerTableId;
+        }
+
+        private static ObjectId StepMarkForUpdate(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            // Forces needsUpdate to true whatever the width factor is, then continues at 9 like
+            // StepCheckWidthFactor.
+            bool flag = true;
+            needsUpdate = flag;
+            exitState = 17;
+            nextState = 9;
+
+            return default(ObjectId);
+        }
+
+        /// <summary>
+        /// Substring throws ArgumentOutOfRangeException when start plus length runs past the end,
+        /// e.g. ("abc", 2, 2).
+        /// </summary>
+        private static string TakeSubstring(string text, int start, int length)
+        {
+            return text.Substring(start, length);
+        }
+
+        private static ObjectId StepBranchOnUpdate(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            // needsUpdate true gives state 10, false gives 1 * 4 + 10 = 14.
+            state = (needsUpdate ? 0 : 1) * 4 + 10;
+
+            return default(ObjectId);
+        }
+
+        private static int IndexOfTextWithComparison(string text, string value, StringComparison comparison)
+        {
+            return text.IndexOf(value, comparison);
+        }
+
+        /// <summary>
+        /// Returns the array held by info, not a copy, so changing its elements changes info too.
+        /// </summary>
+        private static string[] GetFirstFileList(SetPublicKeyQuery.EnableEventsMemberReference info)
+        {
+            return info.FusionPreLoad;
+        }
+
+        private static string[] GetFirstFileListAlt(SetPublicKeyQuery.EnableEventsMemberReference info)
+        {
+            return info.FusionPreLoad;
+        }
+
+        /// <summary>
+        /// FontDescriptor is a struct, so the style receives a copy; changing the local descriptor
+        /// afterwards does not reach the style.
+        /// </summary>
+        private static void SetStyleFont(TextStyleTableRecord style, FontDescriptor font)
+        {
+            style.Font = font;
+        }
+
+        private static string GetTypeFace(ref FontDescriptor font)
+        {
+            return font.TypeFace;
+        }
+
+        private static string ResolveLayerName(string name)
+        {
+            return ResourceTypeCodeWindowsSubAuthority(name);
+        }
+
+        private static ObjectId GetLayerId(SymbolTable table, string name)
+        {
+            // The indexer throws for an absent name; test with LayerTableHas first.
+            return table[name];
+        }
+
+        /// <summary>
+        /// This overload compares using the current culture; IndexOfTextWithComparison lets the
+        /// caller choose, e.g. Ordinal. An empty value is found at index 0.
+        /// </summary>
+        private static int IndexOfText(string text, string value)
+        {
+            return text.IndexOf(value);
+        }
+
+        private static string CombinePath(string first, string second)
+        {
+            // When second is rooted, first is dropped: combining dir with C:\x gives C:\x.
+            return Path.Combine(first, second);
+        }
+
+        /// <summary>
+        /// Removes leading and trailing white space only; spaces inside the text stay.
+        /// </summary>
+        private static string TrimText(string text)
+        {
+            return text.Trim();
+        }
+
+        private static ObjectId StepReturnExisting(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            // existingId is returned unchanged; see StepBuildStyleName for what exitState 18 goes
+            // with.
+            ObjectId objectId = existingId;
+            exitState = 18;
+
+            return objectId;
+        }
+
+        private static bool ListContainsName(List<string> names, string name)
+        {
+            // Contains uses ordinal, case-sensitive equality, so names that differ only in case
+            // both get into the list.
+            return names.Contains(name);
+        }
+
+        private static FontDescriptor GetStyleFontAlt(TextStyleTableRecord style)
+        {
+            return style.Font;
+        }
+
+        private static ObjectId StepLeaveB(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            // Identical to StepLeaveA: exitState 17, continuing at 14.
+            exitState = 17;
+            nextState = 14;
+
+            return default(ObjectId);
+        }
+
+        private static SetPublicKeyQuery.EnableEventsMemberReference CreateStyleInfo()
+        {
+            return new SetPublicKeyQuery.EnableEventsMemberReference();
+        }
+
+        private static ObjectId StepLeaveD(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            // The only step that continues at 3.
+            exitState = 17;
+            nextState = 3;
+
+            return default(ObjectId);
+        }
+
+        private static string GetTypeFaceAlt(ref FontDescriptor font)
+        {
+            return font.TypeFace;
+        }
+
+        /// <summary>
+        /// The array's element type and length must match the data behind the field handle, or
+        /// InitializeArray throws.
+        /// </summary>
+        private static void InitializeArray(Array array, RuntimeFieldHandle field)
+        {
+            RuntimeHelpers.InitializeArray(array, field);
+        }
+
+        private static object CreateFontDescriptor(string typeFace, bool bold, bool italic, int characterSet, int pitchAndFamily)
+        {
+            return new FontDescriptor(typeFace, bold, italic, characterSet, pitchAndFamily);
+        }
+
+        private static ObjectId StepBranchOnUpdateAlt(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            // Same decision as StepBranchOnUpdate with other targets: needsUpdate true gives 1 + 6
+            // = 7, false gives 6.
+            state = (needsUpdate ? 1 : 0) * 1 + 6;
+
+            return default(ObjectId);
+        }
+
+        private static void AddName(List<string> names, string name)
+        {
+            names.Add(name);
+        }
+
+        /// <summary>
+        /// Replaces every occurrence, not only the first.
+        /// </summary>
+        private static string ReplaceChar(string text, char oldChar, char newChar)
+        {
+            return text.Replace(oldChar, newChar);
+        }
+
+        private static bool StyleMatchesInfo(TextStyleTableRecord style, SetPublicKeyQuery.EnableEventsMemberReference info)
+        {
+            return CheckTypeSecurityTEraToken(style, info);
+        }
+
+        private static int GetValueLength(string text)
+        {
+            return text.Length;
+        }
+
+        private static ObjectId StepCompareExistingStyle(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            // The indexer throws for a name not in the table, so this step is only valid once the
+            // Has test in StepOpenTextStyleTable has found the same name.
+            styleId = table[info.RecoverRSACspObject];
+            style = (TextStyleTableRecord)transaction.GetObject(styleId, OpenMode.ForRead, false);
+            // needsUpdate is the negation of the match test, so a style that already matches info
+            // is not marked. styleId and style stay set for the steps that follow.
+            needsUpdate = !CheckTypeSecurityTEraToken(style, info);
+            // Always continues at state 5, whatever needsUpdate became.
+            state = 5;
+
+            return default(ObjectId);
+        }
+
+        private static string GetFileTitleForFont(string path)
+        {
+            // Same rule as GetFileTitle.
+            return Path.GetFileNameWithoutExtension(path);
+        }
+
+        private static ObjectId StepUpdateStyle(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            // In StepCompareExistingStyle the record is opened ForRead, so it has to be switched
+            // to write before any property is changed; changing a property on an object opened
+            // only for read throws.
+            style.UpgradeOpen();
+            SetPublicKeyQuery.SparselyPopulatedArrayDependentOSMetadataMinorVersion(style, info);
+            // Runs after the style data from info is applied, so whatever XScale that call leaves
+            // behind is replaced by exactly 1.0.
+            style.XScale = 1.0;
+
+            // Picks the next state from the fixed text height: a height within 1e-9 of zero gives
+            // 12, anything else gives 11. For example TextSize 2.5 gives (1 - 1) * -1 + 11 = 11,
+            // and TextSize 0.0 gives (0 - 1) * -1 + 11 = 12.
+            state = ((!(System.Math.Abs(style.TextSize) <= 1e-09) ? 1 : 0) + -1) * -1 * 1 + 11;
+
+            return default(ObjectId);
+        }
+
+        private static ObjectId GetDimStyleTableId(Database database)
+        {
+            return database.DimStyleTableId;
+        }
+
+        private static DBObject GetDimStyleObject(Transaction transaction, ObjectId id, OpenMode mode)
+        {
+            return transaction.GetObject(id, mode, false);
+        }
+
+        private static bool DimStyleTableHas(SymbolTable table, string name)
+        {
+            return table.Has(name);
+        }
+
+        private static ObjectId GetDimStyleId(SymbolTable table, string name)
+        {
+            return table[name];
+        }
+
+        private static void ApplyDimStyleSettings(DimStyleTableRecord record, double textHeight, bool flag, SetSymCustomAttributeReplicator settings)
+        {
+            SetPublicKeyQuery.IDRoleRevisionVersion(record, textHeight, flag, settings);
+        }
+
+        private static void UpgradeDimStyleTable(DBObject obj)
+        {
+            // Same rule as UpgradeLayerTable: the dimension style table must be open for write
+            // before AddDimStyleRecord.
+            obj.UpgradeOpen();
+        }
+
+        private static DimStyleTableRecord CreateDimStyleRecord()
+        {
+            return new DimStyleTableRecord();
+        }
+
+        private static void SetDimStyleName(SymbolTableRecord record, string name)
+        {
+            record.Name = name;
+        }
+
+        private static ObjectId AddDimStyleRecord(SymbolTable table, SymbolTableRecord record)
+        {
+            // Throws for a name already in the table; DimStyleTableHas tests that first.
+            return table.Add(record);
+        }
+
+        private static void RegisterNewDimStyle(Transaction transaction, DBObject obj, bool add)
+        {
+            transaction.AddNewlyCreatedDBObject(obj, add);
+        }
+
+        private static unsafe void InitDimStyleTable()
+        {
+            dimStyleTable = new nint[10];
+            dimStyleTable[0] = (nint)(delegate*<Database, ObjectId>)(&GetDimStyleTableId);
+            dimStyleTable[1] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetDimStyleObject);
+            dimStyleTable[2] = (nint)(delegate*<SymbolTable, string, bool>)(&DimStyleTableHas);
+            dimStyleTable[3] = (nint)(delegate*<SymbolTable, string, ObjectId>)(&GetDimStyleId);
+            dimStyleTable[4] = (nint)(delegate*<DimStyleTableRecord, double, bool, SetSymCustomAttributeReplicator, void>)(&ApplyDimStyleSettings);
+            dimStyleTable[5] = (nint)(delegate*<DBObject, void>)(&UpgradeDimStyleTable);
+            dimStyleTable[6] = (nint)(delegate*<DimStyleTableRecord>)(&CreateDimStyleRecord);
+            dimStyleTable[7] = (nint)(delegate*<SymbolTableRecord, string, void>)(&SetDimStyleName);
+            dimStyleTable[8] = (nint)(delegate*<SymbolTable, SymbolTableRecord, ObjectId>)(&AddDimStyleRecord);
+            dimStyleTable[9] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewDimStyle);
+        }
+
+        /// <summary>
+        /// NaN is unequal to every value, itself included, so double.IsNaN is the only dependable
+        /// test for it.
+        /// </summary>
+        private static bool IsNotANumber(double value)
+        {
+            return double.IsNaN(value);
+        }
+
+        private static void SetDimTextHeight(DimStyleTableRecord record, double value)
+        {
+            record.Dimtxt = value;
+        }
+
+        private static void SetDimArrowSize(DimStyleTableRecord record, double value)
+        {
+            record.Dimasz = value;
+        }
+
+        private static void SetDimExtension(DimStyleTableRecord record, double value)
+        {
+            record.Dimexe = value;
+        }
+
+        private static void SetDimOffset(DimStyleTableRecord record, double value)
+        {
+            record.Dimexo = value;
+        }
+
+        /// <summary>
+        /// Dimscale multiplies sizes such as text height and arrow size: Dimtxt 2.5 with Dimscale
+        /// 100 draws text 250 units high.
+        /// </summary>
+        private static void SetDimScale(DimStyleTableRecord record, double value)
+        {
+            record.Dimscale = value;
+        }
+
+        /// <summary>
+        /// Dimlfac multiplies the measured length before it is shown, not the drawn size: a length
+        /// of 500 with Dimlfac 0.001 reads 0.5.
+        /// </summary>
+        private static void SetDimLinearFactor(DimStyleTableRecord record, double value)
+        {
+            record.Dimlfac = value;
+        }
+
+        private static void SetDimDecimals(DimStyleTableRecord record, int value)
+        {
+            // Dimdec is the number of decimal places shown: 2 turns 3.14159 into 3.14.
+            record.Dimdec = value;
+        }
+
+        private static void SetDimTextAbove(DimStyleTableRecord record, int value)
+        {
+            record.Dimtad = value;
+        }
+
+        private static void SetDimTextInsideHorizontal(DimStyleTableRecord record, bool value)
+        {
+            record.Dimtih = value;
+        }
+
+        private static void SetDimTextOutsideHorizontal(DimStyleTableRecord record, bool value)
+        {
+            record.Dimtoh = value;
+        }
+
+        private static void SetDimZeroSuppression(DimStyleTableRecord record, int value)
+        {
+            record.Dimzin = value;
+        }
+
+        private static ZwSoft.ZwCAD.Colors.Color CreateDimColor(ZwSoft.ZwCAD.Colors.ColorMethod method, short index)
+        {
+            return ZwSoft.ZwCAD.Colors.Color.FromColorIndex(method, index);
+        }
+
+        private static void SetDimLineColor(DimStyleTableRecord record, ZwSoft.ZwCAD.Colors.Color color)
+        {
+            record.Dimclrd = color;
+        }
+
+        private static unsafe void InitDimSettingTable()
+        {
+            dimSettingTable = new nint[14];
+            dimSettingTable[0] = (nint)(delegate*<double, bool>)(&IsNotANumber);
+            dimSettingTable[1] = (nint)(delegate*<DimStyleTableRecord, double, void>)(&SetDimTextHeight);
+            dimSettingTable[2] = (nint)(delegate*<DimStyleTableRecord, double, void>)(&SetDimArrowSize);
+            dimSettingTable[3] = (nint)(delegate*<DimStyleTableRecord, double, void>)(&SetDimExtension);
+            dimSettingTable[4] = (nint)(delegate*<DimStyleTableRecord, double, void>)(&SetDimOffset);
+            dimSettingTable[5] = (nint)(delegate*<DimStyleTableRecord, double, void>)(&SetDimScale);
+            dimSettingTable[6] = (nint)(delegate*<DimStyleTableRecord, double, void>)(&SetDimLinearFactor);
+            dimSettingTable[7] = (nint)(delegate*<DimStyleTableRecord, int, void>)(&SetDimDecimals);
+            dimSettingTable[8] = (nint)(delegate*<DimStyleTableRecord, int, void>)(&SetDimTextAbove);
+            dimSettingTable[9] = (nint)(delegate*<DimStyleTableRecord, bool, void>)(&SetDimTextInsideHorizontal);
+            dimSettingTable[10] = (nint)(delegate*<DimStyleTableRecord, bool, void>)(&SetDimTextOutsideHorizontal);
+            dimSettingTable[11] = (nint)(delegate*<DimStyleTableRecord, int, void>)(&SetDimZeroSuppression);
+            dimSettingTable[12] = (nint)(delegate*<ZwSoft.ZwCAD.Colors.ColorMethod, short, ZwSoft.ZwCAD.Colors.Color>)(&CreateDimColor);
+            dimSettingTable[13] = (nint)(delegate*<DimStyleTableRecord, ZwSoft.ZwCAD.Colors.Color, void>)(&SetDimLineColor);
+        }
+
+        private static Line CreateLine(Point3d start, Point3d end)
+        {
+            return new Line(start, end);
+        }
+
+        private static void SetLineDefaults(Entity entity)
+        {
+            // Sets layer, colour, linetype and similar properties from the current settings of the
+            // working database, so it has to run before LayerId is assigned or it would replace
+            // that value.
+            entity.SetDatabaseDefaults();
+        }
+
+        private static void SetLineLayer(Entity entity, ObjectId layerId)
+        {
+            entity.LayerId = layerId;
+        }
+
+        private static Transaction GetLineTransaction(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        {
+            return context.MinorRevisionTemplate;
+        }
+
+        private static ObjectId GetLineModelSpace(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        {
+            return context.ModelSpace;
+        }
+
+        private static DBObject GetLineSpaceObject(Transaction transaction, ObjectId id, OpenMode mode)
+        {
+            return transaction.GetObject(id, mode, false);
+        }
+
+        /// <summary>
+        /// AppendEntity needs the block table record opened ForWrite; it returns the new entity's
+        /// id.
+        /// </summary>
+        private static ObjectId AppendLine(BlockTableRecord space, Entity entity)
+        {
+            return space.AppendEntity(entity);
+        }
+
+        private static void RegisterNewLine(Transaction transaction, DBObject obj, bool add)
+        {
+            transaction.AddNewlyCreatedDBObject(obj, add);
+        }
+
+        private static unsafe void InitLineTable()
+        {
+            lineTable = new nint[8];
+            // Listed in build order: create, apply database defaults before setting the layer,
+            // open model space, append, then register with the transaction.
+            lineTable[0] = (nint)(delegate*<Point3d, Point3d, Line>)(&CreateLine);
+            lineTable[1] = (nint)(delegate*<Entity, void>)(&SetLineDefaults);
+            lineTable[2] = (nint)(delegate*<Entity, ObjectId, void>)(&SetLineLayer);
+            lineTable[3] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)(&GetLineTransaction);
+            lineTable[4] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)(&GetLineModelSpace);
+            lineTable[5] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetLineSpaceObject);
+            lineTable[6] = (nint)(delegate*<BlockTableRecord, Entity, ObjectId>)(&AppendLine);
+            lineTable[7] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewLine);
+        }
+
+        private static Transaction GetPolylineTransaction(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        {
+            return context.MinorRevisionTemplate;
+        }
+
+        private static ObjectId GetPolylineModelSpace(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        {
+            return context.ModelSpace;
+        }
+
+        private static DBObject GetPolylineSpaceObject(Transaction transaction, ObjectId id, OpenMode mode)
+        {
+            return transaction.GetObject(id, mode, false);
+        }
+
+        private static Polyline3d CreatePolyline()
+        {
+            return new Polyline3d();
+        }
+
+        private static void SetPolylineDefaults(Entity entity)
+        {
+            entity.SetDatabaseDefaults();
+        }
+
+        private static void SetPolylineLayer(Entity entity, ObjectId layerId)
+        {
+            entity.LayerId = layerId;
+        }
+
+        private static ObjectId AppendPolyline(BlockTableRecord space, Entity entity)
+        {
+            return space.AppendEntity(entity);
+        }
+
+        private static void RegisterNewPolyline(Transaction transaction, DBObject obj, bool add)
+        {
+            transaction.AddNewlyCreatedDBObject(obj, add);
+        }
+
+        private static PolylineVertex3d CreateVertex(Point3d point)
+        {
+            return new PolylineVertex3d(point);
+        }
+
+        /// <summary>
+        /// A Polyline3d accepts vertices only once it belongs to a database, so the polyline is
+        /// appended and registered first; each vertex then needs its own AddNewlyCreatedDBObject
+        /// call.
+        /// </summary>
+        private static ObjectId AppendVertex(Polyline3d polyline, PolylineVertex3d vertex)
+        {
+            return polyline.AppendVertex(vertex);
+        }
+
+        private static void RegisterNewVertex(Transaction transaction, DBObject obj, bool add)
+        {
+            transaction.AddNewlyCreatedDBObject(obj, add);
+        }
+
+        /// <summary>
+        /// Closed joins the last vertex back to the first, so the start point is not appended a
+        /// second time; four corner vertices give four sides.
+        /// </summary>
+        private static void SetPolylineClosed(Polyline3d polyline, bool closed)
+        {
+            polyline.Closed = closed;
+        }
+
+        /// <summary>
+        /// Entries follow that order: the polyline is appended and registered (6, 7) before
+        /// vertices are created, appended and registered (8 to 10), and closing comes last (11).
+        /// </summary>
+        private static unsafe void InitPolylineTable()
+        {
+            polylineTable = new nint[12];
+            polylineTable[0] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)(&GetPolylineTransaction);
+            polylineTable[1] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)(&GetPolylineModelSpace);
+            polylineTable[2] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetPolylineSpaceObject);
+            polylineTable[3] = (nint)(delegate*<Polyline3d>)(&CreatePolyline);
+            polylineTable[4] = (nint)(delegate*<Entity, void>)(&SetPolylineDefaults);
+            polylineTable[5] = (nint)(delegate*<Entity, ObjectId, void>)(&SetPolylineLayer);
+            polylineTable[6] = (nint)(delegate*<BlockTableRecord, Entity, ObjectId>)(&AppendPolyline);
+            polylineTable[7] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewPolyline);
+            polylineTable[8] = (nint)(delegate*<Point3d, PolylineVertex3d>)(&CreateVertex);
+            polylineTable[9] = (nint)(delegate*<Polyline3d, PolylineVertex3d, ObjectId>)(&AppendVertex);
+            polylineTable[10] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewVertex);
+            polylineTable[11] = (nint)(delegate*<Polyline3d, bool, void>)(&SetPolylineClosed);
+        }
+
+        private static bool IsLabelEmpty(string text)
+        {
+            return string.IsNullOrEmpty(text);
+        }
+
+        private static ObjectId GetNullTextId()
+        {
+            return ObjectId.Null;
+        }
+
+        private static DBText CreateText()
+        {
+            return new DBText();
+        }
+
+        private static void SetTextDefaults(Entity entity)
+        {
+            entity.SetDatabaseDefaults();
+        }
+
+        private static void SetTextString(DBText text, string value)
+        {
+            text.TextString = value;
+        }
+
+        private static void SetTextHeight(DBText text, double value)
+        {
+            text.Height = value;
+        }
+
+        private static void SetTextWidthFactor(DBText text, double value)
+        {
+            text.WidthFactor = value;
+        }
+
+        private static void SetTextRotation(DBText text, double value)
+        {
+            text.Rotation = value;
+        }
+
+        private static Vector3d GetTextNormalAxis()
+        {
+            return Vector3d.ZAxis;
+        }
+
+        private static void SetTextNormal(DBText text, Vector3d normal)
+        {
+            text.Normal = normal;
+        }
+
+        private static Point3d GetOrigin()
+        {
+            return Point3d.Origin;
+        }
+
+        private static void SetTextPosition(DBText text, Point3d position)
+        {
+            text.Position = position;
+        }
+
+        private static bool TextEquals(string first, string second)
+        {
+            return first == second;
+        }
+
+        private static void SetTextHorizontalMode(DBText text, TextHorizontalMode mode)
+        {
+            text.HorizontalMode = mode;
+        }
+
+        private static void SetTextVerticalMode(DBText text, TextVerticalMode mode)
+        {
+            text.VerticalMode = mode;
+        }
+
+        /// <summary>
+        /// The alignment point only counts when HorizontalMode or VerticalMode is other than left
+        /// and baseline; for left, baseline text Position governs.
+        /// </summary>
+        private static void SetTextAlignmentPoint(DBText text, Point3d point)
+        {
+            text.AlignmentPoint = point;
+        }
+
+        private static bool IsTextIdNull(ref ObjectId id)
+        {
+            return id.IsNull;
+        }
+
+        private static Database GetTextDatabase(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        {
+            return context.getAddressFieldEndfilter;
+        }
+
+        private static Transaction GetTextTransaction(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        {
+            return context.MinorRevisionTemplate;
+        }
+
+        private static ObjectId EnsureTextStyle(Database database, Transaction transaction, string fontFile, ref string styleName)
+        {
+            // styleName is an out argument of the called method, so whatever the caller passed in
+            // is always overwritten.
+            return SetPublicKeyQuery.getMethodChannelServices(database, transaction, fontFile, out styleName);
+        }
+
+        private static void SetTextStyle(DBText text, ObjectId styleId)
+        {
+            text.TextStyleId = styleId;
+        }
+
+        private static void SetTextLayer(Entity entity, ObjectId layerId)
+        {
+            entity.LayerId = layerId;
+        }
+
+        private static Matrix3d GetFrameMatrix(TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        {
+            return TokenizerStreamDefineManifestResource.LdlocSoapIdrefs(frame);
+        }
+
+        /// <summary>
+        /// TransformBy moves position, alignment point, normal and rotation together, so values set
+        /// before it are read in the matrix's frame and anything set after it is not transformed.
+        /// </summary>
+        private static void TransformText(Entity entity, Matrix3d matrix)
+        {
+            entity.TransformBy(matrix);
+        }
+
+        private static ObjectId GetTextModelSpace(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        {
+            return context.ModelSpace;
+        }
+
+        private static DBObject GetTextSpaceObject(Transaction transaction, ObjectId id, OpenMode mode)
+        {
+            return transaction.GetObject(id, mode, false);
+        }
+
+        private static ObjectId AppendText(BlockTableRecord space, Entity entity)
+        {
+            return space.AppendEntity(entity);
+        }
+
+        private static void RegisterNewText(Transaction transaction, DBObject obj, bool add)
+        {
+            transaction.AddNewlyCreatedDBObject(obj, add);
+        }
+
+        private static void ToFrameCoordinates(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, Point3d point, ref double x, ref double y)
+        {
+            // x and y are passed on as out arguments, so their input values are ignored and both
+            // are always overwritten.
+            frame.tailOSPlatform(point, out x, out y);
+        }
+
+        private static double SquareRoot(double value)
+        {
+            // Math.Sqrt of a negative number returns NaN instead of throwing, so a squared length
+            // that rounds to -1e-12 gives NaN.
+            return System.Math.Sqrt(value);
+        }
+
+        private static ObjectId GetNullDimensionId()
+        {
+            return ObjectId.Null;
+        }
+
+        /// <summary>
+        /// Value throws InvalidOperationException when the nullable is empty, so HasOffset has to
+        /// be checked before GetOffset.
+        /// </summary>
+        private static bool HasOffset(ref Point2d? offset)
+        {
+            return offset.HasValue;
+        }
+
+        private static Point2d GetOffset(ref Point2d? offset)
+        {
+            return offset.Value;
+        }
+
+        private static double GetOffsetX(ref Point2d point)
+        {
+            return point.X;
+        }
+
+        private static double GetOffsetY(ref Point2d point)
+        {
+            return point.Y;
+        }
+
+        private static Vector3d GetFrameFirstAxis(TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        {
+            return frame.PercentDecimalDigitsGetGenericParameterConstraints;
+        }
+
+        private static Vector3d ScaleVector(Vector3d vector, double factor)
+        {
+            return vector * factor;
+        }
+
+        private static Vector3d GetFrameSecondAxis(TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        {
+            return frame.UserDataDeleteFile;
+        }
+
+        private static Vector3d ScaleVectorB(Vector3d vector, double factor)
+        {
+            return vector * factor;
+        }
+
+        private static Vector3d AddVectors(Vector3d first, Vector3d second)
+        {
+            return first + second;
+        }
+
+        private static Vector3d NormalizeDirection(Vector3d vector)
+        {
+            return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static double GetVectorLength(ref Vector3d vector)
+        {
+            return vector.Length;
+        }
+
+        private static Vector3d GetFrameNormal(ref TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        {
+            return frame.Z;
+        }
+
+        private static Vector3d CrossVectors(Vector3d first, Vector3d second)
+        {
+            return TokenizerStreamDefineManifestResource.ProcessorArchitectureModuleBuilder(first, second);
+        }
+
+        private static double DotVectors(Vector3d first, Vector3d second)
+        {
+            return TokenizerStreamDefineManifestResource.getUtcDateTimeMuiResourceTypeIdIntStringIds(first, second);
+        }
+
+        private static Point3d GetFramePoint2A(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, double x, double y)
+        {
+            return frame.CurrencyDecimalSeparatorReturnValue(x, y);
+        }
+
+        private static Vector3d ScaleVectorC(Vector3d vector, double factor)
+        {
+            return vector * factor;
+        }
+
+        private static Point3d OffsetPoint(Point3d point, Vector3d vector)
+        {
+            return point + vector;
+        }
+
+        private static AlignedDimension CreateAlignedDimension()
+        {
+            return new AlignedDimension();
+        }
+
+        private static void SetDimensionDefaults(Entity entity)
+        {
+            entity.SetDatabaseDefaults();
+        }
+
+        private static void SetFirstExtensionPoint(AlignedDimension dimension, Point3d point)
+        {
+            dimension.XLine1Point = point;
+        }
+
+        private static void SetSecondExtensionPoint(AlignedDimension dimension, Point3d point)
+        {
+            dimension.XLine2Point = point;
+        }
+
+        private static void SetDimensionLinePoint(AlignedDimension dimension, Point3d point)
+        {
+            // DimLinePoint only places the dimension line; the measured length comes from the two
+            // extension line points.
+            dimension.DimLinePoint = point;
+        }
+
+        private static void SetDimensionNormal(Dimension dimension, Vector3d normal)
+        {
+            dimension.Normal = normal;
+        }
+
+        private static Database GetDimensionDatabase(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        {
+            return context.getAddressFieldEndfilter;
+        }
+
+        private static Transaction GetDimensionTransaction(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        {
+            return context.MinorRevisionTemplate;
+        }
+
+        private static bool GetSettingFlagA(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.XmlNamespaceAssemblyTargetedPatchBandAttribute;
+        }
+
+        private static ObjectId EnsureDimensionStyle(Database database, Transaction transaction, SetSymCustomAttributeReplicator settings, double textHeight, bool flag)
+        {
+            return SetPublicKeyQuery.IsClrTypeNamespaceInputRecord(database, transaction, settings, textHeight, flag);
+        }
+
+        private static void SetDimensionStyle(Dimension dimension, ObjectId styleId)
+        {
+            dimension.DimensionStyle = styleId;
+        }
+
+        /// <summary>
+        /// Setting a dimension variable on the entity overrides the value from its DimensionStyle
+        /// for that entity only; the style record stays unchanged.
+        /// </summary>
+        private static void SetDimensionTextHeight(Dimension dimension, double value)
+        {
+            dimension.Dimtxt = value;
+        }
+
+        private static void SetDimensionArrowSize(Dimension dimension, double value)
+        {
+            dimension.Dimasz = value;
+        }
+
+        private static void SetDimensionExtension(Dimension dimension, double value)
+        {
+            dimension.Dimexe = value;
+        }
+
+        private static void SetDimensionOffset(Dimension dimension, double value)
+        {
+            dimension.Dimexo = value;
+        }
+
+        private static void SetDimensionDecimals(Dimension dimension, int value)
+        {
+            dimension.Dimdec = value;
+        }
+
+        private static void SetDimensionScale(Dimension dimension, double value)
+        {
+            dimension.Dimscale = value;
+        }
+
+        private static void SetDimensionLinearFactor(Dimension dimension, double value)
+        {
+            dimension.Dimlfac = value;
+        }
+
+        private static void SetDimensionZeroSuppression(Dimension dimension, int value)
+        {
+            dimension.Dimzin = value;
+        }
+
+        private static void SetDimensionLayer(Entity entity, ObjectId layerId)
+        {
+            entity.LayerId = layerId;
+        }
+
+        private static ObjectId GetDimensionModelSpace(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        {
+            return context.ModelSpace;
+        }
+
+        private static DBObject GetDimensionSpaceObject(Transaction transaction, ObjectId id, OpenMode mode)
+        {
+            return transaction.GetObject(id, mode, false);
+        }
+
+        private static ObjectId AppendDimension(BlockTableRecord space, Entity entity)
+        {
+            return space.AppendEntity(entity);
+        }
+
+        private static void RegisterNewDimension(Transaction transaction, DBObject obj, bool add)
+        {
+            transaction.AddNewlyCreatedDBObject(obj, add);
+        }
+
+        private static List<ObjectId> CreateIdList()
+        {
+            return new List<ObjectId>();
+        }
+
+        private static Transaction GetCopyTransaction(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        {
+            return context.MinorRevisionTemplate;
+        }
+
+        private static DBObject GetCopyObject(Transaction transaction, ObjectId id, OpenMode mode)
+        {
+            return transaction.GetObject(id, mode, false);
+        }
+
+        /// <summary>
+        /// The operator compares the native objects behind the wrappers, so two different managed
+        /// wrappers around one object are equal.
+        /// </summary>
+        private static bool WrappersEqual(ZwSoft.ZwCAD.Runtime.DisposableWrapper first, ZwSoft.ZwCAD.Runtime.DisposableWrapper second)
+        {
+            return first == second;
+        }
+
+        /// <summary>
+        /// Clone gives a copy that belongs to no database; it stays out of the drawing until
+        /// appended to a space and registered with the transaction.
+        /// </summary>
+        private static object CloneObject(ZwSoft.ZwCAD.Runtime.RXObject source)
+        {
+            return source.Clone();
+        }
+
+        private static bool WrappersDiffer(ZwSoft.ZwCAD.Runtime.DisposableWrapper first, ZwSoft.ZwCAD.Runtime.DisposableWrapper second)
+        {
+            return first != second;
+        }
+
+        private static void SetRecordHistory(Solid3d solid, bool value)
+        {
+            // True keeps the solid's construction history; false drops it.
+            solid.RecordHistory = value;
+        }
+
+        private static Extents3d GetExtents(Entity entity)
+        {
+            // GeometricExtents throws when the entity has no computable extents.
+            return entity.GeometricExtents;
+        }
+
+        private static void TransformEntity(Entity entity, Matrix3d matrix)
+        {
+            entity.TransformBy(matrix);
+        }
+
+        private static Point3d GetMinPoint(ref Extents3d extents)
+        {
+            return extents.MinPoint;
+        }
+
+        private static Point3d GetMinPointAlt(ref Extents3d extents)
+        {
+            return extents.MinPoint;
+        }
+
+        /// <summary>
+        /// first - second is the vector from second to first; for MaxPoint - MinPoint that is the
+        /// box diagonal, e.g. (3,4,0) - (0,0,0) has length 5.
+        /// </summary>
+        private static Vector3d SubtractPoints(Point3d first, Point3d second)
+        {
+            return first - second;
+        }
+
+        private static double GetLength(ref Vector3d vector)
+        {
+            return vector.Length;
+        }
+
+        private static Point3d GetMaxPoint(ref Extents3d extents)
+        {
+            return extents.MaxPoint;
+        }
+
+        private static Point3d GetMaxPointAlt(ref Extents3d extents)
+        {
+            return extents.MaxPoint;
+        }
+
+        private static int GetResultCountA(TokenizerFreeBufferNull.GetMinuteITuple result)
+        {
+            return result.EndOffsetPolicyException;
+        }
+
+        private static void SetCopyLayer(Entity entity, ObjectId layerId)
+        {
+            entity.LayerId = layerId;
+        }
+
+        private static ObjectId GetCopyModelSpace(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        {
+            return context.ModelSpace;
+        }
+
+        private static ObjectId AppendCopy(BlockTableRecord space, Entity entity)
+        {
+            return space.AppendEntity(entity);
+        }
+
+        private static void RegisterNewCopy(Transaction transaction, DBObject obj, bool add)
+        {
+            transaction.AddNewlyCreatedDBObject(obj, add);
+        }
+
+        private static void AddId(List<ObjectId> ids, ObjectId id)
+        {
+            ids.Add(id);
+        }
+
+        private static int GetIdCount(List<ObjectId> ids)
+        {
+            return ids.Count;
+        }
+
+        private static ObjectId GetNullGroupId()
+        {
+            return ObjectId.Null;
+        }
+
+        private static ObjectId GetGroupDictionaryId(Database database)
+        {
+            return database.GroupDictionaryId;
+        }
+
+        private static DBObject GetGroupDictionary(Transaction transaction, ObjectId id, OpenMode mode)
+        {
+            return transaction.GetObject(id, mode, false);
+        }
+
+        /// <summary>
+        /// The constructor's first argument is the group's description, not its name; the name is
+        /// the dictionary key passed to SetAt.
+        /// </summary>
+        private static Group CreateGroup(string description, bool selectable)
+        {
+            return new Group(description, selectable);
+        }
+
+        /// <summary>
+        /// DateTime.Now is local clock time: two calls within one tick, or after the clock is set
+        /// back, can give the same value.
+        /// </summary>
+        private static DateTime GetNow()
+        {
+            return DateTime.Now;
+        }
+
+        private static long GetTicks(ref DateTime time)
+        {
+            return time.Ticks;
+        }
+
+        /// <summary>
+        /// Ticks are never negative, so the text is plain digits, e.g. 1234 gives "1234".
+        /// </summary>
+        private static string TicksToText(ref long ticks)
+        {
+            return ticks.ToString();
+        }
+
+        private static string JoinGroupName(string first, string second, string third)
+        {
+            return first + second + third;
+        }
+
+        /// <summary>
+        /// The dictionary must be open for write. SetAt with a key already present replaces that
+        /// entry instead of adding a second one.
+        /// </summary>
+        private static ObjectId AddGroupToDictionary(DBDictionary dictionary, string key, DBObject obj)
+        {
+            return dictionary.SetAt(key, obj);
+        }
+
+        private static void RegisterNewGroup(Transaction transaction, DBObject obj, bool add)
+        {
+            transaction.AddNewlyCreatedDBObject(obj, add);
+        }
+
+        private static ObjectId GetIdAt(List<ObjectId> ids, int index)
+        {
+            return ids[index];
+        }
+
+        private static void AppendToGroup(Group group, ObjectId id)
+        {
+            group.Append(id);
+        }
+
+        private static int GetIdCountAlt(List<ObjectId> ids)
+        {
+            return ids.Count;
+        }
+
+        private static string FormatLength(double value, bool flag)
+        {
+            return SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.getRevisionEpsilon(value, flag);
+        }
+
+        private static bool GetSettingFlagB(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.getWindowsInternalApplicationIdentityHelper;
+        }
+
+        private static string ConcatParts(string[] parts)
+        {
+            return string.Concat(parts);
+        }
+
+        private static bool GetSettingFlagC(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.MuiResourceIdLookupMapEntryGuidArray;
+        }
+
+        private static string GetSettingText(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.IsUsedUpCSTRMarshaler;
+        }
+
+        private static string IntToText(ref int value)
+        {
+            return value.ToString();
+        }
+
+        private static string JoinThree(string first, string second, string third)
+        {
+            return first + second + third;
+        }
+
+        private static string JoinTwo(string first, string second)
+        {
+            return first + second;
+        }
+
+        private static Point3d GetFramePoint3A(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, double x, double y, double z)
+        {
+            return frame.EmptySerializationName(x, y, z);
+        }
+
+        private static List<Point3d[]> CreateFaceList()
+        {
+            return [];
+        }
+
+        /// <summary>
+        /// Every cell starts as (0,0,0), so a cell never written reads as the origin; indices are
+        /// row first, then column, and zero rows or columns give an empty grid.
+        /// </summary>
+        private static Point3d[,] CreatePointGrid(int rows, int columns)
+        {
+            return new Point3d[rows, columns];
+        }
+
+        private static Point3d GetFramePoint3B(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, double x, double y, double z)
+        {
+            return frame.EmptySerializationName(x, y, z);
+        }
+
+        private static void SetGridPoint(Point3d[,] grid, int row, int column, Point3d point)
+        {
+            grid[row, column] = point;
+        }
+
+        private static Point3d GetGridPoint(Point3d[,] grid, int row, int column)
+        {
+            return grid[row, column];
+        }
+
+        private static void AddFace(List<Point3d[]> faces, Point3d[] face)
+        {
+            faces.Add(face);
+        }
+
+        private static List<Point3d[]> CreateFaceListAlt()
+        {
+            return [];
+        }
+
+        private static Vector3d NormalizeDirectionB(Vector3d vector)
+        {
+            return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static double GetVectorLengthB(ref Vector3d vector)
+        {
+            return vector.Length;
+        }
+
+        private static Vector3d ScaleVectorD(Vector3d vector, double factor)
+        {
+            return vector * factor;
+        }
+
+        private static Point3d OffsetPointB(Point3d point, Vector3d vector)
+        {
+            return point + vector;
+        }
+
+        private static Vector3d GetZAxis()
+        {
+            return Vector3d.ZAxis;
+        }
+
+        private static Vector3d GetYAxis()
+        {
+            return Vector3d.YAxis;
+        }
+
+        private static Vector3d GetXAxis()
+        {
+            return Vector3d.XAxis;
+        }
+
+        private static Vector3d CrossVectorsB(Vector3d first, Vector3d second)
+        {
+            return TokenizerStreamDefineManifestResource.ProcessorArchitectureModuleBuilder(first, second);
+        }
+
+        private static void AddFaceAlt(List<Point3d[]> faces, Point3d[] face)
+        {
+            faces.Add(face);
+        }
+
+        private static Point3d OffsetPointBack(Point3d point, Vector3d vector)
+        {
+            return point - vector;
+        }
+
+        private static TokenizerFreeBufferNull.GetMinuteITuple CreateResult()
+        {
+            return new TokenizerFreeBufferNull.GetMinuteITuple();
+        }
+
+        private static Database GetDrawDatabase(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        {
+            return context.getAddressFieldEndfilter;
+        }
+
+        private static Transaction GetDrawTransaction(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        {
+            return context.MinorRevisionTemplate;
+        }
+
+        private static string GetSettingTextB(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.ParallelLoopStategetFlowControl;
+        }
+
+        private static ObjectId EnsureLayer(Database database, Transaction transaction, string name)
+        {
+            return SetPublicKeyQuery.LegacyEvidenceWrapperKeyHandle(database, transaction, name);
+        }
+
+        private static string DescribeDatabase(Database database)
+        {
+            return SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.FReadOnlyEntryPointFlags(database);
+        }
+
+        private static bool GetSettingFlagAAlt(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.XmlNamespaceAssemblyTargetedPatchBandAttribute;
+        }
+
+        private static double GetPlanValueA(setCreationTimeVARFLAGFNONBROWSABLE plan)
+        {
+            return plan.OperationsNullable;
+        }
+
+        private static double GetSettingValueA(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.MVarReleaseComObject;
+        }
+
+        private static string GetSettingTextC(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.GetRequestStreamIndexOf;
+        }
+
+        private static ObjectId GetNullLayerId()
+        {
+            return ObjectId.Null;
+        }
+
+        private static ObjectId EnsureTextStyleAlt(Database database, Transaction transaction, string fontFile, ref string styleName)
+        {
+            // Same as EnsureTextStyle, including the overwritten styleName.
+            return SetPublicKeyQuery.getMethodChannelServices(database, transaction, fontFile, out styleName);
+        }
+
+        private static string GetErrorMessage(System.Exception error)
+        {
+            return error.Message;
+        }
+
+        private static string JoinTwoAlt(string first, string second)
+        {
+            return first + second;
+        }
+
+        private static List<BitArrayEnumeratorSimpleHeaders> GetPlanItems(setCreationTimeVARFLAGFNONBROWSABLE plan)
+        {
+            return plan.LeaveLimitExceeded;
+        }
+
+        private static BitArrayEnumeratorSimpleHeaders GetPlanItemAt(List<BitArrayEnumeratorSimpleHeaders> items, int index)
+        {
+            return items[index];
+        }
+
+        private static int GetItemIndexA(BitArrayEnumeratorSimpleHeaders item)
+        {
+            return item.LastIndexOftdescAlias;
+        }
+
+        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX GetSegmentAt(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> segments, int index)
+        {
+            return segments[index];
+        }
+
+        private static int GetItemIndexB(BitArrayEnumeratorSimpleHeaders item)
+        {
+            return item.opAdditionTRACEPROVIDERINSTANCEINFO;
+        }
+
+        private static ObjectId[] GetSegmentIds(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX segment)
+        {
+            return segment.syskindNameSpaceExtractor;
+        }
+
+        private static Matrix3d GetItemMatrix(BitArrayEnumeratorSimpleHeaders item)
+        {
+            return item.ProviderNameCLRIReferenceArrayImpl;
+        }
+
+        private static List<ObjectId> CopyItem(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, ObjectId sourceId, Matrix3d matrix, ObjectId layerId, TokenizerFreeBufferNull.GetMinuteITuple result)
+        {
+            return MkrefanysetZone(context, sourceId, matrix, layerId, result);
+        }
+
+        private static int GetResultCountB(TokenizerFreeBufferNull.GetMinuteITuple result)
+        {
+            return result.DeclaringTypegetInheritanceFlags;
+        }
+
+        private static int GetIdCountB(List<ObjectId> ids)
+        {
+            return ids.Count;
+        }
+
+        /// <summary>
+        /// Returns a reference to the frame field inside the item, so writes through it change the
+        /// item itself. Only item is read; the cast throws InvalidCastException for any other type.
+        /// </summary>
+        private static ref TokenizerFreeBufferNull.CyanLocalDataStore GetItemFrameRef(object item, nint unused, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
+        {
+            return ref ((BitArrayEnumeratorSimpleHeaders)item).FUNCFLAGFREQUESTEDITSpinWait;
+        }
+
+        private static double GetItemValueA(BitArrayEnumeratorSimpleHeaders item)
+        {
+            return item.MarshalNativeToManagedGREGORIANXLITENGLISH;
+        }
+
+        private static double GetItemValueB(BitArrayEnumeratorSimpleHeaders item)
+        {
+            return item.NoZoneResolveMethod;
+        }
+
+        private static Point3d GetFramePoint2B(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, double x, double y)
+        {
+            return frame.CurrencyDecimalSeparatorReturnValue(x, y);
+        }
+
+        private static Vector3d GetFrameFirstAxisB(ref TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        {
+            return frame.PercentDecimalDigitsGetGenericParameterConstraints;
+        }
+
+        private static Vector3d GetFrameSecondAxisB(ref TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        {
+            return frame.UserDataDeleteFile;
+        }
+
+        private static bool GetSettingFlagD(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI;
+        }
+
+        private static TokenizerFreeBufferNull.CyanLocalDataStore GetItemFrame(BitArrayEnumeratorSimpleHeaders item)
+        {
+            return item.FUNCFLAGFREQUESTEDITSpinWait;
+        }
+
+        private static double GetItemValueC(BitArrayEnumeratorSimpleHeaders item)
+        {
+            return item.DoubleQuoteCategoryMembershipDataEntry;
+        }
+
+        private static double GetItemValueD(BitArrayEnumeratorSimpleHeaders item)
+        {
+            return item.ListSeparatorgetPMDesignator;
+        }
+
+        private static Point3d[] BuildOutline(TokenizerFreeBufferNull.CyanLocalDataStore frame, double width, double depth, double height)
+        {
+            return SetGroupFreeHGlobal(frame, width, depth, height);
+        }
+
+        private static void DrawOutline(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, Point3d[] points, bool closed, ObjectId layerId)
+        {
+            GetRangesCMSFILEWRITABLETYPE(context, points, closed, layerId);
+        }
+
+        private static int GetResultCountC(TokenizerFreeBufferNull.GetMinuteITuple result)
+        {
+            return result.WaitOneBreak;
+        }
+
+        private static bool GetSettingFlagE(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.EnumerableDropIndicesNoKey;
+        }
+
+        private static double GetItemValueE(BitArrayEnumeratorSimpleHeaders item)
+        {
+            return item.RepeatFileIOPermissionAttribute;
+        }
+
+        private static List<Point3d[]> BuildFaces(TokenizerFreeBufferNull.CyanLocalDataStore frame, double width, double depth, double height)
+        {
+            return LIBFLAGSCreateCustomTimeZone(frame, width, depth, height);
+        }
+
+        private static Point3d[] GetFaceAt(List<Point3d[]> faces, int index)
+        {
+            return faces[index];
+        }
+
+        private static Point3d[] GetFaceAtAlt(List<Point3d[]> faces, int index)
+        {
+            return faces[index];
+        }
+
+        private static ObjectId DrawSegment(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, Point3d start, Point3d end, ObjectId layerId, ObjectId? groupId)
+        {
+            return BufferLdfld(context, start, end, layerId, groupId);
+        }
+
+        private static int GetResultCountD(TokenizerFreeBufferNull.GetMinuteITuple result)
+        {
+            return result.CultureNameGetNextAssembly;
+        }
+
+        private static int GetFaceCount(List<Point3d[]> faces)
+        {
+            return faces.Count;
+        }
+
+        private static bool GetSettingFlagF(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.TrimValuesAndNames;
+        }
+
+        private static Point3d GetFramePoint3C(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, double x, double y, double z)
+        {
+            return frame.EmptySerializationName(x, y, z);
+        }
+
+        private static Vector3d GetFrameFirstAxisC(TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        {
+            return frame.PercentDecimalDigitsGetGenericParameterConstraints;
+        }
+
+        private static Vector3d GetFrameSecondAxisC(TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        {
+            return frame.UserDataDeleteFile;
+        }
+
+        private static Point3d GetFramePoint2C(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, double x, double y)
+        {
+            return frame.CurrencyDecimalSeparatorReturnValue(x, y);
+        }
+
+        private static double GetSettingValueB(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.getDirectoryNamePermissionRequestEvidence;
+        }
+
+        private static object WrapOffset(Point2d offset)
+        {
+            // Wraps the offset in a one-element Point2d? array returned as object; the element
+            // always has a value because a plain Point2d goes in.
+            return new Point2d?[1] { offset };
+        }
+
+        private static ObjectId DrawDimension(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, TokenizerFreeBufferNull.CyanLocalDataStore frame, Point3d start, Point3d end, double distance, ObjectId layerId, SetSymCustomAttributeReplicator settings, double textHeight, Point2d? offset)
+        {
+            return SetPublicKeyQuery.DecoderFallbackExceptionIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION(context, frame, start, end, distance, layerId, settings, textHeight, offset);
+        }
+
+        private static bool IsIdNull(ref ObjectId id)
+        {
+            return id.IsNull;
+        }
+
+        private static int GetResultCountE(TokenizerFreeBufferNull.GetMinuteITuple result)
+        {
+            return result.getLegalBlockSizesHasElementType;
+        }
+
+        private static bool GetSettingFlagCAlt(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.MuiResourceIdLookupMapEntryGuidArray;
+        }
+
+        private static bool GetSettingFlagBAlt(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.getWindowsInternalApplicationIdentityHelper;
+        }
+
+        /// <summary>
+        /// Math.Max returns NaN when either argument is NaN.
+        /// </summary>
+        private static double MaxOf(double first, double second)
+        {
+            return System.Math.Max(first, second);
+        }
+
+        private static string BuildLabel(SetSymCustomAttributeReplicator settings, int index, double width, double depth, double height, bool flag, string prefix)
+        {
+            return SetPublicKeyQuery.IsNumberSIDANDATTRIBUTES(settings, index, width, depth, height, flag, prefix);
+        }
+
+        private static ObjectId DrawLabel(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, string text, TokenizerFreeBufferNull.CyanLocalDataStore frame, double height, ObjectId layerId, string fontFile, string layerName, ObjectId groupId)
+        {
+            return SetPublicKeyQuery.TNNtToObject(context, text, frame, height, layerId, fontFile, layerName, groupId);
+        }
+
+        private static int GetResultCountF(TokenizerFreeBufferNull.GetMinuteITuple result)
+        {
+            return result.FormKDExtractNameSpace;
+        }
+
+        private static int GetPlanItemCount(List<BitArrayEnumeratorSimpleHeaders> items)
+        {
+            return items.Count;
+        }
+
+        private static List<ObjectId> CreateIdListAlt()
+        {
+            return [];
+        }
+
+        private static bool GetSettingFlagG(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.IsEqualTCEAdapterGenerator;
+        }
+
+        private static Vector3d GetSegmentDirection(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX segment)
+        {
+            return segment.getLatencyModeRestrictedMemberAccess;
+        }
+
+        private static Vector3d NormalizeDirectionC(Vector3d vector)
+        {
+            return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static double GetVectorLengthC(ref Vector3d vector)
+        {
+            return vector.Length;
+        }
+
+        /// <summary>
+        /// Reference into the segment's frame field, with the same rules as GetItemFrameRef.
+        /// </summary>
+        private static ref TokenizerFreeBufferNull.CyanLocalDataStore GetSegmentFrameRef(object segment, nint unused, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
+        {
+            return ref ((TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX)segment).IDictionaryEnumeratorGetBinaryForm;
+        }
+
+        private static Vector3d GetFrameNormalB(ref TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        {
+            return frame.Z;
+        }
+
+        private static double GetSegmentValueA(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX segment)
+        {
+            return segment.SupportsInterfaceIPermissionSetEntry;
+        }
+
+        private static double GetSegmentValueB(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX segment)
+        {
+            return segment.GenericFieldInfoDateTimeResult;
+        }
+
+        private static double MaxOfAlt(double first, double second)
+        {
+            return System.Math.Max(first, second);
+        }
+
+        private static double GetSegmentValueC(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX segment)
+        {
+            return segment.DBCSCodePageEncodingDXNNN;
+        }
+
+        private static Point3d GetFrameOrigin(ref TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        {
+            return frame.OemClearTypeLibConverter;
+        }
+
+        private static Vector3d ScaleVectorE(Vector3d vector, double factor)
+        {
+            return vector * factor;
+        }
+
+        private static Point3d OffsetPointC(Point3d point, Vector3d vector)
+        {
+            return point + vector;
+        }
+
+        private static bool GetPlanFlag(setCreationTimeVARFLAGFNONBROWSABLE plan)
+        {
+            return plan.TTTMkrefany;
+        }
+
+        private static TokenizerFreeBufferNull.CyanLocalDataStore GetPlanFrame(setCreationTimeVARFLAGFNONBROWSABLE plan)
+        {
+            return plan.ISTOREENUMASSEMBLIESFLAGSGetKeyList;
+        }
+
+        /// <summary>
+        /// Both axes are passed on as out arguments and always overwritten; the bool is the called
+        /// method's own result.
+        /// </summary>
+        private static bool TryGetFrameAxes(Vector3d direction, TokenizerFreeBufferNull.CyanLocalDataStore frame, ref Vector3d firstAxis, ref Vector3d secondAxis)
+        {
+            return GetMethodWriteThrough.getSignedFileCriticalFinalizerObject(direction, frame, out firstAxis, out secondAxis);
+        }
+
+        private static Vector3d NormalizeDirectionD(Vector3d vector)
+        {
+            return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static Vector3d CrossVectorsC(Vector3d first, Vector3d second)
+        {
+            return TokenizerStreamDefineManifestResource.ProcessorArchitectureModuleBuilder(first, second);
+        }
+
+        private static Vector3d NormalizeDirectionE(Vector3d vector)
+        {
+            return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static Vector3d NormalizeDirectionF(Vector3d vector)
+        {
+            return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+        }
+
+        private static string GetSettingTextAlt(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.IsUsedUpCSTRMarshaler;
+        }
+
+        private static string IntToTextAlt(ref int value)
+        {
+            return value.ToString();
+        }
+
+        private static string JoinTwoB(string first, string second)
+        {
+            return first + second;
+        }
+
+        private static bool GetSettingFlagH(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.EventRegistrationTokenListgetHasProperties;
+        }
+
+        private static int GetSettingCount(SetSymCustomAttributeReplicator settings)
+        {
+            return settings.DynamicTypeInfoOperationCompleted;
+        }
+
+        /// <summary>
+        /// Math.Min returns NaN when either argument is NaN.
+        /// </summary>
+        private static double MinOf(double first, double second)
+        {
+            return System.Math.Min(first, second);
+        }
+
+        private static Point3d GetFramePoint3D(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, double x, double y, double z)
+        {
+            return frame.EmptySerializationName(x, y, z);
+        }
+
+        private static Vector3d GetFrameNormalC(ref TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        {
+            return frame.Z;
+        }
+
+        private static List<Point3d[]> BuildRing(Point3d center, Vector3d normal, double radius)
+        {
+            return SetConfigurationBytesLargestWindowHeight(center, normal, radius);
+        }
+
+        private static void AddIdAlt(List<ObjectId> ids, ObjectId id)
+        {
+            ids.Add(id);
+        }
+
+        private static int GetResultCountG(TokenizerFreeBufferNull.GetMinuteITuple result)
+        {
+            return result.DoAsyncCallCreated;
+        }
+
+        private static double MaxOfB(double first, double second)
+        {
+            return System.Math.Max(first, second);
+        }
+
+        private static int GetSegmentCount(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> segments)
+        {
+            return segments.Count;
+        }
+
+        private static int GetIdCountC(List<ObjectId> ids)
+        {
+            return ids.Count;
+        }
+
+        private static ObjectId GroupIds(Database database, Transaction transaction, List<ObjectId> ids, string name)
+        {
+            return IWindowClassEntryHour(database, transaction, ids, name);
+        }
+
+        /// <summary>
+        /// Reference into the result's id field: assigning through it stores the id in the result
+        /// object itself.
+        /// </summary>
+        private static ref ObjectId GetResultIdRef(object result, nint unused, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
+        {
+            return ref ((TokenizerFreeBufferNull.GetMinuteITuple)result).MAJORVERSIONgetForegroundColor;
+        }
+
+        private static int GetIdCountD(List<ObjectId> ids)
+        {
+            return ids.Count;
+        }
+
+        private sealed partial class EnableEventsMemberReference
+        {
+            /// <summary>
+            /// RecoverRSACspObject is the text style name tested and looked up in the style table
+            /// and used as the start of the built style name; the two arrays are handed out by the
+            /// getters without copying.
+            /// </summary>
+            public string RecoverRSACspObject;
+            public string[] FusionPreLoad;
+            public string[] TokenImpersonationNested;
+
+            private static nint[] callTable;
+
+            /// <summary>
+            /// Runs before the first use of this nested class, separately from the outer static
+            /// constructor.
+            /// </summary>
+            static EnableEventsMemberReference()
+            {
+                InitCallTable();
+            }
+
+            private static unsafe void InitCallTable()
+            {
+                callTable = new nint[1];
+                callTable[0] = (nint)(delegate*<object, void>)(&HasValueGetFolderPath);
+            }
+        }
+    }
+}

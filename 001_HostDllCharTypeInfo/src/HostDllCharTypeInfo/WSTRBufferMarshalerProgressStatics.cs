@@ -1,0 +1,1444 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using ZwSoft.ZwCAD.ApplicationServices;
+using ZwSoft.ZwCAD.Colors;
+using ZwSoft.ZwCAD.DatabaseServices;
+using ZwSoft.ZwCAD.Geometry;
+using ZwSoft.ZwCAD.Runtime;
+using TextBox = System.Windows.Forms.TextBox;
+
+namespace HostDllCharTypeInfo
+{
+    internal static partial class WSTRBufferMarshalerProgressStatics
+    {
+        public const int getExceptionTypeTokenSetWinContextInIDispatchAttribute = ((3));
+
+        public const int ControlgetHashSize = 4;
+
+        private static readonly int[,] transitionTable;
+        private static nint[] entityHelpers;
+        private static nint[] helperTable2;
+        private static nint[] helperTable3;
+        private static nint[] helperTable4;
+        private static nint[] groupingHelpers;
+        private static nint[] helperTable6;
+        private static Point3d cachedPoint;
+        private static nint[] helperTable7;
+        private static Vector3d cachedVector;
+        private static Point3d cachedOrigin;
+        private static nint[] helperTable8;
+        private static Handle cachedHandle;
+        private static nint[] helperTable9;
+        private static nint[] stringHelpers;
+        private static nint[] selectionHelpers;
+        private static nint[] initializers;
+
+        /// <summary>
+        /// Every Step method shares this signature and passes all working values by ref, so each
+        /// step can read and change them and then pick the next step by writing state. Flow: choose
+        /// axisX and signX, search yDirection for its largest absolute component, avoid axisX, set
+        /// signY, then project every point.
+        /// </summary>
+        private static void StepInitialize(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            // xs and ys are always replaced with new arrays of points.Count. An empty list yields
+            // two empty arrays, and the point loop ends at once.
+            int pointCount = points.Count;
+            count = pointCount;
+            xs = new double[count];
+            ys = new double[count];
+
+            // Starting values are axis 0 for X, axis 2 for Y, and +1 for both signs. Later steps
+            // overwrite the ones that change.
+            int firstAxis = 0;
+            axisX = firstAxis;
+            int secondAxis = 2;
+            axisY = secondAxis;
+            double plusX = 1.0;
+            signX = plusX;
+            double plusY = 1.0;
+            signY = plusY;
+
+            Vector3d first = frame.PercentDecimalDigitsGetGenericParameterConstraints;
+            xDirection = first;
+            Vector3d second = frame.UserDataDeleteFile;
+            yDirection = second;
+
+            // Both directions go through the same call before any component is compared. The
+            // comparisons below therefore see the returned vectors, not the ones read from frame.
+            first = TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(xDirection);
+            xDirection = first;
+
+            second = TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(yDirection);
+            yDirection = second;
+
+            // The X axis is only ever 0 or 1, never 2, and a tie goes to 0. Example: xDirection
+            // (0.6, 0.8, 0) gives axisX = 1.
+            firstAxis = Math.Abs(xDirection.X) >= Math.Abs(xDirection.Y) ? 0 : 1;
+            axisX = firstAxis;
+
+            // The >= test is negated, so a NaN result takes the same branch (state 1) as a
+            // negative one.
+            int next = !(setMessageMLangEncoder(xDirection, axisX) >= 0.0) ? 1 : 2;
+            state = next;
+        }
+
+        /// <summary>
+        /// Math.Min returns NaN if either argument is NaN.
+        /// </summary>
+        private static double MinOf(double value1, double value2)
+        {
+            return Math.Min(value1, value2);
+        }
+
+        private static void StepFlipXAndMeasure(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            // Apart from setting signX to -1, this step matches StepMeasure. Both leave the same
+            // starting values for the axis search and go to state 6.
+            double minus = -1.0;
+            signX = minus;
+
+            // Absolute values make a large negative component count as dominant. Its sign is
+            // handled separately through signY.
+            double[] components = { Math.Abs(yDirection.X), Math.Abs(yDirection.Y), Math.Abs(yDirection.Z) };
+            lengths = components;
+
+            // The search starts with axis 0 as the best and compares axes 1 and 2 against it.
+            int best = 0;
+            bestAxis = best;
+
+            int next = 1;
+            axis = next;
+
+            state = 6;
+        }
+
+        private static void StepStartPoints(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            // The point index starts again from 0 whichever path led here.
+            int start = 0;
+            pointIndex = start;
+
+            state = 19;
+        }
+
+        private static void StepTakeLarger(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            // Reached when lengths[axis] beat the current best, so the best moves to that axis
+            // before the index advances.
+            int best = axis;
+            bestAxis = best;
+
+            int next = axis + 1;
+            axis = next;
+
+            // There are three axes, so index 3 ends the search and moves to state 7.
+            int nextState = axis < 3 ? 3 : 7;
+            state = nextState;
+        }
+
+        private static void StepProjectPoint(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            // Each output value is the value read for the chosen axis, multiplied by its sign of
+            // +1 or -1. This step runs only after pointIndex < count has been checked, so the
+            // index is in range.
+            xs[pointIndex] = TraceOperationRelationProcessingExclusiveTask(points[pointIndex], axisX) * signX;
+            ys[pointIndex] = TraceOperationRelationProcessingExclusiveTask(points[pointIndex], axisY) * signY;
+
+            int next = pointIndex + 1;
+            pointIndex = next;
+
+            // This repeats the loop test of StepCheckPointIndex, so the projection steps run back
+            // to back without going through that step.
+            int nextState = pointIndex < count ? 18 : 20;
+            state = nextState;
+        }
+
+        private static void StepFlipY(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            double minus = -1.0;
+            signY = minus;
+
+            state = 17;
+        }
+
+        private static void StepSortAxes(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            // Sorting with order as the items array reorders both arrays together, and the two
+            // reversals turn ascending into descending. The result is that order lists the
+            // yDirection axes from the largest component to the smallest. Example: lengths {0.0,
+            // 0.8, 0.6} gives order {1, 2, 0}. After this step lengths is in sorted order and is
+            // no longer indexed by axis, so nothing later may use lengths[axis].
+            int[] array = [0, 1, 2];
+            order = array;
+            // Array.Sort is not stable, so two equal lengths can come out in either order. A tie
+            // between two axes has no fixed winner at this point.
+            Array.Sort(lengths, order);
+            Array.Reverse(lengths);
+            Array.Reverse(order);
+            int start = 0;
+            orderIndex = start;
+
+            state = 16;
+        }
+
+        private static void StepMeasure(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            double[] components = { Math.Abs(yDirection.X), Math.Abs(yDirection.Y), Math.Abs(yDirection.Z) };
+            lengths = components;
+
+            int best = 0;
+            bestAxis = best;
+
+            int next = 1;
+            axis = next;
+
+            state = 6;
+        }
+
+        private static void StepCheckAxisTaken(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            // Skips the axis already used for X. order holds three distinct axes and at most one
+            // of them can equal axisX, so an axis is always taken by the second entry at the
+            // latest.
+            int nextState = order[orderIndex] == axisX ? 15 : 12;
+            state = nextState;
+        }
+
+        private static double GetPrimaryValue(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX value1)
+        {
+            return value1.SupportsInterfaceIPermissionSetEntry;
+        }
+
+        private static double GetSecondaryValue(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX value1)
+        {
+            return value1.GenericFieldInfoDateTimeResult;
+        }
+
+        private static int CountItems(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1)
+        {
+            return value1.Count;
+        }
+
+        private static void StepFlipYAndCheck(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            double minus = -1.0;
+            signY = minus;
+
+            // When axisY clashes with axisX, this -1 does not last. The reselection path ends in
+            // StepFlipY or StepKeepY, and both assign signY again.
+            int nextState = axisY == axisX ? 10 : 17;
+            state = nextState;
+        }
+
+        private static void StepFinish(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            // This is the only step that writes exitState instead of state.
+            exitState = 21;
+        }
+
+        private static void StepPickBestAxis(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            int best = bestAxis;
+            axisY = best;
+
+            // As with the X sign check, a NaN result takes the negative branch (state 9).
+            int nextState = !(setMessageMLangEncoder(yDirection, axisY) >= 0.0) ? 9 : 8;
+            state = nextState;
+        }
+
+        private static void StepCheckOrderIndex(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            // Index 3 would pass the end of order. Given the axisX check, a Y axis is chosen
+            // before this happens.
+            int nextState = orderIndex < 3 ? 11 : 17;
+            state = nextState;
+        }
+
+        private static void StepNextOrderIndex(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            // Moves past the entry that matched axisX.
+            int next = orderIndex + 1;
+            orderIndex = next;
+
+            int nextState = orderIndex < 3 ? 11 : 17;
+            state = nextState;
+        }
+
+        private static void StepCheckAxes(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            // If the largest Y component sits on the same axis as X, both outputs would read the
+            // same coordinate. State 10 then reselects axisY from the remaining axes in order of
+            // size.
+            int nextState = axisY == axisX ? 10 : 17;
+            state = nextState;
+        }
+
+        private static double MaxOf(double value1, double value2)
+        {
+            // Math.Max returns NaN if either argument is NaN.
+            return Math.Max(value1, value2);
+        }
+
+        private static unsafe void InitEntityHelpers()
+        {
+            // Entries are plain addresses with no name or type attached. A caller must cast each
+            // one back to exactly the signature listed here, so keep each position and its
+            // signature together.
+            entityHelpers = new nint[6]
+            {
+                 (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&GetItem),
+                 (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, double>)(&GetPrimaryValue),
+                 (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, double>)(&GetSecondaryValue),
+                 (nint)(delegate*<double, double, double>)(&MaxOf),
+                 (nint)(delegate*<double, double, double>)(&MinOf),
+                 (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountItems)
+            };
+        }
+
+        private static void StepCompareLengths(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            // Only a strictly larger component replaces the current best, so on a tie the lower
+            // axis index wins. Because the test is negated, a NaN in lengths[axis] also counts as
+            // larger.
+            int nextState = !(lengths[axis] <= lengths[bestAxis]) ? 4 : 5;
+            state = nextState;
+        }
+
+        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX GetItem(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1, int value2)
+        {
+            return value1[value2];
+        }
+
+        private static void StepCheckPointIndex(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            int nextState = pointIndex < count ? 18 : 20;
+            state = nextState;
+        }
+
+        private static void StepNextAxis(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            int next = axis + 1;
+            axis = next;
+
+            int nextState = axis < 3 ? 3 : 7;
+            state = nextState;
+        }
+
+        private static void StepKeepY(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            // Resets signY to +1 explicitly. A clash with axisX can lead here after
+            // StepFlipYAndCheck has already set signY to -1.
+            double plus = 1.0;
+            signY = plus;
+
+            state = 17;
+        }
+
+        private static void StepCheckAxisIndex(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            int nextState = axis < 3 ? 3 : 7;
+            state = nextState;
+        }
+
+        private static void StepTakeOrderedAxis(ref int state, ref int exitState, ref int reserved,
+                                                ref int count, ref int axisX, ref int axisY,
+                                                ref double signX, ref double signY, ref Vector3d xDirection,
+                                                ref Vector3d yDirection, ref double[] lengths, ref int bestAxis,
+                                                ref int axis, ref int[] order, ref int orderIndex,
+                                                ref int pointIndex, List<Point3d> points,
+                                                ref double[] xs, ref double[] ys,
+                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                )
+        {
+            int ordered = order[orderIndex];
+            axisY = ordered;
+
+            // This test is written as < 0.0, unlike the earlier sign checks. Here a NaN result
+            // goes to state 13, together with the non-negative values.
+            int nextState = setMessageMLangEncoder(yDirection, axisY) < 0.0 ? 14 : 13;
+            state = nextState;
+        }
+
+        private static double GetVectorZ(ref Vector3d v)
+        {
+            return v.Z;
+        }
+
+        private static double GetVectorY(ref Vector3d v)
+        {
+            return v.Y;
+        }
+
+        private static double GetVectorX(ref Vector3d v)
+        {
+            return v.X;
+        }
+
+        private static double GetPointZ(ref Point3d v)
+        {
+            return v.Z;
+        }
+
+        private static double GetPointY(ref Point3d v)
+        {
+            return v.Y;
+        }
+
+        private static double GetPointX(ref Point3d v)
+        {
+            return v.X;
+        }
+
+        private static List<ProjectedItem> ToProjectedList(IEnumerable<ProjectedItem> value1)
+        {
+            return new List<ProjectedItem>(value1);
+        }
+
+        private static Comparison<ProjectedItem> GetFirstComparison()
+        {
+            return ComparisonCache.CustomAttributeFormatExceptiongetMethodImplementationFlags;
+        }
+
+        /// <summary>
+        /// Holds two double fields and one int field. ComparisonCache reads and compares these
+        /// fields.
+        /// </summary>
+        internal class ProjectedItem
+        {
+            public double GetChildrenPositionForElementReadTimeout;
+            public double RuntimeParameterInfoIsBitOperatingSystem;
+            public int INVOCATIONFLAGSISCTORgetPriority;
+            private static nint[] helpers;
+            static ProjectedItem() => InitHelpers();
+
+            private static unsafe void InitHelpers()
+            {
+                helpers = new nint[1]
+                {
+                     (nint)(delegate*<object, void>)(&ExceptionFromErrorCodeCreateLink)
+                };
+            }
+        }
+
+        /// <summary>
+        /// Holds the two Comparison delegates that GetFirstComparison and GetSecondComparison
+        /// return. EqualsTaskToApm is the one shared instance.
+        /// </summary>
+        [Serializable]
+        private sealed class ComparisonCache
+        {
+            public static readonly ComparisonCache EqualsTaskToApm = new ComparisonCache();
+            public static Comparison<ProjectedItem> CustomAttributeFormatExceptiongetMethodImplementationFlags;
+            public static Comparison<ProjectedItem> CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGTYPEFLAGFREPLACEABLE;
+            private static nint[] factoryHelpers;
+            private static nint[] callbackHelpers;
+            private static nint[] helperTable3;
+            private static nint[] helperTable4;
+
+            private static ComparisonCache Create()
+            {
+                return new ComparisonCache();
+            }
+
+            private static unsafe void InitFactoryHelpers()
+            {
+                factoryHelpers = new nint[1]
+                {
+                   (nint)(delegate*<ComparisonCache>)(&Create)
+                };
+            }
+
+
+            private static unsafe void InitCallbackHelpers()
+            {
+                callbackHelpers = new nint[1]
+                {
+                   (nint)(delegate*<object, void>)(&DeserializeMethodResponseCountedUtfString)
+                };
+            }
+
+            /// <summary>
+            /// method, arguments and indices are not read. The object must be a ProjectedItem, or
+            /// the cast throws InvalidCastException. The field is returned by ref, so writes go
+            /// straight into the item.
+            /// </summary>
+            private static ref double RefFirst(object value1, nint method, object[] arguments, int[] indices)
+            {
+
+                ProjectedItem value2 = (ProjectedItem)value1;
+
+                return ref value2.GetChildrenPositionForElementReadTimeout;
+            }
+
+            private static double ReadFirst(ProjectedItem value1)
+            {
+                return value1.GetChildrenPositionForElementReadTimeout;
+            }
+
+            /// <summary>
+            /// double.CompareTo puts NaN before every number and treats NaN as equal to NaN. NaN
+            /// coordinates therefore sort first instead of making the comparison inconsistent.
+            /// </summary>
+            private static int CompareFirst(ref double value1, double value2)
+            {
+                return value1.CompareTo(value2);
+            }
+
+            private static ref double RefSecond(object value1, nint method, object[] arguments, int[] indices)
+            {
+
+                ProjectedItem value2 = (ProjectedItem)value1;
+
+                return ref value2.RuntimeParameterInfoIsBitOperatingSystem;
+            }
+
+            private static double ReadSecond(ProjectedItem value1)
+            {
+                return value1.RuntimeParameterInfoIsBitOperatingSystem;
+            }
+
+            private static ref int RefIndex(object value1, nint method, object[] arguments, int[] indices)
+            {
+
+                ProjectedItem value2 = (ProjectedItem)value1;
+
+                return ref value2.INVOCATIONFLAGSISCTORgetPriority;
+            }
+
+            private static int ReadIndex(ProjectedItem value1)
+            {
+                return value1.INVOCATIONFLAGSISCTORgetPriority;
+            }
+
+            private static int CompareIndex(ref int value1, int value2)
+            {
+                return value1.CompareTo(value2);
+            }
+
+            private static ref double RefSecondAgain(object value1, nint method, object[] arguments, int[] indices)
+            {
+
+                ProjectedItem value2 = (ProjectedItem)value1;
+
+                return ref value2.RuntimeParameterInfoIsBitOperatingSystem;
+            }
+
+            private static double ReadSecondAgain(ProjectedItem value1)
+            {
+                return value1.RuntimeParameterInfoIsBitOperatingSystem;
+            }
+
+            private static int CompareSecond(ref double value1, double value2)
+            {
+                return value1.CompareTo(value2);
+            }
+
+            private static ref int RefIndexAgain(object value1, nint method, object[] arguments, int[] indices)
+            {
+
+                ProjectedItem value2 = (ProjectedItem)value1;
+
+                return ref value2.INVOCATIONFLAGSISCTORgetPriority;
+            }
+
+            private static int ReadIndexAgain(ProjectedItem value1)
+            {
+                return value1.INVOCATIONFLAGSISCTORgetPriority;
+            }
+
+            private static int CompareIndexAgain(ref int value1, int value2)
+            {
+                return value1.CompareTo(value2);
+            }
+        }
+
+
+        private static List<List<int>> NewGroupList()
+        {
+            return new List<List<int>>();
+        }
+
+        private static int CountProjected(List<ProjectedItem> value1)
+        {
+            return value1.Count;
+        }
+
+        private static ProjectedItem GetProjected(List<ProjectedItem> value1, int value2)
+        {
+            return value1[value2];
+        }
+
+        private static double GetProjectedX(ProjectedItem value1)
+        {
+            return value1.GetChildrenPositionForElementReadTimeout;
+        }
+
+        /// <summary>
+        /// GetRange throws ArgumentException when value2 + value3 passes Count. The new list holds
+        /// the same ProjectedItem objects, not copies.
+        /// </summary>
+        private static List<ProjectedItem> GetProjectedRange(List<ProjectedItem> value1, int value2, int value3)
+        {
+            return value1.GetRange(value2, value3);
+        }
+
+        private static Comparison<ProjectedItem> GetSecondComparison()
+        {
+            return ComparisonCache.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGTYPEFLAGFREPLACEABLE;
+        }
+
+        /// <summary>
+        /// The argument is a capacity, not a length; the list starts empty.
+        /// </summary>
+        private static List<int> NewIndexList(int value1)
+        {
+            return new List<int>(value1);
+        }
+
+        private static ProjectedItem GetProjectedAt(List<ProjectedItem> value1, int value2)
+        {
+            return value1[value2];
+        }
+
+        private static ComparisonCache GetComparisonCache()
+        {
+            return ComparisonCache.EqualsTaskToApm;
+        }
+
+        private static int GetProjectedIndex(ProjectedItem value1)
+        {
+            return value1.INVOCATIONFLAGSISCTORgetPriority;
+        }
+
+        private static void AddIndex(List<int> value1, int value2)
+        {
+            value1.Add(value2);
+        }
+
+        private static void SortProjected(List<ProjectedItem> value1, Comparison<ProjectedItem> value2)
+        {
+            // List.Sort with a Comparison is not stable, so items that compare equal may change
+            // their relative order.
+            value1.Sort(value2);
+        }
+
+        private static int CountProjectedItems(List<ProjectedItem> value1)
+        {
+            return value1.Count;
+        }
+
+        private static void AddGroup(List<List<int>> value1, List<int> value2)
+        {
+            value1.Add(value2);
+        }
+
+        private static unsafe void InitGroupingHelpers()
+        {
+            groupingHelpers = new nint[16]
+            {
+                (nint)(delegate*<IEnumerable<ProjectedItem>, List<ProjectedItem>>)(&ToProjectedList),
+                 (nint)(delegate*<Comparison<ProjectedItem>>)(&GetFirstComparison),
+                 (nint)(delegate*<ComparisonCache>)(&GetComparisonCache),
+                 (nint)(delegate*<List<ProjectedItem>, Comparison<ProjectedItem>, void>)(&SortProjected),
+                 (nint)(delegate*<List<List<int>>>)(&NewGroupList),
+                 (nint)(delegate*<List<ProjectedItem>, int>)(&CountProjected),
+                  (nint)(delegate*<List<ProjectedItem>, int, ProjectedItem>)(&GetProjected),
+                  (nint)(delegate*<ProjectedItem, double>)(&GetProjectedX),
+                  (nint)(delegate*<List<ProjectedItem>, int, int, List<ProjectedItem>>)(&GetProjectedRange),
+                  (nint)(delegate*<Comparison<ProjectedItem>>)(&GetSecondComparison),
+                  (nint)(delegate*<int, List<int>>)(&NewIndexList),
+                  (nint)(delegate*<List<ProjectedItem>, int, ProjectedItem>)(&GetProjectedAt),
+                  (nint)(delegate*<ProjectedItem, int>)(&GetProjectedIndex),
+                  (nint)(delegate*<List<int>, int, void>)(&AddIndex),
+                  (nint)(delegate*<List<ProjectedItem>, int>)(&CountProjectedItems),
+                  (nint)(delegate*<List<List<int>>, List<int>, void>)(&AddGroup),
+            };
+        }
+
+
+
+        private static int CountPoints(List<Point3d> value1)
+        {
+            return value1.Count;
+        }
+
+        private static int[,] GetTransitionTable()
+        {
+            return transitionTable;
+        }
+
+
+
+
+        /// <summary>
+        /// GetTableValue and ReadTableValue read the same [row, column] cell. Both throw
+        /// IndexOutOfRangeException outside the table's bounds.
+        /// </summary>
+        private static int GetTableValue(int[,] value1, int value2, int value3)
+        {
+            return value1[value2, value3];
+        }
+
+        private static int ReadTableValue(int[,] value1, int value2, int value3)
+        {
+            return value1[value2, value3];
+        }
+
+        private static void ProjectPoints(List<Point3d> value1, TokenizerFreeBufferNull.CyanLocalDataStore value2, ref double[] value3, ref double[] value4)
+        {
+            DeploymentMetadataDeploymentProviderCodebaseTotalHours(value1, value2, out value3, out value4);
+        }
+
+
+        private static List<ProjectedItem> NewProjectedList(int value1)
+        {
+            return new List<ProjectedItem>(value1);
+        }
+
+        private static ProjectedItem NewProjectedItem()
+        {
+            return new ProjectedItem();
+        }
+
+        private static void AddProjected(List<ProjectedItem> value1, ProjectedItem value2)
+        {
+            value1.Add(value2);
+        }
+
+        /// <summary>
+        /// GroupByTolerance and GroupProjected forward to the same call with the same arguments.
+        /// </summary>
+        private static List<List<int>> GroupByTolerance(List<ProjectedItem> value1, double value2)
+        {
+            return simpleBodyPrimaryIdentitySelector(value1, value2);
+        }
+
+        private static List<int> NewIntList(int value1)
+        {
+            return new List<int>(value1);
+        }
+
+        private static List<int> GetGroup(List<List<int>> value1, int value2)
+        {
+            return value1[value2];
+        }
+
+        private static void AddIndices(List<int> value1, IEnumerable<int> value2)
+        {
+            value1.AddRange(value2);
+        }
+
+        private static int CountGroups(List<List<int>> value1)
+        {
+            return value1.Count;
+        }
+
+        private static int[] ToIndexArray(List<int> value1)
+        {
+            return value1.ToArray();
+        }
+
+        private static int CountPointList(List<Point3d> value1)
+        {
+            return value1.Count;
+        }
+
+        private static bool HasPoint(ref Point3d? value1)
+        {
+            return value1.HasValue;
+        }
+
+        private static Point3d GetPoint(List<Point3d> value1, int value2)
+        {
+            return value1[value2];
+        }
+
+        private static Point3d GetPointValue(ref Point3d? value1)
+        {
+            // Value throws InvalidOperationException when there is no point, so check HasPoint
+            // first.
+            return value1.Value;
+        }
+
+        /// <summary>
+        /// The distance is full 3D, so Z differences count as well.
+        /// </summary>
+        private static double GetDistance(ref Point3d value1, Point3d value2)
+        {
+            return value1.DistanceTo(value2);
+        }
+
+        private static void ProjectPointList(List<Point3d> value1, TokenizerFreeBufferNull.CyanLocalDataStore value2, ref double[] value3, ref double[] value4)
+        {
+            DeploymentMetadataDeploymentProviderCodebaseTotalHours(value1, value2, out value3, out value4);
+        }
+
+        private static int CountPointItems(List<Point3d> value1)
+        {
+            return value1.Count;
+        }
+
+        private static bool HasVector(ref Vector3d? value1)
+        {
+            return value1.HasValue;
+        }
+
+        private static Vector3d GetSecondDirection(TokenizerFreeBufferNull.CyanLocalDataStore value1)
+        {
+            return value1.UserDataDeleteFile;
+        }
+
+        private static Vector3d NormalizeVector(Vector3d value1)
+        {
+            return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(value1);
+        }
+
+        private static Vector3d GetVectorValue(ref Vector3d? value1)
+        {
+            // Value throws InvalidOperationException when there is no vector, so check HasVector
+            // first.
+            return value1.Value;
+        }
+
+        private static Vector3d GetFirstDirection(TokenizerFreeBufferNull.CyanLocalDataStore value1)
+        {
+            return value1.PercentDecimalDigitsGetGenericParameterConstraints;
+        }
+
+        private static double GetLength(ref Vector3d value1)
+        {
+            return value1.Length;
+        }
+        private static Vector3d GetZAxis()
+        {
+            return Vector3d.ZAxis;
+        }
+        private static Vector3d GetXAxis()
+        {
+            return Vector3d.XAxis;
+        }
+        private static Point3d GetOrigin(TokenizerFreeBufferNull.CyanLocalDataStore value1)
+        {
+            return value1.OemClearTypeLibConverter;
+        }
+
+        private static Point3d GetPointAt(List<Point3d> value1, int value2)
+        {
+            return value1[value2];
+        }
+
+        /// <summary>
+        /// Point minus point gives the vector that runs from value2 to value1.
+        /// </summary>
+        private static Vector3d Subtract(Point3d value1, Point3d value2)
+        {
+            return value1 - value2;
+        }
+
+        /// <summary>
+        /// The dot product gives the length of value1 along value2 scaled by value2's length. It
+        /// equals the plain projected length only when value2 has length 1.
+        /// </summary>
+        private static double Dot(ref Vector3d value1, Vector3d value2)
+        {
+            return value1.DotProduct(value2);
+        }
+
+
+
+
+
+        private static List<ProjectedItem> CreateProjectedList(int value1)
+        {
+            return new List<ProjectedItem>(value1);
+        }
+
+        private static ProjectedItem CreateProjectedItem()
+        {
+            return new ProjectedItem();
+        }
+
+        private static void AppendProjected(List<ProjectedItem> value1, ProjectedItem value2)
+        {
+            value1.Add(value2);
+        }
+
+        private static List<List<int>> GroupProjected(List<ProjectedItem> value1, double value2)
+        {
+            return simpleBodyPrimaryIdentitySelector(value1, value2);
+        }
+
+        private static List<int> CreateIntList(int value1)
+        {
+            return new List<int>(value1);
+        }
+
+        private static List<int> GroupAt(List<List<int>> value1, int value2)
+        {
+            return value1[value2];
+        }
+
+        private static void AppendIndices(List<int> value1, IEnumerable<int> value2)
+        {
+            value1.AddRange(value2);
+        }
+
+        private static int GroupCount(List<List<int>> value1)
+        {
+            return value1.Count;
+        }
+
+        private static int[] IndicesToArray(List<int> value1)
+        {
+            return value1.ToArray();
+        }
+
+        private static int CountEntities(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1)
+        {
+            return value1.Count;
+        }
+
+        private static List<string> SplitNames(string value1)
+        {
+            return SectionNameRenewalTime(value1);
+        }
+
+        private static Dictionary<string, int> NewHandleMap()
+        {
+            return new Dictionary<string, int>();
+        }
+
+        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX GetEntity(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1, int value2)
+        {
+            return value1[value2];
+        }
+
+        private static ObjectId[] GetObjectIds(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX value1)
+        {
+            return value1.syskindNameSpaceExtractor;
+        }
+
+        private static Handle GetHandle(ref ObjectId value1)
+        {
+            return value1.Handle;
+        }
+
+        private static string HandleToString(ref Handle value1)
+        {
+            return value1.ToString();
+        }
+
+        /// <summary>
+        /// ToLowerInvariant does not depend on the current culture. Lowercasing keys gives
+        /// case-insensitive matching under the dictionary's default comparer.
+        /// </summary>
+        private static string ToLower(string value1)
+        {
+            return value1.ToLowerInvariant();
+        }
+
+        private static bool ContainsKey(Dictionary<string, int> value1, string value2)
+        {
+            return value1.ContainsKey(value2);
+        }
+
+        private static void SetValue(Dictionary<string, int> value1, string value2, int value3)
+        {
+            // The indexer overwrites an existing key, so the last index stored for a handle wins.
+            // Dictionary.Add would throw on a duplicate instead.
+            value1[value2] = value3;
+        }
+
+        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX GetEntityAt(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1, int value2)
+        {
+            return value1[value2];
+        }
+
+        private static HashSet<int> NewIntSet()
+        {
+            return new HashSet<int>();
+        }
+
+        private static List<int> NewResultList(int value1)
+        {
+            return new List<int>(value1);
+        }
+
+        private static string GetName(List<string> value1, int value2)
+        {
+            return value1[value2];
+        }
+
+        /// <summary>
+        /// On a miss, TryGetValue writes 0 into value3, overwriting whatever the caller held there.
+        /// </summary>
+        private static bool TryGetIndex(Dictionary<string, int> value1, string value2, ref int value3)
+        {
+            return value1.TryGetValue(value2, out value3);
+        }
+
+        private static bool SetContains(HashSet<int> value1, int value2)
+        {
+            return value1.Contains(value2);
+        }
+
+        /// <summary>
+        /// Returns false for a value already present, which lets a caller keep only the first
+        /// occurrence.
+        /// </summary>
+        private static bool SetAdd(HashSet<int> value1, int value2)
+        {
+            return value1.Add(value2);
+        }
+
+        private static void AddResult(List<int> value1, int value2)
+        {
+            value1.Add(value2);
+        }
+
+        private static int CountNames(List<string> value1)
+        {
+            return value1.Count;
+        }
+
+        private static int[] ResultsToArray(List<int> value1)
+        {
+            return value1.ToArray();
+        }
+
+        private static List<string> NewStringList()
+        {
+            return new List<string>();
+        }
+
+        private static bool IsEmpty(string value1)
+        {
+            // Both null and "" count as empty.
+            return string.IsNullOrEmpty(value1);
+        }
+
+        private static HashSet<string> NewStringSet()
+        {
+            return new HashSet<string>();
+        }
+
+        /// <summary>
+        /// Split keeps empty entries between adjacent separators. A null or empty separator array
+        /// splits on whitespace.
+        /// </summary>
+        private static string[] SplitText(string value1, char[] value2)
+        {
+            return value1.Split(value2);
+        }
+
+        private static string TrimText(string value1)
+        {
+            // Trim removes only leading and trailing whitespace.
+            return value1.Trim();
+        }
+
+        private static string LowerText(string value1)
+        {
+            return value1.ToLowerInvariant();
+        }
+
+        private static int TextLength(string value1)
+        {
+            return value1.Length;
+        }
+
+        private static bool StringSetContains(HashSet<string> value1, string value2)
+        {
+            return value1.Contains(value2);
+        }
+
+        private static bool StringSetAdd(HashSet<string> value1, string value2)
+        {
+            // Returns false for a duplicate string.
+            return value1.Add(value2);
+        }
+
+        private static void AddString(List<string> value1, string value2)
+        {
+            value1.Add(value2);
+        }
+
+        private static unsafe void InitStringHelpers()
+        {
+            stringHelpers = new nint[10]
+            {
+                (nint)(delegate*<List<string>>)(&NewStringList),
+                (nint)(delegate*<string, bool>)(&IsEmpty),
+                (nint)(delegate*<HashSet<string>>)(&NewStringSet),
+                (nint)(delegate*<string, char[], string[]>)(&SplitText),
+                (nint)(delegate*<string, string>)(&TrimText),
+                (nint)(delegate*<string, string>)(&LowerText),
+                (nint)(delegate*<string, int>)(&TextLength),
+                (nint)(delegate*<HashSet<string>, string, bool>)(&StringSetContains),
+                (nint)(delegate*<HashSet<string>, string, bool>)(&StringSetAdd),
+                (nint)(delegate*<List<string>, string, void>)(&AddString),
+            };
+        }
+
+        private static int CountSelection(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1)
+        {
+            return value1.Count;
+        }
+
+        private static List<Point3d> NewPointList(int value1)
+        {
+            return new List<Point3d>(value1);
+        }
+
+        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX GetSelected(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1, int value2)
+        {
+            return value1[value2];
+        }
+
+        private static SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData GetEntityInfo(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX value1)
+        {
+            return value1.getAddressFieldArgumentWithParameter;
+        }
+
+        private static Point3d GetInfoPoint(SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData value1)
+        {
+            return value1.EndOffsetConstructorOnTypeBuilderInstantiation;
+        }
+
+        private static void AddPoint(List<Point3d> value1, Point3d value2)
+        {
+            value1.Add(value2);
+        }
+
+        private static int GetOptionMode(SetSymCustomAttributeReplicator value1)
+        {
+            return value1.TYPEFLAGFDUALIdentityObject;
+        }
+
+        private static string[] GetKeywords()
+        {
+            return EventCommandEventArgsgetIdentities.getSourceSimpleEventTypes;
+        }
+
+        private static double ComputeSelectionValue(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1)
+        {
+            return GetEnvironmentVariableid(value1);
+        }
+
+        private static string GetOptionText(SetSymCustomAttributeReplicator value1)
+        {
+            return value1.setBootstrapContextFailTerminate;
+        }
+        private static int[] OrderByNames(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1, string value2)
+        {
+            return MyVideosReadInt(value1, value2);
+        }
+
+        private static int[] OrderFromPoint(List<Point3d> value1, TokenizerFreeBufferNull.CyanLocalDataStore value2, Point3d? value3)
+        {
+            return setIterationCountPowerUser(value1, value2, value3);
+        }
+
+        private static int[] OrderByDirection(List<Point3d> value1, TokenizerFreeBufferNull.CyanLocalDataStore value2, double value3, Vector3d? value4, Vector3d? value5)
+        {
+            return getPaddinggetMaxDegreeOfParallelism(value1, value2, value3, value4, value5);
+        }
+
+        private static int MinInt(int value1, int value2)
+        {
+            return Math.Min(value1, value2);
+        }
+
+        private static int[] OrderByGrid(List<Point3d> value1, TokenizerFreeBufferNull.CyanLocalDataStore value2, int value3, double value4)
+        {
+            return FAppObjectSetSymCustomAttribute(value1, value2, value3, value4);
+        }
+
+        private static bool GetOptionFlag(SetSymCustomAttributeReplicator value1)
+        {
+            return value1.getModuleHandleHasIdentities;
+        }
+
+        /// <summary>
+        /// Reverses in place. This works on one-dimensional arrays only; a multidimensional array
+        /// throws RankException.
+        /// </summary>
+        private static void ReverseArray(Array value1)
+        {
+            Array.Reverse(value1);
+        }
+
+        private static unsafe void InitSelectionHelpers()
+        {
+            selectionHelpers = new nint[17]
+            {
+                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountSelection),
+                (nint)(delegate*<int, List<Point3d>>)(&NewPointList),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&GetSelected),
+                (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData>)(&GetEntityInfo),
+                (nint)(delegate*<SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d>)(&GetInfoPoint),
+                (nint)(delegate*<List<Point3d>, Point3d, void>)(&AddPoint),
+                (nint)(delegate*<SetSymCustomAttributeReplicator, int>)(&GetOptionMode),
+                (nint)(delegate*<string[]>)(&GetKeywords),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, double>)(&ComputeSelectionValue),
+                (nint)(delegate*<SetSymCustomAttributeReplicator, string>)(&GetOptionText),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, string, int[]>)(&OrderByNames),
+                (nint)(delegate*<List<Point3d>, TokenizerFreeBufferNull.CyanLocalDataStore, Point3d?, int[]>)(&OrderFromPoint),
+                (nint)(delegate*<List<Point3d>, TokenizerFreeBufferNull.CyanLocalDataStore, double, Vector3d?, Vector3d?, int[]>)(&OrderByDirection),
+                (nint)(delegate*<int, int, int>)(&MinInt),
+                (nint)(delegate*<List<Point3d>, TokenizerFreeBufferNull.CyanLocalDataStore, int, double, int[]>)(&OrderByGrid),
+                (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetOptionFlag),
+                (nint)(delegate*<Array, void>)(&ReverseArray),
+            };
+        }
+
+        private static void RunInitSelectionHelpers()
+        {
+            InitSelectionHelpers();
+        }
+
+        private static void RunInitStringHelpers()
+        {
+            InitStringHelpers();
+        }
+
+        private static void RunInitTable3()
+        {
+            INVOCATIONFLAGSCONSTRUCTORINVOKEIObjectReference();
+        }
+
+        private static void RunInitTable4()
+        {
+            SinkStackEnterpriseControllersSid();
+        }
+
+        private static void RunInitTable5()
+        {
+            CastclassEventLevel();
+        }
+
+        private static void RunInitTable6()
+        {
+            getModuleVersionIdNotPublic();
+        }
+
+        private static void RunInitGroupingHelpers()
+        {
+            InitGroupingHelpers();
+        }
+
+        private static void RunInitTable8()
+        {
+            GreaterThanLdelema();
+        }
+
+        private static void RunInitTable9()
+        {
+            SaturdayWinBuiltinTerminalServerLicenseServersSid();
+        }
+
+        private static void RunInitEntityHelpers()
+        {
+            InitEntityHelpers();
+        }
+
+        private static int[,] NewTable(int value1, int value2)
+        {
+            // A new array starts zero-filled until it is initialized.
+            return new int[value1, value2];
+        }
+
+        /// <summary>
+        /// RuntimeHelpers.InitializeArray copies raw data stored in the field into the array. The
+        /// array's element type and length must match the size of that data or the call throws.
+        /// </summary>
+        private static void InitializeArray(Array value1, RuntimeFieldHandle value2)
+        {
+            global::System.Runtime.CompilerServices.RuntimeHelpers.InitializeArray(value1, value2);
+        }
+
+        private static unsafe void InitInitializers()
+        {
+            // Same rule as the other tables: an entry's position and its cast type belong
+            // together. The last two entries take arguments, unlike the others.
+            initializers = new nint[12]
+            {
+                (nint)(delegate*<void>)(&RunInitSelectionHelpers),
+                (nint)(delegate*<void>)(&RunInitStringHelpers),
+                (nint)(delegate*<void>)(&RunInitTable3),
+                (nint)(delegate*<void>)(&RunInitTable4),
+                (nint)(delegate*<void>)(&RunInitTable5),
+                (nint)(delegate*<void>)(&RunInitTable6),
+                (nint)(delegate*<void>)(&RunInitGroupingHelpers),
+                (nint)(delegate*<void>)(&RunInitTable8),
+                (nint)(delegate*<void>)(&RunInitTable9),
+                (nint)(delegate*<void>)(&RunInitEntityHelpers),
+                (nint)(delegate*<int, int, int[,]>)(&NewTable),
+                (nint)(delegate*<Array, RuntimeFieldHandle, void>)(&InitializeArray),
+            };
+        }
+    }
+}

@@ -1,0 +1,877 @@
+namespace SelmeTix
+{
+    public partial class BpCommands
+    {
+        /// <summary>
+        /// These tables and cached values are static. They are shared by every open drawing and
+        /// survive from one command run to the next until the app domain unloads.
+        /// </summary>
+        private static nint[] coreThunks;
+        private static nint[] batchThunks;
+        private static nint[] dialogThunks;
+        private static nint[] resetThunks;
+        private static nint[] toggleThunks;
+        private static nint[] settingThunks;
+        private static nint[] interactiveThunks;
+        /// <summary>
+        /// Starts without a value. Reading Value before one is assigned throws
+        /// InvalidOperationException, so test HasValue first.
+        /// </summary>
+        private static System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> cachedBasePoint;
+        private static System.Nullable<ZwSoft.ZwCAD.Geometry.Vector3d> cachedDirection;
+        /// <summary>
+        /// An ObjectId is only meaningful in the database it came from. A value cached here while
+        /// one drawing is active does not name the same object once another drawing becomes active.
+        /// </summary>
+        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId cachedObjectId;
+        /// <summary>
+        /// Holds TimeSpan.Zero until something assigns it.
+        /// </summary>
+        private static System.TimeSpan lastElapsed;
+        private static nint[] geometryThunks;
+        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId cachedEntityId;
+        private static ZwSoft.ZwCAD.DatabaseServices.Handle cachedHandle;
+        private static nint[] promptThunks;
+        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId selectedObjectId;
+        private static nint[] selectionThunks;
+        private static System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> cachedPoint;
+        private static nint[] entityThunks;
+        private static nint[] reportThunks;
+        private static System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId> cachedPickedId;
+        private static nint[] calculationThunks;
+        private static nint[] parseThunks;
+        private static nint[] messageThunks;
+        private static nint[] callbackThunks;
+
+        private static void RunStartup() => TokenizerFreeBufferNull.RelaxedSignatureOI.liveSessionListsetApplicationName();
+        private static ZwSoft.ZwCAD.ApplicationServices.DocumentCollection GetDocumentManager() => ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager;
+        /// <summary>
+        /// MdiActiveDocument is null when no drawing is open. Callers must test it before reading
+        /// Editor or TransactionManager from it.
+        /// </summary>
+        private static ZwSoft.ZwCAD.ApplicationServices.Document GetActiveDocument(ZwSoft.ZwCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
+        private static ZwSoft.ZwCAD.EditorInput.Editor GetEditor(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Editor;
+        private static string GetExceptionMessage(System.Exception ex) => ex.Message;
+        /// <summary>
+        /// C# concatenation treats a null operand as empty text, so Concat(null, "x") returns "x"
+        /// and never throws.
+        /// </summary>
+        private static string Concat(string left, string right) => left + right;
+        /// <summary>
+        /// WriteMessage does not add a line break. Text meant to start on its own line needs a
+        /// leading "\n".
+        /// </summary>
+        private static void WriteMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+
+        /// <summary>
+        /// A static constructor runs once per app domain, before the first access to any static
+        /// member of BpCommands. It does not trigger the static constructors of SelectionContext or
+        /// InteractiveContext; each of those runs when that class is first used. If anything here
+        /// throws, every later use of BpCommands fails with TypeInitializationException for the
+        /// rest of the session.
+        /// </summary>
+        static BpCommands()
+        {
+            // Each Init...Thunks method assigns only its own array and reads no other table, so
+            // the order of those calls among themselves has no effect.
+            InitCallbackThunks();
+            InitMessageThunks();
+            LdlocaSEnclosingMark();
+            RsaReply();
+            arraysetXCertificate();
+            GetEventCompatibilitySwitches();
+            BinaryHeaderEnumAssemblyCompanyAttribute();
+            HgetTask();
+            MethodNamesetApartmentState();
+            InitInteractiveThunks();
+            InitSettingThunks();
+            InitToggleThunks();
+            InitResetThunks();
+            InitDialogThunks();
+            InitBatchThunks();
+            InitCoreThunks();
+        }
+
+        /// <summary>
+        /// Each slot holds the raw address of one static wrapper. Taking &amp;Method as a delegate*
+        /// compiles only when the pointer's parameter and return types match the method exactly.
+        /// Once the address is stored as nint, that check is gone. A reader has to cast the slot
+        /// back to the same delegate* type before calling it, because calling through a different
+        /// signature is undefined behaviour. Static methods never move in memory, so these
+        /// addresses need no pinning and stay valid for the life of the process.
+        /// </summary>
+        private static unsafe void InitCoreThunks()
+        {
+            // Slots are addressed only by position. Inserting a wrapper in the middle shifts the
+            // meaning of every later index, so new entries go at the end and the array length has
+            // to grow with them.
+            coreThunks = new nint[7];
+            coreThunks[0] = (nint)(delegate*<void>)(&RunStartup);
+            coreThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection>)(&GetDocumentManager);
+            coreThunks[2] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection, ZwSoft.ZwCAD.ApplicationServices.Document>)(&GetActiveDocument);
+            coreThunks[3] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditor);
+            coreThunks[4] = (nint)(delegate*<System.Exception, string>)(&GetExceptionMessage);
+            coreThunks[5] = (nint)(delegate*<string, string, string>)(&Concat);
+            coreThunks[6] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, void>)(&WriteMessage);
+        }
+
+        /// <summary>
+        /// A new context has Editor set to null until the caller assigns it.
+        /// </summary>
+        private static BpCommands.SelectionContext CreateCommandContext() => new BpCommands.SelectionContext();
+        private static ZwSoft.ZwCAD.ApplicationServices.DocumentCollection GetDocumentManagerForBatch() => ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager;
+        private static ZwSoft.ZwCAD.ApplicationServices.Document GetActiveDocumentForBatch(ZwSoft.ZwCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
+        /// <summary>
+        /// Both operands are typed DisposableWrapper, so C# chooses the == operator for that type
+        /// at compile time, whatever the runtime types are. A comparison against null also goes
+        /// through that operator.
+        /// </summary>
+        private static bool AreEqualForBatch(ZwSoft.ZwCAD.Runtime.DisposableWrapper left, ZwSoft.ZwCAD.Runtime.DisposableWrapper right) => left == right;
+        private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForBatch(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Editor;
+        private static bool CheckEditorForBatch(ZwSoft.ZwCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
+        private static bool RecheckEditorForBatch(ZwSoft.ZwCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
+        private static ZwSoft.ZwCAD.EditorInput.Editor GetBatchEditor(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Editor;
+        private static HostDllCharTypeInfo.SetSymCustomAttributeReplicator CreateBatchSettings() => new HostDllCharTypeInfo.SetSymCustomAttributeReplicator();
+        private static int GetBatchSettingsValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => HostDllCharTypeInfo.OperationCompletedTokenizer.DictionaryToMapAdapterAtan(settings);
+        private static ZwSoft.ZwCAD.EditorInput.Editor GetContextEditor(BpCommands.SelectionContext context) => context.Editor;
+        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId[] SelectObjectsForBatch(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => CFBgetConstructorArguments(editor, message);
+        private static void WriteBatchMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+        private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CreateItemList() => new System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>();
+        private static ZwSoft.ZwCAD.ApplicationServices.TransactionManager GetTransactionManagerForBatch(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.TransactionManager;
+        private static ZwSoft.ZwCAD.DatabaseServices.Transaction StartBatchTransaction(ZwSoft.ZwCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
+        private static TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters CreateBatchScope(ZwSoft.ZwCAD.ApplicationServices.Document document, ZwSoft.ZwCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters(document, transaction);
+        private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CollectBatchItems(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters scope, ZwSoft.ZwCAD.DatabaseServices.ObjectId[] ids) => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.ClassSemanticsMaskGeoId(scope, ids);
+        /// <summary>
+        /// Commit ends the transaction and keeps its changes. Objects opened through it must not be
+        /// used afterwards.
+        /// </summary>
+        private static void CommitBatchTransaction(ZwSoft.ZwCAD.DatabaseServices.Transaction transaction) => transaction.Commit();
+        private static void DisposeBatchResource(System.IDisposable resource) => resource.Dispose();
+        private static string GetBatchErrorMessage(System.Exception ex) => ex.Message;
+        private static string ConcatBatchText(string left, string right) => left + right;
+        private static int CountBatchItems(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
+        /// <summary>
+        /// The five callbacks are handed over without being invoked. Any prompting happens only
+        /// when the callee calls them, so prompts interleave with the callee's own work.
+        /// </summary>
+        private static void RunBatch(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, System.Func<System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>> pickPoint, System.Func<System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>> pickPoints, System.Func<System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId>> pickEntity, System.Func<System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>> pickCorner, System.Func<ZwSoft.ZwCAD.DatabaseServices.ObjectId[]> selectObjects) => SelmeTix.PardortaRexvokeCollectFromClientContext.CurrentConfigReflectionOnlyType.SoapIdrefsIDynamicProperty(settings, items, pickPoint, pickPoints, pickEntity, pickCorner, selectObjects);
+
+        /// <summary>
+        /// Slots 0 to 21 line up with slots 0 to 21 of the interactive table by role. Slots 0 and
+        /// 10 differ only in the context type they create or read.
+        /// </summary>
+        private static unsafe void InitBatchThunks()
+        {
+            // Only slots 0 to 22 and 28 receive an address below. The other slots keep the zero
+            // that a new nint array starts with.
+            batchThunks = new nint[29];
+            batchThunks[0] = (nint)(delegate*<BpCommands.SelectionContext>)(&CreateCommandContext);
+            batchThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection>)(&GetDocumentManagerForBatch);
+            batchThunks[2] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection, ZwSoft.ZwCAD.ApplicationServices.Document>)(&GetActiveDocumentForBatch);
+            batchThunks[3] = (nint)(delegate*<ZwSoft.ZwCAD.Runtime.DisposableWrapper, ZwSoft.ZwCAD.Runtime.DisposableWrapper, bool>)(&AreEqualForBatch);
+            batchThunks[4] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForBatch);
+            batchThunks[5] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, bool>)(&CheckEditorForBatch);
+            batchThunks[6] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, bool>)(&RecheckEditorForBatch);
+            batchThunks[7] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetBatchEditor);
+            batchThunks[8] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator>)(&CreateBatchSettings);
+            batchThunks[9] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, int>)(&GetBatchSettingsValue);
+            batchThunks[10] = (nint)(delegate*<BpCommands.SelectionContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetContextEditor);
+            batchThunks[11] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, ZwSoft.ZwCAD.DatabaseServices.ObjectId[]>)(&SelectObjectsForBatch);
+            batchThunks[12] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, void>)(&WriteBatchMessage);
+            batchThunks[13] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&CreateItemList);
+            batchThunks[14] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.ApplicationServices.TransactionManager>)(&GetTransactionManagerForBatch);
+            batchThunks[15] = (nint)(delegate*<ZwSoft.ZwCAD.DatabaseServices.TransactionManager, ZwSoft.ZwCAD.DatabaseServices.Transaction>)(&StartBatchTransaction);
+            batchThunks[16] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)(&CreateBatchScope);
+            batchThunks[17] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ZwSoft.ZwCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&CollectBatchItems);
+            batchThunks[18] = (nint)(delegate*<ZwSoft.ZwCAD.DatabaseServices.Transaction, void>)(&CommitBatchTransaction);
+            batchThunks[19] = (nint)(delegate*<System.IDisposable, void>)(&DisposeBatchResource);
+            batchThunks[20] = (nint)(delegate*<System.Exception, string>)(&GetBatchErrorMessage);
+            batchThunks[21] = (nint)(delegate*<string, string, string>)(&ConcatBatchText);
+            batchThunks[22] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountBatchItems);
+            batchThunks[28] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, System.Func<System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>>, System.Func<System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>>, System.Func<System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId>>, System.Func<System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>>, System.Func<ZwSoft.ZwCAD.DatabaseServices.ObjectId[]>, void>)(&RunBatch);
+        }
+
+        private static SelmeTix.PardortaRexvokeCollectFromClientContext.CreateServerChannelSinkChainRegistryTimeZoneInformation CreateMainDialog() => new SelmeTix.PardortaRexvokeCollectFromClientContext.CreateServerChannelSinkChainRegistryTimeZoneInformation();
+        /// <summary>
+        /// Shown through the host's ShowModalDialog rather than Form.ShowDialog, so the dialog is
+        /// modal to the CAD main window. Closing a modally shown form does not dispose it. Read its
+        /// results first, then release it with DisposeDialog.
+        /// </summary>
+        private static System.Windows.Forms.DialogResult ShowDialog(System.Windows.Forms.Form form) => ZwSoft.ZwCAD.ApplicationServices.Application.ShowModalDialog(form);
+        private static void DisposeDialog(System.IDisposable dialog) => dialog.Dispose();
+
+        /// <summary>
+        /// Slots follow the dialog's lifetime: create in 0, show in 1, dispose in 2.
+        /// </summary>
+        private static unsafe void InitDialogThunks()
+        {
+            dialogThunks = new nint[3];
+            dialogThunks[0] = (nint)(delegate*<SelmeTix.PardortaRexvokeCollectFromClientContext.CreateServerChannelSinkChainRegistryTimeZoneInformation>)(&CreateMainDialog);
+            dialogThunks[1] = (nint)(delegate*<System.Windows.Forms.Form, System.Windows.Forms.DialogResult>)(&ShowDialog);
+            dialogThunks[2] = (nint)(delegate*<System.IDisposable, void>)(&DisposeDialog);
+        }
+
+        private static void ResetState() => SelmeTix.PardortaRexvokeCollectFromClientContext.TYPEDESCgetAppDomainInitializerArguments.GetRuntimeFieldsOnlyOnCanceled();
+
+        private static unsafe void InitResetThunks()
+        {
+            resetThunks = new nint[1];
+            resetThunks[0] = (nint)(delegate*<void>)(&ResetState);
+        }
+
+        private static void SetOption(bool value) => TokenizerFreeBufferNull.AdminToolsLimitSize.OverideEventProviderEtwManifestEventFormat(value);
+
+        private static unsafe void InitToggleThunks()
+        {
+            toggleThunks = new nint[1];
+            toggleThunks[0] = (nint)(delegate*<bool, void>)(&SetOption);
+        }
+
+        private static string GetConfiguredText() => TokenizerFreeBufferNull.cbSizeInstanceIsThreadPoolThread.PriceUrl;
+        private static void SetConfiguredText(string value) => TokenizerFreeBufferNull.AdminToolsLimitSize.HostEvidenceMinBinaryLength(value);
+
+        private static unsafe void InitSettingThunks()
+        {
+            settingThunks = new nint[2];
+            settingThunks[0] = (nint)(delegate*<string>)(&GetConfiguredText);
+            settingThunks[1] = (nint)(delegate*<string, void>)(&SetConfiguredText);
+        }
+
+        /// <summary>
+        /// Same as CreateCommandContext: Editor starts null.
+        /// </summary>
+        private static BpCommands.InteractiveContext CreateInteractiveContext() => new BpCommands.InteractiveContext();
+        private static ZwSoft.ZwCAD.ApplicationServices.DocumentCollection GetDocumentManagerForInteractive() => ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager;
+        private static ZwSoft.ZwCAD.ApplicationServices.Document GetActiveDocumentForInteractive(ZwSoft.ZwCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
+        /// <summary>
+        /// Same comparison as AreEqualForBatch, through the DisposableWrapper operator chosen at
+        /// compile time.
+        /// </summary>
+        private static bool AreEqualForInteractive(ZwSoft.ZwCAD.Runtime.DisposableWrapper left, ZwSoft.ZwCAD.Runtime.DisposableWrapper right) => left == right;
+        private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForInteractive(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Editor;
+        private static bool CheckEditorForInteractive(ZwSoft.ZwCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
+        private static bool RecheckEditorForInteractive(ZwSoft.ZwCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
+        private static ZwSoft.ZwCAD.EditorInput.Editor GetInteractiveEditor(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Editor;
+        private static HostDllCharTypeInfo.SetSymCustomAttributeReplicator CreateInteractiveSettings() => new HostDllCharTypeInfo.SetSymCustomAttributeReplicator();
+        private static int GetInteractiveSettingsValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => HostDllCharTypeInfo.OperationCompletedTokenizer.DictionaryToMapAdapterAtan(settings);
+        private static ZwSoft.ZwCAD.EditorInput.Editor GetInteractiveContextEditor(BpCommands.InteractiveContext context) => context.Editor;
+        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId[] SelectObjectsForInteractive(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => CFBgetConstructorArguments(editor, message);
+        private static void WriteInteractiveMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+        private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CreateInteractiveItemList() => new System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>();
+        private static ZwSoft.ZwCAD.ApplicationServices.TransactionManager GetTransactionManagerForInteractive(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.TransactionManager;
+        private static ZwSoft.ZwCAD.DatabaseServices.Transaction StartInteractiveTransaction(ZwSoft.ZwCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
+        private static TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters CreateInteractiveScope(ZwSoft.ZwCAD.ApplicationServices.Document document, ZwSoft.ZwCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters(document, transaction);
+        private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CollectInteractiveItems(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters scope, ZwSoft.ZwCAD.DatabaseServices.ObjectId[] ids) => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.ClassSemanticsMaskGeoId(scope, ids);
+        private static void CommitInteractiveTransaction(ZwSoft.ZwCAD.DatabaseServices.Transaction transaction) => transaction.Commit();
+        private static void DisposeInteractiveResource(System.IDisposable resource) => resource.Dispose();
+        private static string GetInteractiveErrorMessage(System.Exception ex) => ex.Message;
+        private static string ConcatInteractiveText(string left, string right) => left + right;
+        /// <summary>
+        /// The limit is read fresh on each call, so a changed value is seen by the next call.
+        /// </summary>
+        private static int GetItemLimit() => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.EventTagsDefineLPArray;
+        /// <summary>
+        /// arg0 is typed object, so this always binds to string.Format(string, object). An array
+        /// passed here does not spread over {0}, {1}; it fills {0} with the array's type name. A
+        /// format that uses {1} or higher throws FormatException.
+        /// </summary>
+        private static string FormatInteractiveText(string format, object arg0) => string.Format(format, arg0);
+        private static int CountInteractiveItems(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
+        private static int CountRemainingItems(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
+        private static string FormatInteractivePair(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
+        private static void ShowItemList(ZwSoft.ZwCAD.EditorInput.Editor editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => IFormatProviderGetTypeLibName(editor, items);
+        private static HostDllCharTypeInfo.ZeroBindType CreateItemDialog(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => new HostDllCharTypeInfo.ZeroBindType(settings, items);
+        /// <summary>
+        /// Same modal display as ShowDialog. The form stays alive after it closes, so its settings
+        /// can still be read afterwards.
+        /// </summary>
+        private static System.Windows.Forms.DialogResult ShowItemDialog(System.Windows.Forms.Form form) => ZwSoft.ZwCAD.ApplicationServices.Application.ShowModalDialog(form);
+        private static HostDllCharTypeInfo.SetSymCustomAttributeReplicator GetDialogSettings(HostDllCharTypeInfo.ZeroBindType dialog) => dialog.ContractGetEnumName;
+        private static void ApplyDialogSettings(ZwSoft.ZwCAD.EditorInput.Editor editor, HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => HomeReflectionOnlyGetAssemblies(editor, settings, items);
+
+        private static unsafe void InitInteractiveThunks()
+        {
+            // Only slots 0 to 28 and 33 to 35 receive an address below. Slots 29 to 32 keep the
+            // zero that a new nint array starts with.
+            interactiveThunks = new nint[36];
+            interactiveThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext>)(&CreateInteractiveContext);
+            interactiveThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection>)(&GetDocumentManagerForInteractive);
+            interactiveThunks[2] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection, ZwSoft.ZwCAD.ApplicationServices.Document>)(&GetActiveDocumentForInteractive);
+            interactiveThunks[3] = (nint)(delegate*<ZwSoft.ZwCAD.Runtime.DisposableWrapper, ZwSoft.ZwCAD.Runtime.DisposableWrapper, bool>)(&AreEqualForInteractive);
+            interactiveThunks[4] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForInteractive);
+            interactiveThunks[5] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, bool>)(&CheckEditorForInteractive);
+            interactiveThunks[6] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, bool>)(&RecheckEditorForInteractive);
+            interactiveThunks[7] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetInteractiveEditor);
+            interactiveThunks[8] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator>)(&CreateInteractiveSettings);
+            interactiveThunks[9] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, int>)(&GetInteractiveSettingsValue);
+            interactiveThunks[10] = (nint)(delegate*<BpCommands.InteractiveContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetInteractiveContextEditor);
+            interactiveThunks[11] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, ZwSoft.ZwCAD.DatabaseServices.ObjectId[]>)(&SelectObjectsForInteractive);
+            interactiveThunks[12] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, void>)(&WriteInteractiveMessage);
+            interactiveThunks[13] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&CreateInteractiveItemList);
+            interactiveThunks[14] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.ApplicationServices.TransactionManager>)(&GetTransactionManagerForInteractive);
+            interactiveThunks[15] = (nint)(delegate*<ZwSoft.ZwCAD.DatabaseServices.TransactionManager, ZwSoft.ZwCAD.DatabaseServices.Transaction>)(&StartInteractiveTransaction);
+            interactiveThunks[16] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)(&CreateInteractiveScope);
+            interactiveThunks[17] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ZwSoft.ZwCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&CollectInteractiveItems);
+            interactiveThunks[18] = (nint)(delegate*<ZwSoft.ZwCAD.DatabaseServices.Transaction, void>)(&CommitInteractiveTransaction);
+            interactiveThunks[19] = (nint)(delegate*<System.IDisposable, void>)(&DisposeInteractiveResource);
+            interactiveThunks[20] = (nint)(delegate*<System.Exception, string>)(&GetInteractiveErrorMessage);
+            interactiveThunks[21] = (nint)(delegate*<string, string, string>)(&ConcatInteractiveText);
+            interactiveThunks[22] = (nint)(delegate*<int>)(&GetItemLimit);
+            interactiveThunks[23] = (nint)(delegate*<string, object, string>)(&FormatInteractiveText);
+            interactiveThunks[24] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountInteractiveItems);
+            interactiveThunks[25] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountRemainingItems);
+            interactiveThunks[26] = (nint)(delegate*<string, object, object, string>)(&FormatInteractivePair);
+            interactiveThunks[27] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&ShowItemList);
+            interactiveThunks[28] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.ZeroBindType>)(&CreateItemDialog);
+            interactiveThunks[33] = (nint)(delegate*<System.Windows.Forms.Form, System.Windows.Forms.DialogResult>)(&ShowItemDialog);
+            interactiveThunks[34] = (nint)(delegate*<HostDllCharTypeInfo.ZeroBindType, HostDllCharTypeInfo.SetSymCustomAttributeReplicator>)(&GetDialogSettings);
+            interactiveThunks[35] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, HostDllCharTypeInfo.SetSymCustomAttributeReplicator, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&ApplyDialogSettings);
+        }
+
+        private static ZwSoft.ZwCAD.ApplicationServices.DocumentCollection GetDocumentManagerForCalculation() => ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager;
+        private static ZwSoft.ZwCAD.ApplicationServices.Document GetActiveDocumentForCalculation(ZwSoft.ZwCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
+        private static bool AreEqualForCalculation(ZwSoft.ZwCAD.Runtime.DisposableWrapper left, ZwSoft.ZwCAD.Runtime.DisposableWrapper right) => left == right;
+        private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForCalculation(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Editor;
+        private static bool CheckEditorForCalculation(ZwSoft.ZwCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
+        private static bool RecheckEditorForCalculation(ZwSoft.ZwCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
+        private static bool GetFirstFlag(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.InterfaceMethodsByteEqualityComparer;
+        private static double GetFirstValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.ReturnXmlElementNameParallelLoopEnd;
+        private static ZwSoft.ZwCAD.ApplicationServices.TransactionManager GetTransactionManagerForCalculation(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.TransactionManager;
+        private static ZwSoft.ZwCAD.DatabaseServices.Transaction StartCalculationTransaction(ZwSoft.ZwCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
+        private static TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters CreateCalculationScope(ZwSoft.ZwCAD.ApplicationServices.Document document, ZwSoft.ZwCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters(document, transaction);
+        private static bool GetSecondFlag(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.StackBehaviourPopGetRectArray;
+        private static double GetSecondValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.NegGetNextArg;
+        private static double GetThirdValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
+        private static double GetFourthValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.FileNameDefineVersionInfoResource;
+        /// <summary>
+        /// Returns the Point3d boxed as object. Unboxing must name Point3d, or Point3d?; a cast to
+        /// any other struct type throws InvalidCastException.
+        /// </summary>
+        private static object CreatePoint(double x, double y, double z) => new ZwSoft.ZwCAD.Geometry.Point3d(x, y, z);
+        /// <summary>
+        /// Wraps the point in a one-element Nullable&lt;Point3d&gt; array typed as object. A reader
+        /// has to cast back to Nullable&lt;Point3d&gt;[] and take index 0; a direct cast to Point3d
+        /// throws InvalidCastException. Because the holder is an array, a callee can store a new
+        /// value at index 0 and the caller sees it.
+        /// </summary>
+        private static object WrapPoint(ZwSoft.ZwCAD.Geometry.Point3d point) => new System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>[] { new System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>(point) };
+        private static bool GetThirdFlag(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.setMonthDayPatternCMSCOMSERVERFLAG;
+        private static double GetFifthValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.LocalServerInitialLeaseTime;
+        private static double GetSixthValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION;
+        private static double GetSeventhValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.setHostContextPARAMFLAG;
+        private static string GetSettingsText(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.CurrentSizeFallbackBuffer;
+        /// <summary>
+        /// Text made only of spaces counts as non-empty here.
+        /// </summary>
+        private static bool IsNullOrEmpty(string value) => string.IsNullOrEmpty(value);
+        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId FindObjectByHandle(ZwSoft.ZwCAD.ApplicationServices.Document document, string handle) => MaxValueApplicationBase(document, handle);
+        private static bool IsNullId(ref ZwSoft.ZwCAD.DatabaseServices.ObjectId id) => id.IsNull;
+        /// <summary>
+        /// The returned object belongs to this transaction and is only valid while the transaction
+        /// is open. ForWrite is needed before any property is changed.
+        /// </summary>
+        private static ZwSoft.ZwCAD.DatabaseServices.DBObject GetObject(ZwSoft.ZwCAD.DatabaseServices.Transaction transaction, ZwSoft.ZwCAD.DatabaseServices.ObjectId id, ZwSoft.ZwCAD.DatabaseServices.OpenMode mode) => transaction.GetObject(id, mode);
+        /// <summary>
+        /// The inequality counterpart, also resolved against DisposableWrapper at compile time.
+        /// </summary>
+        private static bool AreNotEqual(ZwSoft.ZwCAD.Runtime.DisposableWrapper left, ZwSoft.ZwCAD.Runtime.DisposableWrapper right) => left != right;
+        private static ZwSoft.ZwCAD.Geometry.Point3d GetStartPoint(ZwSoft.ZwCAD.DatabaseServices.Curve curve) => curve.StartPoint;
+        private static ZwSoft.ZwCAD.Geometry.Point3d GetEndPoint(ZwSoft.ZwCAD.DatabaseServices.Curve curve) => curve.EndPoint;
+        private static ZwSoft.ZwCAD.Geometry.Point3d GetCurveStart(ZwSoft.ZwCAD.DatabaseServices.Curve curve) => curve.StartPoint;
+        /// <summary>
+        /// End minus start gives the vector pointing from start to end. A start of (1,2,0) and an
+        /// end of (4,6,0) give (3,4,0), whose length is 5.
+        /// </summary>
+        private static ZwSoft.ZwCAD.Geometry.Vector3d Subtract(ZwSoft.ZwCAD.Geometry.Point3d left, ZwSoft.ZwCAD.Geometry.Point3d right) => left - right;
+        private static ZwSoft.ZwCAD.Geometry.Vector3d NormalizeVector(ZwSoft.ZwCAD.Geometry.Vector3d vector) => HostDllCharTypeInfo.TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+        /// <summary>
+        /// Same one-element holder as WrapPoint, for a Vector3d. Cast back to
+        /// Nullable&lt;Vector3d&gt;[] to read it.
+        /// </summary>
+        private static object WrapVector(ZwSoft.ZwCAD.Geometry.Vector3d vector) => new System.Nullable<ZwSoft.ZwCAD.Geometry.Vector3d>[] { new System.Nullable<ZwSoft.ZwCAD.Geometry.Vector3d>(vector) };
+        private static bool HasValue(ref System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> point) => point.HasValue;
+        /// <summary>
+        /// The four geometry arguments are Nullable, so each may reach the callee without a value.
+        /// </summary>
+        private static HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE Calculate(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> basePoint, System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> point, System.Nullable<ZwSoft.ZwCAD.Geometry.Vector3d> direction, System.Nullable<ZwSoft.ZwCAD.Geometry.Vector3d> offset) => HostDllCharTypeInfo.GetMethodWriteThrough.UnstartedIReferenceAppId(items, settings, basePoint, point, direction, offset);
+        private static bool IsResultValid(HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => result.SoapTypeTokenDefaultDacl;
+        private static string GetResultMessage(HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => result.EventHandlerStringBuilderUnicode;
+        private static string ConcatResultText(string left, string right) => left + right;
+        private static void WriteResultMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+        /// <summary>
+        /// Abort rolls back every change made through the transaction. After Abort or Commit the
+        /// transaction cannot be used again.
+        /// </summary>
+        private static void AbortTransaction(ZwSoft.ZwCAD.DatabaseServices.Transaction transaction) => transaction.Abort();
+        /// <summary>
+        /// StartNew creates and starts the stopwatch in one call, so time is already running when
+        /// this returns.
+        /// </summary>
+        private static System.Diagnostics.Stopwatch StartStopwatch() => System.Diagnostics.Stopwatch.StartNew();
+        private static TokenizerFreeBufferNull.GetMinuteITuple ApplyResult(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters scope, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => HostDllCharTypeInfo.SetPublicKeyQuery.getIsHeldGetTypedObjectForIUnknown(scope, items, settings, result);
+        private static void StopStopwatch(System.Diagnostics.Stopwatch stopwatch) => stopwatch.Stop();
+        private static void CommitCalculationTransaction(ZwSoft.ZwCAD.DatabaseServices.Transaction transaction) => transaction.Commit();
+        /// <summary>
+        /// Regen rebuilds the display of the whole drawing so modified entities show their new
+        /// state. On a large drawing this adds noticeably to the command's run time.
+        /// </summary>
+        private static void Regenerate(ZwSoft.ZwCAD.EditorInput.Editor editor) => editor.Regen();
+        private static System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> GetResultRows(HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => result.LeaveLimitExceeded;
+        private static int CountResultRows(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows) => rows.Count;
+        private static int CountRows(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows) => rows.Count;
+        private static int GetRowLimit(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, int count) => HostDllCharTypeInfo.GetMethodWriteThrough.IKeyValuePairBuild(settings, count);
+        private static double GetResultTotal(HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => result.OperationsNullable;
+        /// <summary>
+        /// Elapsed read while the stopwatch runs gives the time so far. After Stop it stays fixed.
+        /// </summary>
+        private static System.TimeSpan GetElapsed(System.Diagnostics.Stopwatch stopwatch) => stopwatch.Elapsed;
+        /// <summary>
+        /// TotalSeconds keeps the fraction: 1,250 ms gives 1.25, while Seconds would give 1.
+        /// </summary>
+        private static double GetTotalSeconds(ref System.TimeSpan elapsed) => elapsed.TotalSeconds;
+        /// <summary>
+        /// This binds to the params overload with args as the argument array itself. With format
+        /// "{0} of {1}" and args {3, 7}, the result is "3 of 7". A null args array throws
+        /// ArgumentNullException, while null elements inside it print as empty text.
+        /// </summary>
+        private static string FormatArgs(string format, object[] args) => string.Format(format, args);
+        private static int GetProcessedCount(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.CultureNameGetNextAssembly;
+        private static string FormatOne(string format, object arg0) => string.Format(format, arg0);
+        private static int GetCreatedCount(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.DeclaringTypegetInheritanceFlags;
+        private static int GetUpdatedCount(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.WaitOneBreak;
+        private static int GetSkippedCount(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.getLegalBlockSizesHasElementType;
+        private static int GetFailedCount(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.FormKDExtractNameSpace;
+        private static string GetSummaryText(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.getSafeWaitHandletypekind;
+        /// <summary>
+        /// rows[index] throws ArgumentOutOfRangeException for an index below 0 or at or above
+        /// Count.
+        /// </summary>
+        private static HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders GetRow(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows, int index) => rows[index];
+        private static double GetRowValue(HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders row) => row.RepeatFileIOPermissionAttribute;
+        private static double Abs(double value) => System.Math.Abs(value);
+        /// <summary>
+        /// Math.Max returns NaN when either argument is NaN, so a single NaN carries through a
+        /// running maximum built with it. Max(Abs(-3.5), 2.0) gives 3.5.
+        /// </summary>
+        private static double Max(double left, double right) => System.Math.Max(left, right);
+        private static double GetRowFirstValue(HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders row) => row.BootstrapConextCryptAcquireContextFlags;
+        private static double GetRowSecondValue(HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders row) => row.DefaultBindergetIsGlobalTypeDefToken;
+        private static int CountRowsForSummary(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows) => rows.Count;
+        private static int GetWarningCount(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.EndOffsetPolicyException;
+        private static string FormatSingle(string format, object arg0) => string.Format(format, arg0);
+        private static HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders GetRowAt(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows, int index) => rows[index];
+        private static HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders GetRowByIndex(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows, int index) => rows[index];
+        private static string FormatThree(string format, object arg0, object arg1, object arg2) => string.Format(format, arg0, arg1, arg2);
+        private static int GetErrorCount(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.DoAsyncCallCreated;
+        /// <summary>
+        /// Returns a reference to the field inside the summary object, not a copy, so assigning
+        /// through the returned ref changes that summary. The cast throws InvalidCastException when
+        /// summary is any other type.
+        /// </summary>
+        private static ref ZwSoft.ZwCAD.DatabaseServices.ObjectId GetResultObjectIdRef(object summary, nint index, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
+        {
+            return ref ((TokenizerFreeBufferNull.GetMinuteITuple)summary).MAJORVERSIONgetForegroundColor;
+        }
+        private static bool IsNullIdRef(ref ZwSoft.ZwCAD.DatabaseServices.ObjectId id) => id.IsNull;
+        private static string FormatTwo(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
+        private static string GetSettingsName(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.ParallelLoopStategetFlowControl;
+        private static string ConvertSettingsText(string text) => HostDllCharTypeInfo.SetPublicKeyQuery.ResourceTypeCodeWindowsSubAuthority(text);
+        /// <summary>
+        /// Like GetResultObjectIdRef, the returned ref aliases OperationsNullable on the result
+        /// object itself. Formatting through it reads the live value, and a write through it
+        /// changes the result that other code still holds.
+        /// </summary>
+        private static ref double GetResultTotalRef(object result, nint index, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
+        {
+            return ref ((HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE)result).OperationsNullable;
+        }
+        /// <summary>
+        /// Formats with the current thread culture, so the decimal separator follows the user's
+        /// locale. 1234.5 with "F2" gives "1234.50" under an English culture and "1234,50" under a
+        /// German one.
+        /// </summary>
+        private static string FormatNumber(ref double value, string format) => value.ToString(format);
+        private static string ConcatThree(string first, string second, string third) => first + second + third;
+        private static void DisposeResource(System.IDisposable resource) => resource.Dispose();
+        private static string GetErrorMessage(System.Exception ex) => ex.Message;
+        /// <summary>
+        /// StackTrace is null for an exception that was created but never thrown.
+        /// </summary>
+        private static string GetStackTrace(System.Exception ex) => ex.StackTrace;
+        /// <summary>
+        /// Null parts become empty text here as well, so a missing stack trace leaves a gap rather
+        /// than an exception.
+        /// </summary>
+        private static string ConcatFour(string first, string second, string third, string fourth) => first + second + third + fourth;
+        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId GetNullObjectId() => ZwSoft.ZwCAD.DatabaseServices.ObjectId.Null;
+        /// <summary>
+        /// Parsing against the invariant culture keeps the outcome independent of the user's
+        /// regional settings.
+        /// </summary>
+        private static System.Globalization.CultureInfo GetInvariantCulture() => System.Globalization.CultureInfo.InvariantCulture;
+        /// <summary>
+        /// On failure long.TryParse writes zero into result, so whatever the caller stored there
+        /// beforehand is lost. Only the return value tells a parsed "0" apart from bad input. The
+        /// style decides what is accepted: with AllowHexSpecifier, "1A" parses as 26 but a "0x"
+        /// prefix is rejected.
+        /// </summary>
+        private static bool TryParseLong(string text, System.Globalization.NumberStyles style, System.IFormatProvider provider, ref long result) => long.TryParse(text, style, provider, out result);
+        private static ZwSoft.ZwCAD.DatabaseServices.Database GetDatabase(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Database;
+        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId GetObjectIdFromHandle(ZwSoft.ZwCAD.DatabaseServices.Database database, bool createIfNotFound, ZwSoft.ZwCAD.DatabaseServices.Handle handle, int identifier) => database.GetObjectId(createIfNotFound, handle, identifier);
+        private static System.Collections.Generic.List<ZwSoft.ZwCAD.DatabaseServices.ObjectId> CreateObjectIdList() => new System.Collections.Generic.List<ZwSoft.ZwCAD.DatabaseServices.ObjectId>();
+        private static ZwSoft.ZwCAD.EditorInput.PromptSelectionOptions CreateSelectionOptions() => new ZwSoft.ZwCAD.EditorInput.PromptSelectionOptions();
+        /// <summary>
+        /// This is the prompt shown while objects are being added to the set.
+        /// </summary>
+        private static void SetMessageForAdding(ZwSoft.ZwCAD.EditorInput.PromptSelectionOptions options, string message) => options.MessageForAdding = message;
+        /// <summary>
+        /// With AllowDuplicates false, picking an object that is already in the set does not add it
+        /// again, so each id appears once.
+        /// </summary>
+        private static void SetAllowDuplicates(ZwSoft.ZwCAD.EditorInput.PromptSelectionOptions options, bool value) => options.AllowDuplicates = value;
+        private static ZwSoft.ZwCAD.EditorInput.PromptSelectionResult GetSelection(ZwSoft.ZwCAD.EditorInput.Editor editor, ZwSoft.ZwCAD.EditorInput.PromptSelectionOptions options) => editor.GetSelection(options);
+        private static ZwSoft.ZwCAD.EditorInput.PromptStatus GetSelectionStatus(ZwSoft.ZwCAD.EditorInput.PromptSelectionResult result) => result.Status;
+        /// <summary>
+        /// Value is null unless Status is OK. Read the status first, because Esc gives Cancel and
+        /// an empty pick can end the prompt without a set.
+        /// </summary>
+        private static ZwSoft.ZwCAD.EditorInput.SelectionSet GetSelectionValue(ZwSoft.ZwCAD.EditorInput.PromptSelectionResult result) => result.Value;
+        /// <summary>
+        /// The SelectionSet enumerator yields SelectedObject items typed as object, so each Current
+        /// needs a cast before ObjectId can be read.
+        /// </summary>
+        private static System.Collections.IEnumerator GetSelectionEnumerator(ZwSoft.ZwCAD.EditorInput.SelectionSet selection) => selection.GetEnumerator();
+        private static object GetCurrent(System.Collections.IEnumerator enumerator) => enumerator.Current;
+        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId GetSelectedObjectId(ZwSoft.ZwCAD.EditorInput.SelectedObject selected) => selected.ObjectId;
+        private static bool IsNullSelectedId(ref ZwSoft.ZwCAD.DatabaseServices.ObjectId id) => id.IsNull;
+        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId GetSelectedId(ZwSoft.ZwCAD.EditorInput.SelectedObject selected) => selected.ObjectId;
+        private static void AddObjectId(System.Collections.Generic.List<ZwSoft.ZwCAD.DatabaseServices.ObjectId> ids, ZwSoft.ZwCAD.DatabaseServices.ObjectId id) => ids.Add(id);
+        private static bool MoveNext(System.Collections.IEnumerator enumerator) => enumerator.MoveNext();
+        /// <summary>
+        /// Non-generic IEnumerator does not implement IDisposable, so the enumerator has to be cast
+        /// or tested before it is passed here.
+        /// </summary>
+        private static void DisposeEnumerator(System.IDisposable enumerator) => enumerator.Dispose();
+        /// <summary>
+        /// ToArray copies the list, so later changes to the list do not reach the array. An empty
+        /// list gives an empty array, not null.
+        /// </summary>
+        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId[] ToObjectIdArray(System.Collections.Generic.List<ZwSoft.ZwCAD.DatabaseServices.ObjectId> ids) => ids.ToArray();
+        private static ZwSoft.ZwCAD.EditorInput.PromptPointOptions CreatePointOptions(string message) => new ZwSoft.ZwCAD.EditorInput.PromptPointOptions(message);
+        /// <summary>
+        /// The parameter is typed as PromptCornerOptions, the class that declares AllowNone, so
+        /// point and corner options both fit. With AllowNone true, pressing Enter ends the prompt
+        /// with PromptStatus.None instead of repeating it.
+        /// </summary>
+        private static void SetAllowNone(ZwSoft.ZwCAD.EditorInput.PromptCornerOptions options, bool value) => options.AllowNone = value;
+        private static ZwSoft.ZwCAD.EditorInput.PromptPointResult GetPoint(ZwSoft.ZwCAD.EditorInput.Editor editor, ZwSoft.ZwCAD.EditorInput.PromptPointOptions options) => editor.GetPoint(options);
+        /// <summary>
+        /// Typed to PromptResult, the base of all prompt results, so one reader serves every kind
+        /// of prompt. Value is only meaningful when Status is OK.
+        /// </summary>
+        private static ZwSoft.ZwCAD.EditorInput.PromptStatus GetPointStatus(ZwSoft.ZwCAD.EditorInput.PromptResult result) => result.Status;
+        /// <summary>
+        /// GetPoint returns the point in the current UCS, while database geometry is stored in WCS.
+        /// Whenever a UCS is active, the two need a transform before they can be mixed.
+        /// </summary>
+        private static ZwSoft.ZwCAD.Geometry.Point3d GetPointValue(ZwSoft.ZwCAD.EditorInput.PromptPointResult result) => result.Value;
+        /// <summary>
+        /// Same holder shape as WrapPoint. The picked point stays reachable at index 0 after this
+        /// returns.
+        /// </summary>
+        private static object WrapPickedPoint(ZwSoft.ZwCAD.Geometry.Point3d point) => new System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>[] { new System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>(point) };
+        private static System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> CreatePointList() => new System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>();
+        private static string IntToString(ref int value) => value.ToString();
+        private static string ConcatPrompt(string first, string second, string third) => first + second + third;
+        private static void WritePromptMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+        private static int CountPoints(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> points) => points.Count;
+        private static string FormatPrompt(string format, object arg0) => string.Format(format, arg0);
+        private static ZwSoft.ZwCAD.EditorInput.PromptPointOptions CreateNextPointOptions(string message) => new ZwSoft.ZwCAD.EditorInput.PromptPointOptions(message);
+        /// <summary>
+        /// Same AllowNone rule as SetAllowNone. Enter returns PromptStatus.None for the next point.
+        /// </summary>
+        private static void SetNextAllowNone(ZwSoft.ZwCAD.EditorInput.PromptCornerOptions options, bool value) => options.AllowNone = value;
+        /// <summary>
+        /// UseBasePoint draws a rubber-band line from BasePoint to the cursor. It has no visible
+        /// effect unless BasePoint is also set.
+        /// </summary>
+        private static void SetUseBasePoint(ZwSoft.ZwCAD.EditorInput.PromptPointOptions options, bool value) => options.UseBasePoint = value;
+        private static ZwSoft.ZwCAD.EditorInput.PromptPointResult GetNextPoint(ZwSoft.ZwCAD.EditorInput.Editor editor, ZwSoft.ZwCAD.EditorInput.PromptPointOptions options) => editor.GetPoint(options);
+        private static ZwSoft.ZwCAD.EditorInput.PromptStatus GetNextPointStatus(ZwSoft.ZwCAD.EditorInput.PromptResult result) => result.Status;
+        private static ZwSoft.ZwCAD.Geometry.Point3d GetNextPointValue(ZwSoft.ZwCAD.EditorInput.PromptPointResult result) => result.Value;
+        private static void AddPoint(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> points, ZwSoft.ZwCAD.Geometry.Point3d point) => points.Add(point);
+        private static int GetPointCount(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> points) => points.Count;
+        private static int GetPointTotal(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> points) => points.Count;
+        private static string FormatPointPrompt(string format, object arg0) => string.Format(format, arg0);
+        private static ZwSoft.ZwCAD.EditorInput.PromptEntityOptions CreateEntityOptions(string message) => new ZwSoft.ZwCAD.EditorInput.PromptEntityOptions(message);
+        /// <summary>
+        /// The reject message has to be set before AddAllowedClass is called, otherwise
+        /// AddAllowedClass throws.
+        /// </summary>
+        private static void SetRejectMessage(ZwSoft.ZwCAD.EditorInput.PromptEntityOptions options, string message) => options.SetRejectMessage(message);
+        private static System.Type GetTypeFromHandle(System.RuntimeTypeHandle handle) => System.Type.GetTypeFromHandle(handle);
+        /// <summary>
+        /// With exactMatch false, derived classes are admitted: allowing Curve also admits Line,
+        /// Arc and Polyline. With true, only the exact class is admitted.
+        /// </summary>
+        private static void AddAllowedClass(ZwSoft.ZwCAD.EditorInput.PromptEntityOptions options, System.Type type, bool exactMatch) => options.AddAllowedClass(type, exactMatch);
+        private static ZwSoft.ZwCAD.EditorInput.PromptEntityResult GetEntity(ZwSoft.ZwCAD.EditorInput.Editor editor, ZwSoft.ZwCAD.EditorInput.PromptEntityOptions options) => editor.GetEntity(options);
+        private static ZwSoft.ZwCAD.EditorInput.PromptStatus GetEntityStatus(ZwSoft.ZwCAD.EditorInput.PromptResult result) => result.Status;
+        /// <summary>
+        /// The id is only meaningful when the entity prompt ended with Status OK.
+        /// </summary>
+        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId GetEntityObjectId(ZwSoft.ZwCAD.EditorInput.PromptEntityResult result) => result.ObjectId;
+        /// <summary>
+        /// Same holder shape as WrapPoint, for an ObjectId. Cast back to Nullable&lt;ObjectId&gt;[]
+        /// to read it.
+        /// </summary>
+        private static object WrapObjectId(ZwSoft.ZwCAD.DatabaseServices.ObjectId id) => new System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId>[] { new System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId>(id) };
+        private static int CountItems(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
+        /// <summary>
+        /// Used for clamping. Min(12, 5) gives 5, so a count above the limit is cut down to the
+        /// limit.
+        /// </summary>
+        private static int Min(int left, int right) => System.Math.Min(left, right);
+        /// <summary>
+        /// items[index] throws ArgumentOutOfRangeException outside 0 to Count - 1.
+        /// </summary>
+        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX GetItem(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, int index) => items[index];
+        private static HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData GetItemInfo(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.TokenAccessInformationgetTag;
+        private static int GetItemKind(HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData info) => info.setAssemblyFormatPrivateUse;
+        private static int CountItemsForList(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
+        private static int CountItemsForSummary(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
+        private static string IndexToString(ref int value) => value.ToString();
+        private static string ConcatItemText(string first, string second, string third) => first + second + third;
+        private static void WriteItemMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+        private static SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData GetItemData(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.TypeFormatHardwareDevice(item);
+        private static double[] GetItemValues(SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData data) => data.OperationCanceledExceptionMETHODSTOSKIP();
+        private static string FormatItemThree(string format, object arg0, object arg1, object arg2) => string.Format(format, arg0, arg1, arg2);
+        private static string GetItemName(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.InternalAssemblyBuilderFControl;
+        private static System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> GetItemPoints(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.InlineVaropGreaterThan;
+        private static int CountItemPoints(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> points) => points.Count;
+        private static System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Vector3d> GetItemVectors(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.AsyncProcessResponseExecutionContext;
+        private static int CountItemVectors(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Vector3d> vectors) => vectors.Count;
+        private static string FormatItemArgs(string format, object[] args) => string.Format(format, args);
+        private static ZwSoft.ZwCAD.ApplicationServices.DocumentCollection GetDocumentManagerForMessage() => ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager;
+        private static ZwSoft.ZwCAD.ApplicationServices.Document GetActiveDocumentForMessage(ZwSoft.ZwCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
+        private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForMessage(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Editor;
+        private static void WriteStatusMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+        private static string GetVersionText() => HostDllCharTypeInfo.OperationCompletedTokenizer.RunningContinuationListAngle();
+        private static string ConcatMessage(string left, string right) => left + right;
+        private static void WriteVersionMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+
+        private static unsafe void InitMessageThunks()
+        {
+            messageThunks = new nint[7];
+            messageThunks[0] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection>)(&GetDocumentManagerForMessage);
+            messageThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection, ZwSoft.ZwCAD.ApplicationServices.Document>)(&GetActiveDocumentForMessage);
+            messageThunks[2] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForMessage);
+            messageThunks[3] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, void>)(&WriteStatusMessage);
+            messageThunks[4] = (nint)(delegate*<string>)(&GetVersionText);
+            messageThunks[5] = (nint)(delegate*<string, string, string>)(&ConcatMessage);
+            messageThunks[6] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, void>)(&WriteVersionMessage);
+        }
+
+        /// <summary>
+        /// Fills the outer callbackThunks. The two nested classes keep separate tables under the
+        /// same name.
+        /// </summary>
+        private static unsafe void InitCallbackThunks()
+        {
+            callbackThunks = new nint[1];
+            callbackThunks[0] = (nint)(delegate*<object, void>)(&RelaxedSignatureContractOptionAttribute);
+        }
+
+        /// <summary>
+        /// Holds the editor that its pick helpers prompt on. In every table here, slot 0 reads
+        /// Editor from a context and slot 1 prompts on an editor. Editor is a public field that
+        /// starts null, so it must be assigned before slot 0 returns anything usable.
+        /// </summary>
+        private sealed class SelectionContext
+        {
+            public ZwSoft.ZwCAD.EditorInput.Editor Editor;
+            /// <summary>
+            /// These static fields hide the outer BpCommands fields of the same names. Inside this
+            /// class, callbackThunks, entityThunks and selectionThunks refer to these fields, not
+            /// the outer ones.
+            /// </summary>
+            private static nint[] callbackThunks;
+            private static nint[] pointThunks;
+            private static nint[] pointListThunks;
+            private static nint[] entityThunks;
+            private static nint[] cornerThunks;
+            private static nint[] selectionThunks;
+
+            /// <summary>
+            /// Runs on first use of SelectionContext, for example the new in CreateCommandContext,
+            /// independently of the outer static constructor. Each Init writes only its own array,
+            /// so the call order here has no effect.
+            /// </summary>
+            static SelectionContext()
+            {
+                InitSelectionThunks();
+                InitCornerThunks();
+                InitEntityThunks();
+                InitPointListThunks();
+                InitPointThunks();
+                InitCallbackThunks();
+            }
+
+            /// <summary>
+            /// Writes SelectionContext.callbackThunks, not the outer table of the same name.
+            /// </summary>
+            private static unsafe void InitCallbackThunks()
+            {
+                callbackThunks = new nint[1];
+                callbackThunks[0] = (nint)(delegate*<object, void>)(&TYPEKINDRemoteLogonIdSid);
+            }
+
+            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForPoint(BpCommands.SelectionContext context) => context.Editor;
+            private static System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> PickPoint(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
+
+            private static unsafe void InitPointThunks()
+            {
+                pointThunks = new nint[2];
+                pointThunks[0] = (nint)(delegate*<BpCommands.SelectionContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForPoint);
+                pointThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>>)(&PickPoint);
+            }
+
+            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForPointList(BpCommands.SelectionContext context) => context.Editor;
+            private static System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> PickPoints(ZwSoft.ZwCAD.EditorInput.Editor editor) => BpCommands.NoAsyncCurrentCultureDNd(editor);
+
+            private static unsafe void InitPointListThunks()
+            {
+                pointListThunks = new nint[2];
+                pointListThunks[0] = (nint)(delegate*<BpCommands.SelectionContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForPointList);
+                pointListThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>>)(&PickPoints);
+            }
+
+            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForEntity(BpCommands.SelectionContext context) => context.Editor;
+            private static System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId> PickEntity(ZwSoft.ZwCAD.EditorInput.Editor editor) => BpCommands.ToLowerCurrentSize(editor);
+
+            private static unsafe void InitEntityThunks()
+            {
+                entityThunks = new nint[2];
+                entityThunks[0] = (nint)(delegate*<BpCommands.SelectionContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForEntity);
+                entityThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId>>)(&PickEntity);
+            }
+
+            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForCorner(BpCommands.SelectionContext context) => context.Editor;
+            /// <summary>
+            /// PickCorner forwards to the same helper as PickPoint with the same arguments, so here
+            /// a corner pick differs from a point pick only by the prompt text passed in.
+            /// </summary>
+            private static System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> PickCorner(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
+
+            private static unsafe void InitCornerThunks()
+            {
+                cornerThunks = new nint[2];
+                cornerThunks[0] = (nint)(delegate*<BpCommands.SelectionContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForCorner);
+                cornerThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>>)(&PickCorner);
+            }
+
+            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForSelection(BpCommands.SelectionContext context) => context.Editor;
+            private static ZwSoft.ZwCAD.DatabaseServices.ObjectId[] SelectObjects(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => BpCommands.CFBgetConstructorArguments(editor, message);
+
+            private static unsafe void InitSelectionThunks()
+            {
+                selectionThunks = new nint[2];
+                selectionThunks[0] = (nint)(delegate*<BpCommands.SelectionContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForSelection);
+                selectionThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, ZwSoft.ZwCAD.DatabaseServices.ObjectId[]>)(&SelectObjects);
+            }
+        }
+
+        /// <summary>
+        /// Same layout as SelectionContext, with its tables in its own static fields. Its static
+        /// constructor runs when CreateInteractiveContext first constructs one, and Editor starts
+        /// null there as well.
+        /// </summary>
+        private sealed class InteractiveContext
+        {
+            public ZwSoft.ZwCAD.EditorInput.Editor Editor;
+            /// <summary>
+            /// These also hide the outer BpCommands fields of the same names.
+            /// </summary>
+            private static nint[] callbackThunks;
+            private static nint[] cornerThunks;
+            private static nint[] pointListThunks;
+            private static nint[] entityThunks;
+            private static nint[] pointThunks;
+            private static nint[] selectionThunks;
+
+            /// <summary>
+            /// The call order differs from SelectionContext. Each Init writes only its own array,
+            /// so the order has no effect.
+            /// </summary>
+            static InteractiveContext()
+            {
+                InitSelectionThunks();
+                InitPointThunks();
+                InitEntityThunks();
+                InitPointListThunks();
+                InitCornerThunks();
+                InitCallbackThunks();
+            }
+
+            private static unsafe void InitCallbackThunks()
+            {
+                callbackThunks = new nint[1];
+                callbackThunks[0] = (nint)(delegate*<object, void>)(&LUNARETOROKUYOUManagedEventRegistrationImpl);
+            }
+
+            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForCorner(BpCommands.InteractiveContext context) => context.Editor;
+            /// <summary>
+            /// Forwards to the same helper as PickPoint in this class with the same arguments; only
+            /// the prompt text differs.
+            /// </summary>
+            private static System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> PickCorner(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
+
+            private static unsafe void InitCornerThunks()
+            {
+                cornerThunks = new nint[2];
+                cornerThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForCorner);
+                cornerThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>>)(&PickCorner);
+            }
+
+            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForPointList(BpCommands.InteractiveContext context) => context.Editor;
+            private static System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> PickPoints(ZwSoft.ZwCAD.EditorInput.Editor editor) => BpCommands.NoAsyncCurrentCultureDNd(editor);
+
+            private static unsafe void InitPointListThunks()
+            {
+                pointListThunks = new nint[2];
+                pointListThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForPointList);
+                pointListThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>>)(&PickPoints);
+            }
+
+            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForEntity(BpCommands.InteractiveContext context) => context.Editor;
+            private static System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId> PickEntity(ZwSoft.ZwCAD.EditorInput.Editor editor) => BpCommands.ToLowerCurrentSize(editor);
+
+            private static unsafe void InitEntityThunks()
+            {
+                entityThunks = new nint[2];
+                entityThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForEntity);
+                entityThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId>>)(&PickEntity);
+            }
+
+            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForPoint(BpCommands.InteractiveContext context) => context.Editor;
+            private static System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> PickPoint(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
+
+            private static unsafe void InitPointThunks()
+            {
+                pointThunks = new nint[2];
+                pointThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForPoint);
+                pointThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>>)(&PickPoint);
+            }
+
+            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForSelection(BpCommands.InteractiveContext context) => context.Editor;
+            private static ZwSoft.ZwCAD.DatabaseServices.ObjectId[] SelectObjects(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => BpCommands.CFBgetConstructorArguments(editor, message);
+
+            private static unsafe void InitSelectionThunks()
+            {
+                selectionThunks = new nint[2];
+                selectionThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForSelection);
+                selectionThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, ZwSoft.ZwCAD.DatabaseServices.ObjectId[]>)(&SelectObjects);
+            }
+        }
+    }
+}

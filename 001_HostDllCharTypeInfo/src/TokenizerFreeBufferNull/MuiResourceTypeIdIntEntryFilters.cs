@@ -1,0 +1,59 @@
+using ZwSoft.ZwCAD.ApplicationServices;
+using ZwSoft.ZwCAD.DatabaseServices;
+
+namespace TokenizerFreeBufferNull;
+
+internal partial class MuiResourceTypeIdIntEntryFilters
+{
+    /// <summary>
+    /// Two function pointer slots that InitDocumentCallTable fills. Slot 0 takes an object and slot
+    /// 1 returns a document's Database, so callers have to read them by index.
+    /// </summary>
+    private static nint[] documentCallTable;
+
+    private static nint[] databaseCallTable;
+
+    private static Database GetDatabase(Document a) => a.Database;
+
+    public Document ExecuteCodeWithGuaranteedCleanupgetStripAfterObfuscation;
+
+    public Database getAddressFieldEndfilter;
+
+    public Transaction MinorRevisionTemplate;
+    private static Database GetContextDatabase(
+        MuiResourceTypeIdIntEntryFilters a)
+    {
+        return a.getAddressFieldEndfilter;
+    }
+
+    /// <summary>
+    /// Gives the id of the model space block table record of the given database.
+    /// </summary>
+    private static ObjectId GetModelSpaceId(Database a)
+    {
+        return SymbolUtilityServices.GetBlockModelSpaceId(a);
+    }
+    /// <summary>
+    /// The static constructor fills both tables once, before the class is first used, so no caller
+    /// can see an empty slot.
+    /// </summary>
+    static MuiResourceTypeIdIntEntryFilters()
+    {
+        InitDatabaseCallTable();
+        InitDocumentCallTable();
+    }
+
+    private static unsafe void InitDocumentCallTable()
+    {
+        documentCallTable = new nint[2];
+        documentCallTable[0] = (nint)(delegate*<object, void>)&SurrogateSelectorDeserializationEventHandler;
+        documentCallTable[1] = (nint)(delegate*<Document, Database>)&GetDatabase;
+    }
+
+    private static unsafe void InitDatabaseCallTable()
+    {
+        databaseCallTable = new nint[2];
+        databaseCallTable[0] = (nint)(delegate*<MuiResourceTypeIdIntEntryFilters, Database>)&GetContextDatabase;
+        databaseCallTable[1] = (nint)(delegate*<Database, ObjectId>)&GetModelSpaceId;
+    }
+}

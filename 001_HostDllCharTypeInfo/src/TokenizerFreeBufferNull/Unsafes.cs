@@ -1,0 +1,4 @@
+namespace TokenizerFreeBufferNull
+{
+    using SelmeTix.PardortaRexvokeCollectFromClientContext;
+}

@@ -1,0 +1,1719 @@
+using System;
+using System.Windows.Forms;
+using System.Text;
+using System.Runtime.CompilerServices;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Diagnostics.CodeAnalysis;
+using System.Threading;
+using SelmeTix;
+using Acad = Autodesk.AutoCAD.ApplicationServices.Application;
+
+namespace UnmanagedBitDomainMask
+{
+    internal partial class opIncrementgetMethodName : Form
+    {
+        private const int DefineByValTStrgetOutArgs = 440;
+        private TextBox SortedListEnumeratorPropertiesToSet;
+        private TextBox LineNoFieldMetadata;
+        private NameInvalidPersianCalendar TextsetSelfAffectingThreading;
+        private NameInvalidPersianCalendar getSkipVerificationInFullTrustProduct;
+        private NameInvalidPersianCalendar DeploymentMetadataEntryFieldIdIsConstructedGenericType;
+        private Label GetTextElementEnumeratorEnumerableToIterableAdapter;
+        private bool opGreaterThanOrEqualThreadInterruptedException;
+        private Panel getApartmentStateGetDynamicModule;
+        /// <summary>
+        /// These tables are static. They are filled once by the static constructor and shared by
+        /// every open instance of the dialog. Until that constructor has run they are null.
+        /// </summary>
+        private static nint[] GetConfigurationBytesMultipleUse;
+        private static nint[] PrivateBinPathProbeValueEntityRef;
+        private static nint[] GetTypeFlagsExecuteKey;
+        private static nint[] setOpcodeIReadOnlyListToIVectorViewAdapter;
+        private static nint[] TransformFinalBlockDXYN;
+        private static nint[] getRegisteredHandlersAbbreviatedMonthGenitiveNames;
+        private static nint[] getIsValueFaultedsetParamNames;
+        private static nint[] getFirstPermissionThatFailedGeneric;
+        private static nint[] TokenAppContainerSidLongPathDirectory;
+        private static nint[] TOKENPRIVILEGEgetUseNewMaxArraySize;
+        private static nint[] TokenRestrictedDeviceGroupsLockMemory;
+        private static nint[] getAppDomainManagerTypeTrackResurrection;
+        private static nint[] setSecurityIdentifierISymbolWriter;
+        private static void SetControlText(Control control, string text)
+        {
+            control.Text = text;
+        }
+        private static void SetFormBorderStyle(Form form, FormBorderStyle style)
+        {
+            form.FormBorderStyle = style;
+        }
+        private static void SetFormStartPosition(Form form, FormStartPosition position)
+        {
+            form.StartPosition = position;
+        }
+        /// <summary>
+        /// Returns the Size boxed as object. It must be unboxed as exactly Size before it is passed
+        /// to SetFormClientSize. Unboxing it as any other type throws InvalidCastException.
+        /// </summary>
+        private static object CreateClientSize(int width, int height)
+        {
+            return new Size(width, height);
+        }
+        private static void SetFormClientSize(Form form, Size size)
+        {
+            form.ClientSize = size;
+        }
+        private static Color GetFormBackColor()
+        {
+            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.getOffendingNumberFileMuiMapping;
+        }
+        private static void SetFormBackColor(Control control, Color color)
+        {
+            control.BackColor = color;
+        }
+        private static Font GetFormFont()
+        {
+            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.ToUniversalTimeRelease;
+        }
+        private static void SetFormFont(Control control, Font font)
+        {
+            control.Font = font;
+        }
+        private static void CallSetupPartOne(opIncrementgetMethodName form)
+        {
+            form.EmptyFromOACurrency();
+        }
+        private static void CallSetupPartTwo(opIncrementgetMethodName form)
+        {
+            form.AnsiCharMarshalergetIsGlobalTypeDefToken();
+        }
+        private static void CallRestoreInput(opIncrementgetMethodName form)
+        {
+            form.getDirectoryNameNativeRegisterStack();
+        }
+        /// <summary>
+        /// Runs once, before the first instance is created or any static member is used. If any
+        /// step here throws, every later use of this type throws TypeInitializationException, so
+        /// the dialog can no longer be opened in this process.
+        /// </summary>
+        static opIncrementgetMethodName()
+        {
+            InitThirdActionTable();
+            InitSecondActionTable();
+            InitClickLoginTable();
+            InitKeyDownTable();
+            InitStatusTable();
+            InitResetTable();
+            InitRegisterTable();
+            InitLoginTable();
+            StrongNameKeyDeleteCompletion();
+            InitCaptionLabelTable();
+            InitContentTable();
+            InitTitleBarTable();
+            InitFormSetupTable();
+        }
+        /// <summary>
+        /// Each entry's index is its place in this list, so inserting, removing or reordering an
+        /// entry moves every later index. The pointer type in each cast is the signature the entry
+        /// must be called with. Calling a managed function pointer through any other signature has
+        /// undefined behaviour.
+        /// </summary>
+        private static unsafe void InitFormSetupTable()
+        {
+            GetConfigurationBytesMultipleUse = new nint[]
+            {
+                (nint)(delegate*<Form, void>)(&BytesUnknownPanicLevel),
+                (nint)(delegate*<Control, string, void>)(&SetControlText),
+                (nint)(delegate*<Form, FormBorderStyle, void>)(&SetFormBorderStyle),
+                (nint)(delegate*<Form, FormStartPosition, void>)(&SetFormStartPosition),
+                (nint)(delegate*<int, int, object>)(&CreateClientSize),
+                (nint)(delegate*<Form, Size, void>)(&SetFormClientSize),
+                (nint)(delegate*<Color>)(&GetFormBackColor),
+                (nint)(delegate*<Control, Color, void>)(&SetFormBackColor),
+                (nint)(delegate*<Font>)(&GetFormFont),
+                (nint)(delegate*<Control, Font, void>)(&SetFormFont),
+                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallSetupPartOne),
+                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallSetupPartTwo),
+                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallRestoreInput)
+            };
+        }
+        private static setSignAssemblyDescriptionAttribute CreateTitleBarState()
+        {
+            return new();
+        }
+        private static Panel CreateTitlePanel()
+        {
+            return new();
+        }
+        private static void SetTitlePanelDock(Control control, DockStyle dock)
+        {
+            control.Dock = dock;
+        }
+        private static void SetTitlePanelHeight(Control control, int height)
+        {
+            control.Height = height;
+        }
+        private static Color GetTitlePanelBackColor()
+        {
+            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.ResourceManagerNotCreatingResourceSetgetCurrent;
+        }
+        private static void SetTitlePanelBackColor(Control control, Color color)
+        {
+            control.BackColor = color;
+        }
+        private static Panel GetStateTitlePanel(setSignAssemblyDescriptionAttribute state)
+        {
+            return state.UnwrapNoGCInProgress;
+        }
+        /// <summary>
+        /// The method pointer must point to a method with PaintEventHandler's shape (object sender,
+        /// PaintEventArgs e). The target is the instance it runs on.
+        /// </summary>
+        private static PaintEventHandler CreatePaintHandler(object target, nint method)
+        {
+            return new(target, method);
+        }
+        private static void AddPaintHandler(Control control, PaintEventHandler handler)
+        {
+            control.Paint += handler;
+        }
+        private static Label CreateCloseLabel()
+        {
+            return new();
+        }
+        private static void SetCloseLabelText(Control control, string text)
+        {
+            control.Text = text;
+        }
+        private static object CreateCloseLabelLocation(int x, int y)
+        {
+            return new Point(x, y);
+        }
+        private static void SetCloseLabelLocation(Control control, Point location)
+        {
+            control.Location = location;
+        }
+        private static object CreateCloseLabelSize(int width, int height)
+        {
+            return new Size(width, height);
+        }
+        private static void SetCloseLabelSize(Control control, Size size)
+        {
+            control.Size = size;
+        }
+        private static void SetCloseLabelTextAlign(Label label, ContentAlignment alignment)
+        {
+            label.TextAlign = alignment;
+        }
+        private static Color GetCloseLabelForeColor()
+        {
+            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.ReaderWriterLockTimedOutExceptionTristate;
+        }
+        private static void SetCloseLabelForeColor(Control control, Color color)
+        {
+            control.ForeColor = color;
+        }
+        private static Color GetCloseLabelBackColor()
+        {
+            // Label supports a transparent BackColor, so the parent's background shows through. On
+            // a control that does not support it, setting Transparent throws ArgumentException.
+            return Color.Transparent;
+        }
+        private static void SetCloseLabelBackColor(Control control, Color color)
+        {
+            control.BackColor = color;
+        }
+        /// <summary>
+        /// If the family is missing, the constructor silently substitutes a default font.
+        /// </summary>
+        private static Font CreateCloseLabelFont(string family, float size, FontStyle style)
+        {
+            return new(family, size, style);
+        }
+        private static void SetCloseLabelFont(Control control, Font font)
+        {
+            control.Font = font;
+        }
+        /// <summary>
+        /// Cursors.Hand is a shared system cursor. It must not be disposed.
+        /// </summary>
+        private static Cursor GetHandCursor()
+        {
+            return Cursors.Hand;
+        }
+        private static void SetCloseLabelCursor(Control control, Cursor cursor)
+        {
+            control.Cursor = cursor;
+        }
+        private static void SetCloseLabelAnchor(Control control, AnchorStyles anchor)
+        {
+            control.Anchor = anchor;
+        }
+        private static Label GetStateCloseLabel(setSignAssemblyDescriptionAttribute state)
+        {
+            return state.KeyExchangeAlgorithmgetRestrictedMemberAccess;
+        }
+        private static EventHandler CreateEventHandler(object target, nint method)
+        {
+            return new(target, method);
+        }
+        /// <summary>
+        /// Enter and Leave come in pairs. Whatever the enter handler changes on the label, the
+        /// leave handler has to restore.
+        /// </summary>
+        private static void AddMouseEnterHandler(Control control, EventHandler handler)
+        {
+            control.MouseEnter += handler;
+        }
+        private static void AddMouseLeaveHandler(Control control, EventHandler handler)
+        {
+            control.MouseLeave += handler;
+        }
+        private static void AddCloseClickHandler(Control control, EventHandler handler)
+        {
+            control.Click += handler;
+        }
+        private static Control.ControlCollection GetTitlePanelControls(Control control)
+        {
+            return control.Controls;
+        }
+        private static void AddCloseLabelToPanel(Control.ControlCollection controls, Control control)
+        {
+            controls.Add(control);
+        }
+        private static Point GetEmptyPoint()
+        {
+            return Point.Empty;
+        }
+        private static MouseEventHandler CreateMouseEventHandler(object target, nint method)
+        {
+            return new(target, method);
+        }
+        private static void AddMouseDownHandler(Control control, MouseEventHandler handler)
+        {
+            control.MouseDown += handler;
+        }
+        private static void AddMouseMoveHandler(Control control, MouseEventHandler handler)
+        {
+            control.MouseMove += handler;
+        }
+        private static void AddMouseUpHandler(Control control, MouseEventHandler handler)
+        {
+            control.MouseUp += handler;
+        }
+        private static Control.ControlCollection GetFormControls(Control control)
+        {
+            return control.Controls;
+        }
+        private static void AddTitlePanelToForm(Control.ControlCollection controls, Control control)
+        {
+            controls.Add(control);
+        }
+        private static unsafe void InitTitleBarTable()
+        {
+            PrivateBinPathProbeValueEntityRef = new nint[]
+            {
+                (nint)(delegate*<setSignAssemblyDescriptionAttribute>)(&CreateTitleBarState),
+                (nint)(delegate*<Panel>)(&CreateTitlePanel),
+                (nint)(delegate*<Control, DockStyle, void>)(&SetTitlePanelDock),
+                (nint)(delegate*<Control, int, void>)(&SetTitlePanelHeight),
+                (nint)(delegate*<Color>)(&GetTitlePanelBackColor),
+                (nint)(delegate*<Control, Color, void>)(&SetTitlePanelBackColor),
+                (nint)(delegate*<setSignAssemblyDescriptionAttribute, Panel>)(&GetStateTitlePanel),
+                (nint)(delegate*<object, nint, PaintEventHandler>)(&CreatePaintHandler),
+                (nint)(delegate*<Control, PaintEventHandler, void>)(&AddPaintHandler),
+                (nint)(delegate*<Label>)(&CreateCloseLabel),
+                (nint)(delegate*<Control, string, void>)(&SetCloseLabelText),
+                (nint)(delegate*<int, int, object>)(&CreateCloseLabelLocation),
+                (nint)(delegate*<Control, Point, void>)(&SetCloseLabelLocation),
+                (nint)(delegate*<int, int, object>)(&CreateCloseLabelSize),
+                (nint)(delegate*<Control, Size, void>)(&SetCloseLabelSize),
+                (nint)(delegate*<Label, ContentAlignment, void>)(&SetCloseLabelTextAlign),
+                (nint)(delegate*<Color>)(&GetCloseLabelForeColor),
+                (nint)(delegate*<Control, Color, void>)(&SetCloseLabelForeColor),
+                (nint)(delegate*<Color>)(&GetCloseLabelBackColor),
+                (nint)(delegate*<Control, Color, void>)(&SetCloseLabelBackColor),
+                (nint)(delegate*<string, float, FontStyle, Font>)(&CreateCloseLabelFont),
+                (nint)(delegate*<Control, Font, void>)(&SetCloseLabelFont),
+                (nint)(delegate*<Cursor>)(&GetHandCursor),
+                (nint)(delegate*<Control, Cursor, void>)(&SetCloseLabelCursor),
+                (nint)(delegate*<Control, AnchorStyles, void>)(&SetCloseLabelAnchor),
+                (nint)(delegate*<setSignAssemblyDescriptionAttribute, Label>)(&GetStateCloseLabel),
+                (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
+                (nint)(delegate*<Control, EventHandler, void>)(&AddMouseEnterHandler),
+                (nint)(delegate*<Control, EventHandler, void>)(&AddMouseLeaveHandler),
+                (nint)(delegate*<Control, EventHandler, void>)(&AddCloseClickHandler),
+                (nint)(delegate*<Control, Control.ControlCollection>)(&GetTitlePanelControls),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddCloseLabelToPanel),
+                (nint)(delegate*<Point>)(&GetEmptyPoint),
+                (nint)(delegate*<object, nint, MouseEventHandler>)(&CreateMouseEventHandler),
+                (nint)(delegate*<Control, MouseEventHandler, void>)(&AddMouseDownHandler),
+                (nint)(delegate*<Control, MouseEventHandler, void>)(&AddMouseMoveHandler),
+                (nint)(delegate*<Control, MouseEventHandler, void>)(&AddMouseUpHandler),
+                (nint)(delegate*<Control, Control.ControlCollection>)(&GetFormControls),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddTitlePanelToForm)
+            };
+        }
+        private static Panel CreateContentPanel()
+        {
+            return new();
+        }
+        private static void SetContentPanelDock(Control control, DockStyle dock)
+        {
+            control.Dock = dock;
+        }
+        private static object CreateContentPadding(int left, int top, int right, int bottom)
+        {
+            return new Padding(left, top, right, bottom);
+        }
+        private static void SetContentPanelPadding(Control control, Padding padding)
+        {
+            control.Padding = padding;
+        }
+        private static Control.ControlCollection GetContentFormControls(Control control)
+        {
+            return control.Controls;
+        }
+        private static Panel GetContentPanel(opIncrementgetMethodName form)
+        {
+            return form.getApartmentStateGetDynamicModule;
+        }
+        private static void AddContentPanelToForm(Control.ControlCollection controls, Control control)
+        {
+            controls.Add(control);
+        }
+        /// <summary>
+        /// Docking is laid out in reverse z-order, so the front-most control is docked last. A Fill
+        /// panel brought to the front gets only the space left after edge-docked siblings such as
+        /// the title panel, instead of lying underneath them.
+        /// </summary>
+        private static void BringPanelToFront(Control control)
+        {
+            control.BringToFront();
+        }
+        private static Control.ControlCollection GetContentPanelControls(Control control)
+        {
+            return control.Controls;
+        }
+        private static Label CreateCaptionLabel(string text, int x, int y, int width)
+        {
+            return ToFileTimegetParentIndex(text, x, y, width);
+        }
+        private static void AddCaptionLabel(Control.ControlCollection controls, Control control)
+        {
+            controls.Add(control);
+        }
+        private static TextBox CreateTextBox()
+        {
+            return new();
+        }
+        private static object CreateTextBoxLocation(int x, int y)
+        {
+            return new Point(x, y);
+        }
+        private static void SetTextBoxLocation(Control control, Point location)
+        {
+            control.Location = location;
+        }
+        private static object CreateTextBoxSize(int width, int height)
+        {
+            return new Size(width, height);
+        }
+        private static void SetTextBoxSize(Control control, Size size)
+        {
+            control.Size = size;
+        }
+        private static Font GetTextBoxFont()
+        {
+            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.ToUniversalTimeRelease;
+        }
+        private static void SetTextBoxFont(Control control, Font font)
+        {
+            control.Font = font;
+        }
+        private static TextBox GetUserNameTextBox(opIncrementgetMethodName form)
+        {
+            return form.SortedListEnumeratorPropertiesToSet;
+        }
+        private static void AddTextBox(Control.ControlCollection controls, Control control)
+        {
+            controls.Add(control);
+        }
+        /// <summary>
+        /// Masks the text with the system password character. It has no effect on a multiline
+        /// TextBox.
+        /// </summary>
+        private static void SetUseSystemPasswordChar(TextBox textBox, bool value)
+        {
+            textBox.UseSystemPasswordChar = value;
+        }
+        private static TextBox GetPasswordTextBox(opIncrementgetMethodName form)
+        {
+            return form.LineNoFieldMetadata;
+        }
+        private static KeyEventHandler CreateKeyEventHandler(object target, nint method)
+        {
+            return new(target, method);
+        }
+        private static void AddKeyDownHandler(Control control, KeyEventHandler handler)
+        {
+            control.KeyDown += handler;
+        }
+        private static NameInvalidPersianCalendar CreateButton()
+        {
+            return new();
+        }
+        private static void SetButtonTitle(NameInvalidPersianCalendar button, string title)
+        {
+            button.Title = title;
+        }
+        private static void SetButtonPrimary(NameInvalidPersianCalendar button, bool primary)
+        {
+            button.Primary = primary;
+        }
+        private static object CreateButtonLocation(int x, int y)
+        {
+            return new Point(x, y);
+        }
+        private static void SetButtonLocation(Control control, Point location)
+        {
+            control.Location = location;
+        }
+        private static object CreateButtonSize(int width, int height)
+        {
+            return new Size(width, height);
+        }
+        private static void SetButtonSize(Control control, Size size)
+        {
+            control.Size = size;
+        }
+        private static NameInvalidPersianCalendar GetLoginButton(opIncrementgetMethodName form)
+        {
+            return form.TextsetSelfAffectingThreading;
+        }
+        private static EventHandler CreateClickHandler(object target, nint method)
+        {
+            return new(target, method);
+        }
+        private static void AddClickHandler(Control control, EventHandler handler)
+        {
+            control.Click += handler;
+        }
+        private static void AddButton(Control.ControlCollection controls, Control control)
+        {
+            controls.Add(control);
+        }
+        private static NameInvalidPersianCalendar GetThirdButton(opIncrementgetMethodName form)
+        {
+            return form.DeploymentMetadataEntryFieldIdIsConstructedGenericType;
+        }
+        private static NameInvalidPersianCalendar GetSecondButton(opIncrementgetMethodName form)
+        {
+            return form.getSkipVerificationInFullTrustProduct;
+        }
+        private static Label CreateStatusLabel()
+        {
+            return new();
+        }
+        private static object CreateStatusLabelLocation(int x, int y)
+        {
+            return new Point(x, y);
+        }
+        private static void SetStatusLabelLocation(Control control, Point location)
+        {
+            control.Location = location;
+        }
+        private static object CreateStatusLabelSize(int width, int height)
+        {
+            return new Size(width, height);
+        }
+        private static void SetStatusLabelSize(Control control, Size size)
+        {
+            control.Size = size;
+        }
+        private static Color GetStatusLabelBackColor()
+        {
+            return Color.Transparent;
+        }
+        private static void SetStatusLabelBackColor(Control control, Color color)
+        {
+            control.BackColor = color;
+        }
+        private static void SetStatusLabelFont(Control control, Font font)
+        {
+            control.Font = font;
+        }
+        private static Label GetStatusLabel(opIncrementgetMethodName form)
+        {
+            return form.GetTextElementEnumeratorEnumerableToIterableAdapter;
+        }
+        /// <summary>
+        /// With KeyPreview on, the form sees KeyDown before the focused control does. This lets one
+        /// handler catch Enter from any field.
+        /// </summary>
+        private static void SetKeyPreview(Form form, bool value)
+        {
+            form.KeyPreview = value;
+        }
+        private static unsafe void InitContentTable()
+        {
+            GetTypeFlagsExecuteKey = new nint[]
+            {
+                (nint)(delegate*<Panel>)(&CreateContentPanel),
+                (nint)(delegate*<Control, DockStyle, void>)(&SetContentPanelDock),
+                (nint)(delegate*<int, int, int, int, object>)(&CreateContentPadding),
+                (nint)(delegate*<Control, Padding, void>)(&SetContentPanelPadding),
+                (nint)(delegate*<Control, Control.ControlCollection>)(&GetContentFormControls),
+                (nint)(delegate*<opIncrementgetMethodName, Panel>)(&GetContentPanel),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddContentPanelToForm),
+                (nint)(delegate*<Control, void>)(&BringPanelToFront),
+                (nint)(delegate*<Control, Control.ControlCollection>)(&GetContentPanelControls),
+                (nint)(delegate*<string, int, int, int, Label>)(&CreateCaptionLabel),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddCaptionLabel),
+                (nint)(delegate*<TextBox>)(&CreateTextBox),
+                (nint)(delegate*<int, int, object>)(&CreateTextBoxLocation),
+                (nint)(delegate*<Control, Point, void>)(&SetTextBoxLocation),
+                (nint)(delegate*<int, int, object>)(&CreateTextBoxSize),
+                (nint)(delegate*<Control, Size, void>)(&SetTextBoxSize),
+                (nint)(delegate*<Font>)(&GetTextBoxFont),
+                (nint)(delegate*<Control, Font, void>)(&SetTextBoxFont),
+                (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&GetUserNameTextBox),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddTextBox),
+                (nint)(delegate*<TextBox, bool, void>)(&SetUseSystemPasswordChar),
+                (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&GetPasswordTextBox),
+                (nint)(delegate*<object, nint, KeyEventHandler>)(&CreateKeyEventHandler),
+                (nint)(delegate*<Control, KeyEventHandler, void>)(&AddKeyDownHandler),
+                (nint)(delegate*<NameInvalidPersianCalendar>)(&CreateButton),
+                (nint)(delegate*<NameInvalidPersianCalendar, string, void>)(&SetButtonTitle),
+                (nint)(delegate*<NameInvalidPersianCalendar, bool, void>)(&SetButtonPrimary),
+                (nint)(delegate*<int, int, object>)(&CreateButtonLocation),
+                (nint)(delegate*<Control, Point, void>)(&SetButtonLocation),
+                (nint)(delegate*<int, int, object>)(&CreateButtonSize),
+                (nint)(delegate*<Control, Size, void>)(&SetButtonSize),
+                (nint)(delegate*<opIncrementgetMethodName, NameInvalidPersianCalendar>)(&GetLoginButton),
+                (nint)(delegate*<object, nint, EventHandler>)(&CreateClickHandler),
+                (nint)(delegate*<Control, EventHandler, void>)(&AddClickHandler),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddButton),
+                (nint)(delegate*<opIncrementgetMethodName, NameInvalidPersianCalendar>)(&GetThirdButton),
+                (nint)(delegate*<opIncrementgetMethodName, NameInvalidPersianCalendar>)(&GetSecondButton),
+                (nint)(delegate*<Label>)(&CreateStatusLabel),
+                (nint)(delegate*<int, int, object>)(&CreateStatusLabelLocation),
+                (nint)(delegate*<Control, Point, void>)(&SetStatusLabelLocation),
+                (nint)(delegate*<int, int, object>)(&CreateStatusLabelSize),
+                (nint)(delegate*<Control, Size, void>)(&SetStatusLabelSize),
+                (nint)(delegate*<Color>)(&GetStatusLabelBackColor),
+                (nint)(delegate*<Control, Color, void>)(&SetStatusLabelBackColor),
+                (nint)(delegate*<Control, Font, void>)(&SetStatusLabelFont),
+                (nint)(delegate*<opIncrementgetMethodName, Label>)(&GetStatusLabel),
+                (nint)(delegate*<Form, bool, void>)(&SetKeyPreview)
+            };
+        }
+        private static Label NewCaptionLabel()
+        {
+            return new();
+        }
+        private static void SetCaptionLabelText(Control control, string text)
+        {
+            control.Text = text;
+        }
+        private static object CreateCaptionLocation(int x, int y)
+        {
+            return new Point(x, y);
+        }
+        private static void SetCaptionLabelLocation(Control control, Point location)
+        {
+            control.Location = location;
+        }
+        private static object CreateCaptionSize(int width, int height)
+        {
+            return new Size(width, height);
+        }
+        private static void SetCaptionLabelSize(Control control, Size size)
+        {
+            control.Size = size;
+        }
+        private static Color GetCaptionForeColor()
+        {
+            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.ReaderWriterLockTimedOutExceptionTristate;
+        }
+        private static void SetCaptionLabelForeColor(Control control, Color color)
+        {
+            control.ForeColor = color;
+        }
+        private static Color GetCaptionBackColor()
+        {
+            return Color.Transparent;
+        }
+        private static void SetCaptionLabelBackColor(Control control, Color color)
+        {
+            control.BackColor = color;
+        }
+        private static Font GetCaptionFont()
+        {
+            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.ToUniversalTimeRelease;
+        }
+        private static void SetCaptionLabelFont(Control control, Font font)
+        {
+            control.Font = font;
+        }
+        private static void SetCaptionLabelTextAlign(Label label, ContentAlignment alignment)
+        {
+            label.TextAlign = alignment;
+        }
+        private static unsafe void InitCaptionLabelTable()
+        {
+            setOpcodeIReadOnlyListToIVectorViewAdapter = new nint[]
+            {
+                (nint)(delegate*<Label>)(&NewCaptionLabel),
+                (nint)(delegate*<Control, string, void>)(&SetCaptionLabelText),
+                (nint)(delegate*<int, int, object>)(&CreateCaptionLocation),
+                (nint)(delegate*<Control, Point, void>)(&SetCaptionLabelLocation),
+                (nint)(delegate*<int, int, object>)(&CreateCaptionSize),
+                (nint)(delegate*<Control, Size, void>)(&SetCaptionLabelSize),
+                (nint)(delegate*<Color>)(&GetCaptionForeColor),
+                (nint)(delegate*<Control, Color, void>)(&SetCaptionLabelForeColor),
+                (nint)(delegate*<Color>)(&GetCaptionBackColor),
+                (nint)(delegate*<Control, Color, void>)(&SetCaptionLabelBackColor),
+                (nint)(delegate*<Font>)(&GetCaptionFont),
+                (nint)(delegate*<Control, Font, void>)(&SetCaptionLabelFont),
+                (nint)(delegate*<Label, ContentAlignment, void>)(&SetCaptionLabelTextAlign)
+            };
+        }
+        private static DiscretionaryAclProtectedMbcsJson ArgCountAddOvfUn()
+        {
+            return EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.getMemberInfoStoreAssemblyEnumeration();
+        }
+        private static bool ResourceManagerNeutralResourcesNotFoundICustomPropertyProviderImpl(DiscretionaryAclProtectedMbcsJson info)
+        {
+            return info.VTDECIMALGroups;
+        }
+        private static string GetDynamicSinkGetActivationFactory(DiscretionaryAclProtectedMbcsJson info)
+        {
+            return info.AssemblyCopyrightAttributeSetGenericParameterAttributes;
+        }
+        /// <summary>
+        /// Throws NullReferenceException on null, and returns 0 for "".
+        /// </summary>
+        private static int GlobalResourceContextBestFitCultureInfoIdentification(string text)
+        {
+            return text.Length;
+        }
+        private static TextBox UpgradeToWriterLockpUnk(opIncrementgetMethodName form)
+        {
+            return form.SortedListEnumeratorPropertiesToSet;
+        }
+        private static void FindLastIndexValidKeySize(Control control, string text)
+        {
+            control.Text = text;
+        }
+        private static NameInvalidPersianCalendar EmptyReadOnlyDictionaryInternalSecurityState(opIncrementgetMethodName form)
+        {
+            return form.getSkipVerificationInFullTrustProduct;
+        }
+        private static void VarianceMaskOnValueChanged(Control control, bool enabled)
+        {
+            control.Enabled = enabled;
+        }
+        private static Label IsSystemCheckedOneWay(opIncrementgetMethodName form)
+        {
+            return form.GetTextElementEnumeratorEnumerableToIterableAdapter;
+        }
+        private static void ContinuationTaskFromResultTaskDefaultIcon(Control control, string text)
+        {
+            control.Text = text;
+        }
+        private static Color GetClassIDFileIOAccess()
+        {
+            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.WebNamesetNativeDigits;
+        }
+        private static void getTargetTypeNamegetTypeName(Control control, Color color)
+        {
+            control.ForeColor = color;
+        }
+        private static System.Text.StringBuilder getAsCygetFirstPermissionThatFailed()
+        {
+            return new();
+        }
+        /// <summary>
+        /// AppendLine adds Environment.NewLine after the text, which is "\r\n" on Windows. It
+        /// returns the same builder, so calls can be chained.
+        /// </summary>
+        private static System.Text.StringBuilder RootDirectorygetSoapAction(System.Text.StringBuilder builder, string line)
+        {
+            return builder.AppendLine(line);
+        }
+        private static string SpecialKeyMLangDecoder(DiscretionaryAclProtectedMbcsJson info)
+        {
+            return info.UnicodeGetFileSystemInfos;
+        }
+        /// <summary>
+        /// Text made only of spaces is neither null nor empty, so it returns false here. Trim the
+        /// text first if blank input should count as empty.
+        /// </summary>
+        private static bool ThrowOnEventWriteErrorsTYPEFLAGS(string text)
+        {
+            return string.IsNullOrEmpty(text);
+        }
+        /// <summary>
+        /// C# string concatenation treats null as "". For example, null + "x" gives "x" and does
+        /// not throw.
+        /// </summary>
+        private static string getBaseDirectoryVersion(string first, string second)
+        {
+            return first + second;
+        }
+        private static string PointArraygetDisallowPublisherPolicy(DiscretionaryAclProtectedMbcsJson info)
+        {
+            return info.SDQTimeZoneNotFoundException;
+        }
+        private static bool VBByRefStrHostEvidence(DiscretionaryAclProtectedMbcsJson info)
+        {
+            return info.BuiltinPerformanceLoggingUsersSidgetIsJITOptimizerDisabled;
+        }
+        /// <summary>
+        /// Appends without a line break. It returns the same builder.
+        /// </summary>
+        private static System.Text.StringBuilder PathNotFoundUseNonExportableKey(System.Text.StringBuilder builder, string text)
+        {
+            return builder.Append(text);
+        }
+        private static string RemotingTypeCachedDataMayCorruptProcess(DiscretionaryAclProtectedMbcsJson info)
+        {
+            return info.JgetModuleVersionId;
+        }
+        /// <summary>
+        /// Returns a reference to the field itself, not a copy, so writes through it change the
+        /// object. A target that is not a DiscretionaryAclProtectedMbcsJson throws
+        /// InvalidCastException, and a null target throws NullReferenceException.
+        /// </summary>
+        private static ref int ReflectionOnlyGetTypegetWaitHandle(object target, nint handle, object[] args)
+        {
+            return ref ((DiscretionaryAclProtectedMbcsJson)target).StoreOperationSetDeploymentMetadataThreadTransferReceiveHandledObj;
+        }
+        /// <summary>
+        /// int.ToString uses the current culture's number format, so the sign of a negative value
+        /// follows that culture. For example, 42 gives "42".
+        /// </summary>
+        private static string getAccessControlTypegetResponseXmlNamespace(ref int value)
+        {
+            return value.ToString();
+        }
+        /// <summary>
+        /// Each null operand counts as "". Only all three null gives "".
+        /// </summary>
+        private static string ReleaseThreadCacheEmptySet(string first, string second, string third)
+        {
+            return first + second + third;
+        }
+        /// <summary>
+        /// Throws NullReferenceException when value is null.
+        /// </summary>
+        private static string SecurityPermissionAttributesetAsDecimal(object value)
+        {
+            return value.ToString();
+        }
+        private static Color getGlobalResourceContextBestFitCultureInfogetExitCode()
+        {
+            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.KerbTicketUnlockLogonCustom;
+        }
+        private static RoleClaimTypeAddMethod CreateLoginRequest()
+        {
+            return new();
+        }
+        private static bool IsBusy(opIncrementgetMethodName form)
+        {
+            return form.opGreaterThanOrEqualThreadInterruptedException;
+        }
+        private static TextBox GetUserNameBox(opIncrementgetMethodName form)
+        {
+            return form.SortedListEnumeratorPropertiesToSet;
+        }
+        private static string GetControlText(Control control)
+        {
+            return control.Text;
+        }
+        /// <summary>
+        /// Throws NullReferenceException on null. Strips Unicode white space at both ends, for
+        /// example "  bob " becomes "bob". Inner spaces stay.
+        /// </summary>
+        private static string TrimText(string text)
+        {
+            return text.Trim();
+        }
+        private static TextBox GetPasswordBox(opIncrementgetMethodName form)
+        {
+            return form.LineNoFieldMetadata;
+        }
+        private static string GetRequestUserName(RoleClaimTypeAddMethod request)
+        {
+            return request.ArgumentInvalidRegistryViewCheckTokenRestrictedDeviceGroups;
+        }
+        /// <summary>
+        /// Throws NullReferenceException on null. For "bob" it returns 3.
+        /// </summary>
+        private static int GetTextLength(string text)
+        {
+            return text.Length;
+        }
+        private static string GetRequestPassword(RoleClaimTypeAddMethod request)
+        {
+            return request.setFieldTypesFSource;
+        }
+        private static void ShowStatus(opIncrementgetMethodName form, string message, bool isError)
+        {
+            form.ProjectiongetUserName(message, isError);
+        }
+        private static NameInvalidPersianCalendar GetLoginButtonForBusy(opIncrementgetMethodName form)
+        {
+            return form.TextsetSelfAffectingThreading;
+        }
+        /// <summary>
+        /// A disabled button ignores clicks. This is what keeps a second sign-in from being started
+        /// while one is running.
+        /// </summary>
+        private static void SetControlEnabled(Control control, bool enabled)
+        {
+            control.Enabled = enabled;
+        }
+        private static WaitCallback CreateWaitCallback(object target, nint method)
+        {
+            return new(target, method);
+        }
+        /// <summary>
+        /// The callback runs later on a thread-pool thread, not on the UI thread. Anything it does
+        /// to a control must be marshalled back with Invoke or BeginInvoke. Returning true means
+        /// only that the item was queued, not that it ran or succeeded.
+        /// </summary>
+        private static bool QueueWork(WaitCallback callback)
+        {
+            return ThreadPool.QueueUserWorkItem(callback);
+        }
+        private static unsafe void InitLoginTable()
+        {
+            getRegisteredHandlersAbbreviatedMonthGenitiveNames = new nint[]
+            {
+                (nint)(delegate*<RoleClaimTypeAddMethod>)(&CreateLoginRequest),
+                (nint)(delegate*<opIncrementgetMethodName, bool>)(&IsBusy),
+                (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&GetUserNameBox),
+                (nint)(delegate*<Control, string>)(&GetControlText),
+                (nint)(delegate*<string, string>)(&TrimText),
+                (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&GetPasswordBox),
+                (nint)(delegate*<RoleClaimTypeAddMethod, string>)(&GetRequestUserName),
+                (nint)(delegate*<string, int>)(&GetTextLength),
+                (nint)(delegate*<RoleClaimTypeAddMethod, string>)(&GetRequestPassword),
+                (nint)(delegate*<opIncrementgetMethodName, string, bool, void>)(&ShowStatus),
+                (nint)(delegate*<opIncrementgetMethodName, NameInvalidPersianCalendar>)(&GetLoginButtonForBusy),
+                (nint)(delegate*<Control, bool, void>)(&SetControlEnabled),
+                (nint)(delegate*<object, nint, WaitCallback>)(&CreateWaitCallback),
+                (nint)(delegate*<WaitCallback, bool>)(&QueueWork)
+            };
+        }
+        private static bool IsBusyOnRegister(opIncrementgetMethodName form)
+        {
+            return form.opGreaterThanOrEqualThreadInterruptedException;
+        }
+        private static TextBox GetUserNameBoxForRegister(opIncrementgetMethodName form)
+        {
+            return form.SortedListEnumeratorPropertiesToSet;
+        }
+        private static string GetTextForRegister(Control control)
+        {
+            return control.Text;
+        }
+        private static string TrimTextForRegister(string text)
+        {
+            return text.Trim();
+        }
+        private static CheckSubTreeReadPermissionUnsafeNativeMethods CreateRegisterForm(string userName)
+        {
+            return new(userName);
+        }
+        /// <summary>
+        /// Blocks until the child dialog closes. The owner keeps the child above it and disables
+        /// input to itself meanwhile.
+        /// </summary>
+        private static DialogResult ShowDialogOwned(Form form, IWin32Window owner)
+        {
+            return form.ShowDialog(owner);
+        }
+        /// <summary>
+        /// Setting DialogResult closes a form by itself only while the form is shown modally. Close
+        /// covers the case where it was shown modelessly.
+        /// </summary>
+        private static void SetDialogResultOnRegister(Form form, DialogResult result)
+        {
+            form.DialogResult = result;
+        }
+        private static void CloseOnRegister(Form form)
+        {
+            form.Close();
+        }
+        /// <summary>
+        /// A form shown with ShowDialog is only hidden when it closes, not disposed. The caller has
+        /// to dispose it after reading the result, or its window resources stay allocated.
+        /// </summary>
+        private static void DisposeRegisterForm(IDisposable disposable)
+        {
+            disposable.Dispose();
+        }
+        private static unsafe void InitRegisterTable()
+        {
+            getIsValueFaultedsetParamNames = new nint[]
+            {
+                (nint)(delegate*<opIncrementgetMethodName, bool>)(&IsBusyOnRegister),
+                (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&GetUserNameBoxForRegister),
+                (nint)(delegate*<Control, string>)(&GetTextForRegister),
+                (nint)(delegate*<string, string>)(&TrimTextForRegister),
+                (nint)(delegate*<string, CheckSubTreeReadPermissionUnsafeNativeMethods>)(&CreateRegisterForm),
+                (nint)(delegate*<Form, IWin32Window, DialogResult>)(&ShowDialogOwned),
+                (nint)(delegate*<Form, DialogResult, void>)(&SetDialogResultOnRegister),
+                (nint)(delegate*<Form, void>)(&CloseOnRegister),
+                (nint)(delegate*<IDisposable, void>)(&DisposeRegisterForm)
+            };
+        }
+        /// <summary>
+        /// Passing the owner makes the box modal to that window and centres it over it. The call
+        /// blocks until the user dismisses the box.
+        /// </summary>
+        private static DialogResult ShowMessage(IWin32Window owner, string text,
+        string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(owner, text, caption, buttons, icon);
+        }
+        private static void InvokeServiceAction()
+        {
+            EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand
+               .DateTimeFormatSameMachine();
+        }
+        private static TextBox GetPasswordBoxForReset(opIncrementgetMethodName form)
+        {
+            return form.LineNoFieldMetadata;
+        }
+        private static void SetTextForReset(Control control, string text)
+        {
+            control.Text = text;
+        }
+        private static void ShowStatusForReset(opIncrementgetMethodName form, string message, bool isError)
+        {
+            form.ProjectiongetUserName(message, isError);
+        }
+        private static void CallRestoreInputForReset(opIncrementgetMethodName form)
+        {
+            form.getDirectoryNameNativeRegisterStack();
+        }
+        private static void InvokeStaticAction()
+        {
+            getRenewalTimeAssemblyDirectory.ResolveMethodHandleSetUserEntryPoint();
+        }
+        private static unsafe void InitResetTable()
+        {
+            getFirstPermissionThatFailedGeneric = new nint[]
+            {
+                (nint)(delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon,
+                DialogResult>)(&ShowMessage),
+                (nint)(delegate*<void>)(&InvokeServiceAction),
+                (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&GetPasswordBoxForReset),
+                (nint)(delegate*<Control, string, void>)(&SetTextForReset),
+                (nint)(delegate*<opIncrementgetMethodName, string, bool, void>)(&ShowStatusForReset),
+                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallRestoreInputForReset),
+                (nint)(delegate*<void>)(&InvokeStaticAction)
+            };
+        }
+        private static Label GetStatusLabelForMessage(opIncrementgetMethodName form)
+        {
+            return form.GetTextElementEnumeratorEnumerableToIterableAdapter;
+        }
+        private static void SetStatusText(Control control, string text)
+        {
+            control.Text = text;
+        }
+        private static Color GetErrorColor()
+        {
+            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.WebNamesetNativeDigits;
+        }
+        private static Color GetInfoColor()
+        {
+            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.KerbTicketUnlockLogonCustom;
+        }
+        private static void SetStatusForeColor(Control control, Color color)
+        {
+            control.ForeColor = color;
+        }
+        private static unsafe void InitStatusTable()
+        {
+            TokenAppContainerSidLongPathDirectory = new nint[]
+            {
+                (nint)(delegate*<opIncrementgetMethodName, Label>)(&GetStatusLabelForMessage),
+                (nint)(delegate*<Control, string, void>)(&SetStatusText),
+                (nint)(delegate*<Color>)(&GetErrorColor),
+                (nint)(delegate*<Color>)(&GetInfoColor),
+                (nint)(delegate*<Control, Color, void>)(&SetStatusForeColor)
+            };
+        }
+        private static Keys GetKeyCode(KeyEventArgs args)
+        {
+            return args.KeyCode;
+        }
+        private static bool IsBusyOnKey(opIncrementgetMethodName form)
+        {
+            return form.opGreaterThanOrEqualThreadInterruptedException;
+        }
+        /// <summary>
+        /// Setting SuppressKeyPress also sets Handled. It stops the KeyPress that would follow, so
+        /// Enter does not beep or reach the text box.
+        /// </summary>
+        private static void SetSuppressKeyPress(KeyEventArgs args, bool value)
+        {
+            args.SuppressKeyPress = value;
+        }
+        private static void CallLoginFromKey(opIncrementgetMethodName form)
+        {
+            form.EventLogClassicToBinary();
+        }
+        private static unsafe void InitKeyDownTable()
+        {
+            TOKENPRIVILEGEgetUseNewMaxArraySize = new nint[]
+            {
+                (nint)(delegate*<KeyEventArgs, Keys>)(&GetKeyCode),
+                (nint)(delegate*<opIncrementgetMethodName, bool>)(&IsBusyOnKey),
+                (nint)(delegate*<KeyEventArgs, bool, void>)(&SetSuppressKeyPress),
+                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallLoginFromKey)
+            };
+        }
+        private static void CallLoginFromClick(opIncrementgetMethodName form)
+        {
+            form.EventLogClassicToBinary();
+        }
+        private static unsafe void InitClickLoginTable()
+        {
+            TokenRestrictedDeviceGroupsLockMemory = new nint[]
+            {
+                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallLoginFromClick)
+            };
+        }
+        private static void CallSecondAction(opIncrementgetMethodName form)
+        {
+            form.CategoryMembershipDataOaepHashAlgorithm();
+        }
+        private static unsafe void InitSecondActionTable()
+        {
+            getAppDomainManagerTypeTrackResurrection = new nint[]
+            {
+                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallSecondAction)
+            };
+        }
+        private static void CallThirdAction(opIncrementgetMethodName form)
+        {
+            form.UnmanagedMemoryStreamWrapperR();
+        }
+        private static unsafe void InitThirdActionTable()
+        {
+            setSecurityIdentifierISymbolWriter = new nint[]
+            {
+                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallThirdAction),
+            };
+        }
+        private sealed partial class RoleClaimTypeAddMethod
+        {
+            /// <summary>
+            /// Holds the user name, the password and the owning form as plain values. Controls may
+            /// only be touched on the thread that created them, so work running elsewhere has to
+            /// read these fields rather than the text boxes.
+            /// </summary>
+            public string ArgumentInvalidRegistryViewCheckTokenRestrictedDeviceGroups;
+            public string setFieldTypesFSource;
+            public opIncrementgetMethodName getAllInternalsVisibleEVENTACTIVITYCTRLCREATEID;
+            private static nint[] ApplicationVersionMatchCookiePath;
+            private static nint[] GetAdjustmentRulessetKey;
+            /// <summary>
+            /// This nested type has its own static constructor. It runs on first use of
+            /// RoleClaimTypeAddMethod, not when the outer dialog type is initialised.
+            /// </summary>
+            static RoleClaimTypeAddMethod()
+            {
+                InitWorkTable();
+                InitCallbackTable();
+            }
+            private static unsafe void InitCallbackTable()
+            {
+                ApplicationVersionMatchCookiePath = new nint[]
+                {
+                    (nint)(delegate*<object, void>)(&BinaryLengthInterfaceMarshaler)
+                };
+            }
+            /// <summary>
+            /// Each call returns a new state object. Nothing is reused between login attempts.
+            /// </summary>
+            private static opIncrementgetMethodName.FormattableStringelemdescFunc CreateResultState()
+            {
+                return new();
+            }
+            private static string GetUserNameValue(RoleClaimTypeAddMethod request)
+            {
+                return request.ArgumentInvalidRegistryViewCheckTokenRestrictedDeviceGroups;
+            }
+            private static string GetPasswordValue(RoleClaimTypeAddMethod request)
+            {
+                return request.setFieldTypesFSource;
+            }
+            private static ReleaseReaderLockMaxValue RequestLogin(string userName, string password)
+            {
+                return EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand
+                   .NoAsyncCurrentCultureIsBitProcess(userName, password);
+            }
+            /// <summary>
+            /// A new result with every field at its default value: false, null or 0.
+            /// </summary>
+            private static ReleaseReaderLockMaxValue CreateEmptyResult()
+            {
+                return new();
+            }
+            /// <summary>
+            /// Returns only the message text, not the exception type or stack trace.
+            /// </summary>
+            private static string GetExceptionMessage(Exception exception)
+            {
+                return exception.Message;
+            }
+            private static opIncrementgetMethodName GetOwnerForm(RoleClaimTypeAddMethod request)
+            {
+                return request.getAllInternalsVisibleEVENTACTIVITYCTRLCREATEID;
+            }
+            /// <summary>
+            /// Becomes true once the form has been closed and disposed. Calling BeginInvoke on a
+            /// control in that state throws, so check this first.
+            /// </summary>
+            private static bool IsControlDisposed(Control control)
+            {
+                return control.IsDisposed;
+            }
+            private static MethodInvoker CreateMethodInvoker(object target, nint method)
+            {
+                return new(target, method);
+            }
+            /// <summary>
+            /// Queues the delegate onto the thread that owns the control's window handle and
+            /// returns at once without waiting. If the handle has not been created or has been
+            /// destroyed, BeginInvoke throws InvalidOperationException.
+            /// </summary>
+            private static IAsyncResult BeginInvokeOnControl(Control control, Delegate method)
+            {
+                return control.BeginInvoke(method);
+            }
+            private static unsafe void InitWorkTable()
+            {
+                GetAdjustmentRulessetKey = new nint[]
+                {
+                    (nint)(delegate*<opIncrementgetMethodName.FormattableStringelemdescFunc>)(&CreateResultState),
+                    (nint)(delegate*<RoleClaimTypeAddMethod, string>)(&GetUserNameValue),
+                    (nint)(delegate*<RoleClaimTypeAddMethod, string>)(&GetPasswordValue),
+                    (nint)(delegate*<string, string, ReleaseReaderLockMaxValue>)(&RequestLogin),
+                    (nint)(delegate*<ReleaseReaderLockMaxValue>)(&CreateEmptyResult),
+                    (nint)(delegate*<Exception, string>)(&GetExceptionMessage),
+                    (nint)(delegate*<RoleClaimTypeAddMethod, opIncrementgetMethodName>)(&GetOwnerForm),
+                    (nint)(delegate*<Control, bool>)(&IsControlDisposed),
+                    (nint)(delegate*<object, nint, MethodInvoker>)(&CreateMethodInvoker),
+                    (nint)(delegate*<Control, Delegate, IAsyncResult>)(&BeginInvokeOnControl)
+                };
+            }
+        }
+        private sealed partial class FormattableStringelemdescFunc
+        {
+            /// <summary>
+            /// Pairs a login result with the request that produced it. The helpers below set
+            /// Enabled, show status text and close the form, so they must run on the form's UI
+            /// thread.
+            /// </summary>
+            public ReleaseReaderLockMaxValue IntrospectionExtensionsGetOutArgName;
+            public RoleClaimTypeAddMethod NPBlockSize;
+            private static nint[] IsWeakKeyAssemblySize;
+            private static nint[] DebugFacilityMessageDebuggerHiddenAttribute;
+            /// <summary>
+            /// Runs on first use of this type and fills its two tables once for all instances.
+            /// </summary>
+            static FormattableStringelemdescFunc()
+            {
+                ModeNOOPSignatureToken();
+                InitCallbackTable();
+            }
+            private static unsafe void InitCallbackTable()
+            {
+                IsWeakKeyAssemblySize = new nint[]
+                {
+                    (nint)(delegate*<object, void>)(&AutoFlushVTSAFEARRAY)
+                };
+            }
+            private static RoleClaimTypeAddMethod
+            AccessDeniedBindableVectorToListAdapter(FormattableStringelemdescFunc state)
+            {
+                return state.NPBlockSize;
+            }
+            private static opIncrementgetMethodName
+            getIsDynamicChangeType(RoleClaimTypeAddMethod request)
+            {
+                return request.getAllInternalsVisibleEVENTACTIVITYCTRLCREATEID;
+            }
+            private static bool innerTaskAppendLine(Control control)
+            {
+                return control.IsDisposed;
+            }
+            private static NameInvalidPersianCalendar
+            CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGOPTIONALConcurrentScheduler(opIncrementgetMethodName form)
+            {
+                return form.TextsetSelfAffectingThreading;
+            }
+            private static void getControlPolicyAssertFailure(Control control, bool enabled)
+            {
+                control.Enabled = enabled;
+            }
+            private static ReleaseReaderLockMaxValue
+            addAssemblyLoadsetLevel(FormattableStringelemdescFunc state)
+            {
+                return state.IntrospectionExtensionsGetOutArgName;
+            }
+            private static bool
+            setCryptoKeySecurityTKINDMODULE(ReleaseReaderLockMaxValue result)
+            {
+                return result.AuthenticatedPopipopi;
+            }
+            private static DiscretionaryAclProtectedMbcsJson
+            getIsSignatureBatchSid(ReleaseReaderLockMaxValue result)
+            {
+                return result.SYSWINUpnName;
+            }
+            private static string
+            EnumCategoriesIsOutputRedirected(DiscretionaryAclProtectedMbcsJson info)
+            {
+                return info.SDQTimeZoneNotFoundException;
+            }
+            private static bool
+            FileAssociationEntryFieldIdAreAccessRulesCanonical(DiscretionaryAclProtectedMbcsJson info)
+            {
+                return info.BuiltinPerformanceLoggingUsersSidgetIsJITOptimizerDisabled;
+            }
+            private static ref int
+            getFaultStringLdindR(object target, nint handle, object[] args)
+            {
+                return ref ((DiscretionaryAclProtectedMbcsJson)target).StoreOperationSetDeploymentMetadataThreadTransferReceiveHandledObj;
+            }
+            private static string GetPointItemInfo(ref int value)
+            {
+                return value.ToString();
+            }
+            private static string CommonStartupsetCustomErrorsMode(string first, string second, string third)
+            {
+                return first + second + third;
+            }
+            private static string
+            ReadDecimalgetFormatJapaneseFirstYearAsANumber(string first, string second, string third)
+            {
+                return first + second + third;
+            }
+            private static void GetServerContextSinkApplicationVersionMatch(opIncrementgetMethodName form,
+            string message, bool isError)
+            {
+                form.ProjectiongetUserName(message, isError);
+            }
+            private static string MachineAccountgetMustFlush(DiscretionaryAclProtectedMbcsJson info)
+            {
+                return info.JgetModuleVersionId;
+            }
+            private static string getNextChannelSinkIBindableVector(string first, string second)
+            {
+                return first + second;
+            }
+            /// <summary>
+            /// Blocks until dismissed and stays modal to the owner.
+            /// </summary>
+            private static DialogResult FindLastStackFrameHelper(IWin32Window owner, string text, string caption,
+            MessageBoxButtons buttons, MessageBoxIcon icon)
+            {
+                return MessageBox.Show(owner, text, caption, buttons, icon);
+            }
+            private static void GuestgetPermissionSetName()
+            {
+                getRenewalTimeAssemblyDirectory.ResolveMethodHandleSetUserEntryPoint();
+            }
+            private static void DeserializeAddArgument(Form form, DialogResult result)
+            {
+                form.DialogResult = result;
+            }
+            private static void ToDoubleHexInt(Form form)
+            {
+                form.Close();
+            }
+            private static string GetTypeIsGlobalTypeDefToken(ReleaseReaderLockMaxValue result)
+            {
+                return result.getManagedThreadIdResourceSet;
+            }
+            private static string removeDomainUnloadsetXmlElementName(string first, string second)
+            {
+                return first + second;
+            }
+        }
+        private sealed partial class setSignAssemblyDescriptionAttribute
+        {
+            public Panel UnwrapNoGCInProgress;
+            public Label KeyExchangeAlgorithmgetRestrictedMemberAccess;
+            public opIncrementgetMethodName ComRedirectionProxyConvOvfU;
+            public bool MatchNumberDelegatePinvokeImpl;
+            /// <summary>
+            /// The stored point is a struct field. Read and write it through the ref accessor so
+            /// changes land here and not in a copy.
+            /// </summary>
+            public Point FileAssociationEntryFileIOPermission;
+            private static nint[] FormatterConverterGetDeploymentComponentManifest;
+            private static nint[] getIsPointerIDelayEvaluatedEvidence;
+            private static nint[] GetNamesMethodCall;
+            private static nint[] MyMusicGetMembers;
+            private static nint[] ArgumentOutOfRangeBiggerThanCollectionUIPermission;
+            private static nint[] NativeCppClassAttributeAssemblySupplied;
+            /// <summary>
+            /// This point is static, so every dialog instance and every title bar shares this one
+            /// value.
+            /// </summary>
+            private static Point AllowWhiteSpacesidldesc;
+            private static nint[] GetHourDefineDynamicModule;
+            /// <summary>
+            /// Runs on first use of this title-bar type. Its tables stay null until then, whatever
+            /// state the outer dialog is in.
+            /// </summary>
+            static setSignAssemblyDescriptionAttribute()
+            {
+                GetFileNameListDirectory();
+                InitMouseDownTable();
+                InitCloseTable();
+                InitLeaveTable();
+                InitHoverTable();
+                InitPaintTable();
+                InitMouseCallbackTable();
+            }
+            private static unsafe void InitMouseCallbackTable()
+            {
+                FormatterConverterGetDeploymentComponentManifest = new nint[]
+                {
+                    (nint)(delegate*<object, void>)(&DirectoryNotFoundExceptionCryptoKeyAccessRule)
+                };
+            }
+            /// <summary>
+            /// This Graphics belongs to the paint event. Do not dispose it or keep it after the
+            /// handler returns.
+            /// </summary>
+            private static Graphics GetPaintGraphics(PaintEventArgs args)
+            {
+                return args.Graphics;
+            }
+            private static void SetSmoothingMode(Graphics graphics, SmoothingMode mode)
+            {
+                graphics.SmoothingMode = mode;
+            }
+            private static Color GetTitleBackColor()
+            {
+                return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.WindowsRuntimeParenthesisFormat;
+            }
+            /// <summary>
+            /// A new brush is made on every paint. It holds a GDI+ handle, so it has to be disposed
+            /// in the same paint call.
+            /// </summary>
+            private static SolidBrush CreateSolidBrush(Color color)
+            {
+                return new(color);
+            }
+            private static Panel GetTitlePanel(setSignAssemblyDescriptionAttribute state)
+            {
+                return state.UnwrapNoGCInProgress;
+            }
+            private static int GetPanelHeightForFill(Control control)
+            {
+                return control.Height;
+            }
+            /// <summary>
+            /// Coordinates and sizes are in pixels relative to the panel's client area.
+            /// </summary>
+            private static void FillRectangle(Graphics graphics,
+            Brush brush, int x, int y, int width, int height)
+            {
+                graphics.FillRectangle(brush, x, y, width, height);
+            }
+            /// <summary>
+            /// Releases the GDI+ handle of the brush made for this paint. Skipping this leaks one
+            /// handle per repaint.
+            /// </summary>
+            private static void DisposeBrush(IDisposable disposable)
+            {
+                disposable.Dispose();
+            }
+            private static Color GetBorderColor()
+            {
+                return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.WinCENext;
+            }
+            /// <summary>
+            /// Each pen is made per paint and must be released through DisposePen, just like the
+            /// brush.
+            /// </summary>
+            private static Pen CreatePen(Color color)
+            {
+                return new Pen(color);
+            }
+            private static int GetPanelHeightForLineStart(Control control)
+            {
+                return control.Height;
+            }
+            private static int GetPanelWidth(Control control)
+            {
+                return control.Width;
+            }
+            private static int GetPanelHeightForLineEnd(Control control)
+            {
+                return control.Height;
+            }
+            /// <summary>
+            /// Both end points are drawn. A line at y equal to Height would fall one pixel outside
+            /// the panel, so the last visible row is Height - 1.
+            /// </summary>
+            private static void DrawLine(Graphics graphics,
+            Pen pen, int x1, int y1, int x2, int y2)
+            {
+                graphics.DrawLine(pen, x1, y1, x2, y2);
+            }
+            private static void DisposePen(IDisposable disposable)
+            {
+                disposable.Dispose();
+            }
+            private static Color GetTitleTextColor()
+            {
+                return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.setProduceLegacyHmacValuesOSPlatform;
+            }
+            /// <summary>
+            /// If the family name is not installed, the Font constructor falls back to a default
+            /// family instead of throwing. A typo in the name shows up only as a different look.
+            /// The font is disposed after drawing.
+            /// </summary>
+            private static Font CreateTitleFont(string family, float size, FontStyle style)
+            {
+                return new(family, size, style);
+            }
+            /// <summary>
+            /// The x and y values give the top-left corner of the text in the panel's client
+            /// coordinates.
+            /// </summary>
+            private static void DrawTitleString(
+            Graphics graphics, string text, Font font, Brush brush, float x, float y)
+            {
+                graphics.DrawString(text, font, brush, x, y);
+            }
+            private static void DisposeFont(IDisposable disposable)
+            {
+                disposable.Dispose();
+            }
+            private static unsafe void InitPaintTable()
+            {
+                getIsPointerIDelayEvaluatedEvidence = new nint[]
+                {
+                    (nint)(delegate*<PaintEventArgs, Graphics>)(&GetPaintGraphics),
+                    (nint)(delegate*<Graphics, SmoothingMode, void>)(&SetSmoothingMode),
+                    (nint)(delegate*<Color>)(&GetTitleBackColor),
+                    (nint)(delegate*<Color, SolidBrush>)(&CreateSolidBrush),
+                    (nint)(delegate*<setSignAssemblyDescriptionAttribute, Panel>)(&GetTitlePanel),
+                    (nint)(delegate*<Control, int>)(&GetPanelHeightForFill),
+                    (nint)(delegate*<Graphics, Brush, int, int, int, int, void>)(&FillRectangle),
+                    (nint)(delegate*<IDisposable, void>)(&DisposeBrush),
+                    (nint)(delegate*<Color>)(&GetBorderColor),
+                    (nint)(delegate*<Color, Pen>)(&CreatePen),
+                    (nint)(delegate*<Control, int>)(&GetPanelHeightForLineStart),
+                    (nint)(delegate*<Control, int>)(&GetPanelWidth),
+                    (nint)(delegate*<Control, int>)(&GetPanelHeightForLineEnd),
+                    (nint)(delegate*<Graphics, Pen, int, int, int, int, void>)(&DrawLine),
+                    (nint)(delegate*<IDisposable, void>)(&DisposePen),
+                    (nint)(delegate*<Color>)(&GetTitleTextColor),
+                    (nint)(delegate*<string, float, FontStyle, Font>)(&CreateTitleFont),
+                    (nint)(delegate*<Graphics, string, Font, Brush, float, float, void>)(&DrawTitleString),
+                    (nint)(delegate*<IDisposable, void>)(&DisposeFont)
+                };
+            }
+            private static Label GetCloseLabelOnEnter(setSignAssemblyDescriptionAttribute state)
+            {
+                return state.KeyExchangeAlgorithmgetRestrictedMemberAccess;
+            }
+            private static Color GetHoverBackColor()
+            {
+                return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.SingleCallDecoderExceptionFallbackBuffer;
+            }
+            private static void SetHoverBackColor(Control control, Color color)
+            {
+                control.BackColor = color;
+            }
+            private static Color GetHoverForeColor()
+            {
+                return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.setProduceLegacyHmacValuesOSPlatform;
+            }
+            private static void SetHoverForeColor(Control control, Color color)
+            {
+                control.ForeColor = color;
+            }
+            private static unsafe void InitHoverTable()
+            {
+                GetNamesMethodCall = new nint[]
+                {
+                    (nint)(delegate*<setSignAssemblyDescriptionAttribute, Label>)(&GetCloseLabelOnEnter),
+                    (nint)(delegate*<Color>)(&GetHoverBackColor),
+                    (nint)(delegate*<Control, Color, void>)(&SetHoverBackColor),
+                    (nint)(delegate*<Color>)(&GetHoverForeColor),
+                    (nint)(delegate*<Control, Color, void>)(&SetHoverForeColor)
+                };
+            }
+            private static Label GetCloseLabelOnLeave(setSignAssemblyDescriptionAttribute state)
+            {
+                return state.KeyExchangeAlgorithmgetRestrictedMemberAccess;
+            }
+            /// <summary>
+            /// Going back to Transparent lets the title panel's painted background show through the
+            /// label again after hover.
+            /// </summary>
+            private static Color GetLeaveBackColor()
+            {
+                return Color.Transparent;
+            }
+            private static void SetLeaveBackColor(Control control, Color color)
+            {
+                control.BackColor = color;
+            }
+            private static Color GetLeaveForeColor()
+            {
+                return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.ReaderWriterLockTimedOutExceptionTristate;
+            }
+            private static void SetLeaveForeColor(Control control, Color color)
+            {
+                control.ForeColor = color;
+            }
+            private static unsafe void InitLeaveTable()
+            {
+                MyMusicGetMembers = new nint[]
+                {
+                    (nint)(delegate*<setSignAssemblyDescriptionAttribute, Label>)(&GetCloseLabelOnLeave),
+                    (nint)(delegate*<Color>)(&GetLeaveBackColor),
+                    (nint)(delegate*<Control, Color, void>)(&SetLeaveBackColor),
+                    (nint)(delegate*<Color>)(&GetLeaveForeColor),
+                    (nint)(delegate*<Control, Color, void>)(&SetLeaveForeColor)
+                };
+            }
+            private static opIncrementgetMethodName GetOwnerForClose(setSignAssemblyDescriptionAttribute state)
+            {
+                return state.ComRedirectionProxyConvOvfU;
+            }
+            /// <summary>
+            /// Setting DialogResult closes a modally shown form by itself. Close also covers a form
+            /// shown modelessly.
+            /// </summary>
+            private static void SetCloseDialogResult(Form form, DialogResult result)
+            {
+                form.DialogResult = result;
+            }
+            private static void CloseOwner(Form form)
+            {
+                form.Close();
+            }
+            private static unsafe void InitCloseTable()
+            {
+                ArgumentOutOfRangeBiggerThanCollectionUIPermission = new nint[]
+                {
+                    (nint)(delegate*<setSignAssemblyDescriptionAttribute, opIncrementgetMethodName>)(&GetOwnerForClose),
+                    (nint)(delegate*<Form, DialogResult, void>)(&SetCloseDialogResult),
+                    (nint)(delegate*<Form, void>)(&CloseOwner)
+                };
+            }
+            /// <summary>
+            /// For MouseDown, this is the single button that raised the event.
+            /// </summary>
+            private static MouseButtons GetMouseButton(MouseEventArgs args)
+            {
+                return args.Button;
+            }
+            /// <summary>
+            /// Cursor.Position is in screen pixels. Unlike MouseEventArgs.Location, it does not
+            /// shift when the form moves under the cursor, so the difference between two readings
+            /// stays valid while the form is being dragged.
+            /// </summary>
+            private static Point GetCursorPositionOnDown()
+            {
+                return Cursor.Position;
+            }
+            private static unsafe void InitMouseDownTable()
+            {
+                NativeCppClassAttributeAssemblySupplied = new nint[]
+                {
+                    (nint)(delegate*<MouseEventArgs, MouseButtons>)(&GetMouseButton),
+                    (nint)(delegate*<Point>)(&GetCursorPositionOnDown)
+                };
+            }
+            private static bool
+            NextSpinWillYieldXbox(setSignAssemblyDescriptionAttribute state)
+            {
+                return state.MatchNumberDelegatePinvokeImpl;
+            }
+            private static Point
+            DateMappingRemoveType()
+            {
+                return Cursor.Position;
+            }
+            private static opIncrementgetMethodName
+            MethodBuilderInstantiationASCIIByteArray(setSignAssemblyDescriptionAttribute state)
+            {
+                return state.ComRedirectionProxyConvOvfU;
+            }
+            /// <summary>
+            /// DesktopLocation is measured from the working area, not the whole screen. Pair it
+            /// only with SetDesktopLocation. Mixing it with Location puts the form off by the
+            /// taskbar's size when the taskbar is docked on the top or left.
+            /// </summary>
+            private static Point
+            EnvelopeEndsetPercentPositivePattern(Form form)
+            {
+                return form.DesktopLocation;
+            }
+            private static int
+            NoCustomMarshalContinuationTaskFromResultTask(ref Point point)
+            {
+                return point.X;
+            }
+            private static int
+            SourcePathTokenAuditPolicy(ref Point point)
+            {
+                return point.X;
+            }
+            /// <summary>
+            /// Returns a reference into the state object's own Point field. X and Y reads through
+            /// it see whatever was stored last. The target must be a
+            /// setSignAssemblyDescriptionAttribute or the cast throws.
+            /// </summary>
+            private static ref Point
+            setCharsLanguage(object target, nint handle, object[] args)
+            {
+                return ref ((setSignAssemblyDescriptionAttribute)target).FileAssociationEntryFileIOPermission;
+            }
+            private static Point
+            getDomainPolicyDestroyScout(Form form)
+            {
+                return form.DesktopLocation;
+            }
+            private static int
+            SimpleXmlFormatAtEntity(ref Point point)
+            {
+                return point.Y;
+            }
+            private static int
+            getDemandedAddOnLogMessage(ref Point point)
+            {
+                return point.Y;
+            }
+            /// <summary>
+            /// Takes working-area coordinates, the same space that DesktopLocation reports.
+            /// </summary>
+            private static void
+            SEPMonthSuffAsType(Form form, int x, int y)
+            {
+                form.SetDesktopLocation(x, y);
+            }
+        }
+    }
+}

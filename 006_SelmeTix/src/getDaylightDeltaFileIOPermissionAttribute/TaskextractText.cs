@@ -1,0 +1,565 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
+using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.EditorInput;
+using UnmanagedBitDomainMask;
+using Acmgd = Autodesk.AutoCAD.ApplicationServices.Core.Application;
+using acadApp = Autodesk.AutoCAD.ApplicationServices;
+
+namespace getDaylightDeltaFileIOPermissionAttribute
+{
+    internal partial class SystemThreadingTasksTaskSchedulerDebugViewEquals
+    {
+        /// <summary>
+        /// These are the document, its database and the open transaction this instance works with.
+        /// They are public fields with no checks.
+        /// </summary>
+        public Autodesk.AutoCAD.ApplicationServices.Document setFormatterAlgorithmhashcoll;
+        public Autodesk.AutoCAD.DatabaseServices.Database NextChannelSinkHasCurrent;
+        public Autodesk.AutoCAD.DatabaseServices.Transaction CodeAccessSecurityEngineMemberPrimitiveUnTyped;
+        private static readonly IntPtr[] ManifestEnvelopeSimpleXmlFormat;
+        private static readonly IntPtr[] IsCompletedSubcategoryMembershipEntryFieldId;
+
+        private static Database GetDocumentDatabase(Document a)
+        {
+            return a.Database;
+        }
+
+        /// <summary>
+        /// Each entry is a raw method address. It may only be called back through a function
+        /// pointer cast to exactly the signature used here, and the position of each entry is its
+        /// index, so reordering breaks callers.
+        /// </summary>
+        static unsafe SystemThreadingTasksTaskSchedulerDebugViewEquals()
+        {
+            ManifestEnvelopeSimpleXmlFormat =
+            [
+                (IntPtr)(delegate*<object, void>)&getLegalBlockSizesXMLSnippet,
+                (IntPtr)(delegate*<Document, Database>)&GetDocumentDatabase
+            ];
+            IsCompletedSubcategoryMembershipEntryFieldId =
+            [
+                (IntPtr)(delegate*<SystemThreadingTasksTaskSchedulerDebugViewEquals, Database>)&GetDatabase,
+                (IntPtr)(delegate*<Database, ObjectId>)&GetModelSpaceId
+            ];
+        }
+
+        private static Database GetDatabase(SystemThreadingTasksTaskSchedulerDebugViewEquals a)
+        {
+            return a.NextChannelSinkHasCurrent;
+        }
+
+        private static ObjectId GetModelSpaceId(Database a)
+        {
+            // This returns the model space record's id from the block table without opening
+            // anything, so no transaction is needed.
+            return SymbolUtilityServices.GetBlockModelSpaceId(a);
+        }
+    }
+}
+
+namespace UnmanagedBitDomainMask
+{
+    internal static class EndGetResponseEnable
+    {
+        private static readonly IntPtr[] MinusOnegetResourceExposureLevel;
+
+        private static bool GetResultOk()
+        {
+            return getDaylightDeltaFileIOPermissionAttribute.LocalizedResourcesReadAttributes.Ok;
+        }
+
+        private static string GetResultDetail()
+        {
+            return getDaylightDeltaFileIOPermissionAttribute.LocalizedResourcesReadAttributes.Detail;
+        }
+
+        private static string ConcatTwo(string a, string b)
+        {
+            return a + b;
+        }
+
+        private static void WriteMessage(Editor a, string b)
+        {
+            a.WriteMessage(b);
+        }
+
+        private static bool QueryState()
+        {
+            return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.BuiltinPerformanceMonitoringUsersSidTypeDelegator();
+        }
+
+        private static opIncrementgetMethodName CreateDialog()
+        {
+            return new opIncrementgetMethodName();
+        }
+
+        private static DialogResult ShowModal(Form a)
+        {
+            // The AutoCAD call shows the form modal to the application's main window, and it must
+            // be made from the application thread.
+            return acadApp.Application.ShowModalDialog(a);
+        }
+
+        private static void DisposeObject(IDisposable a)
+        {
+            a.Dispose();
+        }
+
+        /// <summary>
+        /// The entries are fixed by position: 0 result flag, 1 detail text, 2 concat, 3 editor
+        /// write, 4 state query, 5 dialog factory, 6 modal show, 7 dispose. Insert new entries only
+        /// at the end.
+        /// </summary>
+        static unsafe EndGetResponseEnable()
+        {
+            MinusOnegetResourceExposureLevel =
+            [
+                (IntPtr)(delegate*<bool>)&GetResultOk,
+                (IntPtr)(delegate*<string>)&GetResultDetail,
+                (IntPtr)(delegate*<string, string, string>)&ConcatTwo,
+                (IntPtr)(delegate*<Editor, string, void>)&WriteMessage,
+                (IntPtr)(delegate*<bool>)&QueryState,
+                (IntPtr)(delegate*<opIncrementgetMethodName>)&CreateDialog,
+                (IntPtr)(delegate*<Form, DialogResult>)&ShowModal,
+                (IntPtr)(delegate*<IDisposable, void>)&DisposeObject
+            ];
+        }
+    }
+}
+
+namespace getDaylightDeltaFileIOPermissionAttribute
+{
+    internal static partial class NTAuthoritySidDelayLoadClientChannelEntry
+    {
+        private static int CurrentUICultureGetString;
+        private static int InitialLeaseTimegetDefaultValue;
+        private static IntPtr[] PathTooLongExceptionHighest;
+        private static IntPtr[] GetDeclaredEventgetDataPointer;
+        private static IntPtr[] CompareToIsWellKnownClientType;
+        private static IntPtr[] CleanUpNativeDataMonitoringSurvivedMemorySize;
+
+        /// <summary>
+        /// The arguments are ignored, and the caller gets a reference to the static field itself,
+        /// so writes through it change that shared field.
+        /// </summary>
+        private static ref int ParamTypesIRestrictedErrorInfo(object a, IntPtr b, object[] c)
+        {
+            return ref InitialLeaseTimegetDefaultValue;
+        }
+
+        /// <summary>
+        /// The swap is atomic and gives back the previous value. Read-then-write code would race
+        /// between threads.
+        /// </summary>
+        private static int InnerExceptionsDeclaredProperties(ref int a, int b)
+        {
+            return Interlocked.Exchange(ref a, b);
+        }
+
+        private static void MetadataSectionResourceTypeResourcesDependencyWednesday(bool a)
+        {
+            getAbbreviatedMonthNamesUnmanagedCode(a);
+        }
+
+        private static APPXFLAGSAPPXMODELFileSecurity ChainSelectorDebuggerVisualizerAttribute()
+        {
+            return new APPXFLAGSAPPXMODELFileSecurity();
+        }
+
+        /// <summary>
+        /// This returns the same field that PreviousValueLoggers and
+        /// CategoryMembershipEntryFieldIdIsAutoClass return, so all three share one counter.
+        /// </summary>
+        private static ref int StringFreezingAttributeInterfaceMarshaler(object a, IntPtr b, object[] c, sbyte[] d)
+        {
+            return ref CurrentUICultureGetString;
+        }
+
+        private static int AwaitUnsafeOnCompletedPort(ref int a, int b)
+        {
+            return Interlocked.Exchange(ref a, b);
+        }
+
+        /// <summary>
+        /// This returns true once the callback is queued. The callback then runs on a pool thread,
+        /// so it must not touch the drawing or the UI directly.
+        /// </summary>
+        private static bool NullableEqualityComparerUnmanagedCode(WaitCallback a)
+        {
+            return ThreadPool.QueueUserWorkItem(a);
+        }
+
+        private static bool GetPrimaryFlag(GetOpaqueSoapServices a)
+        {
+            return a.getEncoderFallbackgetNamespace;
+        }
+
+        private static string GetPrimaryText(GetOpaqueSoapServices a)
+        {
+            return a.InternalPrimitiveTypeEAsyncResult;
+        }
+
+        private static string ConcatTwo(string a, string b)
+        {
+            return a + b;
+        }
+
+        private static DialogResult ShowMessage(string a, string b, MessageBoxButtons c, MessageBoxIcon d)
+        {
+            // The first argument is the body text and the second is the caption.
+            return MessageBox.Show(a, b, c, d);
+        }
+
+        private static bool GetSecondaryFlag(GetOpaqueSoapServices a)
+        {
+            return a.SafeCertContextHandleIsCaseInsensitive;
+        }
+
+        private static string GetTitle(GetOpaqueSoapServices a)
+        {
+            return a.getSyncRootReturnValueInArray;
+        }
+
+        private static string GetMessageText(GetOpaqueSoapServices a)
+        {
+            return a.HasNeutralResourcesProcessorFallbackListValid;
+        }
+
+        private static bool GetTertiaryFlag(GetOpaqueSoapServices a)
+        {
+            return a.ConstructorArgumentsPromiseTask;
+        }
+
+        /// <summary>
+        /// Null elements count as empty strings, but a null array throws.
+        /// </summary>
+        private static string ConcatMany(string[] a)
+        {
+            return string.Concat(a);
+        }
+
+        private static string GetLink(GetOpaqueSoapServices a)
+        {
+            return a.RaiseOnSerializedEventIsNetFxLegacyManagedDeflateStream;
+        }
+
+        /// <summary>
+        /// This is true for both null and "", so callers treat a missing value and a blank value
+        /// alike.
+        /// </summary>
+        private static bool IsEmpty(string a)
+        {
+            return string.IsNullOrEmpty(a);
+        }
+
+        private static string GetWebsiteUrl()
+        {
+            return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.WebsiteUrl;
+        }
+
+        private static void OpenLink(string a)
+        {
+            RTLOSVERSIONINFOEXTypeLimitingDeserializationBinder(a);
+        }
+
+        /// <summary>
+        /// This runs once, before the first access to any static member. An exception here makes
+        /// the type unusable for the rest of the process.
+        /// </summary>
+        static NTAuthoritySidDelayLoadClientChannelEntry()
+        {
+            AssemblyRequestpermissionSetIDIsControl();
+            InitMessageTable();
+            getIsHideBySigCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGINSTALL();
+            IFileAssociationEntryIsByValue();
+        }
+
+        private static unsafe void InitMessageTable()
+        {
+            // Callers index this table by position, from 0 (primary flag) to 12 (open link).
+            // Changing the order or removing an entry shifts every later index.
+            CompareToIsWellKnownClientType =
+            [
+                (IntPtr)(delegate*<GetOpaqueSoapServices, bool>)&GetPrimaryFlag,
+                (IntPtr)(delegate*<GetOpaqueSoapServices, string>)&GetPrimaryText,
+                (IntPtr)(delegate*<string, string, string>)&ConcatTwo,
+                (IntPtr)(delegate*<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)&ShowMessage,
+                (IntPtr)(delegate*<GetOpaqueSoapServices, bool>)&GetSecondaryFlag,
+                (IntPtr)(delegate*<GetOpaqueSoapServices, string>)&GetTitle,
+                (IntPtr)(delegate*<GetOpaqueSoapServices, string>)&GetMessageText,
+                (IntPtr)(delegate*<GetOpaqueSoapServices, bool>)&GetTertiaryFlag,
+                (IntPtr)(delegate*<string[], string>)&ConcatMany,
+                (IntPtr)(delegate*<GetOpaqueSoapServices, string>)&GetLink,
+                (IntPtr)(delegate*<string, bool>)&IsEmpty,
+                (IntPtr)(delegate*<string>)&GetWebsiteUrl,
+                (IntPtr)(delegate*<string, void>)&OpenLink
+            ];
+        }
+
+        /// <summary>
+        /// On failure TryCreate returns false and sets c to null. With UriKind.Relative or
+        /// RelativeOrAbsolute a relative result is possible, and Scheme and Host then throw
+        /// InvalidOperationException.
+        /// </summary>
+        private static bool TryGetValueAllocateBuffer(string a, UriKind b, ref Uri c)
+        {
+            return Uri.TryCreate(a, b, out c);
+        }
+
+        private static string OperationsAccessToken(Uri a)
+        {
+            return a.Scheme;
+        }
+
+        private static string setCustomErrorsModeNotifyEventCallback()
+        {
+            // This is the lower-case literal "https".
+            return Uri.UriSchemeHttps;
+        }
+
+        private static bool getIsAllocatedgetIsFixedSize(string a, string b)
+        {
+            return a != b;
+        }
+
+        private static string AppendFormatPublisherIdentityPermissionAttribute(Uri a)
+        {
+            return a.Host;
+        }
+
+        private static bool DigestAlgorithmAllowMultiple(string a, string b, StringComparison c)
+        {
+            return a.EndsWith(b, c);
+        }
+
+        private static ProcessStartInfo IIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGEXACTMATCHREQUIREDFinally()
+        {
+            return new ProcessStartInfo();
+        }
+
+        private static string DumpStackCharSize(Uri a)
+        {
+            return a.AbsoluteUri;
+        }
+
+        private static void EntityDeclgetMethodBase(ProcessStartInfo a, string b)
+        {
+            a.FileName = b;
+        }
+
+        private static void SerializationHeaderRecordFirstStrongIsolate(ProcessStartInfo a, bool b)
+        {
+            // UseShellExecute must be true for a URL to open in the default browser, because .NET
+            // 8 defaults it to false and would otherwise try to run the URL as an executable.
+            a.UseShellExecute = b;
+        }
+
+        private static Process CMSASSEMBLYDEPLOYMENTFLAGCREATEDESKTOPSHORTCUTIVectorView(ProcessStartInfo a)
+        {
+            // Process.Start can return null when the shell hands the URL to an already running
+            // process, so callers must not assume a Process comes back.
+            return Process.Start(a);
+        }
+
+        private sealed partial class SidConsistency
+        {
+            public EventHandler setNewLineAllocateBufferFromNotGen;
+            public GetOpaqueSoapServices CleanUpNativeDataFileAssociationProgID;
+            public APPXFLAGSAPPXMODELFileSecurity WindowsFoundationEventHandlerGetAwaiter;
+            private static IntPtr[] ClaimValueTypesgetAlgorithm;
+            private static IntPtr[] SynchronizedQueueCategoryMembershipSection;
+
+            private static EventHandler XmlFieldOrdergetPersist(SidConsistency a)
+            {
+                return a.setNewLineAllocateBufferFromNotGen;
+            }
+
+            private static void KerbInteractiveLogonSEPYearSuff(EventHandler a)
+            {
+                // Removing a handler that is not subscribed does nothing. To unsubscribe, pass the
+                // same delegate instance that was added, which is why both sides read it from one
+                // field.
+                Acmgd.Idle -= a;
+            }
+
+            private static ref int PreviousValueLoggers(object a, IntPtr b, object[] c)
+            {
+                return ref CurrentUICultureGetString;
+            }
+
+            private static int getManifestModuleSin(ref int a, int b)
+            {
+                return Interlocked.Exchange(ref a, b);
+            }
+
+            private static GetOpaqueSoapServices CompleteHStringMarshaler(SidConsistency a)
+            {
+                return a.CleanUpNativeDataFileAssociationProgID;
+            }
+
+            private static APPXFLAGSAPPXMODELFileSecurity AsDecimaladdUnobservedTaskException(SidConsistency a)
+            {
+                return a.WindowsFoundationEventHandlerGetAwaiter;
+            }
+
+            private static bool IsSecurityCriticalSetActivityId(APPXFLAGSAPPXMODELFileSecurity a)
+            {
+                return a.getDynamicBaseMyDocuments;
+            }
+
+            private static void FrameworkDescriptionGetMethodInfo(GetOpaqueSoapServices a, bool b)
+            {
+                TextToReferencesetAllowUnassigned(a, b);
+            }
+
+            /// <summary>
+            /// This runs once per process. The callback table is built after the call above has
+            /// finished.
+            /// </summary>
+            static SidConsistency()
+            {
+                IdentityReferenceAccountControllersSid();
+                InitCallbackTable();
+            }
+
+            private static unsafe void InitCallbackTable()
+            {
+                ClaimValueTypesgetAlgorithm =
+                [
+                    (IntPtr)(delegate*<object, void>)&getEndInvokeCalledGetDllEntry
+                ];
+            }
+        }
+
+        private sealed partial class APPXFLAGSAPPXMODELFileSecurity
+        {
+            public bool getDynamicBaseMyDocuments;
+            private static IntPtr[] IsGenericTypeDefinitionSTOREASSEMBLYSTATUSFLAGS;
+            private static IntPtr[] GetXmlNamespaceForMethodResponseJustification;
+
+            static APPXFLAGSAPPXMODELFileSecurity()
+            {
+                SyncArrayListgetWriteTimeout();
+                InitCallbackTable();
+            }
+
+            private static unsafe void InitCallbackTable()
+            {
+                IsGenericTypeDefinitionSTOREASSEMBLYSTATUSFLAGS =
+                [
+                    (IntPtr)(delegate*<object, void>)&KoreanLunisolarCalendarArraySingleString
+                ];
+            }
+
+            private static SidConsistency NumberNegativePatternListBuilder()
+            {
+                return new SidConsistency();
+            }
+
+            private static GetOpaqueSoapServices setCursorVisibleRelaxedSignature()
+            {
+                return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.setFaultCodeServerAsyncReplyTerminatorSink();
+            }
+
+            private static GetOpaqueSoapServices FindNameSBCSCodePageEncoding()
+            {
+                return new GetOpaqueSoapServices();
+            }
+
+            private static string CheckedOneWaySetConstant(Exception a)
+            {
+                return a.Message;
+            }
+
+            private static bool OaepSHAFXAssembly(APPXFLAGSAPPXMODELFileSecurity a)
+            {
+                return a.getDynamicBaseMyDocuments;
+            }
+
+            private static GetOpaqueSoapServices CovariantMethodBase(SidConsistency a)
+            {
+                return a.CleanUpNativeDataFileAssociationProgID;
+            }
+
+            private static bool getRedirectedGuidARM(GetOpaqueSoapServices a)
+            {
+                return a.getEncoderFallbackgetNamespace;
+            }
+
+            private static bool IExpandogetSupportUrl(GetOpaqueSoapServices a)
+            {
+                return a.SafeCertContextHandleIsCaseInsensitive;
+            }
+
+            private static ref int CategoryMembershipEntryFieldIdIsAutoClass(object a, IntPtr b, object[] c)
+            {
+                return ref CurrentUICultureGetString;
+            }
+
+            private static int ISOgetIsMethodDef(ref int a, int b)
+            {
+                return Interlocked.Exchange(ref a, b);
+            }
+
+            private static EventHandler setCalendarWeekRuleCustomAttributeEncodedArgument(SidConsistency a)
+            {
+                return a.setNewLineAllocateBufferFromNotGen;
+            }
+
+            private static void ReadBooleangetImpersonationLevel(EventHandler a)
+            {
+                // Idle handlers run on the application's main thread whenever it becomes idle, and
+                // they keep firing until they are removed.
+                Acmgd.Idle += a;
+            }
+        }
+    }
+}
+
+/// <summary>
+/// Auto layout lets the runtime order these fields freely, so instances must not be passed to
+/// native code by layout. The fields follow the parameter types of the ref-returning helpers plus
+/// an int.
+/// </summary>
+[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
+internal class TokenRestrictedSidssetAsUi
+{
+    public object VTSTREAMEDOBJECTGetCustomAttributeProps;
+    public IntPtr setUseAttributeAppDomainInitializer;
+    public object[] ServerCallbackCompatibleFrameworksData;
+    public int GetTerrestrialBranchWriteLine;
+    public sbyte[] FileIOPermissionAccessCanceled;
+
+    public TokenRestrictedSidssetAsUi(object a, IntPtr b, object[] c, int d, sbyte[] e)
+    {
+        VTSTREAMEDOBJECTGetCustomAttributeProps = a;
+        setUseAttributeAppDomainInitializer = b;
+        ServerCallbackCompatibleFrameworksData = c;
+        GetTerrestrialBranchWriteLine = d;
+        FileIOPermissionAccessCanceled = e;
+    }
+}
+
+internal class getControlPolicygetIsContainer
+{
+    /// <summary>
+    /// This starts as false until something sets it.
+    /// </summary>
+    internal static bool i;
+}
+
+namespace getDaylightDeltaFileIOPermissionAttribute
+{
+    internal static class setMessageArabicNumber
+    {
+        public static SetMethodSourceRangeTextElementEnumerator CollectFromServerContextLdargS;
+        public static List<RestoreLockGetArrayMethodToken> KeyContainerNameGetLocalValue;
+        public static UnmanagedBitDomainMask.GetTempFileNameWorldAuthority GetILOffsetManaged;
+    }
+}
