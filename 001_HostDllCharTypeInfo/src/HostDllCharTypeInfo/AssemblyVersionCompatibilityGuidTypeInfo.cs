@@ -3,10 +3,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using ZwSoft.ZwCAD.Colors;
-using ZwSoft.ZwCAD.DatabaseServices;
-using ZwSoft.ZwCAD.Geometry;
-using ZwSoft.ZwCAD.Runtime;
+using Autodesk.AutoCAD.Colors;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.Runtime;
 
 namespace HostDllCharTypeInfo
 {
@@ -287,7 +287,7 @@ namespace HostDllCharTypeInfo
 
         private static Vector3d getInitLocalsIVectorViewToIReadOnlyListAdapter(Vector3d a)
         {
-            return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(a);
+            return GeometryHelper.setAsDispatchsetDefaultRequestSet(a);
         }
 
         private static void OnStartShrUn(List<Vector3d> a, Vector3d b)
@@ -427,7 +427,7 @@ namespace HostDllCharTypeInfo
 
         private static PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData BuildFromPoints(List<Point3d> a)
         {
-            return TokenizerStreamDefineManifestResource.PrintComposedOfAllPrivateMethods(a);
+            return GeometryHelper.PrintComposedOfAllPrivateMethods(a);
         }
 
         /// <summary>

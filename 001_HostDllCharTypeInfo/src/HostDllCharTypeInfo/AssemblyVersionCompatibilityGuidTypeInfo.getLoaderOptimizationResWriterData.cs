@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using ZwSoft.ZwCAD.Runtime;
+using Autodesk.AutoCAD.Runtime;
 
 namespace HostDllCharTypeInfo
 {

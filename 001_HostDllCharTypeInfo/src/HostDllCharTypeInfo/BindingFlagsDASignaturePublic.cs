@@ -9,7 +9,7 @@ namespace HostDllCharTypeInfo
 
         public double RepeatFileIOPermissionAttribute;
 
-        public TokenizerFreeBufferNull.CyanLocalDataStore FUNCFLAGFREQUESTEDITSpinWait;
+        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame FUNCFLAGFREQUESTEDITSpinWait;
 
         public int LastIndexOftdescAlias;
 
@@ -29,7 +29,7 @@ namespace HostDllCharTypeInfo
         /// Matrix3d is a struct, so this field starts as all zeros, not identity. Set it before
         /// using it as a transform.
         /// </summary>
-        public ZwSoft.ZwCAD.Geometry.Matrix3d ProviderNameCLRIReferenceArrayImpl;
+        public Autodesk.AutoCAD.Geometry.Matrix3d ProviderNameCLRIReferenceArrayImpl;
 
         public double BootstrapConextCryptAcquireContextFlags;
 
@@ -98,9 +98,9 @@ namespace HostDllCharTypeInfo
 
         public bool SoapTypeTokenDefaultDacl;
 
-        public TokenizerFreeBufferNull.CyanLocalDataStore MuiResourceIdLookupMapCountArgumentOutOfRangeNeedNonNegNum;
+        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame MuiResourceIdLookupMapCountArgumentOutOfRangeNeedNonNegNum;
 
-        public TokenizerFreeBufferNull.CyanLocalDataStore GetAddMethodgetEnforceLegacyJapaneseDateParsing;
+        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetAddMethodgetEnforceLegacyJapaneseDateParsing;
 
         public CompareUrlsLocalActivator FinalizationHelperMissingSatelliteAssemblyException;
 
@@ -109,7 +109,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// As a struct this starts at (0, 0, 0), the same value the factory below returns.
         /// </summary>
-        public ZwSoft.ZwCAD.Geometry.Point3d PardortaRexvokeGetFieldOffset;
+        public Autodesk.AutoCAD.Geometry.Point3d PardortaRexvokeGetFieldOffset;
 
         public double OperationsNullable;
 
@@ -118,15 +118,15 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// Null until assigned. The factory below supplies an empty list.
         /// </summary>
-        public System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> getInvalidCultureNameAceEnumerator;
+        public System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> getInvalidCultureNameAceEnumerator;
 
-        public ZwSoft.ZwCAD.Geometry.Point3d ForegroundIntensityNotifyEventCallback;
+        public Autodesk.AutoCAD.Geometry.Point3d ForegroundIntensityNotifyEventCallback;
 
         public POLICYSETDEFAULTQUOTALIMITSGetObjectData GetEraNameForm;
 
         public int[] getIsSynchronizedSetHandled;
 
-        public TokenizerFreeBufferNull.CyanLocalDataStore ISTOREENUMASSEMBLIESFLAGSGetKeyList;
+        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame ISTOREENUMASSEMBLIESFLAGSGetKeyList;
 
         private static nint[] GetMachineStoreForDomainLength;
 
@@ -135,19 +135,19 @@ namespace HostDllCharTypeInfo
             GetFullPathgetExceptionObject();
         }
 
-        private static TokenizerFreeBufferNull.CyanLocalDataStore getEvidenceObjectgetIV()
+        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame getEvidenceObjectgetIV()
         {
-            return TokenizerFreeBufferNull.CyanLocalDataStore.WorldXY;
+            return RalneZa_Template_NoNetLoad.Geometry.LocalFrame.WorldXY;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d KeyStoreStreamWrapper()
+        private static Autodesk.AutoCAD.Geometry.Point3d KeyStoreStreamWrapper()
         {
-            return ZwSoft.ZwCAD.Geometry.Point3d.Origin;
+            return Autodesk.AutoCAD.Geometry.Point3d.Origin;
         }
 
-        private static System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> getURILUNARETOKOR()
+        private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> getURILUNARETOKOR()
         {
-            return new System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>();
+            return new System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>();
         }
 
         private static System.Collections.Generic.List<BitArrayEnumeratorSimpleHeaders> SelectgetCanSeek()
@@ -168,9 +168,9 @@ namespace HostDllCharTypeInfo
             // be cast back to its listed delegate* type.
             GetMachineStoreForDomainLength = new nint[]
             {
-                (nint)(delegate*<TokenizerFreeBufferNull.CyanLocalDataStore>)&getEvidenceObjectgetIV,
-                (nint)(delegate*<ZwSoft.ZwCAD.Geometry.Point3d>)&KeyStoreStreamWrapper,
-                (nint)(delegate*<System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>>)&getURILUNARETOKOR,
+                (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)&getEvidenceObjectgetIV,
+                (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&KeyStoreStreamWrapper,
+                (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)&getURILUNARETOKOR,
                 (nint)(delegate*<System.Collections.Generic.List<BitArrayEnumeratorSimpleHeaders>>)&SelectgetCanSeek,
                 (nint)(delegate*<CompareUrlsLocalActivator>)&FileObjectBatch,
                 (nint)(delegate*<object, void>)&DSASignatureDeformatterSpecialConstraintMask,

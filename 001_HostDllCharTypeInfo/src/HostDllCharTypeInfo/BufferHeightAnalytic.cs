@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using ZwSoft.ZwCAD.DatabaseServices;
+using Autodesk.AutoCAD.DatabaseServices;
 
 namespace HostDllCharTypeInfo;
 

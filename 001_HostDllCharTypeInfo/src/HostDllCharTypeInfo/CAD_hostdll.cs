@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using ZwSoft.ZwCAD.Runtime;
-using ZwSoft.ZwCAD.ApplicationServices;
-using ZwSoft.ZwCAD.EditorInput;
-using ZwSoft.ZwCAD.Windows;
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.EditorInput;
+using Autodesk.AutoCAD.Windows;
 
 namespace HostDllCharTypeInfo
 {
@@ -37,7 +37,7 @@ namespace HostDllCharTypeInfo
         {
             // Idle fires again and again while the host is idle. The handler keeps running until
             // it is removed through the detach entry in documentTable.
-            ZwSoft.ZwCAD.ApplicationServices.Core.Application.Idle += handler;
+            Autodesk.AutoCAD.ApplicationServices.Core.Application.Idle += handler;
         }
         /// <summary>
         /// Runs once before the first use of any static member. Both tables are filled before any
@@ -62,11 +62,11 @@ namespace HostDllCharTypeInfo
         }
         private static void DetachIdleHandler(EventHandler handler)
         {
-            ZwSoft.ZwCAD.ApplicationServices.Core.Application.Idle -= handler;
+            Autodesk.AutoCAD.ApplicationServices.Core.Application.Idle -= handler;
         }
         private static DocumentCollection GetDocumentManager()
         {
-            return ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager;
+            return Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
         }
         /// <summary>
         /// MdiActiveDocument is null when no drawing is open, and GetEditor would then throw on it.
@@ -123,7 +123,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
     /// </summary>
     internal static class PaletteCallTable
     {
-        private static ZwSoft.ZwCAD.Windows.PaletteSet palette;
+        private static Autodesk.AutoCAD.Windows.PaletteSet palette;
         private static HostDllCharTypeInfo.SetAllgetTask paletteTask;
         private static nint[] callTable;
 
@@ -175,7 +175,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         {
             return new HostDllCharTypeInfo.SetAllgetTask(settings, items);
         }
-        private static ZwSoft.ZwCAD.Windows.Palette AddPalette(ZwSoft.ZwCAD.Windows.PaletteSet paletteSet, string name, System.Windows.Forms.Control control)
+        private static Autodesk.AutoCAD.Windows.Palette AddPalette(Autodesk.AutoCAD.Windows.PaletteSet paletteSet, string name, System.Windows.Forms.Control control)
         {
             return paletteSet.Add(name, control);
         }
@@ -202,7 +202,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         private static unsafe void BuildCallTable()
         {
             // Fourteen entries. Callers reach each one by its position, so reordering breaks them.
-            callTable = [(nint) (delegate*<ZwSoft.ZwCAD.Windows.PaletteSet>)(&GetPalette), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask>)(&GetPaletteTask), (nint) (delegate*<System.Windows.Forms.Control, bool>)(&IsControlDisposed), (nint) (delegate*<string, PaletteSet>)(&CreatePaletteSet), (nint) (delegate*<PaletteSet, PaletteSetStyles, void>)(&SetPaletteStyle), (nint) (delegate*<ZwSoft.ZwCAD.Windows.PaletteSet, DockSides, void>)(&SetPaletteDock), (nint) (delegate*<int, int, object>)(&CreateSize), (nint) (delegate*<Window, System.Drawing.Size, void>)(&SetWindowSize), (nint) (delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.SetAllgetTask>)(&CreatePaletteTask), (nint) (delegate*<PaletteSet, string, System.Windows.Forms.Control, ZwSoft.ZwCAD.Windows.Palette>)(&AddPalette), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask, HostDllCharTypeInfo.SetSymCustomAttributeReplicator, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunPaletteTask), (nint) (delegate*<Window, bool, void>)(&SetWindowVisible), (nint) (delegate*<PaletteSet, int, void>)(&ActivatePalette)];
+            callTable = [(nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet>)(&GetPalette), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask>)(&GetPaletteTask), (nint) (delegate*<System.Windows.Forms.Control, bool>)(&IsControlDisposed), (nint) (delegate*<string, PaletteSet>)(&CreatePaletteSet), (nint) (delegate*<PaletteSet, PaletteSetStyles, void>)(&SetPaletteStyle), (nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet, DockSides, void>)(&SetPaletteDock), (nint) (delegate*<int, int, object>)(&CreateSize), (nint) (delegate*<Window, System.Drawing.Size, void>)(&SetWindowSize), (nint) (delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.SetAllgetTask>)(&CreatePaletteTask), (nint) (delegate*<PaletteSet, string, System.Windows.Forms.Control, Autodesk.AutoCAD.Windows.Palette>)(&AddPalette), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask, HostDllCharTypeInfo.SetSymCustomAttributeReplicator, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunPaletteTask), (nint) (delegate*<Window, bool, void>)(&SetWindowVisible), (nint) (delegate*<PaletteSet, int, void>)(&ActivatePalette)];
         }
     }
 }

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ZwSoft.ZwCAD.Geometry;
+using Autodesk.AutoCAD.Geometry;
 
 namespace HostDllCharTypeInfo {
     internal static partial class GeometryHelper {
@@ -11,52 +11,52 @@ namespace HostDllCharTypeInfo {
         public const double Tolerance = 1e-09;
         private static int storedValue;
         private static IntPtr[] helperCallsAlpha;
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d storedMatrixAlpha;
-        private static ZwSoft.ZwCAD.Geometry.Point3d storedPointAlpha;
+        private static Autodesk.AutoCAD.Geometry.Matrix3d storedMatrixAlpha;
+        private static Autodesk.AutoCAD.Geometry.Point3d storedPointAlpha;
         private static IntPtr[] helperCallsBeta;
         private static IntPtr[] miscCalls;
         private static IntPtr[] transformCalls;
-        private static ZwSoft.ZwCAD.Geometry.Point3d storedPointBeta;
-        private static ZwSoft.ZwCAD.Geometry.Vector3d storedVectorAlpha;
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d storedMatrixBeta;
+        private static Autodesk.AutoCAD.Geometry.Point3d storedPointBeta;
+        private static Autodesk.AutoCAD.Geometry.Vector3d storedVectorAlpha;
+        private static Autodesk.AutoCAD.Geometry.Matrix3d storedMatrixBeta;
         private static IntPtr[] helperCallsGamma;
         private static IntPtr[] coordinateSystemCalls;
-        private static ZwSoft.ZwCAD.Geometry.Vector3d storedVectorBeta;
-        private static ZwSoft.ZwCAD.Geometry.Point3d storedPointGamma;
+        private static Autodesk.AutoCAD.Geometry.Vector3d storedVectorBeta;
+        private static Autodesk.AutoCAD.Geometry.Point3d storedPointGamma;
         private static IntPtr[] helperCallsDelta;
-        private static ZwSoft.ZwCAD.Geometry.Vector3d storedVectorGamma;
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d storedMatrixGamma;
+        private static Autodesk.AutoCAD.Geometry.Vector3d storedVectorGamma;
+        private static Autodesk.AutoCAD.Geometry.Matrix3d storedMatrixGamma;
         private static IntPtr[] helperCallsEpsilon;
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d storedMatrixDelta;
-        private static ZwSoft.ZwCAD.Geometry.Point3d storedPointDelta;
+        private static Autodesk.AutoCAD.Geometry.Matrix3d storedMatrixDelta;
+        private static Autodesk.AutoCAD.Geometry.Point3d storedPointDelta;
         private static IntPtr[] helperCallsZeta;
         private static IntPtr[] helperCallsEta;
         private static IntPtr[] helperCallsTheta;
         private static IntPtr[] helperCallsIota;
         private static IntPtr[] helperCallsKappa;
-        private static ZwSoft.ZwCAD.Geometry.Vector3d storedVectorDelta;
+        private static Autodesk.AutoCAD.Geometry.Vector3d storedVectorDelta;
         private static IntPtr[] helperCallsLambda;
         private static IntPtr[] point3dListCalls;
-        private static ZwSoft.ZwCAD.Geometry.Point3d storedPointEpsilon;
-        private static ZwSoft.ZwCAD.Geometry.Vector3d storedVectorEpsilon;
+        private static Autodesk.AutoCAD.Geometry.Point3d storedPointEpsilon;
+        private static Autodesk.AutoCAD.Geometry.Vector3d storedVectorEpsilon;
         private static IntPtr[] helperCallsMu;
         private static IntPtr[] helperCallsNu;
-        private static ZwSoft.ZwCAD.Geometry.Point2d storedPoint2dAlpha;
+        private static Autodesk.AutoCAD.Geometry.Point2d storedPoint2dAlpha;
         private static IntPtr[] point2dListCalls;
         private static IntPtr[] helperCallsXi;
-        private static ZwSoft.ZwCAD.Geometry.Point3d storedPointZeta;
+        private static Autodesk.AutoCAD.Geometry.Point3d storedPointZeta;
         private static IntPtr[] helperCallsOmicron;
-        private static ZwSoft.ZwCAD.Geometry.Point3d storedPointEta;
-        private static ZwSoft.ZwCAD.Geometry.Vector3d storedVectorZeta;
-        private static ZwSoft.ZwCAD.Geometry.Point2d storedPoint2dBeta;
+        private static Autodesk.AutoCAD.Geometry.Point3d storedPointEta;
+        private static Autodesk.AutoCAD.Geometry.Vector3d storedVectorZeta;
+        private static Autodesk.AutoCAD.Geometry.Point2d storedPoint2dBeta;
         private static IntPtr[] helperCallsPi;
-        private static ZwSoft.ZwCAD.Geometry.Vector3d storedVectorEta;
+        private static Autodesk.AutoCAD.Geometry.Vector3d storedVectorEta;
         private static IntPtr[] helperCallsRho;
-        private static double Point2dXAlpha(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+        private static double Point2dXAlpha(ref Autodesk.AutoCAD.Geometry.Point2d point) {
             return point.X;
         }
 
-        private static bool UpdateMinV(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool UpdateMinV(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // After a new minimum v, the same value is still tested against maxV, because the
             // first vertex of each edge sets both.
             double value = projV;
@@ -71,15 +71,15 @@ namespace HostDllCharTypeInfo {
             return Math.Abs(value);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d OriginAlpha() {
-            return ZwSoft.ZwCAD.Geometry.Point3d.Origin;
+        private static Autodesk.AutoCAD.Geometry.Point3d OriginAlpha() {
+            return Autodesk.AutoCAD.Geometry.Point3d.Origin;
         }
 
-        private static double Point3dYAlpha(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+        private static double Point3dYAlpha(ref Autodesk.AutoCAD.Geometry.Point3d point) {
             return point.Y;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d TransformPointAlpha(ref ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Matrix3d matrix) {
+        private static Autodesk.AutoCAD.Geometry.Point3d TransformPointAlpha(ref Autodesk.AutoCAD.Geometry.Point3d point, Autodesk.AutoCAD.Geometry.Matrix3d matrix) {
             return point.TransformBy(matrix);
         }
 
@@ -87,14 +87,14 @@ namespace HostDllCharTypeInfo {
             // Each delegate* cast must match the listed method's signature exactly. Changing a
             // listed method's parameters or return type means changing its cast here, or the file
             // will not compile.
-            coordinateSystemCalls = new IntPtr[] { (nint)(delegate*<TokenizerFreeBufferNull.CyanLocalDataStore>)&WorldSystem, (nint)(delegate*<TokenizerFreeBufferNull.CyanLocalDataStore, TokenizerFreeBufferNull.CyanLocalDataStore, ZwSoft.ZwCAD.Geometry.Matrix3d>)&AlignBetweenSystems };
+            coordinateSystemCalls = new IntPtr[] { (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)&WorldSystem, (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Matrix3d>)&AlignBetweenSystems };
         }
 
-        private static void AddPoints2dRange(List<ZwSoft.ZwCAD.Geometry.Point2d> list, System.Collections.Generic.IEnumerable<ZwSoft.ZwCAD.Geometry.Point2d> items) {
+        private static void AddPoints2dRange(List<Autodesk.AutoCAD.Geometry.Point2d> list, System.Collections.Generic.IEnumerable<Autodesk.AutoCAD.Geometry.Point2d> items) {
             list.AddRange(items);
         }
 
-        private static void NextPIndex(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void NextPIndex(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // This increments p and branches just like CheckPIndexLoop.
             var next = pIndex + 1;
             pIndex = next;
@@ -134,37 +134,37 @@ namespace HostDllCharTypeInfo {
         }
 
         private static object BoxVectorAlpha(double x, double y, double z) {
-            return new ZwSoft.ZwCAD.Geometry.Vector3d(x, y, z);
+            return new Autodesk.AutoCAD.Geometry.Vector3d(x, y, z);
         }
 
-        private static double VectorZAlpha(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorZAlpha(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Z;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d RotationAbout(double angle, ZwSoft.ZwCAD.Geometry.Vector3d axis) {
+        private static Autodesk.AutoCAD.Geometry.Matrix3d RotationAbout(double angle, Autodesk.AutoCAD.Geometry.Vector3d axis) {
             return RightAltPressedWeakTrackResurrection(angle, axis);
         }
 
-        private static List<ZwSoft.ZwCAD.Geometry.Point2d> NewPoint2dList() {
-            return new List<ZwSoft.ZwCAD.Geometry.Point2d>();
+        private static List<Autodesk.AutoCAD.Geometry.Point2d> NewPoint2dList() {
+            return new List<Autodesk.AutoCAD.Geometry.Point2d>();
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d AlignSystems(ZwSoft.ZwCAD.Geometry.Point3d fromOrigin, ZwSoft.ZwCAD.Geometry.Vector3d fromX, ZwSoft.ZwCAD.Geometry.Vector3d fromY, ZwSoft.ZwCAD.Geometry.Vector3d fromZ, ZwSoft.ZwCAD.Geometry.Point3d toOrigin, ZwSoft.ZwCAD.Geometry.Vector3d toX, ZwSoft.ZwCAD.Geometry.Vector3d toY, ZwSoft.ZwCAD.Geometry.Vector3d toZ) {
+        private static Autodesk.AutoCAD.Geometry.Matrix3d AlignSystems(Autodesk.AutoCAD.Geometry.Point3d fromOrigin, Autodesk.AutoCAD.Geometry.Vector3d fromX, Autodesk.AutoCAD.Geometry.Vector3d fromY, Autodesk.AutoCAD.Geometry.Vector3d fromZ, Autodesk.AutoCAD.Geometry.Point3d toOrigin, Autodesk.AutoCAD.Geometry.Vector3d toX, Autodesk.AutoCAD.Geometry.Vector3d toY, Autodesk.AutoCAD.Geometry.Vector3d toZ) {
             // The returned matrix carries geometry expressed in the first coordinate system to the
             // matching place in the second. Each system is given as an origin and three axis
             // vectors.
-            return ZwSoft.ZwCAD.Geometry.Matrix3d.AlignCoordinateSystem(fromOrigin, fromX, fromY, fromZ, toOrigin, toX, toY, toZ);
+            return Autodesk.AutoCAD.Geometry.Matrix3d.AlignCoordinateSystem(fromOrigin, fromX, fromY, fromZ, toOrigin, toX, toY, toZ);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d CrossAlpha(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d CrossAlpha(ref Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return vector.CrossProduct(other);
         }
 
-        private static void AccumulateSum(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void AccumulateSum(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // List<T> returns a copy of the struct element, so each of the three reads gives the
             // same point.
             var previousX = sumX;
-            ZwSoft.ZwCAD.Geometry.Point3d current = points[sumIndex];
+            Autodesk.AutoCAD.Geometry.Point3d current = points[sumIndex];
             point = current;
             var newX = previousX + point.X;
             sumX = newX;
@@ -186,24 +186,24 @@ namespace HostDllCharTypeInfo {
             state = nextState;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d YAxisAlpha() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.YAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d YAxisAlpha() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.YAxis;
         }
 
-        private static double MatrixElementAlpha(ref ZwSoft.ZwCAD.Geometry.Matrix3d matrix, int row, int column) {
+        private static double MatrixElementAlpha(ref Autodesk.AutoCAD.Geometry.Matrix3d matrix, int row, int column) {
             // Matrix3d is 4×4, so row and column run from 0 to 3.
             return matrix.get_ElementAt(row, column);
         }
 
-        private static double Point2dYAlpha(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+        private static double Point2dYAlpha(ref Autodesk.AutoCAD.Geometry.Point2d point) {
             return point.Y;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisAlpha() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d XAxisAlpha() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.XAxis;
         }
 
-        private static void ComputeCentroid(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void ComputeCentroid(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // sumX, sumY and sumZ are overwritten with the mean, so the raw sums are gone and
             // these three act as the centre from here on. The division assumes a non-empty list;
             // with zero points each coordinate would be 0/0 = NaN. Example: (0,0,0), (2,0,0) and
@@ -214,7 +214,7 @@ namespace HostDllCharTypeInfo {
             sumY = meanY;
             var meanZ = sumZ / points.Count;
             sumZ = meanZ;
-            center = new ZwSoft.ZwCAD.Geometry.Point3d(sumX, sumY, sumZ);
+            center = new Autodesk.AutoCAD.Geometry.Point3d(sumX, sumY, sumZ);
             // A new 3×3 array starts at all zeros, which the accumulation in AccumulateCovariance
             // depends on.
             var matrix = new double[3, 3];
@@ -224,11 +224,11 @@ namespace HostDllCharTypeInfo {
             state = 44;
         }
 
-        private static double VectorLengthAlpha(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorLengthAlpha(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Length;
         }
 
-        private static void RotateRowsStep(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void RotateRowsStep(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // Rotates rows p and q of cov, one column per call. This is the Jᵀ·A half, applied
             // after the column pass, and it keeps cov symmetric.
             var valueP = cov[pIndex, colIndex];
@@ -245,102 +245,102 @@ namespace HostDllCharTypeInfo {
             state = nextState;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d YAxisBeta() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.YAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d YAxisBeta() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.YAxis;
         }
 
         private static double AbsBeta(double value) {
             return Math.Abs(value);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d SystemAxisAlpha(TokenizerFreeBufferNull.CyanLocalDataStore system) {
-            return system.UserDataDeleteFile;
+        private static Autodesk.AutoCAD.Geometry.Vector3d SystemAxisAlpha(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+            return system.XAxis;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d CombineAlpha(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d CombineAlpha(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return ProcessorArchitectureModuleBuilder(vector, other);
         }
 
         private static unsafe void FillPoint2dListCalls() {
             // Every entry must keep the exact signature named in its cast. The array holds raw
             // method addresses as nint, so each listed method must stay static.
-            point2dListCalls = new IntPtr[] { (nint)(delegate*<System.Collections.Generic.IEnumerable<ZwSoft.ZwCAD.Geometry.Point2d>, List<ZwSoft.ZwCAD.Geometry.Point2d>>)&CopyPoints2d, (nint)(delegate*<Comparison<ZwSoft.ZwCAD.Geometry.Point2d>>)&GetPoint2dComparison, (nint)(delegate*<PointOrdering>)&GetOrderingInstance, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, Comparison<ZwSoft.ZwCAD.Geometry.Point2d>, void>)&SortPoints2d, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, int>)&CountPoints2dGamma, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>>)&NewPoint2dList, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, int, ZwSoft.ZwCAD.Geometry.Point2d>)&Point2dAtAlpha, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, int>)&CountPoints2dAlpha, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, int, void>)&RemovePoint2dAt, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, int>)&CountPoints2dBeta, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, int, ZwSoft.ZwCAD.Geometry.Point2d>)&Point2dAtBeta, (nint)(delegate*<ZwSoft.ZwCAD.Geometry.Point2d, ZwSoft.ZwCAD.Geometry.Point2d, ZwSoft.ZwCAD.Geometry.Point2d, double>)&TurnOf, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, ZwSoft.ZwCAD.Geometry.Point2d, void>)&AddPoint2dAlpha, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, int>)&CountPoints2dDelta, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point2d>, System.Collections.Generic.IEnumerable<ZwSoft.ZwCAD.Geometry.Point2d>, void>)&AddPoints2dRange };
+            point2dListCalls = new IntPtr[] { (nint)(delegate*<System.Collections.Generic.IEnumerable<Autodesk.AutoCAD.Geometry.Point2d>, List<Autodesk.AutoCAD.Geometry.Point2d>>)&CopyPoints2d, (nint)(delegate*<Comparison<Autodesk.AutoCAD.Geometry.Point2d>>)&GetPoint2dComparison, (nint)(delegate*<PointOrdering>)&GetOrderingInstance, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, Comparison<Autodesk.AutoCAD.Geometry.Point2d>, void>)&SortPoints2d, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int>)&CountPoints2dGamma, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>>)&NewPoint2dList, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int, Autodesk.AutoCAD.Geometry.Point2d>)&Point2dAtAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int>)&CountPoints2dAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int, void>)&RemovePoint2dAt, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int>)&CountPoints2dBeta, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int, Autodesk.AutoCAD.Geometry.Point2d>)&Point2dAtBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point2d, Autodesk.AutoCAD.Geometry.Point2d, Autodesk.AutoCAD.Geometry.Point2d, double>)&TurnOf, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, Autodesk.AutoCAD.Geometry.Point2d, void>)&AddPoint2dAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int>)&CountPoints2dDelta, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, System.Collections.Generic.IEnumerable<Autodesk.AutoCAD.Geometry.Point2d>, void>)&AddPoints2dRange, (nint)(delegate*<object, nint, Comparison<Autodesk.AutoCAD.Geometry.Point2d>>)&CreateComparison };
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorAlpha(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorAlpha(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return setAsDispatchsetDefaultRequestSet(vector);
         }
 
         private static object BoxVectorBeta(double x, double y, double z) {
-            return new ZwSoft.ZwCAD.Geometry.Vector3d(x, y, z);
+            return new Autodesk.AutoCAD.Geometry.Vector3d(x, y, z);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d RotationAlpha(double angle, ZwSoft.ZwCAD.Geometry.Vector3d axis, ZwSoft.ZwCAD.Geometry.Point3d center) {
+        private static Autodesk.AutoCAD.Geometry.Matrix3d RotationAlpha(double angle, Autodesk.AutoCAD.Geometry.Vector3d axis, Autodesk.AutoCAD.Geometry.Point3d center) {
             // The angle is in radians, and the rotation is about the axis through center.
-            return ZwSoft.ZwCAD.Geometry.Matrix3d.Rotation(angle, axis, center);
+            return Autodesk.AutoCAD.Geometry.Matrix3d.Rotation(angle, axis, center);
         }
 
-        private static double VectorZBeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorZBeta(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Z;
         }
 
         private static unsafe void FillPoint3dListCalls() {
             // The same rule applies to these entries: each cast must match its method's signature
             // exactly.
-            point3dListCalls = new IntPtr[] { (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point3d>>)&NewPointListBeta, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point3d>, int>)&CountPointsGamma, (nint)(delegate*<int, List<ZwSoft.ZwCAD.Geometry.Point3d>>)&NewPointListWithCapacity, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point3d>, int>)&CountPointsBeta, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point3d>, int, ZwSoft.ZwCAD.Geometry.Point3d>)&PointAtGamma, (nint)(delegate*<List<ZwSoft.ZwCAD.Geometry.Point3d>, ZwSoft.ZwCAD.Geometry.Point3d, void>)&AddPointBeta };
+            point3dListCalls = new IntPtr[] { (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>>)&NewPointListBeta, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, int>)&CountPointsGamma, (nint)(delegate*<int, List<Autodesk.AutoCAD.Geometry.Point3d>>)&NewPointListWithCapacity, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, int>)&CountPointsBeta, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, int, Autodesk.AutoCAD.Geometry.Point3d>)&PointAtGamma, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, Autodesk.AutoCAD.Geometry.Point3d, void>)&AddPointBeta };
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisBeta() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d XAxisBeta() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.XAxis;
         }
 
-        private static void CheckAxisLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void CheckAxisLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // Below 3 the loop goes to 70; otherwise it goes to 72, where handedness is checked.
             var nextState = (axisIndex < 3 ? 1 : 0) * -2 + 72;
             state = nextState;
         }
 
-        private static double Point2dXBeta(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+        private static double Point2dXBeta(ref Autodesk.AutoCAD.Geometry.Point2d point) {
             return point.X;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisAlpha() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d ZAxisAlpha() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.ZAxis;
         }
 
-        private static double VectorLengthBeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorLengthBeta(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Length;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d DivideAlpha(ZwSoft.ZwCAD.Geometry.Vector3d vector, double divisor) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d DivideAlpha(Autodesk.AutoCAD.Geometry.Vector3d vector, double divisor) {
             return vector / divisor;
         }
 
-        private static double Point3dXAlpha(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+        private static double Point3dXAlpha(ref Autodesk.AutoCAD.Geometry.Point3d point) {
             return point.X;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisGamma() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d XAxisGamma() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.XAxis;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d InverseAlpha(ref ZwSoft.ZwCAD.Geometry.Matrix3d matrix) {
+        private static Autodesk.AutoCAD.Geometry.Matrix3d InverseAlpha(ref Autodesk.AutoCAD.Geometry.Matrix3d matrix) {
             return matrix.Inverse();
         }
 
-        private static int CountPoints2dAlpha(List<ZwSoft.ZwCAD.Geometry.Point2d> list) {
+        private static int CountPoints2dAlpha(List<Autodesk.AutoCAD.Geometry.Point2d> list) {
             return list.Count;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d SystemAxisBeta(TokenizerFreeBufferNull.CyanLocalDataStore system) {
-            return system.UserDataDeleteFile;
+        private static Autodesk.AutoCAD.Geometry.Vector3d SystemAxisBeta(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+            return system.XAxis;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point2d Point2dAtAlpha(List<ZwSoft.ZwCAD.Geometry.Point2d> list, int index) {
+        private static Autodesk.AutoCAD.Geometry.Point2d Point2dAtAlpha(List<Autodesk.AutoCAD.Geometry.Point2d> list, int index) {
             return list[index];
         }
 
-        private static void CheckHandedness(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void CheckHandedness(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // normal is built from axes[0] and axes[1] by ProcessorArchitectureModuleBuilder. A
             // negative dot product with axes[2] goes to state 73; zero or positive goes to 74.
             // Eigenvectors come with an arbitrary sign, and this test is the only place that ties
@@ -351,7 +351,7 @@ namespace HostDllCharTypeInfo {
             state = nextState;
         }
 
-        private static bool DisposeEnumerator(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool DisposeEnumerator(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // Disposes the caller's enumerator through the ref.
             enumerator.Dispose();
             exitCode = 38;
@@ -359,7 +359,7 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static double DotAlpha(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static double DotAlpha(ref Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return vector.DotProduct(other);
         }
 
@@ -367,11 +367,11 @@ namespace HostDllCharTypeInfo {
             return PointOrdering.Instance;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d TransformVector(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Matrix3d matrix) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d TransformVector(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Matrix3d matrix) {
             return StackOverflowExceptionIsolatedStoragePermission(vector, matrix);
         }
 
-        private static void NextQIndex(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void NextQIndex(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             var next = qIndex + 1;
             qIndex = next;
             // q runs up to 2. If q < 3 the loop goes to 49; otherwise it goes to 65 to move to the
@@ -380,11 +380,11 @@ namespace HostDllCharTypeInfo {
             state = nextState;
         }
 
-        private static double VectorXAlpha(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorXAlpha(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.X;
         }
 
-        private static bool RecordBest(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool RecordBest(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             var best = area;
             bestArea = best;
             var centerU = (minU + maxU) / 2d;
@@ -395,7 +395,7 @@ namespace HostDllCharTypeInfo {
             // projection: x = u·dirX − v·dirY and y = u·dirY + v·dirX. Example: for the square
             // (0,0), (2,0), (2,1), (0,1) and the edge d = (1, 0), u runs 0..2 and v runs 0..1.
             // That gives centre (1, 0.5), width 2, height 1 and angle 0.
-            resultCenter = new ZwSoft.ZwCAD.Geometry.Point2d(midU * dirX - midV * dirY, midU * dirY + midV * dirX);
+            resultCenter = new Autodesk.AutoCAD.Geometry.Point2d(midU * dirX - midV * dirY, midU * dirY + midV * dirX);
             // The angle is that of the edge direction, in radians within [-π, π]. Width runs along
             // that direction and height across it, so width is not always the longer side.
             resultAngle = Math.Atan2(dirY, dirX);
@@ -412,11 +412,11 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static int CountPoints2dBeta(List<ZwSoft.ZwCAD.Geometry.Point2d> list) {
+        private static int CountPoints2dBeta(List<Autodesk.AutoCAD.Geometry.Point2d> list) {
             return list.Count;
         }
 
-        private static void RotateColumnsStep(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void RotateColumnsStep(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // Rotates columns p and q of cov for one row: this is the A·J half of the rotation
             // JᵀAJ. RotateRowsStep then applies Jᵀ from the left, so the column pass has to come
             // first. Worked case with app 4, aqq 1, apq 2, cos ≈ 0.8944, sin ≈ -0.4472: after both
@@ -436,15 +436,15 @@ namespace HostDllCharTypeInfo {
             state = nextState;
         }
 
-        private static bool ComputeEdge(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
-            ZwSoft.ZwCAD.Geometry.Point2d first = hull[edgeIndex];
+        private static bool ComputeEdge(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
+            Autodesk.AutoCAD.Geometry.Point2d first = hull[edgeIndex];
             start = first;
             // The modulo closes the polygon: with hullCount 4, the edge from index 3 ends at index
             // 0. The edge loop only runs while edgeIndex < hullCount, so the divisor is never 0
             // here. With a single hull point the edge runs from that point to itself and is
             // skipped as degenerate. With two points both edges have the same length and give a
             // rectangle of height 0 and area 0.
-            ZwSoft.ZwCAD.Geometry.Point2d second = hull[(edgeIndex + 1) % hullCount];
+            Autodesk.AutoCAD.Geometry.Point2d second = hull[(edgeIndex + 1) % hullCount];
             end = second;
             var deltaX = end.X - start.X;
             edgeX = deltaX;
@@ -465,26 +465,26 @@ namespace HostDllCharTypeInfo {
             SequenceRedirectedGuid();
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d DivideBeta(ZwSoft.ZwCAD.Geometry.Vector3d vector, double divisor) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d DivideBeta(Autodesk.AutoCAD.Geometry.Vector3d vector, double divisor) {
             return vector / divisor;
         }
 
-        private static void CheckSweepLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void CheckSweepLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // There are at most 24 sweeps. Reaching sweep 24 leads to state 69, the same state as
             // convergence, so the diagonal is then used as it stands.
             var nextState = (sweep < 24 ? 1 : 0) * -23 + 69;
             state = nextState;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d SystemOriginAlpha(TokenizerFreeBufferNull.CyanLocalDataStore system) {
-            return system.OemClearTypeLibConverter;
+        private static Autodesk.AutoCAD.Geometry.Point3d SystemOriginAlpha(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+            return system.Origin;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d AlignBetweenSystems(TokenizerFreeBufferNull.CyanLocalDataStore from, TokenizerFreeBufferNull.CyanLocalDataStore to) {
+        private static Autodesk.AutoCAD.Geometry.Matrix3d AlignBetweenSystems(RalneZa_Template_NoNetLoad.Geometry.LocalFrame from, RalneZa_Template_NoNetLoad.Geometry.LocalFrame to) {
             return PushrefNamespaceResolverForIntrospection(from, to);
         }
 
-        private static bool UpdateMinX(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool UpdateMinX(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // After a new minimum, the same X is still tested against maxX, because the first
             // point is both the minimum and the maximum. X above maxX goes to 9; otherwise it goes
             // to 10.
@@ -496,11 +496,11 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static double VectorXBeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorXBeta(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.X;
         }
 
-        private static bool CheckMaxX(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool CheckMaxX(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // X above maxX goes to 9; otherwise it goes to 10.
             var nextState = ((!(current.X <= maxX) ? 1 : 0) + -1) * -1 * 1 + 9;
             state = nextState;
@@ -508,11 +508,11 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d CombineBeta(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d CombineBeta(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return ProcessorArchitectureModuleBuilder(vector, other);
         }
 
-        private static void ComputeTheta(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void ComputeTheta(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // theta = (aqq − app) / (2·apq). Example: app 4, aqq 1, apq 2 gives theta = -3 / 4 =
             // -0.75. The divisor depends on CheckOffDiagonal having sent pairs with |apq| below
             // 1e-18 elsewhere first; with apq 0 this would divide by zero.
@@ -523,25 +523,25 @@ namespace HostDllCharTypeInfo {
             state = nextState;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d OffsetPointAlpha(ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Vector3d offset) {
+        private static Autodesk.AutoCAD.Geometry.Point3d OffsetPointAlpha(Autodesk.AutoCAD.Geometry.Point3d point, Autodesk.AutoCAD.Geometry.Vector3d offset) {
             return point + offset;
         }
 
-        private static void FinishEmpty(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void FinishEmpty(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // This sets exitCode 0 and leaves center and resultAxes untouched, so the world axes
             // and origin set by InitializeFit are what the caller gets.
             exitCode = 0;
         }
 
-        private static double VectorXGamma(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorXGamma(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.X;
         }
 
-        private static bool InitializeRectangle(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool InitializeRectangle(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // The outputs are zeroed before any check, so every exit that records nothing returns
             // zeros with angle 0.
             resultArea = 0d;
-            resultCenter = new ZwSoft.ZwCAD.Geometry.Point2d(0d, 0d);
+            resultCenter = new Autodesk.AutoCAD.Geometry.Point2d(0d, 0d);
             resultAngle = 0d;
             resultWidth = 0d;
             resultHeight = 0d;
@@ -553,7 +553,7 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static void UnitRotation(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void UnitRotation(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // tan 1 gives cos = sin = 1/√2 ≈ 0.7071, a 45° rotation. That angle clears apq when
             // app equals aqq. Example: [[2,1],[1,2]] becomes diag(1, 3).
             var one = 1d;
@@ -567,19 +567,19 @@ namespace HostDllCharTypeInfo {
             state = 56;
         }
 
-        private static int CountVectorsAlpha(List<ZwSoft.ZwCAD.Geometry.Vector3d> list) {
+        private static int CountVectorsAlpha(List<Autodesk.AutoCAD.Geometry.Vector3d> list) {
             return list.Count;
         }
 
-        private static double TurnOf(ZwSoft.ZwCAD.Geometry.Point2d origin, ZwSoft.ZwCAD.Geometry.Point2d first, ZwSoft.ZwCAD.Geometry.Point2d second) {
+        private static double TurnOf(Autodesk.AutoCAD.Geometry.Point2d origin, Autodesk.AutoCAD.Geometry.Point2d first, Autodesk.AutoCAD.Geometry.Point2d second) {
             return getUnwindsetEventHandleIntPtr(origin, first, second);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisBeta() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d ZAxisBeta() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.ZAxis;
         }
 
-        private static bool PrepareHull(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool PrepareHull(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // hull comes from RemotingSurrogateopDivision, and every later step indexes hull, not
             // points. hullCount is read once here, so hull must not change during the edge and
             // vertex loops.
@@ -597,27 +597,27 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static double VectorYAlpha(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorYAlpha(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Y;
         }
 
-        private static Comparison<ZwSoft.ZwCAD.Geometry.Point2d> GetPoint2dComparison() {
+        private static Comparison<Autodesk.AutoCAD.Geometry.Point2d> GetPoint2dComparison() {
             return PointOrdering.Ordering;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d OtherAxisAlpha(TokenizerFreeBufferNull.CyanLocalDataStore system) {
-            return system.PercentDecimalDigitsGetGenericParameterConstraints;
+        private static Autodesk.AutoCAD.Geometry.Vector3d OtherAxisAlpha(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+            return system.YAxis;
         }
 
-        private static int CountPointsAlpha(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+        private static int CountPointsAlpha(List<Autodesk.AutoCAD.Geometry.Point3d> list) {
             return list.Count;
         }
 
-        private static double MatrixElementBeta(ref ZwSoft.ZwCAD.Geometry.Matrix3d matrix, int row, int column) {
+        private static double MatrixElementBeta(ref Autodesk.AutoCAD.Geometry.Matrix3d matrix, int row, int column) {
             return matrix.get_ElementAt(row, column);
         }
 
-        private static bool CheckMaxU(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool CheckMaxU(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // u above maxU goes to 24; otherwise it goes to 25.
             var nextState = ((!(projU <= maxU) ? 1 : 0) + -1) * -1 * 1 + 24;
             state = nextState;
@@ -625,15 +625,15 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d VectorAtAlpha(List<ZwSoft.ZwCAD.Geometry.Vector3d> list, int index) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d VectorAtAlpha(List<Autodesk.AutoCAD.Geometry.Vector3d> list, int index) {
             return list[index];
         }
 
-        private static List<ZwSoft.ZwCAD.Geometry.Point3d> NewPointListAlpha() {
-            return new List<ZwSoft.ZwCAD.Geometry.Point3d>();
+        private static List<Autodesk.AutoCAD.Geometry.Point3d> NewPointListAlpha() {
+            return new List<Autodesk.AutoCAD.Geometry.Point3d>();
         }
 
-        private static bool UpdateMaxU(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool UpdateMaxU(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             var value = projU;
             maxU = value;
             // After a new maximum u, the loop continues with the minV check.
@@ -643,49 +643,49 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d ComposeAlpha(ZwSoft.ZwCAD.Geometry.Matrix3d first, ZwSoft.ZwCAD.Geometry.Matrix3d second) {
+        private static Autodesk.AutoCAD.Geometry.Matrix3d ComposeAlpha(Autodesk.AutoCAD.Geometry.Matrix3d first, Autodesk.AutoCAD.Geometry.Matrix3d second) {
             return NumOverflowRijndaelManagedTransformMode(first, second);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d SystemAxisGamma(TokenizerFreeBufferNull.CyanLocalDataStore system) {
-            return system.UserDataDeleteFile;
+        private static Autodesk.AutoCAD.Geometry.Vector3d SystemAxisGamma(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+            return system.XAxis;
         }
 
         private static unsafe void FillTransformCalls() {
             // The same rule applies to these entries: each cast must match its method's signature
             // exactly.
-            transformCalls = new IntPtr[] { (nint)(delegate*<double, double>)&AbsAlpha, (nint)(delegate*<ZwSoft.ZwCAD.Geometry.Matrix3d>)&IdentityBeta, (nint)(delegate*<ZwSoft.ZwCAD.Geometry.Vector3d, ZwSoft.ZwCAD.Geometry.Vector3d>)&AdjustVectorBeta, (nint)(delegate*<ZwSoft.ZwCAD.Geometry.Point3d>)&OriginAlpha, (nint)(delegate*<double, ZwSoft.ZwCAD.Geometry.Vector3d, ZwSoft.ZwCAD.Geometry.Point3d, ZwSoft.ZwCAD.Geometry.Matrix3d>)&RotationAlpha };
+            transformCalls = new IntPtr[] { (nint)(delegate*<double, double>)&AbsAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d>)&IdentityBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)&AdjustVectorBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&OriginAlpha, (nint)(delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&RotationAlpha };
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d OtherAxisBeta(TokenizerFreeBufferNull.CyanLocalDataStore system) {
-            return system.PercentDecimalDigitsGetGenericParameterConstraints;
+        private static Autodesk.AutoCAD.Geometry.Vector3d OtherAxisBeta(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+            return system.YAxis;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d DisplacementAlpha(ZwSoft.ZwCAD.Geometry.Vector3d offset) {
+        private static Autodesk.AutoCAD.Geometry.Matrix3d DisplacementAlpha(Autodesk.AutoCAD.Geometry.Vector3d offset) {
             // The displacement moves points by offset.
-            return ZwSoft.ZwCAD.Geometry.Matrix3d.Displacement(offset);
+            return Autodesk.AutoCAD.Geometry.Matrix3d.Displacement(offset);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d SystemZAxis(ref TokenizerFreeBufferNull.CyanLocalDataStore system) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d SystemZAxis(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
             return system.Z;
         }
 
-        private static bool FailRectangle(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool FailRectangle(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // Returns false and leaves the outputs as InitializeRectangle zeroed them.
             bool result = false;
             exitCode = 37;
             return result;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d CombineGamma(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d CombineGamma(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return ProcessorArchitectureModuleBuilder(vector, other);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d DeriveVectorAlpha(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d DeriveVectorAlpha(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return StoreCategoryInstanceEnumerationGetDayName(vector);
         }
 
-        private static bool StartBounds(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool StartBounds(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // min starts at MaxValue and max at double.MinValue, which is the most negative
             // double, not the smallest positive one. So the first point always updates both.
             var lowX = double.MaxValue;
@@ -707,7 +707,7 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static bool CheckEdgeLoop(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool CheckEdgeLoop(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // Below hullCount the loop goes to 19 to take the next edge; otherwise it goes to 35
             // to report.
             var nextState = (edgeIndex < hullCount ? 1 : 0) * -16 + 35;
@@ -716,15 +716,15 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static void FitAxesAlpha(List<ZwSoft.ZwCAD.Geometry.Point3d> points, ref ZwSoft.ZwCAD.Geometry.Point3d center, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes) {
+        private static void FitAxesAlpha(List<Autodesk.AutoCAD.Geometry.Point3d> points, ref Autodesk.AutoCAD.Geometry.Point3d center, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes) {
             RegistryAccessRulegetApplicationIdentity(points, out center, out axes);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d OriginBeta() {
-            return ZwSoft.ZwCAD.Geometry.Point3d.Origin;
+        private static Autodesk.AutoCAD.Geometry.Point3d OriginBeta() {
+            return Autodesk.AutoCAD.Geometry.Point3d.Origin;
         }
 
-        private static bool UpdateMaxV(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool UpdateMaxV(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             var value = projV;
             maxV = value;
             var next = vertexIndex + 1;
@@ -737,32 +737,32 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static void SortPoints2d(List<ZwSoft.ZwCAD.Geometry.Point2d> list, Comparison<ZwSoft.ZwCAD.Geometry.Point2d> comparison) {
+        private static void SortPoints2d(List<Autodesk.AutoCAD.Geometry.Point2d> list, Comparison<Autodesk.AutoCAD.Geometry.Point2d> comparison) {
             // List.Sort is not stable: points that compare equal can end up in any order.
             list.Sort(comparison);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisDelta() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d XAxisDelta() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.XAxis;
         }
 
         private static object BoxVectorGamma(double x, double y, double z) {
-            return new ZwSoft.ZwCAD.Geometry.Vector3d(x, y, z);
+            return new Autodesk.AutoCAD.Geometry.Vector3d(x, y, z);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d OtherAxisGamma(TokenizerFreeBufferNull.CyanLocalDataStore system) {
-            return system.PercentDecimalDigitsGetGenericParameterConstraints;
+        private static Autodesk.AutoCAD.Geometry.Vector3d OtherAxisGamma(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+            return system.YAxis;
         }
 
-        private static int CountPointsBeta(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+        private static int CountPointsBeta(List<Autodesk.AutoCAD.Geometry.Point3d> list) {
             return list.Count;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d OffsetPointBeta(ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Vector3d offset) {
+        private static Autodesk.AutoCAD.Geometry.Point3d OffsetPointBeta(Autodesk.AutoCAD.Geometry.Point3d point, Autodesk.AutoCAD.Geometry.Vector3d offset) {
             return point + offset;
         }
 
-        private static void RotateVectorsStep(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void RotateVectorsStep(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // vectors receives the same column rotation as cov, so it builds up V·J over every
             // pass. Column k stays the eigenvector that goes with diagonal slot k. The old values
             // are saved first for the same reason as in cov.
@@ -778,7 +778,7 @@ namespace HostDllCharTypeInfo {
             state = nextState;
         }
 
-        private static void ComputeCosSin(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void ComputeCosSin(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // cos and sin come from tan as c = 1/sqrt(t² + 1) and s = t·c, so c² + s² = 1 and c >
             // 0. Example: tan -0.5 gives c = 1/sqrt(1.25) ≈ 0.8944 and s ≈ -0.4472.
             var cosine = 1d / Math.Sqrt(tan * tan + 1d);
@@ -790,7 +790,7 @@ namespace HostDllCharTypeInfo {
             state = 56;
         }
 
-        private static void ComputeTanDefault(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void ComputeTanDefault(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // Math.Sign(1d) is 1, so tan = 1 / (|theta| + sqrt(theta² + 1)). With theta 0 this
             // gives tan 1, the same 45° rotation as UnitRotation.
             var value = Math.Sign(1d) / (Math.Abs(theta) + Math.Sqrt(theta * theta + 1d));
@@ -801,11 +801,11 @@ namespace HostDllCharTypeInfo {
             state = nextState;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorBeta(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorBeta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return setAsDispatchsetDefaultRequestSet(vector);
         }
 
-        private static void CheckConverged(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void CheckConverged(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // The fit counts as converged when |a01| + |a02| + |a12| < 1e-14. Only the upper
             // triangle is read; that is enough because both rotation passes keep cov symmetric. A
             // rotation that clears one pair can make other off-diagonal terms nonzero again, which
@@ -816,56 +816,56 @@ namespace HostDllCharTypeInfo {
             state = nextState;
         }
 
-        private static void CheckColumnLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void CheckColumnLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // Below 3 the column loop goes to 58; otherwise it goes to 60.
             var nextState = (colIndex < 3 ? 1 : 0) * -2 + 60;
             state = nextState;
         }
 
-        private static double VectorYBeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorYBeta(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Y;
         }
 
-        private static double Point3dZAlpha(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+        private static double Point3dZAlpha(ref Autodesk.AutoCAD.Geometry.Point3d point) {
             return point.Z;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorGamma(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorGamma(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return setAsDispatchsetDefaultRequestSet(vector);
         }
 
-        private static double Point3dZBeta(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+        private static double Point3dZBeta(ref Autodesk.AutoCAD.Geometry.Point3d point) {
             return point.Z;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d IdentityAlpha() {
-            return ZwSoft.ZwCAD.Geometry.Matrix3d.Identity;
+        private static Autodesk.AutoCAD.Geometry.Matrix3d IdentityAlpha() {
+            return Autodesk.AutoCAD.Geometry.Matrix3d.Identity;
         }
 
-        private static List<ZwSoft.ZwCAD.Geometry.Point2d> CopyPoints2d(System.Collections.Generic.IEnumerable<ZwSoft.ZwCAD.Geometry.Point2d> items) {
+        private static List<Autodesk.AutoCAD.Geometry.Point2d> CopyPoints2d(System.Collections.Generic.IEnumerable<Autodesk.AutoCAD.Geometry.Point2d> items) {
             // The new list holds its own copies of the Point2d values, so changing it leaves the
             // source untouched.
-            return new List<ZwSoft.ZwCAD.Geometry.Point2d>(items);
+            return new List<Autodesk.AutoCAD.Geometry.Point2d>(items);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d DisplacementBeta(ZwSoft.ZwCAD.Geometry.Vector3d offset) {
-            return ZwSoft.ZwCAD.Geometry.Matrix3d.Displacement(offset);
+        private static Autodesk.AutoCAD.Geometry.Matrix3d DisplacementBeta(Autodesk.AutoCAD.Geometry.Vector3d offset) {
+            return Autodesk.AutoCAD.Geometry.Matrix3d.Displacement(offset);
         }
 
-        private static List<ZwSoft.ZwCAD.Geometry.Point3d> NewPointListWithCapacity(int capacity) {
+        private static List<Autodesk.AutoCAD.Geometry.Point3d> NewPointListWithCapacity(int capacity) {
             // The capacity only reserves room; Count starts at 0.
-            return new List<ZwSoft.ZwCAD.Geometry.Point3d>(capacity);
+            return new List<Autodesk.AutoCAD.Geometry.Point3d>(capacity);
         }
 
-        private static double VectorZGamma(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorZGamma(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Z;
         }
 
-        private static double VectorLengthGamma(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorLengthGamma(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Length;
         }
 
-        private static bool CheckHullSize(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool CheckHullSize(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // Fewer than three points go to state 4; three or more go to 18.
             var nextState = ((points.Count < 3 ? 1 : 0) + -1) * -1 * 14 + 4;
             state = nextState;
@@ -873,23 +873,23 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d TransformPointBeta(ref ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Matrix3d matrix) {
+        private static Autodesk.AutoCAD.Geometry.Point3d TransformPointBeta(ref Autodesk.AutoCAD.Geometry.Point3d point, Autodesk.AutoCAD.Geometry.Matrix3d matrix) {
             return point.TransformBy(matrix);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorDelta(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorDelta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return setAsDispatchsetDefaultRequestSet(vector);
         }
 
-        private static void AddVectorAlpha(List<ZwSoft.ZwCAD.Geometry.Vector3d> list, ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static void AddVectorAlpha(List<Autodesk.AutoCAD.Geometry.Vector3d> list, Autodesk.AutoCAD.Geometry.Vector3d vector) {
             list.Add(vector);
         }
 
-        private static double VectorLengthDelta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorLengthDelta(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Length;
         }
 
-        private static void NextSweep(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void NextSweep(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             var next = sweep + 1;
             sweep = next;
             // sweep counts full passes over the three (p, q) pairs. Below 24 the loop continues at
@@ -898,15 +898,15 @@ namespace HostDllCharTypeInfo {
             state = nextState;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisEpsilon() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d XAxisEpsilon() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.XAxis;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorEpsilon(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorEpsilon(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return setAsDispatchsetDefaultRequestSet(vector);
         }
 
-        private static bool CheckMinV(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool CheckMinV(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             var nextState = ((!(projV >= minV) ? 1 : 0) + -1) * -1 * 1 + 26;
             // v below minV goes to 26; otherwise it goes to 27.
             state = nextState;
@@ -914,19 +914,19 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d CrossBeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d CrossBeta(ref Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return vector.CrossProduct(other);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorZeta(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorZeta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return setAsDispatchsetDefaultRequestSet(vector);
         }
 
-        private static void AddPointAlpha(List<ZwSoft.ZwCAD.Geometry.Point3d> list, ZwSoft.ZwCAD.Geometry.Point3d point) {
+        private static void AddPointAlpha(List<Autodesk.AutoCAD.Geometry.Point3d> list, Autodesk.AutoCAD.Geometry.Point3d point) {
             list.Add(point);
         }
 
-        private static void CheckOffDiagonal(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void CheckOffDiagonal(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // Pairs whose |apq| is below 1e-18 skip the rotation and go straight to state 63. This
             // keeps the near-zero value out of the theta division and avoids a rotation that would
             // change nothing.
@@ -934,33 +934,33 @@ namespace HostDllCharTypeInfo {
             state = nextState;
         }
 
-        private static void AddPoint2dAlpha(List<ZwSoft.ZwCAD.Geometry.Point2d> list, ZwSoft.ZwCAD.Geometry.Point2d point) {
+        private static void AddPoint2dAlpha(List<Autodesk.AutoCAD.Geometry.Point2d> list, Autodesk.AutoCAD.Geometry.Point2d point) {
             list.Add(point);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d PointAtAlpha(List<ZwSoft.ZwCAD.Geometry.Point3d> list, int index) {
+        private static Autodesk.AutoCAD.Geometry.Point3d PointAtAlpha(List<Autodesk.AutoCAD.Geometry.Point3d> list, int index) {
             return list[index];
         }
 
-        private static void StartVectorLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void StartVectorLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             var first = 0;
             vecIndex = first;
             state = 62;
         }
 
-        private static double MatrixElementGamma(ref ZwSoft.ZwCAD.Geometry.Matrix3d matrix, int row, int column) {
+        private static double MatrixElementGamma(ref Autodesk.AutoCAD.Geometry.Matrix3d matrix, int row, int column) {
             return matrix.get_ElementAt(row, column);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisZeta() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d XAxisZeta() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.XAxis;
         }
 
-        private static double VectorLengthEpsilon(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorLengthEpsilon(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Length;
         }
 
-        private static bool CheckMaxV(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool CheckMaxV(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // v above maxV goes to 28; otherwise it goes to 29.
             var nextState = ((!(projV <= maxV) ? 1 : 0) + -1) * -1 * 1 + 28;
             state = nextState;
@@ -968,15 +968,15 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static double Point2dYBeta(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+        private static double Point2dYBeta(ref Autodesk.AutoCAD.Geometry.Point2d point) {
             return point.Y;
         }
 
-        private static double DistanceBetween(ref ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Point3d other) {
+        private static double DistanceBetween(ref Autodesk.AutoCAD.Geometry.Point3d point, Autodesk.AutoCAD.Geometry.Point3d other) {
             return point.DistanceTo(other);
         }
 
-        private static void FlipThirdAxis(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void FlipThirdAxis(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // Negating axes[2] turns a negative dot product with normal into a positive one.
             // axes[0] and axes[1] keep their direction.
             axes[2] = -axes[2];
@@ -985,17 +985,17 @@ namespace HostDllCharTypeInfo {
             exitCode = 0;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d MultiplyAlpha(ZwSoft.ZwCAD.Geometry.Matrix3d first, ZwSoft.ZwCAD.Geometry.Matrix3d second) {
+        private static Autodesk.AutoCAD.Geometry.Matrix3d MultiplyAlpha(Autodesk.AutoCAD.Geometry.Matrix3d first, Autodesk.AutoCAD.Geometry.Matrix3d second) {
             return first * second;
         }
 
-        private static void CheckRowLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void CheckRowLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // Below 3 the row loop goes to 55; otherwise it goes to 57.
             var nextState = (rowIndex < 3 ? 1 : 0) * -2 + 57;
             state = nextState;
         }
 
-        private static bool CheckMaxY(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool CheckMaxY(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // Y above maxY goes to 13; otherwise it goes to 14.
             var nextState = ((!(current.Y <= maxY) ? 1 : 0) + -1) * -1 * 1 + 13;
             state = nextState;
@@ -1003,20 +1003,20 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d YAxisGamma() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.YAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d YAxisGamma() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.YAxis;
         }
 
-        private static int CountPoints2dGamma(List<ZwSoft.ZwCAD.Geometry.Point2d> list) {
+        private static int CountPoints2dGamma(List<Autodesk.AutoCAD.Geometry.Point2d> list) {
             return list.Count;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorEta(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorEta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return setAsDispatchsetDefaultRequestSet(vector);
         }
 
-        private static void AccumulateCovariance(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
-            ZwSoft.ZwCAD.Geometry.Point3d current = points[covIndex];
+        private static void AccumulateCovariance(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
+            Autodesk.AutoCAD.Geometry.Point3d current = points[covIndex];
             point = current;
             // At this point sumX, sumY and sumZ hold the mean written by ComputeCentroid, not the
             // raw sums. This step is only correct after that one has run.
@@ -1054,41 +1054,41 @@ namespace HostDllCharTypeInfo {
             state = nextState;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d YAxisDelta() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.YAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d YAxisDelta() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.YAxis;
         }
 
-        private static void CheckPIndexLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void CheckPIndexLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // p stops below 2, because p = 2 leaves no q above it. If p < 2 the loop goes to 48;
             // otherwise it goes to 67.
             var nextState = (pIndex < 2 ? 1 : 0) * -19 + 67;
             state = nextState;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d PointAtBeta(List<ZwSoft.ZwCAD.Geometry.Point3d> list, int index) {
+        private static Autodesk.AutoCAD.Geometry.Point3d PointAtBeta(List<Autodesk.AutoCAD.Geometry.Point3d> list, int index) {
             return list[index];
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point2d Point2dAtBeta(List<ZwSoft.ZwCAD.Geometry.Point2d> list, int index) {
+        private static Autodesk.AutoCAD.Geometry.Point2d Point2dAtBeta(List<Autodesk.AutoCAD.Geometry.Point2d> list, int index) {
             return list[index];
         }
 
-        private static double VectorLengthZeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorLengthZeta(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Length;
         }
 
-        private static void StartPLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void StartPLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             var first = 0;
             pIndex = first;
             state = 66;
         }
 
-        private static TokenizerFreeBufferNull.CyanLocalDataStore WorldSystem()
+        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame WorldSystem()
         {
-            return TokenizerFreeBufferNull.CyanLocalDataStore.WorldXY;
+            return RalneZa_Template_NoNetLoad.Geometry.LocalFrame.WorldXY;
         }
 
-        private static bool NextEdge(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool NextEdge(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // Reached for degenerate edges and for edges that did not beat the best area; the next
             // edge follows as in RecordBest.
             var next = edgeIndex + 1;
@@ -1099,44 +1099,44 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static void CheckPointCount(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void CheckPointCount(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // Fewer than three points go to state 38, the same state that null input reaches from
             // InitializeFit. Three or more go to 39.
             var nextState = ((points.Count < 3 ? 1 : 0) + -1) * -1 * 1 + 38;
             state = nextState;
         }
 
-        private static void FinishAxes(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void FinishAxes(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // This is the path where the dot product was not negative. resultAxes shares the axes
             // array here as well.
             resultAxes = axes;
             exitCode = 0;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d PointAtGamma(List<ZwSoft.ZwCAD.Geometry.Point3d> list, int index) {
+        private static Autodesk.AutoCAD.Geometry.Point3d PointAtGamma(List<Autodesk.AutoCAD.Geometry.Point3d> list, int index) {
             return list[index];
         }
 
-        private static int CountPoints2dDelta(List<ZwSoft.ZwCAD.Geometry.Point2d> list) {
+        private static int CountPoints2dDelta(List<Autodesk.AutoCAD.Geometry.Point2d> list) {
             return list.Count;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorTheta(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorTheta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return setAsDispatchsetDefaultRequestSet(vector);
         }
 
-        private static void InitializeFit(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void InitializeFit(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // The defaults are the world X, Y and Z axes and the origin, so an early exit hands
             // back an identity frame instead of null.
-            resultAxes = new[] { ZwSoft.ZwCAD.Geometry.Vector3d.XAxis, ZwSoft.ZwCAD.Geometry.Vector3d.YAxis, ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis };
-            center = ZwSoft.ZwCAD.Geometry.Point3d.Origin;
+            resultAxes = new[] { Autodesk.AutoCAD.Geometry.Vector3d.XAxis, Autodesk.AutoCAD.Geometry.Vector3d.YAxis, Autodesk.AutoCAD.Geometry.Vector3d.ZAxis };
+            center = Autodesk.AutoCAD.Geometry.Point3d.Origin;
             // A null list goes to state 38 and any other list goes to 37.
             var nullFlag = points != null ? 0 : 1;
             var nextState = nullFlag * 1 + 37;
             state = nextState;
         }
 
-        private static bool UpdateMinU(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool UpdateMinU(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             var value = projU;
             minU = value;
             // After a new minimum u, the same value is still tested against maxU, because the
@@ -1147,11 +1147,11 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d MultiplyBeta(ZwSoft.ZwCAD.Geometry.Matrix3d first, ZwSoft.ZwCAD.Geometry.Matrix3d second) {
+        private static Autodesk.AutoCAD.Geometry.Matrix3d MultiplyBeta(Autodesk.AutoCAD.Geometry.Matrix3d first, Autodesk.AutoCAD.Geometry.Matrix3d second) {
             return first * second;
         }
 
-        private static bool UpdateMaxX(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool UpdateMaxX(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             var value = current.X;
             maxX = value;
             // After the X bounds, Y is checked: Y below minY goes to 11; otherwise it goes to 12.
@@ -1161,7 +1161,7 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static bool StartProjection(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool StartProjection(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // dirX and dirY form a unit vector because edgeLength was at least 1e-12 on this path.
             // The u and v bounds are reset for every edge, so each edge measures its own
             // rectangle.
@@ -1185,13 +1185,13 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static void CheckCovarianceLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void CheckCovarianceLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // Below points.Count the loop goes to 43; otherwise it goes to 45.
             var nextState = (covIndex < points.Count ? 1 : 0) * -2 + 45;
             state = nextState;
         }
 
-        private static bool CheckMinY(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool CheckMinY(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // Y below minY goes to 11; otherwise it goes to 12.
             var nextState = ((!(current.Y >= minY) ? 1 : 0) + -1) * -1 * 1 + 11;
             state = nextState;
@@ -1200,7 +1200,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static object BoxPointAlpha(double x, double y, double z) {
-            return new ZwSoft.ZwCAD.Geometry.Point3d(x, y, z);
+            return new Autodesk.AutoCAD.Geometry.Point3d(x, y, z);
         }
 
         /// <summary>
@@ -1211,7 +1211,7 @@ namespace HostDllCharTypeInfo {
             return Math.Atan2(y, x);
         }
 
-        private static void SortEigenValues(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void SortEigenValues(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // Once the sweeps end, the off-diagonal terms are near zero and the diagonal holds the
             // eigenvalues. Slot k belongs with column k of vectors, because every rotation changed
             // the same indices p and q in both arrays.
@@ -1229,14 +1229,14 @@ namespace HostDllCharTypeInfo {
             Array.Sort<double, int>(eigenValues, order);
             // A new array of three default vectors; each slot is filled in turn while axisIndex
             // runs from 0 to 2.
-            var sorted = new ZwSoft.ZwCAD.Geometry.Vector3d[3];
+            var sorted = new Autodesk.AutoCAD.Geometry.Vector3d[3];
             axes = sorted;
             var first = 0;
             axisIndex = first;
             state = 71;
         }
 
-        private static bool BoundsResult(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool BoundsResult(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // Example: two points (3, 1) and (7, 4) give width 4, height 3, area 12 and centre (5,
             // 2.5). The angle stays at the 0 set by InitializeRectangle. A single point gives
             // width, height and area 0 and still returns true.
@@ -1246,7 +1246,7 @@ namespace HostDllCharTypeInfo {
             resultHeight = spanY;
             var product = resultWidth * resultHeight;
             resultArea = product;
-            var middle = new ZwSoft.ZwCAD.Geometry.Point2d((minX + maxX) / 2d, (minY + maxY) / 2d);
+            var middle = new Autodesk.AutoCAD.Geometry.Point2d((minX + maxX) / 2d, (minY + maxY) / 2d);
             resultCenter = middle;
             bool result = true;
             // exitCode 37 is what every finishing step of the rectangle search sets:
@@ -1255,13 +1255,13 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static void RemovePoint2dAt(List<ZwSoft.ZwCAD.Geometry.Point2d> list, int index) {
+        private static void RemovePoint2dAt(List<Autodesk.AutoCAD.Geometry.Point2d> list, int index) {
             // RemoveAt shifts every later element down one index. A forward loop that removes an
             // element has to stay on the same index to avoid skipping the next one.
             list.RemoveAt(index);
         }
 
-        private static bool ReportBest(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool ReportBest(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // The result is true only if some edge was recorded. A bestArea still equal to
             // MaxValue means no edge passed, either because the hull is empty or every edge was
             // degenerate. In that case the outputs keep the zeros set by InitializeRectangle.
@@ -1270,9 +1270,9 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static bool ReadCurrent(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool ReadCurrent(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // Current is only meaningful after MoveNext has returned true.
-            ZwSoft.ZwCAD.Geometry.Point2d item = enumerator.Current;
+            Autodesk.AutoCAD.Geometry.Point2d item = enumerator.Current;
             current = item;
             // X below minX goes to 7; otherwise it goes to 8.
             var nextState = ((!(current.X >= minX) ? 1 : 0) + -1) * -1 * 1 + 7;
@@ -1286,11 +1286,11 @@ namespace HostDllCharTypeInfo {
             return storedValue;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d SystemOriginBeta(TokenizerFreeBufferNull.CyanLocalDataStore system) {
-            return system.OemClearTypeLibConverter;
+        private static Autodesk.AutoCAD.Geometry.Point3d SystemOriginBeta(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+            return system.Origin;
         }
 
-        private static void StartQLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void StartQLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // q starts at p + 1, so each sweep visits (0,1), (0,2) and (1,2) once and never a
             // diagonal pair.
             var next = pIndex + 1;
@@ -1298,7 +1298,7 @@ namespace HostDllCharTypeInfo {
             state = 64;
         }
 
-        private static bool AdvanceEnumerator(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool AdvanceEnumerator(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // Another point goes to 6; the end of the list goes to 15.
             var nextState = (enumerator.MoveNext() ? 1 : 0) * -9 + 15;
             state = nextState;
@@ -1306,11 +1306,11 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorIota(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorIota(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return setAsDispatchsetDefaultRequestSet(vector);
         }
 
-        private static void ResetSums(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void ResetSums(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // The sums must start at zero because AccumulateSum adds to whatever they hold.
             var zeroX = 0d;
             sumX = zeroX;
@@ -1323,29 +1323,29 @@ namespace HostDllCharTypeInfo {
             state = 41;
         }
 
-        private static int CountPointsDelta(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+        private static int CountPointsDelta(List<Autodesk.AutoCAD.Geometry.Point3d> list) {
             return list.Count;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d PointDifferenceAlpha(ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Point3d other) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d PointDifferenceAlpha(Autodesk.AutoCAD.Geometry.Point3d point, Autodesk.AutoCAD.Geometry.Point3d other) {
             return point - other;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d DivideGamma(ZwSoft.ZwCAD.Geometry.Vector3d vector, double divisor) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d DivideGamma(Autodesk.AutoCAD.Geometry.Vector3d vector, double divisor) {
             return vector / divisor;
         }
 
-        private static void CheckVectorLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void CheckVectorLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // Below 3 the vector loop goes to 61; otherwise it goes to 63.
             var nextState = (vecIndex < 3 ? 1 : 0) * -2 + 63;
             state = nextState;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d IdentityBeta() {
-            return ZwSoft.ZwCAD.Geometry.Matrix3d.Identity;
+        private static Autodesk.AutoCAD.Geometry.Matrix3d IdentityBeta() {
+            return Autodesk.AutoCAD.Geometry.Matrix3d.Identity;
         }
 
-        private static bool NextVertex(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool NextVertex(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             var next = vertexIndex + 1;
             vertexIndex = next;
             // Below hullCount the loop goes to 21 for the next vertex; otherwise it goes to 31 to
@@ -1356,18 +1356,18 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisGamma() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d ZAxisGamma() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.ZAxis;
         }
 
-        private static void CheckSumLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void CheckSumLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // Below points.Count the loop goes to 40; otherwise it goes to 42.
             var nextState = (sumIndex < points.Count ? 1 : 0) * -2 + 42;
             state = nextState;
         }
 
-        private static bool ProjectVertex(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
-            ZwSoft.ZwCAD.Geometry.Point2d item = hull[vertexIndex];
+        private static bool ProjectVertex(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
+            Autodesk.AutoCAD.Geometry.Point2d item = hull[vertexIndex];
             vertex = item;
             // u is the coordinate along the edge direction d = (dirX, dirY) and v the coordinate
             // along its left normal (-dirY, dirX). Together they rotate the hull into the edge's
@@ -1385,52 +1385,52 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisDelta() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d ZAxisDelta() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.ZAxis;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d SystemMatrixAlpha(TokenizerFreeBufferNull.CyanLocalDataStore system) {
+        private static Autodesk.AutoCAD.Geometry.Matrix3d SystemMatrixAlpha(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
             return LdlocSoapIdrefs(system);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d SystemMatrixBeta(TokenizerFreeBufferNull.CyanLocalDataStore system) {
+        private static Autodesk.AutoCAD.Geometry.Matrix3d SystemMatrixBeta(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
             return AppDomainManagerTypegetTargetScheduler(system);
         }
 
-        private static double VectorYGamma(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorYGamma(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Y;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d TransformPointGamma(ref ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Matrix3d matrix) {
+        private static Autodesk.AutoCAD.Geometry.Point3d TransformPointGamma(ref Autodesk.AutoCAD.Geometry.Point3d point, Autodesk.AutoCAD.Geometry.Matrix3d matrix) {
             return point.TransformBy(matrix);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d RotationBeta(double angle, ZwSoft.ZwCAD.Geometry.Vector3d axis, ZwSoft.ZwCAD.Geometry.Point3d center) {
+        private static Autodesk.AutoCAD.Geometry.Matrix3d RotationBeta(double angle, Autodesk.AutoCAD.Geometry.Vector3d axis, Autodesk.AutoCAD.Geometry.Point3d center) {
             // The angle is in radians, and the rotation is about the axis through center.
-            return ZwSoft.ZwCAD.Geometry.Matrix3d.Rotation(angle, axis, center);
+            return Autodesk.AutoCAD.Geometry.Matrix3d.Rotation(angle, axis, center);
         }
 
         private static HashSet<int> NewIndexSet() {
             return new HashSet<int>();
         }
 
-        private static double Point2dXGamma(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+        private static double Point2dXGamma(ref Autodesk.AutoCAD.Geometry.Point2d point) {
             return point.X;
         }
 
-        private static double Point3dYBeta(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+        private static double Point3dYBeta(ref Autodesk.AutoCAD.Geometry.Point3d point) {
             return point.Y;
         }
 
-        private static double DotBeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static double DotBeta(ref Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return vector.DotProduct(other);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d ComposeBeta(ZwSoft.ZwCAD.Geometry.Matrix3d first, ZwSoft.ZwCAD.Geometry.Matrix3d second) {
+        private static Autodesk.AutoCAD.Geometry.Matrix3d ComposeBeta(Autodesk.AutoCAD.Geometry.Matrix3d first, Autodesk.AutoCAD.Geometry.Matrix3d second) {
             return NumOverflowRijndaelManagedTransformMode(first, second);
         }
 
-        private static bool UpdateMaxY(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool UpdateMaxY(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             var value = current.Y;
             maxY = value;
             // This is the last bound for the current point. Another point goes to 6; the end of
@@ -1441,7 +1441,7 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static bool CheckEmpty(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool CheckEmpty(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // An empty list goes to state 2, the same state a null list reaches from
             // InitializeRectangle. Any other list goes to 3.
             var emptyFlag = points.Count == 0 ? 0 : 1;
@@ -1451,43 +1451,43 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static void StartColumnLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void StartColumnLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             var first = 0;
             colIndex = first;
             state = 59;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d IdentityGamma() {
-            return ZwSoft.ZwCAD.Geometry.Matrix3d.Identity;
+        private static Autodesk.AutoCAD.Geometry.Matrix3d IdentityGamma() {
+            return Autodesk.AutoCAD.Geometry.Matrix3d.Identity;
         }
 
-        private static double Point3dXBeta(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+        private static double Point3dXBeta(ref Autodesk.AutoCAD.Geometry.Point3d point) {
             return point.X;
         }
 
-        private static double VectorZDelta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorZDelta(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Z;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisEpsilon() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d ZAxisEpsilon() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.ZAxis;
         }
 
-        private static bool SkipToMoveNext(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool SkipToMoveNext(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             state = 14;
             bool result = default(bool);
             return result;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d InverseBeta(ref ZwSoft.ZwCAD.Geometry.Matrix3d matrix) {
+        private static Autodesk.AutoCAD.Geometry.Matrix3d InverseBeta(ref Autodesk.AutoCAD.Geometry.Matrix3d matrix) {
             return matrix.Inverse();
         }
 
-        private static List<ZwSoft.ZwCAD.Geometry.Point3d> NewPointListBeta() {
-            return new List<ZwSoft.ZwCAD.Geometry.Point3d>();
+        private static List<Autodesk.AutoCAD.Geometry.Point3d> NewPointListBeta() {
+            return new List<Autodesk.AutoCAD.Geometry.Point3d>();
         }
 
-        private static void PrepareRotation(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void PrepareRotation(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // Only the upper triangle was summed. Copying it into the lower triangle makes cov
             // symmetric before the rotation passes read all nine entries.
             cov[1, 0] = cov[0, 1];
@@ -1504,56 +1504,56 @@ namespace HostDllCharTypeInfo {
             state = 68;
         }
 
-        private static double VectorYDelta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorYDelta(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Y;
         }
 
-        private static double VectorXDelta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorXDelta(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.X;
         }
 
-        private static void AddPointBeta(List<ZwSoft.ZwCAD.Geometry.Point3d> list, ZwSoft.ZwCAD.Geometry.Point3d point) {
+        private static void AddPointBeta(List<Autodesk.AutoCAD.Geometry.Point3d> list, Autodesk.AutoCAD.Geometry.Point3d point) {
             list.Add(point);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d SubtractVectors(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d SubtractVectors(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return vector - other;
         }
 
-        private static double VectorLengthEta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorLengthEta(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Length;
         }
 
-        private static double DotGamma(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static double DotGamma(ref Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return vector.DotProduct(other);
         }
 
-        private static void CheckQIndexLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void CheckQIndexLoop(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             var nextState = (qIndex < 3 ? 1 : 0) * -16 + 65;
             state = nextState;
         }
 
         private static object BoxVectorDelta(double x, double y, double z) {
-            return new ZwSoft.ZwCAD.Geometry.Vector3d(x, y, z);
+            return new Autodesk.AutoCAD.Geometry.Vector3d(x, y, z);
         }
 
-        private static double VectorLengthTheta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorLengthTheta(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Length;
         }
 
-        private static int CountPointsGamma(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+        private static int CountPointsGamma(List<Autodesk.AutoCAD.Geometry.Point3d> list) {
             return list.Count;
         }
 
-        private static double Point2dXDelta(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+        private static double Point2dXDelta(ref Autodesk.AutoCAD.Geometry.Point2d point) {
             return point.X;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d PointAtDelta(List<ZwSoft.ZwCAD.Geometry.Point3d> list, int index) {
+        private static Autodesk.AutoCAD.Geometry.Point3d PointAtDelta(List<Autodesk.AutoCAD.Geometry.Point3d> list, int index) {
             return list[index];
         }
 
-        private static bool LeaveWithResume(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool LeaveWithResume(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // Sets exitCode 41 and stores 17 in resumeState; none of the other values change.
             exitCode = 41;
             resumeState = 17;
@@ -1561,7 +1561,7 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static bool ComputeArea(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool ComputeArea(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // Width is the span along the edge and height the span across it. Example: u in [0, 5]
             // and v in [-2.4, 0] give width 5, height 2.4 and area 12.
             var spanU = maxU - minU;
@@ -1580,28 +1580,28 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static double MatrixElementDelta(ref ZwSoft.ZwCAD.Geometry.Matrix3d matrix, int row, int column) {
+        private static double MatrixElementDelta(ref Autodesk.AutoCAD.Geometry.Matrix3d matrix, int row, int column) {
             return matrix.get_ElementAt(row, column);
         }
 
-        private static bool CheckVertexLoop(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool CheckVertexLoop(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             var nextState = (vertexIndex < hullCount ? 1 : 0) * -10 + 31;
             state = nextState;
             bool result = default(bool);
             return result;
         }
 
-        private static bool CheckSystems(ZwSoft.ZwCAD.Geometry.Matrix3d matrix, TokenizerFreeBufferNull.CyanLocalDataStore from, TokenizerFreeBufferNull.CyanLocalDataStore to) {
+        private static bool CheckSystems(Autodesk.AutoCAD.Geometry.Matrix3d matrix, RalneZa_Template_NoNetLoad.Geometry.LocalFrame from, RalneZa_Template_NoNetLoad.Geometry.LocalFrame to) {
             return MustUnderstandgetObjectUri(matrix, from, to);
         }
 
         private static unsafe void FillMiscCalls() {
             // The same rule applies to these entries: each cast must match its method's signature
             // exactly.
-            miscCalls = new IntPtr[] { (nint)(delegate*<int>)&GetStoredValue, (nint)(delegate*<void>)&RunSequence, (nint)(delegate*<ZwSoft.ZwCAD.Geometry.Matrix3d, ZwSoft.ZwCAD.Geometry.Matrix3d, ZwSoft.ZwCAD.Geometry.Matrix3d>)&MultiplyAlpha };
+            miscCalls = new IntPtr[] { (nint)(delegate*<int>)&GetStoredValue, (nint)(delegate*<void>)&RunSequence, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&MultiplyAlpha };
         }
 
-        private static bool UpdateMinY(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<ZwSoft.ZwCAD.Geometry.Point2d>.Enumerator enumerator, ref ZwSoft.ZwCAD.Geometry.Point2d current, ref List<ZwSoft.ZwCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref ZwSoft.ZwCAD.Geometry.Point2d start, ref ZwSoft.ZwCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref ZwSoft.ZwCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref ZwSoft.ZwCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<ZwSoft.ZwCAD.Geometry.Point2d> points) {
+        private static bool UpdateMinY(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             // The same reasoning as for X: a new minimum Y is still tested against maxY. Y above
             // maxY goes to 13; otherwise it goes to 14.
             var value = current.Y;
@@ -1612,15 +1612,15 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d SystemOriginGamma(TokenizerFreeBufferNull.CyanLocalDataStore system) {
-            return system.OemClearTypeLibConverter;
+        private static Autodesk.AutoCAD.Geometry.Point3d SystemOriginGamma(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+            return system.Origin;
         }
 
-        private static List<ZwSoft.ZwCAD.Geometry.Vector3d> NewVectorListAlpha() {
-            return new List<ZwSoft.ZwCAD.Geometry.Vector3d>();
+        private static List<Autodesk.AutoCAD.Geometry.Vector3d> NewVectorListAlpha() {
+            return new List<Autodesk.AutoCAD.Geometry.Vector3d>();
         }
 
-        private static void ComputeTan(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref ZwSoft.ZwCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref ZwSoft.ZwCAD.Geometry.Vector3d axis, ref ZwSoft.ZwCAD.Geometry.Vector3d normal, ref ZwSoft.ZwCAD.Geometry.Vector3d[] resultAxes, ref ZwSoft.ZwCAD.Geometry.Point3d center, List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static void ComputeTan(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             // This tangent is the smaller-magnitude root of t² + 2·theta·t − 1 = 0, so |tan| ≤ 1
             // and the rotation angle stays within 45°. Example: theta = -0.75 gives tan = -1 /
             // (0.75 + 1.25) = -0.5, where the other root would be 2. Math.Sign(0) is 0, so theta 0
@@ -1634,12 +1634,12 @@ namespace HostDllCharTypeInfo {
             state = nextState;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisEta() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d XAxisEta() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.XAxis;
         }
 
         private static object BoxPointBeta(double x, double y, double z) {
-            return new ZwSoft.ZwCAD.Geometry.Point3d(x, y, z);
+            return new Autodesk.AutoCAD.Geometry.Point3d(x, y, z);
         }
 
         private static bool AddIndex(HashSet<int> set, int index) {
@@ -1647,103 +1647,103 @@ namespace HostDllCharTypeInfo {
             return set.Add(index);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisZeta() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d ZAxisZeta() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.ZAxis;
         }
 
-        private static SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData NewResultAlpha() {
-            return new SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData();
+        private static SelmeTix.GenPt3dCollection.PrincipalAxes NewResultAlpha() {
+            return new SelmeTix.GenPt3dCollection.PrincipalAxes();
         }
 
-        private static int CountPointsEpsilon(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+        private static int CountPointsEpsilon(List<Autodesk.AutoCAD.Geometry.Point3d> list) {
             return list.Count;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d PointAtEpsilon(List<ZwSoft.ZwCAD.Geometry.Point3d> list, int index) {
+        private static Autodesk.AutoCAD.Geometry.Point3d PointAtEpsilon(List<Autodesk.AutoCAD.Geometry.Point3d> list, int index) {
             return list[index];
         }
 
-        private static double Point3dXGamma(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+        private static double Point3dXGamma(ref Autodesk.AutoCAD.Geometry.Point3d point) {
             return point.X;
         }
 
-        private static double Point3dYGamma(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+        private static double Point3dYGamma(ref Autodesk.AutoCAD.Geometry.Point3d point) {
             return point.Y;
         }
 
-        private static double Point3dZGamma(ref ZwSoft.ZwCAD.Geometry.Point3d point) {
+        private static double Point3dZGamma(ref Autodesk.AutoCAD.Geometry.Point3d point) {
             return point.Z;
         }
 
-        private static int CountPointsZeta(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+        private static int CountPointsZeta(List<Autodesk.AutoCAD.Geometry.Point3d> list) {
             return list.Count;
         }
 
         private static object BoxPointGamma(double x, double y, double z) {
-            return new ZwSoft.ZwCAD.Geometry.Point3d(x, y, z);
+            return new Autodesk.AutoCAD.Geometry.Point3d(x, y, z);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisTheta() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d XAxisTheta() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.XAxis;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d YAxisEpsilon() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.YAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d YAxisEpsilon() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.YAxis;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisEta() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d ZAxisEta() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.ZAxis;
         }
 
-        private static int CountPointsEta(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+        private static int CountPointsEta(List<Autodesk.AutoCAD.Geometry.Point3d> list) {
             return list.Count;
         }
 
-        private static SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData NewResultBeta() {
-            return new SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData();
+        private static SelmeTix.GenPt3dCollection.PrincipalAxes NewResultBeta() {
+            return new SelmeTix.GenPt3dCollection.PrincipalAxes();
         }
 
-        private static SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData BuildResult(List<ZwSoft.ZwCAD.Geometry.Point3d> points) {
+        private static SelmeTix.GenPt3dCollection.PrincipalAxes BuildResult(List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             return PrintComposedOfAllPrivateMethods(points);
         }
 
-        private static List<ZwSoft.ZwCAD.Geometry.Point3d> SelectPoints(List<ZwSoft.ZwCAD.Geometry.Point3d> points, int count) {
+        private static List<Autodesk.AutoCAD.Geometry.Point3d> SelectPoints(List<Autodesk.AutoCAD.Geometry.Point3d> points, int count) {
             return VTCFgetStringSection(points, count);
         }
 
-        private static List<ZwSoft.ZwCAD.Geometry.Vector3d> NewVectorListBeta() {
-            return new List<ZwSoft.ZwCAD.Geometry.Vector3d>();
+        private static List<Autodesk.AutoCAD.Geometry.Vector3d> NewVectorListBeta() {
+            return new List<Autodesk.AutoCAD.Geometry.Vector3d>();
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d XAxisIota() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d XAxisIota() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.XAxis;
         }
 
-        private static void AddVectorBeta(List<ZwSoft.ZwCAD.Geometry.Vector3d> list, ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static void AddVectorBeta(List<Autodesk.AutoCAD.Geometry.Vector3d> list, Autodesk.AutoCAD.Geometry.Vector3d vector) {
             list.Add(vector);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d YAxisZeta() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.YAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d YAxisZeta() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.YAxis;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d ZAxisTheta() {
-            return ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d ZAxisTheta() {
+            return Autodesk.AutoCAD.Geometry.Vector3d.ZAxis;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d VectorAtBeta(List<ZwSoft.ZwCAD.Geometry.Vector3d> list, int index) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d VectorAtBeta(List<Autodesk.AutoCAD.Geometry.Vector3d> list, int index) {
             return list[index];
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d AdjustVectorKappa(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorKappa(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return setAsDispatchsetDefaultRequestSet(vector);
         }
 
-        private static double VectorLengthIota(ref ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static double VectorLengthIota(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return vector.Length;
         }
 
-        private static double MeasureVectors(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static double MeasureVectors(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return getUtcDateTimeMuiResourceTypeIdIntStringIds(vector, other);
         }
 
@@ -1751,72 +1751,72 @@ namespace HostDllCharTypeInfo {
             return Math.Abs(value);
         }
 
-        private static int CountVectorsBeta(List<ZwSoft.ZwCAD.Geometry.Vector3d> list) {
+        private static int CountVectorsBeta(List<Autodesk.AutoCAD.Geometry.Vector3d> list) {
             return list.Count;
         }
 
-        private static int CountVectorsGamma(List<ZwSoft.ZwCAD.Geometry.Vector3d> list) {
+        private static int CountVectorsGamma(List<Autodesk.AutoCAD.Geometry.Vector3d> list) {
             return list.Count;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d VectorAtGamma(List<ZwSoft.ZwCAD.Geometry.Vector3d> list, int index) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d VectorAtGamma(List<Autodesk.AutoCAD.Geometry.Vector3d> list, int index) {
             return list[index];
         }
 
-        private static void AddVectorsRange(List<ZwSoft.ZwCAD.Geometry.Vector3d> list, System.Collections.Generic.IEnumerable<ZwSoft.ZwCAD.Geometry.Vector3d> items) {
+        private static void AddVectorsRange(List<Autodesk.AutoCAD.Geometry.Vector3d> list, System.Collections.Generic.IEnumerable<Autodesk.AutoCAD.Geometry.Vector3d> items) {
             list.AddRange(items);
         }
 
-        private static void FitAxesBeta(List<ZwSoft.ZwCAD.Geometry.Point3d> points, ref ZwSoft.ZwCAD.Geometry.Point3d center, ref ZwSoft.ZwCAD.Geometry.Vector3d[] axes) {
+        private static void FitAxesBeta(List<Autodesk.AutoCAD.Geometry.Point3d> points, ref Autodesk.AutoCAD.Geometry.Point3d center, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes) {
             RegistryAccessRulegetApplicationIdentity(points, out center, out axes);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d DeriveVectorBeta(ZwSoft.ZwCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d DeriveVectorBeta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return StoreCategoryInstanceEnumerationGetDayName(vector);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d CombineDelta(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d CombineDelta(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return ProcessorArchitectureModuleBuilder(vector, other);
         }
 
-        private static List<ZwSoft.ZwCAD.Geometry.Point2d> NewPoint2dListWithCapacity(int capacity) {
+        private static List<Autodesk.AutoCAD.Geometry.Point2d> NewPoint2dListWithCapacity(int capacity) {
             // The capacity only reserves room; Count starts at 0.
-            return new List<ZwSoft.ZwCAD.Geometry.Point2d>(capacity);
+            return new List<Autodesk.AutoCAD.Geometry.Point2d>(capacity);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d PointAtZeta(List<ZwSoft.ZwCAD.Geometry.Point3d> list, int index) {
+        private static Autodesk.AutoCAD.Geometry.Point3d PointAtZeta(List<Autodesk.AutoCAD.Geometry.Point3d> list, int index) {
             return list[index];
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d PointDifferenceBeta(ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Point3d other) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d PointDifferenceBeta(Autodesk.AutoCAD.Geometry.Point3d point, Autodesk.AutoCAD.Geometry.Point3d other) {
             return point - other;
         }
 
-        private static double DotDelta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static double DotDelta(ref Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return vector.DotProduct(other);
         }
 
-        private static double DotEpsilon(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static double DotEpsilon(ref Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return vector.DotProduct(other);
         }
 
         private static object BoxPoint2d(double x, double y) {
-            return new ZwSoft.ZwCAD.Geometry.Point2d(x, y);
+            return new Autodesk.AutoCAD.Geometry.Point2d(x, y);
         }
 
-        private static void AddPoint2dBeta(List<ZwSoft.ZwCAD.Geometry.Point2d> list, ZwSoft.ZwCAD.Geometry.Point2d point) {
+        private static void AddPoint2dBeta(List<Autodesk.AutoCAD.Geometry.Point2d> list, Autodesk.AutoCAD.Geometry.Point2d point) {
             list.Add(point);
         }
 
-        private static double DotZeta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static double DotZeta(ref Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return vector.DotProduct(other);
         }
 
-        private static int CountPointsTheta(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+        private static int CountPointsTheta(List<Autodesk.AutoCAD.Geometry.Point3d> list) {
             return list.Count;
         }
 
-        private static bool FindRectangle(List<ZwSoft.ZwCAD.Geometry.Point2d> points, ref double area, ref ZwSoft.ZwCAD.Geometry.Point2d center, ref double angle, ref double width, ref double height) {
+        private static bool FindRectangle(List<Autodesk.AutoCAD.Geometry.Point2d> points, ref double area, ref Autodesk.AutoCAD.Geometry.Point2d center, ref double angle, ref double width, ref double height) {
             return DumpStackGenerateDefinitionKey(points, out area, out center, out angle, out width, out height);
         }
 
@@ -1827,7 +1827,7 @@ namespace HostDllCharTypeInfo {
             return Math.Cos(angle);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d ScaleAlpha(ZwSoft.ZwCAD.Geometry.Vector3d vector, double factor) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d ScaleAlpha(Autodesk.AutoCAD.Geometry.Vector3d vector, double factor) {
             return vector * factor;
         }
 
@@ -1838,69 +1838,539 @@ namespace HostDllCharTypeInfo {
             return Math.Sin(angle);
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d ScaleBeta(ZwSoft.ZwCAD.Geometry.Vector3d vector, double factor) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d ScaleBeta(Autodesk.AutoCAD.Geometry.Vector3d vector, double factor) {
             return vector * factor;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d AddVectors(ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d AddVectors(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return vector + other;
         }
 
-        private static double Point2dXEpsilon(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+        private static double Point2dXEpsilon(ref Autodesk.AutoCAD.Geometry.Point2d point) {
             return point.X;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d ScaleGamma(ZwSoft.ZwCAD.Geometry.Vector3d vector, double factor) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d ScaleGamma(Autodesk.AutoCAD.Geometry.Vector3d vector, double factor) {
             return vector * factor;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d OffsetPointGamma(ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Vector3d offset) {
+        private static Autodesk.AutoCAD.Geometry.Point3d OffsetPointGamma(Autodesk.AutoCAD.Geometry.Point3d point, Autodesk.AutoCAD.Geometry.Vector3d offset) {
             return point + offset;
         }
 
-        private static double Point2dYGamma(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+        private static double Point2dYGamma(ref Autodesk.AutoCAD.Geometry.Point2d point) {
             return point.Y;
         }
 
-        private static SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData NewResultGamma() {
-            return new SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData();
+        private static SelmeTix.GenPt3dCollection.PrincipalAxes NewResultGamma() {
+            return new SelmeTix.GenPt3dCollection.PrincipalAxes();
         }
 
-        private static int CountPointsIota(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+        private static int CountPointsIota(List<Autodesk.AutoCAD.Geometry.Point3d> list) {
             return list.Count;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d PointAtEta(List<ZwSoft.ZwCAD.Geometry.Point3d> list, int index) {
+        private static Autodesk.AutoCAD.Geometry.Point3d PointAtEta(List<Autodesk.AutoCAD.Geometry.Point3d> list, int index) {
             return list[index];
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d PointDifferenceGamma(ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Point3d other) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d PointDifferenceGamma(Autodesk.AutoCAD.Geometry.Point3d point, Autodesk.AutoCAD.Geometry.Point3d other) {
             return point - other;
         }
 
-        private static double DotEta(ref ZwSoft.ZwCAD.Geometry.Vector3d vector, ZwSoft.ZwCAD.Geometry.Vector3d other) {
+        private static double DotEta(ref Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
             return vector.DotProduct(other);
         }
 
-        private static int CountPointsKappa(List<ZwSoft.ZwCAD.Geometry.Point3d> list) {
+        private static int CountPointsKappa(List<Autodesk.AutoCAD.Geometry.Point3d> list) {
             return list.Count;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d ScaleDelta(ZwSoft.ZwCAD.Geometry.Vector3d vector, double factor) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d ScaleDelta(Autodesk.AutoCAD.Geometry.Vector3d vector, double factor) {
             return vector * factor;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d OffsetPointDelta(ZwSoft.ZwCAD.Geometry.Point3d point, ZwSoft.ZwCAD.Geometry.Vector3d offset) {
+        private static Autodesk.AutoCAD.Geometry.Point3d OffsetPointDelta(Autodesk.AutoCAD.Geometry.Point3d point, Autodesk.AutoCAD.Geometry.Vector3d offset) {
             return point + offset;
+        }
+
+        /// <summary>
+        /// State 70 of the axis fit: copies the eigenvector of the next largest eigenvalue out of
+        /// vectors into axes, normalised, and moves to the next axis. SortEigenValues sorted the
+        /// values ascending, so the largest comes from the last slot of order.
+        /// </summary>
+        private static void CopyAxis(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
+            var slot = order[2 - axisIndex];
+            spareIndex = slot;
+            axis = new Autodesk.AutoCAD.Geometry.Vector3d(vectors[0, spareIndex], vectors[1, spareIndex], vectors[2, spareIndex]);
+            axes[axisIndex] = setAsDispatchsetDefaultRequestSet(axis);
+            var next = axisIndex + 1;
+            axisIndex = next;
+            state = 71;
+        }
+
+        /// <summary>
+        /// Rectangle search steps in state order, 0 to 35.
+        /// </summary>
+        private static unsafe void MemoryFailPointThaiBuddhistCalendar() {
+            helperCallsAlpha = new IntPtr[36];
+            helperCallsAlpha[0] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&InitializeRectangle;
+            helperCallsAlpha[1] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckEmpty;
+            helperCallsAlpha[2] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&FailRectangle;
+            helperCallsAlpha[3] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckHullSize;
+            helperCallsAlpha[4] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&StartBounds;
+            helperCallsAlpha[5] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&SkipToMoveNext;
+            helperCallsAlpha[6] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&ReadCurrent;
+            helperCallsAlpha[7] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMinX;
+            helperCallsAlpha[8] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMaxX;
+            helperCallsAlpha[9] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMaxX;
+            helperCallsAlpha[10] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMinY;
+            helperCallsAlpha[11] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMinY;
+            helperCallsAlpha[12] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMaxY;
+            helperCallsAlpha[13] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMaxY;
+            helperCallsAlpha[14] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&AdvanceEnumerator;
+            helperCallsAlpha[15] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&LeaveWithResume;
+            helperCallsAlpha[16] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&DisposeEnumerator;
+            helperCallsAlpha[17] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&BoundsResult;
+            helperCallsAlpha[18] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&PrepareHull;
+            helperCallsAlpha[19] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&ComputeEdge;
+            helperCallsAlpha[20] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&StartProjection;
+            helperCallsAlpha[21] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&ProjectVertex;
+            helperCallsAlpha[22] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMinU;
+            helperCallsAlpha[23] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMaxU;
+            helperCallsAlpha[24] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMaxU;
+            helperCallsAlpha[25] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMinV;
+            helperCallsAlpha[26] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMinV;
+            helperCallsAlpha[27] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMaxV;
+            helperCallsAlpha[28] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMaxV;
+            helperCallsAlpha[29] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&NextVertex;
+            helperCallsAlpha[30] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckVertexLoop;
+            helperCallsAlpha[31] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&ComputeArea;
+            helperCallsAlpha[32] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&RecordBest;
+            helperCallsAlpha[33] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&NextEdge;
+            helperCallsAlpha[34] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckEdgeLoop;
+            helperCallsAlpha[35] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&ReportBest;
+        }
+        /// <summary>
+        /// Axis fit steps in state order: slot k holds state 36 + k.
+        /// </summary>
+        private static unsafe void ImpersonationLevelExactSpelling() {
+            helperCallsBeta = new IntPtr[39];
+            helperCallsBeta[0] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&InitializeFit;
+            helperCallsBeta[1] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckPointCount;
+            helperCallsBeta[2] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&FinishEmpty;
+            helperCallsBeta[3] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ResetSums;
+            helperCallsBeta[4] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&AccumulateSum;
+            helperCallsBeta[5] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckSumLoop;
+            helperCallsBeta[6] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ComputeCentroid;
+            helperCallsBeta[7] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&AccumulateCovariance;
+            helperCallsBeta[8] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckCovarianceLoop;
+            helperCallsBeta[9] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&PrepareRotation;
+            helperCallsBeta[10] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckConverged;
+            helperCallsBeta[11] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&StartPLoop;
+            helperCallsBeta[12] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&StartQLoop;
+            helperCallsBeta[13] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckOffDiagonal;
+            helperCallsBeta[14] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ComputeTheta;
+            helperCallsBeta[15] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ComputeTan;
+            helperCallsBeta[16] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ComputeTanDefault;
+            helperCallsBeta[17] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&UnitRotation;
+            helperCallsBeta[18] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ComputeCosSin;
+            helperCallsBeta[19] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&RotateColumnsStep;
+            helperCallsBeta[20] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckRowLoop;
+            helperCallsBeta[21] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&StartColumnLoop;
+            helperCallsBeta[22] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&RotateRowsStep;
+            helperCallsBeta[23] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckColumnLoop;
+            helperCallsBeta[24] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&StartVectorLoop;
+            helperCallsBeta[25] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&RotateVectorsStep;
+            helperCallsBeta[26] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckVectorLoop;
+            helperCallsBeta[27] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&NextQIndex;
+            helperCallsBeta[28] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckQIndexLoop;
+            helperCallsBeta[29] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&NextPIndex;
+            helperCallsBeta[30] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckPIndexLoop;
+            helperCallsBeta[31] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&NextSweep;
+            helperCallsBeta[32] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckSweepLoop;
+            helperCallsBeta[33] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&SortEigenValues;
+            helperCallsBeta[34] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CopyAxis;
+            helperCallsBeta[35] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckAxisLoop;
+            helperCallsBeta[36] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckHandedness;
+            helperCallsBeta[37] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&FlipThirdAxis;
+            helperCallsBeta[38] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&FinishAxes;
+        }
+
+        private static unsafe void StaticsHasSameRules() {
+            // The vector helpers: length, divide, cross and dot, in this order.
+            helperCallsGamma = new IntPtr[] { (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, double>)&VectorLengthAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, double, Autodesk.AutoCAD.Geometry.Vector3d>)&DivideAlpha, (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)&CrossAlpha, (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)&DotAlpha };
+        }
+
+        private static unsafe void FileTimeDTSubStringType() {
+            helperCallsDelta = new IntPtr[] { (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point2d, double>)&Point2dXAlpha, (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point2d, double>)&Point2dYAlpha };
+        }
+
+        private static unsafe void CurrencyNativeNameTypeDef() {
+            // Frame origin, X, Y and normal, then the world origin and axes, then the alignment.
+            helperCallsEpsilon = new IntPtr[] { (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Point3d>)&SystemOriginAlpha, (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)&SystemAxisAlpha, (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)&OtherAxisAlpha, (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)&SystemZAxis, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&OriginBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&XAxisAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&YAxisAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&ZAxisAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&AlignSystems };
+        }
+
+        private static unsafe void CompatibleFrameworksMetadataEntryFieldIdSparselyPopulatedArray() {
+            helperCallsZeta = new IntPtr[] { (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&InverseAlpha };
+        }
+
+        private static unsafe void StelemIgetRuntimeImageVersion() {
+            helperCallsEta = new IntPtr[] { (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Point3d>)&TransformPointAlpha, (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, double>)&DistanceBetween };
+        }
+
+        private static unsafe void actiongetToken() {
+            helperCallsTheta = new IntPtr[] { (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&MultiplyAlpha };
+        }
+
+        private static unsafe void CryptDeriveKeyConditionalWeakTable() {
+            helperCallsIota = new IntPtr[] { (nint)(delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&RotationAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&OriginAlpha };
+        }
+
+        private static unsafe void AppDomainInitializerInfoNoContext() {
+            // The point thinning: count, new list, index set, add index, read, add point.
+            helperCallsKappa = new IntPtr[] { (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, int>)&CountPointsAlpha, (nint)(delegate*<int, List<Autodesk.AutoCAD.Geometry.Point3d>>)&NewPointListWithCapacity, (nint)(delegate*<HashSet<int>>)&NewIndexSet, (nint)(delegate*<HashSet<int>, int, bool>)&AddIndex, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, int, Autodesk.AutoCAD.Geometry.Point3d>)&PointAtAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, Autodesk.AutoCAD.Geometry.Point3d, void>)&AddPointAlpha };
+        }
+
+        private static unsafe void FileAssociationProgIDDateStart() {
+            // The fit result: new result, axes, projection to the plane, rectangle, turn of the
+            // axes by its angle.
+            helperCallsLambda = new IntPtr[] { (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes>)&NewResultAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, ref Autodesk.AutoCAD.Geometry.Point3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], void>)&FitAxesAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d>)&PointDifferenceAlpha, (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)&DotBeta, (nint)(delegate*<int, List<Autodesk.AutoCAD.Geometry.Point2d>>)&NewPoint2dListWithCapacity, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, Autodesk.AutoCAD.Geometry.Point2d, void>)&AddPoint2dBeta, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, bool>)&FindRectangle, (nint)(delegate*<double, double>)&CosOf, (nint)(delegate*<double, double>)&SinOf, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, double, Autodesk.AutoCAD.Geometry.Vector3d>)&ScaleAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)&AddVectors, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d>)&OffsetPointAlpha };
+        }
+
+        private static unsafe void TaskSchedulerManagedThreadId() {
+            helperCallsMu = new IntPtr[] { (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)&BuildResult };
+        }
+
+        private static unsafe void INotifyCompletionKeySizes() {
+            helperCallsNu = new IntPtr[] { (nint)(delegate*<double, double, double, object>)&BoxVectorAlpha, (nint)(delegate*<double, double, double, object>)&BoxPointAlpha, (nint)(delegate*<double, double, object>)&BoxPoint2d };
+        }
+
+        private static unsafe void ReadDecimalRest() {
+            helperCallsXi = new IntPtr[] { (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d>)&IdentityAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&DisplacementAlpha };
+        }
+
+        private static unsafe void UnwrapPromiseNameIdentifier() {
+            helperCallsOmicron = new IntPtr[] { (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Vector3d>>)&NewVectorListAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Vector3d>, Autodesk.AutoCAD.Geometry.Vector3d, void>)&AddVectorAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)&CountVectorsAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Vector3d>, int, Autodesk.AutoCAD.Geometry.Vector3d>)&VectorAtAlpha };
+        }
+
+        private static unsafe void setEmbeddedWinCE() {
+            helperCallsPi = new IntPtr[] { (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)&CrossBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&XAxisBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&YAxisBeta };
+        }
+
+        private static unsafe void NativeVersionInfoLocation() {
+            helperCallsRho = new IntPtr[] { (nint)(delegate*<double, double, double>)&Atan2Of, (nint)(delegate*<double, double>)&AbsBeta };
+        }
+
+        /// <summary>
+        /// The 16th Point2d slot (from GeometryFitting): builds a comparison from a target and a
+        /// raw method pointer; the target is null for a static method.
+        /// </summary>
+        private static Comparison<Autodesk.AutoCAD.Geometry.Point2d> CreateComparison(object target, nint method)
+            => (Comparison<Autodesk.AutoCAD.Geometry.Point2d>)Activator.CreateInstance(typeof(Comparison<Autodesk.AutoCAD.Geometry.Point2d>), target, (IntPtr)method);
+
+        /// <summary>
+        /// The vector divided by its length. A vector no longer than Tolerance is returned as it is.
+        /// </summary>
+        public static unsafe Autodesk.AutoCAD.Geometry.Vector3d setAsDispatchsetDefaultRequestSet(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+            var length = ((delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, double>)helperCallsGamma[0])(ref vector);
+            if (length <= Tolerance) {
+                return vector;
+            }
+            return ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d, double, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsGamma[1])(vector, length);
+        }
+
+        public static unsafe Autodesk.AutoCAD.Geometry.Vector3d ProcessorArchitectureModuleBuilder(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
+            return ((delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsGamma[2])(ref vector, other);
+        }
+
+        public static unsafe double getUtcDateTimeMuiResourceTypeIdIntStringIds(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
+            return ((delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)helperCallsGamma[3])(ref vector, other);
+        }
+
+        /// <summary>
+        /// The z of (first - origin) × (second - origin): positive for a left turn, negative for a
+        /// right turn, 0 when the three points are in line.
+        /// </summary>
+        private static unsafe double getUnwindsetEventHandleIntPtr(Autodesk.AutoCAD.Geometry.Point2d origin, Autodesk.AutoCAD.Geometry.Point2d first, Autodesk.AutoCAD.Geometry.Point2d second) {
+            var x = (delegate*<ref Autodesk.AutoCAD.Geometry.Point2d, double>)helperCallsDelta[0];
+            var y = (delegate*<ref Autodesk.AutoCAD.Geometry.Point2d, double>)helperCallsDelta[1];
+            return (x(ref first) - x(ref origin)) * (y(ref second) - y(ref origin)) - (y(ref first) - y(ref origin)) * (x(ref second) - x(ref origin));
+        }
+
+        /// <summary>
+        /// Convex hull (monotone chain) counter-clockwise, without repeating the first point. Fewer
+        /// than three points come back sorted as they are.
+        /// </summary>
+        private static unsafe List<Autodesk.AutoCAD.Geometry.Point2d> RemotingSurrogateopDivision(List<Autodesk.AutoCAD.Geometry.Point2d> points) {
+            var sorted = ((delegate*<IEnumerable<Autodesk.AutoCAD.Geometry.Point2d>, List<Autodesk.AutoCAD.Geometry.Point2d>>)point2dListCalls[0])(points);
+            ((delegate*<PointOrdering>)point2dListCalls[2])();
+            ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, Comparison<Autodesk.AutoCAD.Geometry.Point2d>, void>)point2dListCalls[3])(sorted, ((delegate*<Comparison<Autodesk.AutoCAD.Geometry.Point2d>>)point2dListCalls[1])());
+            var count = ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int>)point2dListCalls[4])(sorted);
+            if (count < 3) {
+                return sorted;
+            }
+            var lower = ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>>)point2dListCalls[5])();
+            for (var i = 0; i < count; i++) {
+                HullStep(lower, ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int, Autodesk.AutoCAD.Geometry.Point2d>)point2dListCalls[6])(sorted, i));
+            }
+            var upper = ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>>)point2dListCalls[5])();
+            for (var i = count - 1; i >= 0; i--) {
+                HullStep(upper, ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int, Autodesk.AutoCAD.Geometry.Point2d>)point2dListCalls[6])(sorted, i));
+            }
+            // The last point of each chain is the first of the other.
+            ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int, void>)point2dListCalls[8])(lower, ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int>)point2dListCalls[7])(lower) - 1);
+            ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int, void>)point2dListCalls[8])(upper, ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int>)point2dListCalls[7])(upper) - 1);
+            ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, IEnumerable<Autodesk.AutoCAD.Geometry.Point2d>, void>)point2dListCalls[14])(lower, upper);
+            return lower;
+        }
+
+        private static unsafe void HullStep(List<Autodesk.AutoCAD.Geometry.Point2d> chain, Autodesk.AutoCAD.Geometry.Point2d point) {
+            // Points that do not turn left are dropped from the end of the chain.
+            while (((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int>)point2dListCalls[9])(chain) >= 2) {
+                var last = ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int>)point2dListCalls[13])(chain) - 1;
+                var turn = ((delegate*<Autodesk.AutoCAD.Geometry.Point2d, Autodesk.AutoCAD.Geometry.Point2d, Autodesk.AutoCAD.Geometry.Point2d, double>)point2dListCalls[11])(((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int, Autodesk.AutoCAD.Geometry.Point2d>)point2dListCalls[10])(chain, last - 1), ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int, Autodesk.AutoCAD.Geometry.Point2d>)point2dListCalls[10])(chain, last), point);
+                if (turn > 0d) {
+                    break;
+                }
+                ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int, void>)point2dListCalls[8])(chain, last);
+            }
+            ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, Autodesk.AutoCAD.Geometry.Point2d, void>)point2dListCalls[12])(chain, point);
+        }
+
+        /// <summary>
+        /// Minimum-area rectangle over the convex hull: runs the rectangle steps from state 0
+        /// until a finishing step sets exitCode 37. Leaving the bounds loop (exitCode 41) runs its
+        /// finally step, state 16, which sets exitCode 38 and goes on at resumeState.
+        /// </summary>
+        public static unsafe bool DumpStackGenerateDefinitionKey(List<Autodesk.AutoCAD.Geometry.Point2d> points, out double area, out Autodesk.AutoCAD.Geometry.Point2d center, out double angle, out double width, out double height) {
+            int state = 0, exitCode = -1, resumeState = 0, hullCount = 0, edgeIndex = 0, vertexIndex = 0;
+            double minX = 0, maxX = 0, minY = 0, maxY = 0, bestArea = 0, edgeX = 0, edgeY = 0, edgeLength = 0, dirX = 0, dirY = 0, minU = 0, maxU = 0, minV = 0, maxV = 0, projU = 0, projV = 0, rectWidth = 0, rectHeight = 0, rectArea = 0, midU = 0, midV = 0;
+            double resultArea = 0, resultAngle = 0, resultWidth = 0, resultHeight = 0;
+            List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator = default;
+            Autodesk.AutoCAD.Geometry.Point2d current = default, start = default, end = default, vertex = default, resultCenter = default;
+            List<Autodesk.AutoCAD.Geometry.Point2d> hull = null;
+            bool result;
+            while (true) {
+                result = ((delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)helperCallsAlpha[state])(ref state, ref exitCode, ref resumeState, null, ref minX, ref maxX, ref minY, ref maxY, ref enumerator, ref current, ref hull, ref hullCount, ref bestArea, ref edgeIndex, ref start, ref end, ref edgeX, ref edgeY, ref edgeLength, ref dirX, ref dirY, ref minU, ref maxU, ref minV, ref maxV, ref vertexIndex, ref vertex, ref projU, ref projV, ref rectWidth, ref rectHeight, ref rectArea, ref midU, ref midV, ref resultArea, ref resultCenter, ref resultAngle, ref resultWidth, ref resultHeight, points);
+                if (exitCode == 37) {
+                    break;
+                }
+                if (exitCode == 41) {
+                    exitCode = -1;
+                    state = 16;
+                }
+                else if (exitCode == 38) {
+                    exitCode = -1;
+                    state = resumeState;
+                }
+            }
+            area = resultArea;
+            center = resultCenter;
+            angle = resultAngle;
+            width = resultWidth;
+            height = resultHeight;
+            return result;
+        }
+
+        /// <summary>
+        /// Principal axes by Jacobi rotations: runs the fit steps from state 36 until one sets
+        /// exitCode 0. The axes come largest spread first.
+        /// </summary>
+        public static unsafe void RegistryAccessRulegetApplicationIdentity(List<Autodesk.AutoCAD.Geometry.Point3d> points, out Autodesk.AutoCAD.Geometry.Point3d center, out Autodesk.AutoCAD.Geometry.Vector3d[] axes) {
+            int state = 36, exitCode = -1, spare = 0, sumIndex = 0, covIndex = 0, sweep = 0, pIndex = 0, qIndex = 0, rowIndex = 0, colIndex = 0, vecIndex = 0, axisIndex = 0, spareIndex = 0;
+            double sumX = 0, sumY = 0, sumZ = 0, dx = 0, dy = 0, dz = 0, theta = 0, tan = 0, cos = 0, sin = 0, rowP = 0, rowQ = 0, colP = 0, colQ = 0, vecP = 0, vecQ = 0;
+            double[,] cov = null, vectors = null;
+            double[] eigenValues = null;
+            int[] order = null;
+            Autodesk.AutoCAD.Geometry.Point3d point = default, centre = default;
+            Autodesk.AutoCAD.Geometry.Vector3d axis = default, normal = default;
+            Autodesk.AutoCAD.Geometry.Vector3d[] sortedAxes = null, resultAxes = null;
+            while (exitCode < 0) {
+                ((delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)helperCallsBeta[state - 36])(ref state, ref exitCode, ref spare, ref sumX, ref sumY, ref sumZ, ref sumIndex, ref point, ref cov, ref covIndex, ref dx, ref dy, ref dz, ref vectors, ref sweep, ref pIndex, ref qIndex, ref theta, ref tan, ref cos, ref sin, ref rowIndex, ref rowP, ref rowQ, ref colIndex, ref colP, ref colQ, ref vecIndex, ref vecP, ref vecQ, ref eigenValues, ref order, ref sortedAxes, ref axisIndex, ref spareIndex, ref axis, ref normal, ref resultAxes, ref centre, points);
+            }
+            center = centre;
+            axes = resultAxes;
+        }
+
+        /// <summary>
+        /// At most count points, taken evenly over the list; the list itself when it is short
+        /// enough.
+        /// </summary>
+        private static unsafe List<Autodesk.AutoCAD.Geometry.Point3d> VTCFgetStringSection(List<Autodesk.AutoCAD.Geometry.Point3d> points, int count) {
+            var total = ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, int>)helperCallsKappa[0])(points);
+            if (total <= count) {
+                return points;
+            }
+            var result = ((delegate*<int, List<Autodesk.AutoCAD.Geometry.Point3d>>)helperCallsKappa[1])(count);
+            var taken = ((delegate*<HashSet<int>>)helperCallsKappa[2])();
+            for (var i = 0; i < count; i++) {
+                var index = (int)((long)i * total / count);
+                if (((delegate*<HashSet<int>, int, bool>)helperCallsKappa[3])(taken, index)) {
+                    ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, Autodesk.AutoCAD.Geometry.Point3d, void>)helperCallsKappa[5])(result, ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, int, Autodesk.AutoCAD.Geometry.Point3d>)helperCallsKappa[4])(points, index));
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// The fit of a point set: principal axes, then the minimum-area rectangle of the points
+        /// in the plane of the first two axes turns those two, then the extents along the three
+        /// axes give Values and the middle of the box gives Centroid.
+        /// </summary>
+        public static unsafe SelmeTix.GenPt3dCollection.PrincipalAxes PrintComposedOfAllPrivateMethods(List<Autodesk.AutoCAD.Geometry.Point3d> points) {
+            var result = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes>)helperCallsLambda[0])();
+            Autodesk.AutoCAD.Geometry.Point3d center = default;
+            Autodesk.AutoCAD.Geometry.Vector3d[] axes = null;
+            ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, ref Autodesk.AutoCAD.Geometry.Point3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], void>)helperCallsLambda[1])(points, ref center, ref axes);
+            result.Centroid = center;
+            result.Axes = axes;
+            result.Values = new double[3];
+            if (points == null || points.Count == 0) {
+                return result;
+            }
+            var difference = (delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsLambda[2];
+            var dot = (delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)helperCallsLambda[3];
+            var scale = (delegate*<Autodesk.AutoCAD.Geometry.Vector3d, double, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsLambda[9];
+            var add = (delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsLambda[10];
+            var plane = ((delegate*<int, List<Autodesk.AutoCAD.Geometry.Point2d>>)helperCallsLambda[4])(points.Count);
+            foreach (var point in points) {
+                var offset = difference(point, center);
+                ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, Autodesk.AutoCAD.Geometry.Point2d, void>)helperCallsLambda[5])(plane, new Autodesk.AutoCAD.Geometry.Point2d(dot(ref offset, axes[0]), dot(ref offset, axes[1])));
+            }
+            double area = 0, angle = 0, width = 0, height = 0;
+            Autodesk.AutoCAD.Geometry.Point2d middle = default;
+            if (((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, bool>)helperCallsLambda[6])(plane, ref area, ref middle, ref angle, ref width, ref height)) {
+                var c = ((delegate*<double, double>)helperCallsLambda[7])(angle);
+                var s = ((delegate*<double, double>)helperCallsLambda[8])(angle);
+                var first = add(scale(axes[0], c), scale(axes[1], s));
+                var second = add(scale(axes[1], c), scale(axes[0], -s));
+                axes = new[] { first, second, axes[2] };
+                result.Axes = axes;
+            }
+            var low = new[] { double.MaxValue, double.MaxValue, double.MaxValue };
+            var high = new[] { double.MinValue, double.MinValue, double.MinValue };
+            foreach (var point in points) {
+                var offset = difference(point, center);
+                for (var k = 0; k < 3; k++) {
+                    var along = dot(ref offset, axes[k]);
+                    low[k] = Math.Min(low[k], along);
+                    high[k] = Math.Max(high[k], along);
+                }
+            }
+            var shift = new Autodesk.AutoCAD.Geometry.Vector3d(0, 0, 0);
+            for (var k = 0; k < 3; k++) {
+                result.Values[k] = high[k] - low[k];
+                shift = add(shift, scale(axes[k], (low[k] + high[k]) / 2d));
+            }
+            result.Centroid = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d>)helperCallsLambda[11])(center, shift);
+            return result;
+        }
+
+        /// <summary>
+        /// The fit of a sampled item. The normals are not needed by the fit.
+        /// </summary>
+        public static unsafe SelmeTix.GenPt3dCollection.PrincipalAxes ISymbolNamespaceTimeZone(List<Autodesk.AutoCAD.Geometry.Point3d> points, List<Autodesk.AutoCAD.Geometry.Vector3d> normals) {
+            return ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)helperCallsMu[0])(points);
+        }
+
+        /// <summary>
+        /// The matrix that carries the world frame onto the frame (its axes normalised).
+        /// </summary>
+        public static unsafe Autodesk.AutoCAD.Geometry.Matrix3d LdlocSoapIdrefs(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+            return PushrefNamespaceResolverForIntrospection(((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)coordinateSystemCalls[0])(), system);
+        }
+
+        /// <summary>
+        /// The inverse: carries the frame back onto the world frame.
+        /// </summary>
+        public static unsafe Autodesk.AutoCAD.Geometry.Matrix3d AppDomainManagerTypegetTargetScheduler(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+            var matrix = LdlocSoapIdrefs(system);
+            return ((delegate*<ref Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)helperCallsZeta[0])(ref matrix);
+        }
+
+        /// <summary>
+        /// The matrix that carries the first frame onto the second.
+        /// </summary>
+        public static unsafe Autodesk.AutoCAD.Geometry.Matrix3d PushrefNamespaceResolverForIntrospection(RalneZa_Template_NoNetLoad.Geometry.LocalFrame from, RalneZa_Template_NoNetLoad.Geometry.LocalFrame to) {
+            var origin = (delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Point3d>)helperCallsEpsilon[0];
+            var x = (delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsEpsilon[1];
+            var y = (delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsEpsilon[2];
+            var z = (delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsEpsilon[3];
+            return ((delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)helperCallsEpsilon[8])(
+                origin(from), setAsDispatchsetDefaultRequestSet(x(from)), setAsDispatchsetDefaultRequestSet(y(from)), setAsDispatchsetDefaultRequestSet(z(ref from)),
+                origin(to), setAsDispatchsetDefaultRequestSet(x(to)), setAsDispatchsetDefaultRequestSet(y(to)), setAsDispatchsetDefaultRequestSet(z(ref to)));
+        }
+
+        /// <summary>
+        /// True when the matrix carries the origin of the first frame onto the origin of the second.
+        /// </summary>
+        private static unsafe bool MustUnderstandgetObjectUri(Autodesk.AutoCAD.Geometry.Matrix3d matrix, RalneZa_Template_NoNetLoad.Geometry.LocalFrame from, RalneZa_Template_NoNetLoad.Geometry.LocalFrame to) {
+            var moved = from.Origin;
+            moved = ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Point3d>)helperCallsEta[0])(ref moved, matrix);
+            return ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, double>)helperCallsEta[1])(ref moved, to.Origin) <= 1e-6;
+        }
+
+        public static unsafe Autodesk.AutoCAD.Geometry.Matrix3d NumOverflowRijndaelManagedTransformMode(Autodesk.AutoCAD.Geometry.Matrix3d first, Autodesk.AutoCAD.Geometry.Matrix3d second) {
+            return ((delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)helperCallsTheta[0])(first, second);
+        }
+
+        private static Autodesk.AutoCAD.Geometry.Vector3d StackOverflowExceptionIsolatedStoragePermission(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Matrix3d matrix) => vector.TransformBy(matrix);
+
+        /// <summary>
+        /// A unit vector square to the given one: its cross product with X, or with Y when it lies
+        /// along X.
+        /// </summary>
+        private static unsafe Autodesk.AutoCAD.Geometry.Vector3d StoreCategoryInstanceEnumerationGetDayName(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+            var cross = (delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsPi[0];
+            var result = cross(ref vector, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsPi[1])());
+            if (result.Length <= Tolerance) {
+                result = cross(ref vector, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsPi[2])());
+            }
+            return setAsDispatchsetDefaultRequestSet(result);
+        }
+
+        private static unsafe Autodesk.AutoCAD.Geometry.Matrix3d RightAltPressedWeakTrackResurrection(double angle, Autodesk.AutoCAD.Geometry.Vector3d axis) {
+            return ((delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)helperCallsIota[0])(angle, axis, ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)helperCallsIota[1])());
+        }
+
+        private static void SequenceRedirectedGuid() {
         }
 
         [Serializable]
         private sealed partial class PointOrdering {
             public static readonly PointOrdering Instance;
-            public static Comparison<ZwSoft.ZwCAD.Geometry.Point2d> Ordering;
+            public static Comparison<Autodesk.AutoCAD.Geometry.Point2d> Ordering;
             private static IntPtr[] factoryCalls;
             private static IntPtr[] handlerCalls;
             private static IntPtr[] spareCalls;
+
+            /// <summary>
+            /// Instance comes from the factory slot and Ordering is built through the 16th Point2d
+            /// slot from ComparePoints.
+            /// </summary>
+            static unsafe PointOrdering() {
+                FillFactoryCalls();
+                FillHandlerCalls();
+                Instance = ((delegate*<PointOrdering>)factoryCalls[0])();
+                Ordering = ((delegate*<object, nint, Comparison<Autodesk.AutoCAD.Geometry.Point2d>>)point2dListCalls[15])(null, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point2d, Autodesk.AutoCAD.Geometry.Point2d, int>)&ComparePoints);
+            }
+
+            /// <summary>
+            /// By X, then by Y.
+            /// </summary>
+            private static int ComparePoints(Autodesk.AutoCAD.Geometry.Point2d first, Autodesk.AutoCAD.Geometry.Point2d second) {
+                var firstX = XAlpha(ref first);
+                var byX = CompareValues(ref firstX, XBeta(ref second));
+                if (byX != 0) {
+                    return byX;
+                }
+                var firstY = YAlpha(ref first);
+                return CompareValues(ref firstY, YBeta(ref second));
+            }
+
+            private static void getIgnorePersistedDecisionWindowApplication(object target) {
+            }
 
             private static PointOrdering Create() {
                 return new PointOrdering();
@@ -1915,11 +2385,11 @@ namespace HostDllCharTypeInfo {
                 handlerCalls = new IntPtr[] { (nint)(delegate*<object, void>)&getIgnorePersistedDecisionWindowApplication };
             }
 
-            private static double XAlpha(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+            private static double XAlpha(ref Autodesk.AutoCAD.Geometry.Point2d point) {
                 return point.X;
             }
 
-            private static double XBeta(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+            private static double XBeta(ref Autodesk.AutoCAD.Geometry.Point2d point) {
                 return point.X;
             }
 
@@ -1931,11 +2401,11 @@ namespace HostDllCharTypeInfo {
                 return value.CompareTo(other);
             }
 
-            private static double YAlpha(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+            private static double YAlpha(ref Autodesk.AutoCAD.Geometry.Point2d point) {
                 return point.Y;
             }
 
-            private static double YBeta(ref ZwSoft.ZwCAD.Geometry.Point2d point) {
+            private static double YBeta(ref Autodesk.AutoCAD.Geometry.Point2d point) {
                 return point.Y;
             }
         }

@@ -4,12 +4,12 @@ using System.Linq;
 using System.Globalization;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using ZwSoft.ZwCAD.Geometry;
+using Autodesk.AutoCAD.Geometry;
 using Exception = System.Exception;
 using Math = System.Math;
 using SelmeTix;
-using POLICYSETDEFAULTQUOTALIMITSGetObjectData = SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData;
-using CyanLocalDataStore = TokenizerFreeBufferNull.CyanLocalDataStore;
+using POLICYSETDEFAULTQUOTALIMITSGetObjectData = SelmeTix.GenPt3dCollection.PrincipalAxes;
+using RalneZa_Template_NoNetLoad.Geometry.LocalFrame = RalneZa_Template_NoNetLoad.Geometry.LocalFrame;
 using getMaxDegreeOfParallelismCommonProgramFilesX = TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX;
 
 namespace HostDllCharTypeInfo
@@ -46,7 +46,7 @@ namespace HostDllCharTypeInfo
 		
 		private static nint[] spacingHelperTable;
 		
-		private static CyanLocalDataStore savedFrame;
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame savedFrame;
 		
 		private static Point3d savedPointC;
 		
@@ -65,12 +65,12 @@ namespace HostDllCharTypeInfo
 			 ref List<Point3d> points,  ref Int32 pointItemIndex, 
 			 ref Int32 centerItemIndex, 
 			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
-			 ref CyanLocalDataStore frame, 
+			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
 			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
 		{
 			// This adds the same point GetOutlineCenter1 reads, taken from each item's outline, so
 			// each item contributes exactly one point.
-			points.Add(items[centerItemIndex].getAddressFieldArgumentWithParameter.EndOffsetConstructorOnTypeBuilderInstantiation);
+			points.Add(items[centerItemIndex].getAddressFieldArgumentWithParameter.Centroid);
 			Int32 nextIndex = centerItemIndex + 1;
 			centerItemIndex = nextIndex;
 			// More items give state 9 to add the next point. When done, state 11 checks whether
@@ -80,12 +80,12 @@ namespace HostDllCharTypeInfo
 		}
 		
 		private static Point3d GetOutlineCenter1(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
-		{ return outline.EndOffsetConstructorOnTypeBuilderInstantiation; }
+		{ return outline.Centroid; }
 		
 		private static StringBuilder AppendText(StringBuilder builder, String text)
 		{ return builder.Append(text); }
 		
-		private static CyanLocalDataStore EdgeKeepFacing(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeKeepFacing(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
 			 ref Int32 firstIndex, ref Int32 secondIndex, ref Int32 scanIndex, 
@@ -118,7 +118,7 @@ namespace HostDllCharTypeInfo
 			// halfLength is half the chosen edge's length entry, so a length of 10 gives 5.
 			// edgeIndex must be a valid index into the lengths array as well as into the edge
 			// array.
-			Double half = outline.StackOverflowExceptiongetChildren[edgeIndex] / 2;
+			Double half = outline.Values[edgeIndex] / 2;
 			halfLength = half;
 			var state = ((flip == true)? 0 : 1) * 1 + 38;
 			nextState = state;
@@ -132,14 +132,14 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d xAxis, 
 			 ref Vector3d yAxis, 
 			 Vector3d direction, 
-			 CyanLocalDataStore frame)
+			 RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
 		{
 			// These are set before the length test so that every exit, including the ones that
 			// return false, leaves world X and world Y here rather than values from an earlier
 			// call.
 			xAxis = Vector3d.XAxis;
 			yAxis = Vector3d.YAxis;
-			Vector3d unit = TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(direction);
+			Vector3d unit = GeometryHelper.setAsDispatchsetDefaultRequestSet(direction);
 			normal = unit;
 			// The arithmetic yields 42 when the normal is shorter than 1E-09 or its length is NaN,
 			// since the negated >= test is true for NaN. A usable normal yields 43.
@@ -204,7 +204,7 @@ namespace HostDllCharTypeInfo
 		private static Double SquareRoot(Double value)
 		{ return Math.Sqrt(value); }
 		
-		private static CyanLocalDataStore EdgeOriginForward(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeOriginForward(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
 			 ref Int32 firstIndex, ref Int32 secondIndex, ref Int32 scanIndex, 
@@ -278,7 +278,7 @@ namespace HostDllCharTypeInfo
 			InitOptionFlagHelpers();
 			InitOutlineHelpers();}
 		
-		private static CyanLocalDataStore EdgeTakeSecond(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeTakeSecond(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
 			 ref Int32 firstIndex, ref Int32 secondIndex, ref Int32 scanIndex, 
@@ -314,7 +314,7 @@ namespace HostDllCharTypeInfo
 			return default;
 		}
 		
-		private static CyanLocalDataStore EdgeFinishFrame(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeFinishFrame(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
 			 ref Int32 firstIndex, ref Int32 secondIndex, ref Int32 scanIndex, 
@@ -344,7 +344,7 @@ namespace HostDllCharTypeInfo
 			// resultDirection reports xDirection as set by the flip choice, not frameX. The two
 			// can differ once ContextEventRegistrationToken has produced the axes.
 			resultDirection = xDirection;
-			var frame = new CyanLocalDataStore(origin, frameX, frameY);
+			var frame = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(origin, frameX, frameY);
 			loopState = 0; return frame;
 		}
 		
@@ -424,7 +424,7 @@ namespace HostDllCharTypeInfo
 		private static Double Distance(ref Point3d from, Point3d to)
 		{ return from.DistanceTo(to); }
 		
-		private static CyanLocalDataStore EdgeTestFacing(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeTestFacing(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
 			 ref Int32 firstIndex, ref Int32 secondIndex, ref Int32 scanIndex, 
@@ -449,7 +449,7 @@ namespace HostDllCharTypeInfo
 			 ref Boolean resultFlag, 
 			 ref Vector3d resultDirection)
 		{
-			Point3d outlineCenter = outline.EndOffsetConstructorOnTypeBuilderInstantiation;
+			Point3d outlineCenter = outline.Centroid;
 			center = outlineCenter;
 			Vector3d offsetFromReference = center - referencePoint;
 			toCenter = offsetFromReference;
@@ -457,14 +457,14 @@ namespace HostDllCharTypeInfo
 			// reference-to-center vector; zero counts as not away. toCenter is computed even
 			// without a reference. The hasReference branch (37 with a reference, 36 without)
 			// decides which step reads it.
-			Boolean away = ((TokenizerStreamDefineManifestResource.getUtcDateTimeMuiResourceTypeIdIntStringIds(edgeNormal, toCenter) < 0.0)? true : false);
+			Boolean away = ((GeometryHelper.getUtcDateTimeMuiResourceTypeIdIntStringIds(edgeNormal, toCenter) < 0.0)? true : false);
 			facesAway = away;
 			Int32 state = (hasReference? 1 : 0) * 1 + 36;
 			nextState = state;
 			return default;
 		}
 		
-		private static CyanLocalDataStore EdgeCheckFirst(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeCheckFirst(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
 			 ref Int32 firstIndex, ref Int32 secondIndex, ref Int32 scanIndex, 
@@ -505,7 +505,7 @@ namespace HostDllCharTypeInfo
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
 			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
-			 ref CyanLocalDataStore frame, 
+			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
 			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
 		{
 			Int32 first = 0;
@@ -513,7 +513,7 @@ namespace HostDllCharTypeInfo
 			nextState = 10; return default;
 		}
 		
-		private static CyanLocalDataStore EdgeLoopTest(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeLoopTest(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
 			 ref Int32 firstIndex, ref Int32 secondIndex, ref Int32 scanIndex, 
@@ -554,7 +554,7 @@ namespace HostDllCharTypeInfo
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
 			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
-			 ref CyanLocalDataStore frame, 
+			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
 			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
 		{
 			Int32 first = 0;
@@ -579,7 +579,7 @@ namespace HostDllCharTypeInfo
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
 			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
-			 ref CyanLocalDataStore frame, 
+			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
 			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
 		{
 			// No gathered points give state 12, the exit that returns false. Any points give 13,
@@ -631,8 +631,8 @@ namespace HostDllCharTypeInfo
 		{
 			// These defaults are written before the hint is tried. If no projected hint results,
 			// the flow ends with the normalized primaryAxis and a false flag.
-			bestX = TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(primaryAxis);
-			bestY = TokenizerStreamDefineManifestResource.ProcessorArchitectureModuleBuilder(referenceAxis, bestX);
+			bestX = GeometryHelper.setAsDispatchsetDefaultRequestSet(primaryAxis);
+			bestY = GeometryHelper.ProcessorArchitectureModuleBuilder(referenceAxis, bestX);
 			bestFlag = false;
 			Vector3d? hint = MulOvfUnListToVectorAdapter(normalHint, referenceAxis);
 			projected = hint;
@@ -643,27 +643,27 @@ namespace HostDllCharTypeInfo
 		}
 		
 		private static Double DotOf1(Vector3d first, Vector3d second)
-		{ return TokenizerStreamDefineManifestResource.getUtcDateTimeMuiResourceTypeIdIntStringIds(first, second); }
+		{ return GeometryHelper.getUtcDateTimeMuiResourceTypeIdIntStringIds(first, second); }
 		
 		private static Boolean PlaneAxesFromHint(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref Vector3d normal, 
 			 ref Vector3d? hintAxis, 
 			 ref Vector3d xAxis, 
-			 ref Vector3d yAxis, Vector3d direction, CyanLocalDataStore frame)
+			 ref Vector3d yAxis, Vector3d direction, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
 		{
 			// Reading Value on an empty nullable throws InvalidOperationException. This step is
 			// only correct after a branch has confirmed HasValue.
 			xAxis = hintAxis.Value;
 			// yAxis comes from normal and xAxis in that argument order. Swapping the arguments
 			// would give the opposite sign.
-			yAxis = TokenizerStreamDefineManifestResource.ProcessorArchitectureModuleBuilder(normal, xAxis);
+			yAxis = GeometryHelper.ProcessorArchitectureModuleBuilder(normal, xAxis);
 			Boolean found = true;
 			loopState = 0; return found;
 		}
 		
 		private static Double DotOf2(Vector3d first, Vector3d second)
-		{ return TokenizerStreamDefineManifestResource.getUtcDateTimeMuiResourceTypeIdIntStringIds(first, second); }
+		{ return GeometryHelper.getUtcDateTimeMuiResourceTypeIdIntStringIds(first, second); }
 		
 		private static Int32 GetDefaultEdgeIndex(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
 		{ return outline.JitHelpersgetExceptionState(); }
@@ -683,9 +683,9 @@ namespace HostDllCharTypeInfo
 		}
 		
 		private static Vector3d CrossOf(Vector3d first, Vector3d second)
-		{ return TokenizerStreamDefineManifestResource.ProcessorArchitectureModuleBuilder(first, second); }
+		{ return GeometryHelper.ProcessorArchitectureModuleBuilder(first, second); }
 		
-		private static CyanLocalDataStore SizeUseSecond(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame SizeUseSecond(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref Double[] sizes, 
 			 ref Double width, 
@@ -697,9 +697,9 @@ namespace HostDllCharTypeInfo
 			height = second;
 			// The insert point sits half the width to the right of the outline center and a full
 			// height above it, at the same Z. Center (10,20,0) with sizes [8,3] gives (14,23,0).
-			insertPoint = new Point3d(outline.EndOffsetConstructorOnTypeBuilderInstantiation.X + width / 2, outline.EndOffsetConstructorOnTypeBuilderInstantiation.Y + height, outline.EndOffsetConstructorOnTypeBuilderInstantiation.Z);
+			insertPoint = new Point3d(outline.Centroid.X + width / 2, outline.Centroid.Y + height, outline.Centroid.Z);
 			// The frame is world XY here regardless of the outline's own orientation.
-			var frame = CyanLocalDataStore.WorldXY;
+			var frame = RalneZa_Template_NoNetLoad.Geometry.LocalFrame.WorldXY;
 			loopState = 3; return frame;
 		}
 		
@@ -746,13 +746,13 @@ namespace HostDllCharTypeInfo
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
 			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
-			 ref CyanLocalDataStore frame, 
+			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
 			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
 		{
 			// The defaults are set first so that the false result leaves outline null and frame at
 			// world XY for the caller.
 			outline = null;
-			frame = CyanLocalDataStore.WorldXY;
+			frame = RalneZa_Template_NoNetLoad.Geometry.LocalFrame.WorldXY;
 			List<Point3d> collected = new List<Point3d>();
 			points = collected;
 			// The arithmetic yields state 4 when there are fewer than 4 items and state 8
@@ -766,7 +766,7 @@ namespace HostDllCharTypeInfo
 		private static Int32 GetOptionCount1(SetSymCustomAttributeReplicator options)
 		{ return options.ManifestFormatsThreadPoolWaitCallback; }
 		
-		private static CyanLocalDataStore EdgeSkipIndex(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeSkipIndex(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
 			 ref Int32 firstIndex, ref Int32 secondIndex, ref Int32 scanIndex, 
@@ -807,7 +807,7 @@ namespace HostDllCharTypeInfo
 		private static Double GetOptionValue1(SetSymCustomAttributeReplicator options)
 		{ return getOptionalCalendarsTrustManagerContext(options); }
 		
-		private static CyanLocalDataStore EdgeInvertFacing(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeInvertFacing(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
 			 ref Int32 firstIndex, ref Int32 secondIndex, ref Int32 scanIndex, 
@@ -839,7 +839,7 @@ namespace HostDllCharTypeInfo
 			flip = inverted;
 			flipped = flip;
 			// Same halving as EdgeKeepFacing. A length of 7 gives 3.5.
-			Double half = outline.StackOverflowExceptiongetChildren[edgeIndex] / 2;
+			Double half = outline.Values[edgeIndex] / 2;
 			halfLength = half;
 			var state = ((flip == true)? 0 : 1) * 1 + 38;
 			nextState = state;
@@ -854,7 +854,7 @@ namespace HostDllCharTypeInfo
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
 			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
-			 ref CyanLocalDataStore frame, 
+			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
 			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
 		{
 			// Continues at 9 while centerItemIndex is below items.Count, otherwise goes to 11.
@@ -878,9 +878,9 @@ namespace HostDllCharTypeInfo
 		{
 			// The product is stored for every candidate so that, when this candidate wins, bestY
 			// is paired with the same bestX it was derived from.
-			Vector3d cross = TokenizerStreamDefineManifestResource.ProcessorArchitectureModuleBuilder(referenceAxis, candidate);
+			Vector3d cross = GeometryHelper.ProcessorArchitectureModuleBuilder(referenceAxis, candidate);
 			candidateCross = cross;
-			Double candidateScore = TokenizerStreamDefineManifestResource.getUtcDateTimeMuiResourceTypeIdIntStringIds(candidate, projected.Value);
+			Double candidateScore = GeometryHelper.getUtcDateTimeMuiResourceTypeIdIntStringIds(candidate, projected.Value);
 			score = candidateScore;
 			// A score strictly above bestScore gives 19 and replaces the best; ties and lower
 			// scores give 20 and are skipped. The order is primary, -primary, secondary,
@@ -894,7 +894,7 @@ namespace HostDllCharTypeInfo
 		/// The frame is returned as Object to match its table slot. The value is boxed.
 		/// </summary>
 		private static Object CreateFrame(Point3d origin, Vector3d xAxis, Vector3d yAxis)
-		{ return new CyanLocalDataStore(origin, xAxis, yAxis); }
+		{ return new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(origin, xAxis, yAxis); }
 		
 		private static void GridStartRowOffsets(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
@@ -936,7 +936,7 @@ namespace HostDllCharTypeInfo
 			 Vector3d? normalHint, Vector3d secondaryAxis)
 		{ loopState = 0; }
 		
-		private static CyanLocalDataStore EdgeCheckRange(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeCheckRange(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
 			 ref Int32 firstIndex, ref Int32 secondIndex, ref Int32 scanIndex, 
@@ -974,11 +974,11 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d normal, 
 			 ref Vector3d? hintAxis, 
 			 ref Vector3d xAxis, 
-			 ref Vector3d yAxis, Vector3d direction, CyanLocalDataStore frame)
+			 ref Vector3d yAxis, Vector3d direction, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
 		{
 			// This uses the frame vector that GetFrameFirstAxis also returns. A null result gives
 			// 46, and a present one gives 47, which takes it as xAxis.
-			Vector3d? hint = MulOvfUnListToVectorAdapter(new Vector3d?(frame.UserDataDeleteFile), normal);
+			Vector3d? hint = MulOvfUnListToVectorAdapter(new Vector3d?(frame.XAxis), normal);
 			hintAxis = hint;
 			Int32 state = ((hintAxis.HasValue == true)? 1 : 0) * 1 + 46;
 			nextState = state; return default;
@@ -1046,11 +1046,11 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d normal, 
 			 ref Vector3d? hintAxis, 
 			 ref Vector3d xAxis, 
-			 ref Vector3d yAxis, Vector3d direction, CyanLocalDataStore frame)
+			 ref Vector3d yAxis, Vector3d direction, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
 		{
 			// This uses the frame vector that GetFrameSecondAxis also returns. A null result gives
 			// 44, and a present one gives 45.
-			Vector3d? hint = MulOvfUnListToVectorAdapter(new Vector3d?(frame.PercentDecimalDigitsGetGenericParameterConstraints), normal);
+			Vector3d? hint = MulOvfUnListToVectorAdapter(new Vector3d?(frame.YAxis), normal);
 			hintAxis = hint;
 			Int32 state = ((hintAxis.HasValue == true)? 1 : 0) * 1 + 44;
 			nextState = state; return default;
@@ -1070,7 +1070,7 @@ namespace HostDllCharTypeInfo
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
 			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
-			 ref CyanLocalDataStore frame, 
+			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
 			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
 		{
 			// More items give 5, which adds the next item's points. When done, the next state is
@@ -1109,14 +1109,14 @@ namespace HostDllCharTypeInfo
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
 			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
-			 ref CyanLocalDataStore frame, 
+			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
 			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
 		{
 			Boolean found = false;
 			loopState = 0; return found;
 		}
 		
-		private static CyanLocalDataStore SizeRead(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame SizeRead(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref Double[] sizes, 
 			 ref Double width, 
@@ -1142,7 +1142,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d normal, 
 			 ref Vector3d? hintAxis, 
 			 ref Vector3d xAxis, 
-			 ref Vector3d yAxis, Vector3d direction, CyanLocalDataStore frame)
+			 ref Vector3d yAxis, Vector3d direction, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
 		{
 			Boolean found = false;
 			loopState = 0; return found;
@@ -1217,7 +1217,7 @@ namespace HostDllCharTypeInfo
 			nextState = state;
 		}
 		
-		private static CyanLocalDataStore EdgeStartRequested(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeStartRequested(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
 			 ref Int32 firstIndex, ref Int32 secondIndex, ref Int32 scanIndex, 
@@ -1246,7 +1246,7 @@ namespace HostDllCharTypeInfo
 			// tell an empty slot from a taken one.
 			Int32 chosen = requestedEdge;
 			edgeIndex = chosen;
-			Vector3d direction = outline.TokenRestrictedUserClaimAttributesToFourDigitYear[edgeIndex];
+			Vector3d direction = outline.Axes[edgeIndex];
 			edgeDirection = direction;
 			Int32 noFirst = -1;
 			firstIndex = noFirst;
@@ -1324,7 +1324,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d normal, 
 			 ref Vector3d? hintAxis, 
 			 ref Vector3d xAxis, 
-			 ref Vector3d yAxis, Vector3d direction, CyanLocalDataStore frame)
+			 ref Vector3d yAxis, Vector3d direction, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
 		{
 			Boolean found = false;
 			loopState = 0; return found;
@@ -1362,7 +1362,7 @@ namespace HostDllCharTypeInfo
 		}
 		
 		private static Point3d GetOutlineCenter2(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
-		{ return outline.EndOffsetConstructorOnTypeBuilderInstantiation; }
+		{ return outline.Centroid; }
 		
 		private static void AxisTestIndex(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
@@ -1382,7 +1382,7 @@ namespace HostDllCharTypeInfo
 			nextState = state;
 		}
 		
-		private static CyanLocalDataStore EdgeOriginBackward(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeOriginBackward(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
@@ -1419,12 +1419,12 @@ namespace HostDllCharTypeInfo
 			ContextEventRegistrationToken(xDirection, firstEdge, secondEdge, normalHint, out frameX, out frameY, out frameFlag);
 			resultFlag = frameFlag;
 			resultDirection = xDirection;
-			var frame = new CyanLocalDataStore(origin, frameX, frameY);
+			var frame = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(origin, frameX, frameY);
 			loopState = 0; return frame;
 		}
 		
 		private static Vector3d[] GetOutlineEdges(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
-		{ return outline.TokenRestrictedUserClaimAttributesToFourDigitYear; }
+		{ return outline.Axes; }
 		
 		private static String[] SplitTextWithOptions(String text, Char[] separators, StringSplitOptions options)
 		{ return text.Split(separators, options); }
@@ -1435,7 +1435,7 @@ namespace HostDllCharTypeInfo
 		private static Vector3d ScaleVector(Vector3d vector, Double factor)
 		{ return vector * factor; }
 		
-		private static CyanLocalDataStore EdgeOrientPair(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeOrientPair(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
@@ -1461,16 +1461,16 @@ namespace HostDllCharTypeInfo
 			 ref Boolean resultFlag, 
 			 ref Vector3d resultDirection)
 		{
-			Vector3d first = outline.TokenRestrictedUserClaimAttributesToFourDigitYear[firstIndex];
+			Vector3d first = outline.Axes[firstIndex];
 			firstEdge = first;
-			Vector3d second = outline.TokenRestrictedUserClaimAttributesToFourDigitYear[secondIndex];
+			Vector3d second = outline.Axes[secondIndex];
 			secondEdge = second;
-			Vector3d normal = TokenizerStreamDefineManifestResource.ProcessorArchitectureModuleBuilder(firstEdge, secondEdge);
+			Vector3d normal = GeometryHelper.ProcessorArchitectureModuleBuilder(firstEdge, secondEdge);
 			edgeNormal = normal;
 			// When the DotOf value of the new normal and edgeDirection is negative, the next state
 			// is 34, which redoes the product with the second edge reversed. A zero or positive
 			// value goes straight to 35.
-			Int32 state = (((TokenizerStreamDefineManifestResource.getUtcDateTimeMuiResourceTypeIdIntStringIds(edgeNormal, edgeDirection) >= 0.0)? 0 : 1) + -1) * -1 * 1 + 34;
+			Int32 state = (((GeometryHelper.getUtcDateTimeMuiResourceTypeIdIntStringIds(edgeNormal, edgeDirection) >= 0.0)? 0 : 1) + -1) * -1 * 1 + 34;
 			nextState = state;
 			return default;
 		}
@@ -1478,7 +1478,7 @@ namespace HostDllCharTypeInfo
 		private static Int32 CountPoints4(List<Point3d> points)
 		{ return points.Count; }
 		
-		private static CyanLocalDataStore EdgeCheckNegative(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeCheckNegative(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
@@ -1551,7 +1551,7 @@ namespace HostDllCharTypeInfo
 		private static Point3d PointAt4(List<Point3d> points, Int32 index)
 		{ return points[index]; }
 		
-		private static CyanLocalDataStore EdgeReverseSecond(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeReverseSecond(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
 			 ref Int32 firstIndex, ref Int32 secondIndex, ref Int32 scanIndex, 
@@ -1580,15 +1580,15 @@ namespace HostDllCharTypeInfo
 			// secondEdge sees the reversed edge as well.
 			Vector3d reversed = -secondEdge;
 			secondEdge = reversed;
-			Vector3d normal = TokenizerStreamDefineManifestResource.ProcessorArchitectureModuleBuilder(firstEdge, secondEdge);
+			Vector3d normal = GeometryHelper.ProcessorArchitectureModuleBuilder(firstEdge, secondEdge);
 			edgeNormal = normal;
-			Point3d outlineCenter = outline.EndOffsetConstructorOnTypeBuilderInstantiation;
+			Point3d outlineCenter = outline.Centroid;
 			center = outlineCenter;
 			Vector3d offsetFromReference = center - referencePoint;
 			toCenter = offsetFromReference;
 			// This uses the same facing rule and branch as EdgeTestFacing, applied to the normal
 			// recomputed from the reversed edge.
-			Boolean away = ((TokenizerStreamDefineManifestResource.getUtcDateTimeMuiResourceTypeIdIntStringIds(edgeNormal, toCenter) < 0.0)? true : false);
+			Boolean away = ((GeometryHelper.getUtcDateTimeMuiResourceTypeIdIntStringIds(edgeNormal, toCenter) < 0.0)? true : false);
 			facesAway = away;
 			Int32 state = (hasReference? 1 : 0) * 1 + 36;
 			nextState = state;
@@ -1603,7 +1603,7 @@ namespace HostDllCharTypeInfo
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
 			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
-			 ref CyanLocalDataStore frame, 
+			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
 			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
 		{
 			// AddRange adds every point of the item, so the total is the sum of all item point
@@ -1620,7 +1620,7 @@ namespace HostDllCharTypeInfo
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
 			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
-			 ref CyanLocalDataStore frame, 
+			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
 			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
 		{
 			// This jumps straight to the emptiness check at 11, so both gathering loops end in the
@@ -1742,7 +1742,7 @@ namespace HostDllCharTypeInfo
 			nextState = state;
 		}
 		
-		private static CyanLocalDataStore EdgeCheckSame(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeCheckSame(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
@@ -1805,7 +1805,7 @@ namespace HostDllCharTypeInfo
 		private static Object CreatePoint2(Double x, Double y, Double z)
 		{ return new Point3d(x, y, z); }
 		
-		private static CyanLocalDataStore EdgeStartLongest(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeStartLongest(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
 			 ref Int32 firstIndex, ref Int32 secondIndex, ref Int32 scanIndex, 
@@ -1834,7 +1834,7 @@ namespace HostDllCharTypeInfo
 			// outline's edge array, because it is used to index the array at once.
 			Int32 chosen = outline.JitHelpersgetExceptionState();
 			edgeIndex = chosen;
-			Vector3d direction = outline.TokenRestrictedUserClaimAttributesToFourDigitYear[edgeIndex];
+			Vector3d direction = outline.Axes[edgeIndex];
 			edgeDirection = direction;
 			Int32 noFirst = -1;
 			firstIndex = noFirst;
@@ -1846,7 +1846,7 @@ namespace HostDllCharTypeInfo
 			return default;
 		}
 		
-		private static CyanLocalDataStore SizeUseFirst(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame SizeUseFirst(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref Double[] sizes, 
 			 ref Double width, 
@@ -1858,8 +1858,8 @@ namespace HostDllCharTypeInfo
 			height = first;
 			// With a single size, the height equals the width. Center (10,20,0) with size 8 gives
 			// (14,28,0).
-			insertPoint = new Point3d(outline.EndOffsetConstructorOnTypeBuilderInstantiation.X + width / 2, outline.EndOffsetConstructorOnTypeBuilderInstantiation.Y + height, outline.EndOffsetConstructorOnTypeBuilderInstantiation.Z);
-			var frame = CyanLocalDataStore.WorldXY;
+			insertPoint = new Point3d(outline.Centroid.X + width / 2, outline.Centroid.Y + height, outline.Centroid.Z);
+			var frame = RalneZa_Template_NoNetLoad.Geometry.LocalFrame.WorldXY;
 			loopState = 3; return frame;
 		}
 		
@@ -1889,12 +1889,12 @@ namespace HostDllCharTypeInfo
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
 			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
-			 ref CyanLocalDataStore frame, 
+			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
 			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
 		{
 			// The frame is derived from the outline just built, so the outline must be assigned
 			// first. The vector list passed in is empty.
-			outline = TokenizerStreamDefineManifestResource.ISymbolNamespaceTimeZone(points, new List<Vector3d>());
+			outline = GeometryHelper.ISymbolNamespaceTimeZone(points, new List<Vector3d>());
 			frame = ServerExceptionStructLayoutAttribute(outline);
 			Boolean found = true;
 			loopState = 0; return found;
@@ -1930,9 +1930,9 @@ namespace HostDllCharTypeInfo
 		{ return points.Count; }
 		
 		private static Vector3d Normalize1(Vector3d vector)
-		{ return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector); }
+		{ return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector); }
 		
-		private static CyanLocalDataStore EdgeTakeFirst(
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeTakeFirst(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
 			 ref Vector3d edgeDirection, 
 			 ref Int32 firstIndex, ref Int32 secondIndex, ref Int32 scanIndex, 
@@ -1979,7 +1979,7 @@ namespace HostDllCharTypeInfo
 			 ref Boolean bestFlag, 
 			 Vector3d? normalHint, Vector3d secondaryAxis)
 		{
-			Vector3d unit = TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(candidates[candidateIndex]);
+			Vector3d unit = GeometryHelper.setAsDispatchsetDefaultRequestSet(candidates[candidateIndex]);
 			candidate = unit;
 			// A candidate whose normalized length is below 1E-09 goes to state 20. It is never
 			// scored and cannot become bestX.
@@ -1995,7 +1995,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d normal, 
 			 ref Vector3d? hintAxis, 
 			 ref Vector3d xAxis, 
-			 ref Vector3d yAxis, Vector3d direction, CyanLocalDataStore frame)
+			 ref Vector3d yAxis, Vector3d direction, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
 		{
 			// The same test as the end of PlaneAxesTryFirst: a present hint gives 47, and none
 			// gives 46.
@@ -2115,7 +2115,7 @@ namespace HostDllCharTypeInfo
 		private static Int32 CountItems2(List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
 		{ return items.Count; }
 		
-		private static Boolean TryCollectFrame(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, ref CyanLocalDataStore frame)
+		private static Boolean TryCollectFrame(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
 		{ return startIndexInlineBrTarget(items, out outline, out frame); }
 		
 		private static Boolean HasPointValue(ref Point3d? value)
@@ -2124,7 +2124,7 @@ namespace HostDllCharTypeInfo
 		private static Point3d GetPointValue(ref Point3d? value)
 		{ return value.Value; }
 		
-		private static CyanLocalDataStore GetOutlineFrame(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, ref Point3d point)
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetOutlineFrame(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, ref Point3d point)
 		{ return CurrentUICulturePriority(outline, out point); }
 		
 		private static Vector3d GetXAxis()
@@ -2136,8 +2136,8 @@ namespace HostDllCharTypeInfo
 		private static Boolean GetOptionFlag2(SetSymCustomAttributeReplicator options)
 		{ return options.getIsValueCreatedICDF; }
 		
-		private static Vector3d GetFrameSecondAxis(CyanLocalDataStore frame)
-		{ return frame.PercentDecimalDigitsGetGenericParameterConstraints; }
+		private static Vector3d GetFrameSecondAxis(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
+		{ return frame.YAxis; }
 		
 		private static void SetVectorValue(ref Vector3d? target, Vector3d value)
 		{
@@ -2163,13 +2163,13 @@ namespace HostDllCharTypeInfo
 		{ return points[index]; }
 		
 		private static Point3d GetOutlineCenter3(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
-		{ return outline.EndOffsetConstructorOnTypeBuilderInstantiation; }
+		{ return outline.Centroid; }
 		
 		private static Point3d ResolvePoint(Point3d point, List<Point3d> points)
 		{ return IMPLTYPEFLAGFDEFAULTVTABLEDirectoryInfoResultHandler(point, points); }
 		
 		private static Double[] GetEdgeLengths(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
-		{ return outline.StackOverflowExceptiongetChildren; }
+		{ return outline.Values; }
 		
 		/// <summary>
 		/// Array.Sort orders keys ascending and moves values with them. values must be at least as
@@ -2181,10 +2181,10 @@ namespace HostDllCharTypeInfo
 		private static Int32 GetItemNumber2(getMaxDegreeOfParallelismCommonProgramFilesX item)
 		{ return item.getXmlTypeNamespaceFromBaseString; }
 		
-		private static CyanLocalDataStore BuildEdgeFrame(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, Point3d referencePoint, Boolean hasReference, Vector3d? normalHint, Int32 edgeIndex, ref Vector3d direction, ref Boolean flipped, ref Boolean flag)
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame BuildEdgeFrame(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, Point3d referencePoint, Boolean hasReference, Vector3d? normalHint, Int32 edgeIndex, ref Vector3d direction, ref Boolean flipped, ref Boolean flag)
 		{ return GetReturnValueGetNativeVariantForObject(outline, referencePoint, hasReference, normalHint, edgeIndex, out direction, out flipped, out flag); }
 		
-		private static Int32[] ComputeOrder(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, CyanLocalDataStore frame, SetSymCustomAttributeReplicator options, Point3d? point, Vector3d? firstAxis, Vector3d? secondAxis)
+		private static Int32[] ComputeOrder(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, SetSymCustomAttributeReplicator options, Point3d? point, Vector3d? firstAxis, Vector3d? secondAxis)
 		{ return WSTRBufferMarshalerProgressStatics.TypeNameParserDayOfWeek(items, frame, options, point, firstAxis, secondAxis); }
 		
 		private static List<BitArrayEnumeratorSimpleHeaders> NewCellList()
@@ -2228,11 +2228,11 @@ namespace HostDllCharTypeInfo
 		{
 			AssemblyReferenceDependentAssemblyResourceFallbackCultureMinimum(itemCount, columns, widths, heights, minSize, out rows, out columnWidths, out rowHeights, out columnOffsets, out rowOffsets);}
 		
-		private static Point3d FramePoint1(ref CyanLocalDataStore frame, Double x, Double y)
-		{ return frame.CurrencyDecimalSeparatorReturnValue(x, y); }
+		private static Point3d FramePoint1(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Double x, Double y)
+		{ return frame.PointAt(x, y); }
 		
-		private static Vector3d GetFrameFirstAxis(CyanLocalDataStore frame)
-		{ return frame.UserDataDeleteFile; }
+		private static Vector3d GetFrameFirstAxis(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
+		{ return frame.XAxis; }
 		
 		private static Double NumberAt2(List<Double> numbers, Int32 index)
 		{ return numbers[index]; }
@@ -2240,20 +2240,20 @@ namespace HostDllCharTypeInfo
 		private static Double GetItemValue3(getMaxDegreeOfParallelismCommonProgramFilesX item)
 		{ return item.DBCSCodePageEncodingDXNNN; }
 		
-		private static Point3d FramePoint2(ref CyanLocalDataStore frame, Double x, Double y, Double z)
-		{ return frame.EmptySerializationName(x, y, z); }
+		private static Point3d FramePoint2(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Double x, Double y, Double z)
+		{ return frame.PointAt(x, y, z); }
 		
-		private static CyanLocalDataStore GetItemFrame(getMaxDegreeOfParallelismCommonProgramFilesX item)
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetItemFrame(getMaxDegreeOfParallelismCommonProgramFilesX item)
 		{ return item.IDictionaryEnumeratorGetBinaryForm; }
 		
-		private static Matrix3d FrameToFrame(CyanLocalDataStore from, CyanLocalDataStore to)
-		{ return TokenizerStreamDefineManifestResource.PushrefNamespaceResolverForIntrospection(from, to); }
+		private static Matrix3d FrameToFrame(RalneZa_Template_NoNetLoad.Geometry.LocalFrame from, RalneZa_Template_NoNetLoad.Geometry.LocalFrame to)
+		{ return GeometryHelper.PushrefNamespaceResolverForIntrospection(from, to); }
 		
-		private static Vector3d GetFrameNormal(ref CyanLocalDataStore frame)
+		private static Vector3d GetFrameNormal(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
 		{ return frame.Z; }
 		
 		private static Vector3d Normalize2(Vector3d vector)
-		{ return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector); }
+		{ return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector); }
 		
 		private static List<Point3d> GetItemPoints(getMaxDegreeOfParallelismCommonProgramFilesX item)
 		{ return item.InlineVaropGreaterThan; }
@@ -2261,8 +2261,8 @@ namespace HostDllCharTypeInfo
 		private static Point3d TransformPoint(ref Point3d point, Matrix3d transform)
 		{ return point.TransformBy(transform); }
 		
-		private static Point3d GetFrameOrigin(CyanLocalDataStore frame)
-		{ return frame.OemClearTypeLibConverter; }
+		private static Point3d GetFrameOrigin(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
+		{ return frame.Origin; }
 		
 		private static Vector3d SubtractPoints(Point3d first, Point3d second)
 		{ return first - second; }

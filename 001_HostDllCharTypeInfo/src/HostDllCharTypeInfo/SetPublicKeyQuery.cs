@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using ZwSoft.ZwCAD.DatabaseServices;
-using ZwSoft.ZwCAD.Geometry;
-using ZwSoft.ZwCAD.GraphicsInterface;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.GraphicsInterface;
 
 namespace HostDllCharTypeInfo
 {
@@ -50,7 +50,7 @@ namespace HostDllCharTypeInfo
         private static Point3d pointB;
         private static nint[] callTableK;
         private static ObjectId objectIdE;
-        private static TokenizerFreeBufferNull.CyanLocalDataStore frameA;
+        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame frameA;
         private static ObjectId? optionalObjectId;
         private static Point3d pointC;
         private static Point2d point2dB;
@@ -203,8 +203,8 @@ namespace HostDllCharTypeInfo
             layerTable[5] = (nint)(delegate*<DBObject, void>)(&UpgradeLayerTable);
             layerTable[6] = (nint)(delegate*<LayerTableRecord>)(&CreateLayerRecord);
             layerTable[7] = (nint)(delegate*<SymbolTableRecord, string, void>)(&SetLayerName);
-            layerTable[8] = (nint)(delegate*<ZwSoft.ZwCAD.Colors.ColorMethod, short, ZwSoft.ZwCAD.Colors.Color>)(&CreateLayerColor);
-            layerTable[9] = (nint)(delegate*<LayerTableRecord, ZwSoft.ZwCAD.Colors.Color, void>)(&SetLayerColor);
+            layerTable[8] = (nint)(delegate*<Autodesk.AutoCAD.Colors.ColorMethod, short, Autodesk.AutoCAD.Colors.Color>)(&CreateLayerColor);
+            layerTable[9] = (nint)(delegate*<LayerTableRecord, Autodesk.AutoCAD.Colors.Color, void>)(&SetLayerColor);
             layerTable[10] = (nint)(delegate*<SymbolTable, SymbolTableRecord, ObjectId>)(&AddLayerRecord);
             layerTable[11] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewLayer);
         }
@@ -314,7 +314,7 @@ namespace HostDllCharTypeInfo
             return default(ObjectId);
         }
 
-        private static void SetLayerColor(LayerTableRecord layer, ZwSoft.ZwCAD.Colors.Color color)
+        private static void SetLayerColor(LayerTableRecord layer, Autodesk.AutoCAD.Colors.Color color)
         {
             layer.Color = color;
         }
@@ -355,9 +355,9 @@ namespace HostDllCharTypeInfo
             obj.UpgradeOpen();
         }
 
-        private static ZwSoft.ZwCAD.Colors.Color CreateLayerColor(ZwSoft.ZwCAD.Colors.ColorMethod method, short index)
+        private static Autodesk.AutoCAD.Colors.Color CreateLayerColor(Autodesk.AutoCAD.Colors.ColorMethod method, short index)
         {
-            return ZwSoft.ZwCAD.Colors.Color.FromColorIndex(method, index);
+            return Autodesk.AutoCAD.Colors.Color.FromColorIndex(method, index);
         }
 
         private static DBObject GetLayerObject(Transaction transaction, ObjectId id, OpenMode mode)
@@ -799,12 +799,12 @@ namespace HostDllCharTypeInfo
             record.Dimzin = value;
         }
 
-        private static ZwSoft.ZwCAD.Colors.Color CreateDimColor(ZwSoft.ZwCAD.Colors.ColorMethod method, short index)
+        private static Autodesk.AutoCAD.Colors.Color CreateDimColor(Autodesk.AutoCAD.Colors.ColorMethod method, short index)
         {
-            return ZwSoft.ZwCAD.Colors.Color.FromColorIndex(method, index);
+            return Autodesk.AutoCAD.Colors.Color.FromColorIndex(method, index);
         }
 
-        private static void SetDimLineColor(DimStyleTableRecord record, ZwSoft.ZwCAD.Colors.Color color)
+        private static void SetDimLineColor(DimStyleTableRecord record, Autodesk.AutoCAD.Colors.Color color)
         {
             record.Dimclrd = color;
         }
@@ -824,8 +824,8 @@ namespace HostDllCharTypeInfo
             dimSettingTable[9] = (nint)(delegate*<DimStyleTableRecord, bool, void>)(&SetDimTextInsideHorizontal);
             dimSettingTable[10] = (nint)(delegate*<DimStyleTableRecord, bool, void>)(&SetDimTextOutsideHorizontal);
             dimSettingTable[11] = (nint)(delegate*<DimStyleTableRecord, int, void>)(&SetDimZeroSuppression);
-            dimSettingTable[12] = (nint)(delegate*<ZwSoft.ZwCAD.Colors.ColorMethod, short, ZwSoft.ZwCAD.Colors.Color>)(&CreateDimColor);
-            dimSettingTable[13] = (nint)(delegate*<DimStyleTableRecord, ZwSoft.ZwCAD.Colors.Color, void>)(&SetDimLineColor);
+            dimSettingTable[12] = (nint)(delegate*<Autodesk.AutoCAD.Colors.ColorMethod, short, Autodesk.AutoCAD.Colors.Color>)(&CreateDimColor);
+            dimSettingTable[13] = (nint)(delegate*<DimStyleTableRecord, Autodesk.AutoCAD.Colors.Color, void>)(&SetDimLineColor);
         }
 
         private static Line CreateLine(Point3d start, Point3d end)
@@ -1096,9 +1096,9 @@ namespace HostDllCharTypeInfo
             entity.LayerId = layerId;
         }
 
-        private static Matrix3d GetFrameMatrix(TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        private static Matrix3d GetFrameMatrix(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
         {
-            return TokenizerStreamDefineManifestResource.LdlocSoapIdrefs(frame);
+            return GeometryHelper.LdlocSoapIdrefs(frame);
         }
 
         /// <summary>
@@ -1130,11 +1130,11 @@ namespace HostDllCharTypeInfo
             transaction.AddNewlyCreatedDBObject(obj, add);
         }
 
-        private static void ToFrameCoordinates(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, Point3d point, ref double x, ref double y)
+        private static void ToFrameCoordinates(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Point3d point, ref double x, ref double y)
         {
             // x and y are passed on as out arguments, so their input values are ignored and both
             // are always overwritten.
-            frame.tailOSPlatform(point, out x, out y);
+            frame.ToLocal(point, out x, out y);
         }
 
         private static double SquareRoot(double value)
@@ -1173,9 +1173,9 @@ namespace HostDllCharTypeInfo
             return point.Y;
         }
 
-        private static Vector3d GetFrameFirstAxis(TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        private static Vector3d GetFrameFirstAxis(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
         {
-            return frame.PercentDecimalDigitsGetGenericParameterConstraints;
+            return frame.YAxis;
         }
 
         private static Vector3d ScaleVector(Vector3d vector, double factor)
@@ -1183,9 +1183,9 @@ namespace HostDllCharTypeInfo
             return vector * factor;
         }
 
-        private static Vector3d GetFrameSecondAxis(TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        private static Vector3d GetFrameSecondAxis(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
         {
-            return frame.UserDataDeleteFile;
+            return frame.XAxis;
         }
 
         private static Vector3d ScaleVectorB(Vector3d vector, double factor)
@@ -1200,7 +1200,7 @@ namespace HostDllCharTypeInfo
 
         private static Vector3d NormalizeDirection(Vector3d vector)
         {
-            return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+            return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
         }
 
         private static double GetVectorLength(ref Vector3d vector)
@@ -1208,24 +1208,24 @@ namespace HostDllCharTypeInfo
             return vector.Length;
         }
 
-        private static Vector3d GetFrameNormal(ref TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        private static Vector3d GetFrameNormal(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
         {
             return frame.Z;
         }
 
         private static Vector3d CrossVectors(Vector3d first, Vector3d second)
         {
-            return TokenizerStreamDefineManifestResource.ProcessorArchitectureModuleBuilder(first, second);
+            return GeometryHelper.ProcessorArchitectureModuleBuilder(first, second);
         }
 
         private static double DotVectors(Vector3d first, Vector3d second)
         {
-            return TokenizerStreamDefineManifestResource.getUtcDateTimeMuiResourceTypeIdIntStringIds(first, second);
+            return GeometryHelper.getUtcDateTimeMuiResourceTypeIdIntStringIds(first, second);
         }
 
-        private static Point3d GetFramePoint2A(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, double x, double y)
+        private static Point3d GetFramePoint2A(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double x, double y)
         {
-            return frame.CurrencyDecimalSeparatorReturnValue(x, y);
+            return frame.PointAt(x, y);
         }
 
         private static Vector3d ScaleVectorC(Vector3d vector, double factor)
@@ -1383,7 +1383,7 @@ namespace HostDllCharTypeInfo
         /// The operator compares the native objects behind the wrappers, so two different managed
         /// wrappers around one object are equal.
         /// </summary>
-        private static bool WrappersEqual(ZwSoft.ZwCAD.Runtime.DisposableWrapper first, ZwSoft.ZwCAD.Runtime.DisposableWrapper second)
+        private static bool WrappersEqual(Autodesk.AutoCAD.Runtime.DisposableWrapper first, Autodesk.AutoCAD.Runtime.DisposableWrapper second)
         {
             return first == second;
         }
@@ -1392,12 +1392,12 @@ namespace HostDllCharTypeInfo
         /// Clone gives a copy that belongs to no database; it stays out of the drawing until
         /// appended to a space and registered with the transaction.
         /// </summary>
-        private static object CloneObject(ZwSoft.ZwCAD.Runtime.RXObject source)
+        private static object CloneObject(Autodesk.AutoCAD.Runtime.RXObject source)
         {
             return source.Clone();
         }
 
-        private static bool WrappersDiffer(ZwSoft.ZwCAD.Runtime.DisposableWrapper first, ZwSoft.ZwCAD.Runtime.DisposableWrapper second)
+        private static bool WrappersDiffer(Autodesk.AutoCAD.Runtime.DisposableWrapper first, Autodesk.AutoCAD.Runtime.DisposableWrapper second)
         {
             return first != second;
         }
@@ -1608,9 +1608,9 @@ namespace HostDllCharTypeInfo
             return first + second;
         }
 
-        private static Point3d GetFramePoint3A(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, double x, double y, double z)
+        private static Point3d GetFramePoint3A(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double x, double y, double z)
         {
-            return frame.EmptySerializationName(x, y, z);
+            return frame.PointAt(x, y, z);
         }
 
         private static List<Point3d[]> CreateFaceList()
@@ -1627,9 +1627,9 @@ namespace HostDllCharTypeInfo
             return new Point3d[rows, columns];
         }
 
-        private static Point3d GetFramePoint3B(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, double x, double y, double z)
+        private static Point3d GetFramePoint3B(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double x, double y, double z)
         {
-            return frame.EmptySerializationName(x, y, z);
+            return frame.PointAt(x, y, z);
         }
 
         private static void SetGridPoint(Point3d[,] grid, int row, int column, Point3d point)
@@ -1654,7 +1654,7 @@ namespace HostDllCharTypeInfo
 
         private static Vector3d NormalizeDirectionB(Vector3d vector)
         {
-            return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+            return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
         }
 
         private static double GetVectorLengthB(ref Vector3d vector)
@@ -1689,7 +1689,7 @@ namespace HostDllCharTypeInfo
 
         private static Vector3d CrossVectorsB(Vector3d first, Vector3d second)
         {
-            return TokenizerStreamDefineManifestResource.ProcessorArchitectureModuleBuilder(first, second);
+            return GeometryHelper.ProcessorArchitectureModuleBuilder(first, second);
         }
 
         private static void AddFaceAlt(List<Point3d[]> faces, Point3d[] face)
@@ -1827,7 +1827,7 @@ namespace HostDllCharTypeInfo
         /// Returns a reference to the frame field inside the item, so writes through it change the
         /// item itself. Only item is read; the cast throws InvalidCastException for any other type.
         /// </summary>
-        private static ref TokenizerFreeBufferNull.CyanLocalDataStore GetItemFrameRef(object item, nint unused, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
+        private static ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetItemFrameRef(object item, nint unused, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
         {
             return ref ((BitArrayEnumeratorSimpleHeaders)item).FUNCFLAGFREQUESTEDITSpinWait;
         }
@@ -1842,19 +1842,19 @@ namespace HostDllCharTypeInfo
             return item.NoZoneResolveMethod;
         }
 
-        private static Point3d GetFramePoint2B(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, double x, double y)
+        private static Point3d GetFramePoint2B(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double x, double y)
         {
-            return frame.CurrencyDecimalSeparatorReturnValue(x, y);
+            return frame.PointAt(x, y);
         }
 
-        private static Vector3d GetFrameFirstAxisB(ref TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        private static Vector3d GetFrameFirstAxisB(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
         {
-            return frame.PercentDecimalDigitsGetGenericParameterConstraints;
+            return frame.YAxis;
         }
 
-        private static Vector3d GetFrameSecondAxisB(ref TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        private static Vector3d GetFrameSecondAxisB(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
         {
-            return frame.UserDataDeleteFile;
+            return frame.XAxis;
         }
 
         private static bool GetSettingFlagD(SetSymCustomAttributeReplicator settings)
@@ -1862,7 +1862,7 @@ namespace HostDllCharTypeInfo
             return settings.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI;
         }
 
-        private static TokenizerFreeBufferNull.CyanLocalDataStore GetItemFrame(BitArrayEnumeratorSimpleHeaders item)
+        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetItemFrame(BitArrayEnumeratorSimpleHeaders item)
         {
             return item.FUNCFLAGFREQUESTEDITSpinWait;
         }
@@ -1877,7 +1877,7 @@ namespace HostDllCharTypeInfo
             return item.ListSeparatorgetPMDesignator;
         }
 
-        private static Point3d[] BuildOutline(TokenizerFreeBufferNull.CyanLocalDataStore frame, double width, double depth, double height)
+        private static Point3d[] BuildOutline(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double width, double depth, double height)
         {
             return SetGroupFreeHGlobal(frame, width, depth, height);
         }
@@ -1902,7 +1902,7 @@ namespace HostDllCharTypeInfo
             return item.RepeatFileIOPermissionAttribute;
         }
 
-        private static List<Point3d[]> BuildFaces(TokenizerFreeBufferNull.CyanLocalDataStore frame, double width, double depth, double height)
+        private static List<Point3d[]> BuildFaces(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double width, double depth, double height)
         {
             return LIBFLAGSCreateCustomTimeZone(frame, width, depth, height);
         }
@@ -1937,24 +1937,24 @@ namespace HostDllCharTypeInfo
             return settings.TrimValuesAndNames;
         }
 
-        private static Point3d GetFramePoint3C(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, double x, double y, double z)
+        private static Point3d GetFramePoint3C(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double x, double y, double z)
         {
-            return frame.EmptySerializationName(x, y, z);
+            return frame.PointAt(x, y, z);
         }
 
-        private static Vector3d GetFrameFirstAxisC(TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        private static Vector3d GetFrameFirstAxisC(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
         {
-            return frame.PercentDecimalDigitsGetGenericParameterConstraints;
+            return frame.YAxis;
         }
 
-        private static Vector3d GetFrameSecondAxisC(TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        private static Vector3d GetFrameSecondAxisC(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
         {
-            return frame.UserDataDeleteFile;
+            return frame.XAxis;
         }
 
-        private static Point3d GetFramePoint2C(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, double x, double y)
+        private static Point3d GetFramePoint2C(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double x, double y)
         {
-            return frame.CurrencyDecimalSeparatorReturnValue(x, y);
+            return frame.PointAt(x, y);
         }
 
         private static double GetSettingValueB(SetSymCustomAttributeReplicator settings)
@@ -1969,7 +1969,7 @@ namespace HostDllCharTypeInfo
             return new Point2d?[1] { offset };
         }
 
-        private static ObjectId DrawDimension(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, TokenizerFreeBufferNull.CyanLocalDataStore frame, Point3d start, Point3d end, double distance, ObjectId layerId, SetSymCustomAttributeReplicator settings, double textHeight, Point2d? offset)
+        private static ObjectId DrawDimension(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Point3d start, Point3d end, double distance, ObjectId layerId, SetSymCustomAttributeReplicator settings, double textHeight, Point2d? offset)
         {
             return SetPublicKeyQuery.DecoderFallbackExceptionIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION(context, frame, start, end, distance, layerId, settings, textHeight, offset);
         }
@@ -2007,7 +2007,7 @@ namespace HostDllCharTypeInfo
             return SetPublicKeyQuery.IsNumberSIDANDATTRIBUTES(settings, index, width, depth, height, flag, prefix);
         }
 
-        private static ObjectId DrawLabel(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, string text, TokenizerFreeBufferNull.CyanLocalDataStore frame, double height, ObjectId layerId, string fontFile, string layerName, ObjectId groupId)
+        private static ObjectId DrawLabel(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, string text, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double height, ObjectId layerId, string fontFile, string layerName, ObjectId groupId)
         {
             return SetPublicKeyQuery.TNNtToObject(context, text, frame, height, layerId, fontFile, layerName, groupId);
         }
@@ -2039,7 +2039,7 @@ namespace HostDllCharTypeInfo
 
         private static Vector3d NormalizeDirectionC(Vector3d vector)
         {
-            return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+            return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
         }
 
         private static double GetVectorLengthC(ref Vector3d vector)
@@ -2050,12 +2050,12 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// Reference into the segment's frame field, with the same rules as GetItemFrameRef.
         /// </summary>
-        private static ref TokenizerFreeBufferNull.CyanLocalDataStore GetSegmentFrameRef(object segment, nint unused, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
+        private static ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetSegmentFrameRef(object segment, nint unused, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
         {
             return ref ((TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX)segment).IDictionaryEnumeratorGetBinaryForm;
         }
 
-        private static Vector3d GetFrameNormalB(ref TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        private static Vector3d GetFrameNormalB(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
         {
             return frame.Z;
         }
@@ -2080,9 +2080,9 @@ namespace HostDllCharTypeInfo
             return segment.DBCSCodePageEncodingDXNNN;
         }
 
-        private static Point3d GetFrameOrigin(ref TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        private static Point3d GetFrameOrigin(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
         {
-            return frame.OemClearTypeLibConverter;
+            return frame.Origin;
         }
 
         private static Vector3d ScaleVectorE(Vector3d vector, double factor)
@@ -2100,7 +2100,7 @@ namespace HostDllCharTypeInfo
             return plan.TTTMkrefany;
         }
 
-        private static TokenizerFreeBufferNull.CyanLocalDataStore GetPlanFrame(setCreationTimeVARFLAGFNONBROWSABLE plan)
+        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetPlanFrame(setCreationTimeVARFLAGFNONBROWSABLE plan)
         {
             return plan.ISTOREENUMASSEMBLIESFLAGSGetKeyList;
         }
@@ -2109,29 +2109,29 @@ namespace HostDllCharTypeInfo
         /// Both axes are passed on as out arguments and always overwritten; the bool is the called
         /// method's own result.
         /// </summary>
-        private static bool TryGetFrameAxes(Vector3d direction, TokenizerFreeBufferNull.CyanLocalDataStore frame, ref Vector3d firstAxis, ref Vector3d secondAxis)
+        private static bool TryGetFrameAxes(Vector3d direction, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, ref Vector3d firstAxis, ref Vector3d secondAxis)
         {
             return GetMethodWriteThrough.getSignedFileCriticalFinalizerObject(direction, frame, out firstAxis, out secondAxis);
         }
 
         private static Vector3d NormalizeDirectionD(Vector3d vector)
         {
-            return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+            return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
         }
 
         private static Vector3d CrossVectorsC(Vector3d first, Vector3d second)
         {
-            return TokenizerStreamDefineManifestResource.ProcessorArchitectureModuleBuilder(first, second);
+            return GeometryHelper.ProcessorArchitectureModuleBuilder(first, second);
         }
 
         private static Vector3d NormalizeDirectionE(Vector3d vector)
         {
-            return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+            return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
         }
 
         private static Vector3d NormalizeDirectionF(Vector3d vector)
         {
-            return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+            return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
         }
 
         private static string GetSettingTextAlt(SetSymCustomAttributeReplicator settings)
@@ -2167,12 +2167,12 @@ namespace HostDllCharTypeInfo
             return System.Math.Min(first, second);
         }
 
-        private static Point3d GetFramePoint3D(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, double x, double y, double z)
+        private static Point3d GetFramePoint3D(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double x, double y, double z)
         {
-            return frame.EmptySerializationName(x, y, z);
+            return frame.PointAt(x, y, z);
         }
 
-        private static Vector3d GetFrameNormalC(ref TokenizerFreeBufferNull.CyanLocalDataStore frame)
+        private static Vector3d GetFrameNormalC(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
         {
             return frame.Z;
         }

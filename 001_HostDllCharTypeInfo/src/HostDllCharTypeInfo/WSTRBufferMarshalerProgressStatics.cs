@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
-using ZwSoft.ZwCAD.ApplicationServices;
-using ZwSoft.ZwCAD.Colors;
-using ZwSoft.ZwCAD.DatabaseServices;
-using ZwSoft.ZwCAD.Geometry;
-using ZwSoft.ZwCAD.Runtime;
+using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.Colors;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.Runtime;
 using TextBox = System.Windows.Forms.TextBox;
 
 namespace HostDllCharTypeInfo
@@ -48,7 +48,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             // xs and ys are always replaced with new arrays of points.Count. An empty list yields
@@ -69,17 +69,17 @@ namespace HostDllCharTypeInfo
             double plusY = 1.0;
             signY = plusY;
 
-            Vector3d first = frame.PercentDecimalDigitsGetGenericParameterConstraints;
+            Vector3d first = frame.YAxis;
             xDirection = first;
-            Vector3d second = frame.UserDataDeleteFile;
+            Vector3d second = frame.XAxis;
             yDirection = second;
 
             // Both directions go through the same call before any component is compared. The
             // comparisons below therefore see the returned vectors, not the ones read from frame.
-            first = TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(xDirection);
+            first = GeometryHelper.setAsDispatchsetDefaultRequestSet(xDirection);
             xDirection = first;
 
-            second = TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(yDirection);
+            second = GeometryHelper.setAsDispatchsetDefaultRequestSet(yDirection);
             yDirection = second;
 
             // The X axis is only ever 0 or 1, never 2, and a tie goes to 0. Example: xDirection
@@ -108,7 +108,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             // Apart from setting signX to -1, this step matches StepMeasure. Both leave the same
@@ -138,7 +138,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             // The point index starts again from 0 whichever path led here.
@@ -155,7 +155,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             // Reached when lengths[axis] beat the current best, so the best moves to that axis
@@ -178,7 +178,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             // Each output value is the value read for the chosen axis, multiplied by its sign of
@@ -203,7 +203,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             double minus = -1.0;
@@ -219,7 +219,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             // Sorting with order as the items array reorders both arrays together, and the two
@@ -247,7 +247,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             double[] components = { Math.Abs(yDirection.X), Math.Abs(yDirection.Y), Math.Abs(yDirection.Z) };
@@ -269,7 +269,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             // Skips the axis already used for X. order holds three distinct axes and at most one
@@ -301,7 +301,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             double minus = -1.0;
@@ -320,7 +320,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             // This is the only step that writes exitState instead of state.
@@ -334,7 +334,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             int best = bestAxis;
@@ -352,7 +352,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             // Index 3 would pass the end of order. Given the axisX check, a Y axis is chosen
@@ -368,7 +368,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             // Moves past the entry that matched axisX.
@@ -386,7 +386,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             // If the largest Y component sits on the same axis as X, both outputs would read the
@@ -425,7 +425,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             // Only a strictly larger component replaces the current best, so on a tie the lower
@@ -447,7 +447,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             int nextState = pointIndex < count ? 18 : 20;
@@ -461,7 +461,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             int next = axis + 1;
@@ -478,7 +478,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             // Resets signY to +1 explicitly. A clash with axisX can lead here after
@@ -496,7 +496,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             int nextState = axis < 3 ? 3 : 7;
@@ -510,7 +510,7 @@ namespace HostDllCharTypeInfo
                                                 ref int axis, ref int[] order, ref int orderIndex,
                                                 ref int pointIndex, List<Point3d> points,
                                                 ref double[] xs, ref double[] ys,
-                                                TokenizerFreeBufferNull.CyanLocalDataStore frame
+                                                RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame
                                                 )
         {
             int ordered = order[orderIndex];
@@ -847,7 +847,7 @@ namespace HostDllCharTypeInfo
             return value1[value2, value3];
         }
 
-        private static void ProjectPoints(List<Point3d> value1, TokenizerFreeBufferNull.CyanLocalDataStore value2, ref double[] value3, ref double[] value4)
+        private static void ProjectPoints(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, ref double[] value3, ref double[] value4)
         {
             DeploymentMetadataDeploymentProviderCodebaseTotalHours(value1, value2, out value3, out value4);
         }
@@ -931,7 +931,7 @@ namespace HostDllCharTypeInfo
             return value1.DistanceTo(value2);
         }
 
-        private static void ProjectPointList(List<Point3d> value1, TokenizerFreeBufferNull.CyanLocalDataStore value2, ref double[] value3, ref double[] value4)
+        private static void ProjectPointList(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, ref double[] value3, ref double[] value4)
         {
             DeploymentMetadataDeploymentProviderCodebaseTotalHours(value1, value2, out value3, out value4);
         }
@@ -946,14 +946,14 @@ namespace HostDllCharTypeInfo
             return value1.HasValue;
         }
 
-        private static Vector3d GetSecondDirection(TokenizerFreeBufferNull.CyanLocalDataStore value1)
+        private static Vector3d GetSecondDirection(RalneZa_Template_NoNetLoad.Geometry.LocalFrame value1)
         {
-            return value1.UserDataDeleteFile;
+            return value1.XAxis;
         }
 
         private static Vector3d NormalizeVector(Vector3d value1)
         {
-            return TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(value1);
+            return GeometryHelper.setAsDispatchsetDefaultRequestSet(value1);
         }
 
         private static Vector3d GetVectorValue(ref Vector3d? value1)
@@ -963,9 +963,9 @@ namespace HostDllCharTypeInfo
             return value1.Value;
         }
 
-        private static Vector3d GetFirstDirection(TokenizerFreeBufferNull.CyanLocalDataStore value1)
+        private static Vector3d GetFirstDirection(RalneZa_Template_NoNetLoad.Geometry.LocalFrame value1)
         {
-            return value1.PercentDecimalDigitsGetGenericParameterConstraints;
+            return value1.YAxis;
         }
 
         private static double GetLength(ref Vector3d value1)
@@ -980,9 +980,9 @@ namespace HostDllCharTypeInfo
         {
             return Vector3d.XAxis;
         }
-        private static Point3d GetOrigin(TokenizerFreeBufferNull.CyanLocalDataStore value1)
+        private static Point3d GetOrigin(RalneZa_Template_NoNetLoad.Geometry.LocalFrame value1)
         {
-            return value1.OemClearTypeLibConverter;
+            return value1.Origin;
         }
 
         private static Point3d GetPointAt(List<Point3d> value1, int value2)
@@ -1258,14 +1258,14 @@ namespace HostDllCharTypeInfo
             return value1[value2];
         }
 
-        private static SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData GetEntityInfo(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX value1)
+        private static SelmeTix.GenPt3dCollection.PrincipalAxes GetEntityInfo(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX value1)
         {
             return value1.getAddressFieldArgumentWithParameter;
         }
 
-        private static Point3d GetInfoPoint(SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData value1)
+        private static Point3d GetInfoPoint(SelmeTix.GenPt3dCollection.PrincipalAxes value1)
         {
-            return value1.EndOffsetConstructorOnTypeBuilderInstantiation;
+            return value1.Centroid;
         }
 
         private static void AddPoint(List<Point3d> value1, Point3d value2)
@@ -1297,12 +1297,12 @@ namespace HostDllCharTypeInfo
             return MyVideosReadInt(value1, value2);
         }
 
-        private static int[] OrderFromPoint(List<Point3d> value1, TokenizerFreeBufferNull.CyanLocalDataStore value2, Point3d? value3)
+        private static int[] OrderFromPoint(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, Point3d? value3)
         {
             return setIterationCountPowerUser(value1, value2, value3);
         }
 
-        private static int[] OrderByDirection(List<Point3d> value1, TokenizerFreeBufferNull.CyanLocalDataStore value2, double value3, Vector3d? value4, Vector3d? value5)
+        private static int[] OrderByDirection(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, double value3, Vector3d? value4, Vector3d? value5)
         {
             return getPaddinggetMaxDegreeOfParallelism(value1, value2, value3, value4, value5);
         }
@@ -1312,7 +1312,7 @@ namespace HostDllCharTypeInfo
             return Math.Min(value1, value2);
         }
 
-        private static int[] OrderByGrid(List<Point3d> value1, TokenizerFreeBufferNull.CyanLocalDataStore value2, int value3, double value4)
+        private static int[] OrderByGrid(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, int value3, double value4)
         {
             return FAppObjectSetSymCustomAttribute(value1, value2, value3, value4);
         }
@@ -1338,18 +1338,18 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountSelection),
                 (nint)(delegate*<int, List<Point3d>>)(&NewPointList),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&GetSelected),
-                (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData>)(&GetEntityInfo),
-                (nint)(delegate*<SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d>)(&GetInfoPoint),
+                (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, SelmeTix.GenPt3dCollection.PrincipalAxes>)(&GetEntityInfo),
+                (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Point3d>)(&GetInfoPoint),
                 (nint)(delegate*<List<Point3d>, Point3d, void>)(&AddPoint),
                 (nint)(delegate*<SetSymCustomAttributeReplicator, int>)(&GetOptionMode),
                 (nint)(delegate*<string[]>)(&GetKeywords),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, double>)(&ComputeSelectionValue),
                 (nint)(delegate*<SetSymCustomAttributeReplicator, string>)(&GetOptionText),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, string, int[]>)(&OrderByNames),
-                (nint)(delegate*<List<Point3d>, TokenizerFreeBufferNull.CyanLocalDataStore, Point3d?, int[]>)(&OrderFromPoint),
-                (nint)(delegate*<List<Point3d>, TokenizerFreeBufferNull.CyanLocalDataStore, double, Vector3d?, Vector3d?, int[]>)(&OrderByDirection),
+                (nint)(delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d?, int[]>)(&OrderFromPoint),
+                (nint)(delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, Vector3d?, Vector3d?, int[]>)(&OrderByDirection),
                 (nint)(delegate*<int, int, int>)(&MinInt),
-                (nint)(delegate*<List<Point3d>, TokenizerFreeBufferNull.CyanLocalDataStore, int, double, int[]>)(&OrderByGrid),
+                (nint)(delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, int, double, int[]>)(&OrderByGrid),
                 (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetOptionFlag),
                 (nint)(delegate*<Array, void>)(&ReverseArray),
             };

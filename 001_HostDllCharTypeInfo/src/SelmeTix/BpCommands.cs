@@ -17,40 +17,40 @@ namespace SelmeTix
         /// Starts without a value. Reading Value before one is assigned throws
         /// InvalidOperationException, so test HasValue first.
         /// </summary>
-        private static System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> cachedBasePoint;
-        private static System.Nullable<ZwSoft.ZwCAD.Geometry.Vector3d> cachedDirection;
+        private static System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> cachedBasePoint;
+        private static System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> cachedDirection;
         /// <summary>
         /// An ObjectId is only meaningful in the database it came from. A value cached here while
         /// one drawing is active does not name the same object once another drawing becomes active.
         /// </summary>
-        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId cachedObjectId;
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId cachedObjectId;
         /// <summary>
         /// Holds TimeSpan.Zero until something assigns it.
         /// </summary>
         private static System.TimeSpan lastElapsed;
         private static nint[] geometryThunks;
-        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId cachedEntityId;
-        private static ZwSoft.ZwCAD.DatabaseServices.Handle cachedHandle;
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId cachedEntityId;
+        private static Autodesk.AutoCAD.DatabaseServices.Handle cachedHandle;
         private static nint[] promptThunks;
-        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId selectedObjectId;
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId selectedObjectId;
         private static nint[] selectionThunks;
-        private static System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> cachedPoint;
+        private static System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> cachedPoint;
         private static nint[] entityThunks;
         private static nint[] reportThunks;
-        private static System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId> cachedPickedId;
+        private static System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId> cachedPickedId;
         private static nint[] calculationThunks;
         private static nint[] parseThunks;
         private static nint[] messageThunks;
         private static nint[] callbackThunks;
 
         private static void RunStartup() => TokenizerFreeBufferNull.RelaxedSignatureOI.liveSessionListsetApplicationName();
-        private static ZwSoft.ZwCAD.ApplicationServices.DocumentCollection GetDocumentManager() => ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager;
+        private static Autodesk.AutoCAD.ApplicationServices.DocumentCollection GetDocumentManager() => Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
         /// <summary>
         /// MdiActiveDocument is null when no drawing is open. Callers must test it before reading
         /// Editor or TransactionManager from it.
         /// </summary>
-        private static ZwSoft.ZwCAD.ApplicationServices.Document GetActiveDocument(ZwSoft.ZwCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
-        private static ZwSoft.ZwCAD.EditorInput.Editor GetEditor(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Editor;
+        private static Autodesk.AutoCAD.ApplicationServices.Document GetActiveDocument(Autodesk.AutoCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
+        private static Autodesk.AutoCAD.EditorInput.Editor GetEditor(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
         private static string GetExceptionMessage(System.Exception ex) => ex.Message;
         /// <summary>
         /// C# concatenation treats a null operand as empty text, so Concat(null, "x") returns "x"
@@ -61,7 +61,7 @@ namespace SelmeTix
         /// WriteMessage does not add a line break. Text meant to start on its own line needs a
         /// leading "\n".
         /// </summary>
-        private static void WriteMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+        private static void WriteMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
 
         /// <summary>
         /// A static constructor runs once per app domain, before the first access to any static
@@ -107,45 +107,45 @@ namespace SelmeTix
             // to grow with them.
             coreThunks = new nint[7];
             coreThunks[0] = (nint)(delegate*<void>)(&RunStartup);
-            coreThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection>)(&GetDocumentManager);
-            coreThunks[2] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection, ZwSoft.ZwCAD.ApplicationServices.Document>)(&GetActiveDocument);
-            coreThunks[3] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditor);
+            coreThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)(&GetDocumentManager);
+            coreThunks[2] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)(&GetActiveDocument);
+            coreThunks[3] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditor);
             coreThunks[4] = (nint)(delegate*<System.Exception, string>)(&GetExceptionMessage);
             coreThunks[5] = (nint)(delegate*<string, string, string>)(&Concat);
-            coreThunks[6] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, void>)(&WriteMessage);
+            coreThunks[6] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)(&WriteMessage);
         }
 
         /// <summary>
         /// A new context has Editor set to null until the caller assigns it.
         /// </summary>
         private static BpCommands.SelectionContext CreateCommandContext() => new BpCommands.SelectionContext();
-        private static ZwSoft.ZwCAD.ApplicationServices.DocumentCollection GetDocumentManagerForBatch() => ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager;
-        private static ZwSoft.ZwCAD.ApplicationServices.Document GetActiveDocumentForBatch(ZwSoft.ZwCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
+        private static Autodesk.AutoCAD.ApplicationServices.DocumentCollection GetDocumentManagerForBatch() => Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
+        private static Autodesk.AutoCAD.ApplicationServices.Document GetActiveDocumentForBatch(Autodesk.AutoCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
         /// <summary>
         /// Both operands are typed DisposableWrapper, so C# chooses the == operator for that type
         /// at compile time, whatever the runtime types are. A comparison against null also goes
         /// through that operator.
         /// </summary>
-        private static bool AreEqualForBatch(ZwSoft.ZwCAD.Runtime.DisposableWrapper left, ZwSoft.ZwCAD.Runtime.DisposableWrapper right) => left == right;
-        private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForBatch(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Editor;
-        private static bool CheckEditorForBatch(ZwSoft.ZwCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
-        private static bool RecheckEditorForBatch(ZwSoft.ZwCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
-        private static ZwSoft.ZwCAD.EditorInput.Editor GetBatchEditor(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Editor;
+        private static bool AreEqualForBatch(Autodesk.AutoCAD.Runtime.DisposableWrapper left, Autodesk.AutoCAD.Runtime.DisposableWrapper right) => left == right;
+        private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForBatch(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
+        private static bool CheckEditorForBatch(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
+        private static bool RecheckEditorForBatch(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
+        private static Autodesk.AutoCAD.EditorInput.Editor GetBatchEditor(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
         private static HostDllCharTypeInfo.SetSymCustomAttributeReplicator CreateBatchSettings() => new HostDllCharTypeInfo.SetSymCustomAttributeReplicator();
         private static int GetBatchSettingsValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => HostDllCharTypeInfo.OperationCompletedTokenizer.DictionaryToMapAdapterAtan(settings);
-        private static ZwSoft.ZwCAD.EditorInput.Editor GetContextEditor(BpCommands.SelectionContext context) => context.Editor;
-        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId[] SelectObjectsForBatch(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => CFBgetConstructorArguments(editor, message);
-        private static void WriteBatchMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+        private static Autodesk.AutoCAD.EditorInput.Editor GetContextEditor(BpCommands.SelectionContext context) => context.Editor;
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjectsForBatch(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => CFBgetConstructorArguments(editor, message);
+        private static void WriteBatchMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
         private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CreateItemList() => new System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>();
-        private static ZwSoft.ZwCAD.ApplicationServices.TransactionManager GetTransactionManagerForBatch(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.TransactionManager;
-        private static ZwSoft.ZwCAD.DatabaseServices.Transaction StartBatchTransaction(ZwSoft.ZwCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
-        private static TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters CreateBatchScope(ZwSoft.ZwCAD.ApplicationServices.Document document, ZwSoft.ZwCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters(document, transaction);
-        private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CollectBatchItems(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters scope, ZwSoft.ZwCAD.DatabaseServices.ObjectId[] ids) => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.ClassSemanticsMaskGeoId(scope, ids);
+        private static Autodesk.AutoCAD.ApplicationServices.TransactionManager GetTransactionManagerForBatch(Autodesk.AutoCAD.ApplicationServices.Document document) => document.TransactionManager;
+        private static Autodesk.AutoCAD.DatabaseServices.Transaction StartBatchTransaction(Autodesk.AutoCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
+        private static TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters CreateBatchScope(Autodesk.AutoCAD.ApplicationServices.Document document, Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters(document, transaction);
+        private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CollectBatchItems(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters scope, Autodesk.AutoCAD.DatabaseServices.ObjectId[] ids) => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.ClassSemanticsMaskGeoId(scope, ids);
         /// <summary>
         /// Commit ends the transaction and keeps its changes. Objects opened through it must not be
         /// used afterwards.
         /// </summary>
-        private static void CommitBatchTransaction(ZwSoft.ZwCAD.DatabaseServices.Transaction transaction) => transaction.Commit();
+        private static void CommitBatchTransaction(Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => transaction.Commit();
         private static void DisposeBatchResource(System.IDisposable resource) => resource.Dispose();
         private static string GetBatchErrorMessage(System.Exception ex) => ex.Message;
         private static string ConcatBatchText(string left, string right) => left + right;
@@ -154,7 +154,7 @@ namespace SelmeTix
         /// The five callbacks are handed over without being invoked. Any prompting happens only
         /// when the callee calls them, so prompts interleave with the callee's own work.
         /// </summary>
-        private static void RunBatch(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, System.Func<System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>> pickPoint, System.Func<System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>> pickPoints, System.Func<System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId>> pickEntity, System.Func<System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>> pickCorner, System.Func<ZwSoft.ZwCAD.DatabaseServices.ObjectId[]> selectObjects) => SelmeTix.PardortaRexvokeCollectFromClientContext.CurrentConfigReflectionOnlyType.SoapIdrefsIDynamicProperty(settings, items, pickPoint, pickPoints, pickEntity, pickCorner, selectObjects);
+        private static void RunBatch(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickPoint, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>> pickPoints, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>> pickEntity, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickCorner, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]> selectObjects) => SelmeTix.PardortaRexvokeCollectFromClientContext.CurrentConfigReflectionOnlyType.SoapIdrefsIDynamicProperty(settings, items, pickPoint, pickPoints, pickEntity, pickCorner, selectObjects);
 
         /// <summary>
         /// Slots 0 to 21 line up with slots 0 to 21 of the interactive table by role. Slots 0 and
@@ -166,29 +166,29 @@ namespace SelmeTix
             // that a new nint array starts with.
             batchThunks = new nint[29];
             batchThunks[0] = (nint)(delegate*<BpCommands.SelectionContext>)(&CreateCommandContext);
-            batchThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection>)(&GetDocumentManagerForBatch);
-            batchThunks[2] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection, ZwSoft.ZwCAD.ApplicationServices.Document>)(&GetActiveDocumentForBatch);
-            batchThunks[3] = (nint)(delegate*<ZwSoft.ZwCAD.Runtime.DisposableWrapper, ZwSoft.ZwCAD.Runtime.DisposableWrapper, bool>)(&AreEqualForBatch);
-            batchThunks[4] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForBatch);
-            batchThunks[5] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, bool>)(&CheckEditorForBatch);
-            batchThunks[6] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, bool>)(&RecheckEditorForBatch);
-            batchThunks[7] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetBatchEditor);
+            batchThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)(&GetDocumentManagerForBatch);
+            batchThunks[2] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)(&GetActiveDocumentForBatch);
+            batchThunks[3] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&AreEqualForBatch);
+            batchThunks[4] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditorForBatch);
+            batchThunks[5] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)(&CheckEditorForBatch);
+            batchThunks[6] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)(&RecheckEditorForBatch);
+            batchThunks[7] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)(&GetBatchEditor);
             batchThunks[8] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator>)(&CreateBatchSettings);
             batchThunks[9] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, int>)(&GetBatchSettingsValue);
-            batchThunks[10] = (nint)(delegate*<BpCommands.SelectionContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetContextEditor);
-            batchThunks[11] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, ZwSoft.ZwCAD.DatabaseServices.ObjectId[]>)(&SelectObjectsForBatch);
-            batchThunks[12] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, void>)(&WriteBatchMessage);
+            batchThunks[10] = (nint)(delegate*<BpCommands.SelectionContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetContextEditor);
+            batchThunks[11] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, Autodesk.AutoCAD.DatabaseServices.ObjectId[]>)(&SelectObjectsForBatch);
+            batchThunks[12] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)(&WriteBatchMessage);
             batchThunks[13] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&CreateItemList);
-            batchThunks[14] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.ApplicationServices.TransactionManager>)(&GetTransactionManagerForBatch);
-            batchThunks[15] = (nint)(delegate*<ZwSoft.ZwCAD.DatabaseServices.TransactionManager, ZwSoft.ZwCAD.DatabaseServices.Transaction>)(&StartBatchTransaction);
-            batchThunks[16] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)(&CreateBatchScope);
-            batchThunks[17] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ZwSoft.ZwCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&CollectBatchItems);
-            batchThunks[18] = (nint)(delegate*<ZwSoft.ZwCAD.DatabaseServices.Transaction, void>)(&CommitBatchTransaction);
+            batchThunks[14] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)(&GetTransactionManagerForBatch);
+            batchThunks[15] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)(&StartBatchTransaction);
+            batchThunks[16] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)(&CreateBatchScope);
+            batchThunks[17] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Autodesk.AutoCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&CollectBatchItems);
+            batchThunks[18] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)(&CommitBatchTransaction);
             batchThunks[19] = (nint)(delegate*<System.IDisposable, void>)(&DisposeBatchResource);
             batchThunks[20] = (nint)(delegate*<System.Exception, string>)(&GetBatchErrorMessage);
             batchThunks[21] = (nint)(delegate*<string, string, string>)(&ConcatBatchText);
             batchThunks[22] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountBatchItems);
-            batchThunks[28] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, System.Func<System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>>, System.Func<System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>>, System.Func<System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId>>, System.Func<System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>>, System.Func<ZwSoft.ZwCAD.DatabaseServices.ObjectId[]>, void>)(&RunBatch);
+            batchThunks[28] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]>, void>)(&RunBatch);
         }
 
         private static SelmeTix.PardortaRexvokeCollectFromClientContext.CreateServerChannelSinkChainRegistryTimeZoneInformation CreateMainDialog() => new SelmeTix.PardortaRexvokeCollectFromClientContext.CreateServerChannelSinkChainRegistryTimeZoneInformation();
@@ -197,7 +197,7 @@ namespace SelmeTix
         /// modal to the CAD main window. Closing a modally shown form does not dispose it. Read its
         /// results first, then release it with DisposeDialog.
         /// </summary>
-        private static System.Windows.Forms.DialogResult ShowDialog(System.Windows.Forms.Form form) => ZwSoft.ZwCAD.ApplicationServices.Application.ShowModalDialog(form);
+        private static System.Windows.Forms.DialogResult ShowDialog(System.Windows.Forms.Form form) => Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(form);
         private static void DisposeDialog(System.IDisposable dialog) => dialog.Dispose();
 
         /// <summary>
@@ -241,28 +241,28 @@ namespace SelmeTix
         /// Same as CreateCommandContext: Editor starts null.
         /// </summary>
         private static BpCommands.InteractiveContext CreateInteractiveContext() => new BpCommands.InteractiveContext();
-        private static ZwSoft.ZwCAD.ApplicationServices.DocumentCollection GetDocumentManagerForInteractive() => ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager;
-        private static ZwSoft.ZwCAD.ApplicationServices.Document GetActiveDocumentForInteractive(ZwSoft.ZwCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
+        private static Autodesk.AutoCAD.ApplicationServices.DocumentCollection GetDocumentManagerForInteractive() => Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
+        private static Autodesk.AutoCAD.ApplicationServices.Document GetActiveDocumentForInteractive(Autodesk.AutoCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
         /// <summary>
         /// Same comparison as AreEqualForBatch, through the DisposableWrapper operator chosen at
         /// compile time.
         /// </summary>
-        private static bool AreEqualForInteractive(ZwSoft.ZwCAD.Runtime.DisposableWrapper left, ZwSoft.ZwCAD.Runtime.DisposableWrapper right) => left == right;
-        private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForInteractive(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Editor;
-        private static bool CheckEditorForInteractive(ZwSoft.ZwCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
-        private static bool RecheckEditorForInteractive(ZwSoft.ZwCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
-        private static ZwSoft.ZwCAD.EditorInput.Editor GetInteractiveEditor(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Editor;
+        private static bool AreEqualForInteractive(Autodesk.AutoCAD.Runtime.DisposableWrapper left, Autodesk.AutoCAD.Runtime.DisposableWrapper right) => left == right;
+        private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForInteractive(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
+        private static bool CheckEditorForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
+        private static bool RecheckEditorForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
+        private static Autodesk.AutoCAD.EditorInput.Editor GetInteractiveEditor(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
         private static HostDllCharTypeInfo.SetSymCustomAttributeReplicator CreateInteractiveSettings() => new HostDllCharTypeInfo.SetSymCustomAttributeReplicator();
         private static int GetInteractiveSettingsValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => HostDllCharTypeInfo.OperationCompletedTokenizer.DictionaryToMapAdapterAtan(settings);
-        private static ZwSoft.ZwCAD.EditorInput.Editor GetInteractiveContextEditor(BpCommands.InteractiveContext context) => context.Editor;
-        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId[] SelectObjectsForInteractive(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => CFBgetConstructorArguments(editor, message);
-        private static void WriteInteractiveMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+        private static Autodesk.AutoCAD.EditorInput.Editor GetInteractiveContextEditor(BpCommands.InteractiveContext context) => context.Editor;
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjectsForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => CFBgetConstructorArguments(editor, message);
+        private static void WriteInteractiveMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
         private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CreateInteractiveItemList() => new System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>();
-        private static ZwSoft.ZwCAD.ApplicationServices.TransactionManager GetTransactionManagerForInteractive(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.TransactionManager;
-        private static ZwSoft.ZwCAD.DatabaseServices.Transaction StartInteractiveTransaction(ZwSoft.ZwCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
-        private static TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters CreateInteractiveScope(ZwSoft.ZwCAD.ApplicationServices.Document document, ZwSoft.ZwCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters(document, transaction);
-        private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CollectInteractiveItems(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters scope, ZwSoft.ZwCAD.DatabaseServices.ObjectId[] ids) => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.ClassSemanticsMaskGeoId(scope, ids);
-        private static void CommitInteractiveTransaction(ZwSoft.ZwCAD.DatabaseServices.Transaction transaction) => transaction.Commit();
+        private static Autodesk.AutoCAD.ApplicationServices.TransactionManager GetTransactionManagerForInteractive(Autodesk.AutoCAD.ApplicationServices.Document document) => document.TransactionManager;
+        private static Autodesk.AutoCAD.DatabaseServices.Transaction StartInteractiveTransaction(Autodesk.AutoCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
+        private static TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters CreateInteractiveScope(Autodesk.AutoCAD.ApplicationServices.Document document, Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters(document, transaction);
+        private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CollectInteractiveItems(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters scope, Autodesk.AutoCAD.DatabaseServices.ObjectId[] ids) => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.ClassSemanticsMaskGeoId(scope, ids);
+        private static void CommitInteractiveTransaction(Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => transaction.Commit();
         private static void DisposeInteractiveResource(System.IDisposable resource) => resource.Dispose();
         private static string GetInteractiveErrorMessage(System.Exception ex) => ex.Message;
         private static string ConcatInteractiveText(string left, string right) => left + right;
@@ -279,15 +279,15 @@ namespace SelmeTix
         private static int CountInteractiveItems(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
         private static int CountRemainingItems(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
         private static string FormatInteractivePair(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
-        private static void ShowItemList(ZwSoft.ZwCAD.EditorInput.Editor editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => IFormatProviderGetTypeLibName(editor, items);
+        private static void ShowItemList(Autodesk.AutoCAD.EditorInput.Editor editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => IFormatProviderGetTypeLibName(editor, items);
         private static HostDllCharTypeInfo.ZeroBindType CreateItemDialog(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => new HostDllCharTypeInfo.ZeroBindType(settings, items);
         /// <summary>
         /// Same modal display as ShowDialog. The form stays alive after it closes, so its settings
         /// can still be read afterwards.
         /// </summary>
-        private static System.Windows.Forms.DialogResult ShowItemDialog(System.Windows.Forms.Form form) => ZwSoft.ZwCAD.ApplicationServices.Application.ShowModalDialog(form);
+        private static System.Windows.Forms.DialogResult ShowItemDialog(System.Windows.Forms.Form form) => Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(form);
         private static HostDllCharTypeInfo.SetSymCustomAttributeReplicator GetDialogSettings(HostDllCharTypeInfo.ZeroBindType dialog) => dialog.ContractGetEnumName;
-        private static void ApplyDialogSettings(ZwSoft.ZwCAD.EditorInput.Editor editor, HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => HomeReflectionOnlyGetAssemblies(editor, settings, items);
+        private static void ApplyDialogSettings(Autodesk.AutoCAD.EditorInput.Editor editor, HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => HomeReflectionOnlyGetAssemblies(editor, settings, items);
 
         private static unsafe void InitInteractiveThunks()
         {
@@ -295,24 +295,24 @@ namespace SelmeTix
             // zero that a new nint array starts with.
             interactiveThunks = new nint[36];
             interactiveThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext>)(&CreateInteractiveContext);
-            interactiveThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection>)(&GetDocumentManagerForInteractive);
-            interactiveThunks[2] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection, ZwSoft.ZwCAD.ApplicationServices.Document>)(&GetActiveDocumentForInteractive);
-            interactiveThunks[3] = (nint)(delegate*<ZwSoft.ZwCAD.Runtime.DisposableWrapper, ZwSoft.ZwCAD.Runtime.DisposableWrapper, bool>)(&AreEqualForInteractive);
-            interactiveThunks[4] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForInteractive);
-            interactiveThunks[5] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, bool>)(&CheckEditorForInteractive);
-            interactiveThunks[6] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, bool>)(&RecheckEditorForInteractive);
-            interactiveThunks[7] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetInteractiveEditor);
+            interactiveThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)(&GetDocumentManagerForInteractive);
+            interactiveThunks[2] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)(&GetActiveDocumentForInteractive);
+            interactiveThunks[3] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&AreEqualForInteractive);
+            interactiveThunks[4] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditorForInteractive);
+            interactiveThunks[5] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)(&CheckEditorForInteractive);
+            interactiveThunks[6] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)(&RecheckEditorForInteractive);
+            interactiveThunks[7] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)(&GetInteractiveEditor);
             interactiveThunks[8] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator>)(&CreateInteractiveSettings);
             interactiveThunks[9] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, int>)(&GetInteractiveSettingsValue);
-            interactiveThunks[10] = (nint)(delegate*<BpCommands.InteractiveContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetInteractiveContextEditor);
-            interactiveThunks[11] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, ZwSoft.ZwCAD.DatabaseServices.ObjectId[]>)(&SelectObjectsForInteractive);
-            interactiveThunks[12] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, void>)(&WriteInteractiveMessage);
+            interactiveThunks[10] = (nint)(delegate*<BpCommands.InteractiveContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetInteractiveContextEditor);
+            interactiveThunks[11] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, Autodesk.AutoCAD.DatabaseServices.ObjectId[]>)(&SelectObjectsForInteractive);
+            interactiveThunks[12] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)(&WriteInteractiveMessage);
             interactiveThunks[13] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&CreateInteractiveItemList);
-            interactiveThunks[14] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.ApplicationServices.TransactionManager>)(&GetTransactionManagerForInteractive);
-            interactiveThunks[15] = (nint)(delegate*<ZwSoft.ZwCAD.DatabaseServices.TransactionManager, ZwSoft.ZwCAD.DatabaseServices.Transaction>)(&StartInteractiveTransaction);
-            interactiveThunks[16] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)(&CreateInteractiveScope);
-            interactiveThunks[17] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ZwSoft.ZwCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&CollectInteractiveItems);
-            interactiveThunks[18] = (nint)(delegate*<ZwSoft.ZwCAD.DatabaseServices.Transaction, void>)(&CommitInteractiveTransaction);
+            interactiveThunks[14] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)(&GetTransactionManagerForInteractive);
+            interactiveThunks[15] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)(&StartInteractiveTransaction);
+            interactiveThunks[16] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)(&CreateInteractiveScope);
+            interactiveThunks[17] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Autodesk.AutoCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&CollectInteractiveItems);
+            interactiveThunks[18] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)(&CommitInteractiveTransaction);
             interactiveThunks[19] = (nint)(delegate*<System.IDisposable, void>)(&DisposeInteractiveResource);
             interactiveThunks[20] = (nint)(delegate*<System.Exception, string>)(&GetInteractiveErrorMessage);
             interactiveThunks[21] = (nint)(delegate*<string, string, string>)(&ConcatInteractiveText);
@@ -321,24 +321,24 @@ namespace SelmeTix
             interactiveThunks[24] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountInteractiveItems);
             interactiveThunks[25] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountRemainingItems);
             interactiveThunks[26] = (nint)(delegate*<string, object, object, string>)(&FormatInteractivePair);
-            interactiveThunks[27] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&ShowItemList);
+            interactiveThunks[27] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&ShowItemList);
             interactiveThunks[28] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.ZeroBindType>)(&CreateItemDialog);
             interactiveThunks[33] = (nint)(delegate*<System.Windows.Forms.Form, System.Windows.Forms.DialogResult>)(&ShowItemDialog);
             interactiveThunks[34] = (nint)(delegate*<HostDllCharTypeInfo.ZeroBindType, HostDllCharTypeInfo.SetSymCustomAttributeReplicator>)(&GetDialogSettings);
-            interactiveThunks[35] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, HostDllCharTypeInfo.SetSymCustomAttributeReplicator, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&ApplyDialogSettings);
+            interactiveThunks[35] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, HostDllCharTypeInfo.SetSymCustomAttributeReplicator, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&ApplyDialogSettings);
         }
 
-        private static ZwSoft.ZwCAD.ApplicationServices.DocumentCollection GetDocumentManagerForCalculation() => ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager;
-        private static ZwSoft.ZwCAD.ApplicationServices.Document GetActiveDocumentForCalculation(ZwSoft.ZwCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
-        private static bool AreEqualForCalculation(ZwSoft.ZwCAD.Runtime.DisposableWrapper left, ZwSoft.ZwCAD.Runtime.DisposableWrapper right) => left == right;
-        private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForCalculation(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Editor;
-        private static bool CheckEditorForCalculation(ZwSoft.ZwCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
-        private static bool RecheckEditorForCalculation(ZwSoft.ZwCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
+        private static Autodesk.AutoCAD.ApplicationServices.DocumentCollection GetDocumentManagerForCalculation() => Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
+        private static Autodesk.AutoCAD.ApplicationServices.Document GetActiveDocumentForCalculation(Autodesk.AutoCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
+        private static bool AreEqualForCalculation(Autodesk.AutoCAD.Runtime.DisposableWrapper left, Autodesk.AutoCAD.Runtime.DisposableWrapper right) => left == right;
+        private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForCalculation(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
+        private static bool CheckEditorForCalculation(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
+        private static bool RecheckEditorForCalculation(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
         private static bool GetFirstFlag(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.InterfaceMethodsByteEqualityComparer;
         private static double GetFirstValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.ReturnXmlElementNameParallelLoopEnd;
-        private static ZwSoft.ZwCAD.ApplicationServices.TransactionManager GetTransactionManagerForCalculation(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.TransactionManager;
-        private static ZwSoft.ZwCAD.DatabaseServices.Transaction StartCalculationTransaction(ZwSoft.ZwCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
-        private static TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters CreateCalculationScope(ZwSoft.ZwCAD.ApplicationServices.Document document, ZwSoft.ZwCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters(document, transaction);
+        private static Autodesk.AutoCAD.ApplicationServices.TransactionManager GetTransactionManagerForCalculation(Autodesk.AutoCAD.ApplicationServices.Document document) => document.TransactionManager;
+        private static Autodesk.AutoCAD.DatabaseServices.Transaction StartCalculationTransaction(Autodesk.AutoCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
+        private static TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters CreateCalculationScope(Autodesk.AutoCAD.ApplicationServices.Document document, Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters(document, transaction);
         private static bool GetSecondFlag(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.StackBehaviourPopGetRectArray;
         private static double GetSecondValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.NegGetNextArg;
         private static double GetThirdValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
@@ -347,14 +347,14 @@ namespace SelmeTix
         /// Returns the Point3d boxed as object. Unboxing must name Point3d, or Point3d?; a cast to
         /// any other struct type throws InvalidCastException.
         /// </summary>
-        private static object CreatePoint(double x, double y, double z) => new ZwSoft.ZwCAD.Geometry.Point3d(x, y, z);
+        private static object CreatePoint(double x, double y, double z) => new Autodesk.AutoCAD.Geometry.Point3d(x, y, z);
         /// <summary>
         /// Wraps the point in a one-element Nullable&lt;Point3d&gt; array typed as object. A reader
         /// has to cast back to Nullable&lt;Point3d&gt;[] and take index 0; a direct cast to Point3d
         /// throws InvalidCastException. Because the holder is an array, a callee can store a new
         /// value at index 0 and the caller sees it.
         /// </summary>
-        private static object WrapPoint(ZwSoft.ZwCAD.Geometry.Point3d point) => new System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>[] { new System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>(point) };
+        private static object WrapPoint(Autodesk.AutoCAD.Geometry.Point3d point) => new System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>[] { new System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>(point) };
         private static bool GetThirdFlag(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.setMonthDayPatternCMSCOMSERVERFLAG;
         private static double GetFifthValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.LocalServerInitialLeaseTime;
         private static double GetSixthValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION;
@@ -364,45 +364,45 @@ namespace SelmeTix
         /// Text made only of spaces counts as non-empty here.
         /// </summary>
         private static bool IsNullOrEmpty(string value) => string.IsNullOrEmpty(value);
-        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId FindObjectByHandle(ZwSoft.ZwCAD.ApplicationServices.Document document, string handle) => MaxValueApplicationBase(document, handle);
-        private static bool IsNullId(ref ZwSoft.ZwCAD.DatabaseServices.ObjectId id) => id.IsNull;
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId FindObjectByHandle(Autodesk.AutoCAD.ApplicationServices.Document document, string handle) => MaxValueApplicationBase(document, handle);
+        private static bool IsNullId(ref Autodesk.AutoCAD.DatabaseServices.ObjectId id) => id.IsNull;
         /// <summary>
         /// The returned object belongs to this transaction and is only valid while the transaction
         /// is open. ForWrite is needed before any property is changed.
         /// </summary>
-        private static ZwSoft.ZwCAD.DatabaseServices.DBObject GetObject(ZwSoft.ZwCAD.DatabaseServices.Transaction transaction, ZwSoft.ZwCAD.DatabaseServices.ObjectId id, ZwSoft.ZwCAD.DatabaseServices.OpenMode mode) => transaction.GetObject(id, mode);
+        private static Autodesk.AutoCAD.DatabaseServices.DBObject GetObject(Autodesk.AutoCAD.DatabaseServices.Transaction transaction, Autodesk.AutoCAD.DatabaseServices.ObjectId id, Autodesk.AutoCAD.DatabaseServices.OpenMode mode) => transaction.GetObject(id, mode);
         /// <summary>
         /// The inequality counterpart, also resolved against DisposableWrapper at compile time.
         /// </summary>
-        private static bool AreNotEqual(ZwSoft.ZwCAD.Runtime.DisposableWrapper left, ZwSoft.ZwCAD.Runtime.DisposableWrapper right) => left != right;
-        private static ZwSoft.ZwCAD.Geometry.Point3d GetStartPoint(ZwSoft.ZwCAD.DatabaseServices.Curve curve) => curve.StartPoint;
-        private static ZwSoft.ZwCAD.Geometry.Point3d GetEndPoint(ZwSoft.ZwCAD.DatabaseServices.Curve curve) => curve.EndPoint;
-        private static ZwSoft.ZwCAD.Geometry.Point3d GetCurveStart(ZwSoft.ZwCAD.DatabaseServices.Curve curve) => curve.StartPoint;
+        private static bool AreNotEqual(Autodesk.AutoCAD.Runtime.DisposableWrapper left, Autodesk.AutoCAD.Runtime.DisposableWrapper right) => left != right;
+        private static Autodesk.AutoCAD.Geometry.Point3d GetStartPoint(Autodesk.AutoCAD.DatabaseServices.Curve curve) => curve.StartPoint;
+        private static Autodesk.AutoCAD.Geometry.Point3d GetEndPoint(Autodesk.AutoCAD.DatabaseServices.Curve curve) => curve.EndPoint;
+        private static Autodesk.AutoCAD.Geometry.Point3d GetCurveStart(Autodesk.AutoCAD.DatabaseServices.Curve curve) => curve.StartPoint;
         /// <summary>
         /// End minus start gives the vector pointing from start to end. A start of (1,2,0) and an
         /// end of (4,6,0) give (3,4,0), whose length is 5.
         /// </summary>
-        private static ZwSoft.ZwCAD.Geometry.Vector3d Subtract(ZwSoft.ZwCAD.Geometry.Point3d left, ZwSoft.ZwCAD.Geometry.Point3d right) => left - right;
-        private static ZwSoft.ZwCAD.Geometry.Vector3d NormalizeVector(ZwSoft.ZwCAD.Geometry.Vector3d vector) => HostDllCharTypeInfo.TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+        private static Autodesk.AutoCAD.Geometry.Vector3d Subtract(Autodesk.AutoCAD.Geometry.Point3d left, Autodesk.AutoCAD.Geometry.Point3d right) => left - right;
+        private static Autodesk.AutoCAD.Geometry.Vector3d NormalizeVector(Autodesk.AutoCAD.Geometry.Vector3d vector) => HostDllCharTypeInfo.GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
         /// <summary>
         /// Same one-element holder as WrapPoint, for a Vector3d. Cast back to
         /// Nullable&lt;Vector3d&gt;[] to read it.
         /// </summary>
-        private static object WrapVector(ZwSoft.ZwCAD.Geometry.Vector3d vector) => new System.Nullable<ZwSoft.ZwCAD.Geometry.Vector3d>[] { new System.Nullable<ZwSoft.ZwCAD.Geometry.Vector3d>(vector) };
-        private static bool HasValue(ref System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> point) => point.HasValue;
+        private static object WrapVector(Autodesk.AutoCAD.Geometry.Vector3d vector) => new System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>[] { new System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>(vector) };
+        private static bool HasValue(ref System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> point) => point.HasValue;
         /// <summary>
         /// The four geometry arguments are Nullable, so each may reach the callee without a value.
         /// </summary>
-        private static HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE Calculate(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> basePoint, System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> point, System.Nullable<ZwSoft.ZwCAD.Geometry.Vector3d> direction, System.Nullable<ZwSoft.ZwCAD.Geometry.Vector3d> offset) => HostDllCharTypeInfo.GetMethodWriteThrough.UnstartedIReferenceAppId(items, settings, basePoint, point, direction, offset);
+        private static HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE Calculate(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> basePoint, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> point, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> direction, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> offset) => HostDllCharTypeInfo.GetMethodWriteThrough.UnstartedIReferenceAppId(items, settings, basePoint, point, direction, offset);
         private static bool IsResultValid(HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => result.SoapTypeTokenDefaultDacl;
         private static string GetResultMessage(HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => result.EventHandlerStringBuilderUnicode;
         private static string ConcatResultText(string left, string right) => left + right;
-        private static void WriteResultMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+        private static void WriteResultMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
         /// <summary>
         /// Abort rolls back every change made through the transaction. After Abort or Commit the
         /// transaction cannot be used again.
         /// </summary>
-        private static void AbortTransaction(ZwSoft.ZwCAD.DatabaseServices.Transaction transaction) => transaction.Abort();
+        private static void AbortTransaction(Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => transaction.Abort();
         /// <summary>
         /// StartNew creates and starts the stopwatch in one call, so time is already running when
         /// this returns.
@@ -410,12 +410,12 @@ namespace SelmeTix
         private static System.Diagnostics.Stopwatch StartStopwatch() => System.Diagnostics.Stopwatch.StartNew();
         private static TokenizerFreeBufferNull.GetMinuteITuple ApplyResult(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters scope, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => HostDllCharTypeInfo.SetPublicKeyQuery.getIsHeldGetTypedObjectForIUnknown(scope, items, settings, result);
         private static void StopStopwatch(System.Diagnostics.Stopwatch stopwatch) => stopwatch.Stop();
-        private static void CommitCalculationTransaction(ZwSoft.ZwCAD.DatabaseServices.Transaction transaction) => transaction.Commit();
+        private static void CommitCalculationTransaction(Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => transaction.Commit();
         /// <summary>
         /// Regen rebuilds the display of the whole drawing so modified entities show their new
         /// state. On a large drawing this adds noticeably to the command's run time.
         /// </summary>
-        private static void Regenerate(ZwSoft.ZwCAD.EditorInput.Editor editor) => editor.Regen();
+        private static void Regenerate(Autodesk.AutoCAD.EditorInput.Editor editor) => editor.Regen();
         private static System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> GetResultRows(HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => result.LeaveLimitExceeded;
         private static int CountResultRows(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows) => rows.Count;
         private static int CountRows(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows) => rows.Count;
@@ -468,11 +468,11 @@ namespace SelmeTix
         /// through the returned ref changes that summary. The cast throws InvalidCastException when
         /// summary is any other type.
         /// </summary>
-        private static ref ZwSoft.ZwCAD.DatabaseServices.ObjectId GetResultObjectIdRef(object summary, nint index, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
+        private static ref Autodesk.AutoCAD.DatabaseServices.ObjectId GetResultObjectIdRef(object summary, nint index, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
         {
             return ref ((TokenizerFreeBufferNull.GetMinuteITuple)summary).MAJORVERSIONgetForegroundColor;
         }
-        private static bool IsNullIdRef(ref ZwSoft.ZwCAD.DatabaseServices.ObjectId id) => id.IsNull;
+        private static bool IsNullIdRef(ref Autodesk.AutoCAD.DatabaseServices.ObjectId id) => id.IsNull;
         private static string FormatTwo(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
         private static string GetSettingsName(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.ParallelLoopStategetFlowControl;
         private static string ConvertSettingsText(string text) => HostDllCharTypeInfo.SetPublicKeyQuery.ResourceTypeCodeWindowsSubAuthority(text);
@@ -503,7 +503,7 @@ namespace SelmeTix
         /// than an exception.
         /// </summary>
         private static string ConcatFour(string first, string second, string third, string fourth) => first + second + third + fourth;
-        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId GetNullObjectId() => ZwSoft.ZwCAD.DatabaseServices.ObjectId.Null;
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId GetNullObjectId() => Autodesk.AutoCAD.DatabaseServices.ObjectId.Null;
         /// <summary>
         /// Parsing against the invariant culture keeps the outcome independent of the user's
         /// regional settings.
@@ -516,36 +516,36 @@ namespace SelmeTix
         /// prefix is rejected.
         /// </summary>
         private static bool TryParseLong(string text, System.Globalization.NumberStyles style, System.IFormatProvider provider, ref long result) => long.TryParse(text, style, provider, out result);
-        private static ZwSoft.ZwCAD.DatabaseServices.Database GetDatabase(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Database;
-        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId GetObjectIdFromHandle(ZwSoft.ZwCAD.DatabaseServices.Database database, bool createIfNotFound, ZwSoft.ZwCAD.DatabaseServices.Handle handle, int identifier) => database.GetObjectId(createIfNotFound, handle, identifier);
-        private static System.Collections.Generic.List<ZwSoft.ZwCAD.DatabaseServices.ObjectId> CreateObjectIdList() => new System.Collections.Generic.List<ZwSoft.ZwCAD.DatabaseServices.ObjectId>();
-        private static ZwSoft.ZwCAD.EditorInput.PromptSelectionOptions CreateSelectionOptions() => new ZwSoft.ZwCAD.EditorInput.PromptSelectionOptions();
+        private static Autodesk.AutoCAD.DatabaseServices.Database GetDatabase(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Database;
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId GetObjectIdFromHandle(Autodesk.AutoCAD.DatabaseServices.Database database, bool createIfNotFound, Autodesk.AutoCAD.DatabaseServices.Handle handle, int identifier) => database.GetObjectId(createIfNotFound, handle, identifier);
+        private static System.Collections.Generic.List<Autodesk.AutoCAD.DatabaseServices.ObjectId> CreateObjectIdList() => new System.Collections.Generic.List<Autodesk.AutoCAD.DatabaseServices.ObjectId>();
+        private static Autodesk.AutoCAD.EditorInput.PromptSelectionOptions CreateSelectionOptions() => new Autodesk.AutoCAD.EditorInput.PromptSelectionOptions();
         /// <summary>
         /// This is the prompt shown while objects are being added to the set.
         /// </summary>
-        private static void SetMessageForAdding(ZwSoft.ZwCAD.EditorInput.PromptSelectionOptions options, string message) => options.MessageForAdding = message;
+        private static void SetMessageForAdding(Autodesk.AutoCAD.EditorInput.PromptSelectionOptions options, string message) => options.MessageForAdding = message;
         /// <summary>
         /// With AllowDuplicates false, picking an object that is already in the set does not add it
         /// again, so each id appears once.
         /// </summary>
-        private static void SetAllowDuplicates(ZwSoft.ZwCAD.EditorInput.PromptSelectionOptions options, bool value) => options.AllowDuplicates = value;
-        private static ZwSoft.ZwCAD.EditorInput.PromptSelectionResult GetSelection(ZwSoft.ZwCAD.EditorInput.Editor editor, ZwSoft.ZwCAD.EditorInput.PromptSelectionOptions options) => editor.GetSelection(options);
-        private static ZwSoft.ZwCAD.EditorInput.PromptStatus GetSelectionStatus(ZwSoft.ZwCAD.EditorInput.PromptSelectionResult result) => result.Status;
+        private static void SetAllowDuplicates(Autodesk.AutoCAD.EditorInput.PromptSelectionOptions options, bool value) => options.AllowDuplicates = value;
+        private static Autodesk.AutoCAD.EditorInput.PromptSelectionResult GetSelection(Autodesk.AutoCAD.EditorInput.Editor editor, Autodesk.AutoCAD.EditorInput.PromptSelectionOptions options) => editor.GetSelection(options);
+        private static Autodesk.AutoCAD.EditorInput.PromptStatus GetSelectionStatus(Autodesk.AutoCAD.EditorInput.PromptSelectionResult result) => result.Status;
         /// <summary>
         /// Value is null unless Status is OK. Read the status first, because Esc gives Cancel and
         /// an empty pick can end the prompt without a set.
         /// </summary>
-        private static ZwSoft.ZwCAD.EditorInput.SelectionSet GetSelectionValue(ZwSoft.ZwCAD.EditorInput.PromptSelectionResult result) => result.Value;
+        private static Autodesk.AutoCAD.EditorInput.SelectionSet GetSelectionValue(Autodesk.AutoCAD.EditorInput.PromptSelectionResult result) => result.Value;
         /// <summary>
         /// The SelectionSet enumerator yields SelectedObject items typed as object, so each Current
         /// needs a cast before ObjectId can be read.
         /// </summary>
-        private static System.Collections.IEnumerator GetSelectionEnumerator(ZwSoft.ZwCAD.EditorInput.SelectionSet selection) => selection.GetEnumerator();
+        private static System.Collections.IEnumerator GetSelectionEnumerator(Autodesk.AutoCAD.EditorInput.SelectionSet selection) => selection.GetEnumerator();
         private static object GetCurrent(System.Collections.IEnumerator enumerator) => enumerator.Current;
-        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId GetSelectedObjectId(ZwSoft.ZwCAD.EditorInput.SelectedObject selected) => selected.ObjectId;
-        private static bool IsNullSelectedId(ref ZwSoft.ZwCAD.DatabaseServices.ObjectId id) => id.IsNull;
-        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId GetSelectedId(ZwSoft.ZwCAD.EditorInput.SelectedObject selected) => selected.ObjectId;
-        private static void AddObjectId(System.Collections.Generic.List<ZwSoft.ZwCAD.DatabaseServices.ObjectId> ids, ZwSoft.ZwCAD.DatabaseServices.ObjectId id) => ids.Add(id);
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId GetSelectedObjectId(Autodesk.AutoCAD.EditorInput.SelectedObject selected) => selected.ObjectId;
+        private static bool IsNullSelectedId(ref Autodesk.AutoCAD.DatabaseServices.ObjectId id) => id.IsNull;
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId GetSelectedId(Autodesk.AutoCAD.EditorInput.SelectedObject selected) => selected.ObjectId;
+        private static void AddObjectId(System.Collections.Generic.List<Autodesk.AutoCAD.DatabaseServices.ObjectId> ids, Autodesk.AutoCAD.DatabaseServices.ObjectId id) => ids.Add(id);
         private static bool MoveNext(System.Collections.IEnumerator enumerator) => enumerator.MoveNext();
         /// <summary>
         /// Non-generic IEnumerator does not implement IDisposable, so the enumerator has to be cast
@@ -556,76 +556,76 @@ namespace SelmeTix
         /// ToArray copies the list, so later changes to the list do not reach the array. An empty
         /// list gives an empty array, not null.
         /// </summary>
-        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId[] ToObjectIdArray(System.Collections.Generic.List<ZwSoft.ZwCAD.DatabaseServices.ObjectId> ids) => ids.ToArray();
-        private static ZwSoft.ZwCAD.EditorInput.PromptPointOptions CreatePointOptions(string message) => new ZwSoft.ZwCAD.EditorInput.PromptPointOptions(message);
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] ToObjectIdArray(System.Collections.Generic.List<Autodesk.AutoCAD.DatabaseServices.ObjectId> ids) => ids.ToArray();
+        private static Autodesk.AutoCAD.EditorInput.PromptPointOptions CreatePointOptions(string message) => new Autodesk.AutoCAD.EditorInput.PromptPointOptions(message);
         /// <summary>
         /// The parameter is typed as PromptCornerOptions, the class that declares AllowNone, so
         /// point and corner options both fit. With AllowNone true, pressing Enter ends the prompt
         /// with PromptStatus.None instead of repeating it.
         /// </summary>
-        private static void SetAllowNone(ZwSoft.ZwCAD.EditorInput.PromptCornerOptions options, bool value) => options.AllowNone = value;
-        private static ZwSoft.ZwCAD.EditorInput.PromptPointResult GetPoint(ZwSoft.ZwCAD.EditorInput.Editor editor, ZwSoft.ZwCAD.EditorInput.PromptPointOptions options) => editor.GetPoint(options);
+        private static void SetAllowNone(Autodesk.AutoCAD.EditorInput.PromptCornerOptions options, bool value) => options.AllowNone = value;
+        private static Autodesk.AutoCAD.EditorInput.PromptPointResult GetPoint(Autodesk.AutoCAD.EditorInput.Editor editor, Autodesk.AutoCAD.EditorInput.PromptPointOptions options) => editor.GetPoint(options);
         /// <summary>
         /// Typed to PromptResult, the base of all prompt results, so one reader serves every kind
         /// of prompt. Value is only meaningful when Status is OK.
         /// </summary>
-        private static ZwSoft.ZwCAD.EditorInput.PromptStatus GetPointStatus(ZwSoft.ZwCAD.EditorInput.PromptResult result) => result.Status;
+        private static Autodesk.AutoCAD.EditorInput.PromptStatus GetPointStatus(Autodesk.AutoCAD.EditorInput.PromptResult result) => result.Status;
         /// <summary>
         /// GetPoint returns the point in the current UCS, while database geometry is stored in WCS.
         /// Whenever a UCS is active, the two need a transform before they can be mixed.
         /// </summary>
-        private static ZwSoft.ZwCAD.Geometry.Point3d GetPointValue(ZwSoft.ZwCAD.EditorInput.PromptPointResult result) => result.Value;
+        private static Autodesk.AutoCAD.Geometry.Point3d GetPointValue(Autodesk.AutoCAD.EditorInput.PromptPointResult result) => result.Value;
         /// <summary>
         /// Same holder shape as WrapPoint. The picked point stays reachable at index 0 after this
         /// returns.
         /// </summary>
-        private static object WrapPickedPoint(ZwSoft.ZwCAD.Geometry.Point3d point) => new System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>[] { new System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>(point) };
-        private static System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> CreatePointList() => new System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>();
+        private static object WrapPickedPoint(Autodesk.AutoCAD.Geometry.Point3d point) => new System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>[] { new System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>(point) };
+        private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> CreatePointList() => new System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>();
         private static string IntToString(ref int value) => value.ToString();
         private static string ConcatPrompt(string first, string second, string third) => first + second + third;
-        private static void WritePromptMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
-        private static int CountPoints(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> points) => points.Count;
+        private static void WritePromptMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+        private static int CountPoints(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> points) => points.Count;
         private static string FormatPrompt(string format, object arg0) => string.Format(format, arg0);
-        private static ZwSoft.ZwCAD.EditorInput.PromptPointOptions CreateNextPointOptions(string message) => new ZwSoft.ZwCAD.EditorInput.PromptPointOptions(message);
+        private static Autodesk.AutoCAD.EditorInput.PromptPointOptions CreateNextPointOptions(string message) => new Autodesk.AutoCAD.EditorInput.PromptPointOptions(message);
         /// <summary>
         /// Same AllowNone rule as SetAllowNone. Enter returns PromptStatus.None for the next point.
         /// </summary>
-        private static void SetNextAllowNone(ZwSoft.ZwCAD.EditorInput.PromptCornerOptions options, bool value) => options.AllowNone = value;
+        private static void SetNextAllowNone(Autodesk.AutoCAD.EditorInput.PromptCornerOptions options, bool value) => options.AllowNone = value;
         /// <summary>
         /// UseBasePoint draws a rubber-band line from BasePoint to the cursor. It has no visible
         /// effect unless BasePoint is also set.
         /// </summary>
-        private static void SetUseBasePoint(ZwSoft.ZwCAD.EditorInput.PromptPointOptions options, bool value) => options.UseBasePoint = value;
-        private static ZwSoft.ZwCAD.EditorInput.PromptPointResult GetNextPoint(ZwSoft.ZwCAD.EditorInput.Editor editor, ZwSoft.ZwCAD.EditorInput.PromptPointOptions options) => editor.GetPoint(options);
-        private static ZwSoft.ZwCAD.EditorInput.PromptStatus GetNextPointStatus(ZwSoft.ZwCAD.EditorInput.PromptResult result) => result.Status;
-        private static ZwSoft.ZwCAD.Geometry.Point3d GetNextPointValue(ZwSoft.ZwCAD.EditorInput.PromptPointResult result) => result.Value;
-        private static void AddPoint(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> points, ZwSoft.ZwCAD.Geometry.Point3d point) => points.Add(point);
-        private static int GetPointCount(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> points) => points.Count;
-        private static int GetPointTotal(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> points) => points.Count;
+        private static void SetUseBasePoint(Autodesk.AutoCAD.EditorInput.PromptPointOptions options, bool value) => options.UseBasePoint = value;
+        private static Autodesk.AutoCAD.EditorInput.PromptPointResult GetNextPoint(Autodesk.AutoCAD.EditorInput.Editor editor, Autodesk.AutoCAD.EditorInput.PromptPointOptions options) => editor.GetPoint(options);
+        private static Autodesk.AutoCAD.EditorInput.PromptStatus GetNextPointStatus(Autodesk.AutoCAD.EditorInput.PromptResult result) => result.Status;
+        private static Autodesk.AutoCAD.Geometry.Point3d GetNextPointValue(Autodesk.AutoCAD.EditorInput.PromptPointResult result) => result.Value;
+        private static void AddPoint(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> points, Autodesk.AutoCAD.Geometry.Point3d point) => points.Add(point);
+        private static int GetPointCount(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> points) => points.Count;
+        private static int GetPointTotal(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> points) => points.Count;
         private static string FormatPointPrompt(string format, object arg0) => string.Format(format, arg0);
-        private static ZwSoft.ZwCAD.EditorInput.PromptEntityOptions CreateEntityOptions(string message) => new ZwSoft.ZwCAD.EditorInput.PromptEntityOptions(message);
+        private static Autodesk.AutoCAD.EditorInput.PromptEntityOptions CreateEntityOptions(string message) => new Autodesk.AutoCAD.EditorInput.PromptEntityOptions(message);
         /// <summary>
         /// The reject message has to be set before AddAllowedClass is called, otherwise
         /// AddAllowedClass throws.
         /// </summary>
-        private static void SetRejectMessage(ZwSoft.ZwCAD.EditorInput.PromptEntityOptions options, string message) => options.SetRejectMessage(message);
+        private static void SetRejectMessage(Autodesk.AutoCAD.EditorInput.PromptEntityOptions options, string message) => options.SetRejectMessage(message);
         private static System.Type GetTypeFromHandle(System.RuntimeTypeHandle handle) => System.Type.GetTypeFromHandle(handle);
         /// <summary>
         /// With exactMatch false, derived classes are admitted: allowing Curve also admits Line,
         /// Arc and Polyline. With true, only the exact class is admitted.
         /// </summary>
-        private static void AddAllowedClass(ZwSoft.ZwCAD.EditorInput.PromptEntityOptions options, System.Type type, bool exactMatch) => options.AddAllowedClass(type, exactMatch);
-        private static ZwSoft.ZwCAD.EditorInput.PromptEntityResult GetEntity(ZwSoft.ZwCAD.EditorInput.Editor editor, ZwSoft.ZwCAD.EditorInput.PromptEntityOptions options) => editor.GetEntity(options);
-        private static ZwSoft.ZwCAD.EditorInput.PromptStatus GetEntityStatus(ZwSoft.ZwCAD.EditorInput.PromptResult result) => result.Status;
+        private static void AddAllowedClass(Autodesk.AutoCAD.EditorInput.PromptEntityOptions options, System.Type type, bool exactMatch) => options.AddAllowedClass(type, exactMatch);
+        private static Autodesk.AutoCAD.EditorInput.PromptEntityResult GetEntity(Autodesk.AutoCAD.EditorInput.Editor editor, Autodesk.AutoCAD.EditorInput.PromptEntityOptions options) => editor.GetEntity(options);
+        private static Autodesk.AutoCAD.EditorInput.PromptStatus GetEntityStatus(Autodesk.AutoCAD.EditorInput.PromptResult result) => result.Status;
         /// <summary>
         /// The id is only meaningful when the entity prompt ended with Status OK.
         /// </summary>
-        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId GetEntityObjectId(ZwSoft.ZwCAD.EditorInput.PromptEntityResult result) => result.ObjectId;
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId GetEntityObjectId(Autodesk.AutoCAD.EditorInput.PromptEntityResult result) => result.ObjectId;
         /// <summary>
         /// Same holder shape as WrapPoint, for an ObjectId. Cast back to Nullable&lt;ObjectId&gt;[]
         /// to read it.
         /// </summary>
-        private static object WrapObjectId(ZwSoft.ZwCAD.DatabaseServices.ObjectId id) => new System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId>[] { new System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId>(id) };
+        private static object WrapObjectId(Autodesk.AutoCAD.DatabaseServices.ObjectId id) => new System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>[] { new System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>(id) };
         private static int CountItems(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
         /// <summary>
         /// Used for clamping. Min(12, 5) gives 5, so a count above the limit is cut down to the
@@ -642,34 +642,34 @@ namespace SelmeTix
         private static int CountItemsForSummary(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
         private static string IndexToString(ref int value) => value.ToString();
         private static string ConcatItemText(string first, string second, string third) => first + second + third;
-        private static void WriteItemMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
-        private static SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData GetItemData(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.TypeFormatHardwareDevice(item);
-        private static double[] GetItemValues(SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData data) => data.OperationCanceledExceptionMETHODSTOSKIP();
+        private static void WriteItemMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+        private static SelmeTix.GenPt3dCollection.PrincipalAxes GetItemData(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.TypeFormatHardwareDevice(item);
+        private static double[] GetItemValues(SelmeTix.GenPt3dCollection.PrincipalAxes data) => data.OperationCanceledExceptionMETHODSTOSKIP();
         private static string FormatItemThree(string format, object arg0, object arg1, object arg2) => string.Format(format, arg0, arg1, arg2);
         private static string GetItemName(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.InternalAssemblyBuilderFControl;
-        private static System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> GetItemPoints(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.InlineVaropGreaterThan;
-        private static int CountItemPoints(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> points) => points.Count;
-        private static System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Vector3d> GetItemVectors(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.AsyncProcessResponseExecutionContext;
-        private static int CountItemVectors(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Vector3d> vectors) => vectors.Count;
+        private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> GetItemPoints(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.InlineVaropGreaterThan;
+        private static int CountItemPoints(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> points) => points.Count;
+        private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d> GetItemVectors(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.AsyncProcessResponseExecutionContext;
+        private static int CountItemVectors(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d> vectors) => vectors.Count;
         private static string FormatItemArgs(string format, object[] args) => string.Format(format, args);
-        private static ZwSoft.ZwCAD.ApplicationServices.DocumentCollection GetDocumentManagerForMessage() => ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager;
-        private static ZwSoft.ZwCAD.ApplicationServices.Document GetActiveDocumentForMessage(ZwSoft.ZwCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
-        private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForMessage(ZwSoft.ZwCAD.ApplicationServices.Document document) => document.Editor;
-        private static void WriteStatusMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+        private static Autodesk.AutoCAD.ApplicationServices.DocumentCollection GetDocumentManagerForMessage() => Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
+        private static Autodesk.AutoCAD.ApplicationServices.Document GetActiveDocumentForMessage(Autodesk.AutoCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
+        private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForMessage(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
+        private static void WriteStatusMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
         private static string GetVersionText() => HostDllCharTypeInfo.OperationCompletedTokenizer.RunningContinuationListAngle();
         private static string ConcatMessage(string left, string right) => left + right;
-        private static void WriteVersionMessage(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
+        private static void WriteVersionMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
 
         private static unsafe void InitMessageThunks()
         {
             messageThunks = new nint[7];
-            messageThunks[0] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection>)(&GetDocumentManagerForMessage);
-            messageThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.DocumentCollection, ZwSoft.ZwCAD.ApplicationServices.Document>)(&GetActiveDocumentForMessage);
-            messageThunks[2] = (nint)(delegate*<ZwSoft.ZwCAD.ApplicationServices.Document, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForMessage);
-            messageThunks[3] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, void>)(&WriteStatusMessage);
+            messageThunks[0] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)(&GetDocumentManagerForMessage);
+            messageThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)(&GetActiveDocumentForMessage);
+            messageThunks[2] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditorForMessage);
+            messageThunks[3] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)(&WriteStatusMessage);
             messageThunks[4] = (nint)(delegate*<string>)(&GetVersionText);
             messageThunks[5] = (nint)(delegate*<string, string, string>)(&ConcatMessage);
-            messageThunks[6] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, void>)(&WriteVersionMessage);
+            messageThunks[6] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)(&WriteVersionMessage);
         }
 
         /// <summary>
@@ -689,7 +689,7 @@ namespace SelmeTix
         /// </summary>
         private sealed class SelectionContext
         {
-            public ZwSoft.ZwCAD.EditorInput.Editor Editor;
+            public Autodesk.AutoCAD.EditorInput.Editor Editor;
             /// <summary>
             /// These static fields hide the outer BpCommands fields of the same names. Inside this
             /// class, callbackThunks, entityThunks and selectionThunks refer to these fields, not
@@ -726,58 +726,58 @@ namespace SelmeTix
                 callbackThunks[0] = (nint)(delegate*<object, void>)(&TYPEKINDRemoteLogonIdSid);
             }
 
-            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForPoint(BpCommands.SelectionContext context) => context.Editor;
-            private static System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> PickPoint(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
+            private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForPoint(BpCommands.SelectionContext context) => context.Editor;
+            private static System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> PickPoint(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
 
             private static unsafe void InitPointThunks()
             {
                 pointThunks = new nint[2];
-                pointThunks[0] = (nint)(delegate*<BpCommands.SelectionContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForPoint);
-                pointThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>>)(&PickPoint);
+                pointThunks[0] = (nint)(delegate*<BpCommands.SelectionContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditorForPoint);
+                pointThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>)(&PickPoint);
             }
 
-            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForPointList(BpCommands.SelectionContext context) => context.Editor;
-            private static System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> PickPoints(ZwSoft.ZwCAD.EditorInput.Editor editor) => BpCommands.NoAsyncCurrentCultureDNd(editor);
+            private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForPointList(BpCommands.SelectionContext context) => context.Editor;
+            private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> PickPoints(Autodesk.AutoCAD.EditorInput.Editor editor) => BpCommands.NoAsyncCurrentCultureDNd(editor);
 
             private static unsafe void InitPointListThunks()
             {
                 pointListThunks = new nint[2];
-                pointListThunks[0] = (nint)(delegate*<BpCommands.SelectionContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForPointList);
-                pointListThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>>)(&PickPoints);
+                pointListThunks[0] = (nint)(delegate*<BpCommands.SelectionContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditorForPointList);
+                pointListThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)(&PickPoints);
             }
 
-            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForEntity(BpCommands.SelectionContext context) => context.Editor;
-            private static System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId> PickEntity(ZwSoft.ZwCAD.EditorInput.Editor editor) => BpCommands.ToLowerCurrentSize(editor);
+            private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForEntity(BpCommands.SelectionContext context) => context.Editor;
+            private static System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId> PickEntity(Autodesk.AutoCAD.EditorInput.Editor editor) => BpCommands.ToLowerCurrentSize(editor);
 
             private static unsafe void InitEntityThunks()
             {
                 entityThunks = new nint[2];
-                entityThunks[0] = (nint)(delegate*<BpCommands.SelectionContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForEntity);
-                entityThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId>>)(&PickEntity);
+                entityThunks[0] = (nint)(delegate*<BpCommands.SelectionContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditorForEntity);
+                entityThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>>)(&PickEntity);
             }
 
-            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForCorner(BpCommands.SelectionContext context) => context.Editor;
+            private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForCorner(BpCommands.SelectionContext context) => context.Editor;
             /// <summary>
             /// PickCorner forwards to the same helper as PickPoint with the same arguments, so here
             /// a corner pick differs from a point pick only by the prompt text passed in.
             /// </summary>
-            private static System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> PickCorner(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
+            private static System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> PickCorner(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
 
             private static unsafe void InitCornerThunks()
             {
                 cornerThunks = new nint[2];
-                cornerThunks[0] = (nint)(delegate*<BpCommands.SelectionContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForCorner);
-                cornerThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>>)(&PickCorner);
+                cornerThunks[0] = (nint)(delegate*<BpCommands.SelectionContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditorForCorner);
+                cornerThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>)(&PickCorner);
             }
 
-            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForSelection(BpCommands.SelectionContext context) => context.Editor;
-            private static ZwSoft.ZwCAD.DatabaseServices.ObjectId[] SelectObjects(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => BpCommands.CFBgetConstructorArguments(editor, message);
+            private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForSelection(BpCommands.SelectionContext context) => context.Editor;
+            private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjects(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.CFBgetConstructorArguments(editor, message);
 
             private static unsafe void InitSelectionThunks()
             {
                 selectionThunks = new nint[2];
-                selectionThunks[0] = (nint)(delegate*<BpCommands.SelectionContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForSelection);
-                selectionThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, ZwSoft.ZwCAD.DatabaseServices.ObjectId[]>)(&SelectObjects);
+                selectionThunks[0] = (nint)(delegate*<BpCommands.SelectionContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditorForSelection);
+                selectionThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, Autodesk.AutoCAD.DatabaseServices.ObjectId[]>)(&SelectObjects);
             }
         }
 
@@ -788,7 +788,7 @@ namespace SelmeTix
         /// </summary>
         private sealed class InteractiveContext
         {
-            public ZwSoft.ZwCAD.EditorInput.Editor Editor;
+            public Autodesk.AutoCAD.EditorInput.Editor Editor;
             /// <summary>
             /// These also hide the outer BpCommands fields of the same names.
             /// </summary>
@@ -819,58 +819,58 @@ namespace SelmeTix
                 callbackThunks[0] = (nint)(delegate*<object, void>)(&LUNARETOROKUYOUManagedEventRegistrationImpl);
             }
 
-            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForCorner(BpCommands.InteractiveContext context) => context.Editor;
+            private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForCorner(BpCommands.InteractiveContext context) => context.Editor;
             /// <summary>
             /// Forwards to the same helper as PickPoint in this class with the same arguments; only
             /// the prompt text differs.
             /// </summary>
-            private static System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> PickCorner(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
+            private static System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> PickCorner(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
 
             private static unsafe void InitCornerThunks()
             {
                 cornerThunks = new nint[2];
-                cornerThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForCorner);
-                cornerThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>>)(&PickCorner);
+                cornerThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditorForCorner);
+                cornerThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>)(&PickCorner);
             }
 
-            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForPointList(BpCommands.InteractiveContext context) => context.Editor;
-            private static System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> PickPoints(ZwSoft.ZwCAD.EditorInput.Editor editor) => BpCommands.NoAsyncCurrentCultureDNd(editor);
+            private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForPointList(BpCommands.InteractiveContext context) => context.Editor;
+            private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> PickPoints(Autodesk.AutoCAD.EditorInput.Editor editor) => BpCommands.NoAsyncCurrentCultureDNd(editor);
 
             private static unsafe void InitPointListThunks()
             {
                 pointListThunks = new nint[2];
-                pointListThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForPointList);
-                pointListThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>>)(&PickPoints);
+                pointListThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditorForPointList);
+                pointListThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)(&PickPoints);
             }
 
-            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForEntity(BpCommands.InteractiveContext context) => context.Editor;
-            private static System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId> PickEntity(ZwSoft.ZwCAD.EditorInput.Editor editor) => BpCommands.ToLowerCurrentSize(editor);
+            private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForEntity(BpCommands.InteractiveContext context) => context.Editor;
+            private static System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId> PickEntity(Autodesk.AutoCAD.EditorInput.Editor editor) => BpCommands.ToLowerCurrentSize(editor);
 
             private static unsafe void InitEntityThunks()
             {
                 entityThunks = new nint[2];
-                entityThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForEntity);
-                entityThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, System.Nullable<ZwSoft.ZwCAD.DatabaseServices.ObjectId>>)(&PickEntity);
+                entityThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditorForEntity);
+                entityThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>>)(&PickEntity);
             }
 
-            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForPoint(BpCommands.InteractiveContext context) => context.Editor;
-            private static System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d> PickPoint(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
+            private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForPoint(BpCommands.InteractiveContext context) => context.Editor;
+            private static System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> PickPoint(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
 
             private static unsafe void InitPointThunks()
             {
                 pointThunks = new nint[2];
-                pointThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForPoint);
-                pointThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, System.Nullable<ZwSoft.ZwCAD.Geometry.Point3d>>)(&PickPoint);
+                pointThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditorForPoint);
+                pointThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>)(&PickPoint);
             }
 
-            private static ZwSoft.ZwCAD.EditorInput.Editor GetEditorForSelection(BpCommands.InteractiveContext context) => context.Editor;
-            private static ZwSoft.ZwCAD.DatabaseServices.ObjectId[] SelectObjects(ZwSoft.ZwCAD.EditorInput.Editor editor, string message) => BpCommands.CFBgetConstructorArguments(editor, message);
+            private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForSelection(BpCommands.InteractiveContext context) => context.Editor;
+            private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjects(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.CFBgetConstructorArguments(editor, message);
 
             private static unsafe void InitSelectionThunks()
             {
                 selectionThunks = new nint[2];
-                selectionThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext, ZwSoft.ZwCAD.EditorInput.Editor>)(&GetEditorForSelection);
-                selectionThunks[1] = (nint)(delegate*<ZwSoft.ZwCAD.EditorInput.Editor, string, ZwSoft.ZwCAD.DatabaseServices.ObjectId[]>)(&SelectObjects);
+                selectionThunks[0] = (nint)(delegate*<BpCommands.InteractiveContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditorForSelection);
+                selectionThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, Autodesk.AutoCAD.DatabaseServices.ObjectId[]>)(&SelectObjects);
             }
         }
     }

@@ -2,10 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using Microsoft.Win32;
-using ZwSoft.ZwCAD.Runtime;
-using ZwSoft.ZwCAD.DatabaseServices;
-using ZwSoft.ZwCAD.Geometry;
-using ZwSoft.ZwCAD.EditorInput;
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.EditorInput;
 
 namespace TokenizerFreeBufferNull
 {

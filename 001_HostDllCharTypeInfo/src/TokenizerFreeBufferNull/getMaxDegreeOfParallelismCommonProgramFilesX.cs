@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using SelmeTix.PardortaRexvokeCollectFromClientContext;
 using HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo;
-using ZwSoft.ZwCAD.Geometry;
-using ZwSoft.ZwCAD.DatabaseServices;
-using POLICYSETDEFAULTQUOTALIMITSGetObjectData = SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.DatabaseServices;
+using POLICYSETDEFAULTQUOTALIMITSGetObjectData = SelmeTix.GenPt3dCollection.PrincipalAxes;
 using getLoaderOptimizationResWriterData = HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData;
 
 namespace TokenizerFreeBufferNull
@@ -21,7 +21,7 @@ namespace TokenizerFreeBufferNull
         public double SupportsInterfaceIPermissionSetEntry;
         public double GenericFieldInfoDateTimeResult;
         public double DBCSCodePageEncodingDXNNN;
-        public CyanLocalDataStore IDictionaryEnumeratorGetBinaryForm;
+        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame IDictionaryEnumeratorGetBinaryForm;
         public Vector3d getLatencyModeRestrictedMemberAccess;
         public Point3d lpVarValueTypeLibImporterFlags;
         public bool AnonymousSidGetAccessRules;

@@ -1,4 +1,4 @@
-using ZwSoft.ZwCAD.Geometry;
+using Autodesk.AutoCAD.Geometry;
 using System;
 
 namespace SelmeTix.GenPt3dCollection {
@@ -72,6 +72,52 @@ namespace SelmeTix.GenPt3dCollection {
             defaultsTable[2] = (IntPtr)(delegate* managed<Vector3d>)&DefaultYAxis;
             defaultsTable[3] = (IntPtr)(delegate* managed<Vector3d>)&DefaultZAxis;
             defaultsTable[4] = (IntPtr)(delegate* managed<object, void>)&BindToMethodTryGet;
+        }
+
+        /// <summary>
+        /// The values largest first, read through the sort table: the holder's array, sorted
+        /// ascending, then reversed in place.
+        /// </summary>
+        public unsafe double[] OperationCanceledExceptionMETHODSTOSKIP() {
+            var values = ((delegate* managed<PrincipalAxes, double[]>)sortTable[0])(this);
+            ((delegate* managed<double[], void>)sortTable[1])(values);
+            ((delegate* managed<Array, void>)sortTable[2])(values);
+            return values;
+        }
+        /// <summary>
+        /// The index of the axis with the smallest value: the thickness direction of a flat item.
+        /// </summary>
+        public unsafe int JitHelpersgetExceptionState() {
+            var values = ((delegate* managed<PrincipalAxes, double[]>)primaryTable[0])(this);
+            var index = 0;
+            for (var k = 1; k < values.Length; k++) {
+                if (values[k] < values[index]) {
+                    index = k;
+                }
+            }
+            return index;
+        }
+        /// <summary>
+        /// The product of the values: the volume of the box they span.
+        /// </summary>
+        public unsafe double Volume {
+            get {
+                var values = ((delegate* managed<PrincipalAxes, double[]>)secondaryTable[0])(this);
+                var volume = 1d;
+                foreach (var value in values) {
+                    volume *= value;
+                }
+                return volume;
+            }
+        }
+        public unsafe PrincipalAxes() {
+            ((delegate* managed<object, void>)defaultsTable[4])(this);
+        }
+        /// <summary>
+        /// Starts the holder at the default centroid; Axes and Values stay null.
+        /// </summary>
+        private static unsafe void BindToMethodTryGet(object target) {
+            ((PrincipalAxes)target).Centroid = ((delegate* managed<Point3d>)defaultsTable[0])();
         }
         private static IntPtr[] primaryTable;
         private static IntPtr[] secondaryTable;

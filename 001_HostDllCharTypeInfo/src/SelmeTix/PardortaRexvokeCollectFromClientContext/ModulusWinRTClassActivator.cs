@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using ZwSoft.ZwCAD.DatabaseServices;
-using ZwSoft.ZwCAD.Geometry;
-using ZwSoft.ZwCAD.Runtime;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.Runtime;
 
 namespace SelmeTix.PardortaRexvokeCollectFromClientContext
 {
@@ -183,7 +183,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
             geometryHelpers[9] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)&ItemWrappersEqual;
             geometryHelpers[10] = (nint)(delegate*<Entity, List<Point3d>, List<Vector3d>, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, void>)&ApplyItemGeometry;
         }
-        static POLICYSETDEFAULTQUOTALIMITSGetObjectData GetPathResult(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a) => a.getAddressFieldArgumentWithParameter; static List<Point3d> GetResultPoints(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a) => a.InlineVaropGreaterThan; static List<Vector3d> GetResultVectors(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a) => a.AsyncProcessResponseExecutionContext; static POLICYSETDEFAULTQUOTALIMITSGetObjectData BuildPathResult(List<Point3d> a, List<Vector3d> b) => HostDllCharTypeInfo.TokenizerStreamDefineManifestResource.ISymbolNamespaceTimeZone(a, b);
+        static POLICYSETDEFAULTQUOTALIMITSGetObjectData GetPathResult(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a) => a.getAddressFieldArgumentWithParameter; static List<Point3d> GetResultPoints(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a) => a.InlineVaropGreaterThan; static List<Vector3d> GetResultVectors(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a) => a.AsyncProcessResponseExecutionContext; static POLICYSETDEFAULTQUOTALIMITSGetObjectData BuildPathResult(List<Point3d> a, List<Vector3d> b) => HostDllCharTypeInfo.GeometryHelper.ISymbolNamespaceTimeZone(a, b);
 
 
         static unsafe void InitPathDataHelpers()
