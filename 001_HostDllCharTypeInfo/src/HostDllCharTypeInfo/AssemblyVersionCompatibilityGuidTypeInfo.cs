@@ -425,7 +425,7 @@ namespace HostDllCharTypeInfo
             MutexRightssetCreationTimeUtc(a, b);
         }
 
-        private static PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData BuildFromPoints(List<Point3d> a)
+        private static SelmeTix.GenPt3dCollection.PrincipalAxes BuildFromPoints(List<Point3d> a)
         {
             return GeometryHelper.PrintComposedOfAllPrivateMethods(a);
         }
@@ -439,7 +439,200 @@ namespace HostDllCharTypeInfo
             getSyncRootPrograms = new nint[3];
             getSyncRootPrograms[0] = (nint)(delegate*<List<Point3d>>)(&CreatePointList);
             getSyncRootPrograms[1] = (nint)(delegate*<Entity, List<Point3d>, void>)(&CallAddPoints);
-            getSyncRootPrograms[2] = (nint)(delegate*<List<Point3d>, PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData>)(&BuildFromPoints);
+            getSyncRootPrograms[2] = (nint)(delegate*<List<Point3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)(&BuildFromPoints);
         }
+        /// <summary>
+        /// Entity handlers in the order the collect step reads them: curve, block reference, mesh, face, region, solid.
+        /// </summary>
+        private unsafe static void SearchOptionsetSave()
+        {
+            RRemoveAccessSpecific = new nint[36];
+            RRemoveAccessSpecific[0] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&getEvidenceTypegetDeclaredNestedTypes);
+            RRemoveAccessSpecific[1] = (nint)(delegate*<List<Point3d>, int>)(&ProcessorArchitectureINTELHashProperty);
+            RRemoveAccessSpecific[2] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&CompleteDeserializationHasCreationContext);
+            RRemoveAccessSpecific[3] = (nint)(delegate*<Curve, List<Point3d>, void>)(&GetLocalsIsEmpty);
+            RRemoveAccessSpecific[4] = (nint)(delegate*<getLoaderOptimizationResWriterData, int>)(&setOpcodeCheckValueWritePermission);
+            RRemoveAccessSpecific[5] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&NOTIFCONVERTWARNINGEventDescriptor);
+            RRemoveAccessSpecific[6] = (nint)(delegate*<getLoaderOptimizationResWriterData, int>)(&getOffsetLUNARETOKOR);
+            RRemoveAccessSpecific[7] = (nint)(delegate*<DBObjectCollection>)(&GetFieldDefPropsremoveAssemblyResolve);
+            RRemoveAccessSpecific[8] = (nint)(delegate*<Entity, DBObjectCollection, void>)(&getShadowCopyFilesFromBinary);
+            RRemoveAccessSpecific[9] = (nint)(delegate*<DBObjectCollection, int>)(&GetNativeOverlappedStateStore);
+            RRemoveAccessSpecific[10] = (nint)(delegate*<getLoaderOptimizationResWriterData, int>)(&StringSplitOptionsCMSFILEHASHALGORITHMMD);
+            RRemoveAccessSpecific[11] = (nint)(delegate*<Entity, List<Point3d>, void>)(&WellKnownClientTypeEntryrgvarg);
+            RRemoveAccessSpecific[12] = (nint)(delegate*<DBObjectCollection, IEnumerator>)(&getSurrogateSelectorUnix);
+            RRemoveAccessSpecific[13] = (nint)(delegate*<IEnumerator, object>)(&VarianceMaskBrowserSearch);
+            RRemoveAccessSpecific[14] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&StoreOperationScavengeTRACEQUERYINFOCLASS);
+            RRemoveAccessSpecific[15] = (nint)(delegate*<Entity, List<Point3d>, List<Vector3d>, getLoaderOptimizationResWriterData, int, void>)(&getXMLBitArrayEnumeratorSimple);
+            RRemoveAccessSpecific[16] = (nint)(delegate*<DisposableWrapper, void>)(&EmptyArrayNumberFormatInfo);
+            RRemoveAccessSpecific[17] = (nint)(delegate*<IEnumerator, bool>)(&IsAttachedNoPrincipal);
+            RRemoveAccessSpecific[18] = (nint)(delegate*<IDisposable, void>)(&IsAutoClassInvalidOperationEnumFailedVersion);
+            RRemoveAccessSpecific[19] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&EnumByteTypeInfoLdcR);
+            RRemoveAccessSpecific[20] = (nint)(delegate*<SubDMesh, Point3dCollection>)(&EnforceJapaneseEraYearRangesIsCopyConstructed);
+            RRemoveAccessSpecific[21] = (nint)(delegate*<Point3dCollection, IEnumerator>)(&AttributeCountJitImmediate);
+            RRemoveAccessSpecific[22] = (nint)(delegate*<List<Point3d>, Point3d, void>)(&FieldNamesDynamicPartitionerForIList);
+            RRemoveAccessSpecific[23] = (nint)(delegate*<getLoaderOptimizationResWriterData, int>)(&DisconnectFileAttributes);
+            RRemoveAccessSpecific[24] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&TextInfoDynamicPartitionEnumeratorAbstract);
+            RRemoveAccessSpecific[25] = (nint)(delegate*<Face, short, Point3d>)(&getIsImportNotVisibleByDefault);
+            RRemoveAccessSpecific[26] = (nint)(delegate*<getLoaderOptimizationResWriterData, int>)(&DecoderNLSGetEnumUnderlyingType);
+            RRemoveAccessSpecific[27] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&ManualResetRequestedExecutionLevel);
+            RRemoveAccessSpecific[28] = (nint)(delegate*<getLoaderOptimizationResWriterData, int>)(&AsDayFractionUnspecified);
+            RRemoveAccessSpecific[29] = (nint)(delegate*<Region, Vector3d>)(&AccessAllowedObjectThrowOnUnmappableCharMask);
+            RRemoveAccessSpecific[30] = (nint)(delegate*<ref Vector3d, double>)(&CallConvWinapiManifestEnvelope);
+            RRemoveAccessSpecific[31] = (nint)(delegate*<Vector3d, Vector3d>)(&getInitLocalsIVectorViewToIReadOnlyListAdapter);
+            RRemoveAccessSpecific[32] = (nint)(delegate*<List<Vector3d>, Vector3d, void>)(&OnStartShrUn);
+            RRemoveAccessSpecific[33] = (nint)(delegate*<Entity, DBObjectCollection, void>)(&getScheduledConcurrentRemoveAuditRule);
+            RRemoveAccessSpecific[34] = (nint)(delegate*<Entity, DBObjectCollection, void>)(&FormIdnaGetObjectData);
+            RRemoveAccessSpecific[35] = (nint)(delegate*<getLoaderOptimizationResWriterData, int>)(&ThrowOnUnmappableCharDisabledCLRIKeyValuePairImpl);
+        }
+        /// <summary>
+        /// Extents handlers: extents, its corners, the coordinates, a boxed point and the add.
+        /// </summary>
+        private unsafe static void CONNECTDATACursorLeft()
+        {
+            TypeNameFormatFlagsGetCustomAttributeProps = new nint[8];
+            TypeNameFormatFlagsGetCustomAttributeProps[0] = (nint)(delegate*<Entity, Extents3d>)(&SetLocalSymInfoIConnectionPointContainer);
+            TypeNameFormatFlagsGetCustomAttributeProps[1] = (nint)(delegate*<ref Extents3d, Point3d>)(&LPWStrLcid);
+            TypeNameFormatFlagsGetCustomAttributeProps[2] = (nint)(delegate*<ref Extents3d, Point3d>)(&TargetedPatchBandAccessMask);
+            TypeNameFormatFlagsGetCustomAttributeProps[3] = (nint)(delegate*<ref Point3d, double>)(&HostAppDomainEvidenceFileEntryFieldId);
+            TypeNameFormatFlagsGetCustomAttributeProps[4] = (nint)(delegate*<ref Point3d, double>)(&fVersionedThreeLetterWindowsRegionName);
+            TypeNameFormatFlagsGetCustomAttributeProps[5] = (nint)(delegate*<ref Point3d, double>)(&getMessagePrincipalPermissionAttribute);
+            TypeNameFormatFlagsGetCustomAttributeProps[6] = (nint)(delegate*<double, double, double, object>)(&GetDaylightChangesgetIssuer);
+            TypeNameFormatFlagsGetCustomAttributeProps[7] = (nint)(delegate*<List<Point3d>, Point3d, void>)(&setGrantedSetIV);
+        }
+
+        /// <summary>
+        /// Collects one entity from depth 0.
+        /// </summary>
+        internal static void DeriveBytesgetResponseXmlNamespace(Entity a, List<Point3d> b, List<Vector3d> c, getLoaderOptimizationResWriterData d)
+        {
+            FCanCreateCalendarHijri(a, b, c, d, 0);
+        }
+
+        /// <summary>
+        /// Samples an entity into points (and region normals) by kind: a curve along its
+        /// parameter, a block reference or solid through its exploded parts down to depth 14, a
+        /// mesh by its vertices, a face by its four corners, a region by its normal and its edges.
+        /// Nothing more is added once 4000 points are held. A block reference that explodes to
+        /// nothing, and any other entity, adds the corners of its extents.
+        /// </summary>
+        private unsafe static void FCanCreateCalendarHijri(Entity a, List<Point3d> b, List<Vector3d> c, getLoaderOptimizationResWriterData d, int e)
+        {
+            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)RRemoveAccessSpecific[0])(a, null) || e > setUseAttributeRectangularOffset || ((delegate*<List<Point3d>, int>)RRemoveAccessSpecific[1])(b) >= GetCurFileMonthToken)
+            {
+                return;
+            }
+            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)RRemoveAccessSpecific[2])(a as Curve, null))
+            {
+                ((delegate*<Curve, List<Point3d>, void>)RRemoveAccessSpecific[3])((Curve)a, b);
+                d.DarkGrayGetDefaultReader = ((delegate*<getLoaderOptimizationResWriterData, int>)RRemoveAccessSpecific[4])(d) + 1;
+                return;
+            }
+            var parts = ((delegate*<DBObjectCollection>)RRemoveAccessSpecific[7])();
+            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)RRemoveAccessSpecific[5])(a as BlockReference, null))
+            {
+                ((delegate*<Entity, DBObjectCollection, void>)RRemoveAccessSpecific[8])(a, parts);
+                d.InlineNonegetIdentities = ((delegate*<getLoaderOptimizationResWriterData, int>)RRemoveAccessSpecific[6])(d) + 1;
+                if (((delegate*<DBObjectCollection, int>)RRemoveAccessSpecific[9])(parts) == 0)
+                {
+                    d.setAssemblyFormatPrivateUse = ((delegate*<getLoaderOptimizationResWriterData, int>)RRemoveAccessSpecific[10])(d) + 1;
+                    ((delegate*<Entity, List<Point3d>, void>)RRemoveAccessSpecific[11])(a, b);
+                    return;
+                }
+            }
+            else if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)RRemoveAccessSpecific[19])(a as SubDMesh, null))
+            {
+                var vertices = ((delegate*<Point3dCollection, IEnumerator>)RRemoveAccessSpecific[21])(((delegate*<SubDMesh, Point3dCollection>)RRemoveAccessSpecific[20])((SubDMesh)a));
+                while (((delegate*<IEnumerator, bool>)RRemoveAccessSpecific[17])(vertices))
+                {
+                    getDiscretionaryAclGetAbbreviatedDayName = (Point3d)((delegate*<IEnumerator, object>)RRemoveAccessSpecific[13])(vertices);
+                    ((delegate*<List<Point3d>, Point3d, void>)RRemoveAccessSpecific[22])(b, getDiscretionaryAclGetAbbreviatedDayName);
+                }
+                d.DuplicateIdentityOptionGetLength = ((delegate*<getLoaderOptimizationResWriterData, int>)RRemoveAccessSpecific[23])(d) + 1;
+                return;
+            }
+            else if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)RRemoveAccessSpecific[24])(a as Face, null))
+            {
+                for (short index = 0; index < 4; index++)
+                {
+                    PermissionSetIDLFLAGFIN = ((delegate*<Face, short, Point3d>)RRemoveAccessSpecific[25])((Face)a, index);
+                    ((delegate*<List<Point3d>, Point3d, void>)RRemoveAccessSpecific[22])(b, PermissionSetIDLFLAGFIN);
+                }
+                d.getIsGenericMethodDefinitionGetInteropTypeFromXmlElement = ((delegate*<getLoaderOptimizationResWriterData, int>)RRemoveAccessSpecific[26])(d) + 1;
+                return;
+            }
+            else if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)RRemoveAccessSpecific[27])(a as Region, null))
+            {
+                d.SetObjectDataDecrement = ((delegate*<getLoaderOptimizationResWriterData, int>)RRemoveAccessSpecific[28])(d) + 1;
+                HMACMDWinRTTypeNameConverter = ((delegate*<Region, Vector3d>)RRemoveAccessSpecific[29])((Region)a);
+                if (((delegate*<ref Vector3d, double>)RRemoveAccessSpecific[30])(ref HMACMDWinRTTypeNameConverter) > GeometryHelper.Tolerance)
+                {
+                    ((delegate*<List<Vector3d>, Vector3d, void>)RRemoveAccessSpecific[32])(c, ((delegate*<Vector3d, Vector3d>)RRemoveAccessSpecific[31])(HMACMDWinRTTypeNameConverter));
+                }
+                ((delegate*<Entity, DBObjectCollection, void>)RRemoveAccessSpecific[34])(a, parts);
+            }
+            else if (a is Solid3d)
+            {
+                ((delegate*<Entity, DBObjectCollection, void>)RRemoveAccessSpecific[33])(a, parts);
+                d.getGenericParameterPositionParamName = ((delegate*<getLoaderOptimizationResWriterData, int>)RRemoveAccessSpecific[35])(d) + 1;
+            }
+            else
+            {
+                d.setAssemblyFormatPrivateUse = ((delegate*<getLoaderOptimizationResWriterData, int>)RRemoveAccessSpecific[10])(d) + 1;
+                ((delegate*<Entity, List<Point3d>, void>)RRemoveAccessSpecific[11])(a, b);
+                return;
+            }
+            var parts1 = ((delegate*<DBObjectCollection, IEnumerator>)RRemoveAccessSpecific[12])(parts);
+            while (((delegate*<IEnumerator, bool>)RRemoveAccessSpecific[17])(parts1))
+            {
+                var child = ((delegate*<IEnumerator, object>)RRemoveAccessSpecific[13])(parts1) as Entity;
+                if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)RRemoveAccessSpecific[14])(child, null))
+                {
+                    ((delegate*<Entity, List<Point3d>, List<Vector3d>, getLoaderOptimizationResWriterData, int, void>)RRemoveAccessSpecific[15])(child, b, c, d, e + 1);
+                    ((delegate*<DisposableWrapper, void>)RRemoveAccessSpecific[16])(child);
+                }
+            }
+            if (parts1 is IDisposable disposable)
+            {
+                ((delegate*<IDisposable, void>)RRemoveAccessSpecific[18])(disposable);
+            }
+        }
+
+        /// <summary>
+        /// Points along a curve from its start to its end parameter, 16 steps; a curve of no
+        /// length gives its start point.
+        /// </summary>
+        private unsafe static void IAsyncLocalCOMServerConfiguredGuid(Curve a, List<Point3d> b)
+        {
+            var start = ((delegate*<Curve, double>)ThreadStartExceptionGC[0])(a);
+            var end = ((delegate*<Curve, double>)ThreadStartExceptionGC[1])(a);
+            var steps = ((delegate*<double, double>)ThreadStartExceptionGC[2])(end - start) <= GeometryHelper.Tolerance ? 0 : 16;
+            for (var i = 0; i <= steps && ((delegate*<List<Point3d>, int>)ThreadStartExceptionGC[5])(b) < GetCurFileMonthToken; i++)
+            {
+                var at = steps == 0 ? start : start + (end - start) * i / steps;
+                ((delegate*<List<Point3d>, Point3d, void>)ThreadStartExceptionGC[4])(b, ((delegate*<Curve, double, Point3d>)ThreadStartExceptionGC[3])(a, at));
+            }
+        }
+
+        /// <summary>
+        /// The eight corners of the entity's extents.
+        /// </summary>
+        private unsafe static void MutexRightssetCreationTimeUtc(Entity a, List<Point3d> b)
+        {
+            ShadowCopyFilesValuesetHandle = ((delegate*<Entity, Extents3d>)TypeNameFormatFlagsGetCustomAttributeProps[0])(a);
+            var low = ((delegate*<ref Extents3d, Point3d>)TypeNameFormatFlagsGetCustomAttributeProps[1])(ref ShadowCopyFilesValuesetHandle);
+            var high = ((delegate*<ref Extents3d, Point3d>)TypeNameFormatFlagsGetCustomAttributeProps[2])(ref ShadowCopyFilesValuesetHandle);
+            foreach (var x in new[] { ((delegate*<ref Point3d, double>)TypeNameFormatFlagsGetCustomAttributeProps[3])(ref low), ((delegate*<ref Point3d, double>)TypeNameFormatFlagsGetCustomAttributeProps[3])(ref high) })
+            {
+                foreach (var y in new[] { ((delegate*<ref Point3d, double>)TypeNameFormatFlagsGetCustomAttributeProps[4])(ref low), ((delegate*<ref Point3d, double>)TypeNameFormatFlagsGetCustomAttributeProps[4])(ref high) })
+                {
+                    foreach (var z in new[] { ((delegate*<ref Point3d, double>)TypeNameFormatFlagsGetCustomAttributeProps[5])(ref low), ((delegate*<ref Point3d, double>)TypeNameFormatFlagsGetCustomAttributeProps[5])(ref high) })
+                    {
+                        DateWordTokenInvariantCulture = (Point3d)((delegate*<double, double, double, object>)TypeNameFormatFlagsGetCustomAttributeProps[6])(x, y, z);
+                        ((delegate*<List<Point3d>, Point3d, void>)TypeNameFormatFlagsGetCustomAttributeProps[7])(b, DateWordTokenInvariantCulture);
+                    }
+                }
+            }
+        }
+
     }
 }

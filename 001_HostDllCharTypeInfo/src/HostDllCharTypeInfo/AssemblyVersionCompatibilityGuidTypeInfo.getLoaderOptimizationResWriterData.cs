@@ -100,6 +100,29 @@ namespace HostDllCharTypeInfo
                 DoubleQuoteCurrentId[7] = (nint)(delegate*<string, object[], string>)(&FormatText);
             }
 
+            /// <summary>
+            /// Sets the seven counters back to zero.
+            /// </summary>
+            public void AnonymousFixupHolderList()
+            {
+                DarkGrayGetDefaultReader = 0;
+                getIsGenericMethodDefinitionGetInteropTypeFromXmlElement = 0;
+                DuplicateIdentityOptionGetLength = 0;
+                SetObjectDataDecrement = 0;
+                getGenericParameterPositionParamName = 0;
+                InlineNonegetIdentities = 0;
+                setAssemblyFormatPrivateUse = 0;
+            }
+            public unsafe getLoaderOptimizationResWriterData()
+            {
+                ((delegate*<object, void>)getLeaseTimeEvidenceType[0])(this);
+            }
+            /// <summary>
+            /// A new counter set starts at zero; nothing more to set.
+            /// </summary>
+            private static void dwHighDateTimeIsInterface(object a)
+            {
+            }
             private unsafe static void InitReleaseTable()
             {
                 getLeaseTimeEvidenceType = new nint[1];

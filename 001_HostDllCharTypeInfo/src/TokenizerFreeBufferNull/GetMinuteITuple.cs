@@ -11,23 +11,23 @@ namespace TokenizerFreeBufferNull
 {
 	internal partial class GetMinuteITuple
 	{
-		public int Value1;
+		public int CultureNameGetNextAssembly;
 
-		public int Value2;
+		public int DeclaringTypegetInheritanceFlags;
 
-		public int Value3;
+		public int WaitOneBreak;
 
-		public int Value4;
+		public int getLegalBlockSizesHasElementType;
 
-		public int Value5;
+		public int FormKDExtractNameSpace;
 
-		public int Value6;
+		public int EndOffsetPolicyException;
 
-		public int Value7;
+		public int DoAsyncCallCreated;
 
-		public string Text;
+		public string getSafeWaitHandletypekind;
 
-		public ObjectId EntityId;
+		public ObjectId MAJORVERSIONgetForegroundColor;
 
 		public int Value8;
 
@@ -45,6 +45,19 @@ namespace TokenizerFreeBufferNull
 		private static ObjectId GetNullId()
 		{
 			return ObjectId.Null;
+		}
+
+		public unsafe GetMinuteITuple()
+		{
+			((delegate*<object, void>)FunctionTable[1])(this);
+		}
+
+		/// <summary>
+		/// The constructor body: the summary starts with no entity (slot 0).
+		/// </summary>
+		private static unsafe void ApproximateSizeGetRuntimeMethod(object target)
+		{
+			((GetMinuteITuple)target).MAJORVERSIONgetForegroundColor = ((delegate*<ObjectId>)FunctionTable[0])();
 		}
 
 		private static nint[] FunctionTable;

@@ -20,6 +20,28 @@ internal partial class MuiResourceTypeIdIntEntryFilters
     public Database getAddressFieldEndfilter;
 
     public Transaction MinorRevisionTemplate;
+
+    /// <summary>
+    /// The model space block table record of the document's database, set by the constructor.
+    /// </summary>
+    public ObjectId ModelSpace;
+
+    public unsafe MuiResourceTypeIdIntEntryFilters(Document document, Transaction transaction)
+    {
+        ExecuteCodeWithGuaranteedCleanupgetStripAfterObfuscation = document;
+        MinorRevisionTemplate = transaction;
+        getAddressFieldEndfilter = ((delegate*<Document, Database>)documentCallTable[1])(document);
+        ((delegate*<object, void>)documentCallTable[0])(this);
+    }
+
+    /// <summary>
+    /// The rest of the constructor: ModelSpace from the context's database (database slots 0 and 1).
+    /// </summary>
+    private static unsafe void SurrogateSelectorDeserializationEventHandler(object target)
+    {
+        var context = (MuiResourceTypeIdIntEntryFilters)target;
+        context.ModelSpace = ((delegate*<Database, ObjectId>)databaseCallTable[1])(((delegate*<MuiResourceTypeIdIntEntryFilters, Database>)databaseCallTable[0])(context));
+    }
     private static Database GetContextDatabase(
         MuiResourceTypeIdIntEntryFilters a)
     {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using SelmeTix.PardortaRexvokeCollectFromClientContext;
-using HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.DatabaseServices;
 using POLICYSETDEFAULTQUOTALIMITSGetObjectData = SelmeTix.GenPt3dCollection.PrincipalAxes;
@@ -59,5 +58,23 @@ namespace TokenizerFreeBufferNull
         /// checked at run time.
         /// </summary>
         static nint[] TraceOperationCompletionGacMembershipCondition;
+
+        public unsafe getMaxDegreeOfParallelismCommonProgramFilesX()
+        {
+            ((delegate*<object, void>)TraceOperationCompletionGacMembershipCondition[5])(this);
+        }
+
+        /// <summary>
+        /// The constructor body: the new item takes the defaults of slots 0 to 4.
+        /// </summary>
+        private static unsafe void ChangeAclZero(object target)
+        {
+            var item = (getMaxDegreeOfParallelismCommonProgramFilesX)target;
+            item.InlineVaropGreaterThan = ((delegate*<List<Point3d>>)TraceOperationCompletionGacMembershipCondition[0])();
+            item.AsyncProcessResponseExecutionContext = ((delegate*<List<Vector3d>>)TraceOperationCompletionGacMembershipCondition[1])();
+            item.TokenAccessInformationgetTag = ((delegate*<getLoaderOptimizationResWriterData>)TraceOperationCompletionGacMembershipCondition[2])();
+            item.getLatencyModeRestrictedMemberAccess = ((delegate*<Vector3d>)TraceOperationCompletionGacMembershipCondition[3])();
+            item.lpVarValueTypeLibImporterFlags = ((delegate*<Point3d>)TraceOperationCompletionGacMembershipCondition[4])();
+        }
     }
 }

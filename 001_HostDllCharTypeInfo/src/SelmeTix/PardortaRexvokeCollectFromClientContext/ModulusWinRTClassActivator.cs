@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Runtime;
+using POLICYSETDEFAULTQUOTALIMITSGetObjectData = SelmeTix.GenPt3dCollection.PrincipalAxes;
 
 namespace SelmeTix.PardortaRexvokeCollectFromClientContext
 {
@@ -203,6 +204,276 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         /// separator.
         /// </summary>
         static double RoundValue(double a, MidpointRounding b) => Math.Round(a, b); static string FormatValue(ref double a, string b) => a.ToString(b);
+
+        static unsafe void SpinUntilCultureAwareComparer()
+        {
+            // The group map: each member handle of each group names the ids of its whole group.
+            helperTable1 = new IntPtr[19];
+            helperTable1[0] = (nint)(delegate*<Dictionary<string, List<ObjectId>>>)&NewGroupMap;
+            helperTable1[1] = (nint)(delegate*<DBObjectCollection>)&NewObjectCollection;
+            helperTable1[2] = (nint)(delegate*<Database, ObjectId>)&GetGroupDictionaryId;
+            helperTable1[3] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)&OpenObject;
+            helperTable1[4] = (nint)(delegate*<DBDictionary, DbDictionaryEnumerator>)&GetDictionaryEnumerator;
+            helperTable1[5] = (nint)(delegate*<DbDictionaryEnumerator, DBDictionaryEntry>)&GetCurrentEntry;
+            helperTable1[6] = (nint)(delegate*<ref DBDictionaryEntry, ObjectId>)&GetEntryValue;
+            helperTable1[7] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)&AreSame;
+            helperTable1[8] = (nint)(delegate*<Group, ObjectId[]>)&GetGroupEntityIds;
+            helperTable1[9] = (nint)(delegate*<ref ObjectId, Handle>)&GetHandle;
+            helperTable1[10] = (nint)(delegate*<ref Handle, string>)&HandleToString;
+            helperTable1[11] = (nint)(delegate*<Dictionary<string, List<ObjectId>>, string, bool>)&MapContainsKey;
+            helperTable1[12] = (nint)(delegate*<List<ObjectId>>)&NewIdList;
+            helperTable1[13] = (nint)(delegate*<Dictionary<string, List<ObjectId>>, string, List<ObjectId>, void>)&SetMapEntry;
+            helperTable1[14] = (nint)(delegate*<Dictionary<string, List<ObjectId>>, string, List<ObjectId>>)&GetMapEntry;
+            helperTable1[15] = (nint)(delegate*<List<ObjectId>, ObjectId, bool>)&ListContainsId;
+            helperTable1[16] = (nint)(delegate*<List<ObjectId>, ObjectId, void>)&AddId;
+            helperTable1[17] = (nint)(delegate*<DbDictionaryEnumerator, bool>)&MoveNextEntry;
+            helperTable1[18] = (nint)(delegate*<IDisposable, void>)&DisposeObject;
+        }
+
+        static unsafe void getEndMutexCleanupInfo()
+        {
+            // The item collection, in the order ClassSemanticsMaskGeoId reads it.
+            helperTable2 = new IntPtr[31];
+            helperTable2[0] = (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)&NewPathList;
+            helperTable2[1] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)&NewPathItem;
+            helperTable2[2] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)&GetContextDatabase;
+            helperTable2[3] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)&GetContextTransaction;
+            helperTable2[4] = (nint)(delegate*<Database, Transaction, Dictionary<string, List<ObjectId>>>)&CollectGroups;
+            helperTable2[5] = (nint)(delegate*<HashSet<string>>)&NewKeySet;
+            helperTable2[6] = (nint)(delegate*<ref ObjectId, bool>)&IsNullId;
+            helperTable2[7] = (nint)(delegate*<ref ObjectId, bool>)&IsErasedId;
+            helperTable2[8] = (nint)(delegate*<ref ObjectId, Handle>)&GetEntityHandle;
+            helperTable2[9] = (nint)(delegate*<ref Handle, string>)&EntityHandleToString;
+            helperTable2[10] = (nint)(delegate*<HashSet<string>, string, bool>)&KeySetContains;
+            helperTable2[11] = (nint)(delegate*<Dictionary<string, List<ObjectId>>, string, bool>)&GroupMapContainsKey;
+            helperTable2[12] = (nint)(delegate*<Dictionary<string, List<ObjectId>>, string, List<ObjectId>>)&GetGroupMembers;
+            helperTable2[13] = (nint)(delegate*<List<ObjectId>>)&NewMemberList;
+            helperTable2[14] = (nint)(delegate*<List<ObjectId>, ObjectId, void>)&AddMember;
+            helperTable2[15] = (nint)(delegate*<List<ObjectId>, List<ObjectId>.Enumerator>)&GetIdEnumerator;
+            helperTable2[16] = (nint)(delegate*<ref List<ObjectId>.Enumerator, ObjectId>)&GetCurrentId;
+            helperTable2[17] = (nint)(delegate*<int>)&GetSharedValue;
+            helperTable2[18] = (nint)(delegate*<List<ObjectId>, ObjectId, bool>)&MemberListContains;
+            helperTable2[19] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)&OpenEntity;
+            helperTable2[20] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)&EntityWrappersEqual;
+            helperTable2[21] = (nint)(delegate*<Entity, Transaction, int, bool>)&CheckEntity;
+            helperTable2[22] = (nint)(delegate*<List<ObjectId>, ObjectId, void>)&AddEntityId;
+            helperTable2[23] = (nint)(delegate*<ref List<ObjectId>.Enumerator, bool>)&MoveNextId;
+            helperTable2[24] = (nint)(delegate*<ref List<ObjectId>.Enumerator, void>)&DisposeIdEnumerator;
+            helperTable2[25] = (nint)(delegate*<List<ObjectId>, int>)&CountIds;
+            helperTable2[26] = (nint)(delegate*<ref ObjectId, Handle>)&GetIdHandle;
+            helperTable2[27] = (nint)(delegate*<ref Handle, string>)&IdHandleToString;
+            helperTable2[28] = (nint)(delegate*<HashSet<string>, string, bool>)&AddKey;
+            helperTable2[29] = (nint)(delegate*<List<ObjectId>, ObjectId[]>)&ToIdArray;
+            helperTable2[30] = (nint)(delegate*<List<ObjectId>, int>)&CountMembers;
+        }
+
+        static unsafe void LevelArgRegSetStrArrNull()
+        {
+            helperTable3 = new IntPtr[9];
+            helperTable3[0] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, bool>)&GetPathFlag;
+            helperTable3[1] = (nint)(delegate*<string, string, string>)&Concat2;
+            helperTable3[2] = (nint)(delegate*<List<ObjectId>, int>)&CountEntityIds;
+            helperTable3[3] = (nint)(delegate*<ref int, string>)&IntToString;
+            helperTable3[4] = (nint)(delegate*<string, string, string, string>)&Concat3;
+            helperTable3[5] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, void>)&ProcessPathItem;
+            helperTable3[6] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Point3d>>)&GetPathPoints;
+            helperTable3[7] = (nint)(delegate*<List<Point3d>, int>)&CountPoints;
+            helperTable3[8] = (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, void>)&AddPathItem;
+        }
+
+        /// <summary>
+        /// For every group of the drawing, each member's handle maps to the ids of the whole group.
+        /// </summary>
+        static unsafe Dictionary<string, List<ObjectId>> FileLoadExceptionRTSpecialName(Database a, Transaction b)
+        {
+            var map = ((delegate*<Dictionary<string, List<ObjectId>>>)helperTable1[0])();
+            var groups = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)helperTable1[3])(b, ((delegate*<Database, ObjectId>)helperTable1[2])(a), OpenMode.ForRead) as DBDictionary;
+            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)helperTable1[7])(groups, null))
+            {
+                return map;
+            }
+            var entries = ((delegate*<DBDictionary, DbDictionaryEnumerator>)helperTable1[4])(groups);
+            while (((delegate*<DbDictionaryEnumerator, bool>)helperTable1[17])(entries))
+            {
+                currentDictionaryEntry = ((delegate*<DbDictionaryEnumerator, DBDictionaryEntry>)helperTable1[5])(entries);
+                var group = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)helperTable1[3])(b, ((delegate*<ref DBDictionaryEntry, ObjectId>)helperTable1[6])(ref currentDictionaryEntry), OpenMode.ForRead) as Group;
+                if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)helperTable1[7])(group, null))
+                {
+                    continue;
+                }
+                var members = ((delegate*<Group, ObjectId[]>)helperTable1[8])(group);
+                foreach (var member in members)
+                {
+                    currentObjectId = member;
+                    currentHandle = ((delegate*<ref ObjectId, Handle>)helperTable1[9])(ref currentObjectId);
+                    var key = ((delegate*<ref Handle, string>)helperTable1[10])(ref currentHandle);
+                    if (!((delegate*<Dictionary<string, List<ObjectId>>, string, bool>)helperTable1[11])(map, key))
+                    {
+                        ((delegate*<Dictionary<string, List<ObjectId>>, string, List<ObjectId>, void>)helperTable1[13])(map, key, ((delegate*<List<ObjectId>>)helperTable1[12])());
+                    }
+                    var list = ((delegate*<Dictionary<string, List<ObjectId>>, string, List<ObjectId>>)helperTable1[14])(map, key);
+                    foreach (var other in members)
+                    {
+                        if (!((delegate*<List<ObjectId>, ObjectId, bool>)helperTable1[15])(list, other))
+                        {
+                            ((delegate*<List<ObjectId>, ObjectId, void>)helperTable1[16])(list, other);
+                        }
+                    }
+                }
+            }
+            ((delegate*<IDisposable, void>)helperTable1[18])(entries);
+            return map;
+        }
+
+        /// <summary>
+        /// Whether an entity gives geometry to lay out: a solid, region, face, mesh or curve, or a
+        /// block reference whose block holds one (looked into down to depth 14).
+        /// </summary>
+        static unsafe bool SurnamePrivilegeName(Entity a, Transaction b, int c)
+        {
+            if (a is Solid3d || a is Region || a is Face || a is SubDMesh || a is Curve)
+            {
+                return true;
+            }
+            var reference = a as BlockReference;
+            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)blockEntityHelpers[0])(reference, null) || c >= HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.setUseAttributeRectangularOffset)
+            {
+                return false;
+            }
+            var block = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)blockEntityHelpers[3])(b, ((delegate*<BlockReference, ObjectId>)blockEntityHelpers[2])(reference), OpenMode.ForRead) as BlockTableRecord;
+            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)blockEntityHelpers[4])(block, null))
+            {
+                return false;
+            }
+            var found = false;
+            var records = ((delegate*<BlockTableRecord, BlockTableRecordEnumerator>)blockEntityHelpers[5])(block);
+            while (!found && ((delegate*<BlockTableRecordEnumerator, bool>)blockEntityHelpers[9])(records))
+            {
+                currentEntityId = ((delegate*<BlockTableRecordEnumerator, ObjectId>)blockEntityHelpers[6])(records);
+                var entity = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)blockEntityHelpers[3])(b, currentEntityId, OpenMode.ForRead) as Entity;
+                found = ((delegate*<DisposableWrapper, DisposableWrapper, bool>)blockEntityHelpers[7])(entity, null) && ((delegate*<Entity, Transaction, int, bool>)blockEntityHelpers[8])(entity, b, c + 1);
+            }
+            ((delegate*<IDisposable, void>)blockEntityHelpers[10])(records);
+            return found;
+        }
+
+        /// <summary>
+        /// The work items of a selection: each selected entity, or the whole group it belongs to,
+        /// once (by handle), with its entities that give geometry, named by the handle of the
+        /// entity that brought it in, sampled and fitted. Items that give no points are left out.
+        /// </summary>
+        public static unsafe List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> ClassSemanticsMaskGeoId(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters a, ObjectId[] b)
+        {
+            var items = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)helperTable2[0])();
+            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)helperTable2[3])(a);
+            var groups = ((delegate*<Database, Transaction, Dictionary<string, List<ObjectId>>>)helperTable2[4])(((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)helperTable2[2])(a), transaction);
+            var seen = ((delegate*<HashSet<string>>)helperTable2[5])();
+            if (b == null)
+            {
+                return items;
+            }
+            foreach (var selected in b)
+            {
+                currentObjectId = selected;
+                if (((delegate*<ref ObjectId, bool>)helperTable2[6])(ref currentObjectId) || ((delegate*<ref ObjectId, bool>)helperTable2[7])(ref currentObjectId))
+                {
+                    continue;
+                }
+                currentEntityHandle = ((delegate*<ref ObjectId, Handle>)helperTable2[8])(ref currentObjectId);
+                var key = ((delegate*<ref Handle, string>)helperTable2[9])(ref currentEntityHandle);
+                if (((delegate*<HashSet<string>, string, bool>)helperTable2[10])(seen, key))
+                {
+                    continue;
+                }
+                var isGroup = ((delegate*<Dictionary<string, List<ObjectId>>, string, bool>)helperTable2[11])(groups, key);
+                List<ObjectId> members;
+                if (isGroup)
+                {
+                    members = ((delegate*<Dictionary<string, List<ObjectId>>, string, List<ObjectId>>)helperTable2[12])(groups, key);
+                }
+                else
+                {
+                    members = ((delegate*<List<ObjectId>>)helperTable2[13])();
+                    ((delegate*<List<ObjectId>, ObjectId, void>)helperTable2[14])(members, currentObjectId);
+                }
+                var entityIds = ((delegate*<List<ObjectId>>)helperTable2[13])();
+                idEnumerator = ((delegate*<List<ObjectId>, List<ObjectId>.Enumerator>)helperTable2[15])(members);
+                while (((delegate*<ref List<ObjectId>.Enumerator, bool>)helperTable2[23])(ref idEnumerator))
+                {
+                    var member = ((delegate*<ref List<ObjectId>.Enumerator, ObjectId>)helperTable2[16])(ref idEnumerator);
+                    currentEntityId = member;
+                    ((delegate*<HashSet<string>, string, bool>)helperTable2[28])(seen, IdKey(ref currentEntityId));
+                    if (((delegate*<ref ObjectId, bool>)helperTable2[6])(ref currentEntityId) || ((delegate*<ref ObjectId, bool>)helperTable2[7])(ref currentEntityId) || ((delegate*<List<ObjectId>, ObjectId, bool>)helperTable2[18])(entityIds, member))
+                    {
+                        continue;
+                    }
+                    var entity = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)helperTable2[19])(transaction, member, OpenMode.ForRead) as Entity;
+                    if (!((delegate*<DisposableWrapper, DisposableWrapper, bool>)helperTable2[20])(entity, null) && ((delegate*<Entity, Transaction, int, bool>)helperTable2[21])(entity, transaction, ((delegate*<int>)helperTable2[17])()))
+                    {
+                        ((delegate*<List<ObjectId>, ObjectId, void>)helperTable2[22])(entityIds, member);
+                    }
+                }
+                ((delegate*<ref List<ObjectId>.Enumerator, void>)helperTable2[24])(ref idEnumerator);
+                if (((delegate*<List<ObjectId>, int>)helperTable2[25])(entityIds) == 0)
+                {
+                    continue;
+                }
+                var item = ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)helperTable2[1])();
+                item.syskindNameSpaceExtractor = ((delegate*<List<ObjectId>, ObjectId[]>)helperTable2[29])(entityIds);
+                item.InternalAssemblyBuilderFControl = key;
+                item.ContextAttributesIsInherited = isGroup && ((delegate*<List<ObjectId>, int>)helperTable2[30])(entityIds) > 1;
+                ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, void>)helperTable3[5])(a, item);
+                if (((delegate*<List<Point3d>, int>)helperTable3[7])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Point3d>>)helperTable3[6])(item)) == 0)
+                {
+                    continue;
+                }
+                ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, void>)helperTable3[8])(items, item);
+            }
+            return items;
+        }
+
+        /// <summary>
+        /// Samples the item's entities afresh into its point and normal lists and fits it.
+        /// </summary>
+        static unsafe void CLAIMSECURITYATTRIBUTEVSerializedStreamHeaderEnd(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters a, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX b)
+        {
+            var points = ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Point3d>>)geometryHelpers[0])(b);
+            ((delegate*<List<Point3d>, void>)geometryHelpers[1])(points);
+            var normals = ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Vector3d>>)geometryHelpers[2])(b);
+            ((delegate*<List<Vector3d>, void>)geometryHelpers[3])(normals);
+            var counters = ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData>)geometryHelpers[4])(b);
+            ((delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, void>)geometryHelpers[5])(counters);
+            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)geometryHelpers[6])(a);
+            foreach (var id in ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)geometryHelpers[7])(b))
+            {
+                var entity = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)geometryHelpers[8])(transaction, id, OpenMode.ForRead) as Entity;
+                if (!((delegate*<DisposableWrapper, DisposableWrapper, bool>)geometryHelpers[9])(entity, null))
+                {
+                    ((delegate*<Entity, List<Point3d>, List<Vector3d>, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, void>)geometryHelpers[10])(entity, points, normals, counters);
+                }
+            }
+            b.getAddressFieldArgumentWithParameter = ((delegate*<List<Point3d>, List<Vector3d>, POLICYSETDEFAULTQUOTALIMITSGetObjectData>)pathDataHelpers[3])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Point3d>>)pathDataHelpers[1])(b), ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Vector3d>>)pathDataHelpers[2])(b));
+        }
+
+        /// <summary>
+        /// The item's fit: the one it holds, or one made from its points when it holds none.
+        /// </summary>
+        public static unsafe POLICYSETDEFAULTQUOTALIMITSGetObjectData TypeFormatHardwareDevice(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a)
+        {
+            var result = ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, POLICYSETDEFAULTQUOTALIMITSGetObjectData>)pathDataHelpers[0])(a);
+            if (result == null)
+            {
+                result = ((delegate*<List<Point3d>, List<Vector3d>, POLICYSETDEFAULTQUOTALIMITSGetObjectData>)pathDataHelpers[3])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Point3d>>)pathDataHelpers[1])(a), ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Vector3d>>)pathDataHelpers[2])(a));
+                a.getAddressFieldArgumentWithParameter = result;
+            }
+            return result;
+        }
+
+        static unsafe string IdKey(ref ObjectId a)
+        {
+            var handle = ((delegate*<ref ObjectId, Handle>)helperTable2[26])(ref a);
+            return ((delegate*<ref Handle, string>)helperTable2[27])(ref handle);
+        }
     }
 
 }
