@@ -1,0 +1,505 @@
+// Stand-in for the host's Autodesk.AutoCAD.EditorInput API (not the real CAD system): prompts read their answers from the input lines.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.Host;
+using Autodesk.AutoCAD.Runtime;
+
+namespace Autodesk.AutoCAD.EditorInput
+{
+    public enum PromptStatus { Cancel = -5002, None = 5000, Error = -5001, Keyword = -5005, Modeless = 5027, Other = 5028, OK = 5100 }
+    public enum SelectionMethod { Unavailable = -1, NonGraphical = 0, PickPoint = 1, Window = 2, Crossing = 3, Fence = 4, SubEntity = 5 }
+
+    public partial class Keyword
+    {
+        internal Keyword(string global, string local, string display) { GlobalName = global; LocalName = local; DisplayName = display; }
+        public string GlobalName { get; set; }
+        public string LocalName { get; set; }
+        public string DisplayName { get; set; }
+        public bool Enabled { get; set; } = true;
+        public bool Visible { get; set; } = true;
+        public bool IsReadOnly => false;
+    }
+
+    public partial class KeywordCollection : IEnumerable<Keyword>
+    {
+        readonly List<Keyword> _items = new List<Keyword>();
+        public void Add(string globalName) => Add(globalName, globalName, globalName);
+        public void Add(string globalName, string localName) => Add(globalName, localName, localName);
+        public void Add(string globalName, string localName, string displayName) => Add(globalName, localName, displayName, true, true);
+        public void Add(string globalName, string localName, string displayName, bool visible, bool enabled) => _items.Add(new Keyword(globalName, localName, displayName) { Visible = visible, Enabled = enabled });
+        public void Clear() => _items.Clear();
+        public int Count => _items.Count;
+        public Keyword this[int i] => _items[i];
+        public string Default { get; set; }
+        public string GetDisplayString(bool showNoDefault) => _items.Count == 0 ? "" : "[" + string.Join("/", _items.Where(k => k.Visible).Select(k => k.DisplayName)) + "]";
+        internal Keyword Match(string input)
+        {
+            if (string.IsNullOrEmpty(input)) return null;
+            var exact = _items.FirstOrDefault(k => k.Enabled && (string.Equals(k.LocalName, input, StringComparison.OrdinalIgnoreCase) || string.Equals(k.GlobalName, input, StringComparison.OrdinalIgnoreCase) || string.Equals("_" + k.GlobalName, input, StringComparison.OrdinalIgnoreCase)));
+            if (exact != null) return exact;
+            var pre = _items.Where(k => k.Enabled && k.LocalName.StartsWith(input, StringComparison.OrdinalIgnoreCase)).ToList();
+            return pre.Count == 1 ? pre[0] : null;
+        }
+        public IEnumerator<Keyword> GetEnumerator() => _items.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => _items.GetEnumerator();
+    }
+
+    public abstract partial class PromptOptions
+    {
+        protected PromptOptions(string message) { Message = message ?? ""; }
+        protected PromptOptions(string messageAndKeywords, string globalKeywords) { Message = messageAndKeywords ?? ""; SetMessageAndKeywords(messageAndKeywords, globalKeywords); }
+        public string Message { get; set; }
+        public KeywordCollection Keywords { get; } = new KeywordCollection();
+        public bool AppendKeywordsToMessage { get; set; } = true;
+        public bool IsReadOnly => false;
+        public void SetMessageAndKeywords(string messageAndKeywords, string globalKeywords)
+        {
+            Message = messageAndKeywords ?? "";
+            var globals = (globalKeywords ?? "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            int a = Message.IndexOf('['), b = Message.IndexOf(']');
+            var locals = a >= 0 && b > a ? Message.Substring(a + 1, b - a - 1).Split('/') : globals;
+            Keywords.Clear();
+            for (int i = 0; i < globals.Length; i++) Keywords.Add(globals[i], i < locals.Length ? locals[i] : globals[i]);
+            AppendKeywordsToMessage = false;
+        }
+        internal string FullMessage => AppendKeywordsToMessage && Keywords.Count > 0 ? Message + " " + Keywords.GetDisplayString(false) + ": " : Message;
+    }
+
+    public partial class PromptEditorOptions : PromptOptions
+    {
+        protected PromptEditorOptions(string message) : base(message) { }
+        protected PromptEditorOptions(string m, string k) : base(m, k) { }
+    }
+
+    public partial class PromptPointOptions : PromptCornerOptions
+    {
+        public PromptPointOptions(string message) : base(message, Point3d.Origin) { }
+        public PromptPointOptions(string messageAndKeywords, string globalKeywords) : base(messageAndKeywords, globalKeywords) { }
+        public bool UseBasePoint { get; set; }
+    }
+
+    public partial class PromptCornerOptions : PromptEditorOptions
+    {
+        public PromptCornerOptions(string message, Point3d basePoint) : base(message) { BasePoint = basePoint; }
+        protected PromptCornerOptions(string m, string k) : base(m, k) { }
+        public Point3d BasePoint { get; set; }
+        public bool AllowNone { get; set; }
+        public bool AllowArbitraryInput { get; set; }
+        public bool LimitsChecked { get; set; }
+        public bool UseDashedLine { get; set; }
+    }
+
+    public partial class PromptStringOptions : PromptEditorOptions
+    {
+        public PromptStringOptions(string message) : base(message) { }
+        public bool AllowSpaces { get; set; }
+        public string DefaultValue { get; set; } = "";
+        public bool UseDefaultValue { get; set; }
+    }
+
+    public partial class PromptKeywordOptions : PromptEditorOptions
+    {
+        public PromptKeywordOptions(string message) : base(message) { }
+        public PromptKeywordOptions(string messageAndKeywords, string globalKeywords) : base(messageAndKeywords, globalKeywords) { }
+        public bool AllowNone { get; set; }
+        public bool AllowArbitraryInput { get; set; }
+    }
+
+    public abstract partial class PromptNumericalOptions : PromptEditorOptions
+    {
+        protected PromptNumericalOptions(string message) : base(message) { }
+        protected PromptNumericalOptions(string m, string k) : base(m, k) { }
+        public bool AllowNone { get; set; }
+        public bool AllowZero { get; set; } = true;
+        public bool AllowNegative { get; set; } = true;
+        public bool AllowArbitraryInput { get; set; }
+        public bool UseDefaultValue { get; set; }
+    }
+    public partial class PromptDoubleOptions : PromptNumericalOptions
+    {
+        public PromptDoubleOptions(string message) : base(message) { }
+        public PromptDoubleOptions(string m, string k) : base(m, k) { }
+        public double DefaultValue { get; set; }
+    }
+    public partial class PromptDistanceOptions : PromptDoubleOptions
+    {
+        public PromptDistanceOptions(string message) : base(message) { }
+        public Point3d BasePoint { get; set; }
+        public bool UseBasePoint { get; set; }
+        public bool Only2d { get; set; }
+        public bool UseDashedLine { get; set; }
+    }
+    public partial class PromptAngleOptions : PromptDoubleOptions
+    {
+        public PromptAngleOptions(string message) : base(message) { }
+        public Point3d BasePoint { get; set; }
+        public bool UseBasePoint { get; set; }
+        public bool UseAngleBase { get; set; }
+        public bool UseDashedLine { get; set; }
+    }
+    public partial class PromptIntegerOptions : PromptNumericalOptions
+    {
+        public PromptIntegerOptions(string message) : base(message) { }
+        public PromptIntegerOptions(string m, string k) : base(m, k) { }
+        public int DefaultValue { get; set; }
+        public int LowerLimit { get; set; } = int.MinValue;
+        public int UpperLimit { get; set; } = int.MaxValue;
+    }
+
+    public partial class PromptEntityOptions : PromptEditorOptions
+    {
+        readonly List<Type> _allowed = new List<Type>();
+        readonly List<Type> _rejected = new List<Type>();
+        public PromptEntityOptions(string message) : base(message) { }
+        public PromptEntityOptions(string m, string k) : base(m, k) { }
+        public bool AllowNone { get; set; }
+        public bool AllowObjectOnLockedLayer { get; set; }
+        public string RejectMessage { get; private set; } = "";
+        public void SetRejectMessage(string message) => RejectMessage = message;
+        public void AddAllowedClass(Type type, bool exactMatch) => _allowed.Add(type);
+        public void RemoveAllowedClass(Type type) => _allowed.Remove(type);
+        internal bool Allows(Type t) => _allowed.Count == 0 || _allowed.Any(a => a.IsAssignableFrom(t));
+    }
+    public partial class PromptNestedEntityOptions : PromptEntityOptions
+    {
+        public PromptNestedEntityOptions(string message) : base(message) { }
+        public bool UseNonInteractivePickPoint { get; set; }
+        public Point3d NonInteractivePickPoint { get; set; }
+    }
+
+    public partial class PromptSelectionOptions
+    {
+        public string MessageForAdding { get; set; } = "";
+        public string MessageForRemoval { get; set; } = "";
+        public bool SingleOnly { get; set; }
+        public bool SinglePickInSpace { get; set; }
+        public bool AllowDuplicates { get; set; }
+        public bool RejectObjectsOnLockedLayers { get; set; }
+        public bool RejectObjectsFromNonCurrentSpace { get; set; }
+        public bool RejectPaperspaceViewport { get; set; }
+        public bool AllowSubSelections { get; set; }
+        public bool ForceSubSelections { get; set; }
+        public bool SelectEverythingInAperture { get; set; }
+        public bool PrepareOptionalDetails { get; set; }
+        public KeywordCollection Keywords { get; } = new KeywordCollection();
+        public void SetKeywords(string keywordsList, string globalKeywords) { foreach (var k in (globalKeywords ?? "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)) Keywords.Add(k); }
+        public event SelectionTextInputEventHandler KeywordInput;
+        internal bool RaiseKeyword(string k) { if (KeywordInput == null) return false; KeywordInput(this, new SelectionTextInputEventArgs(k)); return true; }
+    }
+    public partial class SelectionTextInputEventArgs : EventArgs
+    {
+        public SelectionTextInputEventArgs(string input) { Input = input; }
+        public string Input { get; }
+        public void AddObjects(ObjectId[] ids) { }
+    }
+    public delegate void SelectionTextInputEventHandler(object sender, SelectionTextInputEventArgs e);
+
+    public partial class SelectionFilter
+    {
+        public SelectionFilter(TypedValue[] value) { Values = value ?? new TypedValue[0]; }
+        public TypedValue[] GetFilter() => Values;
+        internal TypedValue[] Values { get; }
+        internal bool Accepts(Entity e)
+        {
+            foreach (var v in Values)
+            {
+                var s = Convert.ToString(v.Value, CultureInfo.InvariantCulture) ?? "";
+                switch (v.TypeCode)
+                {
+                    case 0: if (!Wild(s, HostState.DxfName(e))) return false; break;
+                    case 8: if (!Wild(s, e.Layer)) return false; break;
+                    case 62: if (Convert.ToInt32(v.Value, CultureInfo.InvariantCulture) != e.ColorIndex) return false; break;
+                    case 2: if (!(e is BlockReference br) || !Wild(s, br.Name)) return false; break;
+                }
+            }
+            return true;
+        }
+        static bool Wild(string pattern, string name) =>
+            pattern.Split(',').Any(p => System.Text.RegularExpressions.Regex.IsMatch(name ?? "", "^" + System.Text.RegularExpressions.Regex.Escape(p.Trim()).Replace("\\*", ".*").Replace("\\?", ".") + "$", System.Text.RegularExpressions.RegexOptions.IgnoreCase));
+    }
+
+    public partial class PromptResult
+    {
+        internal PromptResult(PromptStatus status, string s) { Status = status; StringResult = s; }
+        public PromptStatus Status { get; }
+        public string StringResult { get; }
+        public override string ToString() => "(" + Status + "," + StringResult + ")";
+    }
+    public partial class PromptPointResult : PromptResult
+    {
+        internal PromptPointResult(PromptStatus s, Point3d p, string k = null) : base(s, k) { Value = p; }
+        public Point3d Value { get; }
+    }
+    public partial class PromptDoubleResult : PromptResult
+    {
+        internal PromptDoubleResult(PromptStatus s, double v, string k = null) : base(s, k) { Value = v; }
+        public double Value { get; }
+    }
+    public partial class PromptIntegerResult : PromptResult
+    {
+        internal PromptIntegerResult(PromptStatus s, int v, string k = null) : base(s, k) { Value = v; }
+        public int Value { get; }
+    }
+    public partial class PromptEntityResult : PromptResult
+    {
+        internal PromptEntityResult(PromptStatus s, ObjectId id, Point3d p, string k = null) : base(s, k) { ObjectId = id; PickedPoint = p; }
+        public ObjectId ObjectId { get; }
+        public Point3d PickedPoint { get; }
+    }
+    public partial class PromptNestedEntityResult : PromptEntityResult
+    {
+        internal PromptNestedEntityResult(PromptStatus s, ObjectId id, Point3d p) : base(s, id, p) { }
+        public Matrix3d Transform => Matrix3d.Identity;
+        public ObjectId[] GetContainers() => new ObjectId[0];
+    }
+    public partial class PromptSelectionResult
+    {
+        internal PromptSelectionResult(PromptStatus s, SelectionSet v) { Status = s; Value = v; }
+        public PromptStatus Status { get; }
+        public SelectionSet Value { get; }
+    }
+
+    public partial class SelectedObject
+    {
+        public SelectedObject(ObjectId id, SelectionMethod method, IntPtr gsMarker) { ObjectId = id; SelectionMethod = method; GraphicsSystemMarker = gsMarker; }
+        public ObjectId ObjectId { get; }
+        public SelectionMethod SelectionMethod { get; }
+        public IntPtr GraphicsSystemMarker { get; }
+        public object[] GetSubentities() => new object[0];
+    }
+
+    public partial class SelectionSet : IEnumerable<SelectedObject>, IDisposable
+    {
+        readonly List<SelectedObject> _items;
+        internal SelectionSet(IEnumerable<ObjectId> ids, SelectionMethod m) { _items = ids.Select(i => new SelectedObject(i, m, IntPtr.Zero)).ToList(); }
+        public static SelectionSet FromObjectIds(ObjectId[] ids) => new SelectionSet(ids, SelectionMethod.NonGraphical);
+        public int Count => _items.Count;
+        public SelectedObject this[int i] => _items[i];
+        public ObjectId[] GetObjectIds() => _items.Select(i => i.ObjectId).ToArray();
+        public IEnumerator<SelectedObject> GetEnumerator() => _items.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => _items.GetEnumerator();
+        public void Dispose() { }
+    }
+
+    public partial class ViewTableRecord : SymbolTableRecord
+    {
+        public Point2d CenterPoint { get; set; }
+        public double Height { get; set; } = 100;
+        public double Width { get; set; } = 100;
+        public Point3d Target { get; set; }
+        public Vector3d ViewDirection { get; set; } = Vector3d.ZAxis;
+        public double ViewTwist { get; set; }
+    }
+
+    /// <summary>The command line: prompts take their answers from the input (see HostState), messages go to the output.</summary>
+    public sealed partial class Editor : DisposableWrapper
+    {
+        internal Editor(Document doc) { Document = doc; }
+        public Document Document { get; }
+        public Matrix3d CurrentUserCoordinateSystem { get; set; } = Matrix3d.Identity;
+        public bool IsQuiescent => HostState.IsQuiescent;
+        public bool IsDragging => false;
+        public bool UseCommandLineInterface => true;
+        ObjectId[] _implied = new ObjectId[0];
+        internal ObjectId[] Implied { get => _implied; set { _implied = value ?? new ObjectId[0]; Document.RaiseImpliedSelectionChanged(); } }
+        ViewTableRecord _view = new ViewTableRecord();
+
+        public void WriteMessage(string message) => HostState.Write(message);
+        public void WriteMessage(string message, params object[] parameter) => HostState.Write(parameter == null || parameter.Length == 0 ? message : string.Format(message, parameter));
+        public void Regen() { }
+        public void UpdateScreen() { }
+        public void UpdateTiledViewportsFromDatabase() { }
+        public void UpdateTiledViewportsInDatabase() { }
+        public void PostCommandPrompt() { }
+        public void TurnForcedPickOn() { }
+        public void TurnForcedPickOff() { }
+        public ViewTableRecord GetCurrentView() => _view;
+        public void SetCurrentView(ViewTableRecord view) => _view = view;
+        public void Command(params object[] parameter) => HostState.RunCommandArgs(parameter);
+        public void SwitchToModelSpace() { }
+        public void SwitchToPaperSpace() { }
+        public void Snap(string snapMode, Point3d input) { }
+
+        // ---------- point ----------
+        public PromptPointResult GetPoint(string message) => GetPoint(new PromptPointOptions(message));
+        public PromptPointResult GetPoint(PromptPointOptions options)
+        {
+            while (true)
+            {
+                var a = HostState.Ask(options.FullMessage);
+                if (a == null) return new PromptPointResult(PromptStatus.Cancel, Point3d.Origin);
+                if (a.Length == 0) return new PromptPointResult(options.AllowNone ? PromptStatus.None : PromptStatus.Cancel, Point3d.Origin);
+                var k = options.Keywords.Match(a);
+                if (k != null) return new PromptPointResult(PromptStatus.Keyword, Point3d.Origin, k.GlobalName);
+                if (HostState.TryPoint(a, options.UseBasePoint ? options.BasePoint : HostState.LastPoint, out var p)) { HostState.LastPoint = p; return new PromptPointResult(PromptStatus.OK, p); }
+                if (options.AllowArbitraryInput) return new PromptPointResult(PromptStatus.Keyword, Point3d.Origin, a);
+                HostState.WriteLine("Invalid point.");
+            }
+        }
+        public PromptPointResult GetCorner(string message, Point3d basePoint) => GetCorner(new PromptCornerOptions(message, basePoint));
+        public PromptPointResult GetCorner(PromptCornerOptions options)
+        {
+            var o = new PromptPointOptions(options.Message) { BasePoint = options.BasePoint, UseBasePoint = true, AllowNone = options.AllowNone, AppendKeywordsToMessage = options.AppendKeywordsToMessage };
+            foreach (var k in options.Keywords) o.Keywords.Add(k.GlobalName, k.LocalName, k.DisplayName);
+            return GetPoint(o);
+        }
+
+        // ---------- numbers, strings, keywords ----------
+        PromptDoubleResult AskDouble(PromptNumericalOptions options, double def, bool useDef, Func<double, bool> ok)
+        {
+            while (true)
+            {
+                var a = HostState.Ask(options.FullMessage);
+                if (a == null) return new PromptDoubleResult(PromptStatus.Cancel, 0);
+                if (a.Length == 0) return useDef ? new PromptDoubleResult(PromptStatus.OK, def) : new PromptDoubleResult(options.AllowNone ? PromptStatus.None : PromptStatus.Cancel, 0);
+                var k = options.Keywords.Match(a);
+                if (k != null) return new PromptDoubleResult(PromptStatus.Keyword, 0, k.GlobalName);
+                if (double.TryParse(a, NumberStyles.Float, CultureInfo.InvariantCulture, out var v) && ok(v)
+                    && (options.AllowZero || v != 0) && (options.AllowNegative || v >= 0)) return new PromptDoubleResult(PromptStatus.OK, v);
+                if (options.AllowArbitraryInput) return new PromptDoubleResult(PromptStatus.Keyword, 0, a);
+                HostState.WriteLine("Requires a number.");
+            }
+        }
+        public PromptDoubleResult GetDouble(string message) => GetDouble(new PromptDoubleOptions(message));
+        public PromptDoubleResult GetDouble(PromptDoubleOptions options) => AskDouble(options, options.DefaultValue, options.UseDefaultValue, v => true);
+        public PromptDoubleResult GetDistance(string message) => GetDistance(new PromptDistanceOptions(message));
+        public PromptDoubleResult GetDistance(PromptDistanceOptions options) => AskDouble(options, options.DefaultValue, options.UseDefaultValue, v => true);
+        public PromptDoubleResult GetAngle(string message) => GetAngle(new PromptAngleOptions(message));
+        public PromptDoubleResult GetAngle(PromptAngleOptions options)
+        {
+            var r = AskDouble(options, options.DefaultValue * 180 / Math.PI, options.UseDefaultValue, v => true);
+            return r.Status == PromptStatus.OK ? new PromptDoubleResult(PromptStatus.OK, r.Value * Math.PI / 180) : r;
+        }
+        public PromptIntegerResult GetInteger(string message) => GetInteger(new PromptIntegerOptions(message));
+        public PromptIntegerResult GetInteger(PromptIntegerOptions options)
+        {
+            var r = AskDouble(options, options.DefaultValue, options.UseDefaultValue, v => v == Math.Floor(v) && v >= options.LowerLimit && v <= options.UpperLimit);
+            return new PromptIntegerResult(r.Status, (int)r.Value, r.StringResult);
+        }
+        public PromptResult GetString(string message) => GetString(new PromptStringOptions(message));
+        public PromptResult GetString(PromptStringOptions options)
+        {
+            var a = HostState.Ask(options.FullMessage, options.AllowSpaces);
+            if (a == null) return new PromptResult(PromptStatus.Cancel, "");
+            if (a.Length == 0 && options.UseDefaultValue) return new PromptResult(PromptStatus.OK, options.DefaultValue);
+            var k = options.Keywords.Match(a);
+            if (k != null) return new PromptResult(PromptStatus.Keyword, k.GlobalName);
+            return new PromptResult(PromptStatus.OK, a);
+        }
+        public PromptResult GetKeywords(string message, params string[] globalKeywords)
+        {
+            var o = new PromptKeywordOptions(message);
+            foreach (var k in globalKeywords) o.Keywords.Add(k);
+            return GetKeywords(o);
+        }
+        public PromptResult GetKeywords(PromptKeywordOptions options)
+        {
+            while (true)
+            {
+                var a = HostState.Ask(options.FullMessage);
+                if (a == null) return new PromptResult(PromptStatus.Cancel, "");
+                if (a.Length == 0)
+                {
+                    if (!string.IsNullOrEmpty(options.Keywords.Default)) return new PromptResult(PromptStatus.OK, options.Keywords.Default);
+                    return new PromptResult(options.AllowNone ? PromptStatus.None : PromptStatus.Cancel, "");
+                }
+                var k = options.Keywords.Match(a);
+                if (k != null) return new PromptResult(PromptStatus.OK, k.GlobalName);
+                if (options.AllowArbitraryInput) return new PromptResult(PromptStatus.OK, a);
+                HostState.WriteLine("Invalid option keyword.");
+            }
+        }
+
+        // ---------- entities and selections ----------
+        public PromptEntityResult GetEntity(string message) => GetEntity(new PromptEntityOptions(message));
+        public PromptEntityResult GetEntity(PromptEntityOptions options)
+        {
+            while (true)
+            {
+                var a = HostState.Ask(options.FullMessage);
+                if (a == null) return new PromptEntityResult(PromptStatus.Cancel, ObjectId.Null, Point3d.Origin);
+                if (a.Length == 0) return new PromptEntityResult(options.AllowNone ? PromptStatus.None : PromptStatus.Cancel, ObjectId.Null, Point3d.Origin);
+                var k = options.Keywords.Match(a);
+                if (k != null) return new PromptEntityResult(PromptStatus.Keyword, ObjectId.Null, Point3d.Origin, k.GlobalName);
+                var id = HostState.FindEntity(Document.Database, a);
+                if (id.IsNull) { HostState.WriteLine("Invalid selection."); continue; }
+                var e = (Entity)id.Target;
+                if (!options.Allows(e.GetType())) { HostState.WriteLine(options.RejectMessage); continue; }
+                return new PromptEntityResult(PromptStatus.OK, id, HostState.PickPoint(e));
+            }
+        }
+        public PromptNestedEntityResult GetNestedEntity(string message) => GetNestedEntity(new PromptNestedEntityOptions(message));
+        public PromptNestedEntityResult GetNestedEntity(PromptNestedEntityOptions options)
+        {
+            var r = GetEntity(options);
+            return new PromptNestedEntityResult(r.Status, r.ObjectId, r.PickedPoint);
+        }
+
+        public PromptSelectionResult GetSelection() => GetSelection(new PromptSelectionOptions(), null);
+        public PromptSelectionResult GetSelection(SelectionFilter filter) => GetSelection(new PromptSelectionOptions(), filter);
+        public PromptSelectionResult GetSelection(PromptSelectionOptions options) => GetSelection(options, null);
+        public PromptSelectionResult GetSelection(PromptSelectionOptions options, SelectionFilter filter)
+        {
+            while (true)
+            {
+                var msg = string.IsNullOrEmpty(options.MessageForAdding) ? "Select objects: " : options.MessageForAdding;
+                var a = HostState.Ask(msg);
+                if (a == null || a.Length == 0) return new PromptSelectionResult(PromptStatus.Cancel, null);
+                var k = options.Keywords.Match(a);
+                if (k != null && options.RaiseKeyword(k.GlobalName)) continue;
+                var ids = HostState.ParseSelection(Document.Database, a, out var bad);
+                if (bad != null) { HostState.WriteLine("Invalid selection: " + bad); continue; }
+                ids = ids.Where(i => filter == null || filter.Accepts((Entity)i.Target)).ToList();
+                if (options.SingleOnly && ids.Count > 1) ids = ids.Take(1).ToList();
+                HostState.WriteLine(ids.Count + " found");
+                if (ids.Count == 0) return new PromptSelectionResult(PromptStatus.Error, null);
+                return new PromptSelectionResult(PromptStatus.OK, new SelectionSet(ids, SelectionMethod.PickPoint));
+            }
+        }
+        public PromptSelectionResult SelectAll() => SelectAll(null);
+        public PromptSelectionResult SelectAll(SelectionFilter filter)
+        {
+            var ids = HostState.ModelSpaceEntities(Document.Database).Where(i => filter == null || filter.Accepts((Entity)i.Target)).ToList();
+            return ids.Count == 0 ? new PromptSelectionResult(PromptStatus.Error, null) : new PromptSelectionResult(PromptStatus.OK, new SelectionSet(ids, SelectionMethod.NonGraphical));
+        }
+        public PromptSelectionResult SelectWindow(Point3d p1, Point3d p2) => SelectWindow(p1, p2, null);
+        public PromptSelectionResult SelectWindow(Point3d p1, Point3d p2, SelectionFilter filter) => SelectBox(p1, p2, filter, false);
+        public PromptSelectionResult SelectCrossingWindow(Point3d p1, Point3d p2) => SelectBox(p1, p2, null, true);
+        public PromptSelectionResult SelectCrossingWindow(Point3d p1, Point3d p2, SelectionFilter filter) => SelectBox(p1, p2, filter, true);
+        PromptSelectionResult SelectBox(Point3d p1, Point3d p2, SelectionFilter filter, bool crossing)
+        {
+            double x0 = Math.Min(p1.X, p2.X), x1 = Math.Max(p1.X, p2.X), y0 = Math.Min(p1.Y, p2.Y), y1 = Math.Max(p1.Y, p2.Y);
+            var ids = new List<ObjectId>();
+            foreach (var id in HostState.ModelSpaceEntities(Document.Database))
+            {
+                var e = (Entity)id.Target;
+                if (filter != null && !filter.Accepts(e)) continue;
+                Extents3d x; try { x = e.GeometricExtents; } catch (Runtime.Exception) { continue; }
+                bool inside = x.MinPoint.X >= x0 && x.MaxPoint.X <= x1 && x.MinPoint.Y >= y0 && x.MaxPoint.Y <= y1;
+                bool touches = x.MaxPoint.X >= x0 && x.MinPoint.X <= x1 && x.MaxPoint.Y >= y0 && x.MinPoint.Y <= y1;
+                if (crossing ? touches : inside) ids.Add(id);
+            }
+            return ids.Count == 0 ? new PromptSelectionResult(PromptStatus.Error, null) : new PromptSelectionResult(PromptStatus.OK, new SelectionSet(ids, crossing ? SelectionMethod.Crossing : SelectionMethod.Window));
+        }
+        public PromptSelectionResult SelectLast()
+        {
+            var last = HostState.ModelSpaceEntities(Document.Database).LastOrDefault();
+            return last.IsNull ? new PromptSelectionResult(PromptStatus.Error, null) : new PromptSelectionResult(PromptStatus.OK, new SelectionSet(new[] { last }, SelectionMethod.NonGraphical));
+        }
+        public PromptSelectionResult SelectImplied()
+        {
+            var ids = Implied.Where(i => !i.IsNull && !i.IsErased).ToArray();
+            return ids.Length == 0 ? new PromptSelectionResult(PromptStatus.Error, null) : new PromptSelectionResult(PromptStatus.OK, new SelectionSet(ids, SelectionMethod.NonGraphical));
+        }
+        public PromptSelectionResult SelectPrevious() => SelectImplied();
+        public void SetImpliedSelection(ObjectId[] selectedObjects) => Implied = selectedObjects;
+        public void SetImpliedSelection(SelectionSet selectionSet) => Implied = selectionSet?.GetObjectIds();
+        public void ClearImpliedSelection() => Implied = null;
+    }
+}
