@@ -361,6 +361,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public double Thickness { get; set; }
         public Vector3d Normal { get; set; } = Vector3d.ZAxis;
         public ObjectId TextStyleId { get; set; }
+        public ObjectId TextStyle { get => TextStyleId; set => TextStyleId = value; }
         public string TextStyleName { get => TextStyleId.Target is TextStyleTableRecord r ? r.Name : "Standard"; }
         public TextHorizontalMode HorizontalMode { get; set; }
         public TextVerticalMode VerticalMode { get; set; }
@@ -722,6 +723,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public double Dimlfac { get; set; } = 1;
         public int Dimdec { get; set; } = 2;
         public int Dimtad { get; set; } = 1;
+        public int Dimzin { get; set; } = 8;
         public bool Dimtih { get; set; }
         public bool Dimtoh { get; set; }
         public string Prefix { get; set; } = "";
@@ -735,7 +737,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public void SetDimstyleData(DimStyleTableRecord style)
         {
             DimensionStyle = style.ObjectId; Dimscale = style.Dimscale; Dimtxt = style.Dimtxt; Dimasz = style.Dimasz; Dimexe = style.Dimexe; Dimexo = style.Dimexo;
-            Dimgap = style.Dimgap; Dimlfac = style.Dimlfac; Dimdec = style.Dimdec; Dimtad = style.Dimtad; Dimtih = style.Dimtih; Dimtoh = style.Dimtoh;
+            Dimgap = style.Dimgap; Dimlfac = style.Dimlfac; Dimdec = style.Dimdec; Dimtad = style.Dimtad; Dimzin = style.Dimzin; Dimtih = style.Dimtih; Dimtoh = style.Dimtoh;
             Dimclrd = style.Dimclrd; Dimclre = style.Dimclre; Dimclrt = style.Dimclrt; TextStyleId = style.Dimtxsty;
         }
         public void RecomputeDimensionBlock(bool forceUpdate) { }
