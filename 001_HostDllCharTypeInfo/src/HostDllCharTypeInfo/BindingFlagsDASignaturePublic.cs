@@ -2,6 +2,7 @@ namespace HostDllCharTypeInfo
 {
     using TokenizerFreeBufferNull;
     using SelmeTix.PardortaRexvokeCollectFromClientContext;
+    using POLICYSETDEFAULTQUOTALIMITSGetObjectData = SelmeTix.GenPt3dCollection.PrincipalAxes;
 
     internal partial class BitArrayEnumeratorSimpleHeaders
     {
@@ -44,6 +45,18 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// Runs once before the type is first used, so the table is ready for any caller.
         /// </summary>
+        public unsafe BitArrayEnumeratorSimpleHeaders()
+        {
+            ((delegate*<object, void>)RequestOptionalDictionaryKeyEnumerator[0])(this);
+        }
+
+        /// <summary>
+        /// The constructor body: every field is set by the layout that makes the item.
+        /// </summary>
+        private static void ApplicationDataFormKCDisallowUnassigned(object a)
+        {
+        }
+
         static BitArrayEnumeratorSimpleHeaders()
         {
             getCatchTypeJULIAN();
@@ -74,6 +87,18 @@ namespace HostDllCharTypeInfo
         public int NotContentIndexedSegment;
 
         private static nint[] ReadOnlyDictionaryHelpersdwCookie;
+
+        public unsafe CompareUrlsLocalActivator()
+        {
+            ((delegate*<object, void>)ReadOnlyDictionaryHelpersdwCookie[0])(this);
+        }
+
+        /// <summary>
+        /// The constructor body: arrays stay null, ints zero and flags false until set.
+        /// </summary>
+        private static void SuspendRequestedbody(object a)
+        {
+        }
 
         static CompareUrlsLocalActivator()
         {
@@ -129,6 +154,28 @@ namespace HostDllCharTypeInfo
         public RalneZa_Template_NoNetLoad.Geometry.LocalFrame ISTOREENUMASSEMBLIESFLAGSGetKeyList;
 
         private static nint[] GetMachineStoreForDomainLength;
+
+        public unsafe setCreationTimeVARFLAGFNONBROWSABLE()
+        {
+            ((delegate*<object, void>)GetMachineStoreForDomainLength[5])(this);
+        }
+
+        /// <summary>
+        /// The constructor body: the three frames start as the world frame, the points at the
+        /// origin, the lists empty and the series new (slots 0 to 4).
+        /// </summary>
+        private static unsafe void DSASignatureDeformatterSpecialConstraintMask(object a)
+        {
+            var state = (setCreationTimeVARFLAGFNONBROWSABLE)a;
+            state.MuiResourceIdLookupMapCountArgumentOutOfRangeNeedNonNegNum = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)GetMachineStoreForDomainLength[0])();
+            state.GetAddMethodgetEnforceLegacyJapaneseDateParsing = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)GetMachineStoreForDomainLength[0])();
+            state.ISTOREENUMASSEMBLIESFLAGSGetKeyList = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)GetMachineStoreForDomainLength[0])();
+            state.PardortaRexvokeGetFieldOffset = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)GetMachineStoreForDomainLength[1])();
+            state.ForegroundIntensityNotifyEventCallback = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)GetMachineStoreForDomainLength[1])();
+            state.getInvalidCultureNameAceEnumerator = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)GetMachineStoreForDomainLength[2])();
+            state.LeaveLimitExceeded = ((delegate*<System.Collections.Generic.List<BitArrayEnumeratorSimpleHeaders>>)GetMachineStoreForDomainLength[3])();
+            state.FinalizationHelperMissingSatelliteAssemblyException = ((delegate*<CompareUrlsLocalActivator>)GetMachineStoreForDomainLength[4])();
+        }
 
         static setCreationTimeVARFLAGFNONBROWSABLE()
         {

@@ -9,7 +9,7 @@ using Exception = System.Exception;
 using Math = System.Math;
 using SelmeTix;
 using POLICYSETDEFAULTQUOTALIMITSGetObjectData = SelmeTix.GenPt3dCollection.PrincipalAxes;
-using RalneZa_Template_NoNetLoad.Geometry.LocalFrame = RalneZa_Template_NoNetLoad.Geometry.LocalFrame;
+using LocalFrame = RalneZa_Template_NoNetLoad.Geometry.LocalFrame;
 using getMaxDegreeOfParallelismCommonProgramFilesX = TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX;
 
 namespace HostDllCharTypeInfo

@@ -574,6 +574,18 @@ namespace HostDllCharTypeInfo
             private static nint[] helpers;
             static ProjectedItem() => InitHelpers();
 
+            public unsafe ProjectedItem()
+            {
+                ((delegate*<object, void>)helpers[0])(this);
+            }
+
+            /// <summary>
+            /// The constructor body: the values are set by the order that makes the item.
+            /// </summary>
+            private static void ExceptionFromErrorCodeCreateLink(object value1)
+            {
+            }
+
             private static unsafe void InitHelpers()
             {
                 helpers = new nint[1]
@@ -597,6 +609,46 @@ namespace HostDllCharTypeInfo
             private static nint[] callbackHelpers;
             private static nint[] helperTable3;
             private static nint[] helperTable4;
+
+            /// <summary>
+            /// The first comparison orders by the first value, then the index; the second by the
+            /// second value, then the index.
+            /// </summary>
+            static ComparisonCache()
+            {
+                InitFactoryHelpers();
+                InitCallbackHelpers();
+                CustomAttributeFormatExceptiongetMethodImplementationFlags = CompareByFirst;
+                CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGTYPEFLAGFREPLACEABLE = CompareBySecond;
+            }
+
+            private static int CompareByFirst(ProjectedItem value1, ProjectedItem value2)
+            {
+                double first = ReadFirst(value1);
+                int result = CompareFirst(ref first, ReadFirst(value2));
+                if (result != 0)
+                {
+                    return result;
+                }
+                int index = ReadIndex(value1);
+                return CompareIndex(ref index, ReadIndex(value2));
+            }
+
+            private static int CompareBySecond(ProjectedItem value1, ProjectedItem value2)
+            {
+                double second = ReadSecondAgain(value1);
+                int result = CompareSecond(ref second, ReadSecondAgain(value2));
+                if (result != 0)
+                {
+                    return result;
+                }
+                int index = ReadIndexAgain(value1);
+                return CompareIndexAgain(ref index, ReadIndexAgain(value2));
+            }
+
+            private static void DeserializeMethodResponseCountedUtfString(object value1)
+            {
+            }
 
             private static ComparisonCache Create()
             {
@@ -1440,5 +1492,424 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<Array, RuntimeFieldHandle, void>)(&InitializeArray),
             };
         }
+
+        /// <summary>
+        /// The point projection steps in state order, 0 to 20.
+        /// </summary>
+        private static unsafe void CastclassEventLevel()
+        {
+            helperTable2 = new nint[21];
+            helperTable2[0] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepInitialize);
+            helperTable2[1] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepFlipXAndMeasure);
+            helperTable2[2] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepMeasure);
+            helperTable2[3] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepCompareLengths);
+            helperTable2[4] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepTakeLarger);
+            helperTable2[5] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepNextAxis);
+            helperTable2[6] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepCheckAxisIndex);
+            helperTable2[7] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepPickBestAxis);
+            helperTable2[8] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepCheckAxes);
+            helperTable2[9] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepFlipYAndCheck);
+            helperTable2[10] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepSortAxes);
+            helperTable2[11] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepCheckAxisTaken);
+            helperTable2[12] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepTakeOrderedAxis);
+            helperTable2[13] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepKeepY);
+            helperTable2[14] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepFlipY);
+            helperTable2[15] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepNextOrderIndex);
+            helperTable2[16] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepCheckOrderIndex);
+            helperTable2[17] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepStartPoints);
+            helperTable2[18] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepProjectPoint);
+            helperTable2[19] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepCheckPointIndex);
+            helperTable2[20] = (nint)(delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)(&StepFinish);
+        }
+
+        /// <summary>
+        /// Coordinates by axis index: point X, Y, Z, then vector X, Y, Z.
+        /// </summary>
+        private static unsafe void INVOCATIONFLAGSCONSTRUCTORINVOKEIObjectReference()
+        {
+            helperTable3 = new nint[6];
+            helperTable3[0] = (nint)(delegate*<ref Point3d, double>)(&GetPointX);
+            helperTable3[1] = (nint)(delegate*<ref Point3d, double>)(&GetPointY);
+            helperTable3[2] = (nint)(delegate*<ref Point3d, double>)(&GetPointZ);
+            helperTable3[3] = (nint)(delegate*<ref Vector3d, double>)(&GetVectorX);
+            helperTable3[4] = (nint)(delegate*<ref Vector3d, double>)(&GetVectorY);
+            helperTable3[5] = (nint)(delegate*<ref Vector3d, double>)(&GetVectorZ);
+        }
+
+        /// <summary>
+        /// The order by names: handles of the items, then the names in the text.
+        /// </summary>
+        private static unsafe void SinkStackEnterpriseControllersSid()
+        {
+            helperTable4 = new nint[20];
+            helperTable4[0] = (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountEntities);
+            helperTable4[1] = (nint)(delegate*<string, List<string>>)(&SplitNames);
+            helperTable4[2] = (nint)(delegate*<Dictionary<string, int>>)(&NewHandleMap);
+            helperTable4[3] = (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&GetEntity);
+            helperTable4[4] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)(&GetObjectIds);
+            helperTable4[5] = (nint)(delegate*<ref ObjectId, Handle>)(&GetHandle);
+            helperTable4[6] = (nint)(delegate*<ref Handle, string>)(&HandleToString);
+            helperTable4[7] = (nint)(delegate*<string, string>)(&ToLower);
+            helperTable4[8] = (nint)(delegate*<Dictionary<string, int>, string, bool>)(&ContainsKey);
+            helperTable4[9] = (nint)(delegate*<Dictionary<string, int>, string, int, void>)(&SetValue);
+            helperTable4[10] = (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&GetEntityAt);
+            helperTable4[11] = (nint)(delegate*<HashSet<int>>)(&NewIntSet);
+            helperTable4[12] = (nint)(delegate*<int, List<int>>)(&NewResultList);
+            helperTable4[13] = (nint)(delegate*<List<string>, int, string>)(&GetName);
+            helperTable4[14] = (nint)(delegate*<Dictionary<string, int>, string, ref int, bool>)(&TryGetIndex);
+            helperTable4[15] = (nint)(delegate*<HashSet<int>, int, bool>)(&SetContains);
+            helperTable4[16] = (nint)(delegate*<HashSet<int>, int, bool>)(&SetAdd);
+            helperTable4[17] = (nint)(delegate*<List<int>, int, void>)(&AddResult);
+            helperTable4[18] = (nint)(delegate*<List<string>, int>)(&CountNames);
+            helperTable4[19] = (nint)(delegate*<List<int>, int[]>)(&ResultsToArray);
+        }
+
+        /// <summary>
+        /// The order by distance from a point.
+        /// </summary>
+        private static unsafe void getModuleVersionIdNotPublic()
+        {
+            helperTable6 = new nint[6];
+            helperTable6[0] = (nint)(delegate*<List<Point3d>, int>)(&CountPointList);
+            helperTable6[1] = (nint)(delegate*<ref Point3d?, bool>)(&HasPoint);
+            helperTable6[2] = (nint)(delegate*<List<Point3d>, int, Point3d>)(&GetPoint);
+            helperTable6[3] = (nint)(delegate*<ref Point3d?, Point3d>)(&GetPointValue);
+            helperTable6[4] = (nint)(delegate*<ref Point3d, Point3d, double>)(&GetDistance);
+            helperTable6[5] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d>)(&GetOrigin);
+        }
+
+        /// <summary>
+        /// The order along two directions: rows across the first, each row along the second.
+        /// </summary>
+        private static unsafe void GreaterThanLdelema()
+        {
+            helperTable8 = new nint[20];
+            helperTable8[0] = (nint)(delegate*<List<Point3d>, int>)(&CountPointItems);
+            helperTable8[1] = (nint)(delegate*<ref Vector3d?, bool>)(&HasVector);
+            helperTable8[2] = (nint)(delegate*<ref Vector3d?, Vector3d>)(&GetVectorValue);
+            helperTable8[3] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&GetFirstDirection);
+            helperTable8[4] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&GetSecondDirection);
+            helperTable8[5] = (nint)(delegate*<Vector3d, Vector3d>)(&NormalizeVector);
+            helperTable8[6] = (nint)(delegate*<ref Vector3d, double>)(&GetLength);
+            helperTable8[7] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d>)(&GetOrigin);
+            helperTable8[8] = (nint)(delegate*<List<Point3d>, int, Point3d>)(&GetPointAt);
+            helperTable8[9] = (nint)(delegate*<Point3d, Point3d, Vector3d>)(&Subtract);
+            helperTable8[10] = (nint)(delegate*<ref Vector3d, Vector3d, double>)(&Dot);
+            helperTable8[11] = (nint)(delegate*<int, List<ProjectedItem>>)(&CreateProjectedList);
+            helperTable8[12] = (nint)(delegate*<ProjectedItem>)(&CreateProjectedItem);
+            helperTable8[13] = (nint)(delegate*<List<ProjectedItem>, ProjectedItem, void>)(&AppendProjected);
+            helperTable8[14] = (nint)(delegate*<List<ProjectedItem>, double, List<List<int>>>)(&GroupProjected);
+            helperTable8[15] = (nint)(delegate*<int, List<int>>)(&CreateIntList);
+            helperTable8[16] = (nint)(delegate*<List<List<int>>, int, List<int>>)(&GroupAt);
+            helperTable8[17] = (nint)(delegate*<List<int>, IEnumerable<int>, void>)(&AppendIndices);
+            helperTable8[18] = (nint)(delegate*<List<List<int>>, int>)(&GroupCount);
+            helperTable8[19] = (nint)(delegate*<List<int>, int[]>)(&IndicesToArray);
+        }
+
+        /// <summary>
+        /// The grid order: points on the frame's nearest world axes, rows of the given tolerance.
+        /// </summary>
+        private static unsafe void SaturdayWinBuiltinTerminalServerLicenseServersSid()
+        {
+            helperTable9 = new nint[11];
+            helperTable9[0] = (nint)(delegate*<List<Point3d>, int>)(&CountPoints);
+            helperTable9[1] = (nint)(delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, ref double[], ref double[], void>)(&ProjectPoints);
+            helperTable9[2] = (nint)(delegate*<int, List<ProjectedItem>>)(&NewProjectedList);
+            helperTable9[3] = (nint)(delegate*<ProjectedItem>)(&NewProjectedItem);
+            helperTable9[4] = (nint)(delegate*<List<ProjectedItem>, ProjectedItem, void>)(&AddProjected);
+            helperTable9[5] = (nint)(delegate*<List<ProjectedItem>, double, List<List<int>>>)(&GroupByTolerance);
+            helperTable9[6] = (nint)(delegate*<int, List<int>>)(&NewIntList);
+            helperTable9[7] = (nint)(delegate*<List<List<int>>, int, List<int>>)(&GetGroup);
+            helperTable9[8] = (nint)(delegate*<List<int>, IEnumerable<int>, void>)(&AddIndices);
+            helperTable9[9] = (nint)(delegate*<List<List<int>>, int>)(&CountGroups);
+            helperTable9[10] = (nint)(delegate*<List<int>, int[]>)(&ToIndexArray);
+        }
+
+        /// <summary>
+        /// Fills the tables through the initializer table, slots 0 to 9, then makes the
+        /// transition table (3 by 4) through slot 10; its data is not in the code, so it stays
+        /// zero-filled.
+        /// </summary>
+        static unsafe WSTRBufferMarshalerProgressStatics()
+        {
+            InitInitializers();
+            for (int i = 0; i < 10; i++)
+            {
+                ((delegate*<void>)initializers[i])();
+            }
+            transitionTable = ((delegate*<int, int, int[,]>)initializers[10])(getExceptionTypeTokenSetWinContextInIDispatchAttribute, ControlgetHashSize);
+        }
+
+        private static unsafe double TraceOperationRelationProcessingExclusiveTask(Point3d value1, int value2)
+        {
+            return ((delegate*<ref Point3d, double>)helperTable3[value2])(ref value1);
+        }
+
+        private static unsafe double setMessageMLangEncoder(Vector3d value1, int value2)
+        {
+            return ((delegate*<ref Vector3d, double>)helperTable3[3 + value2])(ref value1);
+        }
+
+        /// <summary>
+        /// Runs the projection steps from state 0 until StepFinish sets exitState: each point's
+        /// coordinates on the world axes nearest the frame's two directions, with their signs.
+        /// </summary>
+        private static unsafe void DeploymentMetadataDeploymentProviderCodebaseTotalHours(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, out double[] value3, out double[] value4)
+        {
+            int state = 0, exitState = -1, reserved = 0, count = 0, axisX = 0, axisY = 0, bestAxis = 0, axis = 0, orderIndex = 0, pointIndex = 0;
+            double signX = 0, signY = 0;
+            Vector3d xDirection = default, yDirection = default;
+            double[] lengths = null, xs = null, ys = null;
+            int[] order = null;
+            while (exitState < 0)
+            {
+                ((delegate*<ref int, ref int, ref int, ref int, ref int, ref int, ref double, ref double, ref Vector3d, ref Vector3d, ref double[], ref int, ref int, ref int[], ref int, ref int, List<Point3d>, ref double[], ref double[], RalneZa_Template_NoNetLoad.Geometry.LocalFrame, void>)helperTable2[state])(ref state, ref exitState, ref reserved, ref count, ref axisX, ref axisY, ref signX, ref signY, ref xDirection, ref yDirection, ref lengths, ref bestAxis, ref axis, ref order, ref orderIndex, ref pointIndex, value1, ref xs, ref ys, value2);
+            }
+            value3 = xs;
+            value4 = ys;
+        }
+
+        /// <summary>
+        /// Rows of items: sorted by the first value, a row takes the items within the tolerance of
+        /// its first one; each row is sorted by the second value. Gives the item indices per row.
+        /// </summary>
+        private static unsafe List<List<int>> simpleBodyPrimaryIdentitySelector(List<ProjectedItem> value1, double value2)
+        {
+            var sorted = ((delegate*<IEnumerable<ProjectedItem>, List<ProjectedItem>>)groupingHelpers[0])(value1);
+            ((delegate*<ComparisonCache>)groupingHelpers[2])();
+            ((delegate*<List<ProjectedItem>, Comparison<ProjectedItem>, void>)groupingHelpers[3])(sorted, ((delegate*<Comparison<ProjectedItem>>)groupingHelpers[1])());
+            var groups = ((delegate*<List<List<int>>>)groupingHelpers[4])();
+            int count = ((delegate*<List<ProjectedItem>, int>)groupingHelpers[5])(sorted);
+            int start = 0;
+            while (start < count)
+            {
+                double first = ((delegate*<ProjectedItem, double>)groupingHelpers[7])(((delegate*<List<ProjectedItem>, int, ProjectedItem>)groupingHelpers[6])(sorted, start));
+                int end = start + 1;
+                while (end < count && ((delegate*<ProjectedItem, double>)groupingHelpers[7])(((delegate*<List<ProjectedItem>, int, ProjectedItem>)groupingHelpers[6])(sorted, end)) - first <= value2)
+                {
+                    end++;
+                }
+                var row = ((delegate*<List<ProjectedItem>, int, int, List<ProjectedItem>>)groupingHelpers[8])(sorted, start, end - start);
+                ((delegate*<List<ProjectedItem>, Comparison<ProjectedItem>, void>)groupingHelpers[3])(row, ((delegate*<Comparison<ProjectedItem>>)groupingHelpers[9])());
+                int size = ((delegate*<List<ProjectedItem>, int>)groupingHelpers[14])(row);
+                var indices = ((delegate*<int, List<int>>)groupingHelpers[10])(size);
+                for (int i = 0; i < size; i++)
+                {
+                    ((delegate*<List<int>, int, void>)groupingHelpers[13])(indices, ((delegate*<ProjectedItem, int>)groupingHelpers[12])(((delegate*<List<ProjectedItem>, int, ProjectedItem>)groupingHelpers[11])(row, i)));
+                }
+                ((delegate*<List<List<int>>, List<int>, void>)groupingHelpers[15])(groups, indices);
+                start = end;
+            }
+            return groups;
+        }
+
+        /// <summary>
+        /// The names in a text: split at commas, semicolons and spaces, trimmed, lower case, each
+        /// once, empty parts left out.
+        /// </summary>
+        private static unsafe List<string> SectionNameRenewalTime(string value1)
+        {
+            var names = ((delegate*<List<string>>)stringHelpers[0])();
+            if (((delegate*<string, bool>)stringHelpers[1])(value1))
+            {
+                return names;
+            }
+            var seen = ((delegate*<HashSet<string>>)stringHelpers[2])();
+            foreach (var part in ((delegate*<string, char[], string[]>)stringHelpers[3])(value1, new[] { ',', ';', ' ' }))
+            {
+                var name = ((delegate*<string, string>)stringHelpers[5])(((delegate*<string, string>)stringHelpers[4])(part));
+                if (((delegate*<string, int>)stringHelpers[6])(name) == 0 || ((delegate*<HashSet<string>, string, bool>)stringHelpers[7])(seen, name))
+                {
+                    continue;
+                }
+                ((delegate*<HashSet<string>, string, bool>)stringHelpers[8])(seen, name);
+                ((delegate*<List<string>, string, void>)stringHelpers[9])(names, name);
+            }
+            return names;
+        }
+
+        /// <summary>
+        /// The items named in the text (by the handle of one of their entities) first, in the
+        /// text's order, then the others in their own order.
+        /// </summary>
+        private static unsafe int[] MyVideosReadInt(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1, string value2)
+        {
+            int count = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)helperTable4[0])(value1);
+            var names = ((delegate*<string, List<string>>)helperTable4[1])(value2);
+            var map = ((delegate*<Dictionary<string, int>>)helperTable4[2])();
+            for (int i = 0; i < count; i++)
+            {
+                foreach (var id in ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)helperTable4[4])(((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)helperTable4[3])(value1, i)))
+                {
+                    var entityId = id;
+                    cachedHandle = ((delegate*<ref ObjectId, Handle>)helperTable4[5])(ref entityId);
+                    var key = ((delegate*<string, string>)helperTable4[7])(((delegate*<ref Handle, string>)helperTable4[6])(ref cachedHandle));
+                    if (!((delegate*<Dictionary<string, int>, string, bool>)helperTable4[8])(map, key))
+                    {
+                        ((delegate*<Dictionary<string, int>, string, int, void>)helperTable4[9])(map, key, i);
+                    }
+                }
+            }
+            var taken = ((delegate*<HashSet<int>>)helperTable4[11])();
+            var result = ((delegate*<int, List<int>>)helperTable4[12])(count);
+            int nameCount = ((delegate*<List<string>, int>)helperTable4[18])(names);
+            for (int n = 0; n < nameCount; n++)
+            {
+                int index = 0;
+                if (((delegate*<Dictionary<string, int>, string, ref int, bool>)helperTable4[14])(map, ((delegate*<List<string>, int, string>)helperTable4[13])(names, n), ref index) && ((delegate*<HashSet<int>, int, bool>)helperTable4[16])(taken, index))
+                {
+                    ((delegate*<List<int>, int, void>)helperTable4[17])(result, index);
+                }
+            }
+            for (int i = 0; i < count; i++)
+            {
+                if (!((delegate*<HashSet<int>, int, bool>)helperTable4[15])(taken, i))
+                {
+                    ((delegate*<List<int>, int, void>)helperTable4[17])(result, i);
+                }
+            }
+            return ((delegate*<List<int>, int[]>)helperTable4[19])(result);
+        }
+
+        /// <summary>
+        /// Nearest first from the point, or from the frame's origin when there is none.
+        /// </summary>
+        private static unsafe int[] setIterationCountPowerUser(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, Point3d? value3)
+        {
+            int count = ((delegate*<List<Point3d>, int>)helperTable6[0])(value1);
+            var from = ((delegate*<ref Point3d?, bool>)helperTable6[1])(ref value3) ? ((delegate*<ref Point3d?, Point3d>)helperTable6[3])(ref value3) : ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d>)helperTable6[5])(value2);
+            var distances = new double[count];
+            var order = new int[count];
+            for (int i = 0; i < count; i++)
+            {
+                distances[i] = ((delegate*<ref Point3d, Point3d, double>)helperTable6[4])(ref from, ((delegate*<List<Point3d>, int, Point3d>)helperTable6[2])(value1, i));
+                order[i] = i;
+            }
+            Array.Sort(distances, order);
+            return order;
+        }
+
+        /// <summary>
+        /// Rows across the first direction (within the tolerance), each row along the second; the
+        /// directions default to the frame's and are normalised.
+        /// </summary>
+        private static unsafe int[] getPaddinggetMaxDegreeOfParallelism(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, double value3, Vector3d? value4, Vector3d? value5)
+        {
+            var firstDirection = ((delegate*<ref Vector3d?, bool>)helperTable8[1])(ref value4) ? ((delegate*<ref Vector3d?, Vector3d>)helperTable8[2])(ref value4) : ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)helperTable8[3])(value2);
+            var secondDirection = ((delegate*<ref Vector3d?, bool>)helperTable8[1])(ref value5) ? ((delegate*<ref Vector3d?, Vector3d>)helperTable8[2])(ref value5) : ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)helperTable8[4])(value2);
+            firstDirection = ((delegate*<Vector3d, Vector3d>)helperTable8[5])(firstDirection);
+            secondDirection = ((delegate*<Vector3d, Vector3d>)helperTable8[5])(secondDirection);
+            cachedOrigin = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d>)helperTable8[7])(value2);
+            int count = ((delegate*<List<Point3d>, int>)helperTable8[0])(value1);
+            var projected = ((delegate*<int, List<ProjectedItem>>)helperTable8[11])(count);
+            for (int i = 0; i < count; i++)
+            {
+                cachedVector = ((delegate*<Point3d, Point3d, Vector3d>)helperTable8[9])(((delegate*<List<Point3d>, int, Point3d>)helperTable8[8])(value1, i), cachedOrigin);
+                var item = ((delegate*<ProjectedItem>)helperTable8[12])();
+                item.GetChildrenPositionForElementReadTimeout = -((delegate*<ref Vector3d, Vector3d, double>)helperTable8[10])(ref cachedVector, firstDirection);
+                item.RuntimeParameterInfoIsBitOperatingSystem = ((delegate*<ref Vector3d, Vector3d, double>)helperTable8[10])(ref cachedVector, secondDirection);
+                item.INVOCATIONFLAGSISCTORgetPriority = i;
+                ((delegate*<List<ProjectedItem>, ProjectedItem, void>)helperTable8[13])(projected, item);
+            }
+            var groups = ((delegate*<List<ProjectedItem>, double, List<List<int>>>)helperTable8[14])(projected, value3);
+            var result = ((delegate*<int, List<int>>)helperTable8[15])(count);
+            int groupCount = ((delegate*<List<List<int>>, int>)helperTable8[18])(groups);
+            for (int g = 0; g < groupCount; g++)
+            {
+                ((delegate*<List<int>, IEnumerable<int>, void>)helperTable8[17])(result, ((delegate*<List<List<int>>, int, List<int>>)helperTable8[16])(groups, g));
+            }
+            return ((delegate*<List<int>, int[]>)helperTable8[19])(result);
+        }
+
+        /// <summary>
+        /// The grid order of the points on the world axes nearest the frame: rows within the
+        /// tolerance, top row first, each left to right; the column count is not needed to read
+        /// the rows.
+        /// </summary>
+        private static unsafe int[] FAppObjectSetSymCustomAttribute(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, int value3, double value4)
+        {
+            int count = ((delegate*<List<Point3d>, int>)helperTable9[0])(value1);
+            double[] xs = null, ys = null;
+            ((delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, ref double[], ref double[], void>)helperTable9[1])(value1, value2, ref xs, ref ys);
+            var projected = ((delegate*<int, List<ProjectedItem>>)helperTable9[2])(count);
+            for (int i = 0; i < count; i++)
+            {
+                var item = ((delegate*<ProjectedItem>)helperTable9[3])();
+                item.GetChildrenPositionForElementReadTimeout = -ys[i];
+                item.RuntimeParameterInfoIsBitOperatingSystem = xs[i];
+                item.INVOCATIONFLAGSISCTORgetPriority = i;
+                ((delegate*<List<ProjectedItem>, ProjectedItem, void>)helperTable9[4])(projected, item);
+            }
+            var groups = ((delegate*<List<ProjectedItem>, double, List<List<int>>>)helperTable9[5])(projected, value4);
+            var result = ((delegate*<int, List<int>>)helperTable9[6])(count);
+            int groupCount = ((delegate*<List<List<int>>, int>)helperTable9[9])(groups);
+            for (int g = 0; g < groupCount; g++)
+            {
+                ((delegate*<List<int>, IEnumerable<int>, void>)helperTable9[8])(result, ((delegate*<List<List<int>>, int, List<int>>)helperTable9[7])(groups, g));
+            }
+            return ((delegate*<List<int>, int[]>)helperTable9[10])(result);
+        }
+
+        /// <summary>
+        /// Half the smallest of the items' larger sizes: the tolerance within which two items
+        /// count as one row. 0 without items.
+        /// </summary>
+        private static unsafe double GetEnvironmentVariableid(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1)
+        {
+            int count = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)entityHelpers[5])(value1);
+            if (count == 0)
+            {
+                return 0.0;
+            }
+            double smallest = double.MaxValue;
+            for (int i = 0; i < count; i++)
+            {
+                var item = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)entityHelpers[0])(value1, i);
+                double larger = ((delegate*<double, double, double>)entityHelpers[3])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, double>)entityHelpers[1])(item), ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, double>)entityHelpers[2])(item));
+                smallest = ((delegate*<double, double, double>)entityHelpers[4])(smallest, larger);
+            }
+            return smallest / 2.0;
+        }
+
+        /// <summary>
+        /// The order in which the items are laid out, by the settings' order mode: 0 rows along
+        /// the directions, 1 nearest the point first, 2 the grid of the frame, 3 the names in the
+        /// settings' text. The settings' flag reverses it.
+        /// </summary>
+        internal static unsafe int[] TypeNameParserDayOfWeek(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, SetSymCustomAttributeReplicator options, Point3d? point, Vector3d? firstAxis, Vector3d? secondAxis)
+        {
+            int count = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)selectionHelpers[0])(items);
+            var centers = ((delegate*<int, List<Point3d>>)selectionHelpers[1])(count);
+            for (int i = 0; i < count; i++)
+            {
+                var info = ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, SelmeTix.GenPt3dCollection.PrincipalAxes>)selectionHelpers[3])(((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)selectionHelpers[2])(items, i));
+                cachedPoint = info == null ? Point3d.Origin : ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Point3d>)selectionHelpers[4])(info);
+                ((delegate*<List<Point3d>, Point3d, void>)selectionHelpers[5])(centers, cachedPoint);
+            }
+            int mode = ((delegate*<SetSymCustomAttributeReplicator, int>)selectionHelpers[6])(options);
+            double tolerance = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, double>)selectionHelpers[8])(items);
+            int[] order;
+            switch (mode)
+            {
+                case 1:
+                    order = ((delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d?, int[]>)selectionHelpers[11])(centers, frame, point);
+                    break;
+                case 2:
+                    order = ((delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, int, double, int[]>)selectionHelpers[14])(centers, frame, ((delegate*<int, int, int>)selectionHelpers[13])(count, ControlgetHashSize), tolerance);
+                    break;
+                case 3:
+                    order = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, string, int[]>)selectionHelpers[10])(items, ((delegate*<SetSymCustomAttributeReplicator, string>)selectionHelpers[9])(options));
+                    break;
+                default:
+                    order = ((delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, Vector3d?, Vector3d?, int[]>)selectionHelpers[12])(centers, frame, tolerance, firstAxis, secondAxis);
+                    break;
+            }
+            if (((delegate*<SetSymCustomAttributeReplicator, bool>)selectionHelpers[15])(options))
+            {
+                ((delegate*<Array, void>)selectionHelpers[16])(order);
+            }
+            return order;
+        }
+
     }
 }
