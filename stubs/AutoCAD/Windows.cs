@@ -73,7 +73,7 @@ namespace Autodesk.AutoCAD.Windows
         public PaletteSet(string name, Guid toolId) : this(name, null, toolId) { }
         public PaletteSet(string name, string cmd, Guid toolId)
         {
-            Name = name; Id = toolId;
+            Id = toolId;
             _form = new Form { Text = name ?? "", ShowInTaskbar = false, FormBorderStyle = FormBorderStyle.SizableToolWindow, StartPosition = FormStartPosition.Manual, Size = new Size(300, 500) };
             _tabs = new TabControl { Dock = DockStyle.Fill };
             _form.Controls.Add(_tabs);

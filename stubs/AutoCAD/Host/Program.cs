@@ -30,7 +30,7 @@ namespace Autodesk.AutoCAD.Host
             ApplicationServices.Application.RaiseQuit();
             HostState.TerminatePlugins();
             HostState.CloseWindows();
-            HostState.WriteLine("");
+            HostState.NewLine();
             return 0;
         }
     }
