@@ -1,9 +1,5 @@
 using Autodesk.AutoCAD.ApplicationServices;
-using SelmeTix.ArraySortHelpergetDemanded;
-using SelmeTix.getFrameworkNameStartProfile;
 using Autodesk.AutoCAD.EditorInput;
-using EventTagsMaskPARSEDISPLAYNAME;
-using GetImplTypeFlagsWorkingSet;
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;

@@ -1,6 +1,3 @@
-using SelmeTix.getFrameworkNameStartProfile;
-using EventTagsMaskPARSEDISPLAYNAME;
-using GetImplTypeFlagsWorkingSet;
 using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.EditorInput;

@@ -5,6 +5,7 @@ using DB = Autodesk.AutoCAD.DatabaseServices;
 using GEOM = Autodesk.AutoCAD.Geometry;
 using ED = Autodesk.AutoCAD.EditorInput;
 using BpAPI;
+using static BpAPI.ProductClient;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows.Forms;
@@ -21,19 +22,6 @@ namespace SelmeTix
 {
     public partial class BpCommands
     {
-        /// <summary>
-        /// These statics are not read by the commands below.
-        /// </summary>
-        private static GEOM.Point3d? lastBasePoint;
-        private static GEOM.Vector3d? lastOffset;
-        private static DB.ObjectId lastBlockId;
-        private static TimeSpan lastElapsed;
-        private static DB.ObjectId lastLayerId;
-        private static DB.Handle lastHandle;
-        private static DB.ObjectId lastReferenceId;
-        private static GEOM.Point3d? lastPickPoint;
-        private static DB.ObjectId? lastSelectedId;
-
         [CommandMethod("RELOAD")]
         public void Reload() //重新讀取Plist
         {
@@ -70,13 +58,13 @@ namespace SelmeTix
 
                 //抓出[A零件的原始	中心點]進行移動至對應位置
                 foreach (string[] single in productList)
-                    if (single[14] == "A零件" || single[14] == "A")
+                    if (single[0] == "A零件" || single[1] == "A")
                         if (double.Parse(single[11]) != 0) //只存非零
                             brickPointsA.Add(new GEOM.Point3d(double.Parse(single[11]), 0, double.Parse(single[13])));
 
                 // Each kept row becomes the pick point plus (DX, 0, DZ). Example: pick (100, 200,
-                // 0), DX 50, DZ 64 gives (150, 200, 64). Only rows whose index 14, filled from the
-                // item's "Angle" value, is "A零件" or "A" take part.
+                // 0), DX 50, DZ 64 gives (150, 200, 64). Only rows whose index 0 is "A零件" or
+                // index 1 is "A" take part.
                 GEOM.Point3d point0 = ppr.Value; //提供曲線的位於WCS的資訊
                 foreach (GEOM.Point3d point in brickPointsA)
                     result.Add(point0 + new GEOM.Vector3d(point.X, point.Y, point.Z));
@@ -190,7 +178,10 @@ namespace SelmeTix
                     DB.BlockReference brf = (DB.BlockReference)tx.GetObject(objId, DB.OpenMode.ForWrite);
                     ed.WriteMessage($"=================塊參考(圖層名稱) {brf.Layer}\n");
 
-                    blockInfoList[0].RemoveAt(0); //query一次，消一個，減少計算量
+                    // Each point uses up the entry of its own row, in the list its height put it in.
+                    Predicate<Dictionary<string, string>> own = i => point0 + new GEOM.Vector3d(double.Parse(i["DX"]), 0, double.Parse(i["DZ"])) == point;
+                    List<Dictionary<string, string>> rows = blockInfoList.First(l => l.Exists(own));
+                    rows.RemoveAt(rows.FindIndex(own)); //query一次，消一個，減少計算量
                 }
             }
             catch (System.Exception ex)
@@ -248,7 +239,6 @@ namespace SelmeTix
             ED.Editor ed = acDoc.Editor;
 
             //變數檢查確認
-            if (fileLocation == null) { ed.WriteMessage("===檔案路徑錯誤!!!===\n"); return null; }
             if (env == null) { ed.WriteMessage("===系統物件錯誤!!!===\n"); return null; }
             if (loginInfo == null) { ed.WriteMessage("===系統登入資訊錯誤!!!===\n"); return null; }
 
@@ -264,7 +254,7 @@ namespace SelmeTix
             if (resultReply == null || resultReply.code != 200)
             {
                 ed.WriteMessage("\n===Token取得失敗!!!\n");
-                // Clearing fileLocation makes the next call stop at the first guard.
+                // Clearing fileLocation makes the next call wait for the file again.
                 fileLocation = null;
                 // Returns the list from the previous load, which can be null.
                 return productList;
