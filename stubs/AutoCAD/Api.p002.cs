@@ -7,9 +7,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     {
         readonly List<Entity> _pending = new List<Entity>();
 
-        /// <summary>The block's drawing unit.</summary>
-        public UnitsValue BlockUnit { get; set; }
-
         /// <summary>As the host does, a block definition not yet in a drawing takes entities; they join the drawing with it.</summary>
         ObjectId AppendPending(Entity entity)
         {
