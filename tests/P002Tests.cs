@@ -126,5 +126,15 @@ namespace SelmeTix.Tests
                     Assert.Empty(References(s, tr));
             }
         }
+
+        [Fact]
+        public void BrickSelectMakesTheSelectionThePickfirstSet()
+        {
+            using (var s = new HostSession("SelmeTix.dll"))
+            {
+                s.Run("LINE", "0,0,0", "10,0,0", "LINE", "0,5,0", "10,5,0", "BRICKSELECT", "all");
+                Assert.Equal(2, s.Document.Editor.SelectImplied().Value.Count);
+            }
+        }
     }
 }
