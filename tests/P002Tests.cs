@@ -13,7 +13,7 @@ using Xunit;
 
 namespace SelmeTix.Tests
 {
-    /// <summary>PLACEBRICK and RELOAD against the product service stand-in (stubs/Server/products.py, order A1001 of products.json).</summary>
+    /// <summary>PLACEBRICK and RELOAD against the product service stand-in (stubs/Server/product/products.py, order A1001 of its products.json).</summary>
     public class P002Tests
     {
         static readonly int Port = FreePort();
@@ -38,7 +38,7 @@ namespace SelmeTix.Tests
 
         static Process StartService([CallerFilePath] string here = null)
         {
-            string script = Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(here)), "stubs", "Server", "products.py");
+            string script = Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(here)), "stubs", "Server", "product", "products.py");
             var p = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" " + Port)
             { UseShellExecute = false, RedirectStandardOutput = true });
             p.StandardOutput.ReadLine(); // serving
