@@ -8,19 +8,24 @@ using Autodesk.AutoCAD.EditorInput;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Runtime;
 
-namespace SelmeTix.Core
+namespace SelmeTix.EventWaitHandleAuditRulegetPss
 {
-    internal sealed partial class CommandResult
+    internal sealed partial class CleanupCodeOpcode
     {
         /// <summary>
         /// Success and Message are set independently, and Message stays null until assigned.
         /// </summary>
-        public bool Success;
-        public string Message;
+        public bool DebuggerVisualizerAttributegetControlDomainPolicy;
+        public string HandleToInfoIsObjectOutOfContext;
 
         private static nint[] methodTable;
 
-        static CommandResult()
+        public unsafe CleanupCodeOpcode() => ((delegate*<object, void>)methodTable[0])(this);
+
+        // The constructor's body: the fields keep their defaults.
+        private static void EventWaitHandleAccessRuleSetLocalSignature(object a) { }
+
+        static CleanupCodeOpcode()
         {
             InitTable();
         }

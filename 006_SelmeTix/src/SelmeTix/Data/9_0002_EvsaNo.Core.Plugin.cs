@@ -9,28 +9,33 @@ using Autodesk.AutoCAD.EditorInput;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Runtime;
 
-namespace SelmeTix.Data
+namespace UnmanagedBitDomainMask
 {
-    internal sealed partial class DrawingOptions
+    internal sealed partial class GetOpaqueSoapServices
     {
         /// <summary>
         /// Fields are public and unchecked, and the string fields stay null until assigned.
         /// </summary>
-        public bool IsEnabled;
-        public bool IsChecked;
-        public bool IsSelected;
-        public string Name;
-        public string Value;
-        public string Description;
-        public string Path;
+        public bool getEncoderFallbackgetNamespace;
+        public bool SafeCertContextHandleIsCaseInsensitive;
+        public bool ConstructorArgumentsPromiseTask;
+        public string InternalPrimitiveTypeEAsyncResult;
+        public string getSyncRootReturnValueInArray;
+        public string HasNeutralResourcesProcessorFallbackListValid;
+        public string RaiseOnSerializedEventIsNetFxLegacyManagedDeflateStream;
 
         private static nint[] methodTable;
+
+        public unsafe GetOpaqueSoapServices() => ((delegate*<object, void>)methodTable[0])(this);
+
+        // The constructor's body: the fields keep their defaults.
+        private static void getDefaultInvariantPrivateImplementationDetails(object a) { }
 
         /// <summary>
         /// Runs once, before the type is first used, so the one-entry methodTable is already filled
         /// when any member reads it.
         /// </summary>
-        static DrawingOptions()
+        static GetOpaqueSoapServices()
         {
             InitTable();
         }

@@ -8,21 +8,26 @@ using Autodesk.AutoCAD.EditorInput;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Runtime;
 
-namespace SelmeTix.Data
+namespace UnmanagedBitDomainMask
 {
-    internal sealed partial class OptionsResult
+    internal sealed partial class ReleaseReaderLockMaxValue
     {
-        public bool Success;
-        public string Message;
-        public ProcessOptions Options;
+        public bool AuthenticatedPopipopi;
+        public string getManagedThreadIdResourceSet;
+        public DiscretionaryAclProtectedMbcsJson SYSWINUpnName;
 
         private static nint[] methodTable;
+
+        public unsafe ReleaseReaderLockMaxValue() => ((delegate*<object, void>)methodTable[0])(this);
+
+        // The constructor's body: the fields keep their defaults.
+        private static void DeploymentMetadataDeploymentFlagsgetCurrentManagedThreadId(object a) { }
 
         /// <summary>
         /// Runs once, before the type is first used, so methodTable is set before any member can
         /// read it.
         /// </summary>
-        static OptionsResult()
+        static ReleaseReaderLockMaxValue()
         {
             InitTable();
         }

@@ -9,37 +9,44 @@ using Autodesk.AutoCAD.EditorInput;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Runtime;
 
-namespace SelmeTix.Data
+namespace UnmanagedBitDomainMask
 {
-    internal sealed partial class ProcessOptions
+    internal sealed partial class DiscretionaryAclProtectedMbcsJson
     {
-        public bool IsEnabled;
-        public bool IsChecked;
+        public bool VTDECIMALGroups;
+        public bool BuiltinPerformanceLoggingUsersSidgetIsJITOptimizerDisabled;
         public bool IsSelected;
-        public string Name;
-        public string Value;
-        public string Description;
-        public string Path;
+        public string AssemblyCopyrightAttributeSetGenericParameterAttributes;
+        public string BgtUninnerTask;
+        public string JgetModuleVersionId;
+        public string SDQTimeZoneNotFoundException;
         public bool IsDefault;
-        public int Count;
-        public string Tag;
+        public int StoreOperationSetDeploymentMetadataThreadTransferReceiveHandledObj;
+        public string UnicodeGetFileSystemInfos;
 
         private static nint[] cloneTable;
         private static nint[] initTable;
 
+        public unsafe DiscretionaryAclProtectedMbcsJson() => ((delegate*<object, void>)initTable[0])(this);
+
+        // The constructor's body: the fields keep their defaults.
+        private static void SpinUntilgetDaylightTransitionEnd(object a) { }
+
+        public unsafe DiscretionaryAclProtectedMbcsJson getResourceLocationgetServicePack() => (DiscretionaryAclProtectedMbcsJson)((delegate*<object, object>)cloneTable[0])(this);
+
         /// <summary>
         /// Returns a shallow copy, so both objects share the same string references. Passing
-        /// anything but a ProcessOptions throws InvalidCastException.
+        /// anything but a DiscretionaryAclProtectedMbcsJson throws InvalidCastException.
         /// </summary>
         private static object CloneObject(object a)
         {
-            return ((ProcessOptions)a).MemberwiseClone();
+            return ((DiscretionaryAclProtectedMbcsJson)a).MemberwiseClone();
         }
 
         /// <summary>
         /// Runs once, before the type is first used. It fills initTable before cloneTable.
         /// </summary>
-        static ProcessOptions()
+        static DiscretionaryAclProtectedMbcsJson()
         {
             InitTable();
             InitCloneTable();

@@ -1061,14 +1061,14 @@ internal static partial class CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand
 		// The separator is '~' and StringSplitOptions.None keeps empty fields, so "a~~c~d~e" still
 		// counts as five parts. Only exactly five parts leads to step 17. Any other count goes to
 		// step 18, including the single empty part produced by empty text.
-		parts = source.Split('~', System.StringSplitOptions.None);
+		parts = source.Split(new char[] { '~' }, System.StringSplitOptions.None);
 		next = (parts.Length == 5) ? 17 : 18;
 		return false;
 	}
 
 	private static string[] ReferenceAssemblyAttributeFindName(string text, char separator, System.StringSplitOptions options)
 	{
-		return text.Split(separator, options);
+		return text.Split(new char[] { separator }, options);
 	}
 
 	private static string IUnknownSafeHandleReturnValueNameAttribute(UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record)
@@ -1337,7 +1337,7 @@ internal static partial class CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand
 
 	private static string[] OutOfMemoryExceptionObjectUser(string text, char separator, System.StringSplitOptions options)
 	{
-		return text.Split(separator, options);
+		return text.Split(new char[] { separator }, options);
 	}
 
 	private static string AssemblyFileVersionAttributeEntryPointIdentity(string text)
@@ -1512,7 +1512,7 @@ internal static partial class CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand
 
 	private static string[] InternalFEcount(string text, char separator, System.StringSplitOptions options)
 	{
-		return text.Split(separator, options);
+		return text.Split(new char[] { separator }, options);
 	}
 
 	private static int getActivationTypeNameBuiltInPermissionSets(int first, int second)
@@ -2137,6 +2137,1068 @@ internal static partial class CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand
 	private static UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson WaitOneSecureString()
 	{
 		return new UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson();
+	}
+
+	private static bool StepPrepareSignature(ref int next, ref int state, ref int code, Exception error, ref object buffer, ref string[] parts, ref bool flag, ref string text, ref byte[] data, ref System.Security.Cryptography.RSACryptoServiceProvider rsa, ref DateTime date, ref TimeSpan elapsed, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record, string input, string expected)
+	{
+		// The payload is parts[0] to parts[3] joined by '~'; parts[4] carries the signature.
+		// FromBase64String throws FormatException when parts[4] is not valid Base64.
+		text = parts[0] + "~" + parts[1] + "~" + parts[2] + "~" + parts[3];
+		data = System.Convert.FromBase64String(parts[4]);
+		// No public key is imported, so this provider holds a random key of its own, which no
+		// token signature matches.
+		rsa = new System.Security.Cryptography.RSACryptoServiceProvider();
+		next = 20;
+		return false;
+	}
+
+	private static bool StepVerifySignature(ref int next, ref int state, ref int code, Exception error, ref object buffer, ref string[] parts, ref bool flag, ref string text, ref byte[] data, ref System.Security.Cryptography.RSACryptoServiceProvider rsa, ref DateTime date, ref TimeSpan elapsed, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record, string input, string expected)
+	{
+		// A signature that verifies leaves the protected part for step 26; any other fails.
+		next = rsa.VerifyData(System.Text.Encoding.UTF8.GetBytes(text), EphemeralKeySetgetFrameworkDisplayName(), data) ? 21 : 22;
+		return false;
+	}
+
+	private static bool StepSetValid(ref int next, ref int state, ref int code, Exception error, ref object buffer, ref string[] parts, ref bool flag, ref string text, ref byte[] data, ref System.Security.Cryptography.RSACryptoServiceProvider rsa, ref DateTime date, ref TimeSpan elapsed, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record, string input, string expected)
+	{
+		flag = true;
+		next = 32;
+		return false;
+	}
+
+	// ---- What no copy holds: the static constructor, the step drivers, the public members and the
+	// helpers the wrappers call, written from their tables, callers and names. ----
+
+	/// <summary>
+	/// The service address is hidden in the code; this setting gives it (an https address).
+	/// </summary>
+	internal const string ServiceSetting = "SELMETIX_SERVICE_URL";
+
+	static CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand()
+	{
+		MethodBodyGetTypeLibVersionForAssembly = SpacebarEncoderExceptionFallbackBuffer();
+		GetRuntimeMethodsIClientChannelSinkProvider();
+		IsolatedStorageFilePermissionBeqS();
+		CreateTypeModulus();
+		getIsUnicodeClassSinkProviderEntry();
+		GetRemainingCountLegacyEvidenceWrapper();
+		SingleProducerSingleConsumerQueueAggregateException();
+		GetArrayMethodTokengetCompatibleFrameworksSection();
+		ReflectionOnlyLoadFromReadBlockAsync();
+		GetYeargetManifestHash();
+		setAsBoolgetExtension();
+		setCreateHMAC();
+		StringSectionInvalidOperationEmptyQueue();
+		MCMkeysNoFaultgetRevision();
+		StringToBSTRH();
+		charBufferIsDiscretionaryAclCanonical();
+		YearDefaultFileStatusFlags();
+		XsdTypeDecoderExceptionFallback();
+		CryptoConfigGetIDispatchForObject();
+		getKeyHandleIntTypeInfo();
+		getExecutionDispatchException();
+		IsLowSurrogategetOEMCodePage();
+		MethodReturnMessageWrapperNativeRegister();
+		FilterTypeNameSEPHourSuff();
+		MoveFileDefaultEncoder();
+		RequireFullgetDays();
+		ArgRegKeyDelHiveHostProtectionException();
+		SpinLockWinS();
+		TrustManagerContextgetFormatterAlgorithm();
+		OPurgeAudit();
+		CharCapacityAddOpcode();
+		InitLockedRefreshTable();
+		InitTrimLengthTable();
+		// Text slots: 0 service address (the setting), 1 its host, 2 registry key, 3 user agent.
+		ActivityFilterAddYears(null, System.IntPtr.Zero, null) = System.Environment.GetEnvironmentVariable(ServiceSetting);
+		System.Uri address = null;
+		if (!string.IsNullOrEmpty(CreateFileGetTypeLibLcid) && System.Uri.TryCreate(CreateFileGetTypeLibLcid, System.UriKind.Absolute, out address))
+		{
+			getCanReadgetFallback(null, System.IntPtr.Zero, null) = address.Host;
+		}
+		RNGCryptoServiceProviderContainerID(null, System.IntPtr.Zero, null) = "Software\\" + nameof(SelmeTix);
+		MonthNameStylesTypeFilterLevel(null, System.IntPtr.Zero, null) = nameof(SelmeTix);
+	}
+
+	internal static string WebsiteUrl => CreateFileGetTypeLibLcid;
+
+	internal static string PriceUrl => CreateFileGetTypeLibLcid + "/" + nameof(PriceUrl);
+
+	/// <summary>
+	/// Raised after the session record changes (log in, log out, re-check).
+	/// </summary>
+	internal static unsafe event Action Changed
+	{
+		add
+		{
+			System.IntPtr[] t = InvalidOperationEnumOpCantHappenUnsafeValueTypeAttribute;
+			ref Action field = ref ((delegate*<object, System.IntPtr, object[], ref Action>)t[0])(null, System.IntPtr.Zero, null);
+			Action seen = field;
+			Action before;
+			do
+			{
+				before = seen;
+				Action combined = (Action)((delegate*<System.Delegate, System.Delegate, System.Delegate>)t[1])(before, value);
+				seen = ((delegate*<ref Action, Action, Action, Action>)t[2])(ref field, combined, before);
+			}
+			while (seen != before);
+		}
+		remove
+		{
+			System.IntPtr[] t = InvalidOperationEnumOpCantHappenUnsafeValueTypeAttribute;
+			ref Action field = ref ((delegate*<object, System.IntPtr, object[], ref Action>)t[3])(null, System.IntPtr.Zero, null);
+			Action seen = field;
+			Action before;
+			do
+			{
+				before = seen;
+				Action rest = (Action)((delegate*<System.Delegate, System.Delegate, System.Delegate>)t[4])(before, value);
+				seen = ((delegate*<ref Action, Action, Action, Action>)t[5])(ref field, rest, before);
+			}
+			while (seen != before);
+		}
+	}
+
+	/// <summary>
+	/// The start: runs once, loads the session kept for this machine, checks it, starts the
+	/// re-check timer and the notice check.
+	/// </summary>
+	internal static unsafe void WdiContextIsLeapMonth()
+	{
+		System.IntPtr[] t = OverflowExceptionHasNeutralResources;
+		ref int started = ref ((delegate*<object, System.IntPtr, object[], ref int>)t[0])(null, System.IntPtr.Zero, null);
+		if (((delegate*<ref int, int, int>)t[1])(ref started, 1) != 0)
+		{
+			return;
+		}
+		GetUpperBoundCustomAttributeTypedArgument.AllInternalsVisibleDetachable = OnTimer;
+		System.IntPtr[] load = CreatorOwnerSidEnumConnections;
+		UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record = null;
+		if (((delegate*<ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)load[0])(ref record))
+		{
+			((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, void>)load[3])(record);
+		}
+		RunCheck();
+		int period = (int)TimeSpan.FromHours(1).TotalMilliseconds;
+		CustomAttributeTypeISOEncoder = ((delegate*<System.Threading.TimerCallback, object, int, int, System.Threading.Timer>)t[3])(((delegate*<System.Threading.TimerCallback>)t[2])(), null, period, period);
+		((delegate*<void>)t[4])();
+	}
+
+	private static unsafe void OnTimer(object state)
+	{
+		System.IntPtr[] t = OverflowExceptionHasNeutralResources;
+		ref int running = ref ((delegate*<object, System.IntPtr, object[], ref int>)t[5])(null, System.IntPtr.Zero, null);
+		if (((delegate*<ref int, int, int>)t[6])(ref running, 1) != 0)
+		{
+			return;
+		}
+		try
+		{
+			RefreshStatus();
+			RunCheck();
+		}
+		catch (Exception)
+		{
+		}
+		finally
+		{
+			((delegate*<ref int, int, int>)t[6])(ref running, 0);
+		}
+	}
+
+	/// <summary>
+	/// Licensed? The session must be checked, logged in, licensed by the service and hold a token.
+	/// </summary>
+	internal static unsafe bool BuiltinPerformanceMonitoringUsersSidTypeDelegator()
+	{
+		System.IntPtr[] t = TypeBuilderHashElements;
+		UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record = ((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)t[0])();
+		return EISerializationRootObject()
+			&& ((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)t[1])(record)
+			&& ((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)t[2])(record)
+			&& ((delegate*<string, string, bool>)t[4])(((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string>)t[3])(record), null);
+	}
+
+	/// <summary>
+	/// The current session record, as a copy taken under the lock.
+	/// </summary>
+	internal static unsafe UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson getMemberInfoStoreAssemblyEnumeration()
+	{
+		System.IntPtr[] t = GetAuditRulesRegisterForFullGCNotification;
+		object lockObject = ((delegate*<object>)t[0])();
+		bool lockTaken = false;
+		try
+		{
+			((delegate*<object, ref bool, void>)t[1])(lockObject, ref lockTaken);
+			UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson cached = ((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)t[2])();
+			return cached == null ? new UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson() : ((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)t[3])(cached);
+		}
+		finally
+		{
+			if (lockTaken)
+			{
+				((delegate*<object, void>)t[4])(lockObject);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Applies a record: keeps a copy under the lock, then raises Changed.
+	/// </summary>
+	private static unsafe void CausalityTraceLevelGetMethodSignature(UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record)
+	{
+		System.IntPtr[] t = GetAuditRulesRegisterForFullGCNotification;
+		object lockObject = ((delegate*<object>)t[0])();
+		bool lockTaken = false;
+		try
+		{
+			((delegate*<object, ref bool, void>)t[1])(lockObject, ref lockTaken);
+			getDaylightTransitionStartgetBlockSizeValue = ((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)t[3])(record);
+		}
+		finally
+		{
+			if (lockTaken)
+			{
+				((delegate*<object, void>)t[4])(lockObject);
+			}
+		}
+		Action handler = ((delegate*<Action>)t[5])();
+		if (handler != null)
+		{
+			((delegate*<Action, void>)t[6])(handler);
+		}
+	}
+
+	/// <summary>
+	/// Log in: posts the user name, password and this machine's id; a success keeps the record
+	/// for this machine and checks the session again.
+	/// </summary>
+	internal static unsafe UnmanagedBitDomainMask.ReleaseReaderLockMaxValue NoAsyncCurrentCultureIsBitProcess(string userName, string password)
+	{
+		System.IntPtr[] t = GenerateIgnoreSymbolStoreSequencePoints;
+		try
+		{
+			string user = ((delegate*<string, string>)t[1])(userName ?? string.Empty);
+			string machine = ((delegate*<string>)t[4])();
+			string body = ((delegate*<string[], string>)t[6])(new string[]
+			{
+				((delegate*<string, string, string>)t[7])(nameof(userName), ((delegate*<string, string>)t[5])(user)), "&",
+				((delegate*<string, string, string>)t[7])(nameof(password), ((delegate*<string, string>)t[5])(password ?? string.Empty)), "&",
+				((delegate*<string, string, string>)t[7])(nameof(machine), ((delegate*<string, string>)t[5])(machine))
+			});
+			string reply = Post(nameof(NoAsyncCurrentCultureIsBitProcess), body);
+			bool ok = ThreadPoolCallBacksetAbbreviatedDayNames(ReplyValue(reply, nameof(UnmanagedBitDomainMask.ReleaseReaderLockMaxValue.AuthenticatedPopipopi)));
+			UnmanagedBitDomainMask.ReleaseReaderLockMaxValue result = ((delegate*<string, string, string, bool, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)t[8])(ReplyValue(reply, nameof(UnmanagedBitDomainMask.ReleaseReaderLockMaxValue.getManagedThreadIdResourceSet)), user, reply, ok);
+			if (ok)
+			{
+				ObjRefIEnumUnknown(machine, reply);
+				StoreCheckDate();
+				CausalityTraceLevelGetMethodSignature(result.SYSWINUpnName);
+				RunCheck();
+			}
+			return result;
+		}
+		catch (Exception error)
+		{
+			UnmanagedBitDomainMask.ReleaseReaderLockMaxValue failed = ((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)t[0])();
+			failed.getManagedThreadIdResourceSet = ((delegate*<Exception, string>)t[9])(error);
+			return failed;
+		}
+	}
+
+	/// <summary>
+	/// Register: posts the user name, password and code.
+	/// </summary>
+	internal static unsafe CleanupCodeOpcode OwnerOI(string userName, string password, string code)
+	{
+		System.IntPtr[] t = CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGALLOWDELAYEDBINDINGDateOfBirth;
+		CleanupCodeOpcode result = ((delegate*<CleanupCodeOpcode>)t[4])();
+		try
+		{
+			string body = ((delegate*<string[], string>)t[8])(new string[]
+			{
+				((delegate*<string, string, string>)t[13])(nameof(userName), ((delegate*<string, string>)t[6])(((delegate*<string, string>)t[0])(userName ?? string.Empty))), "&",
+				((delegate*<string, string, string>)t[13])(nameof(password), ((delegate*<string, string>)t[6])(password ?? string.Empty)), "&",
+				((delegate*<string, string, string>)t[13])(nameof(code), ((delegate*<string, string>)t[11])(((delegate*<string, string>)t[10])(code ?? string.Empty)))
+			});
+			string reply = Post(nameof(OwnerOI), body);
+			result.DebuggerVisualizerAttributegetControlDomainPolicy = ((delegate*<string, bool>)t[3])(ReplyValue(reply, nameof(CleanupCodeOpcode.DebuggerVisualizerAttributegetControlDomainPolicy)));
+			result.HandleToInfoIsObjectOutOfContext = ReplyValue(reply, nameof(CleanupCodeOpcode.HandleToInfoIsObjectOutOfContext));
+		}
+		catch (Exception error)
+		{
+			result.HandleToInfoIsObjectOutOfContext = ((delegate*<Exception, string>)t[18])(error);
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// Log out: tells the service (best effort), forgets the record kept for this machine and
+	/// applies an empty one.
+	/// </summary>
+	internal static unsafe void DateTimeFormatSameMachine()
+	{
+		System.IntPtr[] state = UnauthorizedAccessRegistryNoWriteFromEventKeywords;
+		UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record = ((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)state[0])();
+		if (((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)state[1])(record))
+		{
+			try
+			{
+				Post(nameof(DateTimeFormatSameMachine), SessionBody(record));
+			}
+			catch (Exception)
+			{
+			}
+		}
+		System.IntPtr[] t = invkindNetwork;
+		Microsoft.Win32.RegistryKey key = ((delegate*<Microsoft.Win32.RegistryKey, string, bool, Microsoft.Win32.RegistryKey>)t[1])(((delegate*<Microsoft.Win32.RegistryKey>)t[0])(), OpCodeValuesUtfString, true);
+		if (key != null)
+		{
+			((delegate*<Microsoft.Win32.RegistryKey, string, bool, void>)t[2])(key, VolumeDownExpandPrime(), false);
+			((delegate*<System.IDisposable, void>)t[3])(key);
+		}
+		getIsAppEarlierThanWindowsPhoneIsClass = false;
+		getDaylightDeltaFileIOPermissionAttribute.LocalizedResourcesReadAttributes.Ok = false;
+		((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, void>)t[5])(((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)t[4])());
+	}
+
+	/// <summary>
+	/// The notice: fetched from the service and read into its reply type.
+	/// </summary>
+	internal static unsafe UnmanagedBitDomainMask.GetOpaqueSoapServices setFaultCodeServerAsyncReplyTerminatorSink()
+	{
+		System.IntPtr[] t = IsCompatibilityBehaviorDefinedSoapDay;
+		UnmanagedBitDomainMask.GetOpaqueSoapServices reply = ((delegate*<UnmanagedBitDomainMask.GetOpaqueSoapServices>)t[0])();
+		string text = Get(nameof(setFaultCodeServerAsyncReplyTerminatorSink));
+		reply.getEncoderFallbackgetNamespace = setXmlFieldOrderCMSASSEMBLYDEPLOYMENTFLAGRUNAFTERINSTALL(ReplyValue(text, nameof(reply.getEncoderFallbackgetNamespace)));
+		reply.InternalPrimitiveTypeEAsyncResult = ReplyValue(text, nameof(reply.InternalPrimitiveTypeEAsyncResult));
+		reply.SafeCertContextHandleIsCaseInsensitive = setXmlFieldOrderCMSASSEMBLYDEPLOYMENTFLAGRUNAFTERINSTALL(ReplyValue(text, nameof(reply.SafeCertContextHandleIsCaseInsensitive)));
+		reply.getSyncRootReturnValueInArray = ReplyValue(text, nameof(reply.getSyncRootReturnValueInArray));
+		reply.HasNeutralResourcesProcessorFallbackListValid = ReplyValue(text, nameof(reply.HasNeutralResourcesProcessorFallbackListValid));
+		reply.ConstructorArgumentsPromiseTask = setXmlFieldOrderCMSASSEMBLYDEPLOYMENTFLAGRUNAFTERINSTALL(ReplyValue(text, nameof(reply.ConstructorArgumentsPromiseTask)));
+		reply.RaiseOnSerializedEventIsNetFxLegacyManagedDeflateStream = ReplyValue(text, nameof(reply.RaiseOnSerializedEventIsNetFxLegacyManagedDeflateStream));
+		return reply;
+	}
+
+	/// <summary>
+	/// Asks the service for the session's status; a reply that names the user keeps the new
+	/// record and the date of this check.
+	/// </summary>
+	private static void RefreshStatus()
+	{
+		UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record = getMemberInfoStoreAssemblyEnumeration();
+		if (!record.VTDECIMALGroups)
+		{
+			return;
+		}
+		string reply = Post(nameof(BuiltinPerformanceMonitoringUsersSidTypeDelegator), SessionBody(record));
+		UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson fresh = ReadRecord(reply);
+		if (getPkcsArgumentOutOfRangeCount(fresh.AssemblyCopyrightAttributeSetGenericParameterAttributes, record.AssemblyCopyrightAttributeSetGenericParameterAttributes, System.StringComparison.OrdinalIgnoreCase))
+		{
+			ObjRefIEnumUnknown(VolumeDownExpandPrime(), reply);
+			StoreCheckDate();
+			CausalityTraceLevelGetMethodSignature(fresh);
+		}
+	}
+
+	private static string SessionBody(UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record)
+	{
+		string userName = record.AssemblyCopyrightAttributeSetGenericParameterAttributes ?? string.Empty;
+		string token = record.BgtUninnerTask ?? string.Empty;
+		string machine = VolumeDownExpandPrime();
+		return GetTypeInfoNameFriendAccessAllowedAttribute(new string[]
+		{
+			GetNumberOfFramesIsFinal(nameof(userName), ExportgetModules(userName)), "&",
+			GetNumberOfFramesIsFinal(nameof(token), ExportgetModules(token)), "&",
+			GetNumberOfFramesIsFinal(nameof(machine), ExportgetModules(machine))
+		});
+	}
+
+	/// <summary>
+	/// Runs the cached-record check and then the token check, and keeps the outcome.
+	/// </summary>
+	internal static bool RunCheck()
+	{
+		UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record = null;
+		bool ok = CacheWalk(OpCodeValuesUtfString, getMemberInfoStoreAssemblyEnumeration().AssemblyCopyrightAttributeSetGenericParameterAttributes, ref record)
+			&& TokenWalk(record.BgtUninnerTask, VolumeDownExpandPrime());
+		getIsAppEarlierThanWindowsPhoneIsClass = ok;
+		getDaylightDeltaFileIOPermissionAttribute.LocalizedResourcesReadAttributes.Ok = BuiltinPerformanceMonitoringUsersSidTypeDelegator();
+		string message = record?.UnicodeGetFileSystemInfos;
+		getDaylightDeltaFileIOPermissionAttribute.LocalizedResourcesReadAttributes.Detail = string.IsNullOrEmpty(message) ? nameof(BuiltinPerformanceMonitoringUsersSidTypeDelegator) : message;
+		return ok;
+	}
+
+	/// <summary>
+	/// The cached-record walk: steps 2 to 14 of the code's numbering.
+	/// </summary>
+	internal static unsafe bool CacheWalk(string path, string value, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record)
+	{
+		System.IntPtr[] t = VerificationExceptiongetCanReuseTransform;
+		int next = 0, state = 0, code = 0, days = 0, count = 0;
+		object buffer = null;
+		DateTime date = ReadCheckDate();
+		TimeSpan elapsed = default;
+		while (true)
+		{
+			int slot;
+			switch (next)
+			{
+				case 0: slot = 0; break;
+				case 2: slot = 1; break;
+				case 3: slot = 2; break;
+				case 4: slot = 3; break;
+				case 5: slot = 4; break;
+				case 6: slot = 5; break;
+				case 7: slot = 6; break;
+				case 8: slot = 8; break;
+				case 9: slot = 7; break;
+				case 12: slot = 9; break;
+				case 13: slot = 10; break;
+				case 14: return true;
+				default: slot = 11; break;
+			}
+			state = 1;
+			try
+			{
+				((delegate*<ref int, ref int, ref int, ref object, ref string, ref string, ref DateTime, ref TimeSpan, ref int, ref int, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)t[slot])(ref next, ref state, ref code, ref buffer, ref path, ref value, ref date, ref elapsed, ref days, ref count, ref record);
+			}
+			catch (Exception)
+			{
+				((delegate*<ref int, ref int, ref int, ref object, ref string, ref string, ref DateTime, ref TimeSpan, ref int, ref int, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)t[11])(ref next, ref state, ref code, ref buffer, ref path, ref value, ref date, ref elapsed, ref days, ref count, ref record);
+			}
+			if (state == 15)
+			{
+				return false;
+			}
+		}
+	}
+
+	/// <summary>
+	/// The '~' token walk: steps 16 to 32 of the code's numbering. Steps 19 to 22 are protected;
+	/// leaving them (state 5) runs the provider's finally (steps 23 to 25), then goes on at code.
+	/// </summary>
+	internal static unsafe bool TokenWalk(string input, string expected)
+	{
+		System.IntPtr[] t = FullControlCBC;
+		int next = 0, state = 0, code = 0;
+		object buffer = null;
+		string[] parts = null;
+		bool flag = false;
+		string text = null;
+		byte[] data = null;
+		System.Security.Cryptography.RSACryptoServiceProvider rsa = null;
+		DateTime date = default;
+		TimeSpan elapsed = default;
+		UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record = null;
+		bool protectedPart = true;
+		int slot = 0;
+		while (true)
+		{
+			state = 1;
+			bool result;
+			try
+			{
+				result = ((delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)t[slot])(ref next, ref state, ref code, null, ref buffer, ref parts, ref flag, ref text, ref data, ref rsa, ref date, ref elapsed, ref record, input, expected);
+			}
+			catch (Exception error) when (protectedPart)
+			{
+				result = ((delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)t[7])(ref next, ref state, ref code, error, ref buffer, ref parts, ref flag, ref text, ref data, ref rsa, ref date, ref elapsed, ref record, input, expected);
+			}
+			if (state == 0)
+			{
+				return result;
+			}
+			if (state == 5)
+			{
+				if (protectedPart)
+				{
+					protectedPart = false;
+					((delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)t[8])(ref next, ref state, ref code, null, ref buffer, ref parts, ref flag, ref text, ref data, ref rsa, ref date, ref elapsed, ref record, input, expected);
+					((delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)t[next == 24 ? 9 : 10])(ref next, ref state, ref code, null, ref buffer, ref parts, ref flag, ref text, ref data, ref rsa, ref date, ref elapsed, ref record, input, expected);
+				}
+				next = code;
+			}
+			switch (next)
+			{
+				case 16: slot = 1; break;
+				case 17: slot = 2; break;
+				case 18: slot = 3; break;
+				case 19: slot = 4; break;
+				case 20: slot = 5; break;
+				case 21: slot = 6; break;
+				case 22: slot = 15; break;
+				case 26: slot = 11; break;
+				case 27: slot = 12; break;
+				case 28: slot = 13; break;
+				default: slot = 16; break;
+			}
+		}
+	}
+
+	private static DateTime RuntimeFeatureIDefinitionAppId()
+	{
+		return DateTime.Now;
+	}
+
+	/// <summary>
+	/// This machine's id: SHA-256 over the machine name and the OS version, upper-case hex.
+	/// </summary>
+	private static unsafe string VolumeDownExpandPrime()
+	{
+		System.IntPtr[] t = CpobjOem;
+		string text = ((delegate*<string, string, string, string>)t[3])(((delegate*<string>)t[0])(), "|", ((delegate*<object, string>)t[2])(((delegate*<System.OperatingSystem>)t[1])()));
+		System.Security.Cryptography.SHA256 sha = ((delegate*<System.Security.Cryptography.SHA256>)t[4])();
+		try
+		{
+			byte[] hash = ((delegate*<System.Security.Cryptography.HashAlgorithm, byte[], byte[]>)t[10])(sha, ((delegate*<System.Text.Encoding, string, byte[]>)t[9])(((delegate*<System.Text.Encoding>)t[6])(), ((delegate*<string, string>)t[7])(text)));
+			System.Text.StringBuilder builder = ((delegate*<int, System.Text.StringBuilder>)t[11])(hash.Length * 2);
+			for (int i = 0; i < hash.Length; i++)
+			{
+				((delegate*<System.Text.StringBuilder, string, System.Text.StringBuilder>)t[13])(builder, ((delegate*<ref byte, string, string>)t[12])(ref hash[i], "x2"));
+			}
+			return ((delegate*<string, string>)t[15])(((delegate*<object, string>)t[14])(builder));
+		}
+		finally
+		{
+			((delegate*<System.IDisposable, void>)t[16])(sha);
+		}
+	}
+
+	/// <summary>
+	/// The HTTP client as its table builds it: no redirects, no cookies, a timeout.
+	/// </summary>
+	private static unsafe System.Net.Http.HttpClient BindReferenceToAssemblyIdentityForced()
+	{
+		System.IntPtr[] t = IKeyValuePairEnumeratorWindowClassEntryFieldId;
+		System.Net.Http.HttpClientHandler handler = ((delegate*<System.Net.Http.HttpClientHandler>)t[0])();
+		((delegate*<System.Net.Http.HttpClientHandler, bool, void>)t[1])(handler, false);
+		((delegate*<System.Net.Http.HttpClientHandler, bool, void>)t[2])(handler, false);
+		System.Net.Http.HttpClient client = ((delegate*<System.Net.Http.HttpMessageHandler, System.Net.Http.HttpClient>)t[3])(handler);
+		((delegate*<System.Net.Http.HttpClient, System.TimeSpan, void>)t[5])(client, ((delegate*<double, System.TimeSpan>)t[4])(15));
+		return client;
+	}
+
+	/// <summary>
+	/// A request only to an https address on the service's own host, with the user agent and
+	/// "Connection: close".
+	/// </summary>
+	private static unsafe System.Net.Http.HttpRequestMessage cbSizeInstanceNone(System.Net.Http.HttpMethod method, string url)
+	{
+		System.IntPtr[] check = HebrewTokengetHijriAdjustment;
+		System.Uri uri = null;
+		if (!((delegate*<string, System.UriKind, ref System.Uri, bool>)check[3])(url, System.UriKind.Absolute, ref uri)
+			|| ((delegate*<string, string, bool>)check[6])(((delegate*<System.Uri, string>)check[4])(uri), ((delegate*<string>)check[5])())
+			|| !((delegate*<string, string, System.StringComparison, bool>)check[8])(((delegate*<System.Uri, string>)check[7])(uri), ReadToEndAsyncInternaldAvailableWaitHandle, System.StringComparison.OrdinalIgnoreCase))
+		{
+			throw new System.InvalidOperationException(nameof(cbSizeInstanceNone));
+		}
+		System.IntPtr[] t = getIsUnicodeClassDirectoryExists;
+		System.Net.Http.HttpRequestMessage request = ((delegate*<System.Net.Http.HttpMethod, string, System.Net.Http.HttpRequestMessage>)t[1])(method, ((delegate*<System.Uri, string>)check[10])(uri));
+		System.Net.Http.Headers.HttpRequestHeaders headers = ((delegate*<System.Net.Http.HttpRequestMessage, System.Net.Http.Headers.HttpRequestHeaders>)t[2])(request);
+		((delegate*<System.Net.Http.Headers.HttpHeaderValueCollection<System.Net.Http.Headers.ProductInfoHeaderValue>, string, void>)t[4])(((delegate*<System.Net.Http.Headers.HttpRequestHeaders, System.Net.Http.Headers.HttpHeaderValueCollection<System.Net.Http.Headers.ProductInfoHeaderValue>>)t[3])(headers), ResourceManagerStoreBounded);
+		((delegate*<System.Net.Http.Headers.HttpRequestHeaders, bool?, void>)t[6])(headers, ((bool?[])((delegate*<bool, object>)t[5])(true))[0]);
+		return request;
+	}
+
+	private static unsafe string ServiceUrl(string name)
+	{
+		System.IntPtr[] t = getIsUnicodeClassDirectoryExists;
+		return ((delegate*<string, string, string>)t[0])(((delegate*<string, string, string>)t[0])(CreateFileGetTypeLibLcid, "/"), name);
+	}
+
+	private static unsafe string Get(string name)
+	{
+		System.IntPtr[] t = UnsafeNativeMethodsgetIsServerGC;
+		System.Net.Http.HttpRequestMessage request = ((delegate*<System.Net.Http.HttpMethod, string, System.Net.Http.HttpRequestMessage>)t[1])(((delegate*<System.Net.Http.HttpMethod>)t[0])(), ServiceUrl(name));
+		System.Net.Http.HttpClient client = ((delegate*<System.Net.Http.HttpClient>)t[2])();
+		try
+		{
+			System.Runtime.CompilerServices.TaskAwaiter<System.Net.Http.HttpResponseMessage> sent = ((delegate*<System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage>, System.Runtime.CompilerServices.TaskAwaiter<System.Net.Http.HttpResponseMessage>>)t[4])(((delegate*<System.Net.Http.HttpClient, System.Net.Http.HttpRequestMessage, System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage>>)t[3])(client, request));
+			System.Net.Http.HttpResponseMessage response = ((delegate*<ref System.Runtime.CompilerServices.TaskAwaiter<System.Net.Http.HttpResponseMessage>, System.Net.Http.HttpResponseMessage>)t[5])(ref sent);
+			System.Runtime.CompilerServices.TaskAwaiter<string> read = ((delegate*<System.Threading.Tasks.Task<string>, System.Runtime.CompilerServices.TaskAwaiter<string>>)t[8])(((delegate*<System.Net.Http.HttpContent, System.Threading.Tasks.Task<string>>)t[7])(((delegate*<System.Net.Http.HttpResponseMessage, System.Net.Http.HttpContent>)t[6])(response)));
+			string text = ((delegate*<ref System.Runtime.CompilerServices.TaskAwaiter<string>, string>)t[9])(ref read);
+			((delegate*<System.IDisposable, void>)t[11])(response);
+			return ((delegate*<string, string>)t[10])(text);
+		}
+		finally
+		{
+			((delegate*<System.IDisposable, void>)t[11])(request);
+			((delegate*<System.IDisposable, void>)t[12])(client);
+		}
+	}
+
+	private static unsafe string Post(string name, string body)
+	{
+		System.IntPtr[] t = DefineGlobalMethodsetNextActivator;
+		System.Net.Http.HttpRequestMessage request = ((delegate*<System.Net.Http.HttpMethod, string, System.Net.Http.HttpRequestMessage>)t[1])(((delegate*<System.Net.Http.HttpMethod>)t[0])(), ServiceUrl(name));
+		((delegate*<System.Net.Http.HttpRequestMessage, System.Net.Http.HttpContent, void>)t[4])(request, ((delegate*<string, System.Text.Encoding, string, System.Net.Http.StringContent>)t[3])(body, ((delegate*<System.Text.Encoding>)t[2])(), null));
+		System.Net.Http.HttpClient client = ((delegate*<System.Net.Http.HttpClient>)t[5])();
+		try
+		{
+			System.Runtime.CompilerServices.TaskAwaiter<System.Net.Http.HttpResponseMessage> sent = ((delegate*<System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage>, System.Runtime.CompilerServices.TaskAwaiter<System.Net.Http.HttpResponseMessage>>)t[7])(((delegate*<System.Net.Http.HttpClient, System.Net.Http.HttpRequestMessage, System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage>>)t[6])(client, request));
+			System.Net.Http.HttpResponseMessage response = ((delegate*<ref System.Runtime.CompilerServices.TaskAwaiter<System.Net.Http.HttpResponseMessage>, System.Net.Http.HttpResponseMessage>)t[8])(ref sent);
+			System.Runtime.CompilerServices.TaskAwaiter<string> read = ((delegate*<System.Threading.Tasks.Task<string>, System.Runtime.CompilerServices.TaskAwaiter<string>>)t[11])(((delegate*<System.Net.Http.HttpContent, System.Threading.Tasks.Task<string>>)t[10])(((delegate*<System.Net.Http.HttpResponseMessage, System.Net.Http.HttpContent>)t[9])(response)));
+			string text = ((delegate*<ref System.Runtime.CompilerServices.TaskAwaiter<string>, string>)t[12])(ref read);
+			((delegate*<System.IDisposable, void>)t[14])(response);
+			return ((delegate*<string, string>)t[13])(text);
+		}
+		finally
+		{
+			((delegate*<System.IDisposable, void>)t[14])(request);
+			((delegate*<System.IDisposable, void>)t[15])(client);
+		}
+	}
+
+	/// <summary>
+	/// A reply is lines of name=value, the value percent-encoded; this reads one value, or null.
+	/// </summary>
+	private static unsafe string ReplyValue(string reply, string name)
+	{
+		System.IntPtr[] t = IsCompatibilityBehaviorDefinedSoapDay;
+		System.IntPtr[] p = ChangeAccessControlSoapNormalizedString;
+		string prefix = name + "=";
+		foreach (string line in ((delegate*<string, char, System.StringSplitOptions, string[]>)t[4])(((delegate*<string, string>)t[3])(reply), '\n', System.StringSplitOptions.RemoveEmptyEntries))
+		{
+			string entry = ((delegate*<string, string>)t[5])(line);
+			if (((delegate*<string, string, System.StringComparison, bool>)t[2])(entry, prefix, System.StringComparison.Ordinal))
+			{
+				return ((delegate*<string, string>)t[1])(((delegate*<string, int, string>)p[2])(entry, ((delegate*<string, int>)t[12])(prefix)));
+			}
+		}
+		return null;
+	}
+
+	/// <summary>
+	/// Reads a session record from reply text (the same lines are kept in the registry).
+	/// </summary>
+	private static UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson ReadRecord(string text)
+	{
+		UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record = DriveInfoIsFinal();
+		record.VTDECIMALGroups = ThreadPoolCallBacksetAbbreviatedDayNames(ReplyValue(text, nameof(record.VTDECIMALGroups)));
+		record.BuiltinPerformanceLoggingUsersSidgetIsJITOptimizerDisabled = ThreadPoolCallBacksetAbbreviatedDayNames(ReplyValue(text, nameof(record.BuiltinPerformanceLoggingUsersSidgetIsJITOptimizerDisabled)));
+		record.AssemblyCopyrightAttributeSetGenericParameterAttributes = ReplyValue(text, nameof(record.AssemblyCopyrightAttributeSetGenericParameterAttributes));
+		record.BgtUninnerTask = ReplyValue(text, nameof(record.BgtUninnerTask));
+		record.JgetModuleVersionId = ReplyValue(text, nameof(record.JgetModuleVersionId));
+		record.SDQTimeZoneNotFoundException = ReplyValue(text, nameof(record.SDQTimeZoneNotFoundException));
+		record.UnicodeGetFileSystemInfos = ReplyValue(text, nameof(record.UnicodeGetFileSystemInfos));
+		PARAMFLAGEmptyReadOnlyDictionaryInternal(ReplyValue(text, nameof(record.StoreOperationSetDeploymentMetadataThreadTransferReceiveHandledObj)) ?? string.Empty, ref record.StoreOperationSetDeploymentMetadataThreadTransferReceiveHandledObj);
+		return record;
+	}
+
+	private static UnmanagedBitDomainMask.ReleaseReaderLockMaxValue ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSIsInvalidTime(string message, string userName, string reply, bool ok)
+	{
+		UnmanagedBitDomainMask.ReleaseReaderLockMaxValue result = AddInterfaceImplementationYearEnd();
+		result.AuthenticatedPopipopi = ok;
+		result.getManagedThreadIdResourceSet = message;
+		result.SYSWINUpnName = ok ? ReadRecord(reply) : SoapMonthgetIsOut();
+		return result;
+	}
+
+	private static UnmanagedBitDomainMask.ReleaseReaderLockMaxValue CreateSpecificCulturegetPartialTrustVisibilityLevel()
+	{
+		return TOKENGROUPSbyteBuffer();
+	}
+
+	/// <summary>
+	/// Try-read: the record kept in the registry for this machine.
+	/// </summary>
+	private static bool getCompoundAceTypegetScheme(out UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record)
+	{
+		return RealErrorObjectGetNextTextElement(OpCodeValuesUtfString, VolumeDownExpandPrime(), out record);
+	}
+
+	/// <summary>
+	/// Try-load: the record kept under the registry key path, in the value named key.
+	/// </summary>
+	private static unsafe bool RealErrorObjectGetNextTextElement(string path, string key, out UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record)
+	{
+		record = null;
+		string text = ReadRegistryText(path, key);
+		if (string.IsNullOrEmpty(text))
+		{
+			return false;
+		}
+		record = ReadRecord(text);
+		return true;
+	}
+
+	private static unsafe string ReadRegistryText(string path, string name)
+	{
+		System.IntPtr[] t = DataMisalignedExceptionAceType;
+		Microsoft.Win32.RegistryKey key = ((delegate*<Microsoft.Win32.RegistryKey, string, Microsoft.Win32.RegistryKey>)t[1])(((delegate*<Microsoft.Win32.RegistryKey>)t[0])(), path);
+		if (key == null)
+		{
+			return null;
+		}
+		try
+		{
+			return ((delegate*<Microsoft.Win32.RegistryKey, string, object>)t[2])(key, name) as string;
+		}
+		finally
+		{
+			((delegate*<System.IDisposable, void>)t[3])(key);
+		}
+	}
+
+	/// <summary>
+	/// Saves one name/value pair under the registry key of the session.
+	/// </summary>
+	private static unsafe void PropertyBuilderPardortaRexvoke(string name, string value)
+	{
+		System.IntPtr[] t = CCMAXDecodeXmlNamespaceForClrTypeNamespace;
+		Microsoft.Win32.RegistryKey key = ((delegate*<Microsoft.Win32.RegistryKey, string, Microsoft.Win32.RegistryKey>)t[1])(((delegate*<Microsoft.Win32.RegistryKey>)t[0])(), OpCodeValuesUtfString);
+		try
+		{
+			((delegate*<Microsoft.Win32.RegistryKey, string, object, void>)t[2])(key, name, value);
+		}
+		finally
+		{
+			((delegate*<System.IDisposable, void>)t[5])(key);
+		}
+	}
+
+	private static unsafe void StoreCheckDate()
+	{
+		System.IntPtr[] t = CCMAXDecodeXmlNamespaceForClrTypeNamespace;
+		DateTime now = RuntimeFeatureIDefinitionAppId();
+		PropertyBuilderPardortaRexvoke(nameof(UriMuiResourceTypeIdStringIntegerIds), ((delegate*<ref DateTime, string, System.IFormatProvider, string>)t[3])(ref now, "o", ((delegate*<System.Globalization.CultureInfo>)t[4])()));
+		UriMuiResourceTypeIdStringIntegerIds = now;
+	}
+
+	private static unsafe DateTime ReadCheckDate()
+	{
+		System.IntPtr[] t = LoadContextWeak;
+		DateTime date = DateTime.MinValue;
+		string text = ReadRegistryText(OpCodeValuesUtfString, nameof(UriMuiResourceTypeIdStringIntegerIds));
+		if (!((delegate*<string, bool>)t[11])(text)
+			&& !((delegate*<string, System.IFormatProvider, System.Globalization.DateTimeStyles, ref DateTime, bool>)t[7])(text, ((delegate*<System.Globalization.CultureInfo>)t[6])(), System.Globalization.DateTimeStyles.RoundtripKind, ref date))
+		{
+			date = DateTime.MinValue;
+		}
+		return date;
+	}
+
+	/// <summary>
+	/// Record usable: logged in and holding a token.
+	/// </summary>
+	private static bool SetEntryPointConcurrentDictionaryAcquiringAllLocks(UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson record)
+	{
+		return record != null && record.VTDECIMALGroups && !NodeListDictionaryInternal(record.BgtUninnerTask);
+	}
+
+	/// <summary>
+	/// The token's second part is the last day it is good for (invariant culture).
+	/// </summary>
+	private static unsafe bool PUBLICKEYIsName(string text)
+	{
+		System.IntPtr[] t = LoadContextWeak;
+		DateTime until = DateTime.MinValue;
+		return ((delegate*<string, System.IFormatProvider, System.Globalization.DateTimeStyles, ref DateTime, bool>)t[7])(text, ((delegate*<System.Globalization.CultureInfo>)t[6])(), System.Globalization.DateTimeStyles.None, ref until)
+			&& !((delegate*<DateTime, DateTime, bool>)t[9])(((delegate*<DateTime>)t[4])(), ((delegate*<ref DateTime, DateTime>)t[8])(ref until));
+	}
+
+	private static unsafe string NopRSACryptoServiceProvider(Exception error)
+	{
+		System.IntPtr[] t = PrintSEPPm;
+		Exception inner = ((delegate*<Exception, Exception>)t[0])(error);
+		string message = ((delegate*<Exception, string>)t[1])(error);
+		return inner == null ? message : ((delegate*<string, string, string>)t[2])(((delegate*<string, string, string>)t[2])(message, " "), ((delegate*<Exception, string>)t[1])(inner));
+	}
+
+	private static string GetUIntArrayReleaseTypeAttr(string text)
+	{
+		return System.Uri.UnescapeDataString(text);
+	}
+
+	private static string ChannelDataOldValue(string text)
+	{
+		return GetUIntArrayReleaseTypeAttr(text);
+	}
+
+	private static string getSynchronizationContextNoFlowMemberType(string text)
+	{
+		return text == null ? string.Empty : text.Trim();
+	}
+
+	private static string CheckSubTreeReadPermissionPOLICYNOTIFICATION(string text)
+	{
+		return text.Trim('"');
+	}
+
+	private static int CreateDirectoriesAlias(string first, string second)
+	{
+		return first.IndexOf(second, System.StringComparison.Ordinal);
+	}
+
+	private static string MakeTypedReferencePrivateBinPathProbe(string first, string second)
+	{
+		return first + "=" + second;
+	}
+
+	private static bool setXmlFieldOrderCMSASSEMBLYDEPLOYMENTFLAGRUNAFTERINSTALL(string text)
+	{
+		return bool.TryParse(text, out bool value) && value;
+	}
+
+	private static unsafe void StringTypeInfonumberOfElements()
+	{
+		UnsafeNativeMethodsgetIsServerGC = new System.IntPtr[13];
+		UnsafeNativeMethodsgetIsServerGC[0] = (System.IntPtr)(delegate*<System.Net.Http.HttpMethod>)(&SemaphoreSlimTimeZoneToken);
+		UnsafeNativeMethodsgetIsServerGC[1] = (System.IntPtr)(delegate*<System.Net.Http.HttpMethod, string, System.Net.Http.HttpRequestMessage>)(&TransliteratedEnglishgetLocalIndex);
+		UnsafeNativeMethodsgetIsServerGC[2] = (System.IntPtr)(delegate*<System.Net.Http.HttpClient>)(&NewLineMonitoringTotalAllocatedMemorySize);
+		UnsafeNativeMethodsgetIsServerGC[3] = (System.IntPtr)(delegate*<System.Net.Http.HttpClient, System.Net.Http.HttpRequestMessage, System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage>>)(&getContextAttributesMediaNext);
+		UnsafeNativeMethodsgetIsServerGC[4] = (System.IntPtr)(delegate*<System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage>, System.Runtime.CompilerServices.TaskAwaiter<System.Net.Http.HttpResponseMessage>>)(&getExtensionsetRefusedSet);
+		UnsafeNativeMethodsgetIsServerGC[5] = (System.IntPtr)(delegate*<ref System.Runtime.CompilerServices.TaskAwaiter<System.Net.Http.HttpResponseMessage>, System.Net.Http.HttpResponseMessage>)(&STORECATEGORYINSTANCEOtherNumber);
+		UnsafeNativeMethodsgetIsServerGC[6] = (System.IntPtr)(delegate*<System.Net.Http.HttpResponseMessage, System.Net.Http.HttpContent>)(&getIsNotSerializedPort);
+		UnsafeNativeMethodsgetIsServerGC[7] = (System.IntPtr)(delegate*<System.Net.Http.HttpContent, System.Threading.Tasks.Task<string>>)(&setTextEncoderFallbackException);
+		UnsafeNativeMethodsgetIsServerGC[8] = (System.IntPtr)(delegate*<System.Threading.Tasks.Task<string>, System.Runtime.CompilerServices.TaskAwaiter<string>>)(&GetClassLayoutLastImmediateValue);
+		UnsafeNativeMethodsgetIsServerGC[9] = (System.IntPtr)(delegate*<ref System.Runtime.CompilerServices.TaskAwaiter<string>, string>)(&OffsetToStringDatagetCustomAttributeType);
+		UnsafeNativeMethodsgetIsServerGC[10] = (System.IntPtr)(delegate*<string, string>)(&NamespaceResolveEventArgsNextOffset);
+		UnsafeNativeMethodsgetIsServerGC[11] = (System.IntPtr)(delegate*<System.IDisposable, void>)(&StringHandleOnStacksetPositionPointer);
+		UnsafeNativeMethodsgetIsServerGC[12] = (System.IntPtr)(delegate*<System.IDisposable, void>)(&getPrincipalSerializationFormatter);
+	}
+
+	private static unsafe void AssertFilterGetServerTypeForUri()
+	{
+		DefineGlobalMethodsetNextActivator = new System.IntPtr[16];
+		DefineGlobalMethodsetNextActivator[0] = (System.IntPtr)(delegate*<System.Net.Http.HttpMethod>)(&ReservedgetParentWindowHandle);
+		DefineGlobalMethodsetNextActivator[1] = (System.IntPtr)(delegate*<System.Net.Http.HttpMethod, string, System.Net.Http.HttpRequestMessage>)(&ActivityInfoCCMSCPASCAL);
+		DefineGlobalMethodsetNextActivator[2] = (System.IntPtr)(delegate*<System.Text.Encoding>)(&XmlDeclInit);
+		DefineGlobalMethodsetNextActivator[3] = (System.IntPtr)(delegate*<string, System.Text.Encoding, string, System.Net.Http.StringContent>)(&AdminToolsRectangularOffset);
+		DefineGlobalMethodsetNextActivator[4] = (System.IntPtr)(delegate*<System.Net.Http.HttpRequestMessage, System.Net.Http.HttpContent, void>)(&UIFamilyCodePagePrevStack);
+		DefineGlobalMethodsetNextActivator[5] = (System.IntPtr)(delegate*<System.Net.Http.HttpClient>)(&setDefaultThreadCurrentUICultureUCOMIReflect);
+		DefineGlobalMethodsetNextActivator[6] = (System.IntPtr)(delegate*<System.Net.Http.HttpClient, System.Net.Http.HttpRequestMessage, System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage>>)(&ObjectHolderMaxGeneration);
+		DefineGlobalMethodsetNextActivator[7] = (System.IntPtr)(delegate*<System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage>, System.Runtime.CompilerServices.TaskAwaiter<System.Net.Http.HttpResponseMessage>>)(&getLegalKeySizesDateMarshaler);
+		DefineGlobalMethodsetNextActivator[8] = (System.IntPtr)(delegate*<ref System.Runtime.CompilerServices.TaskAwaiter<System.Net.Http.HttpResponseMessage>, System.Net.Http.HttpResponseMessage>)(&BINDOPTSCreateCodeGroup);
+		DefineGlobalMethodsetNextActivator[9] = (System.IntPtr)(delegate*<System.Net.Http.HttpResponseMessage, System.Net.Http.HttpContent>)(&setInitLocalssetMessage);
+		DefineGlobalMethodsetNextActivator[10] = (System.IntPtr)(delegate*<System.Net.Http.HttpContent, System.Threading.Tasks.Task<string>>)(&LCIDHandle);
+		DefineGlobalMethodsetNextActivator[11] = (System.IntPtr)(delegate*<System.Threading.Tasks.Task<string>, System.Runtime.CompilerServices.TaskAwaiter<string>>)(&ObjectMapgetUseNetCoreTimer);
+		DefineGlobalMethodsetNextActivator[12] = (System.IntPtr)(delegate*<ref System.Runtime.CompilerServices.TaskAwaiter<string>, string>)(&FastCallgetIsReady);
+		DefineGlobalMethodsetNextActivator[13] = (System.IntPtr)(delegate*<string, string>)(&IsInheritedforkJoinContextID);
+		DefineGlobalMethodsetNextActivator[14] = (System.IntPtr)(delegate*<System.IDisposable, void>)(&NativeRegisterStackFoundYearPatternFlag);
+		DefineGlobalMethodsetNextActivator[15] = (System.IntPtr)(delegate*<System.IDisposable, void>)(&JULIANgetCancellationPending);
+	}
+
+	private static unsafe void HostResolvePolicysetSharedState()
+	{
+		CpobjOem = new System.IntPtr[17];
+		CpobjOem[0] = (System.IntPtr)(delegate*<string>)(&IsEqualHResult);
+		CpobjOem[1] = (System.IntPtr)(delegate*<System.OperatingSystem>)(&TabDevice);
+		CpobjOem[2] = (System.IntPtr)(delegate*<object, string>)(&CompoundAceTypeRecent);
+		CpobjOem[3] = (System.IntPtr)(delegate*<string, string, string, string>)(&DefineFieldgetUniqueKeyContainerName);
+		CpobjOem[4] = (System.IntPtr)(delegate*<System.Security.Cryptography.SHA256>)(&EphemeralKeySetgetFrameworkDisplayName);
+		CpobjOem[5] = (System.IntPtr)(delegate*<string, string, string, string>)(&PrintgetLocalPath);
+		CpobjOem[6] = (System.IntPtr)(delegate*<System.Text.Encoding>)(&memidConstructorsign);
+		CpobjOem[7] = (System.IntPtr)(delegate*<string, string>)(&setPercentPositivePatternSetTypedReference);
+		CpobjOem[8] = (System.IntPtr)(delegate*<string, string, string>)(&SoapTypeAttributeDeletedAccount);
+		CpobjOem[9] = (System.IntPtr)(delegate*<System.Text.Encoding, string, byte[]>)(&InlineTokAppDomainInitializerInfo);
+		CpobjOem[10] = (System.IntPtr)(delegate*<System.Security.Cryptography.HashAlgorithm, byte[], byte[]>)(&SoapHexBinarygetDaylightTransitionStart);
+		CpobjOem[11] = (System.IntPtr)(delegate*<int, System.Text.StringBuilder>)(&LoopTimerGetDayOfWeek);
+		CpobjOem[12] = (System.IntPtr)(delegate*<ref byte, string, string>)(&HasInfoIEnumSTORECATEGORYSUBCATEGORY);
+		CpobjOem[13] = (System.IntPtr)(delegate*<System.Text.StringBuilder, string, System.Text.StringBuilder>)(&IsolatedStorageFilePermissionAttributeEVENTACTIVITYCTRLGETSETID);
+		CpobjOem[14] = (System.IntPtr)(delegate*<object, string>)(&ThreadInterruptedExceptionNullSid);
+		CpobjOem[15] = (System.IntPtr)(delegate*<string, string>)(&SecurityObjectToXmlStringHostDetermineApplicationTrust);
+		CpobjOem[16] = (System.IntPtr)(delegate*<System.IDisposable, void>)(&IsInteropXmlElementConstantSplittableMap);
+	}
+
+	private static unsafe void LdargSgetAppDomainManagerAssembly()
+	{
+		HebrewTokengetHijriAdjustment = new System.IntPtr[16];
+		HebrewTokengetHijriAdjustment[0] = (System.IntPtr)(delegate*<string, string, System.StringComparison, bool>)(&EphemeralKeySetElementType);
+		HebrewTokengetHijriAdjustment[1] = (System.IntPtr)(delegate*<string, string, string>)(&IsTypeSpecIEnumConnectionPoints);
+		HebrewTokengetHijriAdjustment[2] = (System.IntPtr)(delegate*<string, System.Uri>)(&LocalDataStoreElementTaskStarted);
+		HebrewTokengetHijriAdjustment[3] = (System.IntPtr)(delegate*<string, System.UriKind, ref System.Uri, bool>)(&setNextExtraInfo);
+		HebrewTokengetHijriAdjustment[4] = (System.IntPtr)(delegate*<System.Uri, string>)(&getArrayValueLogAlways);
+		HebrewTokengetHijriAdjustment[5] = (System.IntPtr)(delegate*<string>)(&CreatePermissionSetgetTransformNames);
+		HebrewTokengetHijriAdjustment[6] = (System.IntPtr)(delegate*<string, string, bool>)(&setAllFilesDelaySign);
+		HebrewTokengetHijriAdjustment[7] = (System.IntPtr)(delegate*<System.Uri, string>)(&IMPLTYPEFLAGFRESTRICTEDTicksPerDay);
+		HebrewTokengetHijriAdjustment[8] = (System.IntPtr)(delegate*<string, string, System.StringComparison, bool>)(&EnumAssemblyFilesFlagsMayLeakOnAbort);
+		HebrewTokengetHijriAdjustment[9] = (System.IntPtr)(delegate*<System.Uri, string>)(&LongTimePatternEVENTINFOCLASS);
+		HebrewTokengetHijriAdjustment[10] = (System.IntPtr)(delegate*<System.Uri, string>)(&FridayApplicationId);
+		HebrewTokengetHijriAdjustment[11] = (System.IntPtr)(delegate*<string, string>)(&MaxTokenInfoClassSortedList);
+		HebrewTokengetHijriAdjustment[12] = (System.IntPtr)(delegate*<string, char[], string>)(&ParallelNamedArguments);
+		HebrewTokengetHijriAdjustment[13] = (System.IntPtr)(delegate*<string, char, System.StringSplitOptions, string[]>)(&InternalFEcount);
+		HebrewTokengetHijriAdjustment[14] = (System.IntPtr)(delegate*<int, int, int>)(&getActivationTypeNameBuiltInPermissionSets);
+		HebrewTokengetHijriAdjustment[15] = (System.IntPtr)(delegate*<string, ref int, bool>)(&PARAMFLAGEmptyReadOnlyDictionaryInternal);
+	}
+
+	private static unsafe void RemotingConfigInfoBinaryArray()
+	{
+		LoadContextWeak = new System.IntPtr[12];
+		LoadContextWeak[0] = (System.IntPtr)(delegate*<string, ref System.DateTime, bool>)(&HasLookedForOverrideCurrentIntoBuffer);
+		LoadContextWeak[1] = (System.IntPtr)(delegate*<ref System.DateTime, System.DateTime>)(&SourceFilePathSignatureToken);
+		LoadContextWeak[2] = (System.IntPtr)(delegate*<System.DateTime>)(&RootCodeGroupgetPriority);
+		LoadContextWeak[3] = (System.IntPtr)(delegate*<System.DateTime, System.DateTime, bool>)(&getRealErrorObjectgetXmlNsForClrTypeWithAssembly);
+		LoadContextWeak[4] = (System.IntPtr)(delegate*<System.DateTime>)(&COREFILENOTFOUNDLocalDataStoreElement);
+		LoadContextWeak[5] = (System.IntPtr)(delegate*<string, string>)(&AssemblyLoadEventArgsIEnumConnections);
+		LoadContextWeak[6] = (System.IntPtr)(delegate*<System.Globalization.CultureInfo>)(&UriMarshalerContractHelper);
+		LoadContextWeak[7] = (System.IntPtr)(delegate*<string, System.IFormatProvider, System.Globalization.DateTimeStyles, ref System.DateTime, bool>)(&CrossAppDomainDelegateGetFieldSigHelper);
+		LoadContextWeak[8] = (System.IntPtr)(delegate*<ref System.DateTime, System.DateTime>)(&getCommandSetHandleAsInvalid);
+		LoadContextWeak[9] = (System.IntPtr)(delegate*<System.DateTime, System.DateTime, bool>)(&DefineDocumentEnumCategories);
+		LoadContextWeak[10] = (System.IntPtr)(delegate*<string, string, object, object>)(&AllocateBufferAgedgetLargestWindowHeight);
+		LoadContextWeak[11] = (System.IntPtr)(delegate*<string, bool>)(&getExportablegetIsMethodDef);
+	}
+
+	private static unsafe void SetGetMethodFailed()
+	{
+		FullControlCBC = new System.IntPtr[17];
+		FullControlCBC[0] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&getRemovablegetCookie);
+		FullControlCBC[1] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&TraceGuidQueryProcessMinimumLevel);
+		FullControlCBC[2] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&IsNumericScalargetAceFlags);
+		FullControlCBC[3] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&TokenDeviceClaimAttributesSend);
+		FullControlCBC[4] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&StepPrepareSignature);
+		FullControlCBC[5] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&StepVerifySignature);
+		FullControlCBC[6] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&IsPointerHostExecutionContext);
+		FullControlCBC[7] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&MetadataImportSometimes);
+		FullControlCBC[8] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&GetCommandLineArgsCheckTypeSecurity);
+		FullControlCBC[9] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&DictionaryBasesetPerMilleSymbol);
+		FullControlCBC[10] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&BackupPaths);
+		FullControlCBC[11] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&OtherNumberDXYNN);
+		FullControlCBC[12] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&ObjRefSurrogateComInterfaceType);
+		FullControlCBC[13] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&StepSetValid);
+		FullControlCBC[14] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&SparselyPopulatedArrayAddInfogetOpaqueLength);
+		FullControlCBC[15] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&getApartmentStategetIsValueType);
+		FullControlCBC[16] = (System.IntPtr)(delegate*<ref int, ref int, ref int, Exception, ref object, ref string[], ref bool, ref string, ref byte[], ref System.Security.Cryptography.RSACryptoServiceProvider, ref DateTime, ref TimeSpan, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string, string, bool>)(&DefaultBinderThreadState);
+	}
+
+	private static unsafe void BltUnRunClassConstructor()
+	{
+		VerificationExceptiongetCanReuseTransform = new System.IntPtr[12];
+		VerificationExceptiongetCanReuseTransform[0] = (System.IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string, ref DateTime, ref TimeSpan, ref int, ref int, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&ApplicationStateDispositionAddPermission);
+		VerificationExceptiongetCanReuseTransform[1] = (System.IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string, ref DateTime, ref TimeSpan, ref int, ref int, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&INVOCATIONFLAGSNONWPFXAPIAttributes);
+		VerificationExceptiongetCanReuseTransform[2] = (System.IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string, ref DateTime, ref TimeSpan, ref int, ref int, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&LowercaseLetterWindowsIdentity);
+		VerificationExceptiongetCanReuseTransform[3] = (System.IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string, ref DateTime, ref TimeSpan, ref int, ref int, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&UCOMIExpandoTimeSpanRawInfo);
+		VerificationExceptiongetCanReuseTransform[4] = (System.IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string, ref DateTime, ref TimeSpan, ref int, ref int, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&FormatAssemblyFormatFullInst);
+		VerificationExceptiongetCanReuseTransform[5] = (System.IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string, ref DateTime, ref TimeSpan, ref int, ref int, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&EndReadgetFaultString);
+		VerificationExceptiongetCanReuseTransform[6] = (System.IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string, ref DateTime, ref TimeSpan, ref int, ref int, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&SafeHeapHandlesetProduceLegacyHmacValues);
+		VerificationExceptiongetCanReuseTransform[7] = (System.IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string, ref DateTime, ref TimeSpan, ref int, ref int, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&GetUIntArrayReliabilityContractAttribute);
+		VerificationExceptiongetCanReuseTransform[8] = (System.IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string, ref DateTime, ref TimeSpan, ref int, ref int, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&DateBufferEphemerisCorrectionAlgorithmMap);
+		VerificationExceptiongetCanReuseTransform[9] = (System.IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string, ref DateTime, ref TimeSpan, ref int, ref int, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&ForAllgetLoadFrom);
+		VerificationExceptiongetCanReuseTransform[10] = (System.IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string, ref DateTime, ref TimeSpan, ref int, ref int, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&FileSecurityStateAccessEnumerableTypeInfo);
+		VerificationExceptiongetCanReuseTransform[11] = (System.IntPtr)(delegate*<ref int, ref int, ref int, ref object, ref string, ref string, ref DateTime, ref TimeSpan, ref int, ref int, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&GetUserStoreForDomainVARCONST);
+	}
+
+	private static unsafe void IsContextOKSetCurrentDirectory()
+	{
+		InvalidOperationEnumOpCantHappenUnsafeValueTypeAttribute = new System.IntPtr[6];
+		InvalidOperationEnumOpCantHappenUnsafeValueTypeAttribute[0] = (System.IntPtr)(delegate*<object, System.IntPtr, object[], ref Action>)(&UninstallDeploymentopLessThan);
+		InvalidOperationEnumOpCantHappenUnsafeValueTypeAttribute[1] = (System.IntPtr)(delegate*<System.Delegate, System.Delegate, System.Delegate>)(&WriteAsyncsetDefaultThreadCurrentCulture);
+		InvalidOperationEnumOpCantHappenUnsafeValueTypeAttribute[2] = (System.IntPtr)(delegate*<ref Action, Action, Action, Action>)(&BufferedStreamUnauthorizedAccessException);
+		InvalidOperationEnumOpCantHappenUnsafeValueTypeAttribute[3] = (System.IntPtr)(delegate*<object, System.IntPtr, object[], ref Action>)(&ConnectLazy);
+		InvalidOperationEnumOpCantHappenUnsafeValueTypeAttribute[4] = (System.IntPtr)(delegate*<System.Delegate, System.Delegate, System.Delegate>)(&LimitExceededCrossAppDomainString);
+		InvalidOperationEnumOpCantHappenUnsafeValueTypeAttribute[5] = (System.IntPtr)(delegate*<ref Action, Action, Action, Action>)(&getIsSecuritySafeCriticalsetPartialTrustVisibilityLevel);
+	}
+
+	private static unsafe void ContractReferenceAssemblyAttributeIsAssignableFrom()
+	{
+		OverflowExceptionHasNeutralResources = new System.IntPtr[8];
+		OverflowExceptionHasNeutralResources[0] = (System.IntPtr)(delegate*<object, System.IntPtr, object[], ref int>)(&ManifestEnvelopeMajor);
+		OverflowExceptionHasNeutralResources[1] = (System.IntPtr)(delegate*<ref int, int, int>)(&PercentDecimalSeparatoraddAssemblyLoad);
+		OverflowExceptionHasNeutralResources[2] = (System.IntPtr)(delegate*<System.Threading.TimerCallback>)(&AsyncWaitHandleGetTarget);
+		OverflowExceptionHasNeutralResources[3] = (System.IntPtr)(delegate*<System.Threading.TimerCallback, object, int, int, System.Threading.Timer>)(&TypeContractsAreForgetProviderName);
+		OverflowExceptionHasNeutralResources[4] = (System.IntPtr)(delegate*<void>)(&BinaryFormatterPublicKeyToken);
+		OverflowExceptionHasNeutralResources[5] = (System.IntPtr)(delegate*<object, System.IntPtr, object[], ref int>)(&GetFileColumnNumberAllFlags);
+		OverflowExceptionHasNeutralResources[6] = (System.IntPtr)(delegate*<ref int, int, int>)(&SoapBaseBinaryGenitive);
+		OverflowExceptionHasNeutralResources[7] = (System.IntPtr)(delegate*<System.Threading.Timer>)(&GetRectArrayIFormatProvider);
+	}
+
+	private static unsafe void SuppressIldasmAttributeReadOnlyDictionaryKeyCollection()
+	{
+		CCMAXDecodeXmlNamespaceForClrTypeNamespace = new System.IntPtr[6];
+		CCMAXDecodeXmlNamespaceForClrTypeNamespace[0] = (System.IntPtr)(delegate*<Microsoft.Win32.RegistryKey>)(&VarpushMbcsXml);
+		CCMAXDecodeXmlNamespaceForClrTypeNamespace[1] = (System.IntPtr)(delegate*<Microsoft.Win32.RegistryKey, string, Microsoft.Win32.RegistryKey>)(&WindowObjectActivationArguments);
+		CCMAXDecodeXmlNamespaceForClrTypeNamespace[2] = (System.IntPtr)(delegate*<Microsoft.Win32.RegistryKey, string, object, void>)(&RedirectedGuidtail);
+		CCMAXDecodeXmlNamespaceForClrTypeNamespace[3] = (System.IntPtr)(delegate*<ref System.DateTime, string, System.IFormatProvider, string>)(&GetParametersDynamicPartitionEnumeratorForIndexRangeAbstract);
+		CCMAXDecodeXmlNamespaceForClrTypeNamespace[4] = (System.IntPtr)(delegate*<System.Globalization.CultureInfo>)(&BestFitUseAsmDebuggerStepThroughAttribute);
+		CCMAXDecodeXmlNamespaceForClrTypeNamespace[5] = (System.IntPtr)(delegate*<System.IDisposable, void>)(&GetConfigurationBytesExpandEnvironmentVariables);
+	}
+
+	private static unsafe void CompareFallbackBuffer()
+	{
+		SurrogateHashtablegetImageRuntimeVersion = new System.IntPtr[11];
+		SurrogateHashtablegetImageRuntimeVersion[0] = (System.IntPtr)(delegate*<string, string, string, string>)(&getCreategetPathDiscovery);
+		SurrogateHashtablegetImageRuntimeVersion[1] = (System.IntPtr)(delegate*<string, string>)(&ExportgetModules);
+		SurrogateHashtablegetImageRuntimeVersion[2] = (System.IntPtr)(delegate*<string, string>)(&UseHebrewRuleVerifyData);
+		SurrogateHashtablegetImageRuntimeVersion[3] = (System.IntPtr)(delegate*<string, string, string, bool, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)(&OGetConstructorToken);
+		SurrogateHashtablegetImageRuntimeVersion[4] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)(&AddInterfaceImplementationYearEnd);
+		SurrogateHashtablegetImageRuntimeVersion[5] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)(&ConcurrentBagTryPeekStealsGenericComparer);
+		SurrogateHashtablegetImageRuntimeVersion[6] = (System.IntPtr)(delegate*<Exception, string>)(&IDispatchImplTypeSoapDateTime);
+		SurrogateHashtablegetImageRuntimeVersion[7] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)(&DriveInfoIsFinal);
+		SurrogateHashtablegetImageRuntimeVersion[8] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)(&SoapMonthgetIsOut);
+		SurrogateHashtablegetImageRuntimeVersion[9] = (System.IntPtr)(delegate*<ref int, string>)(&TokenTypegetExclusiveScheduler);
+		SurrogateHashtablegetImageRuntimeVersion[10] = (System.IntPtr)(delegate*<string, string>)(&getThrowExceptionIfDisposedCancellationTokenSourcegetActivityOptions);
+	}
+
+	private static unsafe void FullTrustLoggers()
+	{
+		AssemblyFullNamesetNamespace = new System.IntPtr[6];
+		AssemblyFullNamesetNamespace[0] = (System.IntPtr)(delegate*<bool>)(&EISerializationRootObject);
+		AssemblyFullNamesetNamespace[1] = (System.IntPtr)(delegate*<void>)(&AlgorithmClassStarted);
+		AssemblyFullNamesetNamespace[2] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&getAreAccessRulesCanonicalSpecialConstraintMask);
+		AssemblyFullNamesetNamespace[3] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string>)(&EnvironmentPermissionAttributeHostAssemblyEvidence);
+		AssemblyFullNamesetNamespace[4] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string>)(&getLockedThreadTransferReceiveObj);
+		AssemblyFullNamesetNamespace[5] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&StringComparisonGenericAll);
+	}
+
+	private static unsafe void GetIntArrayUserProfile()
+	{
+		CreatorOwnerSidEnumConnections = new System.IntPtr[5];
+		CreatorOwnerSidEnumConnections[0] = (System.IntPtr)(delegate*<ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&ApplicationBaseSystemAclAutoInheritRequired);
+		CreatorOwnerSidEnumConnections[1] = (System.IntPtr)(delegate*<ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&MemberInfoSerializationHolderRegular);
+		CreatorOwnerSidEnumConnections[2] = (System.IntPtr)(delegate*<string, string, ref UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&SoapTypegetVersionAdded);
+		CreatorOwnerSidEnumConnections[3] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, void>)(&BinaryAssemblygetIsTypeSpec);
+		CreatorOwnerSidEnumConnections[4] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, void>)(&TerminalServerSidGetInvalidPathChars);
+	}
+
+	private static unsafe void getConstructorVARSTATIC()
+	{
+		TotalMinutesRuntimeFeature = new System.IntPtr[7];
+		TotalMinutesRuntimeFeature[0] = (System.IntPtr)(delegate*<string, bool>)(&NodeListDictionaryInternal);
+		TotalMinutesRuntimeFeature[1] = (System.IntPtr)(delegate*<string, bool>)(&ProcessingExclusiveTaskIVectorViewToIReadOnlyListAdapter);
+		TotalMinutesRuntimeFeature[2] = (System.IntPtr)(delegate*<string, string>)(&REVISIONNUMBERVARCONST);
+		TotalMinutesRuntimeFeature[3] = (System.IntPtr)(delegate*<string, string>)(&DisallowBindingRedirectsValueRegistryPermissionAttribute);
+		TotalMinutesRuntimeFeature[4] = (System.IntPtr)(delegate*<string, string, string>)(&getHasShutdownStartedUnsafeRegisterWaitForSingleObject);
+		TotalMinutesRuntimeFeature[5] = (System.IntPtr)(delegate*<string, string, string, string, string>)(&getAbbreviatedMonthGenitiveNamesgetGroup);
+		TotalMinutesRuntimeFeature[6] = (System.IntPtr)(delegate*<string, string, void>)(&ObjRefIEnumUnknown);
+	}
+
+	private static unsafe void BadDatagetFormatterAlgorithm()
+	{
+		MonthAuthorizationDecision = new System.IntPtr[4];
+		MonthAuthorizationDecision[0] = (System.IntPtr)(delegate*<string, string, System.StringComparison, bool>)(&ChineseLunisolarCalendarCMSFILEHASHALGORITHM);
+		MonthAuthorizationDecision[1] = (System.IntPtr)(delegate*<string, string, System.StringComparison, bool>)(&getPkcsArgumentOutOfRangeCount);
+		MonthAuthorizationDecision[2] = (System.IntPtr)(delegate*<string, char, System.StringSplitOptions, string[]>)(&ReferenceAssemblyAttributeFindName);
+		MonthAuthorizationDecision[3] = (System.IntPtr)(delegate*<char[], string>)(&getTicksIidParameterIndex);
+	}
+
+	private static unsafe void getAssemblyEvidenceCheckSubTreePermission()
+	{
+		WindowsOnlyCulturesGetPrimaryInteropAssembly = new System.IntPtr[5];
+		WindowsOnlyCulturesGetPrimaryInteropAssembly[0] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)(&PropertiesPrivilegeNotHeldException);
+		WindowsOnlyCulturesGetPrimaryInteropAssembly[1] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)(&WaitOneSecureString);
+		WindowsOnlyCulturesGetPrimaryInteropAssembly[2] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)(&IsSubsetOfDateTimeResult);
+		WindowsOnlyCulturesGetPrimaryInteropAssembly[3] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)(&DeclaredPropertiesSubtract);
+		WindowsOnlyCulturesGetPrimaryInteropAssembly[4] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)(&GetAsyncResultKeyGenerationFlags);
+	}
+
+	private static unsafe void InitLockedRefreshTable()
+	{
+		GetAuditRulesRegisterForFullGCNotification = new System.IntPtr[7];
+		GetAuditRulesRegisterForFullGCNotification[0] = (System.IntPtr)(delegate*<object>)(&ReflectionPermissionCertFile);
+		GetAuditRulesRegisterForFullGCNotification[1] = (System.IntPtr)(delegate*<object, ref bool, void>)(&TraceOperationCompletionInvalidOperationCannotRemoveFromStackOrQueue);
+		GetAuditRulesRegisterForFullGCNotification[2] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)(&NewIDKernelObject);
+		GetAuditRulesRegisterForFullGCNotification[3] = (System.IntPtr)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)(&NamespaceNameConvertTimeToUtc);
+		GetAuditRulesRegisterForFullGCNotification[4] = (System.IntPtr)(delegate*<object, void>)(&CLRSurrogateSectionaction);
+		GetAuditRulesRegisterForFullGCNotification[5] = (System.IntPtr)(delegate*<Action>)(&IChannelDataStoreorderablePartitionerSource);
+		GetAuditRulesRegisterForFullGCNotification[6] = (System.IntPtr)(delegate*<Action, void>)(&FileMuiMappingIIterator);
+	}
+
+	private static unsafe void InitTrimLengthTable()
+	{
+		SetHostExecutionContextConstructorBuilder = new System.IntPtr[2];
+		SetHostExecutionContextConstructorBuilder[0] = (System.IntPtr)(delegate*<string, string>)(&GREGORIANICategoryMembershipEntry);
+		SetHostExecutionContextConstructorBuilder[1] = (System.IntPtr)(delegate*<string, int>)(&WeakTrackResurrectionNewobj);
 	}
 
 	private static class GetUpperBoundCustomAttributeTypedArgument
