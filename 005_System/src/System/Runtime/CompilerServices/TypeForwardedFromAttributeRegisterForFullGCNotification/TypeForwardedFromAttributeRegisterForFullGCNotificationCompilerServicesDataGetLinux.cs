@@ -45,6 +45,10 @@ namespace System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForF
 		public static readonly Font ActorGetFileLineNumber = new Font("Microsoft YaHei", 10, FontStyle.Bold);
 		public static readonly Font IsAnsiClassSIDANDATTRIBUTES = new Font("Microsoft YaHei", 10);
 		private static IntPtr[] setInheritedObjectAceTypePARAMFLAG;
+		static GetRuntimeInterfaceMapCausalityRelation()
+		{
+			TokenGroupsGetTimeSpan();
+		}
 		/// <summary>
 		/// The arrays hold unmanaged function pointers stored as IntPtr. A reader must cast each
 		/// entry back to exactly the delegate* signature it was stored with. Calling it through any
@@ -463,7 +467,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		}
 		static Drawing2D.GraphicsPath ReflectionOnlyIsVisible(Rectangle rect, int d)
 		{
-			return DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RethrowReturnTypeCustomAttributes.getIsGenericMethodDefinitiongetReflectionOnly(rect, d);
+			return SelmeTix.UI.CardPanel.RoundedRect(rect, d);
 		}
 		/// <summary>
 		/// Each new brush, pen and StringFormat holds a GDI+ resource. Pass it to one of the
@@ -767,6 +771,310 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				(IntPtr)(delegate*<KeyEventArgs, bool, void>)&MemberListTypeSizeReclaimationLimit, // eventArgs.Handled = handled;
 				(IntPtr)(delegate*<Control, KeyEventArgs, void>)&setShadowCopyDirectoriesgetActivityId, // OnKeyDown(e);
 			};
+		}
+
+		public unsafe ByteCapacityName()
+		{
+			IntPtr[] t = IFormatterConverterSkipSize;
+			GetHandlesetAbbreviatedDayNames = ((delegate*<Color>)t[0])();
+			((delegate*<Control, void>)t[1])(this);
+			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.Selectable, true);
+			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.ResizeRedraw, true);
+			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.DoubleBuffer, true);
+			// Opaque skips background erasing, so painting must cover the whole client area.
+			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.Opaque, true);
+			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.OptimizedDoubleBuffer, true);
+			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.SupportsTransparentBackColor, true);
+			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.UserPaint, true);
+			// DoubleBuffer only takes effect together with UserPaint and AllPaintingInWmPaint.
+			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.AllPaintingInWmPaint, true);
+			// Selectable still allows focus by click; TabStop false only drops it from the tab
+			// order.
+			((delegate*<Control, bool, void>)t[3])(this, false);
+			((delegate*<Control, Cursor, void>)t[5])(this, ((delegate*<Cursor>)t[4])());
+			((delegate*<Control, Color, void>)t[7])(this, ((delegate*<Color>)t[6])());
+			// An 8.25-point font gives 8.25 * 3 + 10 = 34.75, truncated to 34.
+			((delegate*<Control, int, void>)t[8])(this, (int)(Font.SizeInPoints * 3.0 + 10.0));
+			TextLeftAlign = false;
+		}
+
+		/// <summary>
+		/// The base class is constructed before the constructor body runs, so nothing is left to
+		/// do here.
+		/// </summary>
+		private static void DefaultBinderGetFileLineNumber(Control control)
+		{
+		}
+
+		public unsafe string Title
+		{
+			get { return ((delegate*<ByteCapacityName, string>)UnmgdDeploymentData[0])(this); }
+			set { AssumeLocalProcessingExclusiveTask = value; Invalidate(); }
+		}
+
+		public unsafe bool Primary
+		{
+			get { return ((delegate*<ByteCapacityName, bool>)SynchronizedLIBFLAGFCONTROL[0])(this); }
+			set { ChannelServicesDatagetArgumentType = value; Invalidate(); }
+		}
+
+		public unsafe bool Ghost
+		{
+			get { return ((delegate*<ByteCapacityName, bool>)getIsContainerTraceLoggingDataType[0])(this); }
+			set { schedulerFixed = value; Invalidate(); }
+		}
+
+		public unsafe bool TextLeftAlign
+		{
+			get { return ((delegate*<ByteCapacityName, bool>)AccessControlModificationEmitCall[0])(this); }
+			set { ResolveTypeHandlegetIsNetFxLegacySecurityPolicy = value; Invalidate(); }
+		}
+
+		public unsafe Color FillColor
+		{
+			get { return ((delegate*<ByteCapacityName, Color>)getGeneratedRegisterWellKnownClientType[0])(this); }
+			set { GetHandlesetAbbreviatedDayNames = value; Invalidate(); }
+		}
+
+		public unsafe Color HoverBack
+		{
+			get { return ((delegate*<ByteCapacityName, Color>)RSACspObjectitem[0])(this); }
+			set { VARFLAGFBINDABLEAssemblyTrademarkAttribute = value; Invalidate(); }
+		}
+
+		public unsafe Color AccentDot
+		{
+			get { return ((delegate*<ByteCapacityName, Color>)InlineICultureData[0])(this); }
+			set { CreateEncryptorGREGORIANXLITFRENCH = value; Invalidate(); }
+		}
+
+		public unsafe Font TitleFont
+		{
+			get { return ((delegate*<ByteCapacityName, Font>)BuiltInPermissionFlagDecodeHexString[0])(this); }
+			set { setCachePathIsControl = value; Invalidate(); }
+		}
+
+		/// <summary>
+		/// The paint helpers in the order they are declared above.
+		/// </summary>
+		static unsafe private void getKeyExchangeAlgorithmUseMachineKeyStore()
+		{
+			PrimaryGroupSidgetSubKeyCount = new IntPtr[58]
+			{
+				(IntPtr)(delegate*<Control, PaintEventArgs, void>)&getRevisionPrivateImplementationDetails,
+				(IntPtr)(delegate*<PaintEventArgs, Graphics>)&AnonymousEras,
+				(IntPtr)(delegate*<Graphics, Drawing2D.SmoothingMode, void>)&VerboseStartOffset,
+				(IntPtr)(delegate*<Control, int>)&getEncodedTypeObjectMarshaler,
+				(IntPtr)(delegate*<Control, int>)&DecryptTerminalServerSid,
+				(IntPtr)(delegate*<Control, bool>)&SynchronizationContextTaskSchedulerIIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGEXACTMATCHREQUIRED,
+				(IntPtr)(delegate*<Color>)&AllocateDataSlotSandboxInterop,
+				(IntPtr)(delegate*<Color>)&CustomFormatClassQuerySource,
+				(IntPtr)(delegate*<int, int, int, Color>)&MemberListTypeFormatWithParameter,
+				(IntPtr)(delegate*<ByteCapacityName, bool>)&NestedAssemblyFilterName,
+				(IntPtr)(delegate*<ByteCapacityName, bool>)&PEFileEvidenceFactoryUCOMITypeLib,
+				(IntPtr)(delegate*<ByteCapacityName, bool>)&InheritableGetDocumentation,
+				(IntPtr)(delegate*<Color>)&charBufferNoScrubData,
+				(IntPtr)(delegate*<Color>)&TaskContinuationOptionsBootstrapConext,
+				(IntPtr)(delegate*<Color>)&ISafeSerializationDataSTORECATEGORYSUBCATEGORY,
+				(IntPtr)(delegate*<Color>)&GetSurrogateForCyclicalReferenceDXNNY,
+				(IntPtr)(delegate*<ByteCapacityName, Color>)&DebuggerTypeProxyAttributeIsByRef,
+				(IntPtr)(delegate*<ref Color, bool>)&ReturnValueInArrayDTSubStringType,
+				(IntPtr)(delegate*<Color, float, Color>)&NextSpinWillYieldTypeAccessException,
+				(IntPtr)(delegate*<Color, float, Color>)&setLicenseFilegetMonitoringTotalAllocatedMemorySize,
+				(IntPtr)(delegate*<Color>)&getCertificateNULLCUSTOM,
+				(IntPtr)(delegate*<Color>)&MemberPrimitiveTypedIMPLTYPEFLAGFDEFAULTVTABLE,
+				(IntPtr)(delegate*<ByteCapacityName, bool>)&CausalitySourcegetOriginalException,
+				(IntPtr)(delegate*<ByteCapacityName, Color>)&ResWriterDatagetApplicationActivator,
+				(IntPtr)(delegate*<Color>)&GetCustDataGetHashToMatch,
+				(IntPtr)(delegate*<ref Color, byte>)&BuiltInPermissionFlagIsImport,
+				(IntPtr)(delegate*<Rectangle, int, Drawing2D.GraphicsPath>)&ReflectionOnlyIsVisible,
+				(IntPtr)(delegate*<Color, SolidBrush>)&KnownAcebstrDescription,
+				(IntPtr)(delegate*<Graphics, Brush, Drawing2D.GraphicsPath, void>)&ChannelUrisInstall,
+				(IntPtr)(delegate*<IDisposable, void>)&GetValueNamesAddAccessRule,
+				(IntPtr)(delegate*<Color, Pen>)&BranchgetPublicKeyToken,
+				(IntPtr)(delegate*<Graphics, Pen, Drawing2D.GraphicsPath, void>)&getHeadersIsOut,
+				(IntPtr)(delegate*<IDisposable, void>)&ConvertElementTaskWaitBehavior,
+				(IntPtr)(delegate*<IDisposable, void>)&SelfSidgetPrimaryIdentitySelector,
+				(IntPtr)(delegate*<ByteCapacityName, Color>)&RunAndCollectUseAttribute,
+				(IntPtr)(delegate*<Color, Color>)&CMSSECTIONIDCOMREDIRECTIONSECTIONsetIsConsoleEnabled,
+				(IntPtr)(delegate*<Control, int>)&setWindowTopsetSharedState,
+				(IntPtr)(delegate*<Graphics, Brush, int, int, int, int, void>)&getGlobalAssemblyCacheGetDrives,
+				(IntPtr)(delegate*<Rectangle, Color, Color, float, Drawing2D.LinearGradientBrush>)&LongToStringCData,
+				(IntPtr)(delegate*<Graphics, Brush, Drawing2D.GraphicsPath, void>)&DisableReplacementCustomCultureGetByte,
+				(IntPtr)(delegate*<IDisposable, void>)&NullSidStoreOperationUnpinDeployment,
+				(IntPtr)(delegate*<StringFormat>)&setUseAttributeSerializationFieldInfo,
+				(IntPtr)(delegate*<ByteCapacityName, bool>)&UnspecifiedTypeSizesetParameters,
+				(IntPtr)(delegate*<StringFormat, StringAlignment, void>)&StringToIntThrowOnUnmappableCharEnabled,
+				(IntPtr)(delegate*<StringFormat, StringAlignment, void>)&ArgumentAddingDuplicateAsDate,
+				(IntPtr)(delegate*<StringFormat, StringTrimming, void>)&CalendarIdIsNotPublic,
+				(IntPtr)(delegate*<ByteCapacityName, Font>)&RuntimeFieldInfoStubGetTypeLibName,
+				(IntPtr)(delegate*<ByteCapacityName, bool>)&ISymbolBinderAceEnumerator,
+				(IntPtr)(delegate*<ByteCapacityName, bool>)&RngFailed,
+				(IntPtr)(delegate*<ByteCapacityName, bool>)&GetDeploymentComponentManifestOrdinal,
+				(IntPtr)(delegate*<string, float, FontStyle, Font>)&ConsoleColorHashName,
+				(IntPtr)(delegate*<ByteCapacityName, bool>)&ResourceManagerManifestResourceAccessDeniedNotImplementedException,
+				(IntPtr)(delegate*<ByteCapacityName, string>)&TokenLogonSidPerform,
+				(IntPtr)(delegate*<Control, int>)&SetAppDomainPolicyHeaders,
+				(IntPtr)(delegate*<Control, int>)&ModuleBuilderDatagetKind,
+				(IntPtr)(delegate*<float, float, float, float, object>)&getParamValuesgetCommandLineParameters,
+				(IntPtr)(delegate*<Graphics, string, Font, Brush, RectangleF, StringFormat, void>)&DateTimeParseIgnorePunctuationCaseInsensitive,
+				(IntPtr)(delegate*<Font, void>)&WINFINDDATAEnumSubcategoriesFlags,
+			};
+		}
+
+		/// <summary>
+		/// Fill, border, accent dot and title. A disabled button takes the theme's disabled colours,
+		/// a primary one the accent trio (normal, hover, pressed) as a vertical gradient, any other
+		/// its fill colour, hover back while the mouse is over it and a darker hover back while
+		/// pressed.
+		/// </summary>
+		protected override unsafe void OnPaint(PaintEventArgs e)
+		{
+			IntPtr[] t = PrimaryGroupSidgetSubKeyCount;
+			((delegate*<Control, PaintEventArgs, void>)t[0])(this, e);
+			Graphics graphics = ((delegate*<PaintEventArgs, Graphics>)t[1])(e);
+			((delegate*<Graphics, Drawing2D.SmoothingMode, void>)t[2])(graphics, Drawing2D.SmoothingMode.AntiAlias);
+			int width = ((delegate*<Control, int>)t[3])(this);
+			int height = ((delegate*<Control, int>)t[4])(this);
+			bool primary = ((delegate*<ByteCapacityName, bool>)t[9])(this);
+			bool pressed = ((delegate*<ByteCapacityName, bool>)t[10])(this);
+			bool hovered = ((delegate*<ByteCapacityName, bool>)t[11])(this);
+			Color fill;
+			Color border;
+			Color text;
+			if (!((delegate*<Control, bool>)t[5])(this))
+			{
+				fill = ((delegate*<Color>)t[6])();
+				border = ((delegate*<Color>)t[7])();
+				text = ((delegate*<Color>)t[7])();
+			}
+			else if (primary)
+			{
+				fill = pressed ? ((delegate*<Color>)t[14])() : hovered ? ((delegate*<Color>)t[13])() : ((delegate*<Color>)t[12])();
+				border = fill;
+				text = ((delegate*<Color>)t[15])();
+			}
+			else
+			{
+				fill = ((delegate*<ByteCapacityName, Color>)t[16])(this);
+				if (((delegate*<ref Color, bool>)t[17])(ref fill))
+				{
+					fill = ((delegate*<Color>)t[24])();
+				}
+				if (hovered)
+				{
+					fill = ((delegate*<ByteCapacityName, Color>)t[23])(this);
+				}
+				if (pressed)
+				{
+					fill = ((delegate*<Color, float, Color>)t[19])(((delegate*<ByteCapacityName, Color>)t[23])(this), 0.05f);
+				}
+				border = ((delegate*<Color>)t[20])();
+				text = ((delegate*<Color>)t[21])();
+			}
+			IsCancellationRequestedPeek = new Rectangle(0, 0, width - 1, height - 1);
+			Drawing2D.GraphicsPath path = ((delegate*<Rectangle, int, Drawing2D.GraphicsPath>)t[26])(IsCancellationRequestedPeek, 4);
+			if (primary && width > 1 && height > 1)
+			{
+				Drawing2D.LinearGradientBrush gradient = ((delegate*<Rectangle, Color, Color, float, Drawing2D.LinearGradientBrush>)t[38])(IsCancellationRequestedPeek, fill, ((delegate*<Color, Color>)t[35])(fill), 90f);
+				((delegate*<Graphics, Brush, Drawing2D.GraphicsPath, void>)t[39])(graphics, gradient, path);
+				((delegate*<IDisposable, void>)t[40])(gradient);
+			}
+			else if (((delegate*<ref Color, byte>)t[25])(ref fill) > 0)
+			{
+				SolidBrush brush = ((delegate*<Color, SolidBrush>)t[27])(fill);
+				((delegate*<Graphics, Brush, Drawing2D.GraphicsPath, void>)t[28])(graphics, brush, path);
+				((delegate*<IDisposable, void>)t[29])(brush);
+			}
+			if (!((delegate*<ByteCapacityName, bool>)t[22])(this) || hovered)
+			{
+				Pen pen = ((delegate*<Color, Pen>)t[30])(border);
+				((delegate*<Graphics, Pen, Drawing2D.GraphicsPath, void>)t[31])(graphics, pen, path);
+				((delegate*<IDisposable, void>)t[32])(pen);
+			}
+			((delegate*<IDisposable, void>)t[33])(path);
+			AbbreviatedDayNamesGuidAttribute = ((delegate*<ByteCapacityName, Color>)t[34])(this);
+			bool dot = !((delegate*<ref Color, bool>)t[17])(ref AbbreviatedDayNamesGuidAttribute);
+			if (dot)
+			{
+				Color dotColor = pressed ? ((delegate*<Color, Color>)t[35])(AbbreviatedDayNamesGuidAttribute) : AbbreviatedDayNamesGuidAttribute;
+				SolidBrush dotBrush = ((delegate*<Color, SolidBrush>)t[27])(dotColor);
+				((delegate*<Graphics, Brush, int, int, int, int, void>)t[37])(graphics, dotBrush, 10, (((delegate*<Control, int>)t[36])(this) - 6) / 2, 6, 6);
+				((delegate*<IDisposable, void>)t[40])(dotBrush);
+			}
+			StringFormat format = ((delegate*<StringFormat>)t[41])();
+			((delegate*<StringFormat, StringAlignment, void>)t[43])(format, ((delegate*<ByteCapacityName, bool>)t[42])(this) ? StringAlignment.Near : StringAlignment.Center);
+			((delegate*<StringFormat, StringAlignment, void>)t[44])(format, StringAlignment.Center);
+			((delegate*<StringFormat, StringTrimming, void>)t[45])(format, StringTrimming.EllipsisCharacter);
+			Font font = ((delegate*<ByteCapacityName, Font>)t[46])(this);
+			bool ownFont = font == null;
+			if (ownFont)
+			{
+				font = ((delegate*<string, float, FontStyle, Font>)t[50])(Font.FontFamily.Name, Font.SizeInPoints, ((delegate*<ByteCapacityName, bool>)t[47])(this) ? FontStyle.Bold : FontStyle.Regular);
+			}
+			float left = ((delegate*<ByteCapacityName, bool>)t[51])(this) ? (dot ? 22f : 10f) : 0f;
+			RectangleF layout = (RectangleF)((delegate*<float, float, float, float, object>)t[55])(left, 0f, ((delegate*<Control, int>)t[53])(this) - left, ((delegate*<Control, int>)t[54])(this));
+			SolidBrush textBrush = ((delegate*<Color, SolidBrush>)t[27])(text);
+			((delegate*<Graphics, string, Font, Brush, RectangleF, StringFormat, void>)t[56])(graphics, ((delegate*<ByteCapacityName, string>)t[52])(this) ?? string.Empty, font, textBrush, layout, format);
+			((delegate*<IDisposable, void>)t[29])(textBrush);
+			((delegate*<IDisposable, void>)t[32])(format);
+			if (ownFont)
+			{
+				((delegate*<Font, void>)t[57])(font);
+			}
+		}
+
+		protected override unsafe void OnMouseEnter(EventArgs e)
+		{
+			NaNSymbolCCMDictionary = true;
+			((delegate*<Control, void>)getConstructionExceptionIEEERemainder[0])(this);
+			((delegate*<Control, EventArgs, void>)getConstructionExceptionIEEERemainder[1])(this, e);
+		}
+
+		protected override unsafe void OnMouseLeave(EventArgs e)
+		{
+			NaNSymbolCCMDictionary = false;
+			IsComObjectWaitForPendingFinalizers = false;
+			((delegate*<Control, void>)DeclaringMethodSerializationEventHandler[0])(this);
+			((delegate*<Control, EventArgs, void>)DeclaringMethodSerializationEventHandler[1])(this, e);
+		}
+
+		protected override unsafe void OnMouseDown(MouseEventArgs e)
+		{
+			IntPtr[] t = StringFormatMaskLocalActivator;
+			if (((delegate*<MouseEventArgs, MouseButtons>)t[0])(e) == MouseButtons.Left)
+			{
+				IsComObjectWaitForPendingFinalizers = true;
+				((delegate*<Control, void>)t[1])(this);
+				((delegate*<Control, bool>)t[2])(this);
+			}
+			((delegate*<Control, MouseEventArgs, void>)t[3])(this, e);
+		}
+
+		protected override unsafe void OnMouseUp(MouseEventArgs e)
+		{
+			IntPtr[] t = SerObjectInfoInitListSeparator;
+			if (((delegate*<MouseEventArgs, MouseButtons>)t[0])(e) == MouseButtons.Left)
+			{
+				IsComObjectWaitForPendingFinalizers = false;
+				((delegate*<Control, void>)t[1])(this);
+			}
+			((delegate*<Control, MouseEventArgs, void>)t[2])(this, e);
+		}
+
+		/// <summary>
+		/// Enter and Space click the focused button, as a push button does.
+		/// </summary>
+		protected override unsafe void OnKeyDown(KeyEventArgs e)
+		{
+			IntPtr[] t = GetFunctionPointerForDelegateSetException;
+			Keys key = ((delegate*<KeyEventArgs, Keys>)t[0])(e);
+			if (key == Keys.Enter || key == Keys.Space)
+			{
+				((delegate*<Control, EventArgs, void>)t[2])(this, ((delegate*<EventArgs>)t[1])());
+				((delegate*<KeyEventArgs, bool, void>)t[3])(e, true);
+			}
+			((delegate*<Control, KeyEventArgs, void>)t[4])(this, e);
 		}
 	}
 }
