@@ -16,9 +16,9 @@ namespace UnmanagedBitDomainMask
         private const int DefineByValTStrgetOutArgs = 440;
         private TextBox SortedListEnumeratorPropertiesToSet;
         private TextBox LineNoFieldMetadata;
-        private NameInvalidPersianCalendar TextsetSelfAffectingThreading;
-        private NameInvalidPersianCalendar getSkipVerificationInFullTrustProduct;
-        private NameInvalidPersianCalendar DeploymentMetadataEntryFieldIdIsConstructedGenericType;
+        private global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName TextsetSelfAffectingThreading;
+        private global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName getSkipVerificationInFullTrustProduct;
+        private global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName DeploymentMetadataEntryFieldIdIsConstructedGenericType;
         private Label GetTextElementEnumeratorEnumerableToIterableAdapter;
         private bool opGreaterThanOrEqualThreadInterruptedException;
         private Panel getApartmentStateGetDynamicModule;
@@ -65,7 +65,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Color GetFormBackColor()
         {
-            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.getOffendingNumberFileMuiMapping;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.AddChannelUseStdAsciiRules;
         }
         private static void SetFormBackColor(Control control, Color color)
         {
@@ -73,7 +73,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Font GetFormFont()
         {
-            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.ToUniversalTimeRelease;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ActorGetFileLineNumber;
         }
         private static void SetFormFont(Control control, Font font)
         {
@@ -155,7 +155,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Color GetTitlePanelBackColor()
         {
-            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.ResourceManagerNotCreatingResourceSetgetCurrent;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ThreadInterruptedUnmanagedMarshal;
         }
         private static void SetTitlePanelBackColor(Control control, Color color)
         {
@@ -171,7 +171,7 @@ namespace UnmanagedBitDomainMask
         /// </summary>
         private static PaintEventHandler CreatePaintHandler(object target, nint method)
         {
-            return new(target, method);
+            return (PaintEventHandler)Activator.CreateInstance(typeof(PaintEventHandler), target, (IntPtr)method);
         }
         private static void AddPaintHandler(Control control, PaintEventHandler handler)
         {
@@ -207,7 +207,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Color GetCloseLabelForeColor()
         {
-            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.ReaderWriterLockTimedOutExceptionTristate;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.PerMilleSymbolAttributeCount;
         }
         private static void SetCloseLabelForeColor(Control control, Color color)
         {
@@ -255,7 +255,7 @@ namespace UnmanagedBitDomainMask
         }
         private static EventHandler CreateEventHandler(object target, nint method)
         {
-            return new(target, method);
+            return (EventHandler)Activator.CreateInstance(typeof(EventHandler), target, (IntPtr)method);
         }
         /// <summary>
         /// Enter and Leave come in pairs. Whatever the enter handler changes on the label, the
@@ -287,7 +287,7 @@ namespace UnmanagedBitDomainMask
         }
         private static MouseEventHandler CreateMouseEventHandler(object target, nint method)
         {
-            return new(target, method);
+            return (MouseEventHandler)Activator.CreateInstance(typeof(MouseEventHandler), target, (IntPtr)method);
         }
         private static void AddMouseDownHandler(Control control, MouseEventHandler handler)
         {
@@ -425,7 +425,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Font GetTextBoxFont()
         {
-            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.ToUniversalTimeRelease;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ActorGetFileLineNumber;
         }
         private static void SetTextBoxFont(Control control, Font font)
         {
@@ -453,21 +453,21 @@ namespace UnmanagedBitDomainMask
         }
         private static KeyEventHandler CreateKeyEventHandler(object target, nint method)
         {
-            return new(target, method);
+            return (KeyEventHandler)Activator.CreateInstance(typeof(KeyEventHandler), target, (IntPtr)method);
         }
         private static void AddKeyDownHandler(Control control, KeyEventHandler handler)
         {
             control.KeyDown += handler;
         }
-        private static NameInvalidPersianCalendar CreateButton()
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName CreateButton()
         {
             return new();
         }
-        private static void SetButtonTitle(NameInvalidPersianCalendar button, string title)
+        private static void SetButtonTitle(global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName button, string title)
         {
             button.Title = title;
         }
-        private static void SetButtonPrimary(NameInvalidPersianCalendar button, bool primary)
+        private static void SetButtonPrimary(global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName button, bool primary)
         {
             button.Primary = primary;
         }
@@ -487,13 +487,13 @@ namespace UnmanagedBitDomainMask
         {
             control.Size = size;
         }
-        private static NameInvalidPersianCalendar GetLoginButton(opIncrementgetMethodName form)
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName GetLoginButton(opIncrementgetMethodName form)
         {
             return form.TextsetSelfAffectingThreading;
         }
         private static EventHandler CreateClickHandler(object target, nint method)
         {
-            return new(target, method);
+            return (EventHandler)Activator.CreateInstance(typeof(EventHandler), target, (IntPtr)method);
         }
         private static void AddClickHandler(Control control, EventHandler handler)
         {
@@ -503,11 +503,11 @@ namespace UnmanagedBitDomainMask
         {
             controls.Add(control);
         }
-        private static NameInvalidPersianCalendar GetThirdButton(opIncrementgetMethodName form)
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName GetThirdButton(opIncrementgetMethodName form)
         {
             return form.DeploymentMetadataEntryFieldIdIsConstructedGenericType;
         }
-        private static NameInvalidPersianCalendar GetSecondButton(opIncrementgetMethodName form)
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName GetSecondButton(opIncrementgetMethodName form)
         {
             return form.getSkipVerificationInFullTrustProduct;
         }
@@ -583,19 +583,19 @@ namespace UnmanagedBitDomainMask
                 (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&GetPasswordTextBox),
                 (nint)(delegate*<object, nint, KeyEventHandler>)(&CreateKeyEventHandler),
                 (nint)(delegate*<Control, KeyEventHandler, void>)(&AddKeyDownHandler),
-                (nint)(delegate*<NameInvalidPersianCalendar>)(&CreateButton),
-                (nint)(delegate*<NameInvalidPersianCalendar, string, void>)(&SetButtonTitle),
-                (nint)(delegate*<NameInvalidPersianCalendar, bool, void>)(&SetButtonPrimary),
+                (nint)(delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)(&CreateButton),
+                (nint)(delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName, string, void>)(&SetButtonTitle),
+                (nint)(delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName, bool, void>)(&SetButtonPrimary),
                 (nint)(delegate*<int, int, object>)(&CreateButtonLocation),
                 (nint)(delegate*<Control, Point, void>)(&SetButtonLocation),
                 (nint)(delegate*<int, int, object>)(&CreateButtonSize),
                 (nint)(delegate*<Control, Size, void>)(&SetButtonSize),
-                (nint)(delegate*<opIncrementgetMethodName, NameInvalidPersianCalendar>)(&GetLoginButton),
+                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)(&GetLoginButton),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateClickHandler),
                 (nint)(delegate*<Control, EventHandler, void>)(&AddClickHandler),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddButton),
-                (nint)(delegate*<opIncrementgetMethodName, NameInvalidPersianCalendar>)(&GetThirdButton),
-                (nint)(delegate*<opIncrementgetMethodName, NameInvalidPersianCalendar>)(&GetSecondButton),
+                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)(&GetThirdButton),
+                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)(&GetSecondButton),
                 (nint)(delegate*<Label>)(&CreateStatusLabel),
                 (nint)(delegate*<int, int, object>)(&CreateStatusLabelLocation),
                 (nint)(delegate*<Control, Point, void>)(&SetStatusLabelLocation),
@@ -634,7 +634,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Color GetCaptionForeColor()
         {
-            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.ReaderWriterLockTimedOutExceptionTristate;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.PerMilleSymbolAttributeCount;
         }
         private static void SetCaptionLabelForeColor(Control control, Color color)
         {
@@ -650,7 +650,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Font GetCaptionFont()
         {
-            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.ToUniversalTimeRelease;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ActorGetFileLineNumber;
         }
         private static void SetCaptionLabelFont(Control control, Font font)
         {
@@ -659,6 +659,37 @@ namespace UnmanagedBitDomainMask
         private static void SetCaptionLabelTextAlign(Label label, ContentAlignment alignment)
         {
             label.TextAlign = alignment;
+        }
+        private static unsafe void StrongNameKeyDeleteCompletion()
+        {
+            TransformFinalBlockDXYN = new nint[]
+            {
+                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson>)(&ArgCountAddOvfUn),
+                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, bool>)(&ResourceManagerNeutralResourcesNotFoundICustomPropertyProviderImpl),
+                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&GetDynamicSinkGetActivationFactory),
+                (nint)(delegate*<string, int>)(&GlobalResourceContextBestFitCultureInfoIdentification),
+                (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&UpgradeToWriterLockpUnk),
+                (nint)(delegate*<Control, string, void>)(&FindLastIndexValidKeySize),
+                (nint)(delegate*<Control, bool, void>)(&VarianceMaskOnValueChanged),
+                (nint)(delegate*<opIncrementgetMethodName, Label>)(&IsSystemCheckedOneWay),
+                (nint)(delegate*<Control, string, void>)(&ContinuationTaskFromResultTaskDefaultIcon),
+                (nint)(delegate*<Color>)(&GetClassIDFileIOAccess),
+                (nint)(delegate*<Control, Color, void>)(&getTargetTypeNamegetTypeName),
+                (nint)(delegate*<System.Text.StringBuilder>)(&getAsCygetFirstPermissionThatFailed),
+                (nint)(delegate*<System.Text.StringBuilder, string, System.Text.StringBuilder>)(&RootDirectorygetSoapAction),
+                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&SpecialKeyMLangDecoder),
+                (nint)(delegate*<string, bool>)(&ThrowOnEventWriteErrorsTYPEFLAGS),
+                (nint)(delegate*<string, string, string>)(&getBaseDirectoryVersion),
+                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&PointArraygetDisallowPublisherPolicy),
+                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, bool>)(&VBByRefStrHostEvidence),
+                (nint)(delegate*<System.Text.StringBuilder, string, System.Text.StringBuilder>)(&PathNotFoundUseNonExportableKey),
+                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&RemotingTypeCachedDataMayCorruptProcess),
+                (nint)(delegate*<object, nint, object[], ref int>)(&ReflectionOnlyGetTypegetWaitHandle),
+                (nint)(delegate*<ref int, string>)(&getAccessControlTypegetResponseXmlNamespace),
+                (nint)(delegate*<string, string, string, string>)(&ReleaseThreadCacheEmptySet),
+                (nint)(delegate*<object, string>)(&SecurityPermissionAttributesetAsDecimal),
+                (nint)(delegate*<Color>)(&getGlobalResourceContextBestFitCultureInfogetExitCode)
+            };
         }
         private static unsafe void InitCaptionLabelTable()
         {
@@ -681,7 +712,7 @@ namespace UnmanagedBitDomainMask
         }
         private static DiscretionaryAclProtectedMbcsJson ArgCountAddOvfUn()
         {
-            return EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.getMemberInfoStoreAssemblyEnumeration();
+            return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.getMemberInfoStoreAssemblyEnumeration();
         }
         private static bool ResourceManagerNeutralResourcesNotFoundICustomPropertyProviderImpl(DiscretionaryAclProtectedMbcsJson info)
         {
@@ -706,7 +737,7 @@ namespace UnmanagedBitDomainMask
         {
             control.Text = text;
         }
-        private static NameInvalidPersianCalendar EmptyReadOnlyDictionaryInternalSecurityState(opIncrementgetMethodName form)
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName EmptyReadOnlyDictionaryInternalSecurityState(opIncrementgetMethodName form)
         {
             return form.getSkipVerificationInFullTrustProduct;
         }
@@ -724,7 +755,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Color GetClassIDFileIOAccess()
         {
-            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.WebNamesetNativeDigits;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ContextAttributeEntryLdelem;
         }
         private static void getTargetTypeNamegetTypeName(Control control, Color color)
         {
@@ -814,7 +845,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Color getGlobalResourceContextBestFitCultureInfogetExitCode()
         {
-            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.KerbTicketUnlockLogonCustom;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.IWinRTClassActivatorControlFlags;
         }
         private static RoleClaimTypeAddMethod CreateLoginRequest()
         {
@@ -863,7 +894,7 @@ namespace UnmanagedBitDomainMask
         {
             form.ProjectiongetUserName(message, isError);
         }
-        private static NameInvalidPersianCalendar GetLoginButtonForBusy(opIncrementgetMethodName form)
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName GetLoginButtonForBusy(opIncrementgetMethodName form)
         {
             return form.TextsetSelfAffectingThreading;
         }
@@ -877,7 +908,7 @@ namespace UnmanagedBitDomainMask
         }
         private static WaitCallback CreateWaitCallback(object target, nint method)
         {
-            return new(target, method);
+            return (WaitCallback)Activator.CreateInstance(typeof(WaitCallback), target, (IntPtr)method);
         }
         /// <summary>
         /// The callback runs later on a thread-pool thread, not on the UI thread. Anything it does
@@ -902,7 +933,7 @@ namespace UnmanagedBitDomainMask
                 (nint)(delegate*<string, int>)(&GetTextLength),
                 (nint)(delegate*<RoleClaimTypeAddMethod, string>)(&GetRequestPassword),
                 (nint)(delegate*<opIncrementgetMethodName, string, bool, void>)(&ShowStatus),
-                (nint)(delegate*<opIncrementgetMethodName, NameInvalidPersianCalendar>)(&GetLoginButtonForBusy),
+                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)(&GetLoginButtonForBusy),
                 (nint)(delegate*<Control, bool, void>)(&SetControlEnabled),
                 (nint)(delegate*<object, nint, WaitCallback>)(&CreateWaitCallback),
                 (nint)(delegate*<WaitCallback, bool>)(&QueueWork)
@@ -924,7 +955,7 @@ namespace UnmanagedBitDomainMask
         {
             return text.Trim();
         }
-        private static CheckSubTreeReadPermissionUnsafeNativeMethods CreateRegisterForm(string userName)
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ComponentRelativePathVoid CreateRegisterForm(string userName)
         {
             return new(userName);
         }
@@ -964,7 +995,7 @@ namespace UnmanagedBitDomainMask
                 (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&GetUserNameBoxForRegister),
                 (nint)(delegate*<Control, string>)(&GetTextForRegister),
                 (nint)(delegate*<string, string>)(&TrimTextForRegister),
-                (nint)(delegate*<string, CheckSubTreeReadPermissionUnsafeNativeMethods>)(&CreateRegisterForm),
+                (nint)(delegate*<string, global::System.Runtime.CompilerServices.AtCDatagetLinux.ComponentRelativePathVoid>)(&CreateRegisterForm),
                 (nint)(delegate*<Form, IWin32Window, DialogResult>)(&ShowDialogOwned),
                 (nint)(delegate*<Form, DialogResult, void>)(&SetDialogResultOnRegister),
                 (nint)(delegate*<Form, void>)(&CloseOnRegister),
@@ -982,7 +1013,7 @@ namespace UnmanagedBitDomainMask
         }
         private static void InvokeServiceAction()
         {
-            EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand
+            SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand
                .DateTimeFormatSameMachine();
         }
         private static TextBox GetPasswordBoxForReset(opIncrementgetMethodName form)
@@ -1029,11 +1060,11 @@ namespace UnmanagedBitDomainMask
         }
         private static Color GetErrorColor()
         {
-            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.WebNamesetNativeDigits;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ContextAttributeEntryLdelem;
         }
         private static Color GetInfoColor()
         {
-            return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.KerbTicketUnlockLogonCustom;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.IWinRTClassActivatorControlFlags;
         }
         private static void SetStatusForeColor(Control control, Color color)
         {
@@ -1158,7 +1189,7 @@ namespace UnmanagedBitDomainMask
             }
             private static ReleaseReaderLockMaxValue RequestLogin(string userName, string password)
             {
-                return EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand
+                return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand
                    .NoAsyncCurrentCultureIsBitProcess(userName, password);
             }
             /// <summary>
@@ -1189,7 +1220,7 @@ namespace UnmanagedBitDomainMask
             }
             private static MethodInvoker CreateMethodInvoker(object target, nint method)
             {
-                return new(target, method);
+                return (MethodInvoker)Activator.CreateInstance(typeof(MethodInvoker), target, (IntPtr)method);
             }
             /// <summary>
             /// Queues the delegate onto the thread that owns the control's window handle and
@@ -1236,6 +1267,34 @@ namespace UnmanagedBitDomainMask
                 ModeNOOPSignatureToken();
                 InitCallbackTable();
             }
+            private static unsafe void ModeNOOPSignatureToken()
+            {
+                DebugFacilityMessageDebuggerHiddenAttribute = new nint[]
+                {
+                    (nint)(delegate*<FormattableStringelemdescFunc, RoleClaimTypeAddMethod>)(&AccessDeniedBindableVectorToListAdapter),
+                    (nint)(delegate*<RoleClaimTypeAddMethod, opIncrementgetMethodName>)(&getIsDynamicChangeType),
+                    (nint)(delegate*<Control, bool>)(&innerTaskAppendLine),
+                    (nint)(delegate*<Control, bool, void>)(&getControlPolicyAssertFailure),
+                    (nint)(delegate*<FormattableStringelemdescFunc, ReleaseReaderLockMaxValue>)(&addAssemblyLoadsetLevel),
+                    (nint)(delegate*<ReleaseReaderLockMaxValue, bool>)(&setCryptoKeySecurityTKINDMODULE),
+                    (nint)(delegate*<ReleaseReaderLockMaxValue, DiscretionaryAclProtectedMbcsJson>)(&getIsSignatureBatchSid),
+                    (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&EnumCategoriesIsOutputRedirected),
+                    (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, bool>)(&FileAssociationEntryFieldIdAreAccessRulesCanonical),
+                    (nint)(delegate*<object, nint, object[], ref int>)(&getFaultStringLdindR),
+                    (nint)(delegate*<ref int, string>)(&GetPointItemInfo),
+                    (nint)(delegate*<string, string, string, string>)(&CommonStartupsetCustomErrorsMode),
+                    (nint)(delegate*<string, string, string, string>)(&ReadDecimalgetFormatJapaneseFirstYearAsANumber),
+                    (nint)(delegate*<opIncrementgetMethodName, string, bool, void>)(&GetServerContextSinkApplicationVersionMatch),
+                    (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&MachineAccountgetMustFlush),
+                    (nint)(delegate*<string, string, string>)(&getNextChannelSinkIBindableVector),
+                    (nint)(delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)(&FindLastStackFrameHelper),
+                    (nint)(delegate*<void>)(&GuestgetPermissionSetName),
+                    (nint)(delegate*<Form, DialogResult, void>)(&DeserializeAddArgument),
+                    (nint)(delegate*<Form, void>)(&ToDoubleHexInt),
+                    (nint)(delegate*<ReleaseReaderLockMaxValue, string>)(&GetTypeIsGlobalTypeDefToken),
+                    (nint)(delegate*<string, string, string>)(&removeDomainUnloadsetXmlElementName)
+                };
+            }
             private static unsafe void InitCallbackTable()
             {
                 IsWeakKeyAssemblySize = new nint[]
@@ -1257,7 +1316,7 @@ namespace UnmanagedBitDomainMask
             {
                 return control.IsDisposed;
             }
-            private static NameInvalidPersianCalendar
+            private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName
             CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGOPTIONALConcurrentScheduler(opIncrementgetMethodName form)
             {
                 return form.TextsetSelfAffectingThreading;
@@ -1388,6 +1447,23 @@ namespace UnmanagedBitDomainMask
                 InitPaintTable();
                 InitMouseCallbackTable();
             }
+            private static unsafe void GetFileNameListDirectory()
+            {
+                GetHourDefineDynamicModule = new nint[]
+                {
+                    (nint)(delegate*<setSignAssemblyDescriptionAttribute, bool>)(&NextSpinWillYieldXbox),
+                    (nint)(delegate*<Point>)(&DateMappingRemoveType),
+                    (nint)(delegate*<setSignAssemblyDescriptionAttribute, opIncrementgetMethodName>)(&MethodBuilderInstantiationASCIIByteArray),
+                    (nint)(delegate*<Form, Point>)(&EnvelopeEndsetPercentPositivePattern),
+                    (nint)(delegate*<ref Point, int>)(&NoCustomMarshalContinuationTaskFromResultTask),
+                    (nint)(delegate*<ref Point, int>)(&SourcePathTokenAuditPolicy),
+                    (nint)(delegate*<object, nint, object[], ref Point>)(&setCharsLanguage),
+                    (nint)(delegate*<Form, Point>)(&getDomainPolicyDestroyScout),
+                    (nint)(delegate*<ref Point, int>)(&SimpleXmlFormatAtEntity),
+                    (nint)(delegate*<ref Point, int>)(&getDemandedAddOnLogMessage),
+                    (nint)(delegate*<Form, int, int, void>)(&SEPMonthSuffAsType)
+                };
+            }
             private static unsafe void InitMouseCallbackTable()
             {
                 FormatterConverterGetDeploymentComponentManifest = new nint[]
@@ -1409,7 +1485,7 @@ namespace UnmanagedBitDomainMask
             }
             private static Color GetTitleBackColor()
             {
-                return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.WindowsRuntimeParenthesisFormat;
+                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ProgramFilesXgetApplicationUrl;
             }
             /// <summary>
             /// A new brush is made on every paint. It holds a GDI+ handle, so it has to be disposed
@@ -1445,7 +1521,7 @@ namespace UnmanagedBitDomainMask
             }
             private static Color GetBorderColor()
             {
-                return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.WinCENext;
+                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.LeapYearSatelliteContractVersionAttribute;
             }
             /// <summary>
             /// Each pen is made per paint and must be released through DisposePen, just like the
@@ -1482,7 +1558,7 @@ namespace UnmanagedBitDomainMask
             }
             private static Color GetTitleTextColor()
             {
-                return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.setProduceLegacyHmacValuesOSPlatform;
+                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.getNativeDigitsIResourceTableMappingEntry;
             }
             /// <summary>
             /// If the family name is not installed, the Font constructor falls back to a default
@@ -1537,7 +1613,7 @@ namespace UnmanagedBitDomainMask
             }
             private static Color GetHoverBackColor()
             {
-                return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.SingleCallDecoderExceptionFallbackBuffer;
+                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.CCMSCPASCALImporterCallback;
             }
             private static void SetHoverBackColor(Control control, Color color)
             {
@@ -1545,7 +1621,7 @@ namespace UnmanagedBitDomainMask
             }
             private static Color GetHoverForeColor()
             {
-                return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.setProduceLegacyHmacValuesOSPlatform;
+                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.getNativeDigitsIResourceTableMappingEntry;
             }
             private static void SetHoverForeColor(Control control, Color color)
             {
@@ -1580,7 +1656,7 @@ namespace UnmanagedBitDomainMask
             }
             private static Color GetLeaveForeColor()
             {
-                return EventWaitHandleAuditRulegetPss.FreeCoTaskMemAnonymous.ReaderWriterLockTimedOutExceptionTristate;
+                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.PerMilleSymbolAttributeCount;
             }
             private static void SetLeaveForeColor(Control control, Color color)
             {

@@ -49,6 +49,9 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             ];
         }
 
+        // The constructor's body: the fields keep their defaults.
+        private static void getLegalBlockSizesXMLSnippet(object a) { }
+
         private static Database GetDatabase(SystemThreadingTasksTaskSchedulerDebugViewEquals a)
         {
             return a.NextChannelSinkHasCurrent;
@@ -109,6 +112,30 @@ namespace UnmanagedBitDomainMask
         private static void DisposeObject(IDisposable a)
         {
             a.Dispose();
+        }
+
+        /// <summary>
+        /// The gate before a command: true when the licence check holds; otherwise the check's
+        /// detail goes to the editor, the login form is shown modally, and the check is asked again.
+        /// </summary>
+        internal static unsafe bool IDeserializationCallbackgetSpinCount(Editor editor)
+        {
+            IntPtr[] t = MinusOnegetResourceExposureLevel;
+            if (((delegate*<bool>)t[0])())
+            {
+                return true;
+            }
+            ((delegate*<Editor, string, void>)t[3])(editor, ((delegate*<string, string, string>)t[2])("\n", ((delegate*<string>)t[1])()));
+            opIncrementgetMethodName form = ((delegate*<opIncrementgetMethodName>)t[5])();
+            try
+            {
+                ((delegate*<Form, DialogResult>)t[6])(form);
+            }
+            finally
+            {
+                ((delegate*<IDisposable, void>)t[7])(form);
+            }
+            return ((delegate*<bool>)t[4])();
         }
 
         /// <summary>
@@ -367,6 +394,134 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return Process.Start(a);
         }
 
+        private static unsafe void AssemblyRequestpermissionSetIDIsControl()
+        {
+            PathTooLongExceptionHighest =
+            [
+                (IntPtr)(delegate*<object, IntPtr, object[], ref int>)&ParamTypesIRestrictedErrorInfo,
+                (IntPtr)(delegate*<ref int, int, int>)&InnerExceptionsDeclaredProperties,
+                (IntPtr)(delegate*<bool, void>)&MetadataSectionResourceTypeResourcesDependencyWednesday
+            ];
+        }
+
+        private static unsafe void getIsHideBySigCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGINSTALL()
+        {
+            GetDeclaredEventgetDataPointer =
+            [
+                (IntPtr)(delegate*<object, IntPtr, object[], sbyte[], ref int>)&StringFreezingAttributeInterfaceMarshaler,
+                (IntPtr)(delegate*<ref int, int, int>)&AwaitUnsafeOnCompletedPort,
+                (IntPtr)(delegate*<APPXFLAGSAPPXMODELFileSecurity>)&ChainSelectorDebuggerVisualizerAttribute,
+                (IntPtr)(delegate*<WaitCallback, bool>)&NullableEqualityComparerUnmanagedCode
+            ];
+        }
+
+        private static unsafe void IFileAssociationEntryIsByValue()
+        {
+            CleanUpNativeDataMonitoringSurvivedMemorySize =
+            [
+                (IntPtr)(delegate*<string, UriKind, ref Uri, bool>)&TryGetValueAllocateBuffer,
+                (IntPtr)(delegate*<Uri, string>)&OperationsAccessToken,
+                (IntPtr)(delegate*<string>)&setCustomErrorsModeNotifyEventCallback,
+                (IntPtr)(delegate*<string, string, bool>)&getIsAllocatedgetIsFixedSize,
+                (IntPtr)(delegate*<Uri, string>)&AppendFormatPublisherIdentityPermissionAttribute,
+                (IntPtr)(delegate*<string, string, StringComparison, bool>)&DigestAlgorithmAllowMultiple,
+                (IntPtr)(delegate*<ProcessStartInfo>)&IIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGEXACTMATCHREQUIREDFinally,
+                (IntPtr)(delegate*<Uri, string>)&DumpStackCharSize,
+                (IntPtr)(delegate*<ProcessStartInfo, string, void>)&EntityDeclgetMethodBase,
+                (IntPtr)(delegate*<ProcessStartInfo, bool, void>)&SerializationHeaderRecordFirstStrongIsolate,
+                (IntPtr)(delegate*<ProcessStartInfo, Process>)&CMSASSEMBLYDEPLOYMENTFLAGCREATEDESKTOPSHORTCUTIVectorView
+            ];
+        }
+
+        /// <summary>
+        /// The hook the service client calls at start: the notice check, not interactive.
+        /// </summary>
+        internal static unsafe void WebpagegetIsInitialized()
+        {
+            IntPtr[] t = PathTooLongExceptionHighest;
+            ref int started = ref ((delegate*<object, IntPtr, object[], ref int>)t[0])(null, IntPtr.Zero, null);
+            if (((delegate*<ref int, int, int>)t[1])(ref started, 1) != 0)
+            {
+                return;
+            }
+            ((delegate*<bool, void>)t[2])(false);
+        }
+
+        /// <summary>
+        /// The notice check: the reply is fetched on the thread pool and shown on the host's Idle.
+        /// </summary>
+        internal static unsafe void getAbbreviatedMonthNamesUnmanagedCode(bool interactive)
+        {
+            IntPtr[] t = GetDeclaredEventgetDataPointer;
+            ref int shown = ref ((delegate*<object, IntPtr, object[], sbyte[], ref int>)t[0])(null, IntPtr.Zero, null, null);
+            ((delegate*<ref int, int, int>)t[1])(ref shown, 0);
+            APPXFLAGSAPPXMODELFileSecurity state = ((delegate*<APPXFLAGSAPPXMODELFileSecurity>)t[2])();
+            state.getDynamicBaseMyDocuments = interactive;
+            ((delegate*<WaitCallback, bool>)t[3])(state.Run);
+        }
+
+        /// <summary>
+        /// Shows the notice reply. A link is offered only when the reply asks for it.
+        /// </summary>
+        private static unsafe void TextToReferencesetAllowUnassigned(GetOpaqueSoapServices reply, bool interactive)
+        {
+            IntPtr[] t = CompareToIsWellKnownClientType;
+            if (!((delegate*<GetOpaqueSoapServices, bool>)t[0])(reply) || !((delegate*<GetOpaqueSoapServices, bool>)t[4])(reply))
+            {
+                if (interactive)
+                {
+                    ((delegate*<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)t[3])(((delegate*<GetOpaqueSoapServices, string>)t[1])(reply), ((delegate*<GetOpaqueSoapServices, string>)t[5])(reply), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                return;
+            }
+            string link = ((delegate*<GetOpaqueSoapServices, string>)t[9])(reply);
+            if (((delegate*<string, bool>)t[10])(link))
+            {
+                link = ((delegate*<string>)t[11])();
+            }
+            bool offerLink = ((delegate*<GetOpaqueSoapServices, bool>)t[7])(reply);
+            string text = ((delegate*<string[], string>)t[8])(new string[] { ((delegate*<GetOpaqueSoapServices, string>)t[6])(reply), offerLink ? "\n\n" : null, offerLink ? link : null });
+            DialogResult answer = ((delegate*<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)t[3])(text, ((delegate*<GetOpaqueSoapServices, string>)t[5])(reply), offerLink ? MessageBoxButtons.YesNo : MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (offerLink && answer == DialogResult.Yes)
+            {
+                ((delegate*<string, void>)t[12])(link);
+            }
+        }
+
+        /// <summary>
+        /// The link check: an absolute https address whose host is the website's host or ends
+        /// with it.
+        /// </summary>
+        internal static unsafe bool ImportedFromTypeLibLinkCheck(string link, ref Uri uri)
+        {
+            IntPtr[] t = CleanUpNativeDataMonitoringSurvivedMemorySize;
+            Uri website = null;
+            return !string.IsNullOrEmpty(link)
+                && ((delegate*<string, UriKind, ref Uri, bool>)t[0])(link, UriKind.Absolute, ref uri)
+                && !((delegate*<string, string, bool>)t[3])(((delegate*<Uri, string>)t[1])(uri), ((delegate*<string>)t[2])())
+                && ((delegate*<string, UriKind, ref Uri, bool>)t[0])(GetWebsiteUrl() ?? string.Empty, UriKind.Absolute, ref website)
+                && ((delegate*<string, string, StringComparison, bool>)t[5])(((delegate*<Uri, string>)t[4])(uri), ((delegate*<Uri, string>)t[4])(website), StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// Opens a link in the browser, only after the link check; the menu uses it for the price
+        /// and website links. Returns whether the link passed the check.
+        /// </summary>
+        internal static unsafe bool RTLOSVERSIONINFOEXTypeLimitingDeserializationBinder(string link)
+        {
+            IntPtr[] t = CleanUpNativeDataMonitoringSurvivedMemorySize;
+            Uri uri = null;
+            if (!ImportedFromTypeLibLinkCheck(link, ref uri))
+            {
+                return false;
+            }
+            ProcessStartInfo info = ((delegate*<ProcessStartInfo>)t[6])();
+            ((delegate*<ProcessStartInfo, string, void>)t[8])(info, ((delegate*<Uri, string>)t[7])(uri));
+            ((delegate*<ProcessStartInfo, bool, void>)t[9])(info, true);
+            ((delegate*<ProcessStartInfo, Process>)t[10])(info);
+            return true;
+        }
+
         private sealed partial class SidConsistency
         {
             public EventHandler setNewLineAllocateBufferFromNotGen;
@@ -428,6 +583,42 @@ namespace getDaylightDeltaFileIOPermissionAttribute
                 InitCallbackTable();
             }
 
+            private static unsafe void IdentityReferenceAccountControllersSid()
+            {
+                SynchronizedQueueCategoryMembershipSection =
+                [
+                    (IntPtr)(delegate*<SidConsistency, EventHandler>)&XmlFieldOrdergetPersist,
+                    (IntPtr)(delegate*<EventHandler, void>)&KerbInteractiveLogonSEPYearSuff,
+                    (IntPtr)(delegate*<object, IntPtr, object[], ref int>)&PreviousValueLoggers,
+                    (IntPtr)(delegate*<ref int, int, int>)&getManifestModuleSin,
+                    (IntPtr)(delegate*<SidConsistency, GetOpaqueSoapServices>)&CompleteHStringMarshaler,
+                    (IntPtr)(delegate*<SidConsistency, APPXFLAGSAPPXMODELFileSecurity>)&AsDecimaladdUnobservedTaskException,
+                    (IntPtr)(delegate*<APPXFLAGSAPPXMODELFileSecurity, bool>)&IsSecurityCriticalSetActivityId,
+                    (IntPtr)(delegate*<GetOpaqueSoapServices, bool, void>)&FrameworkDescriptionGetMethodInfo
+                ];
+            }
+
+            /// <summary>
+            /// The Idle handler: runs the closure once through its table.
+            /// </summary>
+            public unsafe void OnIdle(object sender, EventArgs e) => ((delegate*<object, void>)ClaimValueTypesgetAlgorithm[0])(this);
+
+            /// <summary>
+            /// Unsubscribes, then shows the reply once (the first Idle after the fetch).
+            /// </summary>
+            private static unsafe void getEndInvokeCalledGetDllEntry(object a)
+            {
+                IntPtr[] t = SynchronizedQueueCategoryMembershipSection;
+                SidConsistency closure = (SidConsistency)a;
+                ((delegate*<EventHandler, void>)t[1])(((delegate*<SidConsistency, EventHandler>)t[0])(closure));
+                ref int shown = ref ((delegate*<object, IntPtr, object[], ref int>)t[2])(null, IntPtr.Zero, null);
+                if (((delegate*<ref int, int, int>)t[3])(ref shown, 1) != 0)
+                {
+                    return;
+                }
+                ((delegate*<GetOpaqueSoapServices, bool, void>)t[7])(((delegate*<SidConsistency, GetOpaqueSoapServices>)t[4])(closure), ((delegate*<APPXFLAGSAPPXMODELFileSecurity, bool>)t[6])(((delegate*<SidConsistency, APPXFLAGSAPPXMODELFileSecurity>)t[5])(closure)));
+            }
+
             private static unsafe void InitCallbackTable()
             {
                 ClaimValueTypesgetAlgorithm =
@@ -447,6 +638,48 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             {
                 SyncArrayListgetWriteTimeout();
                 InitCallbackTable();
+            }
+
+            private static unsafe void SyncArrayListgetWriteTimeout()
+            {
+                GetXmlNamespaceForMethodResponseJustification =
+                [
+                    (IntPtr)(delegate*<SidConsistency>)&NumberNegativePatternListBuilder,
+                    (IntPtr)(delegate*<GetOpaqueSoapServices>)&setCursorVisibleRelaxedSignature,
+                    (IntPtr)(delegate*<GetOpaqueSoapServices>)&FindNameSBCSCodePageEncoding,
+                    (IntPtr)(delegate*<Exception, string>)&CheckedOneWaySetConstant,
+                    (IntPtr)(delegate*<EventHandler, void>)&ReadBooleangetImpersonationLevel
+                ];
+            }
+
+            /// <summary>
+            /// The thread-pool entry: runs the worker through its table.
+            /// </summary>
+            public unsafe void Run(object state) => ((delegate*<object, void>)IsGenericTypeDefinitionSTOREASSEMBLYSTATUSFLAGS[0])(this);
+
+            /// <summary>
+            /// Fetches the notice (a failure becomes a reply with the error text) and hands it to
+            /// the host's Idle.
+            /// </summary>
+            private static unsafe void KoreanLunisolarCalendarArraySingleString(object a)
+            {
+                IntPtr[] t = GetXmlNamespaceForMethodResponseJustification;
+                APPXFLAGSAPPXMODELFileSecurity state = (APPXFLAGSAPPXMODELFileSecurity)a;
+                GetOpaqueSoapServices reply;
+                try
+                {
+                    reply = ((delegate*<GetOpaqueSoapServices>)t[1])();
+                }
+                catch (Exception error)
+                {
+                    reply = ((delegate*<GetOpaqueSoapServices>)t[2])();
+                    reply.InternalPrimitiveTypeEAsyncResult = ((delegate*<Exception, string>)t[3])(error);
+                }
+                SidConsistency closure = ((delegate*<SidConsistency>)t[0])();
+                closure.CleanUpNativeDataFileAssociationProgID = reply;
+                closure.WindowsFoundationEventHandlerGetAwaiter = state;
+                closure.setNewLineAllocateBufferFromNotGen = closure.OnIdle;
+                ((delegate*<EventHandler, void>)t[4])(closure.setNewLineAllocateBufferFromNotGen);
             }
 
             private static unsafe void InitCallbackTable()
@@ -519,6 +752,18 @@ namespace getDaylightDeltaFileIOPermissionAttribute
                 Acmgd.Idle += a;
             }
         }
+    }
+}
+
+namespace getDaylightDeltaFileIOPermissionAttribute
+{
+    /// <summary>
+    /// The gate's status: set by the service client's licence check.
+    /// </summary>
+    internal static class LocalizedResourcesReadAttributes
+    {
+        internal static bool Ok;
+        internal static string Detail;
     }
 }
 
