@@ -2359,5 +2359,599 @@ namespace HostDllCharTypeInfo
 			itemExtentHelperTable[6] = (nint)(delegate*<Double, Double, Double>)(&MinOf2);
 			itemExtentHelperTable[7] = (nint)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, Int32>)(&CountItems3);
 		}
+
+		/// <summary>
+		/// The insert point steps, states 0 to 2.
+		/// </summary>
+		private static unsafe void IsSealedgetEBCDICCodePage()
+		{
+			helperTableA = new nint[3];
+			helperTableA[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&SizeRead);
+			helperTableA[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&SizeUseFirst);
+			helperTableA[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&SizeUseSecond);
+		}
+
+		/// <summary>
+		/// The outline-of-all-items steps: slot k is state 3 + k.
+		/// </summary>
+		private static unsafe void RuntimeMethodHandleInternalSafeFileHandle()
+		{
+			helperTableB = new nint[11];
+			helperTableB[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectInit);
+			helperTableB[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectStartPoints);
+			helperTableB[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectAddPoints);
+			helperTableB[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectTestPoints);
+			helperTableB[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectSkipToEnd);
+			helperTableB[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectStartCenters);
+			helperTableB[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectAddCenter);
+			helperTableB[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectTestCenter);
+			helperTableB[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectCheckEmpty);
+			helperTableB[9] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectFail);
+			helperTableB[10] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectBuildFrame);
+		}
+
+		/// <summary>
+		/// The face axis steps: slot k is state 14 + k.
+		/// </summary>
+		private static unsafe void CodeConnectAccessEventProviderWriter()
+		{
+			helperTableC = new nint[9];
+			helperTableC[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisUseDefault);
+			helperTableC[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisStop);
+			helperTableC[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisInitCandidates);
+			helperTableC[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisNormalizeCandidate);
+			helperTableC[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisScore);
+			helperTableC[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisTakeBest);
+			helperTableC[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisSkip);
+			helperTableC[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisTestIndex);
+			helperTableC[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisFinish);
+		}
+
+		/// <summary>
+		/// The face frame steps: slot k is state 23 + k.
+		/// </summary>
+		private static unsafe void FormKCDisallowUnassignedSearchData()
+		{
+			helperTableD = new nint[18];
+			helperTableD[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckNegative);
+			helperTableD[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckRange);
+			helperTableD[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeStartLongest);
+			helperTableD[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeStartRequested);
+			helperTableD[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckSame);
+			helperTableD[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckFirst);
+			helperTableD[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeTakeFirst);
+			helperTableD[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeTakeSecond);
+			helperTableD[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeSkipIndex);
+			helperTableD[9] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeLoopTest);
+			helperTableD[10] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeOrientPair);
+			helperTableD[11] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeReverseSecond);
+			helperTableD[12] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeTestFacing);
+			helperTableD[13] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeKeepFacing);
+			helperTableD[14] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeInvertFacing);
+			helperTableD[15] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeOriginForward);
+			helperTableD[16] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeOriginBackward);
+			helperTableD[17] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeFinishFrame);
+		}
+
+		/// <summary>
+		/// The plane axis steps: slot k is state 41 + k.
+		/// </summary>
+		private static unsafe void LdftnIAsyncStateMachine()
+		{
+			helperTableE = new nint[7];
+			helperTableE[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesStart);
+			helperTableE[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesFail);
+			helperTableE[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesTryFirst);
+			helperTableE[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesGiveUp);
+			helperTableE[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesTestHint);
+			helperTableE[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesTrySecond);
+			helperTableE[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesFromHint);
+		}
+
+		/// <summary>
+		/// The grid steps: slot k is state 48 + k. Both ways into the item loop, with and without the minimum size, start it at item 0 (state 59 and 60).
+		/// </summary>
+		private static unsafe void CMSASSEMBLYREFERENCEFLAGInternalMemberValueE()
+		{
+			helperTableF = new nint[26];
+			helperTableF[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestColumns);
+			helperTableF[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridSingleColumn);
+			helperTableF[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridCountRows);
+			helperTableF[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridSingleRow);
+			helperTableF[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridAllocateSizes);
+			helperTableF[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartColumnFill);
+			helperTableF[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridFillColumn);
+			helperTableF[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestColumnFill);
+			helperTableF[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartRowFill);
+			helperTableF[9] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridFillRow);
+			helperTableF[10] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestRowFill);
+			helperTableF[11] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartItems);
+			helperTableF[12] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartItems);
+			helperTableF[13] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridLocateItem);
+			helperTableF[14] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridWidenColumn);
+			helperTableF[15] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestRowHeight);
+			helperTableF[16] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridRaiseRow);
+			helperTableF[17] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridNextItem);
+			helperTableF[18] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestItem);
+			helperTableF[19] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartColumnOffsets);
+			helperTableF[20] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridAddColumnOffset);
+			helperTableF[21] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestColumnOffset);
+			helperTableF[22] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartRowOffsets);
+			helperTableF[23] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridAddRowOffset);
+			helperTableF[24] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestRowOffset);
+			helperTableF[25] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridFinish);
+		}
+
+		/// <summary>
+		/// The entries the layout reads for its order, faces and grid.
+		/// </summary>
+		private static unsafe void LowLatencygetTrackResurrection()
+		{
+			helperTableG = new nint[3];
+			helperTableG[0] = (nint)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, SetSymCustomAttributeReplicator, Point3d?, Vector3d?, Vector3d?, Int32[]>)(&ComputeOrder);
+			helperTableG[1] = (nint)(delegate*<Int32, Int32, List<Double>, List<Double>, Double, ref Int32, ref Double[], ref Double[], ref Double[], ref Double[], void>)(&ComputeGrid);
+			helperTableG[2] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)(&FrameToFrame);
+		}
+
+		/// <summary>
+		/// Runs the steps of one machine of this class from a start state until a step sets
+		/// loopState; each table slot k holds state offset + k.
+		/// </summary>
+		private static unsafe RalneZa_Template_NoNetLoad.Geometry.LocalFrame CurrentUICulturePriority(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, out Point3d point)
+		{
+			Int32 nextState = 0, loopState = -1, spare = 0;
+			Double[] sizes = null;
+			Double width = 0, height = 0;
+			Point3d insertPoint = default;
+			RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame = default;
+			while (loopState < 0)
+			{
+				frame = ((delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)helperTableA[nextState])(ref nextState, ref loopState, ref spare, ref sizes, ref width, ref height, outline, ref insertPoint);
+			}
+			point = insertPoint;
+			return frame;
+		}
+
+		/// <summary>
+		/// The outline and frame of all items together (states 3 to 13): every point of up to
+		/// three items, otherwise one centre per item. False without points.
+		/// </summary>
+		private static unsafe Boolean startIndexInlineBrTarget(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, out POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, out RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
+		{
+			Int32 nextState = 3, loopState = -1, spare = 0, pointItemIndex = 0, centerItemIndex = 0;
+			List<Point3d> points = null;
+			outline = null;
+			frame = default;
+			Boolean found = false;
+			while (loopState < 0)
+			{
+				found = ((delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)helperTableB[nextState - 3])(ref nextState, ref loopState, ref spare, ref points, ref pointItemIndex, ref centerItemIndex, ref outline, ref frame, items);
+			}
+			return found;
+		}
+
+		/// <summary>
+		/// The in-plane axes of a face (states 14 to 22): X is the first edge, or of the two edges
+		/// and their reverses the one that best follows the hint projected into the face; Y is the
+		/// face normal crossed with X. The flag tells that X lies along the second edge.
+		/// </summary>
+		private static unsafe void ContextEventRegistrationToken(Vector3d referenceAxis, Vector3d primaryAxis, Vector3d secondaryAxis, Vector3d? normalHint, out Vector3d bestX, out Vector3d bestY, out Boolean bestFlag)
+		{
+			Int32 nextState = 14, loopState = -1, spare = 0, candidateIndex = 0;
+			Vector3d? projected = null;
+			Vector3d[] candidates = null;
+			Boolean[] candidateFlags = null;
+			Double bestScore = 0, score = 0;
+			Vector3d candidate = default, candidateCross = default;
+			bestX = default;
+			bestY = default;
+			bestFlag = false;
+			while (loopState < 0)
+			{
+				((delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)helperTableC[nextState - 14])(ref nextState, ref loopState, ref spare, ref projected, ref candidates, ref candidateFlags, ref bestScore, ref candidateIndex, ref candidate, ref candidateCross, ref score, ref bestX, primaryAxis, ref bestY, referenceAxis, ref bestFlag, normalHint, secondaryAxis);
+			}
+		}
+
+		/// <summary>
+		/// The frame on one face of an outline (states 23 to 40): the requested axis (0 to 2, else
+		/// the outline's thinnest) is the face normal, turned by the reference point when there is
+		/// one; the origin is the face centre.
+		/// </summary>
+		private static unsafe RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetReturnValueGetNativeVariantForObject(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, Point3d referencePoint, Boolean hasReference, Vector3d? normalHint, Int32 requestedEdge, out Vector3d direction, out Boolean flipped, out Boolean flag)
+		{
+			Int32 nextState = 23, loopState = -1, spare = 0, edgeIndex = 0, firstIndex = 0, secondIndex = 0, scanIndex = 0;
+			Vector3d edgeDirection = default, firstEdge = default, secondEdge = default, edgeNormal = default, toCenter = default, xDirection = default, frameX = default, frameY = default, resultDirection = default;
+			Point3d center = default, origin = default;
+			Boolean facesAway = false, flip = false, frameFlag = false, resultFlag = false, wasFlipped = false;
+			Double halfLength = 0;
+			RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame = default;
+			while (loopState < 0)
+			{
+				frame = ((delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)helperTableD[nextState - 23])(ref nextState, ref loopState, ref spare, ref edgeIndex, ref edgeDirection, ref firstIndex, ref secondIndex, ref scanIndex, ref firstEdge, ref secondEdge, ref edgeNormal, ref center, ref toCenter, ref facesAway, ref flip, ref halfLength, ref origin, ref xDirection, ref frameX, ref frameY, ref frameFlag, requestedEdge, outline, referencePoint, hasReference, ref wasFlipped, normalHint, ref resultFlag, ref resultDirection);
+			}
+			direction = resultDirection;
+			flipped = wasFlipped;
+			flag = resultFlag;
+			return frame;
+		}
+
+		/// <summary>
+		/// Two axes square to a direction (states 41 to 47): the frame's X, else its Y, put into
+		/// the plane square to the direction. False when neither gives one, with world X and Y.
+		/// </summary>
+		internal static unsafe Boolean getSignedFileCriticalFinalizerObject(Vector3d direction, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, out Vector3d firstAxis, out Vector3d secondAxis)
+		{
+			Int32 nextState = 41, loopState = -1, spare = 0;
+			Vector3d normal = default, xAxis = default, yAxis = default;
+			Vector3d? hintAxis = null;
+			Boolean found = false;
+			while (loopState < 0)
+			{
+				found = ((delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)helperTableE[nextState - 41])(ref nextState, ref loopState, ref spare, ref normal, ref hintAxis, ref xAxis, ref yAxis, direction, frame);
+			}
+			firstAxis = xAxis;
+			secondAxis = yAxis;
+			return found;
+		}
+
+		/// <summary>
+		/// Column widths, row heights and their offsets for the items in reading order (states 48
+		/// to 73).
+		/// </summary>
+		private static unsafe void AssemblyReferenceDependentAssemblyResourceFallbackCultureMinimum(Int32 itemCount, Int32 columnCount, List<Double> widths, List<Double> heights, Double minSize, out Int32 rowCount, out Double[] columnWidths, out Double[] rowHeights, out Double[] columnOffsets, out Double[] rowOffsets)
+		{
+			Int32 nextState = 48, loopState = -1, spare = 0, columnFill = 0, rowFill = 0, itemIndex = 0, column = 0, row = 0, columnIndex = 0, rowIndex = 0, columns = columnCount, rows = 0;
+			Double offset = 0;
+			columnWidths = null;
+			rowHeights = null;
+			columnOffsets = null;
+			rowOffsets = null;
+			while (loopState < 0)
+			{
+				((delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)helperTableF[nextState - 48])(ref nextState, ref loopState, ref spare, ref columnFill, ref rowFill, ref itemIndex, ref column, ref row, ref offset, ref columnIndex, ref rowIndex, ref columns, ref rows, itemCount, ref columnWidths, ref rowHeights, minSize, widths, heights, ref columnOffsets, ref rowOffsets);
+			}
+			rowCount = rows;
+		}
+
+		/// <summary>
+		/// The hint put into the plane square to the axis and normalised; none when there is no
+		/// hint or it lies along the axis.
+		/// </summary>
+		private static Vector3d? MulOvfUnListToVectorAdapter(Vector3d? hint, Vector3d axis)
+		{
+			if (!HasVectorValue(ref hint))
+			{
+				return null;
+			}
+			Vector3d unitAxis = Normalize1(axis);
+			Vector3d value = GetVectorValue(ref hint);
+			Vector3d inPlane = SubtractVectors(value, ScaleVector(unitAxis, DotOf2(value, unitAxis)));
+			if (GetVectorLength(ref inPlane) < 1E-09)
+			{
+				return null;
+			}
+			return Normalize1(inPlane);
+		}
+
+		/// <summary>
+		/// The frame of an outline: origin at its centre, normal along its thinnest axis, X along
+		/// the next axis, Y the normal crossed with X (outline slots 0 to 6).
+		/// </summary>
+		private static unsafe RalneZa_Template_NoNetLoad.Geometry.LocalFrame ServerExceptionStructLayoutAttribute(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
+		{
+			Int32 index = ((delegate*<POLICYSETDEFAULTQUOTALIMITSGetObjectData, Int32>)outlineHelperTable[0])(outline);
+			Vector3d[] edges = ((delegate*<POLICYSETDEFAULTQUOTALIMITSGetObjectData, Vector3d[]>)outlineHelperTable[1])(outline);
+			Vector3d normal = edges[index];
+			if (((delegate*<Vector3d, Vector3d, Double>)outlineHelperTable[3])(normal, Vector3d.ZAxis) < 0.0)
+			{
+				normal = ((delegate*<Vector3d, Vector3d>)outlineHelperTable[4])(normal);
+			}
+			Vector3d xAxis = edges[(index + 1) % 3];
+			Vector3d yAxis = ((delegate*<Vector3d, Vector3d, Vector3d>)outlineHelperTable[2])(normal, xAxis);
+			return (RalneZa_Template_NoNetLoad.Geometry.LocalFrame)((delegate*<Point3d, Vector3d, Vector3d, Object>)outlineHelperTable[6])(((delegate*<POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d>)outlineHelperTable[5])(outline), xAxis, yAxis);
+		}
+
+		/// <summary>
+		/// The option's second value when its first flag is set, otherwise 0.
+		/// </summary>
+		private static unsafe Double getOptionalCalendarsTrustManagerContext(SetSymCustomAttributeReplicator options)
+		{
+			return ((delegate*<SetSymCustomAttributeReplicator, Boolean>)optionFlagHelperTable[0])(options) ? ((delegate*<SetSymCustomAttributeReplicator, Double>)optionFlagHelperTable[1])(options) : 0.0;
+		}
+
+		/// <summary>
+		/// The column count: the option's count, or the rounded-up square root of the item count
+		/// when it is below 1; at least 1.
+		/// </summary>
+		internal static unsafe Int32 IKeyValuePairBuild(SetSymCustomAttributeReplicator options, Int32 itemCount)
+		{
+			Int32 columns = ((delegate*<SetSymCustomAttributeReplicator, Int32>)gridSizeHelperTable[0])(options);
+			if (columns < 1)
+			{
+				columns = (Int32)((delegate*<Double, Double>)gridSizeHelperTable[3])(((delegate*<Double, Double>)gridSizeHelperTable[2])(itemCount));
+			}
+			return ((delegate*<Int32, Int32, Int32>)gridSizeHelperTable[1])(1, columns);
+		}
+
+		/// <summary>
+		/// The spacing between cells: the option's value, never below 0, or 0 without items.
+		/// </summary>
+		private static unsafe Double FormatJapaneseFirstYearAsANumbergetChannelName(SetSymCustomAttributeReplicator options, List<Double> widths, List<Double> heights)
+		{
+			if (((delegate*<List<Double>, Int32>)spacingHelperTable[2])(widths) == 0)
+			{
+				return 0.0;
+			}
+			Double spacing = ((delegate*<SetSymCustomAttributeReplicator, Double>)spacingHelperTable[0])(options);
+			return spacing > 0.0 ? spacing : 0.0;
+		}
+
+		/// <summary>
+		/// Points written as x,y[,z] separated by semicolons (invariant culture); parts that do not
+		/// parse are left out.
+		/// </summary>
+		private static List<Point3d> ExceptionInArrayMessageEnum(String text)
+		{
+			List<Point3d> points = NewPointList();
+			if (IsTextEmpty(text))
+			{
+				return points;
+			}
+			foreach (String part in SplitTextWithOptions(text, new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				String[] values = SplitText(TrimText(part), new[] { ',' });
+				if (values.Length < 2)
+				{
+					continue;
+				}
+				Double x = 0, y = 0, z = 0;
+				if (!TryParseNumber(TrimText(values[0]), NumberStyles.Float, GetInvariantCulture1(), ref x) || !TryParseNumber(TrimText(values[1]), NumberStyles.Float, GetInvariantCulture1(), ref y) || (values.Length > 2 && !TryParseNumber(TrimText(values[2]), NumberStyles.Float, GetInvariantCulture2(), ref z)))
+				{
+					continue;
+				}
+				AddPoint1(points, (Point3d)CreatePoint1(x, y, z));
+			}
+			return points;
+		}
+
+		/// <summary>
+		/// The reference points of the options' text.
+		/// </summary>
+		private static List<Point3d> LoopKeyExchangeAlgorithm(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, SetSymCustomAttributeReplicator options)
+		{
+			return ParsePoints(GetOptionText(options));
+		}
+
+		/// <summary>
+		/// The nearest of the points to the given one, or the given one when there are none.
+		/// </summary>
+		private static Point3d IMPLTYPEFLAGFDEFAULTVTABLEDirectoryInfoResultHandler(Point3d point, List<Point3d> points)
+		{
+			Point3d nearest = point;
+			Double best = Double.MaxValue;
+			for (Int32 i = 0; i < CountPoints1(points); i++)
+			{
+				Double distance = Distance(ref point, PointAt1(points, i));
+				if (distance < best)
+				{
+					best = distance;
+					nearest = PointAt2(points, i);
+				}
+			}
+			return nearest;
+		}
+
+		/// <summary>
+		/// The grid layout: each item on its face (the item's face number, the options' face
+		/// mode, a reference point), in the order of the options, in cells of the largest item
+		/// sizes with the options' spacing and minimum size, from the base point along the
+		/// directions (the frame of all items when none are given), each item turned and lifted
+		/// onto the layout plane. Not valid without items or with an item of no size.
+		/// </summary>
+		internal static unsafe setCreationTimeVARFLAGFNONBROWSABLE UnstartedIReferenceAppId(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, SetSymCustomAttributeReplicator options, Point3d? basePoint, Point3d? point, Vector3d? direction, Vector3d? offset)
+		{
+			setCreationTimeVARFLAGFNONBROWSABLE result = CreateResult();
+			Int32 count = CountItems1(items);
+			if (count == 0)
+			{
+				result.SoapTypeTokenDefaultDacl = false;
+				return result;
+			}
+			for (Int32 i = 0; i < count; i++)
+			{
+				getMaxDegreeOfParallelismCommonProgramFilesX item = ItemAt1(items, i);
+				item.getAddressFieldArgumentWithParameter = BuildItemOutline(item);
+			}
+			POLICYSETDEFAULTQUOTALIMITSGetObjectData allOutline = null;
+			RalneZa_Template_NoNetLoad.Geometry.LocalFrame allFrame = RalneZa_Template_NoNetLoad.Geometry.LocalFrame.WorldXY;
+			if (!TryCollectFrame(items, ref allOutline, ref allFrame))
+			{
+				result.SoapTypeTokenDefaultDacl = false;
+				return result;
+			}
+			result.GetEraNameForm = allOutline;
+			// The layout plane: world XY at the base point, or at the insert point of all items.
+			Point3d origin = default;
+			RalneZa_Template_NoNetLoad.Geometry.LocalFrame sizeFrame = GetOutlineFrame(allOutline, ref origin);
+			if (HasPointValue(ref basePoint))
+			{
+				origin = GetPointValue(ref basePoint);
+			}
+			Vector3d firstAxis = GetXAxis();
+			Vector3d secondAxis = GetYAxis();
+			if (GetOptionFlag2(options))
+			{
+				firstAxis = Normalize1(GetFrameFirstAxis(allFrame));
+				secondAxis = Normalize1(GetFrameSecondAxis(allFrame));
+			}
+			Vector3d? firstHint = null, secondHint = null;
+			if (HasVectorValue(ref direction))
+			{
+				firstAxis = Normalize1(GetVectorValue(ref direction));
+				SetVectorValue(ref firstHint, firstAxis);
+				secondAxis = Normalize1(CrossOf(Vector3d.ZAxis, firstAxis));
+				if (GetVectorLength(ref secondAxis) < 1E-09)
+				{
+					secondAxis = GetYAxis();
+				}
+			}
+			if (HasVectorValue(ref offset))
+			{
+				secondAxis = Normalize1(GetVectorValue(ref offset));
+				SetVectorValue(ref secondHint, secondAxis);
+			}
+			RalneZa_Template_NoNetLoad.Geometry.LocalFrame layout = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(origin, firstAxis, secondAxis);
+			result.ISTOREENUMASSEMBLIESFLAGSGetKeyList = layout;
+			result.MuiResourceIdLookupMapCountArgumentOutOfRangeNeedNonNegNum = allFrame;
+			result.GetAddMethodgetEnforceLegacyJapaneseDateParsing = sizeFrame;
+			result.PardortaRexvokeGetFieldOffset = origin;
+			// Each item on its face: the face frame and its width, depth and height.
+			List<Point3d> references = GetOutlinePoints(allOutline, options);
+			Boolean useReference = GetOptionFlag3(options) || HasPointValue(ref point) || CountPoints8(references) > 0;
+			for (Int32 i = 0; i < count; i++)
+			{
+				getMaxDegreeOfParallelismCommonProgramFilesX item = ItemAt1(items, i);
+				POLICYSETDEFAULTQUOTALIMITSGetObjectData outline = GetItemOutline(item);
+				Point3d reference = HasPointValue(ref point) ? GetPointValue(ref point) : GetOutlineCenter3(allOutline);
+				reference = ResolvePoint(reference, references);
+				Int32 face = GetItemNumber1(item);
+				Vector3d itemDirection = default;
+				Boolean flipped = false, alongSecond = false;
+				RalneZa_Template_NoNetLoad.Geometry.LocalFrame itemFrame = BuildEdgeFrame(outline, reference, useReference, firstHint, face, ref itemDirection, ref flipped, ref alongSecond);
+				Double[] lengths = GetEdgeLengths(outline);
+				Int32 faceIndex = face >= 0 && face <= 2 ? face : GetDefaultEdgeIndex(outline);
+				Int32 firstIndex = faceIndex == 0 ? 1 : 0;
+				Int32 secondIndex = faceIndex == 2 ? 1 : 2;
+				item.IDictionaryEnumeratorGetBinaryForm = itemFrame;
+				item.SupportsInterfaceIPermissionSetEntry = alongSecond ? lengths[secondIndex] : lengths[firstIndex];
+				item.GenericFieldInfoDateTimeResult = alongSecond ? lengths[firstIndex] : lengths[secondIndex];
+				item.DBCSCodePageEncodingDXNNN = lengths[faceIndex];
+				item.getLatencyModeRestrictedMemberAccess = itemDirection;
+				item.AnonymousSidGetAccessRules = flipped;
+			}
+			if (ItemExtent(items) <= 1E-09)
+			{
+				// An item of no size: nothing to lay out.
+				result.SoapTypeTokenDefaultDacl = false;
+				return result;
+			}
+			Int32[] order = ((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, SetSymCustomAttributeReplicator, Point3d?, Vector3d?, Vector3d?, Int32[]>)helperTableG[0])(items, layout, options, point, firstHint, secondHint);
+			result.getIsSynchronizedSetHandled = order;
+			// Cell sizes: the item sizes with the options' margins, in layout order.
+			List<Double> widths = NewNumberList();
+			List<Double> heights = NewNumberList();
+			foreach (Int32 index in order)
+			{
+				getMaxDegreeOfParallelismCommonProgramFilesX item = ItemAt1(items, index);
+				AddNumber(widths, MaxOf1(GetItemValue1(item) + GetOptionValue4(options), 0.0));
+				AddNumber(heights, MaxOf1(GetItemValue2(item) + GetOptionValue5(options), 0.0));
+			}
+			Double minSize = GetOptionValue6(options);
+			Int32 columns = ResolveColumnCount(options, count);
+			Double spacing = ResolveSpacing(options, widths, heights);
+			for (Int32 i = 0; i < CountNumbers(widths); i++)
+			{
+				widths[i] = NumberAt1(widths, i) + spacing;
+				heights[i] = NumberAt2(heights, i) + spacing;
+			}
+			Int32 rows = 0;
+			Double[] columnWidths = null, rowHeights = null, columnOffsets = null, rowOffsets = null;
+			((delegate*<Int32, Int32, List<Double>, List<Double>, Double, ref Int32, ref Double[], ref Double[], ref Double[], ref Double[], void>)helperTableG[1])(count, columns, widths, heights, minSize, ref rows, ref columnWidths, ref rowHeights, ref columnOffsets, ref rowOffsets);
+			// Cells: rows run along the first axis, one row after the other along the second.
+			List<Double> lifts = NewNumberList();
+			List<BitArrayEnumeratorSimpleHeaders> cells = NewCellList();
+			Double gap = GetOptionValue1(options);
+			for (Int32 slot = 0; slot < count; slot++)
+			{
+				Int32 index = order[slot];
+				getMaxDegreeOfParallelismCommonProgramFilesX item = ItemAt1(items, index);
+				Int32 column = slot % columns;
+				Int32 row = slot / columns;
+				Double width = GetItemValue1(item);
+				Double depth = GetItemValue2(item);
+				Double height = GetItemValue3(item);
+				Double x = columnOffsets[column] + (columnWidths[column] - width) / 2.0;
+				Double y = rowOffsets[row] + (rowHeights[row] - depth) / 2.0;
+				RalneZa_Template_NoNetLoad.Geometry.LocalFrame itemFrame = GetItemFrame(item);
+				RalneZa_Template_NoNetLoad.Geometry.LocalFrame target = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(FramePoint1(ref layout, x + width / 2.0, y + depth / 2.0), GetFrameFirstAxis(layout), GetFrameSecondAxis(layout));
+				Matrix3d transform = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)helperTableG[2])(itemFrame, target);
+				// Lift: the lowest transformed point along the layout normal rests on the plane.
+				Vector3d normal = Normalize2(GetFrameNormal(ref layout));
+				List<Point3d> points = GetItemPoints(item);
+				Double lowest = Double.MaxValue;
+				for (Int32 k = 0; k < CountPoints9(points); k++)
+				{
+					Point3d moved = points[k];
+					Vector3d fromOrigin = SubtractPoints(TransformPoint(ref moved, transform), GetFrameOrigin(target));
+					lowest = MinOf1(lowest, DotProduct(ref fromOrigin, normal));
+				}
+				if (lowest == Double.MaxValue)
+				{
+					lowest = 0.0;
+				}
+				target = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(FramePoint2(ref layout, x + width / 2.0, y + depth / 2.0, gap - lowest), GetFrameFirstAxis(layout), GetFrameSecondAxis(layout));
+				transform = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)helperTableG[2])(itemFrame, target);
+				AddNumber(lifts, gap - lowest);
+				BitArrayEnumeratorSimpleHeaders cell = NewCell();
+				cell.LastIndexOftdescAlias = index;
+				cell.opAdditionTRACEPROVIDERINSTANCEINFO = slot + GetOptionCount2(options);
+				cell.FUNCFLAGFREQUESTEDITSpinWait = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(FramePoint2(ref layout, x, y, gap), GetFrameFirstAxis(layout), GetFrameSecondAxis(layout));
+				cell.MarshalNativeToManagedGREGORIANXLITENGLISH = x;
+				cell.NoZoneResolveMethod = y;
+				cell.DoubleQuoteCategoryMembershipDataEntry = width;
+				cell.ListSeparatorgetPMDesignator = depth;
+				cell.RepeatFileIOPermissionAttribute = height;
+				cell.GetRegisteredWellKnownClientTypesModeIncompleteEscape = column;
+				cell.IDisposableToIClosableAdapterDynamicTypeInfo = row;
+				cell.BootstrapConextCryptAcquireContextFlags = width;
+				cell.DefaultBindergetIsGlobalTypeDefToken = depth;
+				cell.ProviderNameCLRIReferenceArrayImpl = transform;
+				AddCell(cells, cell);
+			}
+			// The extent of the layout and what it covers.
+			Double minX = Double.MaxValue, minY = Double.MaxValue, maxX = Double.MinValue, maxY = Double.MinValue;
+			for (Int32 i = 0; i < CountCells(cells); i++)
+			{
+				minX = MinOf1(minX, GetCellValue3(CellAt1(cells, i)));
+				minY = MinOf1(minY, GetCellValue4(CellAt1(cells, i)));
+				maxX = MaxOf2(maxX, GetCellValue3(CellAt2(cells, i)) + GetCellValue1(CellAt2(cells, i)));
+				maxY = MaxOf2(maxY, GetCellValue4(CellAt2(cells, i)) + GetCellValue2(CellAt2(cells, i)));
+			}
+			result.LeaveLimitExceeded = cells;
+			result.OperationsNullable = (maxX - minX) * (maxY - minY);
+			result.TTTMkrefany = GetOptionFlag4(options);
+			result.ForegroundIntensityNotifyEventCallback = FramePoint1(ref layout, maxX, maxY);
+			result.getInvalidCultureNameAceEnumerator.Add(FramePoint1(ref layout, minX, minY));
+			result.getInvalidCultureNameAceEnumerator.Add(FramePoint1(ref layout, maxX, maxY));
+			CompareUrlsLocalActivator series = CreateHelper();
+			series.GetLocalValueWaitOrTimerCallback = columns;
+			series.TokenAuditPolicygetHashValue = rows;
+			series.NotContentIndexedSegment = count;
+			series.AccountSchemaAdminsSidgetAbbreviatedMonthGenitiveNames = columnWidths;
+			series.GetServerContextSinkSecurityObjectToXmlString = rowHeights;
+			series.TargetSitegetInheritanceFlags = columnOffsets;
+			series.SymLanguageVendorEnumInstallerDeploymentProperties = rowOffsets;
+			series.AddClaimgetThrowExceptionIfDisposedCancellationTokenSource = spacing;
+			series.UCOMIReflectSoapOption = GetOptionFlag4(options) && GetOptionValue7(options) > 0.0;
+			result.FinalizationHelperMissingSatelliteAssemblyException = series;
+			result.SoapTypeTokenDefaultDacl = true;
+			return result;
+		}
+
+		/// <summary>
+		/// The smallest item size through the item extent slots: the smaller absolute value of
+		/// each item's two sizes, the least of them.
+		/// </summary>
+		private static unsafe Double ItemExtent(List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+		{
+			Double smallest = Double.MaxValue;
+			for (Int32 i = 0; i < ((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, Int32>)itemExtentHelperTable[7])(items); i++)
+			{
+				Double first = ((delegate*<Double, Double>)itemExtentHelperTable[2])(((delegate*<getMaxDegreeOfParallelismCommonProgramFilesX, Double>)itemExtentHelperTable[1])(((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, Int32, getMaxDegreeOfParallelismCommonProgramFilesX>)itemExtentHelperTable[0])(items, i)));
+				Double second = ((delegate*<Double, Double>)itemExtentHelperTable[5])(((delegate*<getMaxDegreeOfParallelismCommonProgramFilesX, Double>)itemExtentHelperTable[4])(((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, Int32, getMaxDegreeOfParallelismCommonProgramFilesX>)itemExtentHelperTable[3])(items, i)));
+				smallest = ((delegate*<Double, Double, Double>)itemExtentHelperTable[6])(smallest, ((delegate*<Double, Double, Double>)itemExtentHelperTable[6])(first, second));
+			}
+			return smallest;
+		}
 	}
 }
