@@ -2226,6 +2226,918 @@ namespace HostDllCharTypeInfo
             return ids.Count;
         }
 
+        /// <summary>
+        /// The style spec of a font file: its title as the style name, the file as the first
+        /// choice and the same title with the other font extension as the alternate.
+        /// </summary>
+        private static unsafe SetPublicKeyQuery.EnableEventsMemberReference IndexOfValueContractClassForAttribute(string fontFile)
+        {
+            var info = ((delegate*<SetPublicKeyQuery.EnableEventsMemberReference>)styleInfoTable[0])();
+            if (((delegate*<string, bool>)styleInfoTable[1])(fontFile))
+            {
+                return info;
+            }
+            info.RecoverRSACspObject = ((delegate*<string, string>)callTableB[0])(fontFile);
+            info.FusionPreLoad = new[] { fontFile };
+            info.TokenImpersonationNested = new[] { info.RecoverRSACspObject };
+            return info;
+        }
+
+        /// <summary>
+        /// The font file of the style without folder and extension, else its type face.
+        /// </summary>
+        private static unsafe string SpinWaitSingleArrayTypeInfo(TextStyleTableRecord style)
+        {
+            var file = ((delegate*<TextStyleTableRecord, string>)callTableB[1])(style);
+            if (!((delegate*<string, bool>)callTableB[2])(file))
+            {
+                return ((delegate*<string, string>)callTableB[0])(file);
+            }
+            var font = ((delegate*<TextStyleTableRecord, FontDescriptor>)callTableB[3])(style);
+            return ((delegate*<ref FontDescriptor, string>)callTableB[4])(ref font);
+        }
+
+        /// <summary>
+        /// Whether the style already uses the spec's font: its file title, or its type face,
+        /// equals the spec's name, ignoring case.
+        /// </summary>
+        private static unsafe bool CheckTypeSecurityTEraToken(TextStyleTableRecord style, SetPublicKeyQuery.EnableEventsMemberReference info)
+        {
+            var name = info.RecoverRSACspObject;
+            if (((delegate*<string, bool>)styleInfoTable[1])(name))
+            {
+                return true;
+            }
+            var file = ((delegate*<TextStyleTableRecord, string>)callTableB[5])(style);
+            if (!((delegate*<string, bool>)callTableB[6])(file) && ((delegate*<string, string, StringComparison, int>)callTableB[7])(((delegate*<string, string>)callTableB[0])(file), name, StringComparison.OrdinalIgnoreCase) == 0 && ((delegate*<string, int>)callTableB[8])(((delegate*<string, string>)callTableB[0])(file)) == ((delegate*<string, int>)callTableB[9])(name))
+            {
+                return true;
+            }
+            var font = ((delegate*<TextStyleTableRecord, FontDescriptor>)callTableB[10])(style);
+            var face = ((delegate*<ref FontDescriptor, string>)callTableB[11])(ref font);
+            return !((delegate*<string, bool>)callTableB[6])(face) && ((delegate*<string, string, StringComparison, int>)styleInfoTable[3])(face, name, StringComparison.OrdinalIgnoreCase) == 0 && ((delegate*<string, int>)callTableB[12])(face) == ((delegate*<string, int>)callTableB[9])(name);
+        }
+
+        /// <summary>
+        /// The font check: the spec's files, as given or in the fonts folder, then its alternates;
+        /// the first that exists becomes the style's file. When none exists, the style takes the
+        /// spec's name as its type face.
+        /// </summary>
+        private static unsafe void SparselyPopulatedArrayDependentOSMetadataMinorVersion(TextStyleTableRecord style, SetPublicKeyQuery.EnableEventsMemberReference info)
+        {
+            var folder = ((delegate*<Environment.SpecialFolder, string>)fontFileTable[0])(Environment.SpecialFolder.Fonts);
+            var found = ((delegate*<List<string>>)fontFileTable[1])();
+            foreach (var list in new[] { ((delegate*<SetPublicKeyQuery.EnableEventsMemberReference, string[]>)fontFileTable[3])(info), ((delegate*<SetPublicKeyQuery.EnableEventsMemberReference, string[]>)callTableB[13])(info) })
+            {
+                if (list == null)
+                {
+                    continue;
+                }
+                foreach (var name in list)
+                {
+                    if (((delegate*<string, int>)fontFileTable[2])(name ?? string.Empty) == 0)
+                    {
+                        continue;
+                    }
+                    var path = ((delegate*<string, bool>)fontFileTable[5])(name) ? name : ((delegate*<string, string, string>)fontFileTable[4])(folder ?? string.Empty, name);
+                    if (((delegate*<string, bool>)fontFileTable[5])(path) && !((delegate*<List<string>, string, bool>)fontFileTable[6])(found, path))
+                    {
+                        ((delegate*<List<string>, string, void>)fontFileTable[7])(found, path);
+                    }
+                }
+            }
+            if (((delegate*<List<string>, int>)fontFileTable[13])(found) > 0)
+            {
+                style.FileName = ((delegate*<List<string>, int, string>)fontFileTable[8])(found, 0);
+                return;
+            }
+            var font = (FontDescriptor)((delegate*<string, bool, bool, int, int, object>)fontFileTable[10])(((delegate*<string, string>)fontFileTable[9])(info.RecoverRSACspObject), false, false, 0, 0);
+            ((delegate*<TextStyleTableRecord, FontDescriptor, void>)fontFileTable[11])(style, font);
+        }
+
+        /// <summary>
+        /// State 15 of the text style steps: the style is not in the table, so a new record under
+        /// the spec's name takes the spec's font and is added; the name is then built as for an
+        /// existing style.
+        /// </summary>
+        private static ObjectId StepCreateStyle(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        {
+            table.UpgradeOpen();
+            newStyle = new TextStyleTableRecord();
+            newStyle.Name = info.RecoverRSACspObject;
+            SparselyPopulatedArrayDependentOSMetadataMinorVersion(newStyle, info);
+            styleId = table.Add(newStyle);
+            transaction.AddNewlyCreatedDBObject(newStyle, true);
+            style = newStyle;
+            state = 14;
+            return default(ObjectId);
+        }
+
+        /// <summary>
+        /// The text style for a font file, made or brought up to date, and its name: runs the text
+        /// style steps from state 0. exitState 17 leaves a protected part and goes on at
+        /// nextState; exitState 18 hands back the id. A font file that is empty gives no style.
+        /// </summary>
+        private static unsafe ObjectId getMethodChannelServices(Database database, Transaction transaction, string fontFile, out string styleName)
+        {
+            int state = 0, exitState = -1, nextState = 0;
+            object scratch = null;
+            ObjectId resultId = default, existingId = ObjectId.Null, styleId = default;
+            TextStyleTableRecord record = null, style = null, newStyle = null;
+            SetPublicKeyQuery.EnableEventsMemberReference info = null;
+            TextStyleTable table = null;
+            bool needsUpdate = false;
+            string name = null;
+            while (true)
+            {
+                resultId = ((delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)callTableA[state])(ref state, ref exitState, ref nextState, null, ref scratch, ref resultId, ref record, ref existingId, ref info, ref table, ref styleId, ref style, ref needsUpdate, ref newStyle, ref name, fontFile, database, transaction);
+                if (exitState == 18)
+                {
+                    break;
+                }
+                if (exitState == 17)
+                {
+                    exitState = -1;
+                    state = nextState;
+                }
+            }
+            styleName = name;
+            return resultId;
+        }
+
+        /// <summary>
+        /// A name fit for a layer: trimmed, the characters a symbol name may not hold turned into
+        /// underscores, at most 255 long.
+        /// </summary>
+        private static unsafe string ResourceTypeCodeWindowsSubAuthority(string name)
+        {
+            if (((delegate*<string, bool>)stringTable[0])(name))
+            {
+                return string.Empty;
+            }
+            var text = ((delegate*<string, string>)stringTable[3])(name);
+            foreach (var c in new[] { '<', '>', '/', '\\', '"', ':', ';', '?', '*', '|', ',', '=', '`' })
+            {
+                text = ((delegate*<string, char, char, string>)stringTable[2])(text, c, '_');
+            }
+            return ((delegate*<string, int>)stringTable[4])(text) > 255 ? ((delegate*<string, int, int, string>)stringTable[5])(text, 0, 255) : text;
+        }
+
+        /// <summary>
+        /// The layer of the name, made when missing; the current layer for an empty name.
+        /// </summary>
+        private static unsafe ObjectId LegacyEvidenceWrapperKeyHandle(Database database, Transaction transaction, string name)
+        {
+            var layerName = ((delegate*<string, string>)layerTable[0])(name);
+            if (((delegate*<string, bool>)stringTable[0])(layerName))
+            {
+                return database.Clayer;
+            }
+            var table = (SymbolTable)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)layerTable[2])(transaction, ((delegate*<Database, ObjectId>)layerTable[1])(database), OpenMode.ForRead);
+            if (((delegate*<SymbolTable, string, bool>)layerTable[3])(table, layerName))
+            {
+                return ((delegate*<SymbolTable, string, ObjectId>)layerTable[4])(table, layerName);
+            }
+            ((delegate*<DBObject, void>)layerTable[5])(table);
+            var layer = ((delegate*<LayerTableRecord>)layerTable[6])();
+            ((delegate*<SymbolTableRecord, string, void>)layerTable[7])(layer, layerName);
+            ((delegate*<LayerTableRecord, Autodesk.AutoCAD.Colors.Color, void>)layerTable[9])(layer, ((delegate*<Autodesk.AutoCAD.Colors.ColorMethod, short, Autodesk.AutoCAD.Colors.Color>)layerTable[8])(Autodesk.AutoCAD.Colors.ColorMethod.ByAci, 7));
+            var id = ((delegate*<SymbolTable, SymbolTableRecord, ObjectId>)layerTable[10])(table, layer);
+            ((delegate*<Transaction, DBObject, bool, void>)layerTable[11])(transaction, layer, true);
+            return id;
+        }
+
+        /// <summary>
+        /// The dimension style of the layout (named after this method), made when missing, with
+        /// the text height and the settings applied.
+        /// </summary>
+        private static unsafe ObjectId IsClrTypeNamespaceInputRecord(Database database, Transaction transaction, SetSymCustomAttributeReplicator settings, double textHeight, bool flag)
+        {
+            var name = nameof(IsClrTypeNamespaceInputRecord);
+            var table = (SymbolTable)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)dimStyleTable[1])(transaction, ((delegate*<Database, ObjectId>)dimStyleTable[0])(database), OpenMode.ForRead);
+            if (((delegate*<SymbolTable, string, bool>)dimStyleTable[2])(table, name))
+            {
+                var id = ((delegate*<SymbolTable, string, ObjectId>)dimStyleTable[3])(table, name);
+                var existing = (DimStyleTableRecord)transaction.GetObject(id, OpenMode.ForWrite);
+                ((delegate*<DimStyleTableRecord, double, bool, SetSymCustomAttributeReplicator, void>)dimStyleTable[4])(existing, textHeight, flag, settings);
+                return id;
+            }
+            ((delegate*<DBObject, void>)dimStyleTable[5])(table);
+            var record = ((delegate*<DimStyleTableRecord>)dimStyleTable[6])();
+            ((delegate*<SymbolTableRecord, string, void>)dimStyleTable[7])(record, name);
+            ((delegate*<DimStyleTableRecord, double, bool, SetSymCustomAttributeReplicator, void>)dimStyleTable[4])(record, textHeight, flag, settings);
+            var newId = ((delegate*<SymbolTable, SymbolTableRecord, ObjectId>)dimStyleTable[8])(table, record);
+            ((delegate*<Transaction, DBObject, bool, void>)dimStyleTable[9])(transaction, record, true);
+            return newId;
+        }
+
+        /// <summary>
+        /// The dimension settings: text height (not when it is not a number), arrows and
+        /// extensions from it, scale and factor 1, whole numbers when the flag is set, text above
+        /// the line and horizontal, trailing zeros left out, lines by layer.
+        /// </summary>
+        private static unsafe void IDRoleRevisionVersion(DimStyleTableRecord record, double textHeight, bool flag, SetSymCustomAttributeReplicator settings)
+        {
+            if (((delegate*<double, bool>)dimSettingTable[0])(textHeight) || textHeight <= 0.0)
+            {
+                return;
+            }
+            ((delegate*<DimStyleTableRecord, double, void>)dimSettingTable[1])(record, textHeight);
+            ((delegate*<DimStyleTableRecord, double, void>)dimSettingTable[2])(record, textHeight);
+            ((delegate*<DimStyleTableRecord, double, void>)dimSettingTable[3])(record, textHeight / 2.0);
+            ((delegate*<DimStyleTableRecord, double, void>)dimSettingTable[4])(record, textHeight / 2.0);
+            ((delegate*<DimStyleTableRecord, double, void>)dimSettingTable[5])(record, 1.0);
+            ((delegate*<DimStyleTableRecord, double, void>)dimSettingTable[6])(record, 1.0);
+            ((delegate*<DimStyleTableRecord, int, void>)dimSettingTable[7])(record, flag ? 0 : 2);
+            ((delegate*<DimStyleTableRecord, int, void>)dimSettingTable[8])(record, 1);
+            ((delegate*<DimStyleTableRecord, bool, void>)dimSettingTable[9])(record, true);
+            ((delegate*<DimStyleTableRecord, bool, void>)dimSettingTable[10])(record, true);
+            ((delegate*<DimStyleTableRecord, int, void>)dimSettingTable[11])(record, 8);
+            ((delegate*<DimStyleTableRecord, Autodesk.AutoCAD.Colors.Color, void>)dimSettingTable[13])(record, ((delegate*<Autodesk.AutoCAD.Colors.ColorMethod, short, Autodesk.AutoCAD.Colors.Color>)dimSettingTable[12])(Autodesk.AutoCAD.Colors.ColorMethod.ByLayer, 256));
+        }
+
+        /// <summary>
+        /// A line on the layer, added to model space.
+        /// </summary>
+        private static unsafe ObjectId BufferLdfld(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, Point3d start, Point3d end, ObjectId layerId, ObjectId? groupId)
+        {
+            var line = ((delegate*<Point3d, Point3d, Line>)lineTable[0])(start, end);
+            ((delegate*<Entity, void>)lineTable[1])(line);
+            ((delegate*<Entity, ObjectId, void>)lineTable[2])(line, layerId);
+            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)lineTable[3])(context);
+            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)lineTable[5])(transaction, ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)lineTable[4])(context), OpenMode.ForWrite);
+            var id = ((delegate*<BlockTableRecord, Entity, ObjectId>)lineTable[6])(space, line);
+            ((delegate*<Transaction, DBObject, bool, void>)lineTable[7])(transaction, line, true);
+            return id;
+        }
+
+        /// <summary>
+        /// A 3D polyline through the points on the layer, closed when asked.
+        /// </summary>
+        private static unsafe void GetRangesCMSFILEWRITABLETYPE(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, Point3d[] points, bool closed, ObjectId layerId)
+        {
+            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)polylineTable[0])(context);
+            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)polylineTable[2])(transaction, ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)polylineTable[1])(context), OpenMode.ForWrite);
+            var polyline = ((delegate*<Polyline3d>)polylineTable[3])();
+            ((delegate*<Entity, void>)polylineTable[4])(polyline);
+            ((delegate*<Entity, ObjectId, void>)polylineTable[5])(polyline, layerId);
+            ((delegate*<BlockTableRecord, Entity, ObjectId>)polylineTable[6])(space, polyline);
+            ((delegate*<Transaction, DBObject, bool, void>)polylineTable[7])(transaction, polyline, true);
+            foreach (var point in points)
+            {
+                var vertex = ((delegate*<Point3d, PolylineVertex3d>)polylineTable[8])(point);
+                ((delegate*<Polyline3d, PolylineVertex3d, ObjectId>)polylineTable[9])(polyline, vertex);
+                ((delegate*<Transaction, DBObject, bool, void>)polylineTable[10])(transaction, vertex, true);
+            }
+            ((delegate*<Polyline3d, bool, void>)polylineTable[11])(polyline, closed);
+        }
+
+        /// <summary>
+        /// A text of the given height centred on the frame's origin, lying in the frame, in the
+        /// font file's style, on the layer; none for an empty text.
+        /// </summary>
+        private static unsafe ObjectId TNNtToObject(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, string text, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double height, ObjectId layerId, string fontFile, string layerName, ObjectId groupId)
+        {
+            if (((delegate*<string, bool>)callTableC[0])(text))
+            {
+                return ((delegate*<ObjectId>)callTableC[1])();
+            }
+            var label = ((delegate*<DBText>)callTableC[2])();
+            ((delegate*<Entity, void>)callTableC[3])(label);
+            ((delegate*<DBText, string, void>)callTableC[4])(label, text);
+            ((delegate*<DBText, double, void>)callTableC[5])(label, height);
+            ((delegate*<DBText, double, void>)callTableC[6])(label, 1.0);
+            ((delegate*<DBText, double, void>)callTableC[7])(label, 0.0);
+            ((delegate*<DBText, Vector3d, void>)callTableC[8])(label, ((delegate*<Vector3d>)callTableC[9])());
+            ((delegate*<DBText, Point3d, void>)callTableC[10])(label, ((delegate*<Point3d>)callTableC[11])());
+            ((delegate*<DBText, TextHorizontalMode, void>)callTableC[12])(label, TextHorizontalMode.TextCenter);
+            ((delegate*<DBText, TextVerticalMode, void>)callTableC[13])(label, TextVerticalMode.TextVerticalMid);
+            ((delegate*<DBText, Point3d, void>)callTableC[14])(label, ((delegate*<Point3d>)callTableC[11])());
+            var database = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)callTableC[15])(context);
+            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)callTableC[16])(context);
+            string styleName = null;
+            var styleId = ((delegate*<Database, Transaction, string, ref string, ObjectId>)callTableC[17])(database, transaction, fontFile, ref styleName);
+            if (!((delegate*<ref ObjectId, bool>)callTableC[18])(ref styleId))
+            {
+                ((delegate*<DBText, ObjectId, void>)callTableC[19])(label, styleId);
+            }
+            ((delegate*<Entity, ObjectId, void>)callTableC[20])(label, layerId);
+            ((delegate*<Entity, Matrix3d, void>)callTableC[21])(label, ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)callTableC[22])(frame));
+            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableC[23])(transaction, ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)callTableC[24])(context), OpenMode.ForWrite);
+            var id = ((delegate*<BlockTableRecord, Entity, ObjectId>)callTableC[25])(space, label);
+            ((delegate*<Transaction, DBObject, bool, void>)callTableC[26])(transaction, label, true);
+            return id;
+        }
+
+        /// <summary>
+        /// An aligned dimension from start to end, its line the distance away across the measured
+        /// direction in the frame's plane (moved by the offset when there is one), in the layout's
+        /// dimension style, on the layer.
+        /// </summary>
+        private static unsafe ObjectId DecoderFallbackExceptionIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Point3d start, Point3d end, double distance, ObjectId layerId, SetSymCustomAttributeReplicator settings, double textHeight, Point2d? offset)
+        {
+            var along = ((delegate*<Point3d, Point3d, Vector3d>)callTableD[0])(end, start);
+            if (((delegate*<ref Vector3d, double>)callTableD[1])(ref along) < 1E-09)
+            {
+                return ((delegate*<ObjectId>)callTableD[2])();
+            }
+            var normal = ((delegate*<Vector3d, Vector3d>)callTableD[3])(((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)callTableD[4])(ref frame));
+            var across = ((delegate*<Vector3d, Vector3d>)callTableD[3])(((delegate*<Vector3d, Vector3d, Vector3d>)callTableD[5])(normal, along));
+            var middle = ((delegate*<Point3d, Vector3d, Point3d>)callTableD[6])(start, ((delegate*<Vector3d, double, Vector3d>)callTableD[7])(along, 0.5));
+            var linePoint = ((delegate*<Point3d, Vector3d, Point3d>)callTableD[6])(middle, ((delegate*<Vector3d, double, Vector3d>)callTableD[8])(across, distance));
+            if (((delegate*<ref Point2d?, bool>)callTableD[9])(ref offset))
+            {
+                var shift = ((delegate*<ref Point2d?, Point2d>)callTableD[10])(ref offset);
+                linePoint = ((delegate*<Point3d, Vector3d, Point3d>)callTableD[6])(linePoint, ((delegate*<Vector3d, Vector3d, Vector3d>)callTableD[11])(((delegate*<Vector3d, double, Vector3d>)callTableD[8])(((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)callTableD[12])(frame), ((delegate*<ref Point2d, double>)callTableD[13])(ref shift)), ((delegate*<Vector3d, double, Vector3d>)callTableD[14])(((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)callTableD[15])(frame), ((delegate*<ref Point2d, double>)callTableD[16])(ref shift))));
+            }
+            var dimension = ((delegate*<AlignedDimension>)callTableD[17])();
+            ((delegate*<Entity, void>)callTableD[18])(dimension);
+            ((delegate*<AlignedDimension, Point3d, void>)callTableD[19])(dimension, start);
+            ((delegate*<AlignedDimension, Point3d, void>)callTableD[20])(dimension, end);
+            ((delegate*<AlignedDimension, Point3d, void>)callTableD[21])(dimension, linePoint);
+            ((delegate*<Dimension, Vector3d, void>)callTableD[22])(dimension, normal);
+            var database = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)callTableD[23])(context);
+            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)callTableD[24])(context);
+            var flag = ((delegate*<SetSymCustomAttributeReplicator, bool>)callTableD[25])(settings);
+            ((delegate*<Dimension, ObjectId, void>)callTableD[26])(dimension, ((delegate*<Database, Transaction, SetSymCustomAttributeReplicator, double, bool, ObjectId>)callTableD[27])(database, transaction, settings, textHeight, flag));
+            if (textHeight > 0.0)
+            {
+                ((delegate*<Dimension, double, void>)callTableD[28])(dimension, textHeight);
+                ((delegate*<Dimension, double, void>)callTableD[29])(dimension, textHeight);
+                ((delegate*<Dimension, double, void>)callTableD[30])(dimension, textHeight / 2.0);
+                ((delegate*<Dimension, double, void>)callTableD[31])(dimension, textHeight / 2.0);
+            }
+            ((delegate*<Dimension, int, void>)callTableD[32])(dimension, flag ? 0 : 2);
+            ((delegate*<Dimension, double, void>)callTableD[33])(dimension, 1.0);
+            ((delegate*<Dimension, double, void>)callTableD[34])(dimension, 1.0);
+            ((delegate*<Dimension, int, void>)callTableD[35])(dimension, 8);
+            ((delegate*<Entity, ObjectId, void>)callTableD[36])(dimension, layerId);
+            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableD[37])(transaction, ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)callTableD[38])(context), OpenMode.ForWrite);
+            var id = ((delegate*<BlockTableRecord, Entity, ObjectId>)callTableD[39])(space, dimension);
+            ((delegate*<Transaction, DBObject, bool, void>)callTableD[40])(transaction, dimension, true);
+            return id;
+        }
+
+        /// <summary>
+        /// A copy of the entity moved by the matrix onto the layer in model space; an object that
+        /// is not an entity is counted as skipped.
+        /// </summary>
+        private static unsafe List<ObjectId> MkrefanysetZone(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, ObjectId sourceId, Matrix3d matrix, ObjectId layerId, TokenizerFreeBufferNull.GetMinuteITuple result)
+        {
+            var ids = ((delegate*<List<ObjectId>>)callTableE[0])();
+            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)callTableE[1])(context);
+            var source = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableE[2])(transaction, sourceId, OpenMode.ForRead) as Entity;
+            if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)callTableE[3])(source, null))
+            {
+                result.EndOffsetPolicyException = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableE[4])(result) + 1;
+                return ids;
+            }
+            var copy = ((delegate*<Autodesk.AutoCAD.Runtime.RXObject, object>)callTableE[5])(source) as Entity;
+            if (!((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)callTableE[6])(copy, null))
+            {
+                result.EndOffsetPolicyException = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableE[4])(result) + 1;
+                return ids;
+            }
+            if (copy is Solid3d solid)
+            {
+                ((delegate*<Solid3d, bool, void>)callTableE[7])(solid, false);
+            }
+            ((delegate*<Entity, Matrix3d, void>)callTableE[8])(copy, matrix);
+            ((delegate*<Entity, ObjectId, void>)callTableE[9])(copy, layerId);
+            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableE[2])(transaction, ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)callTableE[10])(context), OpenMode.ForWrite);
+            var id = ((delegate*<BlockTableRecord, Entity, ObjectId>)callTableE[11])(space, copy);
+            ((delegate*<Transaction, DBObject, bool, void>)callTableE[12])(transaction, copy, true);
+            ((delegate*<List<ObjectId>, ObjectId, void>)callTableE[13])(ids, id);
+            return ids;
+        }
+
+        /// <summary>
+        /// A selectable group of the ids, named by the name and the time, in the group
+        /// dictionary; none without ids.
+        /// </summary>
+        private static unsafe ObjectId IWindowClassEntryHour(Database database, Transaction transaction, List<ObjectId> ids, string name)
+        {
+            if (((delegate*<List<ObjectId>, int>)callTableF[0])(ids) == 0)
+            {
+                return ((delegate*<ObjectId>)callTableF[1])();
+            }
+            var dictionary = (DBDictionary)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableF[2])(transaction, ((delegate*<Database, ObjectId>)callTableF[3])(database), OpenMode.ForWrite);
+            var group = ((delegate*<string, bool, Group>)callTableF[4])(name ?? string.Empty, true);
+            var now = ((delegate*<DateTime>)callTableF[5])();
+            var ticks = ((delegate*<ref DateTime, long>)callTableF[6])(ref now);
+            var key = ((delegate*<string, string, string, string>)callTableF[7])(name ?? string.Empty, string.Empty, ((delegate*<ref long, string>)callTableF[8])(ref ticks));
+            var id = ((delegate*<DBDictionary, string, DBObject, ObjectId>)callTableF[9])(dictionary, key, group);
+            ((delegate*<Transaction, DBObject, bool, void>)callTableF[10])(transaction, group, true);
+            for (int i = 0; i < ((delegate*<List<ObjectId>, int>)callTableF[0])(ids); i++)
+            {
+                ((delegate*<Group, ObjectId, void>)callTableF[11])(group, ((delegate*<List<ObjectId>, int, ObjectId>)callTableF[12])(ids, i));
+            }
+            return id;
+        }
+
+        /// <summary>
+        /// The label of an item: the prefix and the number, then, when the settings ask for it,
+        /// the sizes (whole numbers with the flag), separated by spaces.
+        /// </summary>
+        private static unsafe string IsNumberSIDANDATTRIBUTES(SetSymCustomAttributeReplicator settings, int index, double width, double depth, double height, bool flag, string prefix)
+        {
+            var label = ((delegate*<string, string, string>)callTableG[0])(prefix ?? string.Empty, ((delegate*<ref int, string>)callTableG[1])(ref index));
+            if (((delegate*<SetSymCustomAttributeReplicator, bool>)callTableG[2])(settings))
+            {
+                label = ((delegate*<string[], string>)callTableG[3])(new[] { label, " ", ((delegate*<double, bool, string>)callTableG[4])(width, flag), " ", ((delegate*<double, bool, string>)callTableG[4])(depth, flag), " ", ((delegate*<double, bool, string>)callTableG[4])(height, flag) });
+            }
+            if (((delegate*<SetSymCustomAttributeReplicator, bool>)callTableG[5])(settings))
+            {
+                label = ((delegate*<string, string, string, string>)callTableG[6])(((delegate*<SetSymCustomAttributeReplicator, string>)callTableG[7])(settings) ?? string.Empty, " ", label);
+            }
+            return label;
+        }
+
+        /// <summary>
+        /// The four corners of the frame's base rectangle.
+        /// </summary>
+        private static unsafe Point3d[] SetGroupFreeHGlobal(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double width, double depth, double height)
+        {
+            return new[] { ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableH[0])(ref frame, 0.0, 0.0, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableH[0])(ref frame, width, 0.0, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableH[0])(ref frame, width, depth, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableH[0])(ref frame, 0.0, depth, 0.0) };
+        }
+
+        /// <summary>
+        /// The six faces of the box on the frame's base rectangle with the height.
+        /// </summary>
+        private static unsafe List<Point3d[]> LIBFLAGSCreateCustomTimeZone(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double width, double depth, double height)
+        {
+            var faces = ((delegate*<List<Point3d[]>>)callTableH[1])();
+            var grid = ((delegate*<int, int, Point3d[,]>)callTableH[2])(2, 4);
+            var xs = new[] { 0.0, width, width, 0.0 };
+            var ys = new[] { 0.0, 0.0, depth, depth };
+            for (int level = 0; level < 2; level++)
+            {
+                for (int corner = 0; corner < 4; corner++)
+                {
+                    ((delegate*<Point3d[, ], int, int, Point3d, void>)callTableH[3])(grid, level, corner, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableH[4])(ref frame, xs[corner], ys[corner], level * height));
+                }
+            }
+            ((delegate*<List<Point3d[]>, Point3d[], void>)callTableH[5])(faces, new[] { ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 0, 0), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 0, 1), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 0, 2), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 0, 3) });
+            ((delegate*<List<Point3d[]>, Point3d[], void>)callTableH[5])(faces, new[] { ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 1, 0), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 1, 1), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 1, 2), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 1, 3) });
+            for (int corner = 0; corner < 4; corner++)
+            {
+                int next = (corner + 1) % 4;
+                ((delegate*<List<Point3d[]>, Point3d[], void>)callTableH[5])(faces, new[] { ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 0, corner), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 0, next), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 1, next), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 1, corner) });
+            }
+            return faces;
+        }
+
+        /// <summary>
+        /// A cross of the radius round the centre in the plane square to the normal: two
+        /// segments.
+        /// </summary>
+        private static unsafe List<Point3d[]> SetConfigurationBytesLargestWindowHeight(Point3d center, Vector3d normal, double radius)
+        {
+            var segments = ((delegate*<List<Point3d[]>>)callTableI[0])();
+            var unit = ((delegate*<Vector3d, Vector3d>)callTableI[1])(normal);
+            if (((delegate*<ref Vector3d, double>)callTableI[2])(ref unit) < 1E-09)
+            {
+                unit = ((delegate*<Vector3d>)callTableI[3])();
+            }
+            var first = ((delegate*<Vector3d, Vector3d, Vector3d>)callTableI[4])(unit, ((delegate*<Vector3d>)callTableI[5])());
+            if (((delegate*<ref Vector3d, double>)callTableI[2])(ref first) < 1E-09)
+            {
+                first = ((delegate*<Vector3d, Vector3d, Vector3d>)callTableI[4])(unit, ((delegate*<Vector3d>)callTableI[6])());
+            }
+            first = ((delegate*<Vector3d, Vector3d>)callTableI[1])(first);
+            var second = ((delegate*<Vector3d, Vector3d>)callTableI[1])(((delegate*<Vector3d, Vector3d, Vector3d>)callTableI[4])(unit, first));
+            ((delegate*<List<Point3d[]>, Point3d[], void>)callTableI[7])(segments, new[] { ((delegate*<Point3d, Vector3d, Point3d>)callTableI[8])(center, ((delegate*<Vector3d, double, Vector3d>)callTableI[9])(first, radius)), ((delegate*<Point3d, Vector3d, Point3d>)callTableI[10])(center, ((delegate*<Vector3d, double, Vector3d>)callTableI[9])(first, radius)) });
+            ((delegate*<List<Point3d[]>, Point3d[], void>)callTableI[7])(segments, new[] { ((delegate*<Point3d, Vector3d, Point3d>)callTableI[8])(center, ((delegate*<Vector3d, double, Vector3d>)callTableI[9])(second, radius)), ((delegate*<Point3d, Vector3d, Point3d>)callTableI[10])(center, ((delegate*<Vector3d, double, Vector3d>)callTableI[9])(second, radius)) });
+            return segments;
+        }
+
+        /// <summary>
+        /// The drawing of a layout, in the caller's transaction: the layout's layer, text style
+        /// and dimension style; for each cell the item's entities copied by the cell's matrix,
+        /// and as the settings ask its outline, its box faces, its dimensions along the cell, its
+        /// label and a cross at its centre; all of it in one group. The summary counts what was
+        /// made.
+        /// </summary>
+        internal static unsafe TokenizerFreeBufferNull.GetMinuteITuple getIsHeldGetTypedObjectForIUnknown(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, SetSymCustomAttributeReplicator settings, setCreationTimeVARFLAGFNONBROWSABLE plan)
+        {
+            var result = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple>)callTableJ[0])();
+            var database = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)callTableJ[1])(context);
+            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)callTableJ[2])(context);
+            var layerName = ((delegate*<SetSymCustomAttributeReplicator, string>)callTableJ[3])(settings);
+            var layerId = ((delegate*<Database, Transaction, string, ObjectId>)callTableJ[4])(database, transaction, layerName);
+            result.getSafeWaitHandletypekind = ((delegate*<Database, string>)callTableJ[5])(database);
+            var wholeNumbers = ((delegate*<SetSymCustomAttributeReplicator, bool>)callTableJ[6])(settings);
+            var textHeight = ((delegate*<SetSymCustomAttributeReplicator, double>)callTableJ[7])(settings);
+            var fontFile = ((delegate*<SetSymCustomAttributeReplicator, string>)callTableJ[8])(settings);
+            string styleName = null;
+            try
+            {
+                ((delegate*<Database, Transaction, string, ref string, ObjectId>)callTableJ[9])(database, transaction, fontFile, ref styleName);
+            }
+            catch (System.Exception error)
+            {
+                result.getSafeWaitHandletypekind = ((delegate*<string, string, string>)callTableJ[10])(result.getSafeWaitHandletypekind, ((delegate*<System.Exception, string>)callTableJ[11])(error));
+            }
+            var made = ((delegate*<List<ObjectId>>)callTableJ[12])();
+            var cells = ((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, List<BitArrayEnumeratorSimpleHeaders>>)callTableJ[13])(plan);
+            for (int i = 0; i < ((delegate*<List<BitArrayEnumeratorSimpleHeaders>, int>)callTableJ[14])(cells); i++)
+            {
+                var cell = ((delegate*<List<BitArrayEnumeratorSimpleHeaders>, int, BitArrayEnumeratorSimpleHeaders>)callTableJ[15])(cells, i);
+                var segment = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)callTableJ[16])(items, ((delegate*<BitArrayEnumeratorSimpleHeaders, int>)callTableJ[17])(cell));
+                foreach (var id in ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)callTableJ[18])(segment))
+                {
+                    foreach (var copy in ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId, Matrix3d, ObjectId, TokenizerFreeBufferNull.GetMinuteITuple, List<ObjectId>>)callTableJ[19])(context, id, ((delegate*<BitArrayEnumeratorSimpleHeaders, Matrix3d>)callTableJ[20])(cell), layerId, result))
+                    {
+                        ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, copy);
+                        result.DeclaringTypegetInheritanceFlags = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[22])(result) + 1;
+                    }
+                }
+                ref var frame = ref ((delegate*<object, nint, object[], sbyte[], int[], double[], ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)callTableJ[23])(cell, 0, null, null, null, null);
+                var width = ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)callTableJ[24])(cell);
+                var depth = ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)callTableJ[25])(cell);
+                var height = ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)callTableJ[26])(cell);
+                if (((delegate*<SetSymCustomAttributeReplicator, bool>)callTableJ[27])(settings))
+                {
+                    ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Point3d[], bool, ObjectId, void>)callTableJ[28])(context, ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)callTableJ[29])(frame, width, depth, height), true, layerId);
+                    result.WaitOneBreak = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[30])(result) + 1;
+                }
+                if (((delegate*<SetSymCustomAttributeReplicator, bool>)callTableJ[31])(settings))
+                {
+                    var faces = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, List<Point3d[]>>)callTableJ[32])(frame, width, depth, height);
+                    for (int f = 0; f < ((delegate*<List<Point3d[]>, int>)callTableJ[33])(faces); f++)
+                    {
+                        var face = ((delegate*<List<Point3d[]>, int, Point3d[]>)callTableJ[34])(faces, f);
+                        for (int k = 0; k < face.Length; k++)
+                        {
+                            ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)callTableJ[35])(context, face[k], ((delegate*<List<Point3d[]>, int, Point3d[]>)callTableJ[36])(faces, f)[(k + 1) % face.Length], layerId, null));
+                            result.CultureNameGetNextAssembly = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[37])(result) + 1;
+                        }
+                    }
+                }
+                if (((delegate*<SetSymCustomAttributeReplicator, bool>)callTableJ[38])(settings))
+                {
+                    var distance = ((delegate*<SetSymCustomAttributeReplicator, double>)callTableJ[39])(settings);
+                    var first = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, SetSymCustomAttributeReplicator, double, Point2d?, ObjectId>)callTableJ[40])(context, frame, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, 0.0, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, 0.0), -distance, layerId, settings, textHeight, null);
+                    var second = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, SetSymCustomAttributeReplicator, double, Point2d?, ObjectId>)callTableJ[40])(context, frame, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, depth), -distance, layerId, settings, textHeight, null);
+                    foreach (var made1 in new[] { first, second })
+                    {
+                        var dimensionId = made1;
+                        if (!((delegate*<ref ObjectId, bool>)callTableJ[42])(ref dimensionId))
+                        {
+                            ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, dimensionId);
+                            result.getLegalBlockSizesHasElementType = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[43])(result) + 1;
+                        }
+                    }
+                }
+                if (((delegate*<SetSymCustomAttributeReplicator, bool>)callTableJ[44])(settings) || ((delegate*<SetSymCustomAttributeReplicator, bool>)callTableJ[45])(settings))
+                {
+                    var text = ((delegate*<SetSymCustomAttributeReplicator, int, double, double, double, bool, string, string>)callTableJ[46])(settings, ((delegate*<BitArrayEnumeratorSimpleHeaders, int>)callTableJ[47])(cell), width, depth, height, wholeNumbers, ((delegate*<SetSymCustomAttributeReplicator, string>)callTableJ[48])(settings));
+                    var labelFrame = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableJ[49])(ref frame, width / 2.0, depth / 2.0, height), frame.XAxis, frame.YAxis);
+                    var labelHeight = textHeight > 0.0 ? textHeight : ((delegate*<double, double, double>)callTableJ[50])(((delegate*<double, double, double>)callTableJ[51])(width, depth) / 10.0, 1E-03);
+                    var labelId = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, string, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, ObjectId, string, string, ObjectId, ObjectId>)callTableJ[52])(context, text, labelFrame, labelHeight, layerId, fontFile, layerName, ObjectId.Null);
+                    if (!((delegate*<ref ObjectId, bool>)callTableJ[42])(ref labelId))
+                    {
+                        ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, labelId);
+                        result.FormKDExtractNameSpace = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[53])(result) + 1;
+                    }
+                }
+                if (((delegate*<SetSymCustomAttributeReplicator, bool>)callTableJ[54])(settings))
+                {
+                    var center = ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableJ[55])(ref frame, width / 2.0, depth / 2.0, height);
+                    var radius = ((delegate*<double, double, double>)callTableJ[56])(((delegate*<double, double, double>)callTableJ[51])(width, depth) / 4.0, 1E-03) * ((delegate*<double, double, double>)callTableJ[56])(1.0, ((delegate*<SetSymCustomAttributeReplicator, int>)callTableJ[57])(settings));
+                    foreach (var part in ((delegate*<Point3d, Vector3d, double, List<Point3d[]>>)callTableJ[58])(center, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)callTableJ[59])(ref frame), radius))
+                    {
+                        ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)callTableJ[35])(context, part[0], part[1], layerId, null));
+                        result.CultureNameGetNextAssembly = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[37])(result) + 1;
+                    }
+                }
+            }
+            if (((delegate*<List<ObjectId>, int>)callTableJ[60])(made) > 0)
+            {
+                ref var groupId = ref ((delegate*<object, nint, object[], sbyte[], int[], double[], ref ObjectId>)callTableJ[61])(result, 0, null, null, null, null);
+                var count = ((delegate*<List<ObjectId>, int>)callTableJ[62])(made);
+                groupId = ((delegate*<Database, Transaction, List<ObjectId>, string, ObjectId>)callTableJ[63])(database, transaction, made, ((delegate*<string, string, string>)callTableJ[64])(layerName ?? string.Empty, ((delegate*<ref int, string>)callTableJ[65])(ref count)));
+                result.DoAsyncCallCreated = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[66])(result) + 1;
+            }
+            return result;
+        }
+
+
+        /// <summary>
+        /// The text style steps in state order, 0 to 16 (1 and 16 hand back the empty id, 15 makes a new style).
+        /// </summary>
+        private static unsafe void DataPointerResourceExposureLevel()
+        {
+            callTableA = new nint[17];
+            callTableA[0] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCheckFontFile);
+            callTableA[1] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepReturnExisting);
+            callTableA[2] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveD);
+            callTableA[3] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepOpenTextStyleTable);
+            callTableA[4] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCompareExistingStyle);
+            callTableA[5] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepBranchOnUpdateAlt);
+            callTableA[6] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCheckWidthFactor);
+            callTableA[7] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepMarkForUpdate);
+            callTableA[8] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveC);
+            callTableA[9] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepBranchOnUpdate);
+            callTableA[10] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepUpdateStyle);
+            callTableA[11] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepResetTextSize);
+            callTableA[12] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveA);
+            callTableA[13] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveB);
+            callTableA[14] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepBuildStyleName);
+            callTableA[15] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCreateStyle);
+            callTableA[16] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepReturnExisting);
+        }
+
+        /// <summary>
+        /// The entries its drawing step reads, in the order it first reads them.
+        /// </summary>
+        private static unsafe void MissingMemberExceptionRevertAll()
+        {
+            callTableB = new nint[14];
+            callTableB[0] = (nint)(delegate*<string, string>)(&GetFileTitle);
+            callTableB[1] = (nint)(delegate*<TextStyleTableRecord, string>)(&GetStyleFileName);
+            callTableB[2] = (nint)(delegate*<string, bool>)(&IsFontFileEmpty);
+            callTableB[3] = (nint)(delegate*<TextStyleTableRecord, FontDescriptor>)(&GetStyleFont);
+            callTableB[4] = (nint)(delegate*<ref FontDescriptor, string>)(&GetTypeFace);
+            callTableB[5] = (nint)(delegate*<TextStyleTableRecord, string>)(&GetStyleFileNameAlt);
+            callTableB[6] = (nint)(delegate*<string, bool>)(&IsNameEmpty);
+            callTableB[7] = (nint)(delegate*<string, string, StringComparison, int>)(&IndexOfTextAlt);
+            callTableB[8] = (nint)(delegate*<string, int>)(&GetValueLength);
+            callTableB[9] = (nint)(delegate*<string, int>)(&GetTextLength);
+            callTableB[10] = (nint)(delegate*<TextStyleTableRecord, FontDescriptor>)(&GetStyleFontAlt);
+            callTableB[11] = (nint)(delegate*<ref FontDescriptor, string>)(&GetTypeFaceAlt);
+            callTableB[12] = (nint)(delegate*<string, int>)(&GetStringLength);
+            callTableB[13] = (nint)(delegate*<SetPublicKeyQuery.EnableEventsMemberReference, string[]>)(&GetSecondFileList);
+        }
+
+        /// <summary>
+        /// The entries its drawing step reads, in the order it first reads them.
+        /// </summary>
+        private static unsafe void SoapTimeDisallowCodeDownload()
+        {
+            callTableC = new nint[27];
+            callTableC[0] = (nint)(delegate*<string, bool>)(&IsLabelEmpty);
+            callTableC[1] = (nint)(delegate*<ObjectId>)(&GetNullTextId);
+            callTableC[2] = (nint)(delegate*<DBText>)(&CreateText);
+            callTableC[3] = (nint)(delegate*<Entity, void>)(&SetTextDefaults);
+            callTableC[4] = (nint)(delegate*<DBText, string, void>)(&SetTextString);
+            callTableC[5] = (nint)(delegate*<DBText, double, void>)(&SetTextHeight);
+            callTableC[6] = (nint)(delegate*<DBText, double, void>)(&SetTextWidthFactor);
+            callTableC[7] = (nint)(delegate*<DBText, double, void>)(&SetTextRotation);
+            callTableC[8] = (nint)(delegate*<DBText, Vector3d, void>)(&SetTextNormal);
+            callTableC[9] = (nint)(delegate*<Vector3d>)(&GetTextNormalAxis);
+            callTableC[10] = (nint)(delegate*<DBText, Point3d, void>)(&SetTextPosition);
+            callTableC[11] = (nint)(delegate*<Point3d>)(&GetOrigin);
+            callTableC[12] = (nint)(delegate*<DBText, TextHorizontalMode, void>)(&SetTextHorizontalMode);
+            callTableC[13] = (nint)(delegate*<DBText, TextVerticalMode, void>)(&SetTextVerticalMode);
+            callTableC[14] = (nint)(delegate*<DBText, Point3d, void>)(&SetTextAlignmentPoint);
+            callTableC[15] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)(&GetTextDatabase);
+            callTableC[16] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)(&GetTextTransaction);
+            callTableC[17] = (nint)(delegate*<Database, Transaction, string, ref string, ObjectId>)(&EnsureTextStyle);
+            callTableC[18] = (nint)(delegate*<ref ObjectId, bool>)(&IsTextIdNull);
+            callTableC[19] = (nint)(delegate*<DBText, ObjectId, void>)(&SetTextStyle);
+            callTableC[20] = (nint)(delegate*<Entity, ObjectId, void>)(&SetTextLayer);
+            callTableC[21] = (nint)(delegate*<Entity, Matrix3d, void>)(&TransformText);
+            callTableC[22] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)(&GetFrameMatrix);
+            callTableC[23] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetTextSpaceObject);
+            callTableC[24] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)(&GetTextModelSpace);
+            callTableC[25] = (nint)(delegate*<BlockTableRecord, Entity, ObjectId>)(&AppendText);
+            callTableC[26] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewText);
+        }
+
+        /// <summary>
+        /// The entries its drawing step reads, in the order it first reads them.
+        /// </summary>
+        private static unsafe void IsolatedStorageFilePermissionAttributesetInputEncoding()
+        {
+            callTableD = new nint[41];
+            callTableD[0] = (nint)(delegate*<Point3d, Point3d, Vector3d>)(&SubtractPoints);
+            callTableD[1] = (nint)(delegate*<ref Vector3d, double>)(&GetVectorLength);
+            callTableD[2] = (nint)(delegate*<ObjectId>)(&GetNullDimensionId);
+            callTableD[3] = (nint)(delegate*<Vector3d, Vector3d>)(&NormalizeDirection);
+            callTableD[4] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&GetFrameNormal);
+            callTableD[5] = (nint)(delegate*<Vector3d, Vector3d, Vector3d>)(&CrossVectors);
+            callTableD[6] = (nint)(delegate*<Point3d, Vector3d, Point3d>)(&OffsetPoint);
+            callTableD[7] = (nint)(delegate*<Vector3d, double, Vector3d>)(&ScaleVectorC);
+            callTableD[8] = (nint)(delegate*<Vector3d, double, Vector3d>)(&ScaleVector);
+            callTableD[9] = (nint)(delegate*<ref Point2d?, bool>)(&HasOffset);
+            callTableD[10] = (nint)(delegate*<ref Point2d?, Point2d>)(&GetOffset);
+            callTableD[11] = (nint)(delegate*<Vector3d, Vector3d, Vector3d>)(&AddVectors);
+            callTableD[12] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&GetFrameFirstAxis);
+            callTableD[13] = (nint)(delegate*<ref Point2d, double>)(&GetOffsetX);
+            callTableD[14] = (nint)(delegate*<Vector3d, double, Vector3d>)(&ScaleVectorB);
+            callTableD[15] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&GetFrameSecondAxis);
+            callTableD[16] = (nint)(delegate*<ref Point2d, double>)(&GetOffsetY);
+            callTableD[17] = (nint)(delegate*<AlignedDimension>)(&CreateAlignedDimension);
+            callTableD[18] = (nint)(delegate*<Entity, void>)(&SetDimensionDefaults);
+            callTableD[19] = (nint)(delegate*<AlignedDimension, Point3d, void>)(&SetFirstExtensionPoint);
+            callTableD[20] = (nint)(delegate*<AlignedDimension, Point3d, void>)(&SetSecondExtensionPoint);
+            callTableD[21] = (nint)(delegate*<AlignedDimension, Point3d, void>)(&SetDimensionLinePoint);
+            callTableD[22] = (nint)(delegate*<Dimension, Vector3d, void>)(&SetDimensionNormal);
+            callTableD[23] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)(&GetDimensionDatabase);
+            callTableD[24] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)(&GetDimensionTransaction);
+            callTableD[25] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagA);
+            callTableD[26] = (nint)(delegate*<Dimension, ObjectId, void>)(&SetDimensionStyle);
+            callTableD[27] = (nint)(delegate*<Database, Transaction, SetSymCustomAttributeReplicator, double, bool, ObjectId>)(&EnsureDimensionStyle);
+            callTableD[28] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionTextHeight);
+            callTableD[29] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionArrowSize);
+            callTableD[30] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionExtension);
+            callTableD[31] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionOffset);
+            callTableD[32] = (nint)(delegate*<Dimension, int, void>)(&SetDimensionDecimals);
+            callTableD[33] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionScale);
+            callTableD[34] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionLinearFactor);
+            callTableD[35] = (nint)(delegate*<Dimension, int, void>)(&SetDimensionZeroSuppression);
+            callTableD[36] = (nint)(delegate*<Entity, ObjectId, void>)(&SetDimensionLayer);
+            callTableD[37] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetDimensionSpaceObject);
+            callTableD[38] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)(&GetDimensionModelSpace);
+            callTableD[39] = (nint)(delegate*<BlockTableRecord, Entity, ObjectId>)(&AppendDimension);
+            callTableD[40] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewDimension);
+        }
+
+        /// <summary>
+        /// The entries its drawing step reads, in the order it first reads them.
+        /// </summary>
+        private static unsafe void TopIActContext()
+        {
+            callTableE = new nint[14];
+            callTableE[0] = (nint)(delegate*<List<ObjectId>>)(&CreateIdList);
+            callTableE[1] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)(&GetCopyTransaction);
+            callTableE[2] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetCopyObject);
+            callTableE[3] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&WrappersEqual);
+            callTableE[4] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountA);
+            callTableE[5] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.RXObject, object>)(&CloneObject);
+            callTableE[6] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&WrappersDiffer);
+            callTableE[7] = (nint)(delegate*<Solid3d, bool, void>)(&SetRecordHistory);
+            callTableE[8] = (nint)(delegate*<Entity, Matrix3d, void>)(&TransformEntity);
+            callTableE[9] = (nint)(delegate*<Entity, ObjectId, void>)(&SetCopyLayer);
+            callTableE[10] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)(&GetCopyModelSpace);
+            callTableE[11] = (nint)(delegate*<BlockTableRecord, Entity, ObjectId>)(&AppendCopy);
+            callTableE[12] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewCopy);
+            callTableE[13] = (nint)(delegate*<List<ObjectId>, ObjectId, void>)(&AddId);
+        }
+
+        /// <summary>
+        /// The entries its drawing step reads, in the order it first reads them.
+        /// </summary>
+        private static unsafe void GetStringConstantCreateDecryptor()
+        {
+            callTableF = new nint[13];
+            callTableF[0] = (nint)(delegate*<List<ObjectId>, int>)(&GetIdCountAlt);
+            callTableF[1] = (nint)(delegate*<ObjectId>)(&GetNullGroupId);
+            callTableF[2] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetGroupDictionary);
+            callTableF[3] = (nint)(delegate*<Database, ObjectId>)(&GetGroupDictionaryId);
+            callTableF[4] = (nint)(delegate*<string, bool, Group>)(&CreateGroup);
+            callTableF[5] = (nint)(delegate*<DateTime>)(&GetNow);
+            callTableF[6] = (nint)(delegate*<ref DateTime, long>)(&GetTicks);
+            callTableF[7] = (nint)(delegate*<string, string, string, string>)(&JoinGroupName);
+            callTableF[8] = (nint)(delegate*<ref long, string>)(&TicksToText);
+            callTableF[9] = (nint)(delegate*<DBDictionary, string, DBObject, ObjectId>)(&AddGroupToDictionary);
+            callTableF[10] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewGroup);
+            callTableF[11] = (nint)(delegate*<Group, ObjectId, void>)(&AppendToGroup);
+            callTableF[12] = (nint)(delegate*<List<ObjectId>, int, ObjectId>)(&GetIdAt);
+        }
+
+        /// <summary>
+        /// The entries its drawing step reads, in the order it first reads them.
+        /// </summary>
+        private static unsafe void setMayLeakOnAbortCheckSumAlgorithmId()
+        {
+            callTableG = new nint[8];
+            callTableG[0] = (nint)(delegate*<string, string, string>)(&JoinTwo);
+            callTableG[1] = (nint)(delegate*<ref int, string>)(&IntToText);
+            callTableG[2] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagB);
+            callTableG[3] = (nint)(delegate*<string[], string>)(&ConcatParts);
+            callTableG[4] = (nint)(delegate*<double, bool, string>)(&FormatLength);
+            callTableG[5] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagC);
+            callTableG[6] = (nint)(delegate*<string, string, string, string>)(&JoinThree);
+            callTableG[7] = (nint)(delegate*<SetSymCustomAttributeReplicator, string>)(&GetSettingText);
+        }
+
+        /// <summary>
+        /// The entries its drawing step reads, in the order it first reads them.
+        /// </summary>
+        private static unsafe void SoapLanguageSynchronizationContextAwaitTaskContinuation()
+        {
+            callTableH = new nint[7];
+            callTableH[0] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3A);
+            callTableH[1] = (nint)(delegate*<List<Point3d[]>>)(&CreateFaceList);
+            callTableH[2] = (nint)(delegate*<int, int, Point3d[,]>)(&CreatePointGrid);
+            callTableH[3] = (nint)(delegate*<Point3d[, ], int, int, Point3d, void>)(&SetGridPoint);
+            callTableH[4] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3B);
+            callTableH[5] = (nint)(delegate*<List<Point3d[]>, Point3d[], void>)(&AddFace);
+            callTableH[6] = (nint)(delegate*<Point3d[, ], int, int, Point3d>)(&GetGridPoint);
+        }
+
+        /// <summary>
+        /// The entries its drawing step reads, in the order it first reads them.
+        /// </summary>
+        private static unsafe void PostconditionOnExceptionFileSourcePath()
+        {
+            callTableI = new nint[11];
+            callTableI[0] = (nint)(delegate*<List<Point3d[]>>)(&CreateFaceListAlt);
+            callTableI[1] = (nint)(delegate*<Vector3d, Vector3d>)(&NormalizeDirectionB);
+            callTableI[2] = (nint)(delegate*<ref Vector3d, double>)(&GetVectorLengthB);
+            callTableI[3] = (nint)(delegate*<Vector3d>)(&GetZAxis);
+            callTableI[4] = (nint)(delegate*<Vector3d, Vector3d, Vector3d>)(&CrossVectorsB);
+            callTableI[5] = (nint)(delegate*<Vector3d>)(&GetXAxis);
+            callTableI[6] = (nint)(delegate*<Vector3d>)(&GetYAxis);
+            callTableI[7] = (nint)(delegate*<List<Point3d[]>, Point3d[], void>)(&AddFaceAlt);
+            callTableI[8] = (nint)(delegate*<Point3d, Vector3d, Point3d>)(&OffsetPointBack);
+            callTableI[9] = (nint)(delegate*<Vector3d, double, Vector3d>)(&ScaleVectorD);
+            callTableI[10] = (nint)(delegate*<Point3d, Vector3d, Point3d>)(&OffsetPointB);
+        }
+
+        /// <summary>
+        /// The entries its drawing step reads, in the order it first reads them.
+        /// </summary>
+        private static unsafe void InArgsCheckLevel()
+        {
+            callTableJ = new nint[67];
+            callTableJ[0] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple>)(&CreateResult);
+            callTableJ[1] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)(&GetDrawDatabase);
+            callTableJ[2] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)(&GetDrawTransaction);
+            callTableJ[3] = (nint)(delegate*<SetSymCustomAttributeReplicator, string>)(&GetSettingTextB);
+            callTableJ[4] = (nint)(delegate*<Database, Transaction, string, ObjectId>)(&EnsureLayer);
+            callTableJ[5] = (nint)(delegate*<Database, string>)(&DescribeDatabase);
+            callTableJ[6] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagAAlt);
+            callTableJ[7] = (nint)(delegate*<SetSymCustomAttributeReplicator, double>)(&GetSettingValueA);
+            callTableJ[8] = (nint)(delegate*<SetSymCustomAttributeReplicator, string>)(&GetSettingTextC);
+            callTableJ[9] = (nint)(delegate*<Database, Transaction, string, ref string, ObjectId>)(&EnsureTextStyleAlt);
+            callTableJ[10] = (nint)(delegate*<string, string, string>)(&JoinTwoAlt);
+            callTableJ[11] = (nint)(delegate*<System.Exception, string>)(&GetErrorMessage);
+            callTableJ[12] = (nint)(delegate*<List<ObjectId>>)(&CreateIdListAlt);
+            callTableJ[13] = (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, List<BitArrayEnumeratorSimpleHeaders>>)(&GetPlanItems);
+            callTableJ[14] = (nint)(delegate*<List<BitArrayEnumeratorSimpleHeaders>, int>)(&GetPlanItemCount);
+            callTableJ[15] = (nint)(delegate*<List<BitArrayEnumeratorSimpleHeaders>, int, BitArrayEnumeratorSimpleHeaders>)(&GetPlanItemAt);
+            callTableJ[16] = (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&GetSegmentAt);
+            callTableJ[17] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, int>)(&GetItemIndexA);
+            callTableJ[18] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)(&GetSegmentIds);
+            callTableJ[19] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId, Matrix3d, ObjectId, TokenizerFreeBufferNull.GetMinuteITuple, List<ObjectId>>)(&CopyItem);
+            callTableJ[20] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, Matrix3d>)(&GetItemMatrix);
+            callTableJ[21] = (nint)(delegate*<List<ObjectId>, ObjectId, void>)(&AddIdAlt);
+            callTableJ[22] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountB);
+            callTableJ[23] = (nint)(delegate*<object, nint, object[], sbyte[], int[], double[], ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&GetItemFrameRef);
+            callTableJ[24] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&GetItemValueC);
+            callTableJ[25] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&GetItemValueD);
+            callTableJ[26] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&GetItemValueE);
+            callTableJ[27] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagD);
+            callTableJ[28] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Point3d[], bool, ObjectId, void>)(&DrawOutline);
+            callTableJ[29] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)(&BuildOutline);
+            callTableJ[30] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountC);
+            callTableJ[31] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagE);
+            callTableJ[32] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, List<Point3d[]>>)(&BuildFaces);
+            callTableJ[33] = (nint)(delegate*<List<Point3d[]>, int>)(&GetFaceCount);
+            callTableJ[34] = (nint)(delegate*<List<Point3d[]>, int, Point3d[]>)(&GetFaceAt);
+            callTableJ[35] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)(&DrawSegment);
+            callTableJ[36] = (nint)(delegate*<List<Point3d[]>, int, Point3d[]>)(&GetFaceAtAlt);
+            callTableJ[37] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountD);
+            callTableJ[38] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagF);
+            callTableJ[39] = (nint)(delegate*<SetSymCustomAttributeReplicator, double>)(&GetSettingValueB);
+            callTableJ[40] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, SetSymCustomAttributeReplicator, double, Point2d?, ObjectId>)(&DrawDimension);
+            callTableJ[41] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)(&GetFramePoint2C);
+            callTableJ[42] = (nint)(delegate*<ref ObjectId, bool>)(&IsIdNull);
+            callTableJ[43] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountE);
+            callTableJ[44] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagCAlt);
+            callTableJ[45] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagBAlt);
+            callTableJ[46] = (nint)(delegate*<SetSymCustomAttributeReplicator, int, double, double, double, bool, string, string>)(&BuildLabel);
+            callTableJ[47] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, int>)(&GetItemIndexB);
+            callTableJ[48] = (nint)(delegate*<SetSymCustomAttributeReplicator, string>)(&GetSettingTextAlt);
+            callTableJ[49] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3C);
+            callTableJ[50] = (nint)(delegate*<double, double, double>)(&MaxOf);
+            callTableJ[51] = (nint)(delegate*<double, double, double>)(&MinOf);
+            callTableJ[52] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, string, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, ObjectId, string, string, ObjectId, ObjectId>)(&DrawLabel);
+            callTableJ[53] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountF);
+            callTableJ[54] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagH);
+            callTableJ[55] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3D);
+            callTableJ[56] = (nint)(delegate*<double, double, double>)(&MaxOfB);
+            callTableJ[57] = (nint)(delegate*<SetSymCustomAttributeReplicator, int>)(&GetSettingCount);
+            callTableJ[58] = (nint)(delegate*<Point3d, Vector3d, double, List<Point3d[]>>)(&BuildRing);
+            callTableJ[59] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&GetFrameNormalC);
+            callTableJ[60] = (nint)(delegate*<List<ObjectId>, int>)(&GetIdCountC);
+            callTableJ[61] = (nint)(delegate*<object, nint, object[], sbyte[], int[], double[], ref ObjectId>)(&GetResultIdRef);
+            callTableJ[62] = (nint)(delegate*<List<ObjectId>, int>)(&GetIdCountD);
+            callTableJ[63] = (nint)(delegate*<Database, Transaction, List<ObjectId>, string, ObjectId>)(&GroupIds);
+            callTableJ[64] = (nint)(delegate*<string, string, string>)(&JoinTwoB);
+            callTableJ[65] = (nint)(delegate*<ref int, string>)(&IntToTextAlt);
+            callTableJ[66] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountG);
+        }
+
+        /// <summary>
+        /// The entries its drawing step reads, in the order it first reads them.
+        /// </summary>
+        private static unsafe void getClaimsPrincipalSelectorGetNonZeroBytes()
+        {
+            callTableK = new nint[0];
+        }
+
+        /// <summary>
+        /// The entries its drawing step reads, in the order it first reads them.
+        /// </summary>
+        private static unsafe void MonitoringSurvivedMemorySizeImageRuntimeVersion()
+        {
+            callTableL = new nint[0];
+        }
+
         private sealed partial class EnableEventsMemberReference
         {
             /// <summary>
@@ -2243,6 +3155,22 @@ namespace HostDllCharTypeInfo
             /// Runs before the first use of this nested class, separately from the outer static
             /// constructor.
             /// </summary>
+            public unsafe EnableEventsMemberReference()
+            {
+                ((delegate*<object, void>)callTable[0])(this);
+            }
+
+            /// <summary>
+            /// The constructor body: no name and no font files yet.
+            /// </summary>
+            private static void HasValueGetFolderPath(object target)
+            {
+                var info = (EnableEventsMemberReference)target;
+                info.RecoverRSACspObject = string.Empty;
+                info.FusionPreLoad = new string[0];
+                info.TokenImpersonationNested = new string[0];
+            }
+
             static EnableEventsMemberReference()
             {
                 InitCallTable();

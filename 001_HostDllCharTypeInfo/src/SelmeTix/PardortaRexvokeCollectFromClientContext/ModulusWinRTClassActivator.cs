@@ -474,6 +474,20 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
             var handle = ((delegate*<ref ObjectId, Handle>)helperTable2[26])(ref a);
             return ((delegate*<ref Handle, string>)helperTable2[27])(ref handle);
         }
+
+        /// <summary>
+        /// A length as text: rounded to a whole number when the flag is set.
+        /// </summary>
+        public static string getRevisionEpsilon(double a, bool b)
+        {
+            var value = b ? RoundValue(a, MidpointRounding.AwayFromZero) : a;
+            return FormatValue(ref value, null);
+        }
+
+        /// <summary>
+        /// The drawing's file name.
+        /// </summary>
+        public static string FReadOnlyEntryPointFlags(Database a) => a.Filename;
     }
 
 }
