@@ -4,50 +4,50 @@ namespace AutoCadPlugin
     {
         #region Settings
 
-        public double Number1;
-        public double Number2;
-        public double Number3;
-        public int Count1;
-        public double Number4;
-        public double Number5;
-        public bool Flag1;
-        public bool Flag2;
-        public int Count2;
-        public bool Flag3;
-        public int Count3;
-        public string Text1;
-        public string Text2;
-        public bool Flag4;
-        public bool Flag5;
-        public bool Flag6;
-        public bool Flag7;
-        public bool Flag8;
-        public bool Flag9;
-        public bool Flag10;
-        public int Count4;
-        public bool Flag11;
-        public double Number6;
-        public string Text3;
-        public double Number7;
-        public double Number8;
-        public bool Flag12;
-        public bool Flag13;
-        public string Text4;
-        public bool Flag14;
-        public double Number9;
-        public double Number10;
-        public double Number11;
-        public bool Flag15;
-        public double Number12;
-        public double Number13;
-        public double Number14;
-        public string Text5;
-        public string Text6;
-        public bool Flag16;
-        public bool Flag17;
-        public bool Flag18;
-        public bool Flag19;
-        public bool Flag20;
+        public double StrongNameKeyDeleteIReadOnlyDictionary;
+        public double getHoursoutChars;
+        public double setRestrictedMemberAccessOaep;
+        public int ManifestFormatsThreadPoolWaitCallback;
+        public double rgdispidNamedArgsCurrentDirectory;
+        public double ThrowIfCancellationRequestedVTR;
+        public bool ReadAttributesSetStateMachine;
+        public bool GetSingleIConnectionPoint;
+        public int TYPEFLAGFDUALIdentityObject;
+        public bool getModuleHandleHasIdentities;
+        public int WindowsOnlyCulturesLeftToRightOverride;
+        public string IsUsedUpCSTRMarshaler;
+        public string setBootstrapContextFailTerminate;
+        public bool MuiResourceIdLookupMapEntryGuidArray;
+        public bool getWindowsInternalApplicationIdentityHelper;
+        public bool TrimValuesAndNames;
+        public bool getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI;
+        public bool EnumerableDropIndicesNoKey;
+        public bool IsEqualTCEAdapterGenerator;
+        public bool EventRegistrationTokenListgetHasProperties;
+        public int DynamicTypeInfoOperationCompleted;
+        public bool InterfaceMethodsByteEqualityComparer;
+        public double ReturnXmlElementNameParallelLoopEnd;
+        public string GetRequestStreamIndexOf;
+        public double getDirectoryNamePermissionRequestEvidence;
+        public double MVarReleaseComObject;
+        public bool XmlNamespaceAssemblyTargetedPatchBandAttribute;
+        public bool getIsValueCreatedICDF;
+        public string ParallelLoopStategetFlowControl;
+        public bool StackBehaviourPopGetRectArray;
+        public double NegGetNextArg;
+        public double IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
+        public double FileNameDefineVersionInfoResource;
+        public bool setMonthDayPatternCMSCOMSERVERFLAG;
+        public double LocalServerInitialLeaseTime;
+        public double ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION;
+        public double setHostContextPARAMFLAG;
+        public string CurrentSizeFallbackBuffer;
+        public string VTNULLInTypeCountMask;
+        public bool setReturnValueGetHeaders;
+        public bool EnumCategoriesNewEnum;
+        public bool AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer;
+        public bool ShadowCopyFilesGetTagForElement;
+        public bool FromSerializedStringSerializationObjectManager;
 
         private static nint[] CloneTable;
         private static nint[] ProcessTable;
@@ -57,6 +57,14 @@ namespace AutoCadPlugin
         /// string, so the copy shares no mutable state with the original.
         /// </summary>
         static object CloneObject(object a) => ((Settings)a).MemberwiseClone();
+
+        public unsafe Settings() => ((delegate* <object, void>)ProcessTable[0])(this);
+
+        /// <summary>The copy the callers take before editing (through the clone slot).</summary>
+        public unsafe Settings ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSCancellationCallbackInfo() => (Settings)((delegate* <object, object>)CloneTable[0])(this);
+
+        /// <summary>The constructor's slot: no copy gives a body, so it sets nothing beyond the field defaults.</summary>
+        static void ProcessInstance(object a) { }
 
         /// <summary>
         /// Runs once before the type is first used, so both tables are filled before anything reads

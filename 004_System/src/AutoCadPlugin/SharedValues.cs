@@ -1,8 +1,8 @@
 using System;
 
-namespace AutoCadPlugin
+namespace HostDllCharTypeInfo
 {
-    internal static class SharedValues
+    internal static class EventCommandEventArgsgetIdentities
     {
         public static string Text1;
         public static string Text2;

@@ -7,7 +7,7 @@ using System.Text;
 
 namespace getDaylightDeltaFileIOPermissionAttribute
 {
-    internal static partial class getDateTimeFormatgetIsFamilyOrAssembly
+    internal static unsafe partial class getDateTimeFormatgetIsFamilyOrAssembly
     {
         public const int ConvertTypeLibToAssemblyDay = 3;
         /// <summary>
@@ -24,16 +24,16 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         private static IntPtr[] opDecrementdefaultPermissionSetID;
         private static IntPtr[] EntryPointCommandLineParametersGenGcCallback;
         private static IntPtr[] IDisposableToDouble;
-        private static bool SerializationEventHandlerCount(SetMethodSourceRangeTextElementEnumerator a) => a.ExecuteAssemblyByNamegetChannel;
-        private static bool HSTRINGHEADERgetTypeHandle(SetMethodSourceRangeTextElementEnumerator a) => a.OffsetLowIMPNOFLOW;
-        private static double WriteAllLinesInternalTaskOptions(SetMethodSourceRangeTextElementEnumerator a) => a.SessionInfoITrackingHandler;
+        private static bool SerializationEventHandlerCount(AutoCadPlugin.Settings a) => a.ReadAttributesSetStateMachine;
+        private static bool HSTRINGHEADERgetTypeHandle(AutoCadPlugin.Settings a) => a.setReturnValueGetHeaders;
+        private static double WriteAllLinesInternalTaskOptions(AutoCadPlugin.Settings a) => a.StrongNameKeyDeleteIReadOnlyDictionary;
         /// <summary>
         /// Only a is read. The cast throws InvalidCastException for any other type, and the
         /// returned ref lets the caller write straight into the field.
         /// </summary>
         private static ref bool StsfldGetName(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).ExecuteAssemblyByNamegetChannel;
+            return ref ((AutoCadPlugin.Settings)a).ReadAttributesSetStateMachine;
         }
         /// <summary>
         /// The flag decides whether the encoding has a byte-order-mark preamble. With true,
@@ -81,12 +81,12 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             b = 0;
             return num;
         }
-        private static string SortIdoutMaxSize(SetMethodSourceRangeTextElementEnumerator a) => a.ArgumentItemNotExistExecution;
+        private static string SortIdoutMaxSize(AutoCadPlugin.Settings a) => a.ParallelLoopStategetFlowControl;
         private static string DLastCalledType(object a) => a.ToString();
-        private static bool BitArrayEnumeratorSimpleGuidScheme(SetMethodSourceRangeTextElementEnumerator a) => a.MediaPlayPEFileEvidenceFactory;
+        private static bool BitArrayEnumeratorSimpleGuidScheme(AutoCadPlugin.Settings a) => a.TrimValuesAndNames;
         private static ref int HandleToInfosetWindowHeight(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).GenericAclStaticIndexRangePartitionForArray;
+            return ref ((AutoCadPlugin.Settings)a).TYPEFLAGFDUALIdentityObject;
         }
         /// <summary>
         /// Slot 0 joins three strings and slot 1 appends a line. Callers reach these by index, so
@@ -98,7 +98,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             EntryPointCommandLineParametersGenGcCallback[0] = (IntPtr)(delegate*<string, string, string, string>)(&IsAssemblyNameSetExplicitThreadStart);
             EntryPointCommandLineParametersGenGcCallback[1] = (IntPtr)(delegate*<StringBuilder, string, StringBuilder>)(&GetDocumentMonday);
         }
-        private static bool getTypeInformationSpecialKey(SetMethodSourceRangeTextElementEnumerator a) => a.SiteStringAllowEventSourceOverride;
+        private static bool getTypeInformationSpecialKey(AutoCadPlugin.Settings a) => a.FromSerializedStringSerializationObjectManager;
 
         /// <summary>
         /// Ends the flag read with false and returns 1 with b cleared.
@@ -133,13 +133,13 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         }
         private static ref double CreateActContextParametersDefineField(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).GetMethodFromHandleDoubleArrayTypeInfo;
+            return ref ((AutoCadPlugin.Settings)a).ThrowIfCancellationRequestedVTR;
         }
         private static ref bool FilterIConstantMembershipCondition(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).InitializeGetRegisteredWellKnownClientTypes;
+            return ref ((AutoCadPlugin.Settings)a).getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI;
         }
-        private static bool AMMultiDomainHost(SetMethodSourceRangeTextElementEnumerator a) => a.GREGORIANMEFRENCHReadChars;
+        private static bool AMMultiDomainHost(AutoCadPlugin.Settings a) => a.IsEqualTCEAdapterGenerator;
 
         /// <summary>
         /// First step when reading a double. It looks up key g and leaves the stored text in d, or
@@ -161,17 +161,17 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             int num1=default;
             return num1;
         }
-        private static string setCurrentUICultureSubOvfUn(SetMethodSourceRangeTextElementEnumerator a) => a.COMServerConfiguredGuidStoreOperationStageComponent;
+        private static string setCurrentUICultureSubOvfUn(AutoCadPlugin.Settings a) => a.VTNULLInTypeCountMask;
         private static void UnderlyingSystemTypeLdarga(StringBuilder a, string b, double c) => setShortTimePatternInternetCache(a, b, c);
-        private static int getPssAccessMask(SetMethodSourceRangeTextElementEnumerator a) => a.getResourceTypeIdIntISecurableChannel;
+        private static int getPssAccessMask(AutoCadPlugin.Settings a) => a.WindowsOnlyCulturesLeftToRightOverride;
         private static int AnnotationIsProperty(Dictionary<string, string> a, string b, ref bool c) => ComObjectGetAsyncBeginInfo(a, b, ref c);
         private static ref int DarkBlueActivatedServiceTypeEntry(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).getResourceTypeIdIntISecurableChannel;
+            return ref ((AutoCadPlugin.Settings)a).WindowsOnlyCulturesLeftToRightOverride;
         }
         private static ref string getThreeLetterISOLanguageNamesimpleBody(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).getExistsgetNameClaimType;
+            return ref ((AutoCadPlugin.Settings)a).setBootstrapContextFailTerminate;
         }
         private static ref bool HashElementDigestValuegetIsAssemblyNameSetExplicit(
           object a,
@@ -179,16 +179,16 @@ namespace getDaylightDeltaFileIOPermissionAttribute
           object[] c,
           int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).InitializeArrayInsufficientMemoryException;
+            return ref ((AutoCadPlugin.Settings)a).StackBehaviourPopGetRectArray;
         }
         private static ref bool GetSubKeyNamesgetBaseDirectory(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).DomainManagerXmlEntry;
+            return ref ((AutoCadPlugin.Settings)a).EnumerableDropIndicesNoKey;
         }
         private static string MutexRightsSiteIdentityPermission(string a, string b, string c) => a + b + c;
         private static ref bool GetPermissionCngAlgorithmID(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).HasShutdownStartedSEPDate;
+            return ref ((AutoCadPlugin.Settings)a).getIsValueCreatedICDF;
         }
         private static ref double CompletionActionInvokerTimeZoneInformation(
           object a,
@@ -196,7 +196,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
           object[] c,
           int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).getIetfLanguageTagGetEnumUnderlyingType;
+            return ref ((AutoCadPlugin.Settings)a).LocalServerInitialLeaseTime;
         }
         /// <summary>
         /// Same layout as the table above: slot 0 joins three strings and slot 1 appends a line.
@@ -209,9 +209,9 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         }
         private static ref string getNumberGroupSizesGetAssembly(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).HashtableEnumeratorRuntimeMethodInfo;
+            return ref ((AutoCadPlugin.Settings)a).GetRequestStreamIndexOf;
         }
-        private static double StaticMethodOnlygetIsAbstract(SetMethodSourceRangeTextElementEnumerator a) => a.GetMethodFromHandleDoubleArrayTypeInfo;
+        private static double StaticMethodOnlygetIsAbstract(AutoCadPlugin.Settings a) => a.ThrowIfCancellationRequestedVTR;
         private static string ValueTypeIsMemberRef(Environment.SpecialFolder a) => Environment.GetFolderPath(a);
 
         private static int setIdentityObjectDecoderFallback(
@@ -269,14 +269,14 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             int num2=default;
             return num2;
         }
-        private static double IHashElementEntryEnhancedKeyUsage(SetMethodSourceRangeTextElementEnumerator a) => a.DisableEventsgetId;
+        private static double IHashElementEntryEnhancedKeyUsage(AutoCadPlugin.Settings a) => a.setRestrictedMemberAccessOaep;
         private static void FrameworkDescriptionMemberTypes(StringBuilder a, string b, string c) => parallelOptionswReserved(a, b, c);
-        private static string getPositionMath(SetMethodSourceRangeTextElementEnumerator a) => a.AccessAllowedCallbackEventTagsMask;
+        private static string getPositionMath(AutoCadPlugin.Settings a) => a.CurrentSizeFallbackBuffer;
         private static ref string ContractInvariantMethodAttributeAppendAllText(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).setStackTraceBoolean;
+            return ref ((AutoCadPlugin.Settings)a).IsUsedUpCSTRMarshaler;
         }
-        private static bool FileCodeGroupAclRevision(SetMethodSourceRangeTextElementEnumerator a) => a.setWindowWidthDisallowBindings;
+        private static bool FileCodeGroupAclRevision(AutoCadPlugin.Settings a) => a.InterfaceMethodsByteEqualityComparer;
 
         /// <summary>
         /// a becomes 3 when d parses and 4 when it does not. On failure e is set to 0.
@@ -308,11 +308,11 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         }
         private static ref bool AllocationExceededFBindable(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).SiteStringAllowEventSourceOverride;
+            return ref ((AutoCadPlugin.Settings)a).FromSerializedStringSerializationObjectManager;
         }
         private static ref bool getAuditRuleTypesetException(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).EVENTINFOCLASSNonPublic;
+            return ref ((AutoCadPlugin.Settings)a).XmlNamespaceAssemblyTargetedPatchBandAttribute;
         }
         private static ref double IsEnumDefinedCLAIMSECURITYATTRIBUTEOCTETSTRINGVALUE(
           object a,
@@ -320,16 +320,16 @@ namespace getDaylightDeltaFileIOPermissionAttribute
           object[] c,
           int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).GetUtcOffsetSurrogateSelector;
+            return ref ((AutoCadPlugin.Settings)a).setHostContextPARAMFLAG;
         }
         /// <summary>
         /// Creates every missing parent folder and returns normally when the folder already exists.
         /// </summary>
         private static DirectoryInfo UnboxAnyDriveType(string a) => Directory.CreateDirectory(a);
         private static double DisallowBindingRedirectsUnionTypes(
-          SetMethodSourceRangeTextElementEnumerator a)
+          AutoCadPlugin.Settings a)
         {
-            return a.setPMDesignatorgetResolver;
+            return a.FileNameDefineVersionInfoResource;
         }
         private static int UIntPtrTypeArgumentWithParameter(string a) => a.Length;
         private static StringBuilder GetDocumentMonday(StringBuilder a, string b) => a.AppendLine(b);
@@ -340,12 +340,12 @@ namespace getDaylightDeltaFileIOPermissionAttribute
           object[] c,
           int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).DigitSubstitutionOpenWrite;
+            return ref ((AutoCadPlugin.Settings)a).DynamicTypeInfoOperationCompleted;
         }
         private static double BidiCategoryComImportAttribute(
-          SetMethodSourceRangeTextElementEnumerator a)
+          AutoCadPlugin.Settings a)
         {
-            return a.GetFilterAppDomain;
+            return a.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION;
         }
         private static string ExportParametersNullAuthority(ref int a) => a.ToString();
         private static ref double GetHashFromAssemblyFileDSA(
@@ -354,7 +354,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
           object[] c,
           int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).getUnicodeEncodedgetLongTimePattern;
+            return ref ((AutoCadPlugin.Settings)a).getDirectoryNamePermissionRequestEvidence;
         }
         /// <summary>
         /// Returns 0 with b set to 5 and leaves h untouched.
@@ -392,7 +392,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return num1;
         }
         private static string IsAssemblyNameSetExplicitThreadStart(string a, string b, string c) => a + b + c;
-        private static double getControlDomainPolicyIIterable(SetMethodSourceRangeTextElementEnumerator a) => a.getUnicodeEncodedgetLongTimePattern;
+        private static double getControlDomainPolicyIIterable(AutoCadPlugin.Settings a) => a.getDirectoryNamePermissionRequestEvidence;
 
         /// <summary>
         /// Ends the flag read with true and returns 1 with b cleared.
@@ -415,7 +415,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         private static string FormatJapaneseFirstYearAsANumberCompareExchange(string a) => a.Trim();
         private static ref bool IEnumVARIANTgetPrivilegeName(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).setWindowWidthDisallowBindings;
+            return ref ((AutoCadPlugin.Settings)a).InterfaceMethodsByteEqualityComparer;
         }
         private static int CLRSurrogateEntrygetIsReEntrant(
       Dictionary<string, string> a,
@@ -426,7 +426,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         }
         private static ref double setFileConnectorPunctuation(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).getDelaySignBeginBufferedArray;
+            return ref ((AutoCadPlugin.Settings)a).MVarReleaseComObject;
         }
         /// <summary>
         /// c is null when the key is absent. A null key throws ArgumentNullException.
@@ -438,15 +438,15 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return a.TryGetValue(b, out c);
         }
-        private static double DebugOutMemoryCopy(SetMethodSourceRangeTextElementEnumerator a) => a.GetUtcOffsetSurrogateSelector;
+        private static double DebugOutMemoryCopy(AutoCadPlugin.Settings a) => a.setHostContextPARAMFLAG;
         private static ref double GetDynamicPartitionssetHashName(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).DisableEventsgetId;
+            return ref ((AutoCadPlugin.Settings)a).setRestrictedMemberAccessOaep;
         }
         private static string CRMkeysNoFaultRSA(
-          SetMethodSourceRangeTextElementEnumerator a)
+          AutoCadPlugin.Settings a)
         {
-            return a.getExistsgetNameClaimType;
+            return a.setBootstrapContextFailTerminate;
         }
         private static ref bool setGuidgetFormatProvider(
           object a,
@@ -454,13 +454,13 @@ namespace getDaylightDeltaFileIOPermissionAttribute
           object[] c,
           int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).GREGORIANMEFRENCHReadChars;
+            return ref ((AutoCadPlugin.Settings)a).IsEqualTCEAdapterGenerator;
         }
 
         private static ref bool StringToHGlobalAutoDecrypt(object a, IntPtr b, object[] c,
             int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).TKINDALIASAddValue;
+            return ref ((AutoCadPlugin.Settings)a).EventRegistrationTokenListgetHasProperties;
         }
 
         private static ref bool DllImportSearchPathGetConstructors(
@@ -469,12 +469,12 @@ namespace getDaylightDeltaFileIOPermissionAttribute
           object[] c,
           int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).GetRuntimeEventDefineEvent;
+            return ref ((AutoCadPlugin.Settings)a).ShadowCopyFilesGetTagForElement;
         }
         private static string ShrUnIsTransparentProxy(
-          SetMethodSourceRangeTextElementEnumerator a)
+          AutoCadPlugin.Settings a)
         {
-            return a.setStackTraceBoolean;
+            return a.IsUsedUpCSTRMarshaler;
         }
         /// <summary>
         /// Copies the parsed value into the output h, then returns 1 with b set to 5.
@@ -563,7 +563,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             int num1=default;
             return num1;
         }
-        private static double CreateTokenIsolationInterop(SetMethodSourceRangeTextElementEnumerator a) => a.MagentaBake;
+        private static double CreateTokenIsolationInterop(AutoCadPlugin.Settings a) => a.getHoursoutChars;
         private static string getEnforceJapaneseEraYearRangesIMPLTYPEFLAGFDEFAULTVTABLE(
       string a,
       string b)
@@ -571,18 +571,18 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return a + b;
         }
         private static bool GetFuncIndexOfMemIdGetEventItfType(
-          SetMethodSourceRangeTextElementEnumerator a)
+          AutoCadPlugin.Settings a)
         {
-            return a.getPercentDecimalDigitsCMSSECTIONIDCOUNTERSECTION;
+            return a.getModuleHandleHasIdentities;
         }
         private static ref bool IsGenericMethodMayLeakOnAbort(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).getKeepAliveGregorianCalendar;
+            return ref ((AutoCadPlugin.Settings)a).EnumCategoriesNewEnum;
         }
         private static bool AddFullTrustAssemblySubcategoryMembershipEntryFieldId(
-          SetMethodSourceRangeTextElementEnumerator a)
+          AutoCadPlugin.Settings a)
         {
-            return a.GetRuntimeEventDefineEvent;
+            return a.ShadowCopyFilesGetTagForElement;
         }
         private static ref double EndNoGCRegionStatusModuleBuilder(
           object a,
@@ -590,12 +590,12 @@ namespace getDaylightDeltaFileIOPermissionAttribute
           object[] c,
           int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).getLoaderOptimizationcbSize;
+            return ref ((AutoCadPlugin.Settings)a).NegGetNextArg;
         }
         private static int UnwrapPromiseFullTrustListAssembliesInGac(
-          SetMethodSourceRangeTextElementEnumerator a)
+          AutoCadPlugin.Settings a)
         {
-            return a.getCalendarTypeAwayFromZero;
+            return a.ManifestFormatsThreadPoolWaitCallback;
         }
         /// <summary>
         /// Throws ArgumentOutOfRangeException when b + c exceeds the length of a.
@@ -607,10 +607,10 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return a.AppendLine(b);
         }
-        private static bool opDecrementIsBackground(SetMethodSourceRangeTextElementEnumerator a) => a.InitializeGetRegisteredWellKnownClientTypes;
+        private static bool opDecrementIsBackground(AutoCadPlugin.Settings a) => a.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI;
         private static ref double AddResourceGetChannel(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).SessionInfoITrackingHandler;
+            return ref ((AutoCadPlugin.Settings)a).StrongNameKeyDeleteIReadOnlyDictionary;
         }
         /// <summary>
         /// Returns 0 with b cleared and leaves j untouched.
@@ -631,9 +631,9 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return num;
         }
         private static double AssemblyVersionCompatibilityNullableComparer(
-          SetMethodSourceRangeTextElementEnumerator a)
+          AutoCadPlugin.Settings a)
         {
-            return a.getIetfLanguageTagGetEnumUnderlyingType;
+            return a.LocalServerInitialLeaseTime;
         }
         private static void GetLogicalDrivesPublicationOnly(
           string a,
@@ -647,17 +647,17 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         private static StringBuilder getHasVarArgsPortable(StringBuilder a, string b) => a.AppendLine(b);
         private static ref string ParsingInfoTrySteal(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).ArgumentItemNotExistExecution;
+            return ref ((AutoCadPlugin.Settings)a).ParallelLoopStategetFlowControl;
         }
         private static string UIntPtrArrayTypeInfoNativeCppClassAttribute() => wCodeSystemConfigurationFile();
         private static bool TokenElevationgetInvalidHandle(
-          SetMethodSourceRangeTextElementEnumerator a)
+          AutoCadPlugin.Settings a)
         {
-            return a.EVENTINFOCLASSNonPublic;
+            return a.XmlNamespaceAssemblyTargetedPatchBandAttribute;
         }
         private static ref bool getSettingsbodyWithState(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).getPercentDecimalDigitsCMSSECTIONIDCOUNTERSECTION;
+            return ref ((AutoCadPlugin.Settings)a).getModuleHandleHasIdentities;
         }
         private static int IFormattableGetScopeProps(
             ref int a,
@@ -691,7 +691,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
           object[] c,
           int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).GetFilterAppDomain;
+            return ref ((AutoCadPlugin.Settings)a).ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION;
         }
         /// <summary>
         /// With the invariant provider the decimal separator is always '.', so the text reads back
@@ -704,16 +704,16 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return a.ToString(b, c);
         }
-        private static double ManifestPathICspAsymmetricAlgorithm(SetMethodSourceRangeTextElementEnumerator a) => a.getDelaySignBeginBufferedArray;
+        private static double ManifestPathICspAsymmetricAlgorithm(AutoCadPlugin.Settings a) => a.MVarReleaseComObject;
         private static string IsSystemAclCanonicalgetExecutionContext(string a) => a.Trim();
         private static ref bool TaskExceptionHolderInvalidCastException(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).FindNameopModulus;
+            return ref ((AutoCadPlugin.Settings)a).getWindowsInternalApplicationIdentityHelper;
         }
-        private static int ApplyPolicyIEqualityComparer(SetMethodSourceRangeTextElementEnumerator a) => a.DigitSubstitutionOpenWrite;
+        private static int ApplyPolicyIEqualityComparer(AutoCadPlugin.Settings a) => a.DynamicTypeInfoOperationCompleted;
         private static ref bool RegisterObjectBoundLineNo(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).EncodingByteBufferNamedArguments;
+            return ref ((AutoCadPlugin.Settings)a).MuiResourceIdLookupMapEntryGuidArray;
         }
         /// <summary>
         /// First step when reading an int. a becomes 7 when key h exists and 6 when it does not,
@@ -736,11 +736,11 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return num1;
         }
         private static CultureInfo SortedListDebugViewCMSSCHEMAVERSION() => CultureInfo.InvariantCulture;
-        private static int DivRemParentIndex(SetMethodSourceRangeTextElementEnumerator a) => a.getCalendarTypeAwayFromZero;
-        private static bool BinaryParserInfinite(SetMethodSourceRangeTextElementEnumerator a) => a.EncodingByteBufferNamedArguments;
+        private static int DivRemParentIndex(AutoCadPlugin.Settings a) => a.ManifestFormatsThreadPoolWaitCallback;
+        private static bool BinaryParserInfinite(AutoCadPlugin.Settings a) => a.MuiResourceIdLookupMapEntryGuidArray;
         private static ref bool CrossAppDomainDataGetInterfaceMap(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).OffsetLowIMPNOFLOW;
+            return ref ((AutoCadPlugin.Settings)a).setReturnValueGetHeaders;
         }
         private static int getRFCPatternApplicationEvidence(
       Dictionary<string, string> a,
@@ -750,13 +750,13 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return GetComObjectDataCaptureOptions(a, b, ref c);
         }
         private static double MultitargetingHelpersIsCaseInsensitive(
-          SetMethodSourceRangeTextElementEnumerator a)
+          AutoCadPlugin.Settings a)
         {
-            return a.INVOCATIONFLAGSNOCTORINVOKEHashtableEnumerator;
+            return a.ReturnXmlElementNameParallelLoopEnd;
         }
         private static ref int GetUserStoreremoveTypeResolve(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).getCalendarTypeAwayFromZero;
+            return ref ((AutoCadPlugin.Settings)a).ManifestFormatsThreadPoolWaitCallback;
         }
         private static StringBuilder TokenSandBoxInertSendCommand(StringBuilder a, string b) => a.AppendLine(b);
 
@@ -772,7 +772,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         }
         private static ref bool LifetimeEntrygetFilterLevel(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).StrictStrongNamePublicKeyBlob;
+            return ref ((AutoCadPlugin.Settings)a).setMonthDayPatternCMSCOMSERVERFLAG;
         }
         private static ref double ApplicationStateDispositionImpersonation(
           object a,
@@ -780,10 +780,10 @@ namespace getDaylightDeltaFileIOPermissionAttribute
           object[] c,
           int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).INVOCATIONFLAGSNOCTORINVOKEHashtableEnumerator;
+            return ref ((AutoCadPlugin.Settings)a).ReturnXmlElementNameParallelLoopEnd;
         }
         private static CultureInfo getGlobalAssemblyCacheSetLastError() => CultureInfo.InvariantCulture;
-        private static bool IsPathRootedAsDayFraction(SetMethodSourceRangeTextElementEnumerator a) => a.GetOpaqueByteTypeInfo;
+        private static bool IsPathRootedAsDayFraction(AutoCadPlugin.Settings a) => a.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer;
 
         /// <summary>
         /// Returns 0 with b cleared and leaves j untouched.
@@ -803,43 +803,43 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             b = 0;
             return num;
         }
-        private static double getInheritedCleanupWorkList(SetMethodSourceRangeTextElementEnumerator a) => a.getLoaderOptimizationcbSize;
+        private static double getInheritedCleanupWorkList(AutoCadPlugin.Settings a) => a.NegGetNextArg;
         private static string ZoneIdentityPermissionMediaPlay(string a, int b) => a.Substring(b);
         private static bool getParamNameTlsContents(string a, ref int b) => int.TryParse(a, out b);
         private static void SectionNameInstalledUICulture(StringBuilder a, string b, bool c) =>
             GFGuarantees(a, b, c);
         private static bool GetUserStoreForDomainCLAIMSECURITYATTRIBUTESINFORMATION(
-          SetMethodSourceRangeTextElementEnumerator a)
+          AutoCadPlugin.Settings a)
         {
-            return a.InsufficientMemoryExceptionFUNCPUREVIRTUAL;
+            return a.GetSingleIConnectionPoint;
         }
         private static string GetTraitgetTotalSeconds(string a, string b, string c) => a + b + c;
         private static StringBuilder SafePEFileHandleToOACurrency() => new StringBuilder();
         private static string StoreAssemblyFileEnumerationCulture(
-          SetMethodSourceRangeTextElementEnumerator a)
+          AutoCadPlugin.Settings a)
         {
-            return a.HashtableEnumeratorRuntimeMethodInfo;
+            return a.GetRequestStreamIndexOf;
         }
-        private static bool AnyGetTempPath(SetMethodSourceRangeTextElementEnumerator a) => a.TKINDALIASAddValue;
+        private static bool AnyGetTempPath(AutoCadPlugin.Settings a) => a.EventRegistrationTokenListgetHasProperties;
         private static double INVOKEPROPERTYPUTREFISerializationSurrogate(
-          SetMethodSourceRangeTextElementEnumerator a)
+          AutoCadPlugin.Settings a)
         {
-            return a.CreateKeyExchangeSinh;
+            return a.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
         }
         private static ref string getKeyStoreIsDirty(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).COMServerConfiguredGuidStoreOperationStageComponent;
+            return ref ((AutoCadPlugin.Settings)a).VTNULLInTypeCountMask;
         }
         /// <summary>
         /// When b is rooted, a is dropped: combining @"C:\a" with @"D:\b" gives @"D:\b".
         /// </summary>
         private static string HashCollisionThresholdsetAsDispatch(string a, string b) => Path.Combine(a, b);
         private static StringBuilder ExplicitlySetThread(StringBuilder a, string b) => a.AppendLine(b);
-        private static bool CertALIAS(SetMethodSourceRangeTextElementEnumerator a) => a.FindNameopModulus;
+        private static bool CertALIAS(AutoCadPlugin.Settings a) => a.getWindowsInternalApplicationIdentityHelper;
         private static bool WriteLineAsyncSurrogateKey(string a) => File.Exists(a);
         private static ref double pUintGetPartitions(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).CreateKeyExchangeSinh;
+            return ref ((AutoCadPlugin.Settings)a).IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
         }
         /// <summary>
         /// Returns 0 with b set to 5 and leaves h untouched.
@@ -860,7 +860,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         }
         private static ref bool XMLLangSetActivityId(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).InsufficientMemoryExceptionFUNCPUREVIRTUAL;
+            return ref ((AutoCadPlugin.Settings)a).GetSingleIConnectionPoint;
         }
         private static Dictionary<string, string> setFrameworkDisplayNameGetConnectAccessRules() => new Dictionary<string, string>();
 
@@ -881,10 +881,10 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             getRightsfVersioned();
             MetadataSectionResourceTypeManifestResourcesDependencySaturday();
         }
-        private static bool RFCPatternReflectionPermissionAttribute(SetMethodSourceRangeTextElementEnumerator a) => a.InitializeArrayInsufficientMemoryException;
+        private static bool RFCPatternReflectionPermissionAttribute(AutoCadPlugin.Settings a) => a.StackBehaviourPopGetRectArray;
         private static ref bool getPermissionSetNameIsSddlConversionSupported(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).GetOpaqueByteTypeInfo;
+            return ref ((AutoCadPlugin.Settings)a).AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer;
         }
         /// <summary>
         /// Returns -1 when b does not occur in a, so the result needs checking before it is used as
@@ -903,10 +903,10 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// the mark.
         /// </summary>
         private static Encoding TraceLoggingChannelgetShadowCopyFiles() => Encoding.UTF8;
-        private static bool ArgumentInvalidTypeTransitionTime(SetMethodSourceRangeTextElementEnumerator a) => a.HasShutdownStartedSEPDate;
-        private static bool getParametersStable(SetMethodSourceRangeTextElementEnumerator a) => a.StrictStrongNamePublicKeyBlob;
-        private static bool IIdentityAuthorityReleaseAssemblyPath(SetMethodSourceRangeTextElementEnumerator a) => a.getKeepAliveGregorianCalendar;
-        private static int CausalityTraceLevelsetMemberAccess(SetMethodSourceRangeTextElementEnumerator a) => a.GenericAclStaticIndexRangePartitionForArray;
+        private static bool ArgumentInvalidTypeTransitionTime(AutoCadPlugin.Settings a) => a.getIsValueCreatedICDF;
+        private static bool getParametersStable(AutoCadPlugin.Settings a) => a.setMonthDayPatternCMSCOMSERVERFLAG;
+        private static bool IIdentityAuthorityReleaseAssemblyPath(AutoCadPlugin.Settings a) => a.EnumCategoriesNewEnum;
+        private static int CausalityTraceLevelsetMemberAccess(AutoCadPlugin.Settings a) => a.TYPEFLAGFDUALIdentityObject;
         /// <summary>
         /// Copies the int parsed into e to the output j, then returns 1 with b cleared.
         /// </summary>
@@ -928,26 +928,264 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         }
         private static ref bool ContravariantgetIsAlive(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).MediaPlayPEFileEvidenceFactory;
+            return ref ((AutoCadPlugin.Settings)a).TrimValuesAndNames;
         }
         private static ref string DisconnectedObjectGrovelForResourceSet(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).AccessAllowedCallbackEventTagsMask;
+            return ref ((AutoCadPlugin.Settings)a).CurrentSizeFallbackBuffer;
         }
         private static ref double HasEmbeddedSourcegetArguments(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).setPMDesignatorgetResolver;
+            return ref ((AutoCadPlugin.Settings)a).FileNameDefineVersionInfoResource;
         }
-        private static bool MemberChildTaskSchedulerAwaitTaskContinuation(SetMethodSourceRangeTextElementEnumerator a) => a.DomainManagerXmlEntry;
+        private static bool MemberChildTaskSchedulerAwaitTaskContinuation(AutoCadPlugin.Settings a) => a.EnumerableDropIndicesNoKey;
         private static string ExceptionArgumentgetPermissionType() => wCodeSystemConfigurationFile();
         private static ref double getCompletedTaskWindowClassSection(object a, IntPtr b, object[] c, int[] d)
         {
-            return ref ((SetMethodSourceRangeTextElementEnumerator)a).MagentaBake;
+            return ref ((AutoCadPlugin.Settings)a).getHoursoutChars;
         }
         /// <summary>
         /// The indexer replaces an existing entry instead of throwing, so for a repeated key the
         /// last value written is the one kept.
         /// </summary>
         private static void ThreadTransferIsDefaultFTContext(Dictionary<string, string> a, string b, string c) => a[b] = c;
+
+        // The folder under the user's application data that holds the file; its name is hidden, so the class's own name stands for it.
+        private static string wCodeSystemConfigurationFile()
+        {
+            string a = ((delegate*<Environment.SpecialFolder, string>)IReferenceIdentityCLRIReferenceArrayImpl[0])(Environment.SpecialFolder.ApplicationData);
+            string b = ((delegate*<string, string, string>)IReferenceIdentityCLRIReferenceArrayImpl[1])(a, nameof(getDateTimeFormatgetIsFamilyOrAssembly));
+            if (!((delegate*<string, bool>)IReferenceIdentityCLRIReferenceArrayImpl[2])(b))
+                ((delegate*<string, DirectoryInfo>)IReferenceIdentityCLRIReferenceArrayImpl[3])(b);
+            return ((delegate*<string, string, string>)IReferenceIdentityCLRIReferenceArrayImpl[1])(b, nameof(AutoCadPlugin.Settings));
+        }
+
+        /// <summary>Reads the file into a (when it exists); returns how many values were taken.</summary>
+        public static int DictionaryToMapAdapterAtan(AutoCadPlugin.Settings a)
+        {
+            string b = ExceptionArgumentgetPermissionType();
+            if (!WriteLineAsyncSurrogateKey(b))
+                return 0;
+            Dictionary<string, string> e = setFrameworkDisplayNameGetConnectAccessRules();
+            foreach (string c in SurrogateSelectorEventTooBig(b, TraceLoggingChannelgetShadowCopyFiles()))
+            {
+                string d = IsSystemAclCanonicalgetExecutionContext(c);
+                int i = ISCIIEncodingHashtableEnumerator(d, '=');
+                if (i <= 0)
+                    continue;
+                ThreadTransferIsDefaultFTContext(e, getGrantedSetStringWriter(ParallelDouble(d, 0, i)), getGrantedSetStringWriter(ZoneIdentityPermissionMediaPlay(d, i + 1)));
+            }
+            var rdDouble = (delegate*<Dictionary<string, string>, string, ref double, int>)IsContextOKGetMonthsInYear[0];
+            var rdInt = (delegate*<Dictionary<string, string>, string, ref int, int>)IsContextOKGetMonthsInYear[1];
+            var rdBool = (delegate*<Dictionary<string, string>, string, ref bool, int>)IsContextOKGetMonthsInYear[2];
+            var rdString = (delegate*<Dictionary<string, string>, string, ref string, int>)IsContextOKGetMonthsInYear[3];
+            int n = 0;
+            n += rdDouble(e, nameof(AutoCadPlugin.Settings.StrongNameKeyDeleteIReadOnlyDictionary), ref a.StrongNameKeyDeleteIReadOnlyDictionary);
+            n += rdDouble(e, nameof(AutoCadPlugin.Settings.getHoursoutChars), ref a.getHoursoutChars);
+            n += rdDouble(e, nameof(AutoCadPlugin.Settings.setRestrictedMemberAccessOaep), ref a.setRestrictedMemberAccessOaep);
+            n += rdInt(e, nameof(AutoCadPlugin.Settings.ManifestFormatsThreadPoolWaitCallback), ref a.ManifestFormatsThreadPoolWaitCallback);
+            n += rdDouble(e, nameof(AutoCadPlugin.Settings.rgdispidNamedArgsCurrentDirectory), ref a.rgdispidNamedArgsCurrentDirectory);
+            n += rdDouble(e, nameof(AutoCadPlugin.Settings.ThrowIfCancellationRequestedVTR), ref a.ThrowIfCancellationRequestedVTR);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.ReadAttributesSetStateMachine), ref a.ReadAttributesSetStateMachine);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.GetSingleIConnectionPoint), ref a.GetSingleIConnectionPoint);
+            n += rdInt(e, nameof(AutoCadPlugin.Settings.TYPEFLAGFDUALIdentityObject), ref a.TYPEFLAGFDUALIdentityObject);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.getModuleHandleHasIdentities), ref a.getModuleHandleHasIdentities);
+            n += rdInt(e, nameof(AutoCadPlugin.Settings.WindowsOnlyCulturesLeftToRightOverride), ref a.WindowsOnlyCulturesLeftToRightOverride);
+            n += rdString(e, nameof(AutoCadPlugin.Settings.IsUsedUpCSTRMarshaler), ref a.IsUsedUpCSTRMarshaler);
+            n += rdString(e, nameof(AutoCadPlugin.Settings.setBootstrapContextFailTerminate), ref a.setBootstrapContextFailTerminate);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.MuiResourceIdLookupMapEntryGuidArray), ref a.MuiResourceIdLookupMapEntryGuidArray);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.getWindowsInternalApplicationIdentityHelper), ref a.getWindowsInternalApplicationIdentityHelper);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.TrimValuesAndNames), ref a.TrimValuesAndNames);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI), ref a.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.EnumerableDropIndicesNoKey), ref a.EnumerableDropIndicesNoKey);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.IsEqualTCEAdapterGenerator), ref a.IsEqualTCEAdapterGenerator);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.EventRegistrationTokenListgetHasProperties), ref a.EventRegistrationTokenListgetHasProperties);
+            n += rdInt(e, nameof(AutoCadPlugin.Settings.DynamicTypeInfoOperationCompleted), ref a.DynamicTypeInfoOperationCompleted);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.InterfaceMethodsByteEqualityComparer), ref a.InterfaceMethodsByteEqualityComparer);
+            n += rdDouble(e, nameof(AutoCadPlugin.Settings.ReturnXmlElementNameParallelLoopEnd), ref a.ReturnXmlElementNameParallelLoopEnd);
+            n += rdString(e, nameof(AutoCadPlugin.Settings.GetRequestStreamIndexOf), ref a.GetRequestStreamIndexOf);
+            n += rdDouble(e, nameof(AutoCadPlugin.Settings.getDirectoryNamePermissionRequestEvidence), ref a.getDirectoryNamePermissionRequestEvidence);
+            n += rdDouble(e, nameof(AutoCadPlugin.Settings.MVarReleaseComObject), ref a.MVarReleaseComObject);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.XmlNamespaceAssemblyTargetedPatchBandAttribute), ref a.XmlNamespaceAssemblyTargetedPatchBandAttribute);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.getIsValueCreatedICDF), ref a.getIsValueCreatedICDF);
+            n += rdString(e, nameof(AutoCadPlugin.Settings.ParallelLoopStategetFlowControl), ref a.ParallelLoopStategetFlowControl);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.StackBehaviourPopGetRectArray), ref a.StackBehaviourPopGetRectArray);
+            n += rdDouble(e, nameof(AutoCadPlugin.Settings.NegGetNextArg), ref a.NegGetNextArg);
+            n += rdDouble(e, nameof(AutoCadPlugin.Settings.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions), ref a.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions);
+            n += rdDouble(e, nameof(AutoCadPlugin.Settings.FileNameDefineVersionInfoResource), ref a.FileNameDefineVersionInfoResource);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.setMonthDayPatternCMSCOMSERVERFLAG), ref a.setMonthDayPatternCMSCOMSERVERFLAG);
+            n += rdDouble(e, nameof(AutoCadPlugin.Settings.LocalServerInitialLeaseTime), ref a.LocalServerInitialLeaseTime);
+            n += rdDouble(e, nameof(AutoCadPlugin.Settings.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION), ref a.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION);
+            n += rdDouble(e, nameof(AutoCadPlugin.Settings.setHostContextPARAMFLAG), ref a.setHostContextPARAMFLAG);
+            n += rdString(e, nameof(AutoCadPlugin.Settings.CurrentSizeFallbackBuffer), ref a.CurrentSizeFallbackBuffer);
+            n += rdString(e, nameof(AutoCadPlugin.Settings.VTNULLInTypeCountMask), ref a.VTNULLInTypeCountMask);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.setReturnValueGetHeaders), ref a.setReturnValueGetHeaders);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.EnumCategoriesNewEnum), ref a.EnumCategoriesNewEnum);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer), ref a.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.ShadowCopyFilesGetTagForElement), ref a.ShadowCopyFilesGetTagForElement);
+            n += rdBool(e, nameof(AutoCadPlugin.Settings.FromSerializedStringSerializationObjectManager), ref a.FromSerializedStringSerializationObjectManager);
+            return n;
+        }
+
+        /// <summary>Writes every value of a, one key=value line each (invariant culture), replacing the file.</summary>
+        public static void localFinallyNewLine(AutoCadPlugin.Settings a)
+        {
+            StringBuilder b = SafePEFileHandleToOACurrency();
+            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.StrongNameKeyDeleteIReadOnlyDictionary), a.StrongNameKeyDeleteIReadOnlyDictionary);
+            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.getHoursoutChars), a.getHoursoutChars);
+            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.setRestrictedMemberAccessOaep), a.setRestrictedMemberAccessOaep);
+            getLocalTypeVTARRAY(b, nameof(AutoCadPlugin.Settings.ManifestFormatsThreadPoolWaitCallback), a.ManifestFormatsThreadPoolWaitCallback);
+            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.rgdispidNamedArgsCurrentDirectory), a.rgdispidNamedArgsCurrentDirectory);
+            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.ThrowIfCancellationRequestedVTR), a.ThrowIfCancellationRequestedVTR);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.ReadAttributesSetStateMachine), a.ReadAttributesSetStateMachine);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.GetSingleIConnectionPoint), a.GetSingleIConnectionPoint);
+            getLocalTypeVTARRAY(b, nameof(AutoCadPlugin.Settings.TYPEFLAGFDUALIdentityObject), a.TYPEFLAGFDUALIdentityObject);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.getModuleHandleHasIdentities), a.getModuleHandleHasIdentities);
+            getLocalTypeVTARRAY(b, nameof(AutoCadPlugin.Settings.WindowsOnlyCulturesLeftToRightOverride), a.WindowsOnlyCulturesLeftToRightOverride);
+            FrameworkDescriptionMemberTypes(b, nameof(AutoCadPlugin.Settings.IsUsedUpCSTRMarshaler), a.IsUsedUpCSTRMarshaler);
+            FrameworkDescriptionMemberTypes(b, nameof(AutoCadPlugin.Settings.setBootstrapContextFailTerminate), a.setBootstrapContextFailTerminate);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.MuiResourceIdLookupMapEntryGuidArray), a.MuiResourceIdLookupMapEntryGuidArray);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.getWindowsInternalApplicationIdentityHelper), a.getWindowsInternalApplicationIdentityHelper);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.TrimValuesAndNames), a.TrimValuesAndNames);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI), a.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.EnumerableDropIndicesNoKey), a.EnumerableDropIndicesNoKey);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.IsEqualTCEAdapterGenerator), a.IsEqualTCEAdapterGenerator);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.EventRegistrationTokenListgetHasProperties), a.EventRegistrationTokenListgetHasProperties);
+            getLocalTypeVTARRAY(b, nameof(AutoCadPlugin.Settings.DynamicTypeInfoOperationCompleted), a.DynamicTypeInfoOperationCompleted);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.InterfaceMethodsByteEqualityComparer), a.InterfaceMethodsByteEqualityComparer);
+            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.ReturnXmlElementNameParallelLoopEnd), a.ReturnXmlElementNameParallelLoopEnd);
+            FrameworkDescriptionMemberTypes(b, nameof(AutoCadPlugin.Settings.GetRequestStreamIndexOf), a.GetRequestStreamIndexOf);
+            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.getDirectoryNamePermissionRequestEvidence), a.getDirectoryNamePermissionRequestEvidence);
+            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.MVarReleaseComObject), a.MVarReleaseComObject);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.XmlNamespaceAssemblyTargetedPatchBandAttribute), a.XmlNamespaceAssemblyTargetedPatchBandAttribute);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.getIsValueCreatedICDF), a.getIsValueCreatedICDF);
+            FrameworkDescriptionMemberTypes(b, nameof(AutoCadPlugin.Settings.ParallelLoopStategetFlowControl), a.ParallelLoopStategetFlowControl);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.StackBehaviourPopGetRectArray), a.StackBehaviourPopGetRectArray);
+            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.NegGetNextArg), a.NegGetNextArg);
+            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions), a.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions);
+            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.FileNameDefineVersionInfoResource), a.FileNameDefineVersionInfoResource);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.setMonthDayPatternCMSCOMSERVERFLAG), a.setMonthDayPatternCMSCOMSERVERFLAG);
+            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.LocalServerInitialLeaseTime), a.LocalServerInitialLeaseTime);
+            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION), a.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION);
+            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.setHostContextPARAMFLAG), a.setHostContextPARAMFLAG);
+            FrameworkDescriptionMemberTypes(b, nameof(AutoCadPlugin.Settings.CurrentSizeFallbackBuffer), a.CurrentSizeFallbackBuffer);
+            FrameworkDescriptionMemberTypes(b, nameof(AutoCadPlugin.Settings.VTNULLInTypeCountMask), a.VTNULLInTypeCountMask);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.setReturnValueGetHeaders), a.setReturnValueGetHeaders);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.EnumCategoriesNewEnum), a.EnumCategoriesNewEnum);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer), a.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.ShadowCopyFilesGetTagForElement), a.ShadowCopyFilesGetTagForElement);
+            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.FromSerializedStringSerializationObjectManager), a.FromSerializedStringSerializationObjectManager);
+            GetLogicalDrivesPublicationOnly(UIntPtrArrayTypeInfoNativeCppClassAttribute(), b.ToString(), IFileAssociationEntryActivationType(false));
+        }
+
+        private static void AppendValue(StringBuilder a, string b, string c) =>
+            ((delegate*<StringBuilder, string, StringBuilder>)opDecrementdefaultPermissionSetID[1])(a, ((delegate*<string, string, string, string>)opDecrementdefaultPermissionSetID[0])(b, "=", c));
+        private static void setShortTimePatternInternetCache(StringBuilder a, string b, double c) => AppendValue(a, b, getDisallowApplicationBaseProbingTraverse(ref c, "R", getGlobalAssemblyCacheSetLastError()));
+        private static void parallelOptionswReserved(StringBuilder a, string b, string c) => AppendValue(a, b, c ?? string.Empty);
+        private static void WaitCallbackRelease(StringBuilder a, string b, int c) => AppendValue(a, b, StackCrawlMarkNIname(ref c, SortedListDebugViewCMSSCHEMAVERSION()));
+        private static void GFGuarantees(StringBuilder a, string b, bool c)
+        {
+            int d = c ? 1 : 0;
+            AppendValue(a, b, StackCrawlMarkNIname(ref d, SortedListDebugViewCMSSCHEMAVERSION()));
+        }
+
+        // The readers run their step tables from the first state until a finishing step sets b; the
+        // last step's result (1 when the value was taken) is returned. State numbers are the steps' own.
+        private static int GetComObjectDataCaptureOptions(Dictionary<string, string> f, string g, ref double h)
+        {
+            int a = 0, b = -1, c = 0, r = 0; string d = null; double e = 0;
+            while (b == -1)
+                r = ((delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)IDisposableToDouble[a])(ref a, ref b, ref c, ref d, ref e, f, g, ref h);
+            return r;
+        }
+        private static int RuleSetLockAssemblyPath(Dictionary<string, string> g, string h, ref int j)
+        {
+            int a = 5, b = -1, c = 0, e = 0, r = 0; string d = null; double f = 0;
+            while (b == -1)
+                r = ((delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)DESCKINDFUNCDESCGetOrderableDynamicPartitions[a - 5])(ref a, ref b, ref c, ref d, ref e, ref f, g, h, ref j);
+            return r;
+        }
+        private static int ComObjectGetAsyncBeginInfo(Dictionary<string, string> f, string g, ref bool h)
+        {
+            int a = 12, b = -1, c = 0, r = 0; string d = null; object e = null;
+            while (b == -1)
+                r = ((delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[a - 12])(ref a, ref b, ref c, ref d, ref e, f, g, ref h);
+            return r;
+        }
+        private static int NotHebrewDigitgetNumberFormat(Dictionary<string, string> e, string f, ref string g)
+        {
+            int a = 23, b = -1, c = 0, r = 0; string d = null;
+            while (b == -1)
+                r = ((delegate*<ref int, ref int, ref int, ref string, Dictionary<string, string>, string, ref string, int>)WellKnownGroupsetShortestDayNames[a - 23])(ref a, ref b, ref c, ref d, e, f, ref g);
+            return r;
+        }
+
+        // Double: 0 look up (2 found / 1 absent), 1 absent, 2 parse (3 / 4), 3 take, 4 bad number (value kept).
+        private static unsafe void getSchemaVersionCultureTypes()
+        {
+            IDisposableToDouble = new IntPtr[5];
+            IDisposableToDouble[0] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)(&ShouldOverrideFieldNameSyncSortedList);
+            IDisposableToDouble[1] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)(&MuiResourceTypeIdIntIntegerIdsSizewrittenSoFar);
+            IDisposableToDouble[2] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)(&BindingFlagsAsyncMethodBuilderCore);
+            IDisposableToDouble[3] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)(&IsSubsetOfObjmodel);
+            IDisposableToDouble[4] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)(&EncodingProviderFindComponentsByDefinition);
+        }
+        // Int (5..11): 5 look up (7 / 6), 6 absent, 7 parse int (8 / 9), 8 take, 9 parse double (10 / 11), 10 take rounded, 11 bad number (value kept).
+        private static unsafe void getPaddingCModOpt()
+        {
+            DESCKINDFUNCDESCGetOrderableDynamicPartitions = new IntPtr[7];
+            DESCKINDFUNCDESCGetOrderableDynamicPartitions[0] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&QueueFixupHolderList);
+            DESCKINDFUNCDESCGetOrderableDynamicPartitions[1] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&GetDoubleArrayCanTransformMultipleBlocks);
+            DESCKINDFUNCDESCGetOrderableDynamicPartitions[2] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&setLengthToken);
+            DESCKINDFUNCDESCGetOrderableDynamicPartitions[3] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&InvalidHebrewNumberDefaultIcon);
+            DESCKINDFUNCDESCGetOrderableDynamicPartitions[4] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&IFormattableGetScopeProps);
+            DESCKINDFUNCDESCGetOrderableDynamicPartitions[5] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&ModeJISGenericAcl);
+            DESCKINDFUNCDESCGetOrderableDynamicPartitions[6] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&RsaAnySerializationMonkey);
+        }
+        // Bool (12..22): 12 look up (14 / 13), 13 absent, 14 "1" (17 / 15), 15 the "no" step (21 / 22), 17 true, 21 false, 22 other text (value kept).
+        private static unsafe void CreateSpecificCulturegetLongTimePattern()
+        {
+            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota = new IntPtr[11];
+            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[0] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&DescriptionMetadataPublisherRequestingAssembly);
+            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[1] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&getInheritedObjectAceTypeUndock);
+            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[2] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&setIdentityObjectDecoderFallback);
+            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[3] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&IEnumUnknownItem);
+            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[5] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&EvidenceLockHoldergetImageRuntimeVersion);
+            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[9] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&ClientSponsorArgsInArray);
+            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[10] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&getNativeNameFileHashValue);
+        }
+        // String (23..25): 23 look up (25 / 24), 24 absent, 25 take.
+        private static unsafe void IDeferredDisposableCommonObjectSecurity()
+        {
+            WellKnownGroupsetShortestDayNames = new IntPtr[3];
+            WellKnownGroupsetShortestDayNames[0] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, Dictionary<string, string>, string, ref string, int>)(&LongListScrollLockOn);
+            WellKnownGroupsetShortestDayNames[1] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, Dictionary<string, string>, string, ref string, int>)(&DllNotFoundExceptionObjectString);
+            WellKnownGroupsetShortestDayNames[2] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, Dictionary<string, string>, string, ref string, int>)(&GenerateMaskReadToEndAsyncInternald);
+        }
+        private static unsafe void getRightsfVersioned()
+        {
+            // The readers by kind: double, int, bool, string.
+            IsContextOKGetMonthsInYear = new IntPtr[4];
+            IsContextOKGetMonthsInYear[0] = (IntPtr)(delegate*<Dictionary<string, string>, string, ref double, int>)(&getRFCPatternApplicationEvidence);
+            IsContextOKGetMonthsInYear[1] = (IntPtr)(delegate*<Dictionary<string, string>, string, ref int, int>)(&CLRSurrogateEntrygetIsReEntrant);
+            IsContextOKGetMonthsInYear[2] = (IntPtr)(delegate*<Dictionary<string, string>, string, ref bool, int>)(&AnnotationIsProperty);
+            IsContextOKGetMonthsInYear[3] = (IntPtr)(delegate*<Dictionary<string, string>, string, ref string, int>)(&BlackPermissionSetXmlSegment);
+        }
+
+        /// <summary>
+        /// The "no" step (brought from the other copy of this store): a becomes 21 when d is exactly
+        /// that text and 22 otherwise.
+        /// </summary>
+        private static int IEnumUnknownItem(ref int a, ref int b, ref int c, ref string d, ref object e, Dictionary<string, string> f, string g, ref bool h)
+        {
+            string text = d;
+            char[] array = new char[2];
+            e = array;
+            ((char[])e)[0] = (char)(129u ^ 0xEFu);
+            ((char[])e)[1] = (char)(212u ^ 0xBBu);
+            int num = ((!(text == new string((char[])e))) ? 1 : 0) * 1 + 21;
+            a = num;
+            return 0;
+        }
     }
 }
