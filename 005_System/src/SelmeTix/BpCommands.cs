@@ -8,7 +8,7 @@ using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Runtime;
 
 namespace SelmeTix {
-    public class BpCommands {
+    public partial class BpCommands {
         public static Point3d? PointOfPrompt(Editor editor, String displayMessage) {
             PromptPointOptions promptPointOptions = new PromptPointOptions(displayMessage);
             // Pressing Enter alone is not accepted as an answer. Every status other than OK,

@@ -183,10 +183,38 @@ namespace SelmeTix.Palettes
         {
             a.Activate(b);
         }
+        /// <summary>
+        /// Shows the menu palette: the palette set and its menu control are made on the first call
+        /// (and again once the control has been disposed), then the set is shown and its tab
+        /// brought forward.
+        /// </summary>
+        internal static unsafe void SecurityPermissionAttributegetSchedulerPair()
+        {
+            nint[] t = createPaletteCalls;
+            PaletteSet set = ((delegate*<PaletteSet>)t[0])();
+            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)t[1])(set, null)
+                || ((delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait>)t[2])() == null
+                || ((delegate*<Control, bool>)t[3])(((delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait>)t[2])()))
+            {
+                paletteSet = set = ((delegate*<string, PaletteSet>)t[4])(nameof(WrapPalletizingPalette));
+                ((delegate*<PaletteSet, PaletteSetStyles, void>)t[5])(set, PaletteSetStyles.ShowPropertiesMenu | PaletteSetStyles.ShowAutoHideButton | PaletteSetStyles.ShowCloseButton);
+                ((delegate*<PaletteSet, DockSides, void>)t[6])(set, DockSides.Left);
+                ((delegate*<PaletteSet, Size, void>)t[8])(set, (Size)((delegate*<int, int, object>)t[7])(300, 600));
+                paletteControl = ((delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait>)t[9])();
+                ((delegate*<PaletteSet, string, Control, Palette>)t[10])(set, nameof(WrapPalletizingPalette), paletteControl);
+            }
+            if (!((delegate*<PaletteSet, bool>)t[12])(set) || !((delegate*<PaletteSet, bool>)t[13])(set))
+            {
+                ((delegate*<PaletteSet, bool, void>)t[11])(set, true);
+            }
+            ((delegate*<PaletteSet, int, void>)t[14])(set, 0);
+        }
         private static nint[] createPaletteCalls;
         private static nint[] togglePaletteCalls;
     }
 }
+// The layout records below are built from their 001 copies (see README "What is built").
+#if SELMETIX_005_LAYOUT_RECORDS
 namespace SelmeTix.Palletizing
 {
     internal partial class PalletItem
@@ -305,3 +333,4 @@ namespace SelmeTix.Palletizing.Layout
         private static nint[] initializerCalls;
     }
 }
+#endif

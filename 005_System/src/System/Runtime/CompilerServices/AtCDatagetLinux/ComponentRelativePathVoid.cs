@@ -810,6 +810,185 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			};
 		}
 
+
+		public unsafe ComponentRelativePathVoid()
+		{
+			IntPtr[] t = ComponentRelativePathVoid.layoutTable;
+			((delegate*<Form, void>)t[0])(this);
+			((delegate*<Control, string, void>)t[1])(this, string.Empty);
+			((delegate*<Form, FormBorderStyle, void>)t[2])(this, FormBorderStyle.None);
+			((delegate*<Form, FormStartPosition, void>)t[3])(this, FormStartPosition.CenterParent);
+			((delegate*<Form, Size, void>)t[5])(this, (Size)((delegate*<int, int, object>)t[4])(380, 400));
+			((delegate*<Control, Color, void>)t[7])(this, ((delegate*<Color>)t[6])());
+			((delegate*<Control, Font, void>)t[9])(this, ((delegate*<Font>)t[8])());
+			((delegate*<ComponentRelativePathVoid, void>)t[10])(this);
+			Panel content = ((delegate*<Panel>)t[11])();
+			((delegate*<Control, DockStyle, void>)t[12])(content, DockStyle.Fill);
+			((delegate*<Control, Padding, void>)t[14])(content, (Padding)((delegate*<int, int, int, int, object>)t[13])(24, 12, 24, 12));
+			((delegate*<Control.ControlCollection, Control, void>)t[16])(((delegate*<Control, Control.ControlCollection>)t[15])(this), content);
+			((delegate*<Control, void>)t[17])(content);
+			int top = 12;
+			((delegate*<Control, string, int, void>)t[18])(content, string.Empty, top);
+			firstTextBox = ((delegate*<ComponentRelativePathVoid, Control, string, int, bool, TextBox>)t[19])(this, content, string.Empty, top + 20, false);
+			top += 56;
+			((delegate*<Control, string, int, void>)t[18])(content, string.Empty, top);
+			secondTextBox = ((delegate*<ComponentRelativePathVoid, Control, string, int, bool, TextBox>)t[19])(this, content, string.Empty, top + 20, true);
+			top += 56;
+			((delegate*<Control, string, int, void>)t[18])(content, string.Empty, top);
+			thirdTextBox = ((delegate*<ComponentRelativePathVoid, Control, string, int, bool, TextBox>)t[19])(this, content, string.Empty, top + 20, true);
+			top += 56;
+			((delegate*<Control, string, int, void>)t[18])(content, string.Empty, top);
+			fourthTextBox = ((delegate*<ComponentRelativePathVoid, Control, string, int, bool, TextBox>)t[19])(this, content, string.Empty, top + 20, false);
+			top += 64;
+			submitButton = ((delegate*<ByteCapacityName>)t[20])();
+			((delegate*<ByteCapacityName, string, void>)t[21])(submitButton, string.Empty);
+			((delegate*<ByteCapacityName, bool, void>)t[22])(submitButton, true);
+			((delegate*<Control, Point, void>)t[24])(submitButton, (Point)((delegate*<int, int, object>)t[23])(0, top));
+			((delegate*<Control, Size, void>)t[26])(submitButton, (Size)((delegate*<int, int, object>)t[25])(332, 36));
+			((delegate*<Control, EventHandler, void>)t[29])(((delegate*<ComponentRelativePathVoid, ByteCapacityName>)t[27])(this), ((delegate*<object, IntPtr, EventHandler>)t[28])(this, (IntPtr)(delegate*<object, object, EventArgs, void>)(&ComponentRelativePathVoid.OnSubmitClick)));
+			((delegate*<Control.ControlCollection, Control, void>)t[31])(((delegate*<Control, Control.ControlCollection>)t[30])(content), submitButton);
+			statusLabel = ((delegate*<Label>)t[32])();
+			((delegate*<Control, Point, void>)t[34])(statusLabel, (Point)((delegate*<int, int, object>)t[33])(0, top + 44));
+			((delegate*<Control, Size, void>)t[36])(statusLabel, (Size)((delegate*<int, int, object>)t[35])(332, 40));
+			((delegate*<Control, string, void>)t[37])(statusLabel, string.Empty);
+			((delegate*<Control, Color, void>)t[39])(statusLabel, ((delegate*<Color>)t[38])());
+			((delegate*<Control.ControlCollection, Control, void>)t[41])(((delegate*<Control, Control.ControlCollection>)t[30])(content), ((delegate*<ComponentRelativePathVoid, Label>)t[40])(this));
+			((delegate*<Control, bool>)t[43])(((delegate*<ComponentRelativePathVoid, TextBox>)t[42])(this));
+		}
+
+		/// <summary>
+		/// Opens the form with the user name filled in, as the login form does for its register
+		/// button.
+		/// </summary>
+		public ComponentRelativePathVoid(string userName) : this()
+		{
+			firstTextBox.Text = userName ?? string.Empty;
+		}
+
+		/// <summary>
+		/// The base class is constructed before the constructor body runs, so nothing is left to
+		/// do here.
+		/// </summary>
+		private static void getUserNameConfiguredGuid(Form form)
+		{
+		}
+
+		/// <summary>
+		/// The header: a draggable strip with the title and a close label.
+		/// </summary>
+		private unsafe void CustomErrorsModeLimitExceeded()
+		{
+			IntPtr[] t = ComponentRelativePathVoid.headerTable;
+			ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry drag = ((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry>)t[0])();
+			drag.SetMessageCtrlsetCalendarWeekRule = this;
+			Panel header = ((delegate*<Panel>)t[1])();
+			((delegate*<Control, DockStyle, void>)t[2])(header, DockStyle.Top);
+			((delegate*<Control, int, void>)t[3])(header, 40);
+			((delegate*<Control, Color, void>)t[5])(header, ((delegate*<Color>)t[4])());
+			((delegate*<Control, PaintEventHandler, void>)t[7])(header, ((delegate*<object, IntPtr, PaintEventHandler>)t[6])(drag, (IntPtr)(delegate*<object, object, PaintEventArgs, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.OnHeaderPaint)));
+			Label close = ((delegate*<Label>)t[8])();
+			((delegate*<Control, string, void>)t[9])(close, string.Empty);
+			((delegate*<Control, Size, void>)t[11])(close, (Size)((delegate*<int, int, object>)t[10])(32, 32));
+			((delegate*<Control, Point, void>)t[13])(close, (Point)((delegate*<int, int, object>)t[12])(380 - 36, 4));
+			((delegate*<Label, ContentAlignment, void>)t[14])(close, ContentAlignment.MiddleCenter);
+			((delegate*<Control, Font, void>)t[16])(close, ((delegate*<string, float, Font>)t[15])(Font.FontFamily.Name, 12f));
+			((delegate*<Control, Color, void>)t[18])(close, ((delegate*<Color>)t[17])());
+			((delegate*<Control, Cursor, void>)t[20])(close, ((delegate*<Cursor>)t[19])());
+			((delegate*<Control, EventHandler, void>)t[22])(close, ((delegate*<object, IntPtr, EventHandler>)t[21])(drag, (IntPtr)(delegate*<object, object, EventArgs, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.OnCloseClick)));
+			((delegate*<Control.ControlCollection, Control, void>)t[24])(((delegate*<Control, Control.ControlCollection>)t[23])(header), close);
+			drag.setItemMicrosoftTelemetry = ((delegate*<Point>)t[25])();
+			((delegate*<Control, MouseEventHandler, void>)t[27])(header, ((delegate*<object, IntPtr, MouseEventHandler>)t[26])(drag, (IntPtr)(delegate*<object, object, MouseEventArgs, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.OnHeaderMouseDown)));
+			((delegate*<Control, MouseEventHandler, void>)t[28])(header, ((delegate*<object, IntPtr, MouseEventHandler>)t[26])(drag, (IntPtr)(delegate*<object, object, MouseEventArgs, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.OnHeaderMouseMove)));
+			((delegate*<Control, MouseEventHandler, void>)t[29])(header, ((delegate*<object, IntPtr, MouseEventHandler>)t[26])(drag, (IntPtr)(delegate*<object, object, MouseEventArgs, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.OnHeaderMouseUp)));
+			((delegate*<Control.ControlCollection, Control, void>)t[31])(((delegate*<Control, Control.ControlCollection>)t[30])(this), header);
+		}
+
+		private static unsafe void LayoutMaskIStoreBindingResult(Control parent, string text, int top)
+		{
+			IntPtr[] t = ComponentRelativePathVoid.fieldLabelTable;
+			Control.ControlCollection controls = ((delegate*<Control, Control.ControlCollection>)t[0])(parent);
+			Label label = ((delegate*<Label>)t[1])();
+			((delegate*<Control, string, void>)t[2])(label, text);
+			((delegate*<Control, Point, void>)t[4])(label, (Point)((delegate*<int, int, object>)t[3])(0, top));
+			((delegate*<Control, Size, void>)t[6])(label, (Size)((delegate*<int, int, object>)t[5])(332, 20));
+			((delegate*<Label, ContentAlignment, void>)t[7])(label, ContentAlignment.MiddleLeft);
+			((delegate*<Control, Color, void>)t[9])(label, ((delegate*<Color>)t[8])());
+			((delegate*<Control.ControlCollection, Control, void>)t[10])(controls, label);
+		}
+
+		private unsafe TextBox getFullPathMultiByte(Control parent, string text, int top, bool isPassword)
+		{
+			IntPtr[] t = ComponentRelativePathVoid.textBoxTable;
+			TextBox box = ((delegate*<TextBox>)t[0])();
+			((delegate*<Control, string, void>)t[1])(box, text);
+			((delegate*<Control, Point, void>)t[3])(box, (Point)((delegate*<int, int, object>)t[2])(0, top));
+			((delegate*<Control, Size, void>)t[5])(box, (Size)((delegate*<int, int, object>)t[4])(332, 28));
+			((delegate*<TextBoxBase, int, void>)t[6])(box, 64);
+			((delegate*<TextBox, bool, void>)t[7])(box, isPassword);
+			((delegate*<Control, KeyEventHandler, void>)t[9])(box, ((delegate*<object, IntPtr, KeyEventHandler>)t[8])(this, (IntPtr)(delegate*<object, object, KeyEventArgs, void>)(&ComponentRelativePathVoid.OnTextBoxKeyDown)));
+			((delegate*<Control.ControlCollection, Control, void>)t[11])(((delegate*<Control, Control.ControlCollection>)t[10])(parent), box);
+			return box;
+		}
+
+		/// <summary>
+		/// Shows a status line: flag marks an error, shown in the accent colour.
+		/// </summary>
+		private unsafe void getCdfIdentityassemblyName(string message, bool flag)
+		{
+			IntPtr[] t = ComponentRelativePathVoid.statusTable;
+			Label label = ((delegate*<ComponentRelativePathVoid, Label>)t[0])(this);
+			((delegate*<Control, string, void>)t[1])(label, message);
+			((delegate*<Control, Color, void>)t[4])(label, flag ? ((delegate*<Color>)t[2])() : ((delegate*<Color>)t[3])());
+		}
+
+		/// <summary>
+		/// Submit: password and confirmation must match; then register and log in on the thread
+		/// pool with a snapshot of the inputs.
+		/// </summary>
+		private unsafe void getDefaultThreadCurrentUICulturegetSubcategoryMembership()
+		{
+			IntPtr[] t = ComponentRelativePathVoid.submitTable;
+			ComponentRelativePathVoid.BiassetUserQuota work = ((delegate*<ComponentRelativePathVoid.BiassetUserQuota>)t[0])();
+			if (((delegate*<ComponentRelativePathVoid, bool>)t[1])(this))
+			{
+				return;
+			}
+			string password = ((delegate*<Control, string>)t[3])(((delegate*<ComponentRelativePathVoid, TextBox>)t[2])(this));
+			string confirmation = ((delegate*<Control, string>)t[5])(((delegate*<ComponentRelativePathVoid, TextBox>)t[4])(this));
+			if (((delegate*<string, string, bool>)t[6])(password, confirmation))
+			{
+				((delegate*<ComponentRelativePathVoid, string, bool, void>)t[7])(this, string.Empty, true);
+				return;
+			}
+			isBusy = true;
+			((delegate*<Control, bool, void>)t[9])(((delegate*<ComponentRelativePathVoid, ByteCapacityName>)t[8])(this), false);
+			((delegate*<ComponentRelativePathVoid, string, bool, void>)t[7])(this, string.Empty, false);
+			work.FullControlMdConstant = ((delegate*<string, string>)t[12])(((delegate*<Control, string>)t[11])(((delegate*<ComponentRelativePathVoid, TextBox>)t[10])(this)));
+			work.FileModeNumLocalTimeMark = password;
+			work.getDeclaredEventsgetHasVarArgs = ((delegate*<string, string>)t[12])(((delegate*<Control, string>)t[11])(((delegate*<ComponentRelativePathVoid, TextBox>)t[13])(this)));
+			work.DNNdCMSTIMEUNITTYPEHOURS = this;
+			((delegate*<WaitCallback, bool>)t[15])(((delegate*<object, IntPtr, WaitCallback>)t[14])(work, ComponentRelativePathVoid.BiassetUserQuota.WorkerEntry));
+		}
+
+		private static unsafe void OnSubmitClick(object self, object sender, EventArgs e)
+		{
+			((delegate*<ComponentRelativePathVoid, void>)ComponentRelativePathVoid.clickTable[0])((ComponentRelativePathVoid)self);
+		}
+
+		/// <summary>
+		/// Enter in any box submits, unless a request is running.
+		/// </summary>
+		private static unsafe void OnTextBoxKeyDown(object self, object sender, KeyEventArgs e)
+		{
+			IntPtr[] t = ComponentRelativePathVoid.keyTable;
+			ComponentRelativePathVoid form = (ComponentRelativePathVoid)self;
+			if (((delegate*<KeyEventArgs, Keys>)t[0])(e) != Keys.Enter || ((delegate*<ComponentRelativePathVoid, bool>)t[1])(form))
+			{
+				return;
+			}
+			((delegate*<KeyEventArgs, bool, void>)t[2])(e, true);
+			((delegate*<ComponentRelativePathVoid, void>)t[3])(form);
+		}
 		private TextBox firstTextBox;
 
 		private TextBox secondTextBox;
@@ -940,6 +1119,36 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				};
 			}
 
+
+			internal static IntPtr WorkerEntry
+			{
+				get { return ComponentRelativePathVoid.BiassetUserQuota.callbackTable[0]; }
+			}
+
+			/// <summary>
+			/// The worker: register, and when that succeeds log in; the results go back to the form's
+			/// thread unless the form is gone.
+			/// </summary>
+			private static unsafe void getCurrentValueEVENTFILTERDESCRIPTOR(object self)
+			{
+				IntPtr[] t = ComponentRelativePathVoid.BiassetUserQuota.workTable;
+				ComponentRelativePathVoid.BiassetUserQuota state = (ComponentRelativePathVoid.BiassetUserQuota)self;
+				ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment result = ((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment>)t[0])();
+				result.InlineNoneremoveUnhandledException = state;
+				string user = ((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)t[1])(state);
+				string password = ((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)t[2])(state);
+				result.setConfigurationFileremoveCancelKeyPress = ((delegate*<string, string, string, TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes>)t[4])(user, password, ((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)t[3])(state));
+				if (((delegate*<TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes, bool>)t[6])(((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes>)t[5])(result)))
+				{
+					result.ProtectedResourcesgetDeploymentData = ((delegate*<string, string, TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult>)t[7])(user, password);
+				}
+				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.BiassetUserQuota, ComponentRelativePathVoid>)t[8])(state);
+				if (((delegate*<Control, bool>)t[9])(form))
+				{
+					return;
+				}
+				((delegate*<Control, Delegate, IAsyncResult>)t[11])(form, ((delegate*<object, IntPtr, MethodInvoker>)t[10])(result, ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.ResultEntry));
+			}
 			public string FullControlMdConstant;
 
 			public string FileModeNumLocalTimeMark;
@@ -1077,6 +1286,38 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				};
 			}
 
+
+			internal static IntPtr ResultEntry
+			{
+				get { return ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.callbackTable[0]; }
+			}
+
+			/// <summary>
+			/// On the form's thread: when the log in after registering succeeded, the register
+			/// message is shown and the form closes with OK; otherwise the status line shows why.
+			/// </summary>
+			private static unsafe void HideSchedulerSwitchStructure(object self)
+			{
+				IntPtr[] t = ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.resultTable;
+				ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment result = (ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment)self;
+				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.BiassetUserQuota, ComponentRelativePathVoid>)t[1])(((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, ComponentRelativePathVoid.BiassetUserQuota>)t[0])(result));
+				if (((delegate*<Control, bool>)t[2])(form))
+				{
+					return;
+				}
+				form.isBusy = false;
+				((delegate*<Control, bool, void>)t[4])(((delegate*<ComponentRelativePathVoid, ByteCapacityName>)t[3])(form), true);
+				TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult login = ((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult>)t[5])(result);
+				string registered = ((delegate*<TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes, string>)t[8])(((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes>)t[7])(result));
+				if (login != null && ((delegate*<TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult, bool>)t[6])(login))
+				{
+					((delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)t[10])(form, registered, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+					((delegate*<Form, DialogResult, void>)t[11])(form, DialogResult.OK);
+					((delegate*<Form, void>)t[12])(form);
+					return;
+				}
+				((delegate*<ComponentRelativePathVoid, string, bool, void>)t[14])(form, login == null ? registered : ((delegate*<string, string, string>)t[9])(registered, ((delegate*<TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult, string>)t[13])(login)), true);
+			}
 			public TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult ProtectedResourcesgetDeploymentData;
 
 			public TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes setConfigurationFileremoveCancelKeyPress;
@@ -1320,6 +1561,81 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				control.Top = top;
 			}
 
+
+			private unsafe static void getCspKeyContainerInfosetHashValue()
+			{
+				ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.moveTable = new IntPtr[]
+				{
+					(IntPtr)((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry, bool>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.IsDragging)), (IntPtr)((delegate*<Point>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetCursorPositionOnMove)), (IntPtr)((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetFormForMove)), (IntPtr)((delegate*<Control, int>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetLeft)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetX)), (IntPtr)((delegate*<object, IntPtr, object[], ref Point>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetDragStart)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetStartX)), (IntPtr)((delegate*<Control, int, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.SetLeft)), (IntPtr)((delegate*<Control, int>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetTop)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetY)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetStartY)), (IntPtr)((delegate*<Control, int, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.SetTop))
+				};
+			}
+
+			/// <summary>
+			/// Ends a drag (the header's MouseUp).
+			/// </summary>
+			private static void DynamicBaseValueGuest(object self)
+			{
+				((ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry)self).NewSlotgetWindowsIdentity = false;
+			}
+
+			internal static unsafe void OnHeaderPaint(object self, object sender, PaintEventArgs e)
+			{
+				IntPtr[] t = ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.paintTable;
+				Graphics graphics = ((delegate*<PaintEventArgs, Graphics>)t[0])(e);
+				((delegate*<Graphics, SmoothingMode, void>)t[1])(graphics, SmoothingMode.AntiAlias);
+				SolidBrush brush = ((delegate*<Color, SolidBrush>)t[3])(((delegate*<Color>)t[2])());
+				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry, ComponentRelativePathVoid>)t[10])((ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry)self);
+				Font font = ((delegate*<string, float, FontStyle, Font>)t[4])(form.Font.FontFamily.Name, 11f, FontStyle.Bold);
+				((delegate*<Graphics, string, Font, Brush, float, float, void>)t[5])(graphics, form.Text, font, brush, 16f, 10f);
+				((delegate*<IDisposable, void>)t[6])(brush);
+				((delegate*<IDisposable, void>)t[7])(font);
+				Pen pen = ((delegate*<Color, Pen>)t[9])(((delegate*<Color>)t[8])());
+				((delegate*<Graphics, Pen, int, int, int, int, void>)t[12])(graphics, pen, 0, 39, ((delegate*<Control, int>)t[11])(form), 39);
+				((delegate*<IDisposable, void>)t[13])(pen);
+			}
+
+			internal static unsafe void OnCloseClick(object self, object sender, EventArgs e)
+			{
+				IntPtr[] t = ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.closeTable;
+				((delegate*<Form, void>)t[1])(((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry, ComponentRelativePathVoid>)t[0])((ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry)self));
+			}
+
+			internal static unsafe void OnHeaderMouseDown(object self, object sender, MouseEventArgs e)
+			{
+				IntPtr[] t = ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.mouseTable;
+				if (((delegate*<MouseEventArgs, MouseButtons>)t[0])(e) != MouseButtons.Left)
+				{
+					return;
+				}
+				ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry state = (ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry)self;
+				state.NewSlotgetWindowsIdentity = true;
+				state.setItemMicrosoftTelemetry = ((delegate*<Point>)t[1])();
+			}
+
+			/// <summary>
+			/// Moves the form by the cursor's travel since the last move, then takes the cursor
+			/// position as the new start.
+			/// </summary>
+			internal static unsafe void OnHeaderMouseMove(object self, object sender, MouseEventArgs e)
+			{
+				IntPtr[] t = ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.moveTable;
+				ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry state = (ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry)self;
+				if (!((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry, bool>)t[0])(state))
+				{
+					return;
+				}
+				cursorOrigin = ((delegate*<Point>)t[1])();
+				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry, ComponentRelativePathVoid>)t[2])(state);
+				ref Point start = ref ((delegate*<object, IntPtr, object[], ref Point>)t[5])(state, IntPtr.Zero, null);
+				((delegate*<Control, int, void>)t[7])(form, ((delegate*<Control, int>)t[3])(form) + ((delegate*<ref Point, int>)t[4])(ref cursorOrigin) - ((delegate*<ref Point, int>)t[6])(ref start));
+				((delegate*<Control, int, void>)t[11])(form, ((delegate*<Control, int>)t[8])(form) + ((delegate*<ref Point, int>)t[9])(ref cursorOrigin) - ((delegate*<ref Point, int>)t[10])(ref start));
+				start = cursorOrigin;
+			}
+
+			internal static unsafe void OnHeaderMouseUp(object self, object sender, MouseEventArgs e)
+			{
+				((delegate*<object, void>)ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.callbackTable[0])(self);
+			}
 			public ComponentRelativePathVoid SetMessageCtrlsetCalendarWeekRule;
 
 			public bool NewSlotgetWindowsIdentity;

@@ -98,8 +98,8 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
 
         private static nint[] reservedTableD;
 
-        private static GetChildrenDataCollectionStop.RethrowLeftAltPressed CreateGlyphButton() {
-            return new GetChildrenDataCollectionStop.RethrowLeftAltPressed();
+        private static SelmeTix.Buttons.IconButton CreateGlyphButton() {
+            return new SelmeTix.Buttons.IconButton();
         }
 
         private static Label CreateLabelA(string text, int x, int y, int width, int height, float emSize, Color color, bool flag) {
@@ -184,7 +184,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return enumerator.Current;
         }
 
-        private static void SetLight(ISCIIDecoderAggressiveInlining indicator, bool value) {
+        private static void SetLight(SelmeTix.UI.BadgePanel indicator, bool value) {
             indicator.Light = value;
         }
 
@@ -303,8 +303,8 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return control.Controls;
         }
 
-        private static ISCIIDecoderAggressiveInlining CreateIndicator() {
-            return new ISCIIDecoderAggressiveInlining();
+        private static SelmeTix.UI.BadgePanel CreateIndicator() {
+            return new SelmeTix.UI.BadgePanel();
         }
 
         private static object CreatePadding(int left, int top, int right, int bottom) {
@@ -334,7 +334,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return new Point(x, y);
         }
 
-        private static void SetGlyph(GetChildrenDataCollectionStop.RethrowLeftAltPressed button, string glyph) {
+        private static void SetGlyph(SelmeTix.Buttons.IconButton button, string glyph) {
             button.Glyph = glyph;
         }
 
@@ -353,7 +353,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return owner.statusPanel;
         }
 
-        private static void SetInverted(GetChildrenDataCollectionStop.RethrowLeftAltPressed button, bool value) {
+        private static void SetInverted(SelmeTix.Buttons.IconButton button, bool value) {
             button.Inverted = value;
         }
 
@@ -490,7 +490,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// palette.
         /// </summary>
         private static void SetInstance(RequireFullWait owner) {
-            Instance = owner;
+            currentInstance = owner;
         }
 
         private static Color GetPanelBackColorB() {
@@ -506,7 +506,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             // has to be added before its buttons. A button always takes the accent of the most
             // recent section.
             owner.accentColor = accent;
-            owner.contentPanel.Controls.Add((Control)new System.Runtime.CompilerServices.ScrollLockOnWindowsAccountName.getOutputBlockSizegetInvalidHandle {
+            owner.contentPanel.Controls.Add((Control)new SelmeTix.Styles.SectionHeader {
                 SectionTitle = title,
                 AccentColor = accent,
                 Location = new System.Drawing.Point(0, top),
@@ -570,25 +570,25 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             layoutTable[4] = (nint)(delegate*<object, nint, PaintEventHandler>)(&CreatePaintHandler);
             layoutTable[5] = (nint)(delegate*<Control, PaintEventHandler, void>)(&AddPaintHandler);
             layoutTable[6] = (nint)(delegate*<Control, Control.ControlCollection>)(&GetControlsE);
-            layoutTable[7] = (nint)(delegate*<GetChildrenDataCollectionStop.RethrowLeftAltPressed>)(&CreateGlyphButton);
+            layoutTable[7] = (nint)(delegate*<SelmeTix.Buttons.IconButton>)(&CreateGlyphButton);
             layoutTable[8] = (nint)(delegate*<int, int, object>)(&CreatePointA);
             layoutTable[9] = (nint)(delegate*<Control, Point, void>)(&SetLocationA);
             layoutTable[10] = (nint)(delegate*<int, int, object>)(&CreateSizeD);
             layoutTable[11] = (nint)(delegate*<Control, Size, void>)(&SetSizeB);
-            layoutTable[12] = (nint)(delegate*<GetChildrenDataCollectionStop.RethrowLeftAltPressed, bool, void>)(&SetInverted);
-            layoutTable[13] = (nint)(delegate*<GetChildrenDataCollectionStop.RethrowLeftAltPressed, string, void>)(&SetGlyph);
+            layoutTable[12] = (nint)(delegate*<SelmeTix.Buttons.IconButton, bool, void>)(&SetInverted);
+            layoutTable[13] = (nint)(delegate*<SelmeTix.Buttons.IconButton, string, void>)(&SetGlyph);
             layoutTable[14] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddToControlsB);
             layoutTable[15] = (nint)(delegate*<Color>)(&GetWhite);
             layoutTable[16] = (nint)(delegate*<string, int, int, int, int, float, Color, bool, Label>)(&CreateLabelB);
             layoutTable[17] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddToControlsD);
-            layoutTable[18] = (nint)(delegate*<ISCIIDecoderAggressiveInlining>)(&CreateIndicator);
+            layoutTable[18] = (nint)(delegate*<SelmeTix.UI.BadgePanel>)(&CreateIndicator);
             layoutTable[19] = (nint)(delegate*<Control, int>)(&GetWidth);
             layoutTable[20] = (nint)(delegate*<int, int, object>)(&CreatePointC);
             layoutTable[21] = (nint)(delegate*<Control, Point, void>)(&SetLocationB);
             layoutTable[22] = (nint)(delegate*<int, int, object>)(&CreateSizeB);
             layoutTable[23] = (nint)(delegate*<Control, Size, void>)(&SetSizeA);
             layoutTable[24] = (nint)(delegate*<Control, AnchorStyles, void>)(&SetAnchorA);
-            layoutTable[25] = (nint)(delegate*<ISCIIDecoderAggressiveInlining, bool, void>)(&SetLight);
+            layoutTable[25] = (nint)(delegate*<SelmeTix.UI.BadgePanel, bool, void>)(&SetLight);
             layoutTable[26] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddToControlsE);
             layoutTable[27] = (nint)(delegate*<Control, Control.ControlCollection>)(&GetControlsA);
             layoutTable[28] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddToControlsG);
@@ -899,7 +899,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static RequireFullWait GetInstance() {
-            return Instance;
+            return currentInstance;
         }
 
         /// <summary>
@@ -1150,6 +1150,345 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             disposable.Dispose();
         }
 
+
+        /// <summary>
+        /// Fills the tables, then sets the shared back colour from initTable slot 11.
+        /// </summary>
+        static unsafe RequireFullWait() {
+            BuildInitTable();
+            for (int i = 0; i < 11; i++) {
+                ((delegate*<void>)initTable[i])();
+            }
+            panelBackColor = ((delegate*<Color>)initTable[11])();
+        }
+
+        public unsafe RequireFullWait() {
+            nint[] t = constructorTable;
+            accentColor = ((delegate*<Color>)t[0])();
+            ((delegate*<UserControl, void>)t[1])(this);
+            ((delegate*<Control, Color, void>)t[3])(this, ((delegate*<Color>)t[2])());
+            ((delegate*<Control, Size, void>)t[5])(this, (Size)((delegate*<int, int, object>)t[4])(220, 300));
+            ((delegate*<RequireFullWait, void>)t[6])(this);
+            ((delegate*<RequireFullWait, void>)t[7])(this);
+            ((delegate*<RequireFullWait, void>)t[8])(this);
+            ((delegate*<RequireFullWait, void>)t[9])(this);
+            ((delegate*<void>)t[10])();
+        }
+
+        /// <summary>
+        /// The base class is constructed before the constructor body runs, so nothing is left to
+        /// do here.
+        /// </summary>
+        private static void CalendarlocalInit(UserControl control) {
+        }
+
+        /// <summary>
+        /// Build step 1: the header with its gradient, glyph badge, title and status light.
+        /// </summary>
+        private unsafe void EncodedArgumentPush() {
+            nint[] t = layoutTable;
+            headerPanel = ((delegate*<Panel>)t[0])();
+            ((delegate*<Control, DockStyle, void>)t[1])(headerPanel, DockStyle.Top);
+            ((delegate*<Control, int, void>)t[2])(headerPanel, 56);
+            ((delegate*<Control, PaintEventHandler, void>)t[5])(((delegate*<RequireFullWait, Panel>)t[3])(this), ((delegate*<object, nint, PaintEventHandler>)t[4])(this, (nint)(delegate*<object, object, PaintEventArgs, void>)(&PaintHeader)));
+            Control.ControlCollection controls = ((delegate*<Control, Control.ControlCollection>)t[6])(headerPanel);
+            SelmeTix.Buttons.IconButton glyph = ((delegate*<SelmeTix.Buttons.IconButton>)t[7])();
+            ((delegate*<Control, Point, void>)t[9])(glyph, (Point)((delegate*<int, int, object>)t[8])(10, 10));
+            ((delegate*<Control, Size, void>)t[11])(glyph, (Size)((delegate*<int, int, object>)t[10])(36, 36));
+            ((delegate*<SelmeTix.Buttons.IconButton, bool, void>)t[12])(glyph, true);
+            ((delegate*<SelmeTix.Buttons.IconButton, string, void>)t[13])(glyph, string.Empty);
+            ((delegate*<Control.ControlCollection, Control, void>)t[14])(controls, glyph);
+            ((delegate*<Control.ControlCollection, Control, void>)t[17])(controls, ((delegate*<string, int, int, int, int, float, Color, bool, Label>)t[16])(nameof(SelmeTix), 54, 16, 120, 24, 12f, ((delegate*<Color>)t[15])(), true));
+            SelmeTix.UI.BadgePanel light = ((delegate*<SelmeTix.UI.BadgePanel>)t[18])();
+            int width = ((delegate*<Control, int>)t[19])(headerPanel);
+            ((delegate*<Control, Point, void>)t[21])(light, (Point)((delegate*<int, int, object>)t[20])(width - 34, 20));
+            ((delegate*<Control, Size, void>)t[23])(light, (Size)((delegate*<int, int, object>)t[22])(24, 16));
+            ((delegate*<Control, AnchorStyles, void>)t[24])(light, AnchorStyles.Top | AnchorStyles.Right);
+            ((delegate*<SelmeTix.UI.BadgePanel, bool, void>)t[25])(light, QueryStateA());
+            ((delegate*<Control.ControlCollection, Control, void>)t[26])(controls, light);
+            ((delegate*<Control.ControlCollection, Control, void>)t[28])(((delegate*<Control, Control.ControlCollection>)t[27])(this), headerPanel);
+        }
+
+        /// <summary>
+        /// Build step 2: the scrolling menu panel and its sections and buttons.
+        /// </summary>
+        private unsafe void ReflectionOnlyGetAssembliesgetId() {
+            nint[] t = contentPanelTable;
+            contentPanel = ((delegate*<Panel>)t[0])();
+            ((delegate*<Control, DockStyle, void>)t[1])(contentPanel, DockStyle.Fill);
+            ((delegate*<Control, Color, void>)t[3])(contentPanel, ((delegate*<Color>)t[2])());
+            ((delegate*<ScrollableControl, bool, void>)t[4])(contentPanel, true);
+            ((delegate*<Control, Padding, void>)t[6])(contentPanel, (Padding)((delegate*<int, int, int, int, object>)t[5])(10, 8, 10, 8));
+            ((delegate*<Control.ControlCollection, Control, void>)t[9])(((delegate*<Control, Control.ControlCollection>)t[7])(this), ((delegate*<RequireFullWait, Panel>)t[8])(this));
+            ((delegate*<Control, void>)t[10])(((delegate*<RequireFullWait, Panel>)t[8])(this));
+            BuildMenu();
+        }
+
+        /// <summary>
+        /// Build step 3: the status bar with the service status text.
+        /// </summary>
+        private unsafe void ByValTStrGREGORIAN() {
+            nint[] t = statusBarTable;
+            statusPanel = ((delegate*<Panel>)t[0])();
+            ((delegate*<Control, DockStyle, void>)t[1])(statusPanel, DockStyle.Bottom);
+            ((delegate*<Control, int, void>)t[2])(statusPanel, 26);
+            ((delegate*<Control, Color, void>)t[4])(statusPanel, ((delegate*<Color>)t[3])());
+            statusLabel = ((delegate*<string, int, int, int, int, float, Color, bool, Label>)t[6])(string.Empty, 8, 5, 200, 16, 9f, ((delegate*<Color>)t[5])(), false);
+            ((delegate*<Control, AnchorStyles, void>)t[8])(((delegate*<RequireFullWait, Label>)t[7])(this), AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right);
+            ((delegate*<Control.ControlCollection, Control, void>)t[11])(((delegate*<Control, Control.ControlCollection>)t[10])(((delegate*<RequireFullWait, Panel>)t[9])(this)), ((delegate*<RequireFullWait, Label>)t[7])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)t[13])(((delegate*<Control, Control.ControlCollection>)t[12])(this), ((delegate*<RequireFullWait, Panel>)t[9])(this));
+        }
+
+        /// <summary>
+        /// The label factory behind the header and status bar labels: flag makes the text bold.
+        /// </summary>
+        private static unsafe Label getCustomErrorsModeTokenRestrictedDeviceGroups(string text, int x, int y, int width, int height, float emSize, Color color, bool flag) {
+            nint[] t = labelTable;
+            Label label = ((delegate*<Label>)t[0])();
+            ((delegate*<Control, string, void>)t[1])(label, text);
+            ((delegate*<Control, Point, void>)t[3])(label, (Point)((delegate*<int, int, object>)t[2])(x, y));
+            ((delegate*<Control, Size, void>)t[5])(label, (Size)((delegate*<int, int, object>)t[4])(width, height));
+            ((delegate*<Control, Color, void>)t[6])(label, color);
+            ((delegate*<Control, Color, void>)t[8])(label, ((delegate*<Color>)t[7])());
+            ((delegate*<Control, System.Drawing.Font, void>)t[10])(label, ((delegate*<string, float, FontStyle, System.Drawing.Font>)t[9])(System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.IsAnsiClassSIDANDATTRIBUTES.Name, emSize, flag ? FontStyle.Bold : FontStyle.Regular));
+            ((delegate*<Control, bool, void>)t[11])(label, false);
+            return label;
+        }
+
+        private void VARFLAGFBINDABLEAsInt(string title, string tag, int width, ref int top, bool primary) {
+            int unusedA = 0, state = 0, unusedB = 0;
+            System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName button = null;
+            AddButton(ref unusedA, ref state, ref unusedB, ref button, title, tag, primary, this, ref top, width);
+        }
+
+        private void GetTypeFromProgIDsemaphoreLockTask(string title, Color accent, int width, ref int top) {
+            int unusedA = 0, state = 0, unusedB = 0;
+            AddSection(ref unusedA, ref state, ref unusedB, this, accent, title, ref top, width);
+        }
+
+        /// <summary>
+        /// The tags of the three buttons that do not send a command: each is the name of the
+        /// clickTable entry it leads to.
+        /// </summary>
+        private const string PriceTag = nameof(GetPriceUrl);
+        private const string ProgramTag = nameof(StartProcess);
+        private const string LoginTag = nameof(CreateDialog);
+
+        /// <summary>
+        /// Removes the old rows, then adds the sections and buttons at the width the panel has now.
+        /// </summary>
+        private unsafe void BuildMenu() {
+            nint[] t = reservedTableA;
+            Panel panel = ((delegate*<RequireFullWait, Panel>)t[0])(this);
+            ((delegate*<Control, void>)t[1])(panel);
+            Control.ControlCollection controls = ((delegate*<Control, Control.ControlCollection>)t[2])(panel);
+            System.Collections.Generic.List<Component> old = new System.Collections.Generic.List<Component>();
+            System.Collections.IEnumerator enumerator = ((delegate*<System.Windows.Forms.Layout.ArrangedElementCollection, System.Collections.IEnumerator>)t[3])(controls);
+            while (((delegate*<System.Collections.IEnumerator, bool>)t[4])(enumerator)) {
+                old.Add((Component)((delegate*<System.Collections.IEnumerator, object>)t[5])(enumerator));
+            }
+            ((delegate*<Control.ControlCollection, void>)t[6])(controls);
+            foreach (Component component in old) {
+                ((delegate*<Component, void>)t[7])(component);
+            }
+            ((delegate*<ScrollableControl, Point, void>)t[8])(panel, (Point)((delegate*<int, int, object>)t[9])(0, 0));
+            cachedSize = ((delegate*<Control, Size>)t[10])(panel);
+            cachedPadding = ((delegate*<Control, Padding>)t[12])(panel);
+            int width = ((delegate*<ref Size, int>)t[11])(ref cachedSize) - ((delegate*<ref Padding, int>)t[13])(ref cachedPadding) - ((delegate*<ref Padding, int>)t[14])(ref cachedPadding) - ((delegate*<int>)t[15])();
+            int top = 0;
+            var addSection = (delegate*<RequireFullWait, string, Color, int, ref int, void>)t[20];
+            var addButton = (delegate*<RequireFullWait, string, string, int, ref int, bool, void>)t[21];
+            addSection(this, string.Empty, ((delegate*<Color>)t[18])(), width, ref top);
+            addButton(this, "PLACEBRICK", "PLACEBRICK", width, ref top, true);
+            addButton(this, "RELOAD", "RELOAD", width, ref top, false);
+            addButton(this, "BRICKSELECT", "BRICKSELECT", width, ref top, false);
+            addSection(this, string.Empty, ((delegate*<Color>)t[19])(), width, ref top);
+            addButton(this, LoginTag, LoginTag, width, ref top, false);
+            addButton(this, ProgramTag, ProgramTag, width, ref top, false);
+            addButton(this, PriceTag, PriceTag, width, ref top, false);
+            ((delegate*<ScrollableControl, Size, void>)t[23])(panel, (Size)((delegate*<int, int, object>)t[22])(0, top));
+            ((delegate*<Control, void>)t[24])(panel);
+        }
+
+        /// <summary>
+        /// The header's Paint handler, bound to the palette: the theme gradient and a bottom line.
+        /// </summary>
+        private static unsafe void PaintHeader(object owner, object sender, PaintEventArgs e) {
+            nint[] t = reservedTableB;
+            System.Drawing.Graphics graphics = ((delegate*<PaintEventArgs, System.Drawing.Graphics>)t[0])(e);
+            ((delegate*<System.Drawing.Graphics, SmoothingMode, void>)t[1])(graphics, SmoothingMode.AntiAlias);
+            cachedRectangle = ((delegate*<Control, Rectangle>)t[3])(((delegate*<RequireFullWait, Panel>)t[2])((RequireFullWait)owner));
+            int width = ((delegate*<ref Rectangle, int>)t[13])(ref cachedRectangle);
+            if (width <= 0 || ((delegate*<ref Rectangle, int>)t[12])(ref cachedRectangle) <= 0) {
+                return;
+            }
+            LinearGradientBrush brush = ((delegate*<Rectangle, Color, Color, float, LinearGradientBrush>)t[6])(cachedRectangle, ((delegate*<Color>)t[4])(), ((delegate*<Color>)t[5])(), 0f);
+            ((delegate*<System.Drawing.Graphics, System.Drawing.Brush, Rectangle, void>)t[7])(graphics, brush, cachedRectangle);
+            ((delegate*<IDisposable, void>)t[8])(brush);
+            Pen pen = ((delegate*<Color, Pen>)t[10])(((delegate*<Color>)t[9])());
+            int y = ((delegate*<ref Rectangle, int>)t[11])(ref cachedRectangle) - 1;
+            ((delegate*<System.Drawing.Graphics, Pen, int, int, int, int, void>)t[14])(graphics, pen, 0, y, width, y);
+            ((delegate*<IDisposable, void>)t[15])(pen);
+        }
+
+        /// <summary>
+        /// Refresh: the status text from the current record, the light from the licence state,
+        /// then the menu at the current width.
+        /// </summary>
+        private unsafe void IReadOnlyCollectionopExplicit() {
+            nint[] t = reservedTableC;
+            var info = ((delegate*<System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile>)t[1])();
+            string text = string.Empty;
+            if (info != null) {
+                text = ((delegate*<System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile, bool>)t[4])(info)
+                    ? ((delegate*<string, string, string, string>)t[7])(((delegate*<System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile, string>)t[3])(info), " ", ((delegate*<ref int, string>)t[6])(ref ((delegate*<object, nint, object[], sbyte[], ref int>)t[5])(info, 0, null, null)))
+                    : ((delegate*<string, string, string, string>)t[8])(((delegate*<System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile, string>)t[3])(info), string.Empty, string.Empty);
+            }
+            ((delegate*<Control, string, void>)t[9])(((delegate*<RequireFullWait, Label>)t[2])(this), text);
+            bool licensed = ((delegate*<bool>)t[0])();
+            foreach (Control control in headerPanel.Controls) {
+                if (control is SelmeTix.UI.BadgePanel light) {
+                    ((delegate*<SelmeTix.UI.BadgePanel, bool, void>)layoutTable[25])(light, licensed);
+                    light.Invalidate();
+                }
+            }
+            BuildMenu();
+        }
+
+        /// <summary>
+        /// The Changed handler's body: refreshes the current palette unless it is gone or not
+        /// loaded yet.
+        /// </summary>
+        private static unsafe void RefreshCurrent() {
+            nint[] t = reservedTableD;
+            RequireFullWait owner = ((delegate*<RequireFullWait>)t[0])();
+            if (owner == null || ((delegate*<Control, bool>)t[1])(owner) || !((delegate*<RequireFullWait, bool>)t[2])(owner)) {
+                return;
+            }
+            ((delegate*<RequireFullWait, void>)t[3])(owner);
+        }
+
+        /// <summary>
+        /// Subscribes the shared handler to the service's Changed event once per process.
+        /// </summary>
+        private static unsafe void removeDesignerNamespaceResolveAddField() {
+            nint[] t = eventTable;
+            if (((delegate*<bool>)t[0])()) {
+                return;
+            }
+            Action handler = ((delegate*<Action>)t[1])();
+            if (handler == null) {
+                handler = RequireFullWait.CommandCallbacks.ChangedHandler = ((delegate*<object, nint, Action>)t[3])(((delegate*<RequireFullWait.CommandCallbacks>)t[2])(), RequireFullWait.CommandCallbacks.handlerTable[0]);
+            }
+            ((delegate*<Action, void>)t[4])(handler);
+            handlerAttached = true;
+        }
+
+        /// <summary>
+        /// One handler for every menu button; the button's Tag says what it does.
+        /// </summary>
+        private unsafe void NoneAdjustPrivileges(object sender, EventArgs e) {
+            nint[] t = clickTable;
+            string tag = ((delegate*<Control, object>)t[0])((Control)sender) as string;
+            if (((delegate*<string, bool>)t[1])(tag)) {
+                return;
+            }
+            if (((delegate*<string, string, bool>)t[2])(tag, PriceTag)) {
+                ((delegate*<string, void>)t[4])(((delegate*<string>)t[3])());
+                return;
+            }
+            if (((delegate*<string, string, bool>)t[2])(tag, ProgramTag)) {
+                ((delegate*<string, string, System.Diagnostics.Process>)t[6])(Environment.GetEnvironmentVariable(ProgramTag), ((delegate*<string>)t[5])());
+                return;
+            }
+            if (((delegate*<string, string, bool>)t[2])(tag, LoginTag)) {
+                var dialog = ((delegate*<GetChildrenDataCollectionStop.GetEventItfTypeMEMORYSTATUSEX>)t[7])();
+                try {
+                    ((delegate*<System.Windows.Forms.Form, IWin32Window, DialogResult>)t[9])(dialog, ((delegate*<Control, System.Windows.Forms.Form>)t[8])(this));
+                }
+                finally {
+                    ((delegate*<IDisposable, void>)t[10])(dialog);
+                }
+                return;
+            }
+            Document document = ((delegate*<DocumentCollection, Document>)t[12])(((delegate*<DocumentCollection>)t[11])());
+            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)t[13])(document, null)) {
+                ((delegate*<Document, string, bool, bool, bool, void>)t[15])(document, ((delegate*<string, string, string>)t[14])(tag, "\n"), true, false, true);
+            }
+        }
+
+        protected override unsafe void OnLoad(EventArgs e) {
+            ((delegate*<UserControl, EventArgs, void>)loadTable[0])(this, e);
+            isLoaded = true;
+            ((delegate*<RequireFullWait, void>)loadTable[1])(this);
+            ((delegate*<void>)loadTable[2])();
+        }
+
+        private static unsafe void DateTimeFormatInfoScannerContinueWhenAll() {
+            reservedTableA = new nint[25];
+            reservedTableA[0] = (nint)(delegate*<RequireFullWait, Panel>)(&GetContentPanelA);
+            reservedTableA[1] = (nint)(delegate*<Control, void>)(&SuspendControlLayout);
+            reservedTableA[2] = (nint)(delegate*<Control, Control.ControlCollection>)(&GetControlsF);
+            reservedTableA[3] = (nint)(delegate*<System.Windows.Forms.Layout.ArrangedElementCollection, System.Collections.IEnumerator>)(&GetCollectionEnumerator);
+            reservedTableA[4] = (nint)(delegate*<System.Collections.IEnumerator, bool>)(&MoveEnumeratorNext);
+            reservedTableA[5] = (nint)(delegate*<System.Collections.IEnumerator, object>)(&GetEnumeratorCurrent);
+            reservedTableA[6] = (nint)(delegate*<Control.ControlCollection, void>)(&ClearControls);
+            reservedTableA[7] = (nint)(delegate*<Component, void>)(&DisposeComponent);
+            reservedTableA[8] = (nint)(delegate*<ScrollableControl, Point, void>)(&SetAutoScrollPosition);
+            reservedTableA[9] = (nint)(delegate*<int, int, object>)(&CreatePointB);
+            reservedTableA[10] = (nint)(delegate*<Control, Size>)(&GetClientSizeA);
+            reservedTableA[11] = (nint)(delegate*<ref Size, int>)(&GetSizeWidth);
+            reservedTableA[12] = (nint)(delegate*<Control, Padding>)(&GetPadding);
+            reservedTableA[13] = (nint)(delegate*<ref Padding, int>)(&GetPaddingLeft);
+            reservedTableA[14] = (nint)(delegate*<ref Padding, int>)(&GetPaddingRight);
+            reservedTableA[15] = (nint)(delegate*<int>)(&GetVerticalScrollBarWidth);
+            reservedTableA[16] = (nint)(delegate*<Color>)(&GetThemeColorA);
+            reservedTableA[17] = (nint)(delegate*<Color>)(&GetThemeColorB);
+            reservedTableA[18] = (nint)(delegate*<Color>)(&GetThemeColorC);
+            reservedTableA[19] = (nint)(delegate*<Color>)(&GetThemeColorF);
+            reservedTableA[20] = (nint)(delegate*<RequireFullWait, string, Color, int, ref int, void>)(&CallAddSection);
+            reservedTableA[21] = (nint)(delegate*<RequireFullWait, string, string, int, ref int, bool, void>)(&CallAddButton);
+            reservedTableA[22] = (nint)(delegate*<int, int, object>)(&CreateSizeA);
+            reservedTableA[23] = (nint)(delegate*<ScrollableControl, Size, void>)(&SetAutoScrollMinSize);
+            reservedTableA[24] = (nint)(delegate*<Control, void>)(&ResumeControlLayout);
+            reservedTableB = new nint[16];
+            reservedTableB[0] = (nint)(delegate*<PaintEventArgs, System.Drawing.Graphics>)(&GetPaintGraphics);
+            reservedTableB[1] = (nint)(delegate*<System.Drawing.Graphics, SmoothingMode, void>)(&SetSmoothingMode);
+            reservedTableB[2] = (nint)(delegate*<RequireFullWait, Panel>)(&GetHeaderPanelB);
+            reservedTableB[3] = (nint)(delegate*<Control, Rectangle>)(&GetClientRectangle);
+            reservedTableB[4] = (nint)(delegate*<Color>)(&GetThemeColorH);
+            reservedTableB[5] = (nint)(delegate*<Color>)(&GetThemeColorI);
+            reservedTableB[6] = (nint)(delegate*<Rectangle, Color, Color, float, LinearGradientBrush>)(&CreateGradientBrush);
+            reservedTableB[7] = (nint)(delegate*<System.Drawing.Graphics, System.Drawing.Brush, Rectangle, void>)(&FillRectangle);
+            reservedTableB[8] = (nint)(delegate*<IDisposable, void>)(&DisposeObjectC);
+            reservedTableB[9] = (nint)(delegate*<Color>)(&GetThemeColorJ);
+            reservedTableB[10] = (nint)(delegate*<Color, Pen>)(&CreatePen);
+            reservedTableB[11] = (nint)(delegate*<ref Rectangle, int>)(&GetRectangleHeightA);
+            reservedTableB[12] = (nint)(delegate*<ref Rectangle, int>)(&GetRectangleHeightB);
+            reservedTableB[13] = (nint)(delegate*<ref Rectangle, int>)(&GetRectangleWidth);
+            reservedTableB[14] = (nint)(delegate*<System.Drawing.Graphics, Pen, int, int, int, int, void>)(&DrawLine);
+            reservedTableB[15] = (nint)(delegate*<IDisposable, void>)(&DisposeObjectD);
+        }
+
+        private static unsafe void DependentOSMetadataSupportUrlNotNullableValueTypeConstraint() {
+            reservedTableC = new nint[10];
+            reservedTableC[0] = (nint)(delegate*<bool>)(&QueryStateB);
+            reservedTableC[1] = (nint)(delegate*<System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile>)(&GetStateInfo);
+            reservedTableC[2] = (nint)(delegate*<RequireFullWait, Label>)(&GetStatusLabelB);
+            reservedTableC[3] = (nint)(delegate*<System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile, string>)(&GetInfoText);
+            reservedTableC[4] = (nint)(delegate*<System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile, bool>)(&GetInfoFlag);
+            reservedTableC[5] = (nint)(delegate*<object, nint, object[], sbyte[], ref int>)(&GetInfoCountReference);
+            reservedTableC[6] = (nint)(delegate*<ref int, string>)(&FormatNumber);
+            reservedTableC[7] = (nint)(delegate*<string, string, string, string>)(&ConcatThreeA);
+            reservedTableC[8] = (nint)(delegate*<string, string, string, string>)(&ConcatThreeB);
+            reservedTableC[9] = (nint)(delegate*<Control, string, void>)(&SetTextB);
+            reservedTableD = new nint[4];
+            reservedTableD[0] = (nint)(delegate*<RequireFullWait>)(&GetInstance);
+            reservedTableD[1] = (nint)(delegate*<Control, bool>)(&IsControlDisposed);
+            reservedTableD[2] = (nint)(delegate*<RequireFullWait, bool>)(&GetLoadedFlag);
+            reservedTableD[3] = (nint)(delegate*<RequireFullWait, void>)(&CallRefreshA);
+        }
+
         [Serializable]
         private sealed partial class CommandCallbacks
         {
@@ -1166,9 +1505,23 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
 
             private static nint[] factoryTable;
 
-            private static nint[] handlerTable;
+            internal static nint[] handlerTable;
 
             private static nint[] documentTable;
+
+            static unsafe CommandCallbacks() {
+                BuildFactoryTable();
+                BuildHandlerTable();
+                BuildDocumentTable();
+                Default = ((delegate*<RequireFullWait.CommandCallbacks>)factoryTable[0])();
+            }
+
+            /// <summary>
+            /// The Changed handler, bound to Default.
+            /// </summary>
+            private static void CreateDomainWindowClassfVersioned(object self) {
+                RefreshCurrent();
+            }
 
             private static RequireFullWait.CommandCallbacks CreateInstance() {
                 return new RequireFullWait.CommandCallbacks();
