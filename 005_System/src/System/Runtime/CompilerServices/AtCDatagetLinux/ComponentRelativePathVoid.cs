@@ -1060,26 +1060,26 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				return state.getDeclaredEventsgetHasVarArgs;
 			}
 
-			private static TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes RequestWithThreeValues(string first, string second, string third)
+			private static SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode RequestWithThreeValues(string first, string second, string third)
 			{
 				// Whatever this request does runs on the calling thread. Nothing in this helper
 				// switches to the UI thread, so it must not be given control references.
-				return DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.setDelegateBlock.ExceptionHandlingClauseToStringHelperFunc(first, second, third);
+				return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.OwnerOI(first, second, third);
 			}
 
-			private static TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes GetFirstResult(ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment result)
+			private static SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode GetFirstResult(ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment result)
 			{
 				return result.setConfigurationFileremoveCancelKeyPress;
 			}
 
-			private static bool GetFirstResultFlag(TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes result)
+			private static bool GetFirstResultFlag(SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode result)
 			{
-				return result.getTypeContainingContractsText;
+				return result.DebuggerVisualizerAttributegetControlDomainPolicy;
 			}
 
-			private static TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult RequestWithTwoValues(string first, string second)
+			private static UnmanagedBitDomainMask.ReleaseReaderLockMaxValue RequestWithTwoValues(string first, string second)
 			{
-				return DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.setDelegateBlock.OverflowExceptionGetFileColumnNumber(first, second);
+				return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.NoAsyncCurrentCultureIsBitProcess(first, second);
 			}
 
 			/// <summary>
@@ -1115,7 +1115,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			{
 				ComponentRelativePathVoid.BiassetUserQuota.workTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment>)(&ComponentRelativePathVoid.BiassetUserQuota.NewResultState)), (IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)(&ComponentRelativePathVoid.BiassetUserQuota.GetFirstValue)), (IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)(&ComponentRelativePathVoid.BiassetUserQuota.GetSecondValue)), (IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)(&ComponentRelativePathVoid.BiassetUserQuota.GetThirdValue)), (IntPtr)((delegate*<string, string, string, TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes>)(&ComponentRelativePathVoid.BiassetUserQuota.RequestWithThreeValues)), (IntPtr)((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes>)(&ComponentRelativePathVoid.BiassetUserQuota.GetFirstResult)), (IntPtr)((delegate*<TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes, bool>)(&ComponentRelativePathVoid.BiassetUserQuota.GetFirstResultFlag)), (IntPtr)((delegate*<string, string, TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult>)(&ComponentRelativePathVoid.BiassetUserQuota.RequestWithTwoValues)), (IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.BiassetUserQuota.GetOwnerForm)), (IntPtr)((delegate*<Control, bool>)(&ComponentRelativePathVoid.BiassetUserQuota.IsDisposedControl)), (IntPtr)((delegate*<object, IntPtr, MethodInvoker>)(&ComponentRelativePathVoid.BiassetUserQuota.NewMethodInvoker)), (IntPtr)((delegate*<Control, Delegate, IAsyncResult>)(&ComponentRelativePathVoid.BiassetUserQuota.BeginInvokeOnControl))
+					(IntPtr)((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment>)(&ComponentRelativePathVoid.BiassetUserQuota.NewResultState)), (IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)(&ComponentRelativePathVoid.BiassetUserQuota.GetFirstValue)), (IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)(&ComponentRelativePathVoid.BiassetUserQuota.GetSecondValue)), (IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)(&ComponentRelativePathVoid.BiassetUserQuota.GetThirdValue)), (IntPtr)((delegate*<string, string, string, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)(&ComponentRelativePathVoid.BiassetUserQuota.RequestWithThreeValues)), (IntPtr)((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)(&ComponentRelativePathVoid.BiassetUserQuota.GetFirstResult)), (IntPtr)((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, bool>)(&ComponentRelativePathVoid.BiassetUserQuota.GetFirstResultFlag)), (IntPtr)((delegate*<string, string, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)(&ComponentRelativePathVoid.BiassetUserQuota.RequestWithTwoValues)), (IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.BiassetUserQuota.GetOwnerForm)), (IntPtr)((delegate*<Control, bool>)(&ComponentRelativePathVoid.BiassetUserQuota.IsDisposedControl)), (IntPtr)((delegate*<object, IntPtr, MethodInvoker>)(&ComponentRelativePathVoid.BiassetUserQuota.NewMethodInvoker)), (IntPtr)((delegate*<Control, Delegate, IAsyncResult>)(&ComponentRelativePathVoid.BiassetUserQuota.BeginInvokeOnControl))
 				};
 			}
 
@@ -1137,10 +1137,10 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				result.InlineNoneremoveUnhandledException = state;
 				string user = ((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)t[1])(state);
 				string password = ((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)t[2])(state);
-				result.setConfigurationFileremoveCancelKeyPress = ((delegate*<string, string, string, TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes>)t[4])(user, password, ((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)t[3])(state));
-				if (((delegate*<TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes, bool>)t[6])(((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes>)t[5])(result)))
+				result.setConfigurationFileremoveCancelKeyPress = ((delegate*<string, string, string, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)t[4])(user, password, ((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)t[3])(state));
+				if (((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, bool>)t[6])(((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)t[5])(result)))
 				{
-					result.ProtectedResourcesgetDeploymentData = ((delegate*<string, string, TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult>)t[7])(user, password);
+					result.ProtectedResourcesgetDeploymentData = ((delegate*<string, string, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)t[7])(user, password);
 				}
 				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.BiassetUserQuota, ComponentRelativePathVoid>)t[8])(state);
 				if (((delegate*<Control, bool>)t[9])(form))
@@ -1212,24 +1212,24 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				control.Enabled = enabled;
 			}
 
-			private static TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult GetSecondResult(ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment result)
+			private static UnmanagedBitDomainMask.ReleaseReaderLockMaxValue GetSecondResult(ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment result)
 			{
 				return result.ProtectedResourcesgetDeploymentData;
 			}
 
-			private static bool GetSecondResultFlag(TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult result)
+			private static bool GetSecondResultFlag(UnmanagedBitDomainMask.ReleaseReaderLockMaxValue result)
 			{
-				return result.VTSTORAGERequestedExecutionLevel;
+				return result.AuthenticatedPopipopi;
 			}
 
-			private static TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes GetFirstResult(ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment result)
+			private static SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode GetFirstResult(ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment result)
 			{
 				return result.setConfigurationFileremoveCancelKeyPress;
 			}
 
-			private static string GetFirstResultMessage(TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes result)
+			private static string GetFirstResultMessage(SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode result)
 			{
-				return result.MemberTypeBooleanArrayTypeInfo;
+				return result.HandleToInfoIsObjectOutOfContext;
 			}
 
 			/// <summary>
@@ -1268,9 +1268,9 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				form.Close();
 			}
 
-			private static string GetSecondResultMessage(TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult result)
+			private static string GetSecondResultMessage(UnmanagedBitDomainMask.ReleaseReaderLockMaxValue result)
 			{
-				return result.InverseAssemblyFullName;
+				return result.getManagedThreadIdResourceSet;
 			}
 
 			private static void InvokeShowStatus(ComponentRelativePathVoid form, string message, bool flag)
@@ -1282,7 +1282,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			{
 				ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.resultTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, ComponentRelativePathVoid.BiassetUserQuota>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetWorkState)), (IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetOwnerForm)), (IntPtr)((delegate*<Control, bool>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.IsDisposedControl)), (IntPtr)((delegate*<ComponentRelativePathVoid, ByteCapacityName>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetSubmitButton)), (IntPtr)((delegate*<Control, bool, void>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.SetEnabled)), (IntPtr)((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetSecondResult)), (IntPtr)((delegate*<TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult, bool>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetSecondResultFlag)), (IntPtr)((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetFirstResult)), (IntPtr)((delegate*<TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes, string>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetFirstResultMessage)), (IntPtr)((delegate*<string, string, string>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.Concat)), (IntPtr)((delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.ShowMessage)), (IntPtr)((delegate*<Form, DialogResult, void>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.SetDialogResult)), (IntPtr)((delegate*<Form, void>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.CloseForm)), (IntPtr)((delegate*<TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult, string>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetSecondResultMessage)), (IntPtr)((delegate*<ComponentRelativePathVoid, string, bool, void>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.InvokeShowStatus))
+					(IntPtr)((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, ComponentRelativePathVoid.BiassetUserQuota>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetWorkState)), (IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetOwnerForm)), (IntPtr)((delegate*<Control, bool>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.IsDisposedControl)), (IntPtr)((delegate*<ComponentRelativePathVoid, ByteCapacityName>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetSubmitButton)), (IntPtr)((delegate*<Control, bool, void>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.SetEnabled)), (IntPtr)((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetSecondResult)), (IntPtr)((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, bool>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetSecondResultFlag)), (IntPtr)((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetFirstResult)), (IntPtr)((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, string>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetFirstResultMessage)), (IntPtr)((delegate*<string, string, string>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.Concat)), (IntPtr)((delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.ShowMessage)), (IntPtr)((delegate*<Form, DialogResult, void>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.SetDialogResult)), (IntPtr)((delegate*<Form, void>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.CloseForm)), (IntPtr)((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, string>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetSecondResultMessage)), (IntPtr)((delegate*<ComponentRelativePathVoid, string, bool, void>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.InvokeShowStatus))
 				};
 			}
 
@@ -1307,20 +1307,20 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				}
 				form.isBusy = false;
 				((delegate*<Control, bool, void>)t[4])(((delegate*<ComponentRelativePathVoid, ByteCapacityName>)t[3])(form), true);
-				TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult login = ((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult>)t[5])(result);
-				string registered = ((delegate*<TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes, string>)t[8])(((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes>)t[7])(result));
-				if (login != null && ((delegate*<TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult, bool>)t[6])(login))
+				UnmanagedBitDomainMask.ReleaseReaderLockMaxValue login = ((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)t[5])(result);
+				string registered = ((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, string>)t[8])(((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)t[7])(result));
+				if (login != null && ((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, bool>)t[6])(login))
 				{
 					((delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)t[10])(form, registered, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 					((delegate*<Form, DialogResult, void>)t[11])(form, DialogResult.OK);
 					((delegate*<Form, void>)t[12])(form);
 					return;
 				}
-				((delegate*<ComponentRelativePathVoid, string, bool, void>)t[14])(form, login == null ? registered : ((delegate*<string, string, string>)t[9])(registered, ((delegate*<TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult, string>)t[13])(login)), true);
+				((delegate*<ComponentRelativePathVoid, string, bool, void>)t[14])(form, login == null ? registered : ((delegate*<string, string, string>)t[9])(registered, ((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, string>)t[13])(login)), true);
 			}
-			public TypeForwardedFromAttributeRegisterForFullGCNotification.getInputBlockSizeVoidTaskResult ProtectedResourcesgetDeploymentData;
+			public UnmanagedBitDomainMask.ReleaseReaderLockMaxValue ProtectedResourcesgetDeploymentData;
 
-			public TypeForwardedFromAttributeRegisterForFullGCNotification.RISOModes setConfigurationFileremoveCancelKeyPress;
+			public SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode setConfigurationFileremoveCancelKeyPress;
 
 			public ComponentRelativePathVoid.BiassetUserQuota InlineNoneremoveUnhandledException;
 

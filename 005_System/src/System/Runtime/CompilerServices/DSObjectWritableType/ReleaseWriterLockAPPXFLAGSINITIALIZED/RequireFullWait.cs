@@ -545,7 +545,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static bool QueryStateA() {
-            return setDelegateBlock.getAssemblyFlagsProcessMessage();
+            return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.BuiltinPerformanceMonitoringUsersSidTypeDelegator();
         }
 
         private static void CallBuildStep1(RequireFullWait owner) {
@@ -686,15 +686,15 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static string GetPriceUrl() {
-            return setDelegateBlock.PriceUrl;
+            return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.PriceUrl;
         }
 
         private static void CallExternalHandler(string value) {
-            System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.ContainerInheritChangeAcl.ResourceManagerGetSatelliteAssemblySucceededEVENTACTIVITYCTRLSETID(value);
+            getDaylightDeltaFileIOPermissionAttribute.NTAuthoritySidDelayLoadClientChannelEntry.RTLOSVERSIONINFOEXTypeLimitingDeserializationBinder(value);
         }
 
         private static string GetExternalText() {
-            return System.Runtime.CompilerServices.DSObjectWritableType.SafeProvHandleGetTempPath.LocalIndexTraceSynchronousWorkBegin.ModulesLdnull();
+            return getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.wCodeSystemConfigurationFile();
         }
 
         /// <summary>
@@ -705,8 +705,8 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return System.Diagnostics.Process.Start(fileName, arguments);
         }
 
-        private static GetChildrenDataCollectionStop.GetEventItfTypeMEMORYSTATUSEX CreateDialog() {
-            return new GetChildrenDataCollectionStop.GetEventItfTypeMEMORYSTATUSEX();
+        private static UnmanagedBitDomainMask.opIncrementgetMethodName CreateDialog() {
+            return new UnmanagedBitDomainMask.opIncrementgetMethodName();
         }
 
         private static System.Windows.Forms.Form FindParentForm(Control control) {
@@ -776,7 +776,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             clickTable[4] = (nint)(delegate*<string, void>)(&CallExternalHandler);
             clickTable[5] = (nint)(delegate*<string>)(&GetExternalText);
             clickTable[6] = (nint)(delegate*<string, string, System.Diagnostics.Process>)(&StartProcess);
-            clickTable[7] = (nint)(delegate*<GetChildrenDataCollectionStop.GetEventItfTypeMEMORYSTATUSEX>)(&CreateDialog);
+            clickTable[7] = (nint)(delegate*<UnmanagedBitDomainMask.opIncrementgetMethodName>)(&CreateDialog);
             clickTable[8] = (nint)(delegate*<Control, System.Windows.Forms.Form>)(&FindParentForm);
             clickTable[9] = (nint)(delegate*<System.Windows.Forms.Form, IWin32Window, DialogResult>)(&ShowDialogOver);
             clickTable[10] = (nint)(delegate*<IDisposable, void>)(&DisposeObjectB);
@@ -881,7 +881,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// than a palette.
         /// </summary>
         private static void SubscribeChanged(Action handler) {
-            setDelegateBlock.Changed += handler;
+            SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.Changed += handler;
         }
 
         /// <summary>
@@ -911,23 +911,23 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static bool QueryStateB() {
-            return setDelegateBlock.getAssemblyFlagsProcessMessage();
+            return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.BuiltinPerformanceMonitoringUsersSidTypeDelegator();
         }
 
-        private static System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile GetStateInfo() {
-            return setDelegateBlock.getProcessorArchitectureActivatorCacheEntry();
+        private static UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson GetStateInfo() {
+            return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.getMemberInfoStoreAssemblyEnumeration();
         }
 
         private static Label GetStatusLabelB(RequireFullWait owner) {
             return owner.statusLabel;
         }
 
-        private static string GetInfoText(System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile info) {
-            return info.WinSRelaxedSignature;
+        private static string GetInfoText(UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson info) {
+            return info.SDQTimeZoneNotFoundException;
         }
 
-        private static bool GetInfoFlag(System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile info) {
-            return info.StobjBrowserSearch;
+        private static bool GetInfoFlag(UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson info) {
+            return info.BuiltinPerformanceLoggingUsersSidgetIsJITOptimizerDisabled;
         }
 
         /// <summary>
@@ -935,7 +935,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// as long as that object does.
         /// </summary>
         private static ref int GetInfoCountReference(object info, nint handle, object[] arguments, sbyte[] data) {
-            return ref ((System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile)info).SubcategorygetEncodedEnumType;
+            return ref ((UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson)info).StoreOperationSetDeploymentMetadataThreadTransferReceiveHandledObj;
         }
 
         private static string FormatNumber(ref int value) {
@@ -1337,12 +1337,12 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// </summary>
         private unsafe void IReadOnlyCollectionopExplicit() {
             nint[] t = reservedTableC;
-            var info = ((delegate*<System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile>)t[1])();
+            var info = ((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)t[1])();
             string text = string.Empty;
             if (info != null) {
-                text = ((delegate*<System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile, bool>)t[4])(info)
-                    ? ((delegate*<string, string, string, string>)t[7])(((delegate*<System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile, string>)t[3])(info), " ", ((delegate*<ref int, string>)t[6])(ref ((delegate*<object, nint, object[], sbyte[], ref int>)t[5])(info, 0, null, null)))
-                    : ((delegate*<string, string, string, string>)t[8])(((delegate*<System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile, string>)t[3])(info), string.Empty, string.Empty);
+                text = ((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)t[4])(info)
+                    ? ((delegate*<string, string, string, string>)t[7])(((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string>)t[3])(info), " ", ((delegate*<ref int, string>)t[6])(ref ((delegate*<object, nint, object[], sbyte[], ref int>)t[5])(info, 0, null, null)))
+                    : ((delegate*<string, string, string, string>)t[8])(((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string>)t[3])(info), string.Empty, string.Empty);
             }
             ((delegate*<Control, string, void>)t[9])(((delegate*<RequireFullWait, Label>)t[2])(this), text);
             bool licensed = ((delegate*<bool>)t[0])();
@@ -1402,7 +1402,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
                 return;
             }
             if (((delegate*<string, string, bool>)t[2])(tag, LoginTag)) {
-                var dialog = ((delegate*<GetChildrenDataCollectionStop.GetEventItfTypeMEMORYSTATUSEX>)t[7])();
+                var dialog = ((delegate*<UnmanagedBitDomainMask.opIncrementgetMethodName>)t[7])();
                 try {
                     ((delegate*<System.Windows.Forms.Form, IWin32Window, DialogResult>)t[9])(dialog, ((delegate*<Control, System.Windows.Forms.Form>)t[8])(this));
                 }
@@ -1473,10 +1473,10 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         private static unsafe void DependentOSMetadataSupportUrlNotNullableValueTypeConstraint() {
             reservedTableC = new nint[10];
             reservedTableC[0] = (nint)(delegate*<bool>)(&QueryStateB);
-            reservedTableC[1] = (nint)(delegate*<System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile>)(&GetStateInfo);
+            reservedTableC[1] = (nint)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)(&GetStateInfo);
             reservedTableC[2] = (nint)(delegate*<RequireFullWait, Label>)(&GetStatusLabelB);
-            reservedTableC[3] = (nint)(delegate*<System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile, string>)(&GetInfoText);
-            reservedTableC[4] = (nint)(delegate*<System.Runtime.CompilerServices.AtCDatagetLinux.AddScalarCreatePageFile, bool>)(&GetInfoFlag);
+            reservedTableC[3] = (nint)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string>)(&GetInfoText);
+            reservedTableC[4] = (nint)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&GetInfoFlag);
             reservedTableC[5] = (nint)(delegate*<object, nint, object[], sbyte[], ref int>)(&GetInfoCountReference);
             reservedTableC[6] = (nint)(delegate*<ref int, string>)(&FormatNumber);
             reservedTableC[7] = (nint)(delegate*<string, string, string, string>)(&ConcatThreeA);
