@@ -781,8 +781,8 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.Selectable, true);
 			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.ResizeRedraw, true);
 			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.DoubleBuffer, true);
-			// Opaque skips background erasing, so painting must cover the whole client area.
-			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.Opaque, true);
+			// Not opaque: the transparent back colour set below needs the background painted.
+			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.Opaque, false);
 			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.OptimizedDoubleBuffer, true);
 			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.SupportsTransparentBackColor, true);
 			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.UserPaint, true);
@@ -969,8 +969,8 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				{
 					fill = ((delegate*<Color, float, Color>)t[19])(((delegate*<ByteCapacityName, Color>)t[23])(this), 0.05f);
 				}
-				border = ((delegate*<Color>)t[20])();
-				text = ((delegate*<Color>)t[21])();
+				border = ((delegate*<Color>)t[21])();
+				text = hovered ? ((delegate*<Color>)t[21])() : ((delegate*<Color>)t[20])();
 			}
 			IsCancellationRequestedPeek = new Rectangle(0, 0, width - 1, height - 1);
 			Drawing2D.GraphicsPath path = ((delegate*<Rectangle, int, Drawing2D.GraphicsPath>)t[26])(IsCancellationRequestedPeek, 4);
