@@ -23,9 +23,9 @@ namespace HostDllCharTypeInfo
         public const double Number5 = 29;
         public const double Number6 = 1E-02;
         public const double Number7 = 1.0E+05;
-        public static readonly string[] List1;
-        public static readonly string[] List2;
-        public static readonly string[] List3;
+        public static readonly string[] getSourceSimpleEventTypes = new string[0];
+        public static readonly string[] DomainPolicygetRuleSet = new string[0];
+        public static readonly string[] ParsedMonthNameFromXmlString = new string[0];
         public const int Count1 = 12;
         public const double Number8 = 3;
         public const double Number9 = .66;
@@ -52,6 +52,20 @@ namespace HostDllCharTypeInfo
         /// Must run before StartsWithTable is read. Until then the table is null.
         /// </summary>
         static void InitializeTable() => FillStartsWithTable();
+
+        static EventCommandEventArgsgetIdentities() => InitializeTable();
+
+        /// <summary>
+        /// The first of the shared texts that starts with a (through the StartsWith slot); a itself
+        /// when none does. The texts are hidden, so unset ones are skipped.
+        /// </summary>
+        public static unsafe string NegativeInfinitySymbolSatellite(string a)
+        {
+            foreach (string b in new[] { Text1, Text2, Text3, Text4, Text5, Text6, Text7, Text8 })
+                if (b != null && ((delegate* <string, string, bool>)StartsWithTable[0])(b, a))
+                    return b;
+            return a;
+        }
 
         /// <summary>
         /// Returns a reference to the shared field itself, so assigning through it changes Text1
