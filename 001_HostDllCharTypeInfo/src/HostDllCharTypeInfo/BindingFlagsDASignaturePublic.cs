@@ -2,6 +2,7 @@ namespace HostDllCharTypeInfo
 {
     using TokenizerFreeBufferNull;
     using SelmeTix.PardortaRexvokeCollectFromClientContext;
+    using POLICYSETDEFAULTQUOTALIMITSGetObjectData = SelmeTix.GenPt3dCollection.PrincipalAxes;
 
     internal partial class BitArrayEnumeratorSimpleHeaders
     {
@@ -9,7 +10,7 @@ namespace HostDllCharTypeInfo
 
         public double RepeatFileIOPermissionAttribute;
 
-        public TokenizerFreeBufferNull.CyanLocalDataStore FUNCFLAGFREQUESTEDITSpinWait;
+        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame FUNCFLAGFREQUESTEDITSpinWait;
 
         public int LastIndexOftdescAlias;
 
@@ -29,7 +30,7 @@ namespace HostDllCharTypeInfo
         /// Matrix3d is a struct, so this field starts as all zeros, not identity. Set it before
         /// using it as a transform.
         /// </summary>
-        public ZwSoft.ZwCAD.Geometry.Matrix3d ProviderNameCLRIReferenceArrayImpl;
+        public Autodesk.AutoCAD.Geometry.Matrix3d ProviderNameCLRIReferenceArrayImpl;
 
         public double BootstrapConextCryptAcquireContextFlags;
 
@@ -44,6 +45,18 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// Runs once before the type is first used, so the table is ready for any caller.
         /// </summary>
+        public unsafe BitArrayEnumeratorSimpleHeaders()
+        {
+            ((delegate*<object, void>)RequestOptionalDictionaryKeyEnumerator[0])(this);
+        }
+
+        /// <summary>
+        /// The constructor body: every field is set by the layout that makes the item.
+        /// </summary>
+        private static void ApplicationDataFormKCDisallowUnassigned(object a)
+        {
+        }
+
         static BitArrayEnumeratorSimpleHeaders()
         {
             getCatchTypeJULIAN();
@@ -75,6 +88,18 @@ namespace HostDllCharTypeInfo
 
         private static nint[] ReadOnlyDictionaryHelpersdwCookie;
 
+        public unsafe CompareUrlsLocalActivator()
+        {
+            ((delegate*<object, void>)ReadOnlyDictionaryHelpersdwCookie[0])(this);
+        }
+
+        /// <summary>
+        /// The constructor body: arrays stay null, ints zero and flags false until set.
+        /// </summary>
+        private static void SuspendRequestedbody(object a)
+        {
+        }
+
         static CompareUrlsLocalActivator()
         {
             CMSASSEMBLYDEPLOYMENTFLAGCREATEDESKTOPSHORTCUTManaged();
@@ -98,9 +123,9 @@ namespace HostDllCharTypeInfo
 
         public bool SoapTypeTokenDefaultDacl;
 
-        public TokenizerFreeBufferNull.CyanLocalDataStore MuiResourceIdLookupMapCountArgumentOutOfRangeNeedNonNegNum;
+        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame MuiResourceIdLookupMapCountArgumentOutOfRangeNeedNonNegNum;
 
-        public TokenizerFreeBufferNull.CyanLocalDataStore GetAddMethodgetEnforceLegacyJapaneseDateParsing;
+        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetAddMethodgetEnforceLegacyJapaneseDateParsing;
 
         public CompareUrlsLocalActivator FinalizationHelperMissingSatelliteAssemblyException;
 
@@ -109,7 +134,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// As a struct this starts at (0, 0, 0), the same value the factory below returns.
         /// </summary>
-        public ZwSoft.ZwCAD.Geometry.Point3d PardortaRexvokeGetFieldOffset;
+        public Autodesk.AutoCAD.Geometry.Point3d PardortaRexvokeGetFieldOffset;
 
         public double OperationsNullable;
 
@@ -118,36 +143,58 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// Null until assigned. The factory below supplies an empty list.
         /// </summary>
-        public System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> getInvalidCultureNameAceEnumerator;
+        public System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> getInvalidCultureNameAceEnumerator;
 
-        public ZwSoft.ZwCAD.Geometry.Point3d ForegroundIntensityNotifyEventCallback;
+        public Autodesk.AutoCAD.Geometry.Point3d ForegroundIntensityNotifyEventCallback;
 
         public POLICYSETDEFAULTQUOTALIMITSGetObjectData GetEraNameForm;
 
         public int[] getIsSynchronizedSetHandled;
 
-        public TokenizerFreeBufferNull.CyanLocalDataStore ISTOREENUMASSEMBLIESFLAGSGetKeyList;
+        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame ISTOREENUMASSEMBLIESFLAGSGetKeyList;
 
         private static nint[] GetMachineStoreForDomainLength;
+
+        public unsafe setCreationTimeVARFLAGFNONBROWSABLE()
+        {
+            ((delegate*<object, void>)GetMachineStoreForDomainLength[5])(this);
+        }
+
+        /// <summary>
+        /// The constructor body: the three frames start as the world frame, the points at the
+        /// origin, the lists empty and the series new (slots 0 to 4).
+        /// </summary>
+        private static unsafe void DSASignatureDeformatterSpecialConstraintMask(object a)
+        {
+            var state = (setCreationTimeVARFLAGFNONBROWSABLE)a;
+            state.MuiResourceIdLookupMapCountArgumentOutOfRangeNeedNonNegNum = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)GetMachineStoreForDomainLength[0])();
+            state.GetAddMethodgetEnforceLegacyJapaneseDateParsing = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)GetMachineStoreForDomainLength[0])();
+            state.ISTOREENUMASSEMBLIESFLAGSGetKeyList = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)GetMachineStoreForDomainLength[0])();
+            state.PardortaRexvokeGetFieldOffset = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)GetMachineStoreForDomainLength[1])();
+            state.ForegroundIntensityNotifyEventCallback = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)GetMachineStoreForDomainLength[1])();
+            state.getInvalidCultureNameAceEnumerator = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)GetMachineStoreForDomainLength[2])();
+            state.LeaveLimitExceeded = ((delegate*<System.Collections.Generic.List<BitArrayEnumeratorSimpleHeaders>>)GetMachineStoreForDomainLength[3])();
+            state.FinalizationHelperMissingSatelliteAssemblyException = ((delegate*<CompareUrlsLocalActivator>)GetMachineStoreForDomainLength[4])();
+        }
 
         static setCreationTimeVARFLAGFNONBROWSABLE()
         {
             GetFullPathgetExceptionObject();
         }
 
-        private static TokenizerFreeBufferNull.CyanLocalDataStore getEvidenceObjectgetIV()
+        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame getEvidenceObjectgetIV()
         {
-            return TokenizerFreeBufferNull.CyanLocalDataStore.WorldXY;
+            return RalneZa_Template_NoNetLoad.Geometry.LocalFrame.WorldXY;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d KeyStoreStreamWrapper()
+        private static Autodesk.AutoCAD.Geometry.Point3d KeyStoreStreamWrapper()
         {
-            return ZwSoft.ZwCAD.Geometry.Point3d.Origin;
+            return Autodesk.AutoCAD.Geometry.Point3d.Origin;
         }
 
-        private static System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> getURILUNARETOKOR()
+        private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> getURILUNARETOKOR()
         {
-            return new System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>();
+            return new System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>();
         }
 
         private static System.Collections.Generic.List<BitArrayEnumeratorSimpleHeaders> SelectgetCanSeek()
@@ -168,9 +215,9 @@ namespace HostDllCharTypeInfo
             // be cast back to its listed delegate* type.
             GetMachineStoreForDomainLength = new nint[]
             {
-                (nint)(delegate*<TokenizerFreeBufferNull.CyanLocalDataStore>)&getEvidenceObjectgetIV,
-                (nint)(delegate*<ZwSoft.ZwCAD.Geometry.Point3d>)&KeyStoreStreamWrapper,
-                (nint)(delegate*<System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>>)&getURILUNARETOKOR,
+                (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)&getEvidenceObjectgetIV,
+                (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&KeyStoreStreamWrapper,
+                (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)&getURILUNARETOKOR,
                 (nint)(delegate*<System.Collections.Generic.List<BitArrayEnumeratorSimpleHeaders>>)&SelectgetCanSeek,
                 (nint)(delegate*<CompareUrlsLocalActivator>)&FileObjectBatch,
                 (nint)(delegate*<object, void>)&DSASignatureDeformatterSpecialConstraintMask,
