@@ -11,7 +11,7 @@ using System.Windows.Forms;
 /// </summary>
 internal static class BufferHeightAnalytic
 {
-    public static SetSymCustomAttributeReplicator RSAOAEPKeyExchangeFormatterRegistryHive;
+    public static AutoCadPlugin.Settings RSAOAEPKeyExchangeFormatterRegistryHive;
     public static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> DataMisalignedExceptiongetWantsToListen;
     public static setCreationTimeVARFLAGFNONBROWSABLE rootsetDisallowCodeDownload;
 }

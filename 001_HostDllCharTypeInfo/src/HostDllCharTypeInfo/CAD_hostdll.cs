@@ -87,7 +87,7 @@ namespace HostDllCharTypeInfo
         {
             return document.Editor;
         }
-        private static SetSymCustomAttributeReplicator GetCurrentSettings()
+        private static AutoCadPlugin.Settings GetCurrentSettings()
         {
             return BufferHeightAnalytic.RSAOAEPKeyExchangeFormatterRegistryHive;
         }
@@ -95,7 +95,7 @@ namespace HostDllCharTypeInfo
         {
             return BufferHeightAnalytic.DataMisalignedExceptiongetWantsToListen;
         }
-        private static void RunCommand(Editor editor, SetSymCustomAttributeReplicator settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        private static void RunCommand(Editor editor, AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
         {
             SelmeTix.BpCommands.HomeReflectionOnlyGetAssemblies(editor, settings, items);
         }
@@ -103,7 +103,7 @@ namespace HostDllCharTypeInfo
         /// Forwards to the same method as RunCommand. It still fills its own slot, which keeps the
         /// later indexes fixed.
         /// </summary>
-        private static void RunCommandAlternate(Editor editor, SetSymCustomAttributeReplicator settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        private static void RunCommandAlternate(Editor editor, AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
         {
             SelmeTix.BpCommands.HomeReflectionOnlyGetAssemblies(editor, settings, items);
         }
@@ -111,7 +111,7 @@ namespace HostDllCharTypeInfo
         {
             // The order of these entries is the contract. Inserting, removing or reordering one
             // shifts every index after it.
-            documentTable = [(nint) (delegate*<bool>)(&GetSecondaryFlag), (nint) (delegate*<object, nint, EventHandler>)(&CreateDetachHandler), (nint) (delegate*<EventHandler, void>)(&DetachIdleHandler), (nint) (delegate*<DocumentCollection>)(&GetDocumentManager), (nint) (delegate*<DocumentCollection, Document>)(&GetActiveDocument), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<Document, Editor>)(&GetEditor), (nint) (delegate*<SetSymCustomAttributeReplicator>)(&GetCurrentSettings), (nint) (delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&GetCurrentItems), (nint) (delegate*<Editor, SetSymCustomAttributeReplicator, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunCommand), (nint) (delegate*<Editor, SetSymCustomAttributeReplicator, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunCommandAlternate)];
+            documentTable = [(nint) (delegate*<bool>)(&GetSecondaryFlag), (nint) (delegate*<object, nint, EventHandler>)(&CreateDetachHandler), (nint) (delegate*<EventHandler, void>)(&DetachIdleHandler), (nint) (delegate*<DocumentCollection>)(&GetDocumentManager), (nint) (delegate*<DocumentCollection, Document>)(&GetActiveDocument), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<Document, Editor>)(&GetEditor), (nint) (delegate*<AutoCadPlugin.Settings>)(&GetCurrentSettings), (nint) (delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&GetCurrentItems), (nint) (delegate*<Editor, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunCommand), (nint) (delegate*<Editor, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunCommandAlternate)];
         }
     }
 }
@@ -171,7 +171,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         {
             window.Size = size;
         }
-        private static HostDllCharTypeInfo.SetAllgetTask CreatePaletteTask(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        private static HostDllCharTypeInfo.SetAllgetTask CreatePaletteTask(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
         {
             return new HostDllCharTypeInfo.SetAllgetTask(settings, items);
         }
@@ -179,7 +179,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         {
             return paletteSet.Add(name, control);
         }
-        private static void RunPaletteTask(HostDllCharTypeInfo.SetAllgetTask task, HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        private static void RunPaletteTask(HostDllCharTypeInfo.SetAllgetTask task, AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
         {
             task.RandomNumberGeneratorChainSelector(settings, items);
         }
@@ -202,7 +202,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         private static unsafe void BuildCallTable()
         {
             // Fourteen entries. Callers reach each one by its position, so reordering breaks them.
-            callTable = [(nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet>)(&GetPalette), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask>)(&GetPaletteTask), (nint) (delegate*<System.Windows.Forms.Control, bool>)(&IsControlDisposed), (nint) (delegate*<string, PaletteSet>)(&CreatePaletteSet), (nint) (delegate*<PaletteSet, PaletteSetStyles, void>)(&SetPaletteStyle), (nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet, DockSides, void>)(&SetPaletteDock), (nint) (delegate*<int, int, object>)(&CreateSize), (nint) (delegate*<Window, System.Drawing.Size, void>)(&SetWindowSize), (nint) (delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.SetAllgetTask>)(&CreatePaletteTask), (nint) (delegate*<PaletteSet, string, System.Windows.Forms.Control, Autodesk.AutoCAD.Windows.Palette>)(&AddPalette), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask, HostDllCharTypeInfo.SetSymCustomAttributeReplicator, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunPaletteTask), (nint) (delegate*<Window, bool, void>)(&SetWindowVisible), (nint) (delegate*<PaletteSet, int, void>)(&ActivatePalette)];
+            callTable = [(nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet>)(&GetPalette), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask>)(&GetPaletteTask), (nint) (delegate*<System.Windows.Forms.Control, bool>)(&IsControlDisposed), (nint) (delegate*<string, PaletteSet>)(&CreatePaletteSet), (nint) (delegate*<PaletteSet, PaletteSetStyles, void>)(&SetPaletteStyle), (nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet, DockSides, void>)(&SetPaletteDock), (nint) (delegate*<int, int, object>)(&CreateSize), (nint) (delegate*<Window, System.Drawing.Size, void>)(&SetWindowSize), (nint) (delegate*<AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.SetAllgetTask>)(&CreatePaletteTask), (nint) (delegate*<PaletteSet, string, System.Windows.Forms.Control, Autodesk.AutoCAD.Windows.Palette>)(&AddPalette), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunPaletteTask), (nint) (delegate*<Window, bool, void>)(&SetWindowVisible), (nint) (delegate*<PaletteSet, int, void>)(&ActivatePalette)];
         }
     }
 }

@@ -393,7 +393,7 @@ namespace HostDllCharTypeInfo
 			nextState = state;
 		}
 		
-		private static Boolean GetOptionFlag1(SetSymCustomAttributeReplicator options)
+		private static Boolean GetOptionFlag1(AutoCadPlugin.Settings options)
 		{ return options.ReadAttributesSetStateMachine; }
 		
 		private static Int32 CountPoints2(List<Point3d> points)
@@ -568,7 +568,7 @@ namespace HostDllCharTypeInfo
 			// must cast it back to that same signature, so the position and type of each entry
 			// have to stay matched.
 			gridSizeHelperTable = new nint[4];
-			gridSizeHelperTable[0] = (nint)(delegate*<SetSymCustomAttributeReplicator, Int32>)(&GetOptionCount1);
+			gridSizeHelperTable[0] = (nint)(delegate*<AutoCadPlugin.Settings, Int32>)(&GetOptionCount1);
 			gridSizeHelperTable[1] = (nint)(delegate*<Int32, Int32, Int32>)(&MaxInt);
 			gridSizeHelperTable[2] = (nint)(delegate*<Double, Double>)(&SquareRoot);
 			gridSizeHelperTable[3] = (nint)(delegate*<Double, Double>)(&RoundUp);
@@ -763,7 +763,7 @@ namespace HostDllCharTypeInfo
 			nextState = state; return default;
 		}
 		
-		private static Int32 GetOptionCount1(SetSymCustomAttributeReplicator options)
+		private static Int32 GetOptionCount1(AutoCadPlugin.Settings options)
 		{ return options.ManifestFormatsThreadPoolWaitCallback; }
 		
 		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeSkipIndex(
@@ -804,7 +804,7 @@ namespace HostDllCharTypeInfo
 		private static String ToText(Object value)
 		{ return value.ToString(); }
 		
-		private static Double GetOptionValue1(SetSymCustomAttributeReplicator options)
+		private static Double GetOptionValue1(AutoCadPlugin.Settings options)
 		{ return getOptionalCalendarsTrustManagerContext(options); }
 		
 		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeInvertFacing(
@@ -1013,7 +1013,7 @@ namespace HostDllCharTypeInfo
 		private static Vector3d GetVectorValue(ref Vector3d? value)
 		{ return value.Value; }
 		
-		private static String GetOptionText(SetSymCustomAttributeReplicator options)
+		private static String GetOptionText(AutoCadPlugin.Settings options)
 		{ return options.VTNULLInTypeCountMask; }
 		
 		private static void GridStartColumnOffsets(
@@ -1514,8 +1514,8 @@ namespace HostDllCharTypeInfo
 		private static unsafe void InitOptionFlagHelpers()
 		{
 			optionFlagHelperTable = new nint[2];
-			optionFlagHelperTable[0] = (nint)(delegate*<SetSymCustomAttributeReplicator, Boolean>)(&GetOptionFlag1);
-			optionFlagHelperTable[1] = (nint)(delegate*<SetSymCustomAttributeReplicator, Double>)(&GetOptionValue2);
+			optionFlagHelperTable[0] = (nint)(delegate*<AutoCadPlugin.Settings, Boolean>)(&GetOptionFlag1);
+			optionFlagHelperTable[1] = (nint)(delegate*<AutoCadPlugin.Settings, Double>)(&GetOptionValue2);
 		}
 		
 		private static Int32 CountPoints5(List<Point3d> points)
@@ -1530,7 +1530,7 @@ namespace HostDllCharTypeInfo
 		private static Double RoundUp(Double value)
 		{ return Math.Ceiling(value); }
 		
-		private static Double GetOptionValue2(SetSymCustomAttributeReplicator options)
+		private static Double GetOptionValue2(AutoCadPlugin.Settings options)
 		{ return options.ThrowIfCancellationRequestedVTR; }
 		
 		private static CultureInfo GetInvariantCulture2()
@@ -2083,7 +2083,7 @@ namespace HostDllCharTypeInfo
 			 Vector3d? normalHint, Vector3d secondaryAxis)
 		{ loopState = 0; }
 		
-		private static Double GetOptionValue3(SetSymCustomAttributeReplicator options)
+		private static Double GetOptionValue3(AutoCadPlugin.Settings options)
 		{ return options.rgdispidNamedArgsCurrentDirectory; }
 		
 		private static Double NumberAt1(List<Double> numbers, Int32 index)
@@ -2095,7 +2095,7 @@ namespace HostDllCharTypeInfo
 		private static unsafe void InitSpacingHelpers()
 		{
 			spacingHelperTable = new nint[3];
-			spacingHelperTable[0] = (nint)(delegate*<SetSymCustomAttributeReplicator, Double>)(&GetOptionValue3);
+			spacingHelperTable[0] = (nint)(delegate*<AutoCadPlugin.Settings, Double>)(&GetOptionValue3);
 			spacingHelperTable[1] = (nint)(delegate*<List<Double>, Int32, Double>)(&NumberAt1);
 			spacingHelperTable[2] = (nint)(delegate*<List<Double>, Int32>)(&CountNumbers);
 		}
@@ -2133,7 +2133,7 @@ namespace HostDllCharTypeInfo
 		private static Vector3d GetYAxis()
 		{ return Vector3d.YAxis; }
 		
-		private static Boolean GetOptionFlag2(SetSymCustomAttributeReplicator options)
+		private static Boolean GetOptionFlag2(AutoCadPlugin.Settings options)
 		{ return options.getIsValueCreatedICDF; }
 		
 		private static Vector3d GetFrameSecondAxis(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
@@ -2144,7 +2144,7 @@ namespace HostDllCharTypeInfo
 			target = new Vector3d?(value);
 		}
 		
-		private static List<Point3d> GetOutlinePoints(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, SetSymCustomAttributeReplicator options)
+		private static List<Point3d> GetOutlinePoints(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, AutoCadPlugin.Settings options)
 		{ return LoopKeyExchangeAlgorithm(outline, options); }
 		
 		private static Int32 CountPoints8(List<Point3d> points)
@@ -2153,7 +2153,7 @@ namespace HostDllCharTypeInfo
 		private static POLICYSETDEFAULTQUOTALIMITSGetObjectData GetItemOutline(getMaxDegreeOfParallelismCommonProgramFilesX item)
 		{ return item.getAddressFieldArgumentWithParameter; }
 		
-		private static Boolean GetOptionFlag3(SetSymCustomAttributeReplicator options)
+		private static Boolean GetOptionFlag3(AutoCadPlugin.Settings options)
 		{ return options.GetSingleIConnectionPoint; }
 		
 		private static Int32 GetItemNumber1(getMaxDegreeOfParallelismCommonProgramFilesX item)
@@ -2184,7 +2184,7 @@ namespace HostDllCharTypeInfo
 		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame BuildEdgeFrame(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, Point3d referencePoint, Boolean hasReference, Vector3d? normalHint, Int32 edgeIndex, ref Vector3d direction, ref Boolean flipped, ref Boolean flag)
 		{ return GetReturnValueGetNativeVariantForObject(outline, referencePoint, hasReference, normalHint, edgeIndex, out direction, out flipped, out flag); }
 		
-		private static Int32[] ComputeOrder(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, SetSymCustomAttributeReplicator options, Point3d? point, Vector3d? firstAxis, Vector3d? secondAxis)
+		private static Int32[] ComputeOrder(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, AutoCadPlugin.Settings options, Point3d? point, Vector3d? firstAxis, Vector3d? secondAxis)
 		{ return WSTRBufferMarshalerProgressStatics.TypeNameParserDayOfWeek(items, frame, options, point, firstAxis, secondAxis); }
 		
 		private static List<BitArrayEnumeratorSimpleHeaders> NewCellList()
@@ -2196,10 +2196,10 @@ namespace HostDllCharTypeInfo
 		private static Double GetItemValue1(getMaxDegreeOfParallelismCommonProgramFilesX item)
 		{ return item.SupportsInterfaceIPermissionSetEntry; }
 		
-		private static Double GetOptionValue4(SetSymCustomAttributeReplicator options)
+		private static Double GetOptionValue4(AutoCadPlugin.Settings options)
 		{ return options.StrongNameKeyDeleteIReadOnlyDictionary; }
 		
-		private static Double GetOptionValue5(SetSymCustomAttributeReplicator options)
+		private static Double GetOptionValue5(AutoCadPlugin.Settings options)
 		{ return options.getHoursoutChars; }
 		
 		private static Double MaxOf1(Double first, Double second)
@@ -2211,13 +2211,13 @@ namespace HostDllCharTypeInfo
 		private static Double GetItemValue2(getMaxDegreeOfParallelismCommonProgramFilesX item)
 		{ return item.GenericFieldInfoDateTimeResult; }
 		
-		private static Double GetOptionValue6(SetSymCustomAttributeReplicator options)
+		private static Double GetOptionValue6(AutoCadPlugin.Settings options)
 		{ return options.setRestrictedMemberAccessOaep; }
 		
-		private static Int32 ResolveColumnCount(SetSymCustomAttributeReplicator options, Int32 itemCount)
+		private static Int32 ResolveColumnCount(AutoCadPlugin.Settings options, Int32 itemCount)
 		{ return IKeyValuePairBuild(options, itemCount); }
 		
-		private static Double ResolveSpacing(SetSymCustomAttributeReplicator options, List<Double> widths, List<Double> heights)
+		private static Double ResolveSpacing(AutoCadPlugin.Settings options, List<Double> widths, List<Double> heights)
 		{ return FormatJapaneseFirstYearAsANumbergetChannelName(options, widths, heights); }
 		
 		private static void ComputeGrid(
@@ -2276,7 +2276,7 @@ namespace HostDllCharTypeInfo
 		private static BitArrayEnumeratorSimpleHeaders NewCell()
 		{ return new BitArrayEnumeratorSimpleHeaders(); }
 		
-		private static Int32 GetOptionCount2(SetSymCustomAttributeReplicator options)
+		private static Int32 GetOptionCount2(AutoCadPlugin.Settings options)
 		{ return options.WindowsOnlyCulturesLeftToRightOverride; }
 		
 		private static void AddCell(List<BitArrayEnumeratorSimpleHeaders> cells, BitArrayEnumeratorSimpleHeaders cell)
@@ -2309,10 +2309,10 @@ namespace HostDllCharTypeInfo
 		private static Double MaxOf2(Double first, Double second)
 		{ return Math.Max(first, second); }
 		
-		private static Boolean GetOptionFlag4(SetSymCustomAttributeReplicator options)
+		private static Boolean GetOptionFlag4(AutoCadPlugin.Settings options)
 		{ return options.InterfaceMethodsByteEqualityComparer; }
 		
-		private static Double GetOptionValue7(SetSymCustomAttributeReplicator options)
+		private static Double GetOptionValue7(AutoCadPlugin.Settings options)
 		{ return options.ReturnXmlElementNameParallelLoopEnd; }
 		
 		private static CompareUrlsLocalActivator CreateHelper()
@@ -2488,7 +2488,7 @@ namespace HostDllCharTypeInfo
 		private static unsafe void LowLatencygetTrackResurrection()
 		{
 			helperTableG = new nint[3];
-			helperTableG[0] = (nint)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, SetSymCustomAttributeReplicator, Point3d?, Vector3d?, Vector3d?, Int32[]>)(&ComputeOrder);
+			helperTableG[0] = (nint)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, AutoCadPlugin.Settings, Point3d?, Vector3d?, Vector3d?, Int32[]>)(&ComputeOrder);
 			helperTableG[1] = (nint)(delegate*<Int32, Int32, List<Double>, List<Double>, Double, ref Int32, ref Double[], ref Double[], ref Double[], ref Double[], void>)(&ComputeGrid);
 			helperTableG[2] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)(&FrameToFrame);
 		}
@@ -2654,18 +2654,18 @@ namespace HostDllCharTypeInfo
 		/// <summary>
 		/// The option's second value when its first flag is set, otherwise 0.
 		/// </summary>
-		private static unsafe Double getOptionalCalendarsTrustManagerContext(SetSymCustomAttributeReplicator options)
+		private static unsafe Double getOptionalCalendarsTrustManagerContext(AutoCadPlugin.Settings options)
 		{
-			return ((delegate*<SetSymCustomAttributeReplicator, Boolean>)optionFlagHelperTable[0])(options) ? ((delegate*<SetSymCustomAttributeReplicator, Double>)optionFlagHelperTable[1])(options) : 0.0;
+			return ((delegate*<AutoCadPlugin.Settings, Boolean>)optionFlagHelperTable[0])(options) ? ((delegate*<AutoCadPlugin.Settings, Double>)optionFlagHelperTable[1])(options) : 0.0;
 		}
 
 		/// <summary>
 		/// The column count: the option's count, or the rounded-up square root of the item count
 		/// when it is below 1; at least 1.
 		/// </summary>
-		internal static unsafe Int32 IKeyValuePairBuild(SetSymCustomAttributeReplicator options, Int32 itemCount)
+		internal static unsafe Int32 IKeyValuePairBuild(AutoCadPlugin.Settings options, Int32 itemCount)
 		{
-			Int32 columns = ((delegate*<SetSymCustomAttributeReplicator, Int32>)gridSizeHelperTable[0])(options);
+			Int32 columns = ((delegate*<AutoCadPlugin.Settings, Int32>)gridSizeHelperTable[0])(options);
 			if (columns < 1)
 			{
 				columns = (Int32)((delegate*<Double, Double>)gridSizeHelperTable[3])(((delegate*<Double, Double>)gridSizeHelperTable[2])(itemCount));
@@ -2676,13 +2676,13 @@ namespace HostDllCharTypeInfo
 		/// <summary>
 		/// The spacing between cells: the option's value, never below 0, or 0 without items.
 		/// </summary>
-		private static unsafe Double FormatJapaneseFirstYearAsANumbergetChannelName(SetSymCustomAttributeReplicator options, List<Double> widths, List<Double> heights)
+		private static unsafe Double FormatJapaneseFirstYearAsANumbergetChannelName(AutoCadPlugin.Settings options, List<Double> widths, List<Double> heights)
 		{
 			if (((delegate*<List<Double>, Int32>)spacingHelperTable[2])(widths) == 0)
 			{
 				return 0.0;
 			}
-			Double spacing = ((delegate*<SetSymCustomAttributeReplicator, Double>)spacingHelperTable[0])(options);
+			Double spacing = ((delegate*<AutoCadPlugin.Settings, Double>)spacingHelperTable[0])(options);
 			return spacing > 0.0 ? spacing : 0.0;
 		}
 
@@ -2717,7 +2717,7 @@ namespace HostDllCharTypeInfo
 		/// <summary>
 		/// The reference points of the options' text.
 		/// </summary>
-		private static List<Point3d> LoopKeyExchangeAlgorithm(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, SetSymCustomAttributeReplicator options)
+		private static List<Point3d> LoopKeyExchangeAlgorithm(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, AutoCadPlugin.Settings options)
 		{
 			return ParsePoints(GetOptionText(options));
 		}
@@ -2748,7 +2748,7 @@ namespace HostDllCharTypeInfo
 		/// directions (the frame of all items when none are given), each item turned and lifted
 		/// onto the layout plane. Not valid without items or with an item of no size.
 		/// </summary>
-		internal static unsafe setCreationTimeVARFLAGFNONBROWSABLE UnstartedIReferenceAppId(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, SetSymCustomAttributeReplicator options, Point3d? basePoint, Point3d? point, Vector3d? direction, Vector3d? offset)
+		internal static unsafe setCreationTimeVARFLAGFNONBROWSABLE UnstartedIReferenceAppId(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, AutoCadPlugin.Settings options, Point3d? basePoint, Point3d? point, Vector3d? direction, Vector3d? offset)
 		{
 			setCreationTimeVARFLAGFNONBROWSABLE result = CreateResult();
 			Int32 count = CountItems1(items);
@@ -2835,7 +2835,7 @@ namespace HostDllCharTypeInfo
 				result.SoapTypeTokenDefaultDacl = false;
 				return result;
 			}
-			Int32[] order = ((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, SetSymCustomAttributeReplicator, Point3d?, Vector3d?, Vector3d?, Int32[]>)helperTableG[0])(items, layout, options, point, firstHint, secondHint);
+			Int32[] order = ((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, AutoCadPlugin.Settings, Point3d?, Vector3d?, Vector3d?, Int32[]>)helperTableG[0])(items, layout, options, point, firstHint, secondHint);
 			result.getIsSynchronizedSetHandled = order;
 			// Cell sizes: the item sizes with the options' margins, in layout order.
 			List<Double> widths = NewNumberList();

@@ -678,7 +678,7 @@ namespace HostDllCharTypeInfo
             return table[name];
         }
 
-        private static void ApplyDimStyleSettings(DimStyleTableRecord record, double textHeight, bool flag, SetSymCustomAttributeReplicator settings)
+        private static void ApplyDimStyleSettings(DimStyleTableRecord record, double textHeight, bool flag, AutoCadPlugin.Settings settings)
         {
             SetPublicKeyQuery.IDRoleRevisionVersion(record, textHeight, flag, settings);
         }
@@ -718,7 +718,7 @@ namespace HostDllCharTypeInfo
             dimStyleTable[1] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetDimStyleObject);
             dimStyleTable[2] = (nint)(delegate*<SymbolTable, string, bool>)(&DimStyleTableHas);
             dimStyleTable[3] = (nint)(delegate*<SymbolTable, string, ObjectId>)(&GetDimStyleId);
-            dimStyleTable[4] = (nint)(delegate*<DimStyleTableRecord, double, bool, SetSymCustomAttributeReplicator, void>)(&ApplyDimStyleSettings);
+            dimStyleTable[4] = (nint)(delegate*<DimStyleTableRecord, double, bool, AutoCadPlugin.Settings, void>)(&ApplyDimStyleSettings);
             dimStyleTable[5] = (nint)(delegate*<DBObject, void>)(&UpgradeDimStyleTable);
             dimStyleTable[6] = (nint)(delegate*<DimStyleTableRecord>)(&CreateDimStyleRecord);
             dimStyleTable[7] = (nint)(delegate*<SymbolTableRecord, string, void>)(&SetDimStyleName);
@@ -1280,12 +1280,12 @@ namespace HostDllCharTypeInfo
             return context.MinorRevisionTemplate;
         }
 
-        private static bool GetSettingFlagA(SetSymCustomAttributeReplicator settings)
+        private static bool GetSettingFlagA(AutoCadPlugin.Settings settings)
         {
             return settings.XmlNamespaceAssemblyTargetedPatchBandAttribute;
         }
 
-        private static ObjectId EnsureDimensionStyle(Database database, Transaction transaction, SetSymCustomAttributeReplicator settings, double textHeight, bool flag)
+        private static ObjectId EnsureDimensionStyle(Database database, Transaction transaction, AutoCadPlugin.Settings settings, double textHeight, bool flag)
         {
             return SetPublicKeyQuery.IsClrTypeNamespaceInputRecord(database, transaction, settings, textHeight, flag);
         }
@@ -1573,7 +1573,7 @@ namespace HostDllCharTypeInfo
             return SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.getRevisionEpsilon(value, flag);
         }
 
-        private static bool GetSettingFlagB(SetSymCustomAttributeReplicator settings)
+        private static bool GetSettingFlagB(AutoCadPlugin.Settings settings)
         {
             return settings.getWindowsInternalApplicationIdentityHelper;
         }
@@ -1583,12 +1583,12 @@ namespace HostDllCharTypeInfo
             return string.Concat(parts);
         }
 
-        private static bool GetSettingFlagC(SetSymCustomAttributeReplicator settings)
+        private static bool GetSettingFlagC(AutoCadPlugin.Settings settings)
         {
             return settings.MuiResourceIdLookupMapEntryGuidArray;
         }
 
-        private static string GetSettingText(SetSymCustomAttributeReplicator settings)
+        private static string GetSettingText(AutoCadPlugin.Settings settings)
         {
             return settings.IsUsedUpCSTRMarshaler;
         }
@@ -1717,7 +1717,7 @@ namespace HostDllCharTypeInfo
             return context.MinorRevisionTemplate;
         }
 
-        private static string GetSettingTextB(SetSymCustomAttributeReplicator settings)
+        private static string GetSettingTextB(AutoCadPlugin.Settings settings)
         {
             return settings.ParallelLoopStategetFlowControl;
         }
@@ -1732,7 +1732,7 @@ namespace HostDllCharTypeInfo
             return SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.FReadOnlyEntryPointFlags(database);
         }
 
-        private static bool GetSettingFlagAAlt(SetSymCustomAttributeReplicator settings)
+        private static bool GetSettingFlagAAlt(AutoCadPlugin.Settings settings)
         {
             return settings.XmlNamespaceAssemblyTargetedPatchBandAttribute;
         }
@@ -1742,12 +1742,12 @@ namespace HostDllCharTypeInfo
             return plan.OperationsNullable;
         }
 
-        private static double GetSettingValueA(SetSymCustomAttributeReplicator settings)
+        private static double GetSettingValueA(AutoCadPlugin.Settings settings)
         {
             return settings.MVarReleaseComObject;
         }
 
-        private static string GetSettingTextC(SetSymCustomAttributeReplicator settings)
+        private static string GetSettingTextC(AutoCadPlugin.Settings settings)
         {
             return settings.GetRequestStreamIndexOf;
         }
@@ -1857,7 +1857,7 @@ namespace HostDllCharTypeInfo
             return frame.XAxis;
         }
 
-        private static bool GetSettingFlagD(SetSymCustomAttributeReplicator settings)
+        private static bool GetSettingFlagD(AutoCadPlugin.Settings settings)
         {
             return settings.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI;
         }
@@ -1892,7 +1892,7 @@ namespace HostDllCharTypeInfo
             return result.WaitOneBreak;
         }
 
-        private static bool GetSettingFlagE(SetSymCustomAttributeReplicator settings)
+        private static bool GetSettingFlagE(AutoCadPlugin.Settings settings)
         {
             return settings.EnumerableDropIndicesNoKey;
         }
@@ -1932,7 +1932,7 @@ namespace HostDllCharTypeInfo
             return faces.Count;
         }
 
-        private static bool GetSettingFlagF(SetSymCustomAttributeReplicator settings)
+        private static bool GetSettingFlagF(AutoCadPlugin.Settings settings)
         {
             return settings.TrimValuesAndNames;
         }
@@ -1957,7 +1957,7 @@ namespace HostDllCharTypeInfo
             return frame.PointAt(x, y);
         }
 
-        private static double GetSettingValueB(SetSymCustomAttributeReplicator settings)
+        private static double GetSettingValueB(AutoCadPlugin.Settings settings)
         {
             return settings.getDirectoryNamePermissionRequestEvidence;
         }
@@ -1969,7 +1969,7 @@ namespace HostDllCharTypeInfo
             return new Point2d?[1] { offset };
         }
 
-        private static ObjectId DrawDimension(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Point3d start, Point3d end, double distance, ObjectId layerId, SetSymCustomAttributeReplicator settings, double textHeight, Point2d? offset)
+        private static ObjectId DrawDimension(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Point3d start, Point3d end, double distance, ObjectId layerId, AutoCadPlugin.Settings settings, double textHeight, Point2d? offset)
         {
             return SetPublicKeyQuery.DecoderFallbackExceptionIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION(context, frame, start, end, distance, layerId, settings, textHeight, offset);
         }
@@ -1984,12 +1984,12 @@ namespace HostDllCharTypeInfo
             return result.getLegalBlockSizesHasElementType;
         }
 
-        private static bool GetSettingFlagCAlt(SetSymCustomAttributeReplicator settings)
+        private static bool GetSettingFlagCAlt(AutoCadPlugin.Settings settings)
         {
             return settings.MuiResourceIdLookupMapEntryGuidArray;
         }
 
-        private static bool GetSettingFlagBAlt(SetSymCustomAttributeReplicator settings)
+        private static bool GetSettingFlagBAlt(AutoCadPlugin.Settings settings)
         {
             return settings.getWindowsInternalApplicationIdentityHelper;
         }
@@ -2002,7 +2002,7 @@ namespace HostDllCharTypeInfo
             return System.Math.Max(first, second);
         }
 
-        private static string BuildLabel(SetSymCustomAttributeReplicator settings, int index, double width, double depth, double height, bool flag, string prefix)
+        private static string BuildLabel(AutoCadPlugin.Settings settings, int index, double width, double depth, double height, bool flag, string prefix)
         {
             return SetPublicKeyQuery.IsNumberSIDANDATTRIBUTES(settings, index, width, depth, height, flag, prefix);
         }
@@ -2027,7 +2027,7 @@ namespace HostDllCharTypeInfo
             return [];
         }
 
-        private static bool GetSettingFlagG(SetSymCustomAttributeReplicator settings)
+        private static bool GetSettingFlagG(AutoCadPlugin.Settings settings)
         {
             return settings.IsEqualTCEAdapterGenerator;
         }
@@ -2134,7 +2134,7 @@ namespace HostDllCharTypeInfo
             return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
         }
 
-        private static string GetSettingTextAlt(SetSymCustomAttributeReplicator settings)
+        private static string GetSettingTextAlt(AutoCadPlugin.Settings settings)
         {
             return settings.IsUsedUpCSTRMarshaler;
         }
@@ -2149,12 +2149,12 @@ namespace HostDllCharTypeInfo
             return first + second;
         }
 
-        private static bool GetSettingFlagH(SetSymCustomAttributeReplicator settings)
+        private static bool GetSettingFlagH(AutoCadPlugin.Settings settings)
         {
             return settings.EventRegistrationTokenListgetHasProperties;
         }
 
-        private static int GetSettingCount(SetSymCustomAttributeReplicator settings)
+        private static int GetSettingCount(AutoCadPlugin.Settings settings)
         {
             return settings.DynamicTypeInfoOperationCompleted;
         }
@@ -2411,7 +2411,7 @@ namespace HostDllCharTypeInfo
         /// The dimension style of the layout (named after this method), made when missing, with
         /// the text height and the settings applied.
         /// </summary>
-        private static unsafe ObjectId IsClrTypeNamespaceInputRecord(Database database, Transaction transaction, SetSymCustomAttributeReplicator settings, double textHeight, bool flag)
+        private static unsafe ObjectId IsClrTypeNamespaceInputRecord(Database database, Transaction transaction, AutoCadPlugin.Settings settings, double textHeight, bool flag)
         {
             var name = nameof(IsClrTypeNamespaceInputRecord);
             var table = (SymbolTable)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)dimStyleTable[1])(transaction, ((delegate*<Database, ObjectId>)dimStyleTable[0])(database), OpenMode.ForRead);
@@ -2419,13 +2419,13 @@ namespace HostDllCharTypeInfo
             {
                 var id = ((delegate*<SymbolTable, string, ObjectId>)dimStyleTable[3])(table, name);
                 var existing = (DimStyleTableRecord)transaction.GetObject(id, OpenMode.ForWrite);
-                ((delegate*<DimStyleTableRecord, double, bool, SetSymCustomAttributeReplicator, void>)dimStyleTable[4])(existing, textHeight, flag, settings);
+                ((delegate*<DimStyleTableRecord, double, bool, AutoCadPlugin.Settings, void>)dimStyleTable[4])(existing, textHeight, flag, settings);
                 return id;
             }
             ((delegate*<DBObject, void>)dimStyleTable[5])(table);
             var record = ((delegate*<DimStyleTableRecord>)dimStyleTable[6])();
             ((delegate*<SymbolTableRecord, string, void>)dimStyleTable[7])(record, name);
-            ((delegate*<DimStyleTableRecord, double, bool, SetSymCustomAttributeReplicator, void>)dimStyleTable[4])(record, textHeight, flag, settings);
+            ((delegate*<DimStyleTableRecord, double, bool, AutoCadPlugin.Settings, void>)dimStyleTable[4])(record, textHeight, flag, settings);
             var newId = ((delegate*<SymbolTable, SymbolTableRecord, ObjectId>)dimStyleTable[8])(table, record);
             ((delegate*<Transaction, DBObject, bool, void>)dimStyleTable[9])(transaction, record, true);
             return newId;
@@ -2436,7 +2436,7 @@ namespace HostDllCharTypeInfo
         /// extensions from it, scale and factor 1, whole numbers when the flag is set, text above
         /// the line and horizontal, trailing zeros left out, lines by layer.
         /// </summary>
-        private static unsafe void IDRoleRevisionVersion(DimStyleTableRecord record, double textHeight, bool flag, SetSymCustomAttributeReplicator settings)
+        private static unsafe void IDRoleRevisionVersion(DimStyleTableRecord record, double textHeight, bool flag, AutoCadPlugin.Settings settings)
         {
             if (((delegate*<double, bool>)dimSettingTable[0])(textHeight) || textHeight <= 0.0)
             {
@@ -2534,7 +2534,7 @@ namespace HostDllCharTypeInfo
         /// direction in the frame's plane (moved by the offset when there is one), in the layout's
         /// dimension style, on the layer.
         /// </summary>
-        private static unsafe ObjectId DecoderFallbackExceptionIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Point3d start, Point3d end, double distance, ObjectId layerId, SetSymCustomAttributeReplicator settings, double textHeight, Point2d? offset)
+        private static unsafe ObjectId DecoderFallbackExceptionIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Point3d start, Point3d end, double distance, ObjectId layerId, AutoCadPlugin.Settings settings, double textHeight, Point2d? offset)
         {
             var along = ((delegate*<Point3d, Point3d, Vector3d>)callTableD[0])(end, start);
             if (((delegate*<ref Vector3d, double>)callTableD[1])(ref along) < 1E-09)
@@ -2558,8 +2558,8 @@ namespace HostDllCharTypeInfo
             ((delegate*<Dimension, Vector3d, void>)callTableD[22])(dimension, normal);
             var database = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)callTableD[23])(context);
             var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)callTableD[24])(context);
-            var flag = ((delegate*<SetSymCustomAttributeReplicator, bool>)callTableD[25])(settings);
-            ((delegate*<Dimension, ObjectId, void>)callTableD[26])(dimension, ((delegate*<Database, Transaction, SetSymCustomAttributeReplicator, double, bool, ObjectId>)callTableD[27])(database, transaction, settings, textHeight, flag));
+            var flag = ((delegate*<AutoCadPlugin.Settings, bool>)callTableD[25])(settings);
+            ((delegate*<Dimension, ObjectId, void>)callTableD[26])(dimension, ((delegate*<Database, Transaction, AutoCadPlugin.Settings, double, bool, ObjectId>)callTableD[27])(database, transaction, settings, textHeight, flag));
             if (textHeight > 0.0)
             {
                 ((delegate*<Dimension, double, void>)callTableD[28])(dimension, textHeight);
@@ -2639,16 +2639,16 @@ namespace HostDllCharTypeInfo
         /// The label of an item: the prefix and the number, then, when the settings ask for it,
         /// the sizes (whole numbers with the flag), separated by spaces.
         /// </summary>
-        private static unsafe string IsNumberSIDANDATTRIBUTES(SetSymCustomAttributeReplicator settings, int index, double width, double depth, double height, bool flag, string prefix)
+        private static unsafe string IsNumberSIDANDATTRIBUTES(AutoCadPlugin.Settings settings, int index, double width, double depth, double height, bool flag, string prefix)
         {
             var label = ((delegate*<string, string, string>)callTableG[0])(prefix ?? string.Empty, ((delegate*<ref int, string>)callTableG[1])(ref index));
-            if (((delegate*<SetSymCustomAttributeReplicator, bool>)callTableG[2])(settings))
+            if (((delegate*<AutoCadPlugin.Settings, bool>)callTableG[2])(settings))
             {
                 label = ((delegate*<string[], string>)callTableG[3])(new[] { label, " ", ((delegate*<double, bool, string>)callTableG[4])(width, flag), " ", ((delegate*<double, bool, string>)callTableG[4])(depth, flag), " ", ((delegate*<double, bool, string>)callTableG[4])(height, flag) });
             }
-            if (((delegate*<SetSymCustomAttributeReplicator, bool>)callTableG[5])(settings))
+            if (((delegate*<AutoCadPlugin.Settings, bool>)callTableG[5])(settings))
             {
-                label = ((delegate*<string, string, string, string>)callTableG[6])(((delegate*<SetSymCustomAttributeReplicator, string>)callTableG[7])(settings) ?? string.Empty, " ", label);
+                label = ((delegate*<string, string, string, string>)callTableG[6])(((delegate*<AutoCadPlugin.Settings, string>)callTableG[7])(settings) ?? string.Empty, " ", label);
             }
             return label;
         }
@@ -2718,17 +2718,17 @@ namespace HostDllCharTypeInfo
         /// label and a cross at its centre; all of it in one group. The summary counts what was
         /// made.
         /// </summary>
-        internal static unsafe TokenizerFreeBufferNull.GetMinuteITuple getIsHeldGetTypedObjectForIUnknown(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, SetSymCustomAttributeReplicator settings, setCreationTimeVARFLAGFNONBROWSABLE plan)
+        internal static unsafe TokenizerFreeBufferNull.GetMinuteITuple getIsHeldGetTypedObjectForIUnknown(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, AutoCadPlugin.Settings settings, setCreationTimeVARFLAGFNONBROWSABLE plan)
         {
             var result = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple>)callTableJ[0])();
             var database = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)callTableJ[1])(context);
             var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)callTableJ[2])(context);
-            var layerName = ((delegate*<SetSymCustomAttributeReplicator, string>)callTableJ[3])(settings);
+            var layerName = ((delegate*<AutoCadPlugin.Settings, string>)callTableJ[3])(settings);
             var layerId = ((delegate*<Database, Transaction, string, ObjectId>)callTableJ[4])(database, transaction, layerName);
             result.getSafeWaitHandletypekind = ((delegate*<Database, string>)callTableJ[5])(database);
-            var wholeNumbers = ((delegate*<SetSymCustomAttributeReplicator, bool>)callTableJ[6])(settings);
-            var textHeight = ((delegate*<SetSymCustomAttributeReplicator, double>)callTableJ[7])(settings);
-            var fontFile = ((delegate*<SetSymCustomAttributeReplicator, string>)callTableJ[8])(settings);
+            var wholeNumbers = ((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[6])(settings);
+            var textHeight = ((delegate*<AutoCadPlugin.Settings, double>)callTableJ[7])(settings);
+            var fontFile = ((delegate*<AutoCadPlugin.Settings, string>)callTableJ[8])(settings);
             string styleName = null;
             try
             {
@@ -2756,12 +2756,12 @@ namespace HostDllCharTypeInfo
                 var width = ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)callTableJ[24])(cell);
                 var depth = ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)callTableJ[25])(cell);
                 var height = ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)callTableJ[26])(cell);
-                if (((delegate*<SetSymCustomAttributeReplicator, bool>)callTableJ[27])(settings))
+                if (((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[27])(settings))
                 {
                     ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Point3d[], bool, ObjectId, void>)callTableJ[28])(context, ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)callTableJ[29])(frame, width, depth, height), true, layerId);
                     result.WaitOneBreak = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[30])(result) + 1;
                 }
-                if (((delegate*<SetSymCustomAttributeReplicator, bool>)callTableJ[31])(settings))
+                if (((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[31])(settings))
                 {
                     var faces = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, List<Point3d[]>>)callTableJ[32])(frame, width, depth, height);
                     for (int f = 0; f < ((delegate*<List<Point3d[]>, int>)callTableJ[33])(faces); f++)
@@ -2774,11 +2774,11 @@ namespace HostDllCharTypeInfo
                         }
                     }
                 }
-                if (((delegate*<SetSymCustomAttributeReplicator, bool>)callTableJ[38])(settings))
+                if (((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[38])(settings))
                 {
-                    var distance = ((delegate*<SetSymCustomAttributeReplicator, double>)callTableJ[39])(settings);
-                    var first = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, SetSymCustomAttributeReplicator, double, Point2d?, ObjectId>)callTableJ[40])(context, frame, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, 0.0, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, 0.0), -distance, layerId, settings, textHeight, null);
-                    var second = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, SetSymCustomAttributeReplicator, double, Point2d?, ObjectId>)callTableJ[40])(context, frame, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, depth), -distance, layerId, settings, textHeight, null);
+                    var distance = ((delegate*<AutoCadPlugin.Settings, double>)callTableJ[39])(settings);
+                    var first = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, AutoCadPlugin.Settings, double, Point2d?, ObjectId>)callTableJ[40])(context, frame, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, 0.0, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, 0.0), -distance, layerId, settings, textHeight, null);
+                    var second = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, AutoCadPlugin.Settings, double, Point2d?, ObjectId>)callTableJ[40])(context, frame, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, depth), -distance, layerId, settings, textHeight, null);
                     foreach (var made1 in new[] { first, second })
                     {
                         var dimensionId = made1;
@@ -2789,9 +2789,9 @@ namespace HostDllCharTypeInfo
                         }
                     }
                 }
-                if (((delegate*<SetSymCustomAttributeReplicator, bool>)callTableJ[44])(settings) || ((delegate*<SetSymCustomAttributeReplicator, bool>)callTableJ[45])(settings))
+                if (((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[44])(settings) || ((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[45])(settings))
                 {
-                    var text = ((delegate*<SetSymCustomAttributeReplicator, int, double, double, double, bool, string, string>)callTableJ[46])(settings, ((delegate*<BitArrayEnumeratorSimpleHeaders, int>)callTableJ[47])(cell), width, depth, height, wholeNumbers, ((delegate*<SetSymCustomAttributeReplicator, string>)callTableJ[48])(settings));
+                    var text = ((delegate*<AutoCadPlugin.Settings, int, double, double, double, bool, string, string>)callTableJ[46])(settings, ((delegate*<BitArrayEnumeratorSimpleHeaders, int>)callTableJ[47])(cell), width, depth, height, wholeNumbers, ((delegate*<AutoCadPlugin.Settings, string>)callTableJ[48])(settings));
                     var labelFrame = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableJ[49])(ref frame, width / 2.0, depth / 2.0, height), frame.XAxis, frame.YAxis);
                     var labelHeight = textHeight > 0.0 ? textHeight : ((delegate*<double, double, double>)callTableJ[50])(((delegate*<double, double, double>)callTableJ[51])(width, depth) / 10.0, 1E-03);
                     var labelId = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, string, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, ObjectId, string, string, ObjectId, ObjectId>)callTableJ[52])(context, text, labelFrame, labelHeight, layerId, fontFile, layerName, ObjectId.Null);
@@ -2801,10 +2801,10 @@ namespace HostDllCharTypeInfo
                         result.FormKDExtractNameSpace = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[53])(result) + 1;
                     }
                 }
-                if (((delegate*<SetSymCustomAttributeReplicator, bool>)callTableJ[54])(settings))
+                if (((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[54])(settings))
                 {
                     var center = ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableJ[55])(ref frame, width / 2.0, depth / 2.0, height);
-                    var radius = ((delegate*<double, double, double>)callTableJ[56])(((delegate*<double, double, double>)callTableJ[51])(width, depth) / 4.0, 1E-03) * ((delegate*<double, double, double>)callTableJ[56])(1.0, ((delegate*<SetSymCustomAttributeReplicator, int>)callTableJ[57])(settings));
+                    var radius = ((delegate*<double, double, double>)callTableJ[56])(((delegate*<double, double, double>)callTableJ[51])(width, depth) / 4.0, 1E-03) * ((delegate*<double, double, double>)callTableJ[56])(1.0, ((delegate*<AutoCadPlugin.Settings, int>)callTableJ[57])(settings));
                     foreach (var part in ((delegate*<Point3d, Vector3d, double, List<Point3d[]>>)callTableJ[58])(center, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)callTableJ[59])(ref frame), radius))
                     {
                         ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)callTableJ[35])(context, part[0], part[1], layerId, null));
@@ -2936,9 +2936,9 @@ namespace HostDllCharTypeInfo
             callTableD[22] = (nint)(delegate*<Dimension, Vector3d, void>)(&SetDimensionNormal);
             callTableD[23] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)(&GetDimensionDatabase);
             callTableD[24] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)(&GetDimensionTransaction);
-            callTableD[25] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagA);
+            callTableD[25] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagA);
             callTableD[26] = (nint)(delegate*<Dimension, ObjectId, void>)(&SetDimensionStyle);
-            callTableD[27] = (nint)(delegate*<Database, Transaction, SetSymCustomAttributeReplicator, double, bool, ObjectId>)(&EnsureDimensionStyle);
+            callTableD[27] = (nint)(delegate*<Database, Transaction, AutoCadPlugin.Settings, double, bool, ObjectId>)(&EnsureDimensionStyle);
             callTableD[28] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionTextHeight);
             callTableD[29] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionArrowSize);
             callTableD[30] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionExtension);
@@ -3005,12 +3005,12 @@ namespace HostDllCharTypeInfo
             callTableG = new nint[8];
             callTableG[0] = (nint)(delegate*<string, string, string>)(&JoinTwo);
             callTableG[1] = (nint)(delegate*<ref int, string>)(&IntToText);
-            callTableG[2] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagB);
+            callTableG[2] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagB);
             callTableG[3] = (nint)(delegate*<string[], string>)(&ConcatParts);
             callTableG[4] = (nint)(delegate*<double, bool, string>)(&FormatLength);
-            callTableG[5] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagC);
+            callTableG[5] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagC);
             callTableG[6] = (nint)(delegate*<string, string, string, string>)(&JoinThree);
-            callTableG[7] = (nint)(delegate*<SetSymCustomAttributeReplicator, string>)(&GetSettingText);
+            callTableG[7] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetSettingText);
         }
 
         /// <summary>
@@ -3056,12 +3056,12 @@ namespace HostDllCharTypeInfo
             callTableJ[0] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple>)(&CreateResult);
             callTableJ[1] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)(&GetDrawDatabase);
             callTableJ[2] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)(&GetDrawTransaction);
-            callTableJ[3] = (nint)(delegate*<SetSymCustomAttributeReplicator, string>)(&GetSettingTextB);
+            callTableJ[3] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetSettingTextB);
             callTableJ[4] = (nint)(delegate*<Database, Transaction, string, ObjectId>)(&EnsureLayer);
             callTableJ[5] = (nint)(delegate*<Database, string>)(&DescribeDatabase);
-            callTableJ[6] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagAAlt);
-            callTableJ[7] = (nint)(delegate*<SetSymCustomAttributeReplicator, double>)(&GetSettingValueA);
-            callTableJ[8] = (nint)(delegate*<SetSymCustomAttributeReplicator, string>)(&GetSettingTextC);
+            callTableJ[6] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagAAlt);
+            callTableJ[7] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetSettingValueA);
+            callTableJ[8] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetSettingTextC);
             callTableJ[9] = (nint)(delegate*<Database, Transaction, string, ref string, ObjectId>)(&EnsureTextStyleAlt);
             callTableJ[10] = (nint)(delegate*<string, string, string>)(&JoinTwoAlt);
             callTableJ[11] = (nint)(delegate*<System.Exception, string>)(&GetErrorMessage);
@@ -3080,37 +3080,37 @@ namespace HostDllCharTypeInfo
             callTableJ[24] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&GetItemValueC);
             callTableJ[25] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&GetItemValueD);
             callTableJ[26] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&GetItemValueE);
-            callTableJ[27] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagD);
+            callTableJ[27] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagD);
             callTableJ[28] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Point3d[], bool, ObjectId, void>)(&DrawOutline);
             callTableJ[29] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)(&BuildOutline);
             callTableJ[30] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountC);
-            callTableJ[31] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagE);
+            callTableJ[31] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagE);
             callTableJ[32] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, List<Point3d[]>>)(&BuildFaces);
             callTableJ[33] = (nint)(delegate*<List<Point3d[]>, int>)(&GetFaceCount);
             callTableJ[34] = (nint)(delegate*<List<Point3d[]>, int, Point3d[]>)(&GetFaceAt);
             callTableJ[35] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)(&DrawSegment);
             callTableJ[36] = (nint)(delegate*<List<Point3d[]>, int, Point3d[]>)(&GetFaceAtAlt);
             callTableJ[37] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountD);
-            callTableJ[38] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagF);
-            callTableJ[39] = (nint)(delegate*<SetSymCustomAttributeReplicator, double>)(&GetSettingValueB);
-            callTableJ[40] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, SetSymCustomAttributeReplicator, double, Point2d?, ObjectId>)(&DrawDimension);
+            callTableJ[38] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagF);
+            callTableJ[39] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetSettingValueB);
+            callTableJ[40] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, AutoCadPlugin.Settings, double, Point2d?, ObjectId>)(&DrawDimension);
             callTableJ[41] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)(&GetFramePoint2C);
             callTableJ[42] = (nint)(delegate*<ref ObjectId, bool>)(&IsIdNull);
             callTableJ[43] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountE);
-            callTableJ[44] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagCAlt);
-            callTableJ[45] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagBAlt);
-            callTableJ[46] = (nint)(delegate*<SetSymCustomAttributeReplicator, int, double, double, double, bool, string, string>)(&BuildLabel);
+            callTableJ[44] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagCAlt);
+            callTableJ[45] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagBAlt);
+            callTableJ[46] = (nint)(delegate*<AutoCadPlugin.Settings, int, double, double, double, bool, string, string>)(&BuildLabel);
             callTableJ[47] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, int>)(&GetItemIndexB);
-            callTableJ[48] = (nint)(delegate*<SetSymCustomAttributeReplicator, string>)(&GetSettingTextAlt);
+            callTableJ[48] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetSettingTextAlt);
             callTableJ[49] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3C);
             callTableJ[50] = (nint)(delegate*<double, double, double>)(&MaxOf);
             callTableJ[51] = (nint)(delegate*<double, double, double>)(&MinOf);
             callTableJ[52] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, string, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, ObjectId, string, string, ObjectId, ObjectId>)(&DrawLabel);
             callTableJ[53] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountF);
-            callTableJ[54] = (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetSettingFlagH);
+            callTableJ[54] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagH);
             callTableJ[55] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3D);
             callTableJ[56] = (nint)(delegate*<double, double, double>)(&MaxOfB);
-            callTableJ[57] = (nint)(delegate*<SetSymCustomAttributeReplicator, int>)(&GetSettingCount);
+            callTableJ[57] = (nint)(delegate*<AutoCadPlugin.Settings, int>)(&GetSettingCount);
             callTableJ[58] = (nint)(delegate*<Point3d, Vector3d, double, List<Point3d[]>>)(&BuildRing);
             callTableJ[59] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&GetFrameNormalC);
             callTableJ[60] = (nint)(delegate*<List<ObjectId>, int>)(&GetIdCountC);

@@ -1325,7 +1325,7 @@ namespace HostDllCharTypeInfo
             value1.Add(value2);
         }
 
-        private static int GetOptionMode(SetSymCustomAttributeReplicator value1)
+        private static int GetOptionMode(AutoCadPlugin.Settings value1)
         {
             return value1.TYPEFLAGFDUALIdentityObject;
         }
@@ -1340,7 +1340,7 @@ namespace HostDllCharTypeInfo
             return GetEnvironmentVariableid(value1);
         }
 
-        private static string GetOptionText(SetSymCustomAttributeReplicator value1)
+        private static string GetOptionText(AutoCadPlugin.Settings value1)
         {
             return value1.setBootstrapContextFailTerminate;
         }
@@ -1369,7 +1369,7 @@ namespace HostDllCharTypeInfo
             return FAppObjectSetSymCustomAttribute(value1, value2, value3, value4);
         }
 
-        private static bool GetOptionFlag(SetSymCustomAttributeReplicator value1)
+        private static bool GetOptionFlag(AutoCadPlugin.Settings value1)
         {
             return value1.getModuleHandleHasIdentities;
         }
@@ -1393,16 +1393,16 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, SelmeTix.GenPt3dCollection.PrincipalAxes>)(&GetEntityInfo),
                 (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Point3d>)(&GetInfoPoint),
                 (nint)(delegate*<List<Point3d>, Point3d, void>)(&AddPoint),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, int>)(&GetOptionMode),
+                (nint)(delegate*<AutoCadPlugin.Settings, int>)(&GetOptionMode),
                 (nint)(delegate*<string[]>)(&GetKeywords),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, double>)(&ComputeSelectionValue),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, string>)(&GetOptionText),
+                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetOptionText),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, string, int[]>)(&OrderByNames),
                 (nint)(delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d?, int[]>)(&OrderFromPoint),
                 (nint)(delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, Vector3d?, Vector3d?, int[]>)(&OrderByDirection),
                 (nint)(delegate*<int, int, int>)(&MinInt),
                 (nint)(delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, int, double, int[]>)(&OrderByGrid),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetOptionFlag),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetOptionFlag),
                 (nint)(delegate*<Array, void>)(&ReverseArray),
             };
         }
@@ -1876,7 +1876,7 @@ namespace HostDllCharTypeInfo
         /// the directions, 1 nearest the point first, 2 the grid of the frame, 3 the names in the
         /// settings' text. The settings' flag reverses it.
         /// </summary>
-        internal static unsafe int[] TypeNameParserDayOfWeek(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, SetSymCustomAttributeReplicator options, Point3d? point, Vector3d? firstAxis, Vector3d? secondAxis)
+        internal static unsafe int[] TypeNameParserDayOfWeek(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, AutoCadPlugin.Settings options, Point3d? point, Vector3d? firstAxis, Vector3d? secondAxis)
         {
             int count = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)selectionHelpers[0])(items);
             var centers = ((delegate*<int, List<Point3d>>)selectionHelpers[1])(count);
@@ -1886,7 +1886,7 @@ namespace HostDllCharTypeInfo
                 cachedPoint = info == null ? Point3d.Origin : ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Point3d>)selectionHelpers[4])(info);
                 ((delegate*<List<Point3d>, Point3d, void>)selectionHelpers[5])(centers, cachedPoint);
             }
-            int mode = ((delegate*<SetSymCustomAttributeReplicator, int>)selectionHelpers[6])(options);
+            int mode = ((delegate*<AutoCadPlugin.Settings, int>)selectionHelpers[6])(options);
             double tolerance = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, double>)selectionHelpers[8])(items);
             int[] order;
             switch (mode)
@@ -1898,13 +1898,13 @@ namespace HostDllCharTypeInfo
                     order = ((delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, int, double, int[]>)selectionHelpers[14])(centers, frame, ((delegate*<int, int, int>)selectionHelpers[13])(count, ControlgetHashSize), tolerance);
                     break;
                 case 3:
-                    order = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, string, int[]>)selectionHelpers[10])(items, ((delegate*<SetSymCustomAttributeReplicator, string>)selectionHelpers[9])(options));
+                    order = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, string, int[]>)selectionHelpers[10])(items, ((delegate*<AutoCadPlugin.Settings, string>)selectionHelpers[9])(options));
                     break;
                 default:
                     order = ((delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, Vector3d?, Vector3d?, int[]>)selectionHelpers[12])(centers, frame, tolerance, firstAxis, secondAxis);
                     break;
             }
-            if (((delegate*<SetSymCustomAttributeReplicator, bool>)selectionHelpers[15])(options))
+            if (((delegate*<AutoCadPlugin.Settings, bool>)selectionHelpers[15])(options))
             {
                 ((delegate*<Array, void>)selectionHelpers[16])(order);
             }

@@ -131,8 +131,8 @@ namespace SelmeTix
         private static bool CheckEditorForBatch(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
         private static bool RecheckEditorForBatch(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
         private static Autodesk.AutoCAD.EditorInput.Editor GetBatchEditor(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
-        private static HostDllCharTypeInfo.SetSymCustomAttributeReplicator CreateBatchSettings() => new HostDllCharTypeInfo.SetSymCustomAttributeReplicator();
-        private static int GetBatchSettingsValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => HostDllCharTypeInfo.OperationCompletedTokenizer.DictionaryToMapAdapterAtan(settings);
+        private static AutoCadPlugin.Settings CreateBatchSettings() => new AutoCadPlugin.Settings();
+        private static int GetBatchSettingsValue(AutoCadPlugin.Settings settings) => HostDllCharTypeInfo.OperationCompletedTokenizer.DictionaryToMapAdapterAtan(settings);
         private static Autodesk.AutoCAD.EditorInput.Editor GetContextEditor(BpCommands.SelectionContext context) => context.Editor;
         private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjectsForBatch(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => CFBgetConstructorArguments(editor, message);
         private static void WriteBatchMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
@@ -154,7 +154,7 @@ namespace SelmeTix
         /// The five callbacks are handed over without being invoked. Any prompting happens only
         /// when the callee calls them, so prompts interleave with the callee's own work.
         /// </summary>
-        private static void RunBatch(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickPoint, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>> pickPoints, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>> pickEntity, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickCorner, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]> selectObjects) => SelmeTix.PardortaRexvokeCollectFromClientContext.CurrentConfigReflectionOnlyType.SoapIdrefsIDynamicProperty(settings, items, pickPoint, pickPoints, pickEntity, pickCorner, selectObjects);
+        private static void RunBatch(AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickPoint, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>> pickPoints, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>> pickEntity, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickCorner, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]> selectObjects) => SelmeTix.PardortaRexvokeCollectFromClientContext.CurrentConfigReflectionOnlyType.SoapIdrefsIDynamicProperty(settings, items, pickPoint, pickPoints, pickEntity, pickCorner, selectObjects);
 
         /// <summary>
         /// Slots 0 to 21 line up with slots 0 to 21 of the interactive table by role. Slots 0 and
@@ -173,8 +173,8 @@ namespace SelmeTix
             batchThunks[5] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)(&CheckEditorForBatch);
             batchThunks[6] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)(&RecheckEditorForBatch);
             batchThunks[7] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)(&GetBatchEditor);
-            batchThunks[8] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator>)(&CreateBatchSettings);
-            batchThunks[9] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, int>)(&GetBatchSettingsValue);
+            batchThunks[8] = (nint)(delegate*<AutoCadPlugin.Settings>)(&CreateBatchSettings);
+            batchThunks[9] = (nint)(delegate*<AutoCadPlugin.Settings, int>)(&GetBatchSettingsValue);
             batchThunks[10] = (nint)(delegate*<BpCommands.SelectionContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetContextEditor);
             batchThunks[11] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, Autodesk.AutoCAD.DatabaseServices.ObjectId[]>)(&SelectObjectsForBatch);
             batchThunks[12] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)(&WriteBatchMessage);
@@ -188,7 +188,7 @@ namespace SelmeTix
             batchThunks[20] = (nint)(delegate*<System.Exception, string>)(&GetBatchErrorMessage);
             batchThunks[21] = (nint)(delegate*<string, string, string>)(&ConcatBatchText);
             batchThunks[22] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountBatchItems);
-            batchThunks[28] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]>, void>)(&RunBatch);
+            batchThunks[28] = (nint)(delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]>, void>)(&RunBatch);
         }
 
         private static SelmeTix.PardortaRexvokeCollectFromClientContext.CreateServerChannelSinkChainRegistryTimeZoneInformation CreateMainDialog() => new SelmeTix.PardortaRexvokeCollectFromClientContext.CreateServerChannelSinkChainRegistryTimeZoneInformation();
@@ -252,8 +252,8 @@ namespace SelmeTix
         private static bool CheckEditorForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
         private static bool RecheckEditorForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
         private static Autodesk.AutoCAD.EditorInput.Editor GetInteractiveEditor(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
-        private static HostDllCharTypeInfo.SetSymCustomAttributeReplicator CreateInteractiveSettings() => new HostDllCharTypeInfo.SetSymCustomAttributeReplicator();
-        private static int GetInteractiveSettingsValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => HostDllCharTypeInfo.OperationCompletedTokenizer.DictionaryToMapAdapterAtan(settings);
+        private static AutoCadPlugin.Settings CreateInteractiveSettings() => new AutoCadPlugin.Settings();
+        private static int GetInteractiveSettingsValue(AutoCadPlugin.Settings settings) => HostDllCharTypeInfo.OperationCompletedTokenizer.DictionaryToMapAdapterAtan(settings);
         private static Autodesk.AutoCAD.EditorInput.Editor GetInteractiveContextEditor(BpCommands.InteractiveContext context) => context.Editor;
         private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjectsForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => CFBgetConstructorArguments(editor, message);
         private static void WriteInteractiveMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
@@ -280,14 +280,14 @@ namespace SelmeTix
         private static int CountRemainingItems(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
         private static string FormatInteractivePair(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
         private static void ShowItemList(Autodesk.AutoCAD.EditorInput.Editor editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => IFormatProviderGetTypeLibName(editor, items);
-        private static HostDllCharTypeInfo.ZeroBindType CreateItemDialog(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => new HostDllCharTypeInfo.ZeroBindType(settings, items);
+        private static HostDllCharTypeInfo.ZeroBindType CreateItemDialog(AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => new HostDllCharTypeInfo.ZeroBindType(settings, items);
         /// <summary>
         /// Same modal display as ShowDialog. The form stays alive after it closes, so its settings
         /// can still be read afterwards.
         /// </summary>
         private static System.Windows.Forms.DialogResult ShowItemDialog(System.Windows.Forms.Form form) => Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(form);
-        private static HostDllCharTypeInfo.SetSymCustomAttributeReplicator GetDialogSettings(HostDllCharTypeInfo.ZeroBindType dialog) => dialog.ContractGetEnumName;
-        private static void ApplyDialogSettings(Autodesk.AutoCAD.EditorInput.Editor editor, HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => HomeReflectionOnlyGetAssemblies(editor, settings, items);
+        private static AutoCadPlugin.Settings GetDialogSettings(HostDllCharTypeInfo.ZeroBindType dialog) => dialog.ContractGetEnumName;
+        private static void ApplyDialogSettings(Autodesk.AutoCAD.EditorInput.Editor editor, AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => HomeReflectionOnlyGetAssemblies(editor, settings, items);
 
         private static unsafe void InitInteractiveThunks()
         {
@@ -302,8 +302,8 @@ namespace SelmeTix
             interactiveThunks[5] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)(&CheckEditorForInteractive);
             interactiveThunks[6] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)(&RecheckEditorForInteractive);
             interactiveThunks[7] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)(&GetInteractiveEditor);
-            interactiveThunks[8] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator>)(&CreateInteractiveSettings);
-            interactiveThunks[9] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, int>)(&GetInteractiveSettingsValue);
+            interactiveThunks[8] = (nint)(delegate*<AutoCadPlugin.Settings>)(&CreateInteractiveSettings);
+            interactiveThunks[9] = (nint)(delegate*<AutoCadPlugin.Settings, int>)(&GetInteractiveSettingsValue);
             interactiveThunks[10] = (nint)(delegate*<BpCommands.InteractiveContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetInteractiveContextEditor);
             interactiveThunks[11] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, Autodesk.AutoCAD.DatabaseServices.ObjectId[]>)(&SelectObjectsForInteractive);
             interactiveThunks[12] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)(&WriteInteractiveMessage);
@@ -322,10 +322,10 @@ namespace SelmeTix
             interactiveThunks[25] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountRemainingItems);
             interactiveThunks[26] = (nint)(delegate*<string, object, object, string>)(&FormatInteractivePair);
             interactiveThunks[27] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&ShowItemList);
-            interactiveThunks[28] = (nint)(delegate*<HostDllCharTypeInfo.SetSymCustomAttributeReplicator, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.ZeroBindType>)(&CreateItemDialog);
+            interactiveThunks[28] = (nint)(delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.ZeroBindType>)(&CreateItemDialog);
             interactiveThunks[33] = (nint)(delegate*<System.Windows.Forms.Form, System.Windows.Forms.DialogResult>)(&ShowItemDialog);
-            interactiveThunks[34] = (nint)(delegate*<HostDllCharTypeInfo.ZeroBindType, HostDllCharTypeInfo.SetSymCustomAttributeReplicator>)(&GetDialogSettings);
-            interactiveThunks[35] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, HostDllCharTypeInfo.SetSymCustomAttributeReplicator, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&ApplyDialogSettings);
+            interactiveThunks[34] = (nint)(delegate*<HostDllCharTypeInfo.ZeroBindType, AutoCadPlugin.Settings>)(&GetDialogSettings);
+            interactiveThunks[35] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&ApplyDialogSettings);
         }
 
         private static Autodesk.AutoCAD.ApplicationServices.DocumentCollection GetDocumentManagerForCalculation() => Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
@@ -334,15 +334,15 @@ namespace SelmeTix
         private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForCalculation(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
         private static bool CheckEditorForCalculation(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
         private static bool RecheckEditorForCalculation(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
-        private static bool GetFirstFlag(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.InterfaceMethodsByteEqualityComparer;
-        private static double GetFirstValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.ReturnXmlElementNameParallelLoopEnd;
+        private static bool GetFirstFlag(AutoCadPlugin.Settings settings) => settings.InterfaceMethodsByteEqualityComparer;
+        private static double GetFirstValue(AutoCadPlugin.Settings settings) => settings.ReturnXmlElementNameParallelLoopEnd;
         private static Autodesk.AutoCAD.ApplicationServices.TransactionManager GetTransactionManagerForCalculation(Autodesk.AutoCAD.ApplicationServices.Document document) => document.TransactionManager;
         private static Autodesk.AutoCAD.DatabaseServices.Transaction StartCalculationTransaction(Autodesk.AutoCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
         private static TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters CreateCalculationScope(Autodesk.AutoCAD.ApplicationServices.Document document, Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters(document, transaction);
-        private static bool GetSecondFlag(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.StackBehaviourPopGetRectArray;
-        private static double GetSecondValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.NegGetNextArg;
-        private static double GetThirdValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
-        private static double GetFourthValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.FileNameDefineVersionInfoResource;
+        private static bool GetSecondFlag(AutoCadPlugin.Settings settings) => settings.StackBehaviourPopGetRectArray;
+        private static double GetSecondValue(AutoCadPlugin.Settings settings) => settings.NegGetNextArg;
+        private static double GetThirdValue(AutoCadPlugin.Settings settings) => settings.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
+        private static double GetFourthValue(AutoCadPlugin.Settings settings) => settings.FileNameDefineVersionInfoResource;
         /// <summary>
         /// Returns the Point3d boxed as object. Unboxing must name Point3d, or Point3d?; a cast to
         /// any other struct type throws InvalidCastException.
@@ -355,11 +355,11 @@ namespace SelmeTix
         /// value at index 0 and the caller sees it.
         /// </summary>
         private static object WrapPoint(Autodesk.AutoCAD.Geometry.Point3d point) => new System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>[] { new System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>(point) };
-        private static bool GetThirdFlag(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.setMonthDayPatternCMSCOMSERVERFLAG;
-        private static double GetFifthValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.LocalServerInitialLeaseTime;
-        private static double GetSixthValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION;
-        private static double GetSeventhValue(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.setHostContextPARAMFLAG;
-        private static string GetSettingsText(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.CurrentSizeFallbackBuffer;
+        private static bool GetThirdFlag(AutoCadPlugin.Settings settings) => settings.setMonthDayPatternCMSCOMSERVERFLAG;
+        private static double GetFifthValue(AutoCadPlugin.Settings settings) => settings.LocalServerInitialLeaseTime;
+        private static double GetSixthValue(AutoCadPlugin.Settings settings) => settings.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION;
+        private static double GetSeventhValue(AutoCadPlugin.Settings settings) => settings.setHostContextPARAMFLAG;
+        private static string GetSettingsText(AutoCadPlugin.Settings settings) => settings.CurrentSizeFallbackBuffer;
         /// <summary>
         /// Text made only of spaces counts as non-empty here.
         /// </summary>
@@ -393,7 +393,7 @@ namespace SelmeTix
         /// <summary>
         /// The four geometry arguments are Nullable, so each may reach the callee without a value.
         /// </summary>
-        private static HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE Calculate(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> basePoint, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> point, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> direction, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> offset) => HostDllCharTypeInfo.GetMethodWriteThrough.UnstartedIReferenceAppId(items, settings, basePoint, point, direction, offset);
+        private static HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE Calculate(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, AutoCadPlugin.Settings settings, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> basePoint, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> point, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> direction, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> offset) => HostDllCharTypeInfo.GetMethodWriteThrough.UnstartedIReferenceAppId(items, settings, basePoint, point, direction, offset);
         private static bool IsResultValid(HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => result.SoapTypeTokenDefaultDacl;
         private static string GetResultMessage(HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => result.EventHandlerStringBuilderUnicode;
         private static string ConcatResultText(string left, string right) => left + right;
@@ -408,7 +408,7 @@ namespace SelmeTix
         /// this returns.
         /// </summary>
         private static System.Diagnostics.Stopwatch StartStopwatch() => System.Diagnostics.Stopwatch.StartNew();
-        private static TokenizerFreeBufferNull.GetMinuteITuple ApplyResult(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters scope, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => HostDllCharTypeInfo.SetPublicKeyQuery.getIsHeldGetTypedObjectForIUnknown(scope, items, settings, result);
+        private static TokenizerFreeBufferNull.GetMinuteITuple ApplyResult(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters scope, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, AutoCadPlugin.Settings settings, HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => HostDllCharTypeInfo.SetPublicKeyQuery.getIsHeldGetTypedObjectForIUnknown(scope, items, settings, result);
         private static void StopStopwatch(System.Diagnostics.Stopwatch stopwatch) => stopwatch.Stop();
         private static void CommitCalculationTransaction(Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => transaction.Commit();
         /// <summary>
@@ -419,7 +419,7 @@ namespace SelmeTix
         private static System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> GetResultRows(HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => result.LeaveLimitExceeded;
         private static int CountResultRows(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows) => rows.Count;
         private static int CountRows(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows) => rows.Count;
-        private static int GetRowLimit(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings, int count) => HostDllCharTypeInfo.GetMethodWriteThrough.IKeyValuePairBuild(settings, count);
+        private static int GetRowLimit(AutoCadPlugin.Settings settings, int count) => HostDllCharTypeInfo.GetMethodWriteThrough.IKeyValuePairBuild(settings, count);
         private static double GetResultTotal(HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => result.OperationsNullable;
         /// <summary>
         /// Elapsed read while the stopwatch runs gives the time so far. After Stop it stays fixed.
@@ -474,7 +474,7 @@ namespace SelmeTix
         }
         private static bool IsNullIdRef(ref Autodesk.AutoCAD.DatabaseServices.ObjectId id) => id.IsNull;
         private static string FormatTwo(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
-        private static string GetSettingsName(HostDllCharTypeInfo.SetSymCustomAttributeReplicator settings) => settings.ParallelLoopStategetFlowControl;
+        private static string GetSettingsName(AutoCadPlugin.Settings settings) => settings.ParallelLoopStategetFlowControl;
         private static string ConvertSettingsText(string text) => HostDllCharTypeInfo.SetPublicKeyQuery.ResourceTypeCodeWindowsSubAuthority(text);
         /// <summary>
         /// Like GetResultObjectIdRef, the returned ref aliases OperationsNullable on the result
