@@ -1,0 +1,160 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.Host;
+using Xunit;
+
+namespace SelmeTix.Tests
+{
+    // Layout engine and self-test part (p001e): the 001 engine as the program joins it.
+    public class P001eTests
+    {
+        static readonly Assembly Plugin = Assembly.Load("SelmeTix");
+        static Type T(string name) => Plugin.GetType(name, true);
+        static object Call(Type t, string name, params object[] args) =>
+            t.GetMethod(name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, args);
+        static object Get(object o, string f) => o.GetType().GetField(f).GetValue(o);
+        static void Set(object o, string f, object v) => o.GetType().GetField(f).SetValue(o, v);
+
+        static readonly Type Geometry = T("HostDllCharTypeInfo.GeometryHelper");
+        static readonly Type Sampler = T("HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo");
+        static readonly Type Collector = T("SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator");
+        static readonly Type Grid = T("HostDllCharTypeInfo.GetMethodWriteThrough");
+        static readonly Type Builder = T("HostDllCharTypeInfo.SetPublicKeyQuery");
+        static readonly Type Context = T("TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters");
+        static readonly Type Settings = T("AutoCadPlugin.Settings");
+
+        static Solid3d Box(double x, double y, double z, Matrix3d place)
+        {
+            var box = new Solid3d();
+            box.CreateBox(x, y, z);
+            box.TransformBy(place);
+            return box;
+        }
+
+        [Fact]
+        public void FitOfARotatedBoxGivesItsSizesAxesAndCentre()
+        {
+            var place = Matrix3d.Displacement(new Vector3d(7, -3, 2))
+                * Matrix3d.Rotation(0.3, Vector3d.XAxis, Point3d.Origin)
+                * Matrix3d.Rotation(0.5, Vector3d.ZAxis, Point3d.Origin);
+            var box = Box(10, 4, 2, place);
+            var points = new List<Point3d>();
+            var normals = new List<Vector3d>();
+            var counters = Activator.CreateInstance(Sampler.GetNestedType("getLoaderOptimizationResWriterData", BindingFlags.NonPublic), true);
+            Call(Sampler, "DeriveBytesgetResponseXmlNamespace", box, points, normals, counters);
+            Assert.NotEmpty(points);
+            Assert.Equal(6, normals.Count);   // one per region face of the box
+
+            var fit = Call(Geometry, "ISymbolNamespaceTimeZone", points, normals);
+            var sizes = (double[])fit.GetType().GetMethod("OperationCanceledExceptionMETHODSTOSKIP").Invoke(fit, null);
+            Assert.Equal(10, sizes[0], 6);
+            Assert.Equal(4, sizes[1], 6);
+            Assert.Equal(2, sizes[2], 6);
+            var axes = (Vector3d[])Get(fit, "Axes");
+            var values = (double[])Get(fit, "Values");
+            var longest = axes[Array.IndexOf(values, values.Max())];
+            Assert.Equal(1, Math.Abs(longest.DotProduct(Vector3d.XAxis.TransformBy(place))), 6);
+            Assert.True(((Point3d)Get(fit, "Centroid")).IsEqualTo(new Point3d(7, -3, 2)));
+            Assert.Equal(80, (double)fit.GetType().GetProperty("Volume").GetValue(fit), 4);
+        }
+
+        [Fact]
+        public void MinimumAreaRectangleOfARotatedRectangle()
+        {
+            double a = 0.5, c = Math.Cos(a), s = Math.Sin(a);
+            var points = new[] { (0.0, 0.0), (6, 0), (6, 2), (0, 2), (3, 1), (1, 0.5), (5.5, 1.5) }
+                .Select(p => new Point2d(10 + p.Item1 * c - p.Item2 * s, 20 + p.Item1 * s + p.Item2 * c)).ToList();
+            var args = new object[] { points, 0.0, Point2d.Origin, 0.0, 0.0, 0.0 };
+            var ok = (bool)Geometry.GetMethod("DumpStackGenerateDefinitionKey").Invoke(null, args);
+            Assert.True(ok);
+            Assert.Equal(12, (double)args[1], 9);
+            Assert.Equal(new[] { 2.0, 6.0 }, new[] { (double)args[4], (double)args[5] }.Select(v => Math.Round(v, 9)).OrderBy(v => v));
+            Assert.True(((Point2d)args[2]).IsEqualTo(new Point2d(10 + 3 * c - 1 * s, 20 + 3 * s + 1 * c)));
+            var turn = ((double)args[3] - a) / (Math.PI / 2);
+            Assert.Equal(Math.Round(turn), turn, 9);   // the rectangle's edges, up to a quarter turn
+        }
+
+        [Fact]
+        public void TooFewPointsAndAnEmptySelectionTakeTheirBranches()
+        {
+            // Fewer than three points: the bounds of the points, no turn.
+            var args = new object[] { new List<Point2d> { new Point2d(3, 1), new Point2d(7, 4) }, 0.0, Point2d.Origin, 0.0, 0.0, 0.0 };
+            Assert.True((bool)Geometry.GetMethod("DumpStackGenerateDefinitionKey").Invoke(null, args));
+            Assert.Equal(12, (double)args[1], 9);
+            Assert.Equal(0, (double)args[3]);
+            // No points at all: the rectangle search fails.
+            args = new object[] { new List<Point2d>(), 0.0, Point2d.Origin, 0.0, 0.0, 0.0 };
+            Assert.False((bool)Geometry.GetMethod("DumpStackGenerateDefinitionKey").Invoke(null, args));
+
+            using (var host = new HostSession("SelmeTix.dll"))
+            using (var tr = host.Document.Database.TransactionManager.StartTransaction())
+            {
+                var scope = Activator.CreateInstance(Context, host.Document, tr);
+                var items = (System.Collections.IList)Call(Collector, "ClassSemanticsMaskGeoId", scope, new ObjectId[0]);
+                Assert.Empty(items);
+                var plan = Call(Grid, "UnstartedIReferenceAppId", items, Activator.CreateInstance(Settings, true), null, null, null, null);
+                Assert.False((bool)Get(plan, "SoapTypeTokenDefaultDacl"));
+            }
+        }
+
+        [Fact]
+        public void ThreeBoxesAreLaidOutInAGridAndDrawnInOneGroup()
+        {
+            using (var host = new HostSession("SelmeTix.dll"))
+            {
+                host.Run("BOX", "0,0,0", "10,4,2", "30", "BOX", "50,0,0", "6,6,3", "0", "BOX", "0,50,0", "8,2,5", "75");
+                var db = host.Document.Database;
+                var settings = Activator.CreateInstance(Settings, true);
+                Set(settings, "ParallelLoopStategetFlowControl", "P001E");              // layer
+                Set(settings, "getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI", true);    // outlines
+                Set(settings, "TrimValuesAndNames", true);                             // dimensions
+                Set(settings, "MuiResourceIdLookupMapEntryGuidArray", true);           // labels
+                Set(settings, "MVarReleaseComObject", 0.5);                            // text height
+                Set(settings, "rgdispidNamedArgsCurrentDirectory", 1.0);               // spacing
+                using (var tr = db.TransactionManager.StartTransaction())
+                {
+                    var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(db), OpenMode.ForRead);
+                    var ids = ms.Cast<ObjectId>().ToArray();
+                    var scope = Activator.CreateInstance(Context, host.Document, tr);
+                    var items = (System.Collections.IList)Call(Collector, "ClassSemanticsMaskGeoId", scope, ids);
+                    Assert.Equal(3, items.Count);
+                    var plan = Call(Grid, "UnstartedIReferenceAppId", items, settings, new Point3d(100, 0, 0), null, null, null);
+                    Assert.True((bool)Get(plan, "SoapTypeTokenDefaultDacl"));
+                    var summary = Call(Builder, "getIsHeldGetTypedObjectForIUnknown", scope, items, settings, plan);
+                    tr.Commit();
+                    Assert.Equal(3, Get(summary, "DeclaringTypegetInheritanceFlags"));
+                }
+                using (var tr = db.TransactionManager.StartTransaction())
+                {
+                    var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(db), OpenMode.ForRead);
+                    var all = ms.Cast<ObjectId>().Select(id => (Entity)tr.GetObject(id, OpenMode.ForRead)).ToList();
+                    var copies = all.OfType<Solid3d>().Where(e => e.Layer == "P001E").ToList();
+                    Assert.Equal(3, copies.Count);
+                    // Each copy keeps its box's size and lies on the layout plane, in its own cell.
+                    var sizes = copies.Select(e => { var x = e.GeometricExtents; var d = x.MaxPoint - x.MinPoint; return new[] { d.X, d.Y, d.Z }.OrderBy(v => v).Select(v => Math.Round(v, 6)).ToArray(); }).ToList();
+                    Assert.Contains(sizes, v => v.SequenceEqual(new[] { 2.0, 4, 10 }));
+                    Assert.Contains(sizes, v => v.SequenceEqual(new[] { 3.0, 6, 6 }));
+                    Assert.Contains(sizes, v => v.SequenceEqual(new[] { 2.0, 5, 8 }));
+                    Assert.All(copies, e => Assert.Equal(0, e.GeometricExtents.MinPoint.Z, 6));
+                    var boxes = copies.Select(e => e.GeometricExtents).ToList();
+                    for (int i = 0; i < 3; i++)
+                        for (int j = i + 1; j < 3; j++)
+                            Assert.True(boxes[i].MaxPoint.X <= boxes[j].MinPoint.X + 1e-6 || boxes[j].MaxPoint.X <= boxes[i].MinPoint.X + 1e-6
+                                || boxes[i].MaxPoint.Y <= boxes[j].MinPoint.Y + 1e-6 || boxes[j].MaxPoint.Y <= boxes[i].MinPoint.Y + 1e-6);
+                    Assert.Equal(3, all.OfType<Polyline3d>().Count(e => e.Layer == "P001E"));
+                    Assert.Equal(6, all.OfType<AlignedDimension>().Count(e => e.Layer == "P001E"));
+                    Assert.Equal(3, all.OfType<DBText>().Count(e => e.Layer == "P001E"));
+                    var groups = (DBDictionary)tr.GetObject(db.GroupDictionaryId, OpenMode.ForRead);
+                    var group = (Group)tr.GetObject(groups.Cast<DBDictionaryEntry>().Single().Value, OpenMode.ForRead);
+                    Assert.Equal(3 + 6 + 3, group.GetAllEntityIds().Length);   // copies, dimensions, labels (outlines are drawn outside the group)
+                    Assert.True(((LayerTable)tr.GetObject(db.LayerTableId, OpenMode.ForRead)).Has("P001E"));
+                }
+                Assert.Contains("AlignedDimension", host.Run("LIST"));
+            }
+        }
+    }
+}
