@@ -156,5 +156,28 @@ namespace SelmeTix.Tests
                 Assert.Contains("AlignedDimension", host.Run("LIST"));
             }
         }
+
+        [Fact]
+        public void SelfTestCommandPassesAndLeavesTheDrawingAsItWas()
+        {
+            using (var host = new HostSession("SelmeTix.dll"))
+            {
+                var text = host.Run("RunTest");
+                var lines = text.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Trim()).ToList();
+                Assert.Contains("True", lines);                                  // the whole
+                Assert.DoesNotContain(lines, l => l.EndsWith(" False") || l == "False");
+                Assert.Equal(11, lines.Count(l => l.EndsWith(" True")));         // each check
+                Assert.Contains("0 entities in model space.", host.Run("LIST"));
+            }
+        }
+
+        [Fact]
+        public void SelfTestComparerRefusesAResultOffByMoreThanTheTolerance()
+        {
+            var test = T("SelmeTix.BpSelfTest");
+            Assert.True((bool)Call(test, "ModulusgetCanSeek", 10.0, 10.0 + 1e-9));
+            Assert.False((bool)Call(test, "ModulusgetCanSeek", 10.0, 10.001));
+            Assert.False((bool)Call(test, "ModulusgetCanSeek", 0.0, 1e-3));
+        }
     }
 }

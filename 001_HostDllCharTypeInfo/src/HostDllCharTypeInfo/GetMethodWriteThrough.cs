@@ -2637,7 +2637,7 @@ namespace HostDllCharTypeInfo
 		/// The frame of an outline: origin at its centre, normal along its thinnest axis, X along
 		/// the next axis, Y the normal crossed with X (outline slots 0 to 6).
 		/// </summary>
-		private static unsafe RalneZa_Template_NoNetLoad.Geometry.LocalFrame ServerExceptionStructLayoutAttribute(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
+		internal static unsafe RalneZa_Template_NoNetLoad.Geometry.LocalFrame ServerExceptionStructLayoutAttribute(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
 		{
 			Int32 index = ((delegate*<POLICYSETDEFAULTQUOTALIMITSGetObjectData, Int32>)outlineHelperTable[0])(outline);
 			Vector3d[] edges = ((delegate*<POLICYSETDEFAULTQUOTALIMITSGetObjectData, Vector3d[]>)outlineHelperTable[1])(outline);

@@ -132,9 +132,9 @@ namespace SelmeTix
         private static bool RecheckEditorForBatch(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
         private static Autodesk.AutoCAD.EditorInput.Editor GetBatchEditor(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
         private static AutoCadPlugin.Settings CreateBatchSettings() => new AutoCadPlugin.Settings();
-        private static int GetBatchSettingsValue(AutoCadPlugin.Settings settings) => HostDllCharTypeInfo.OperationCompletedTokenizer.DictionaryToMapAdapterAtan(settings);
+        private static int GetBatchSettingsValue(AutoCadPlugin.Settings settings) => getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.DictionaryToMapAdapterAtan(settings);
         private static Autodesk.AutoCAD.EditorInput.Editor GetContextEditor(BpCommands.SelectionContext context) => context.Editor;
-        private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjectsForBatch(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => CFBgetConstructorArguments(editor, message);
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjectsForBatch(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => ObjectIdsOfPrompt(editor, message);
         private static void WriteBatchMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
         private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CreateItemList() => new System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>();
         private static Autodesk.AutoCAD.ApplicationServices.TransactionManager GetTransactionManagerForBatch(Autodesk.AutoCAD.ApplicationServices.Document document) => document.TransactionManager;
@@ -154,7 +154,7 @@ namespace SelmeTix
         /// The five callbacks are handed over without being invoked. Any prompting happens only
         /// when the callee calls them, so prompts interleave with the callee's own work.
         /// </summary>
-        private static void RunBatch(AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickPoint, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>> pickPoints, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>> pickEntity, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickCorner, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]> selectObjects) => SelmeTix.PardortaRexvokeCollectFromClientContext.CurrentConfigReflectionOnlyType.SoapIdrefsIDynamicProperty(settings, items, pickPoint, pickPoints, pickEntity, pickCorner, selectObjects);
+        private static void RunBatch(AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickPoint, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>> pickPoints, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>> pickEntity, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickCorner, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]> selectObjects) => SelmeTix.PardortaRexvokeCollectFromClientContext.PaletteCallTable.SoapIdrefsIDynamicProperty(settings, items, pickPoint, pickPoints, pickEntity, pickCorner, selectObjects);
 
         /// <summary>
         /// Slots 0 to 21 line up with slots 0 to 21 of the interactive table by role. Slots 0 and
@@ -253,9 +253,9 @@ namespace SelmeTix
         private static bool RecheckEditorForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
         private static Autodesk.AutoCAD.EditorInput.Editor GetInteractiveEditor(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
         private static AutoCadPlugin.Settings CreateInteractiveSettings() => new AutoCadPlugin.Settings();
-        private static int GetInteractiveSettingsValue(AutoCadPlugin.Settings settings) => HostDllCharTypeInfo.OperationCompletedTokenizer.DictionaryToMapAdapterAtan(settings);
+        private static int GetInteractiveSettingsValue(AutoCadPlugin.Settings settings) => getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.DictionaryToMapAdapterAtan(settings);
         private static Autodesk.AutoCAD.EditorInput.Editor GetInteractiveContextEditor(BpCommands.InteractiveContext context) => context.Editor;
-        private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjectsForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => CFBgetConstructorArguments(editor, message);
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjectsForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => ObjectIdsOfPrompt(editor, message);
         private static void WriteInteractiveMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
         private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CreateInteractiveItemList() => new System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>();
         private static Autodesk.AutoCAD.ApplicationServices.TransactionManager GetTransactionManagerForInteractive(Autodesk.AutoCAD.ApplicationServices.Document document) => document.TransactionManager;
@@ -656,7 +656,7 @@ namespace SelmeTix
         private static Autodesk.AutoCAD.ApplicationServices.Document GetActiveDocumentForMessage(Autodesk.AutoCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
         private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForMessage(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
         private static void WriteStatusMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
-        private static string GetVersionText() => HostDllCharTypeInfo.OperationCompletedTokenizer.RunningContinuationListAngle();
+        private static string GetVersionText() => getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.RunningContinuationListAngle();
         private static string ConcatMessage(string left, string right) => left + right;
         private static void WriteVersionMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
 
@@ -683,6 +683,494 @@ namespace SelmeTix
         }
 
         /// <summary>
+        /// The point pick, in the order a pick needs them.
+        /// </summary>
+        private static unsafe void LdlocaSEnclosingMark()
+        {
+            geometryThunks = new nint[6];
+            geometryThunks[0] = (nint)(delegate*<string, Autodesk.AutoCAD.EditorInput.PromptPointOptions>)(&CreatePointOptions);
+            geometryThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptCornerOptions, bool, void>)(&SetAllowNone);
+            geometryThunks[2] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, Autodesk.AutoCAD.EditorInput.PromptPointOptions, Autodesk.AutoCAD.EditorInput.PromptPointResult>)(&GetPoint);
+            geometryThunks[3] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptResult, Autodesk.AutoCAD.EditorInput.PromptStatus>)(&GetPointStatus);
+            geometryThunks[4] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptPointResult, Autodesk.AutoCAD.Geometry.Point3d>)(&GetPointValue);
+            geometryThunks[5] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, object>)(&WrapPickedPoint);
+        }
+
+        /// <summary>
+        /// The multi-point pick.
+        /// </summary>
+        private static unsafe void RsaReply()
+        {
+            promptThunks = new nint[16];
+            promptThunks[0] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)(&CreatePointList);
+            promptThunks[1] = (nint)(delegate*<ref int, string>)(&IntToString);
+            promptThunks[2] = (nint)(delegate*<string, string, string, string>)(&ConcatPrompt);
+            promptThunks[3] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)(&WritePromptMessage);
+            promptThunks[4] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)(&CountPoints);
+            promptThunks[5] = (nint)(delegate*<string, object, string>)(&FormatPrompt);
+            promptThunks[6] = (nint)(delegate*<string, Autodesk.AutoCAD.EditorInput.PromptPointOptions>)(&CreateNextPointOptions);
+            promptThunks[7] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptCornerOptions, bool, void>)(&SetNextAllowNone);
+            promptThunks[8] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptPointOptions, bool, void>)(&SetUseBasePoint);
+            promptThunks[9] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, Autodesk.AutoCAD.EditorInput.PromptPointOptions, Autodesk.AutoCAD.EditorInput.PromptPointResult>)(&GetNextPoint);
+            promptThunks[10] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptResult, Autodesk.AutoCAD.EditorInput.PromptStatus>)(&GetNextPointStatus);
+            promptThunks[11] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptPointResult, Autodesk.AutoCAD.Geometry.Point3d>)(&GetNextPointValue);
+            promptThunks[12] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, Autodesk.AutoCAD.Geometry.Point3d, void>)(&AddPoint);
+            promptThunks[13] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)(&GetPointCount);
+            promptThunks[14] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)(&GetPointTotal);
+            promptThunks[15] = (nint)(delegate*<string, object, string>)(&FormatPointPrompt);
+        }
+
+        /// <summary>
+        /// The selection.
+        /// </summary>
+        private static unsafe void arraysetXCertificate()
+        {
+            selectionThunks = new nint[16];
+            selectionThunks[0] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.DatabaseServices.ObjectId>>)(&CreateObjectIdList);
+            selectionThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptSelectionOptions>)(&CreateSelectionOptions);
+            selectionThunks[2] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptSelectionOptions, string, void>)(&SetMessageForAdding);
+            selectionThunks[3] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptSelectionOptions, bool, void>)(&SetAllowDuplicates);
+            selectionThunks[4] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, Autodesk.AutoCAD.EditorInput.PromptSelectionOptions, Autodesk.AutoCAD.EditorInput.PromptSelectionResult>)(&GetSelection);
+            selectionThunks[5] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptSelectionResult, Autodesk.AutoCAD.EditorInput.PromptStatus>)(&GetSelectionStatus);
+            selectionThunks[6] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptSelectionResult, Autodesk.AutoCAD.EditorInput.SelectionSet>)(&GetSelectionValue);
+            selectionThunks[7] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.SelectionSet, System.Collections.IEnumerator>)(&GetSelectionEnumerator);
+            selectionThunks[8] = (nint)(delegate*<System.Collections.IEnumerator, object>)(&GetCurrent);
+            selectionThunks[9] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.SelectedObject, Autodesk.AutoCAD.DatabaseServices.ObjectId>)(&GetSelectedObjectId);
+            selectionThunks[10] = (nint)(delegate*<ref Autodesk.AutoCAD.DatabaseServices.ObjectId, bool>)(&IsNullSelectedId);
+            selectionThunks[11] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.SelectedObject, Autodesk.AutoCAD.DatabaseServices.ObjectId>)(&GetSelectedId);
+            selectionThunks[12] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.DatabaseServices.ObjectId>, Autodesk.AutoCAD.DatabaseServices.ObjectId, void>)(&AddObjectId);
+            selectionThunks[13] = (nint)(delegate*<System.Collections.IEnumerator, bool>)(&MoveNext);
+            selectionThunks[14] = (nint)(delegate*<System.IDisposable, void>)(&DisposeEnumerator);
+            selectionThunks[15] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.DatabaseServices.ObjectId>, Autodesk.AutoCAD.DatabaseServices.ObjectId[]>)(&ToObjectIdArray);
+        }
+
+        /// <summary>
+        /// The entity pick.
+        /// </summary>
+        private static unsafe void GetEventCompatibilitySwitches()
+        {
+            entityThunks = new nint[8];
+            entityThunks[0] = (nint)(delegate*<string, Autodesk.AutoCAD.EditorInput.PromptEntityOptions>)(&CreateEntityOptions);
+            entityThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptEntityOptions, string, void>)(&SetRejectMessage);
+            entityThunks[2] = (nint)(delegate*<System.RuntimeTypeHandle, System.Type>)(&GetTypeFromHandle);
+            entityThunks[3] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptEntityOptions, System.Type, bool, void>)(&AddAllowedClass);
+            entityThunks[4] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, Autodesk.AutoCAD.EditorInput.PromptEntityOptions, Autodesk.AutoCAD.EditorInput.PromptEntityResult>)(&GetEntity);
+            entityThunks[5] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptResult, Autodesk.AutoCAD.EditorInput.PromptStatus>)(&GetEntityStatus);
+            entityThunks[6] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.PromptEntityResult, Autodesk.AutoCAD.DatabaseServices.ObjectId>)(&GetEntityObjectId);
+            entityThunks[7] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.ObjectId, object>)(&WrapObjectId);
+        }
+
+        /// <summary>
+        /// The item list.
+        /// </summary>
+        private static unsafe void BinaryHeaderEnumAssemblyCompanyAttribute()
+        {
+            reportThunks = new nint[19];
+            reportThunks[0] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountItems);
+            reportThunks[1] = (nint)(delegate*<int, int, int>)(&Min);
+            reportThunks[2] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&GetItem);
+            reportThunks[3] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData>)(&GetItemInfo);
+            reportThunks[4] = (nint)(delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, int>)(&GetItemKind);
+            reportThunks[5] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountItemsForList);
+            reportThunks[6] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountItemsForSummary);
+            reportThunks[7] = (nint)(delegate*<ref int, string>)(&IndexToString);
+            reportThunks[8] = (nint)(delegate*<string, string, string, string>)(&ConcatItemText);
+            reportThunks[9] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)(&WriteItemMessage);
+            reportThunks[10] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, SelmeTix.GenPt3dCollection.PrincipalAxes>)(&GetItemData);
+            reportThunks[11] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)(&GetItemValues);
+            reportThunks[12] = (nint)(delegate*<string, object, object, object, string>)(&FormatItemThree);
+            reportThunks[13] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, string>)(&GetItemName);
+            reportThunks[14] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)(&GetItemPoints);
+            reportThunks[15] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)(&CountItemPoints);
+            reportThunks[16] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>>)(&GetItemVectors);
+            reportThunks[17] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)(&CountItemVectors);
+            reportThunks[18] = (nint)(delegate*<string, object[], string>)(&FormatItemArgs);
+        }
+
+        /// <summary>
+        /// The run/apply entry: document, settings, points and direction, layout, drawing, summary.
+        /// </summary>
+        private static unsafe void HgetTask()
+        {
+            calculationThunks = new nint[85];
+            calculationThunks[0] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)(&GetDocumentManagerForCalculation);
+            calculationThunks[1] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)(&GetActiveDocumentForCalculation);
+            calculationThunks[2] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&AreEqualForCalculation);
+            calculationThunks[3] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditorForCalculation);
+            calculationThunks[4] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)(&CheckEditorForCalculation);
+            calculationThunks[5] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)(&RecheckEditorForCalculation);
+            calculationThunks[6] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetFirstFlag);
+            calculationThunks[7] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetFirstValue);
+            calculationThunks[8] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)(&GetTransactionManagerForCalculation);
+            calculationThunks[9] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)(&StartCalculationTransaction);
+            calculationThunks[10] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)(&CreateCalculationScope);
+            calculationThunks[11] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSecondFlag);
+            calculationThunks[12] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetSecondValue);
+            calculationThunks[13] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetThirdValue);
+            calculationThunks[14] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetFourthValue);
+            calculationThunks[15] = (nint)(delegate*<double, double, double, object>)(&CreatePoint);
+            calculationThunks[16] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, object>)(&WrapPoint);
+            calculationThunks[17] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetThirdFlag);
+            calculationThunks[18] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetFifthValue);
+            calculationThunks[19] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetSixthValue);
+            calculationThunks[20] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetSeventhValue);
+            calculationThunks[21] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetSettingsText);
+            calculationThunks[22] = (nint)(delegate*<string, bool>)(&IsNullOrEmpty);
+            calculationThunks[23] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, string, Autodesk.AutoCAD.DatabaseServices.ObjectId>)(&FindObjectByHandle);
+            calculationThunks[24] = (nint)(delegate*<ref Autodesk.AutoCAD.DatabaseServices.ObjectId, bool>)(&IsNullId);
+            calculationThunks[25] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, Autodesk.AutoCAD.DatabaseServices.ObjectId, Autodesk.AutoCAD.DatabaseServices.OpenMode, Autodesk.AutoCAD.DatabaseServices.DBObject>)(&GetObject);
+            calculationThunks[26] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&AreNotEqual);
+            calculationThunks[27] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Curve, Autodesk.AutoCAD.Geometry.Point3d>)(&GetStartPoint);
+            calculationThunks[28] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Curve, Autodesk.AutoCAD.Geometry.Point3d>)(&GetEndPoint);
+            calculationThunks[29] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Curve, Autodesk.AutoCAD.Geometry.Point3d>)(&GetCurveStart);
+            calculationThunks[30] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d>)(&Subtract);
+            calculationThunks[31] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)(&NormalizeVector);
+            calculationThunks[32] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, object>)(&WrapVector);
+            calculationThunks[33] = (nint)(delegate*<ref System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>, bool>)(&HasValue);
+            calculationThunks[34] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE>)(&Calculate);
+            calculationThunks[35] = (nint)(delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, bool>)(&IsResultValid);
+            calculationThunks[36] = (nint)(delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, string>)(&GetResultMessage);
+            calculationThunks[37] = (nint)(delegate*<string, string, string>)(&ConcatResultText);
+            calculationThunks[38] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)(&WriteResultMessage);
+            calculationThunks[39] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)(&AbortTransaction);
+            calculationThunks[40] = (nint)(delegate*<System.Diagnostics.Stopwatch>)(&StartStopwatch);
+            calculationThunks[41] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, TokenizerFreeBufferNull.GetMinuteITuple>)(&ApplyResult);
+            calculationThunks[42] = (nint)(delegate*<System.Diagnostics.Stopwatch, void>)(&StopStopwatch);
+            calculationThunks[43] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)(&CommitCalculationTransaction);
+            calculationThunks[44] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, void>)(&Regenerate);
+            calculationThunks[45] = (nint)(delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>>)(&GetResultRows);
+            calculationThunks[46] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int>)(&CountResultRows);
+            calculationThunks[47] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int>)(&CountRows);
+            calculationThunks[48] = (nint)(delegate*<AutoCadPlugin.Settings, int, int>)(&GetRowLimit);
+            calculationThunks[49] = (nint)(delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, double>)(&GetResultTotal);
+            calculationThunks[50] = (nint)(delegate*<System.Diagnostics.Stopwatch, System.TimeSpan>)(&GetElapsed);
+            calculationThunks[51] = (nint)(delegate*<ref System.TimeSpan, double>)(&GetTotalSeconds);
+            calculationThunks[52] = (nint)(delegate*<string, object[], string>)(&FormatArgs);
+            calculationThunks[53] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetProcessedCount);
+            calculationThunks[54] = (nint)(delegate*<string, object, string>)(&FormatOne);
+            calculationThunks[55] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetCreatedCount);
+            calculationThunks[56] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetUpdatedCount);
+            calculationThunks[57] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetSkippedCount);
+            calculationThunks[58] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetFailedCount);
+            calculationThunks[59] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, string>)(&GetSummaryText);
+            calculationThunks[60] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int, HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>)(&GetRow);
+            calculationThunks[61] = (nint)(delegate*<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders, double>)(&GetRowValue);
+            calculationThunks[62] = (nint)(delegate*<double, double>)(&Abs);
+            calculationThunks[63] = (nint)(delegate*<double, double, double>)(&Max);
+            calculationThunks[64] = (nint)(delegate*<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders, double>)(&GetRowFirstValue);
+            calculationThunks[65] = (nint)(delegate*<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders, double>)(&GetRowSecondValue);
+            calculationThunks[66] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int>)(&CountRowsForSummary);
+            calculationThunks[67] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetWarningCount);
+            calculationThunks[68] = (nint)(delegate*<string, object, string>)(&FormatSingle);
+            calculationThunks[69] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int, HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>)(&GetRowAt);
+            calculationThunks[70] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int, HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>)(&GetRowByIndex);
+            calculationThunks[71] = (nint)(delegate*<string, object, object, object, string>)(&FormatThree);
+            calculationThunks[72] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetErrorCount);
+            calculationThunks[73] = (nint)(delegate*<object, nint, object[], sbyte[], int[], double[], ref Autodesk.AutoCAD.DatabaseServices.ObjectId>)(&GetResultObjectIdRef);
+            calculationThunks[74] = (nint)(delegate*<ref Autodesk.AutoCAD.DatabaseServices.ObjectId, bool>)(&IsNullIdRef);
+            calculationThunks[75] = (nint)(delegate*<string, object, object, string>)(&FormatTwo);
+            calculationThunks[76] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetSettingsName);
+            calculationThunks[77] = (nint)(delegate*<string, string>)(&ConvertSettingsText);
+            calculationThunks[78] = (nint)(delegate*<object, nint, object[], sbyte[], int[], double[], ref double>)(&GetResultTotalRef);
+            calculationThunks[79] = (nint)(delegate*<ref double, string, string>)(&FormatNumber);
+            calculationThunks[80] = (nint)(delegate*<string, string, string, string>)(&ConcatThree);
+            calculationThunks[81] = (nint)(delegate*<System.IDisposable, void>)(&DisposeResource);
+            calculationThunks[82] = (nint)(delegate*<System.Exception, string>)(&GetErrorMessage);
+            calculationThunks[83] = (nint)(delegate*<System.Exception, string>)(&GetStackTrace);
+            calculationThunks[84] = (nint)(delegate*<string, string, string, string, string>)(&ConcatFour);
+        }
+
+        /// <summary>
+        /// The handle lookup.
+        /// </summary>
+        private static unsafe void MethodNamesetApartmentState()
+        {
+            parseThunks = new nint[5];
+            parseThunks[0] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.ObjectId>)(&GetNullObjectId);
+            parseThunks[1] = (nint)(delegate*<System.Globalization.CultureInfo>)(&GetInvariantCulture);
+            parseThunks[2] = (nint)(delegate*<string, System.Globalization.NumberStyles, System.IFormatProvider, ref long, bool>)(&TryParseLong);
+            parseThunks[3] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Database>)(&GetDatabase);
+            parseThunks[4] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Database, bool, Autodesk.AutoCAD.DatabaseServices.Handle, int, Autodesk.AutoCAD.DatabaseServices.ObjectId>)(&GetObjectIdFromHandle);
+        }
+
+        /// <summary>
+        /// The run/apply entry: from the settings the base point (second flag), the reference
+        /// point (third flag) and the direction (the curve whose handle the settings' text names),
+        /// then the layout of the items; a layout that is not valid writes its message and is
+        /// rolled back. A valid one is drawn, committed in the one transaction and summed up on
+        /// the editor. It is reached behind the licence gate (by the layout command, the options
+        /// panel and the idle dispatcher), so it does not ask the gate again.
+        /// </summary>
+        internal static unsafe void HomeReflectionOnlyGetAssemblies(Autodesk.AutoCAD.EditorInput.Editor editor, AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        {
+            var document = ((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)calculationThunks[1])(((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)calculationThunks[0])());
+            if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)calculationThunks[2])(document, null))
+            {
+                return;
+            }
+            var transaction = ((delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)calculationThunks[9])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)calculationThunks[8])(document));
+            try
+            {
+                var scope = ((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)calculationThunks[10])(document, transaction);
+                System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> basePoint = null;
+                System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> point = null;
+                System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> direction = null;
+                System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> offset = null;
+                if (((delegate*<AutoCadPlugin.Settings, bool>)calculationThunks[6])(settings))
+                {
+                    offset = ((System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>[])((delegate*<Autodesk.AutoCAD.Geometry.Vector3d, object>)calculationThunks[32])(((delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)calculationThunks[31])(new Autodesk.AutoCAD.Geometry.Vector3d(System.Math.Cos(((delegate*<AutoCadPlugin.Settings, double>)calculationThunks[7])(settings)), System.Math.Sin(((delegate*<AutoCadPlugin.Settings, double>)calculationThunks[7])(settings)), 0.0))))[0];
+                }
+                if (((delegate*<AutoCadPlugin.Settings, bool>)calculationThunks[11])(settings))
+                {
+                    basePoint = ((System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>[])((delegate*<Autodesk.AutoCAD.Geometry.Point3d, object>)calculationThunks[16])((Autodesk.AutoCAD.Geometry.Point3d)((delegate*<double, double, double, object>)calculationThunks[15])(((delegate*<AutoCadPlugin.Settings, double>)calculationThunks[12])(settings), ((delegate*<AutoCadPlugin.Settings, double>)calculationThunks[13])(settings), ((delegate*<AutoCadPlugin.Settings, double>)calculationThunks[14])(settings))))[0];
+                }
+                if (((delegate*<AutoCadPlugin.Settings, bool>)calculationThunks[17])(settings))
+                {
+                    point = ((System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>[])((delegate*<Autodesk.AutoCAD.Geometry.Point3d, object>)calculationThunks[16])((Autodesk.AutoCAD.Geometry.Point3d)((delegate*<double, double, double, object>)calculationThunks[15])(((delegate*<AutoCadPlugin.Settings, double>)calculationThunks[18])(settings), ((delegate*<AutoCadPlugin.Settings, double>)calculationThunks[19])(settings), ((delegate*<AutoCadPlugin.Settings, double>)calculationThunks[20])(settings))))[0];
+                }
+                var handle = ((delegate*<AutoCadPlugin.Settings, string>)calculationThunks[21])(settings);
+                if (!((delegate*<string, bool>)calculationThunks[22])(handle))
+                {
+                    var id = ((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, string, Autodesk.AutoCAD.DatabaseServices.ObjectId>)calculationThunks[23])(document, handle);
+                    if (!((delegate*<ref Autodesk.AutoCAD.DatabaseServices.ObjectId, bool>)calculationThunks[24])(ref id))
+                    {
+                        var curve = ((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, Autodesk.AutoCAD.DatabaseServices.ObjectId, Autodesk.AutoCAD.DatabaseServices.OpenMode, Autodesk.AutoCAD.DatabaseServices.DBObject>)calculationThunks[25])(transaction, id, Autodesk.AutoCAD.DatabaseServices.OpenMode.ForRead) as Autodesk.AutoCAD.DatabaseServices.Curve;
+                        if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)calculationThunks[26])(curve, null))
+                        {
+                            direction = ((System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>[])((delegate*<Autodesk.AutoCAD.Geometry.Vector3d, object>)calculationThunks[32])(((delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)calculationThunks[31])(((delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d>)calculationThunks[30])(((delegate*<Autodesk.AutoCAD.DatabaseServices.Curve, Autodesk.AutoCAD.Geometry.Point3d>)calculationThunks[28])(curve), ((delegate*<Autodesk.AutoCAD.DatabaseServices.Curve, Autodesk.AutoCAD.Geometry.Point3d>)calculationThunks[27])(curve)))))[0];
+                            if (!((delegate*<ref System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>, bool>)calculationThunks[33])(ref basePoint))
+                            {
+                                basePoint = ((delegate*<Autodesk.AutoCAD.DatabaseServices.Curve, Autodesk.AutoCAD.Geometry.Point3d>)calculationThunks[29])(curve);
+                            }
+                        }
+                    }
+                }
+                var plan = ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE>)calculationThunks[34])(items, settings, basePoint, point, direction, offset);
+                if (!((delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, bool>)calculationThunks[35])(plan))
+                {
+                    ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string>)calculationThunks[37])("\n", ((delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, string>)calculationThunks[36])(plan)));
+                    ((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)calculationThunks[39])(transaction);
+                    return;
+                }
+                var stopwatch = ((delegate*<System.Diagnostics.Stopwatch>)calculationThunks[40])();
+                var summary = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, TokenizerFreeBufferNull.GetMinuteITuple>)calculationThunks[41])(scope, items, settings, plan);
+                ((delegate*<System.Diagnostics.Stopwatch, void>)calculationThunks[42])(stopwatch);
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)calculationThunks[43])(transaction);
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, void>)calculationThunks[44])(editor);
+                // The summary: the texts are the code's own and hidden, so the values stand alone.
+                var rows = ((delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>>)calculationThunks[45])(plan);
+                var elapsed = ((delegate*<System.Diagnostics.Stopwatch, System.TimeSpan>)calculationThunks[50])(stopwatch);
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string>)calculationThunks[37])("\n", ((delegate*<string, object[], string>)calculationThunks[52])("{0} {1} {2} {3}", new object[] { ((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int>)calculationThunks[46])(rows), ((delegate*<AutoCadPlugin.Settings, int, int>)calculationThunks[48])(settings, ((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int>)calculationThunks[47])(rows)), ((delegate*<ref System.TimeSpan, double>)calculationThunks[51])(ref elapsed), ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, string>)calculationThunks[59])(summary) })));
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string>)calculationThunks[37])("\n", ((delegate*<string, object[], string>)calculationThunks[52])("{0} {1} {2} {3} {4} {5} {6}", new object[] { ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)calculationThunks[53])(summary), ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)calculationThunks[55])(summary), ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)calculationThunks[56])(summary), ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)calculationThunks[57])(summary), ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)calculationThunks[58])(summary), ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)calculationThunks[67])(summary), ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)calculationThunks[72])(summary) })));
+                for (int i = 0; i < ((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int>)calculationThunks[66])(rows); i++)
+                {
+                    var row = ((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int, HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>)calculationThunks[69])(rows, i);
+                    ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string>)calculationThunks[37])("\n", ((delegate*<string, object, object, object, string>)calculationThunks[71])("{0} {1} {2}", ((delegate*<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders, double>)calculationThunks[64])(row), ((delegate*<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders, double>)calculationThunks[65])(((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int, HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>)calculationThunks[70])(rows, i)), ((delegate*<double, double>)calculationThunks[62])(((delegate*<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders, double>)calculationThunks[61])(((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int, HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>)calculationThunks[60])(rows, i))))));
+                }
+                var total = ((delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, double>)calculationThunks[49])(plan);
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string, string>)calculationThunks[80])("\n", ((delegate*<ref double, string, string>)calculationThunks[79])(ref ((delegate*<object, nint, object[], sbyte[], int[], double[], ref double>)calculationThunks[78])(plan, 0, null, null, null, null), null), ((delegate*<string, object, string>)calculationThunks[68])(" {0}", ((delegate*<double, double, double>)calculationThunks[63])(total, 0.0))));
+                ref var groupId = ref ((delegate*<object, nint, object[], sbyte[], int[], double[], ref Autodesk.AutoCAD.DatabaseServices.ObjectId>)calculationThunks[73])(summary, 0, null, null, null, null);
+                if (!((delegate*<ref Autodesk.AutoCAD.DatabaseServices.ObjectId, bool>)calculationThunks[74])(ref groupId))
+                {
+                    ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string>)calculationThunks[37])("\n", ((delegate*<string, object, object, string>)calculationThunks[75])("{0} {1}", ((delegate*<string, string>)calculationThunks[77])(((delegate*<AutoCadPlugin.Settings, string>)calculationThunks[76])(settings)), ((delegate*<string, object, string>)calculationThunks[54])("{0}", groupId))));
+                }
+            }
+            catch (System.Exception error)
+            {
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string, string, string>)calculationThunks[84])("\n", ((delegate*<System.Exception, string>)calculationThunks[82])(error), "\n", ((delegate*<System.Exception, string>)calculationThunks[83])(error)));
+            }
+            finally
+            {
+                ((delegate*<System.IDisposable, void>)calculationThunks[81])(transaction);
+            }
+        }
+
+        /// <summary>
+        /// The id of the object whose handle the text gives (hexadecimal, invariant culture);
+        /// the null id when the text is no handle or names nothing.
+        /// </summary>
+        private static unsafe Autodesk.AutoCAD.DatabaseServices.ObjectId MaxValueApplicationBase(Autodesk.AutoCAD.ApplicationServices.Document document, string handle)
+        {
+            long value = 0;
+            if (!((delegate*<string, System.Globalization.NumberStyles, System.IFormatProvider, ref long, bool>)parseThunks[2])(handle, System.Globalization.NumberStyles.AllowHexSpecifier, ((delegate*<System.Globalization.CultureInfo>)parseThunks[1])(), ref value))
+            {
+                return ((delegate*<Autodesk.AutoCAD.DatabaseServices.ObjectId>)parseThunks[0])();
+            }
+            try
+            {
+                return ((delegate*<Autodesk.AutoCAD.DatabaseServices.Database, bool, Autodesk.AutoCAD.DatabaseServices.Handle, int, Autodesk.AutoCAD.DatabaseServices.ObjectId>)parseThunks[4])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Database>)parseThunks[3])(document), false, new Autodesk.AutoCAD.DatabaseServices.Handle(value), 0);
+            }
+            catch (System.Exception)
+            {
+                return ((delegate*<Autodesk.AutoCAD.DatabaseServices.ObjectId>)parseThunks[0])();
+            }
+        }
+
+        /// <summary>
+        /// Points picked one after another, each numbered in its prompt and drawn from the last;
+        /// an empty answer (or cancel) ends the list.
+        /// </summary>
+        private static unsafe System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> NoAsyncCurrentCultureDNd(Autodesk.AutoCAD.EditorInput.Editor editor)
+        {
+            var points = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)promptThunks[0])();
+            while (true)
+            {
+                int number = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)promptThunks[4])(points) + 1;
+                var options = ((delegate*<string, Autodesk.AutoCAD.EditorInput.PromptPointOptions>)promptThunks[6])(((delegate*<string, string, string, string>)promptThunks[2])("\n", ((delegate*<ref int, string>)promptThunks[1])(ref number), ((delegate*<string, object, string>)promptThunks[5])(" {0}", ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)promptThunks[13])(points))));
+                ((delegate*<Autodesk.AutoCAD.EditorInput.PromptCornerOptions, bool, void>)promptThunks[7])(options, true);
+                if (((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)promptThunks[14])(points) > 0)
+                {
+                    options.BasePoint = points[((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)promptThunks[14])(points) - 1];
+                    ((delegate*<Autodesk.AutoCAD.EditorInput.PromptPointOptions, bool, void>)promptThunks[8])(options, true);
+                }
+                var result = ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, Autodesk.AutoCAD.EditorInput.PromptPointOptions, Autodesk.AutoCAD.EditorInput.PromptPointResult>)promptThunks[9])(editor, options);
+                if (((delegate*<Autodesk.AutoCAD.EditorInput.PromptResult, Autodesk.AutoCAD.EditorInput.PromptStatus>)promptThunks[10])(result) != Autodesk.AutoCAD.EditorInput.PromptStatus.OK)
+                {
+                    break;
+                }
+                ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, Autodesk.AutoCAD.Geometry.Point3d, void>)promptThunks[12])(points, ((delegate*<Autodesk.AutoCAD.EditorInput.PromptPointResult, Autodesk.AutoCAD.Geometry.Point3d>)promptThunks[11])(result));
+            }
+            return points;
+        }
+
+        /// <summary>
+        /// One line per item on the editor: its number, name and kind, its sizes largest first,
+        /// and how many points and normals it gave.
+        /// </summary>
+        private static unsafe void IFormatProviderGetTypeLibName(Autodesk.AutoCAD.EditorInput.Editor editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        {
+            int count = ((delegate*<int, int, int>)reportThunks[1])(((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)reportThunks[0])(items), ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)reportThunks[5])(items));
+            for (int i = 0; i < count; i++)
+            {
+                var item = ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)reportThunks[2])(items, i);
+                var values = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)reportThunks[11])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, SelmeTix.GenPt3dCollection.PrincipalAxes>)reportThunks[10])(item));
+                var number = i + 1;
+                var sizes = ((delegate*<string, object, object, object, string>)reportThunks[12])("{0} {1} {2}", values.Length > 0 ? values[0] : 0.0, values.Length > 1 ? values[1] : 0.0, values.Length > 2 ? values[2] : 0.0);
+                var line = ((delegate*<string, object[], string>)reportThunks[18])("{0} {1} {2} {3} {4}", new object[] { ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, string>)reportThunks[13])(item), ((delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, int>)reportThunks[4])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData>)reportThunks[3])(item)), sizes, ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)reportThunks[15])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)reportThunks[14])(item)), ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)reportThunks[17])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>>)reportThunks[16])(item)) });
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)reportThunks[9])(editor, ((delegate*<string, string, string, string>)reportThunks[8])("\n", ((delegate*<ref int, string>)reportThunks[7])(ref number), " " + line));
+            }
+            ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)reportThunks[9])(editor, ((delegate*<string, string, string, string>)reportThunks[8])("\n", ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)reportThunks[6])(items).ToString(), string.Empty));
+        }
+
+        private static void RelaxedSignatureContractOptionAttribute(object target)
+        {
+        }
+
+        /// <summary>
+        /// The layout command, batch flow (behind the licence gate): select, collect the items in
+        /// one transaction, then the options panel in its palette with the pick helpers.
+        /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod(nameof(Batch))]
+        public unsafe void Batch()
+        {
+            var context = ((delegate*<BpCommands.SelectionContext>)batchThunks[0])();
+            var document = ((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)batchThunks[2])(((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)batchThunks[1])());
+            if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)batchThunks[3])(document, null))
+            {
+                return;
+            }
+            var editor = ((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)batchThunks[4])(document);
+            if (!((delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)batchThunks[5])(editor) || !((delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)batchThunks[6])(editor))
+            {
+                return;
+            }
+            context.Editor = ((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)batchThunks[7])(document);
+            var settings = ((delegate*<AutoCadPlugin.Settings>)batchThunks[8])();
+            ((delegate*<AutoCadPlugin.Settings, int>)batchThunks[9])(settings);
+            var ids = ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, Autodesk.AutoCAD.DatabaseServices.ObjectId[]>)batchThunks[11])(((delegate*<BpCommands.SelectionContext, Autodesk.AutoCAD.EditorInput.Editor>)batchThunks[10])(context), string.Empty);
+            if (ids == null || ids.Length == 0)
+            {
+                return;
+            }
+            var items = ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)batchThunks[13])();
+            var transaction = ((delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)batchThunks[15])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)batchThunks[14])(document));
+            try
+            {
+                items = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Autodesk.AutoCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)batchThunks[17])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)batchThunks[16])(document, transaction), ids);
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)batchThunks[18])(transaction);
+            }
+            catch (System.Exception error)
+            {
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)batchThunks[12])(editor, ((delegate*<string, string, string>)batchThunks[21])("\n", ((delegate*<System.Exception, string>)batchThunks[20])(error)));
+                return;
+            }
+            finally
+            {
+                ((delegate*<System.IDisposable, void>)batchThunks[19])(transaction);
+            }
+            if (((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)batchThunks[22])(items) == 0)
+            {
+                return;
+            }
+            var pickEditor = ((delegate*<BpCommands.SelectionContext, Autodesk.AutoCAD.EditorInput.Editor>)batchThunks[10])(context);
+            ((delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]>, void>)batchThunks[28])(settings, items,
+                () => PointOfPrompt(pickEditor, string.Empty), () => NoAsyncCurrentCultureDNd(pickEditor), () => ObjectIdOfPrompt(pickEditor), () => PointOfPrompt(pickEditor, string.Empty), () => ObjectIdsOfPrompt(pickEditor, string.Empty));
+        }
+
+        /// <summary>
+        /// The layout command, interactive flow (behind the licence gate): select, collect, list
+        /// the items (at most the item limit), then the options dialog; on OK the layout runs with
+        /// the dialog's settings.
+        /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod(nameof(Interactive))]
+        public unsafe void Interactive()
+        {
+            var context = ((delegate*<BpCommands.InteractiveContext>)interactiveThunks[0])();
+            var document = ((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)interactiveThunks[2])(((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)interactiveThunks[1])());
+            if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)interactiveThunks[3])(document, null))
+            {
+                return;
+            }
+            var editor = ((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)interactiveThunks[4])(document);
+            if (!((delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)interactiveThunks[5])(editor) || !((delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)interactiveThunks[6])(editor))
+            {
+                return;
+            }
+            context.Editor = ((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)interactiveThunks[7])(document);
+            var settings = ((delegate*<AutoCadPlugin.Settings>)interactiveThunks[8])();
+            ((delegate*<AutoCadPlugin.Settings, int>)interactiveThunks[9])(settings);
+            var ids = ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, Autodesk.AutoCAD.DatabaseServices.ObjectId[]>)interactiveThunks[11])(((delegate*<BpCommands.InteractiveContext, Autodesk.AutoCAD.EditorInput.Editor>)interactiveThunks[10])(context), string.Empty);
+            if (ids == null || ids.Length == 0)
+            {
+                return;
+            }
+            var items = ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)interactiveThunks[13])();
+            var transaction = ((delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)interactiveThunks[15])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)interactiveThunks[14])(document));
+            try
+            {
+                items = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Autodesk.AutoCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)interactiveThunks[17])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)interactiveThunks[16])(document, transaction), ids);
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)interactiveThunks[18])(transaction);
+            }
+            catch (System.Exception error)
+            {
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)interactiveThunks[12])(editor, ((delegate*<string, string, string>)interactiveThunks[21])("\n", ((delegate*<System.Exception, string>)interactiveThunks[20])(error)));
+                return;
+            }
+            finally
+            {
+                ((delegate*<System.IDisposable, void>)interactiveThunks[19])(transaction);
+            }
+            // The item limit, when one is set, cuts the list down.
+            var limit = ((delegate*<int>)interactiveThunks[22])();
+            if (limit > 0 && ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)interactiveThunks[24])(items) > limit)
+            {
+                items.RemoveRange(limit, ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)interactiveThunks[25])(items) - limit);
+            }
+            ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)interactiveThunks[12])(editor, ((delegate*<string, object, string>)interactiveThunks[23])("\n{0}", ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)interactiveThunks[24])(items)));
+            if (((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)interactiveThunks[24])(items) == 0)
+            {
+                return;
+            }
+            ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)interactiveThunks[27])(editor, items);
+            var dialog = ((delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.ZeroBindType>)interactiveThunks[28])(settings, items);
+            if (((delegate*<System.Windows.Forms.Form, System.Windows.Forms.DialogResult>)interactiveThunks[33])(dialog) == System.Windows.Forms.DialogResult.OK)
+            {
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)interactiveThunks[35])(editor, ((delegate*<HostDllCharTypeInfo.ZeroBindType, AutoCadPlugin.Settings>)interactiveThunks[34])(dialog), items);
+            }
+            dialog.Dispose();
+        }
+
+        /// <summary>
         /// Holds the editor that its pick helpers prompt on. In every table here, slot 0 reads
         /// Editor from a context and slot 1 prompts on an editor. Editor is a public field that
         /// starts null, so it must be assigned before slot 0 returns anything usable.
@@ -690,6 +1178,18 @@ namespace SelmeTix
         private sealed class SelectionContext
         {
             public Autodesk.AutoCAD.EditorInput.Editor Editor;
+
+            public unsafe SelectionContext()
+            {
+                ((delegate*<object, void>)callbackThunks[0])(this);
+            }
+
+            /// <summary>
+            /// The constructor body: Editor stays null until the command sets it.
+            /// </summary>
+            private static void TYPEKINDRemoteLogonIdSid(object target)
+            {
+            }
             /// <summary>
             /// These static fields hide the outer BpCommands fields of the same names. Inside this
             /// class, callbackThunks, entityThunks and selectionThunks refer to these fields, not
@@ -727,7 +1227,7 @@ namespace SelmeTix
             }
 
             private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForPoint(BpCommands.SelectionContext context) => context.Editor;
-            private static System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> PickPoint(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
+            private static System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> PickPoint(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.PointOfPrompt(editor, message);
 
             private static unsafe void InitPointThunks()
             {
@@ -747,7 +1247,7 @@ namespace SelmeTix
             }
 
             private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForEntity(BpCommands.SelectionContext context) => context.Editor;
-            private static System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId> PickEntity(Autodesk.AutoCAD.EditorInput.Editor editor) => BpCommands.ToLowerCurrentSize(editor);
+            private static System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId> PickEntity(Autodesk.AutoCAD.EditorInput.Editor editor) => BpCommands.ObjectIdOfPrompt(editor);
 
             private static unsafe void InitEntityThunks()
             {
@@ -761,7 +1261,7 @@ namespace SelmeTix
             /// PickCorner forwards to the same helper as PickPoint with the same arguments, so here
             /// a corner pick differs from a point pick only by the prompt text passed in.
             /// </summary>
-            private static System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> PickCorner(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
+            private static System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> PickCorner(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.PointOfPrompt(editor, message);
 
             private static unsafe void InitCornerThunks()
             {
@@ -771,7 +1271,7 @@ namespace SelmeTix
             }
 
             private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForSelection(BpCommands.SelectionContext context) => context.Editor;
-            private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjects(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.CFBgetConstructorArguments(editor, message);
+            private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjects(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.ObjectIdsOfPrompt(editor, message);
 
             private static unsafe void InitSelectionThunks()
             {
@@ -789,6 +1289,18 @@ namespace SelmeTix
         private sealed class InteractiveContext
         {
             public Autodesk.AutoCAD.EditorInput.Editor Editor;
+
+            public unsafe InteractiveContext()
+            {
+                ((delegate*<object, void>)callbackThunks[0])(this);
+            }
+
+            /// <summary>
+            /// The constructor body: Editor stays null until the command sets it.
+            /// </summary>
+            private static void LUNARETOROKUYOUManagedEventRegistrationImpl(object target)
+            {
+            }
             /// <summary>
             /// These also hide the outer BpCommands fields of the same names.
             /// </summary>
@@ -824,7 +1336,7 @@ namespace SelmeTix
             /// Forwards to the same helper as PickPoint in this class with the same arguments; only
             /// the prompt text differs.
             /// </summary>
-            private static System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> PickCorner(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
+            private static System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> PickCorner(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.PointOfPrompt(editor, message);
 
             private static unsafe void InitCornerThunks()
             {
@@ -844,7 +1356,7 @@ namespace SelmeTix
             }
 
             private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForEntity(BpCommands.InteractiveContext context) => context.Editor;
-            private static System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId> PickEntity(Autodesk.AutoCAD.EditorInput.Editor editor) => BpCommands.ToLowerCurrentSize(editor);
+            private static System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId> PickEntity(Autodesk.AutoCAD.EditorInput.Editor editor) => BpCommands.ObjectIdOfPrompt(editor);
 
             private static unsafe void InitEntityThunks()
             {
@@ -854,7 +1366,7 @@ namespace SelmeTix
             }
 
             private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForPoint(BpCommands.InteractiveContext context) => context.Editor;
-            private static System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> PickPoint(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.DivUtcSortPattern(editor, message);
+            private static System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> PickPoint(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.PointOfPrompt(editor, message);
 
             private static unsafe void InitPointThunks()
             {
@@ -864,7 +1376,7 @@ namespace SelmeTix
             }
 
             private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForSelection(BpCommands.InteractiveContext context) => context.Editor;
-            private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjects(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.CFBgetConstructorArguments(editor, message);
+            private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjects(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => BpCommands.ObjectIdsOfPrompt(editor, message);
 
             private static unsafe void InitSelectionThunks()
             {
