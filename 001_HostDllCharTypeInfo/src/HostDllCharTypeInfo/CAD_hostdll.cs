@@ -113,6 +113,56 @@ namespace HostDllCharTypeInfo
             // shifts every index after it.
             documentTable = [(nint) (delegate*<bool>)(&GetSecondaryFlag), (nint) (delegate*<object, nint, EventHandler>)(&CreateDetachHandler), (nint) (delegate*<EventHandler, void>)(&DetachIdleHandler), (nint) (delegate*<DocumentCollection>)(&GetDocumentManager), (nint) (delegate*<DocumentCollection, Document>)(&GetActiveDocument), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<Document, Editor>)(&GetEditor), (nint) (delegate*<AutoCadPlugin.Settings>)(&GetCurrentSettings), (nint) (delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&GetCurrentItems), (nint) (delegate*<Editor, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunCommand), (nint) (delegate*<Editor, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunCommandAlternate)];
         }
+
+        /// <summary>
+        /// The handler attached to Idle, kept so that the same delegate is detached.
+        /// </summary>
+        private static EventHandler idleHandler;
+
+        /// <summary>
+        /// Schedules the run/apply entry for the next Idle with the settings and items in the
+        /// shared statics (idle slots: flag, handler, attach); a run already scheduled is not
+        /// scheduled twice.
+        /// </summary>
+        internal static unsafe void SourceExceptionOrdinalIgnoreCase()
+        {
+            if (((delegate*<bool>)idleTable[0])())
+            {
+                return;
+            }
+            idleHandler = ((delegate*<object, nint, EventHandler>)idleTable[1])(null, (nint)(delegate*<object, EventArgs, void>)(&OnIdle));
+            ((delegate*<EventHandler, void>)idleTable[2])(idleHandler);
+            primaryFlag = true;
+        }
+
+        /// <summary>
+        /// On Idle: detaches itself, then runs the entry on the active document's editor with the
+        /// shared settings and items (document slots in order); nothing runs without a document.
+        /// </summary>
+        private static unsafe void OnIdle(object sender, EventArgs e)
+        {
+            if (((delegate*<bool>)documentTable[0])())
+            {
+                return;
+            }
+            secondaryFlag = true;
+            try
+            {
+                ((delegate*<EventHandler, void>)documentTable[2])(idleHandler ?? ((delegate*<object, nint, EventHandler>)documentTable[1])(null, (nint)(delegate*<object, EventArgs, void>)(&OnIdle)));
+                primaryFlag = false;
+                var document = ((delegate*<DocumentCollection, Document>)documentTable[4])(((delegate*<DocumentCollection>)documentTable[3])());
+                if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)documentTable[5])(document, null))
+                {
+                    return;
+                }
+                var editor = ((delegate*<Document, Editor>)documentTable[6])(document);
+                ((delegate*<Editor, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)documentTable[9])(editor, ((delegate*<AutoCadPlugin.Settings>)documentTable[7])(), ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)documentTable[8])());
+            }
+            finally
+            {
+                secondaryFlag = false;
+            }
+        }
     }
 }
 namespace SelmeTix.PardortaRexvokeCollectFromClientContext
@@ -203,6 +253,36 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         {
             // Fourteen entries. Callers reach each one by its position, so reordering breaks them.
             callTable = [(nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet>)(&GetPalette), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask>)(&GetPaletteTask), (nint) (delegate*<System.Windows.Forms.Control, bool>)(&IsControlDisposed), (nint) (delegate*<string, PaletteSet>)(&CreatePaletteSet), (nint) (delegate*<PaletteSet, PaletteSetStyles, void>)(&SetPaletteStyle), (nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet, DockSides, void>)(&SetPaletteDock), (nint) (delegate*<int, int, object>)(&CreateSize), (nint) (delegate*<Window, System.Drawing.Size, void>)(&SetWindowSize), (nint) (delegate*<AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.SetAllgetTask>)(&CreatePaletteTask), (nint) (delegate*<PaletteSet, string, System.Windows.Forms.Control, Autodesk.AutoCAD.Windows.Palette>)(&AddPalette), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunPaletteTask), (nint) (delegate*<Window, bool, void>)(&SetWindowVisible), (nint) (delegate*<PaletteSet, int, void>)(&ActivatePalette)];
+        }
+
+        /// <summary>
+        /// Shows the options panel in its palette set for the settings and items: a palette set
+        /// (named after this class) and panel are made when there is none or the panel is
+        /// disposed, otherwise the panel takes the new settings and items; then the set is shown
+        /// and its panel activated. The panel's pickers use the pick helpers of BpCommands, so the
+        /// pick callbacks are not kept here.
+        /// </summary>
+        internal static unsafe void SoapIdrefsIDynamicProperty(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, Func<Autodesk.AutoCAD.Geometry.Point3d?> pickPoint, Func<List<Autodesk.AutoCAD.Geometry.Point3d>> pickPoints, Func<Autodesk.AutoCAD.DatabaseServices.ObjectId?> pickEntity, Func<Autodesk.AutoCAD.Geometry.Point3d?> pickCorner, Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]> selectObjects)
+        {
+            var set = ((delegate*<PaletteSet>)callTable[0])();
+            var task = ((delegate*<HostDllCharTypeInfo.SetAllgetTask>)callTable[2])();
+            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)callTable[1])(set, null) || task == null || ((delegate*<System.Windows.Forms.Control, bool>)callTable[3])(task))
+            {
+                set = ((delegate*<string, PaletteSet>)callTable[4])(nameof(PaletteCallTable));
+                ((delegate*<PaletteSet, PaletteSetStyles, void>)callTable[5])(set, PaletteSetStyles.ShowCloseButton | PaletteSetStyles.ShowAutoHideButton);
+                ((delegate*<PaletteSet, DockSides, void>)callTable[6])(set, DockSides.Left);
+                ((delegate*<Window, System.Drawing.Size, void>)callTable[8])(set, (System.Drawing.Size)((delegate*<int, int, object>)callTable[7])(320, 640));
+                task = ((delegate*<AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.SetAllgetTask>)callTable[9])(settings, items);
+                ((delegate*<PaletteSet, string, System.Windows.Forms.Control, Palette>)callTable[10])(set, nameof(PaletteCallTable), task);
+                palette = set;
+                paletteTask = task;
+            }
+            else
+            {
+                ((delegate*<HostDllCharTypeInfo.SetAllgetTask, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)callTable[11])(task, settings, items);
+            }
+            ((delegate*<Window, bool, void>)callTable[12])(set, true);
+            ((delegate*<PaletteSet, int, void>)callTable[13])(set, 0);
         }
     }
 }
