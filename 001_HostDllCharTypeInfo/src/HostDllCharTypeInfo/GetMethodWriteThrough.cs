@@ -2742,8 +2742,8 @@ namespace HostDllCharTypeInfo
 		}
 
 		/// <summary>
-		/// The grid layout: each item on its face (the item's face number, the options' face
-		/// mode, a reference point), in the order of the options, in cells of the largest item
+		/// The grid layout: each item on its face (its largest, or in the options' face mode the
+		/// item's face number; turned by a reference point when there is one), in the order of the options, in cells of the largest item
 		/// sizes with the options' spacing and minimum size, from the base point along the
 		/// directions (the frame of all items when none are given), each item turned and lifted
 		/// onto the layout plane. Not valid without items or with an item of no size.
@@ -2807,14 +2807,15 @@ namespace HostDllCharTypeInfo
 			result.PardortaRexvokeGetFieldOffset = origin;
 			// Each item on its face: the face frame and its width, depth and height.
 			List<Point3d> references = GetOutlinePoints(allOutline, options);
-			Boolean useReference = GetOptionFlag3(options) || HasPointValue(ref point) || CountPoints8(references) > 0;
+			Boolean useReference = HasPointValue(ref point) || CountPoints8(references) > 0;
 			for (Int32 i = 0; i < count; i++)
 			{
 				getMaxDegreeOfParallelismCommonProgramFilesX item = ItemAt1(items, i);
 				POLICYSETDEFAULTQUOTALIMITSGetObjectData outline = GetItemOutline(item);
 				Point3d reference = HasPointValue(ref point) ? GetPointValue(ref point) : GetOutlineCenter3(allOutline);
 				reference = ResolvePoint(reference, references);
-				Int32 face = GetItemNumber1(item);
+				// The item's own face number in face mode, otherwise its largest face (thinnest axis).
+				Int32 face = GetOptionFlag3(options) ? GetItemNumber1(item) : -1;
 				Vector3d itemDirection = default;
 				Boolean flipped = false, alongSecond = false;
 				RalneZa_Template_NoNetLoad.Geometry.LocalFrame itemFrame = BuildEdgeFrame(outline, reference, useReference, firstHint, face, ref itemDirection, ref flipped, ref alongSecond);

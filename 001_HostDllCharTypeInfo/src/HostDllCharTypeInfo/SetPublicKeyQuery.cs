@@ -2369,7 +2369,7 @@ namespace HostDllCharTypeInfo
         /// A name fit for a layer: trimmed, the characters a symbol name may not hold turned into
         /// underscores, at most 255 long.
         /// </summary>
-        private static unsafe string ResourceTypeCodeWindowsSubAuthority(string name)
+        internal static unsafe string ResourceTypeCodeWindowsSubAuthority(string name)
         {
             if (((delegate*<string, bool>)stringTable[0])(name))
             {
