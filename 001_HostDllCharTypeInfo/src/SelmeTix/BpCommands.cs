@@ -128,8 +128,8 @@ namespace SelmeTix
         /// </summary>
         private static bool AreEqualForBatch(Autodesk.AutoCAD.Runtime.DisposableWrapper left, Autodesk.AutoCAD.Runtime.DisposableWrapper right) => left == right;
         private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForBatch(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
-        private static bool CheckEditorForBatch(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
-        private static bool RecheckEditorForBatch(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
+        private static bool CheckEditorForBatch(Autodesk.AutoCAD.EditorInput.Editor editor) => UnmanagedBitDomainMask.EndGetResponseEnable.IDeserializationCallbackgetSpinCount(editor);
+        private static bool RecheckEditorForBatch(Autodesk.AutoCAD.EditorInput.Editor editor) => UnmanagedBitDomainMask.EndGetResponseEnable.IDeserializationCallbackgetSpinCount(editor);
         private static Autodesk.AutoCAD.EditorInput.Editor GetBatchEditor(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
         private static AutoCadPlugin.Settings CreateBatchSettings() => new AutoCadPlugin.Settings();
         private static int GetBatchSettingsValue(AutoCadPlugin.Settings settings) => getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.DictionaryToMapAdapterAtan(settings);
@@ -191,7 +191,7 @@ namespace SelmeTix
             batchThunks[28] = (nint)(delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]>, void>)(&RunBatch);
         }
 
-        private static SelmeTix.PardortaRexvokeCollectFromClientContext.CreateServerChannelSinkChainRegistryTimeZoneInformation CreateMainDialog() => new SelmeTix.PardortaRexvokeCollectFromClientContext.CreateServerChannelSinkChainRegistryTimeZoneInformation();
+        private static UnmanagedBitDomainMask.opIncrementgetMethodName CreateMainDialog() => new UnmanagedBitDomainMask.opIncrementgetMethodName();
         /// <summary>
         /// Shown through the host's ShowModalDialog rather than Form.ShowDialog, so the dialog is
         /// modal to the CAD main window. Closing a modally shown form does not dispose it. Read its
@@ -206,7 +206,7 @@ namespace SelmeTix
         private static unsafe void InitDialogThunks()
         {
             dialogThunks = new nint[3];
-            dialogThunks[0] = (nint)(delegate*<SelmeTix.PardortaRexvokeCollectFromClientContext.CreateServerChannelSinkChainRegistryTimeZoneInformation>)(&CreateMainDialog);
+            dialogThunks[0] = (nint)(delegate*<UnmanagedBitDomainMask.opIncrementgetMethodName>)(&CreateMainDialog);
             dialogThunks[1] = (nint)(delegate*<System.Windows.Forms.Form, System.Windows.Forms.DialogResult>)(&ShowDialog);
             dialogThunks[2] = (nint)(delegate*<System.IDisposable, void>)(&DisposeDialog);
         }
@@ -249,8 +249,8 @@ namespace SelmeTix
         /// </summary>
         private static bool AreEqualForInteractive(Autodesk.AutoCAD.Runtime.DisposableWrapper left, Autodesk.AutoCAD.Runtime.DisposableWrapper right) => left == right;
         private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForInteractive(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
-        private static bool CheckEditorForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
-        private static bool RecheckEditorForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
+        private static bool CheckEditorForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor) => UnmanagedBitDomainMask.EndGetResponseEnable.IDeserializationCallbackgetSpinCount(editor);
+        private static bool RecheckEditorForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor) => UnmanagedBitDomainMask.EndGetResponseEnable.IDeserializationCallbackgetSpinCount(editor);
         private static Autodesk.AutoCAD.EditorInput.Editor GetInteractiveEditor(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
         private static AutoCadPlugin.Settings CreateInteractiveSettings() => new AutoCadPlugin.Settings();
         private static int GetInteractiveSettingsValue(AutoCadPlugin.Settings settings) => getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.DictionaryToMapAdapterAtan(settings);
@@ -280,13 +280,13 @@ namespace SelmeTix
         private static int CountRemainingItems(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
         private static string FormatInteractivePair(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
         private static void ShowItemList(Autodesk.AutoCAD.EditorInput.Editor editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => IFormatProviderGetTypeLibName(editor, items);
-        private static HostDllCharTypeInfo.ZeroBindType CreateItemDialog(AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => new HostDllCharTypeInfo.ZeroBindType(settings, items);
+        private static Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR CreateItemDialog(AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => new Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR(settings, items);
         /// <summary>
         /// Same modal display as ShowDialog. The form stays alive after it closes, so its settings
         /// can still be read afterwards.
         /// </summary>
         private static System.Windows.Forms.DialogResult ShowItemDialog(System.Windows.Forms.Form form) => Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(form);
-        private static AutoCadPlugin.Settings GetDialogSettings(HostDllCharTypeInfo.ZeroBindType dialog) => dialog.ContractGetEnumName;
+        private static AutoCadPlugin.Settings GetDialogSettings(Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR dialog) => dialog.ContractGetEnumName;
         private static void ApplyDialogSettings(Autodesk.AutoCAD.EditorInput.Editor editor, AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => HomeReflectionOnlyGetAssemblies(editor, settings, items);
 
         private static unsafe void InitInteractiveThunks()
@@ -322,9 +322,9 @@ namespace SelmeTix
             interactiveThunks[25] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountRemainingItems);
             interactiveThunks[26] = (nint)(delegate*<string, object, object, string>)(&FormatInteractivePair);
             interactiveThunks[27] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&ShowItemList);
-            interactiveThunks[28] = (nint)(delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.ZeroBindType>)(&CreateItemDialog);
+            interactiveThunks[28] = (nint)(delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR>)(&CreateItemDialog);
             interactiveThunks[33] = (nint)(delegate*<System.Windows.Forms.Form, System.Windows.Forms.DialogResult>)(&ShowItemDialog);
-            interactiveThunks[34] = (nint)(delegate*<HostDllCharTypeInfo.ZeroBindType, AutoCadPlugin.Settings>)(&GetDialogSettings);
+            interactiveThunks[34] = (nint)(delegate*<Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR, AutoCadPlugin.Settings>)(&GetDialogSettings);
             interactiveThunks[35] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&ApplyDialogSettings);
         }
 
@@ -332,8 +332,8 @@ namespace SelmeTix
         private static Autodesk.AutoCAD.ApplicationServices.Document GetActiveDocumentForCalculation(Autodesk.AutoCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
         private static bool AreEqualForCalculation(Autodesk.AutoCAD.Runtime.DisposableWrapper left, Autodesk.AutoCAD.Runtime.DisposableWrapper right) => left == right;
         private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForCalculation(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
-        private static bool CheckEditorForCalculation(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
-        private static bool RecheckEditorForCalculation(Autodesk.AutoCAD.EditorInput.Editor editor) => SelmeTix.PardortaRexvokeCollectFromClientContext.PatternAllInternalsVisible.IDeserializationCallbackgetSpinCount(editor);
+        private static bool CheckEditorForCalculation(Autodesk.AutoCAD.EditorInput.Editor editor) => UnmanagedBitDomainMask.EndGetResponseEnable.IDeserializationCallbackgetSpinCount(editor);
+        private static bool RecheckEditorForCalculation(Autodesk.AutoCAD.EditorInput.Editor editor) => UnmanagedBitDomainMask.EndGetResponseEnable.IDeserializationCallbackgetSpinCount(editor);
         private static bool GetFirstFlag(AutoCadPlugin.Settings settings) => settings.InterfaceMethodsByteEqualityComparer;
         private static double GetFirstValue(AutoCadPlugin.Settings settings) => settings.ReturnXmlElementNameParallelLoopEnd;
         private static Autodesk.AutoCAD.ApplicationServices.TransactionManager GetTransactionManagerForCalculation(Autodesk.AutoCAD.ApplicationServices.Document document) => document.TransactionManager;
@@ -1162,10 +1162,10 @@ namespace SelmeTix
                 return;
             }
             ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)interactiveThunks[27])(editor, items);
-            var dialog = ((delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.ZeroBindType>)interactiveThunks[28])(settings, items);
+            var dialog = ((delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR>)interactiveThunks[28])(settings, items);
             if (((delegate*<System.Windows.Forms.Form, System.Windows.Forms.DialogResult>)interactiveThunks[33])(dialog) == System.Windows.Forms.DialogResult.OK)
             {
-                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)interactiveThunks[35])(editor, ((delegate*<HostDllCharTypeInfo.ZeroBindType, AutoCadPlugin.Settings>)interactiveThunks[34])(dialog), items);
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)interactiveThunks[35])(editor, ((delegate*<Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR, AutoCadPlugin.Settings>)interactiveThunks[34])(dialog), items);
             }
             dialog.Dispose();
         }
