@@ -614,12 +614,12 @@ namespace HostDllCharTypeInfo
             /// The first comparison orders by the first value, then the index; the second by the
             /// second value, then the index.
             /// </summary>
-            static ComparisonCache()
+            static unsafe ComparisonCache()
             {
                 InitFactoryHelpers();
                 InitCallbackHelpers();
-                CustomAttributeFormatExceptiongetMethodImplementationFlags = CompareByFirst;
-                CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGTYPEFLAGFREPLACEABLE = CompareBySecond;
+                CustomAttributeFormatExceptiongetMethodImplementationFlags = ((delegate*<object, nint, Comparison<ProjectedItem>>)groupingHelpers[16])(null, (nint)(delegate*<ProjectedItem, ProjectedItem, int>)(&CompareByFirst));
+                CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGTYPEFLAGFREPLACEABLE = ((delegate*<object, nint, Comparison<ProjectedItem>>)groupingHelpers[16])(null, (nint)(delegate*<ProjectedItem, ProjectedItem, int>)(&CompareBySecond));
             }
 
             private static int CompareByFirst(ProjectedItem value1, ProjectedItem value2)
@@ -847,9 +847,18 @@ namespace HostDllCharTypeInfo
             value1.Add(value2);
         }
 
+        /// <summary>
+        /// The 17th grouping slot (from the 004 ordering): a comparison from a target and a raw
+        /// method pointer; the target is null for a static method.
+        /// </summary>
+        private static Comparison<ProjectedItem> CreateComparison(object value1, nint value2)
+        {
+            return (Comparison<ProjectedItem>)Activator.CreateInstance(typeof(Comparison<ProjectedItem>), value1, (IntPtr)value2);
+        }
+
         private static unsafe void InitGroupingHelpers()
         {
-            groupingHelpers = new nint[16]
+            groupingHelpers = new nint[17]
             {
                 (nint)(delegate*<IEnumerable<ProjectedItem>, List<ProjectedItem>>)(&ToProjectedList),
                  (nint)(delegate*<Comparison<ProjectedItem>>)(&GetFirstComparison),
@@ -867,6 +876,7 @@ namespace HostDllCharTypeInfo
                   (nint)(delegate*<List<int>, int, void>)(&AddIndex),
                   (nint)(delegate*<List<ProjectedItem>, int>)(&CountProjectedItems),
                   (nint)(delegate*<List<List<int>>, List<int>, void>)(&AddGroup),
+                  (nint)(delegate*<object, nint, Comparison<ProjectedItem>>)(&CreateComparison),
             };
         }
 
