@@ -12,18 +12,8 @@ namespace SelmeTix
     /// <summary>
     /// Non-static command methods run on an instance created for each document.
     /// </summary>
-    public class BpCommands
+    public partial class BpCommands
     {
-        private static Point3d? lastPoint;
-        private static Vector3d? lastDirection;
-        private static ObjectId lastObjectId;
-        private static TimeSpan lastElapsed;
-        private static ObjectId lastResultId;
-        private static Handle lastHandle;
-        private static ObjectId lastEntityId;
-        private static Point3d? lastSecondPoint;
-        private static ObjectId? lastSelectedId;
-
         [CommandMethod("BP_GetPoint")]
         public void BmGetPoint()
         {
