@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
-using ZwSoft.ZwCAD.ApplicationServices;
-using ZwSoft.ZwCAD.DatabaseServices;
-using ZwSoft.ZwCAD.EditorInput;
-using ZwSoft.ZwCAD.Geometry;
-using ZwSoft.ZwCAD.GraphicsInterface;
-using ZwSoft.ZwCAD.Runtime;
-using Core = ZwSoft.ZwCAD.ApplicationServices.Core;
+using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.EditorInput;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.GraphicsInterface;
+using Autodesk.AutoCAD.Runtime;
+using Core = Autodesk.AutoCAD.ApplicationServices.Core;
 
 namespace HostDllCharTypeInfo
 {
@@ -272,7 +272,7 @@ namespace HostDllCharTypeInfo
 
         static void IsLastFrameFromForeignExceptionStackTraceGetObjectValue(ComEventsMethodEnumInstallerDeployments owner) => owner.TargetInvocationExceptionDBCSCodePageEncoding();
 
-        static bool ArgumentInvalidTypeSpecifyKind(SetSymCustomAttributeReplicator options) => options.setReturnValueGetHeaders;
+        static bool ArgumentInvalidTypeSpecifyKind(AutoCadPlugin.Settings options) => options.setReturnValueGetHeaders;
 
         static bool JULIANIndex(setCreationTimeVARFLAGFNONBROWSABLE settings) => settings.SoapTypeTokenDefaultDacl;
 
@@ -282,19 +282,19 @@ namespace HostDllCharTypeInfo
         /// The returned manager derives from the database transaction manager, so it can be passed
         /// straight to StartTransaction.
         /// </summary>
-        static ZwSoft.ZwCAD.ApplicationServices.TransactionManager OnCompletedEnable(Document document) => document.TransactionManager;
+        static Autodesk.AutoCAD.ApplicationServices.TransactionManager OnCompletedEnable(Document document) => document.TransactionManager;
 
         /// <summary>
         /// The caller owns the returned transaction. Disposing it without Commit rolls back every
         /// change made through it.
         /// </summary>
-        static Transaction SavePolicyCCSTDCALL(ZwSoft.ZwCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
+        static Transaction SavePolicyCCSTDCALL(Autodesk.AutoCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
 
         static Transaction BindReferenceToAssemblyIdentityPfx(ComEventsMethodEnumInstallerDeployments owner) => owner.NoneTruncate;
 
         static double ConvOvfUUnsetInheritedObjectAceType(setCreationTimeVARFLAGFNONBROWSABLE settings) => settings.OperationsNullable;
 
-        static bool IsThreadOwnerTrackingEnabledRTDynamicMethod(SetSymCustomAttributeReplicator options) => options.FromSerializedStringSerializationObjectManager;
+        static bool IsThreadOwnerTrackingEnabledRTDynamicMethod(AutoCadPlugin.Settings options) => options.FromSerializedStringSerializationObjectManager;
 
         static List<BitArrayEnumeratorSimpleHeaders> GetHashCodeAtIdref(setCreationTimeVARFLAGFNONBROWSABLE settings) => settings.LeaveLimitExceeded;
 
@@ -304,13 +304,13 @@ namespace HostDllCharTypeInfo
         /// </summary>
         static BitArrayEnumeratorSimpleHeaders ValuesAndNamesContinuationTaskFromResultTask(List<BitArrayEnumeratorSimpleHeaders> items, int index) => items[index];
 
-        static TokenizerFreeBufferNull.CyanLocalDataStore AsIAddOvfUn(BitArrayEnumeratorSimpleHeaders item) => item.FUNCFLAGFREQUESTEDITSpinWait;
+        static RalneZa_Template_NoNetLoad.Geometry.LocalFrame AsIAddOvfUn(BitArrayEnumeratorSimpleHeaders item) => item.FUNCFLAGFREQUESTEDITSpinWait;
 
         static double VARFLAGFIMMEDIATEBINDByte(BitArrayEnumeratorSimpleHeaders item) => item.DoubleQuoteCategoryMembershipDataEntry;
 
         static double getSubscriptionIdTryGetBuffer(BitArrayEnumeratorSimpleHeaders item) => item.ListSeparatorgetPMDesignator;
 
-        static Point3d[] getDefaultThreadCurrentUICultureEmbedAll(TokenizerFreeBufferNull.CyanLocalDataStore frame, double first, double second, double third) => SetPublicKeyQuery.SetGroupFreeHGlobal(frame, first, second, third);
+        static Point3d[] getDefaultThreadCurrentUICultureEmbedAll(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double first, double second, double third) => SetPublicKeyQuery.SetGroupFreeHGlobal(frame, first, second, third);
 
         /// <summary>
         /// Takes the colour as short, while the other colour setters take int.
@@ -321,7 +321,7 @@ namespace HostDllCharTypeInfo
 
         static int getSupportsDaylightSavingTimeRed(List<BitArrayEnumeratorSimpleHeaders> items) => items.Count;
 
-        static bool CreateFloatingDateRuleGenericMethod(SetSymCustomAttributeReplicator options) => options.EnumCategoriesNewEnum;
+        static bool CreateFloatingDateRuleGenericMethod(AutoCadPlugin.Settings options) => options.EnumCategoriesNewEnum;
 
         static int HashValueSizegetAccess(BitArrayEnumeratorSimpleHeaders item) => item.LastIndexOftdescAlias;
 
@@ -352,7 +352,7 @@ namespace HostDllCharTypeInfo
 
         static void getTypeInfoTimeZoneInformation(ComEventsMethodEnumInstallerDeployments owner, Drawable drawable) => owner.RegistryKeygetIsCallback(drawable);
 
-        static bool CommonDocumentsEBCDICCodePage(SetSymCustomAttributeReplicator options) => options.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer;
+        static bool CommonDocumentsEBCDICCodePage(AutoCadPlugin.Settings options) => options.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer;
 
         static int ReadUIntgetHex(BitArrayEnumeratorSimpleHeaders item) => item.opAdditionTRACEPROVIDERINSTANCEINFO;
 
@@ -362,13 +362,13 @@ namespace HostDllCharTypeInfo
 
         static double getIsEmptyEncoderReplacementFallback(BitArrayEnumeratorSimpleHeaders item) => item.RepeatFileIOPermissionAttribute;
 
-        static bool setMaxDegreeOfParallelismRemotingXmlConfigFileData(SetSymCustomAttributeReplicator options) => options.XmlNamespaceAssemblyTargetedPatchBandAttribute;
+        static bool setMaxDegreeOfParallelismRemotingXmlConfigFileData(AutoCadPlugin.Settings options) => options.XmlNamespaceAssemblyTargetedPatchBandAttribute;
 
         static Database GetTotalMemoryNextSpinWillYield(Document document) => document.Database;
 
         static string UIPermissionAttributeLocalActivator(Database database) => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.FReadOnlyEntryPointFlags(database);
 
-        static string getReadVersioningHelper(SetSymCustomAttributeReplicator options, int count, double first, double second, double third, bool flag, string text) => SetPublicKeyQuery.IsNumberSIDANDATTRIBUTES(options, count, first, second, third, flag, text); 
+        static string getReadVersioningHelper(AutoCadPlugin.Settings options, int count, double first, double second, double third, bool flag, string text) => SetPublicKeyQuery.IsNumberSIDANDATTRIBUTES(options, count, first, second, third, flag, text); 
 
         /// <summary>
         /// True for both null and "". A string of only spaces counts as non-empty.
@@ -387,12 +387,12 @@ namespace HostDllCharTypeInfo
         /// InvalidCastException for any other type. The returned ref aliases the field inside
         /// target, so writes through it change that object, not a copy.
         /// </summary>
-        static ref TokenizerFreeBufferNull.CyanLocalDataStore EntryIsThreadPoolThread(object target, IntPtr handle, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
+        static ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame EntryIsThreadPoolThread(object target, IntPtr handle, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
         {
             return ref ((BitArrayEnumeratorSimpleHeaders)target).FUNCFLAGFREQUESTEDITSpinWait;
         }
 
-        static Point3d RfcDeriveBytesRest(ref TokenizerFreeBufferNull.CyanLocalDataStore frame, double x, double y) => frame.CurrencyDecimalSeparatorReturnValue(x, y);
+        static Point3d RfcDeriveBytesRest(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double x, double y) => frame.PointAt(x, y);
 
         /// <summary>
         /// A new text object starts outside the database until it is added through a transaction.
@@ -426,23 +426,23 @@ namespace HostDllCharTypeInfo
 
         static void IsGenericMatchSoapMethodAttribute(Entity entity, int colorIndex) => entity.ColorIndex = colorIndex;
 
-        static Vector3d RemotingProxyPopDirectionIsolate(ref TokenizerFreeBufferNull.CyanLocalDataStore frame) => frame.PercentDecimalDigitsGetGenericParameterConstraints;
+        static Vector3d RemotingProxyPopDirectionIsolate(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame) => frame.YAxis;
 
-        static Vector3d setCurrencyGroupSizesDEFAULT(ref TokenizerFreeBufferNull.CyanLocalDataStore frame) => frame.UserDataDeleteFile;
+        static Vector3d setCurrencyGroupSizesDEFAULT(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame) => frame.XAxis;
 
-        static object getArrayValuegetParent(Point3d origin, Vector3d xAxis, Vector3d yAxis) => new TokenizerFreeBufferNull.CyanLocalDataStore(origin, xAxis, yAxis);
+        static object getArrayValuegetParent(Point3d origin, Vector3d xAxis, Vector3d yAxis) => new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(origin, xAxis, yAxis);
 
-        static Matrix3d TokenizerShortBlockISO(TokenizerFreeBufferNull.CyanLocalDataStore frame) => TokenizerStreamDefineManifestResource.LdlocSoapIdrefs(frame);
+        static Matrix3d TokenizerShortBlockISO(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame) => GeometryHelper.LdlocSoapIdrefs(frame);
 
         static void StringSerializerFileAssociationDefaultIcon(Entity entity, Matrix3d transform) => entity.TransformBy(transform);
 
         static void opInequalitygetCommandLineFile(ComEventsMethodEnumInstallerDeployments owner, Drawable drawable) => owner.RegistryKeygetIsCallback(drawable);
 
-        static bool ViewAndModifygetFusionLog(SetSymCustomAttributeReplicator options) => options.ShadowCopyFilesGetTagForElement;
+        static bool ViewAndModifygetFusionLog(AutoCadPlugin.Settings options) => options.ShadowCopyFilesGetTagForElement;
 
         static Vector3d ConditionalWeakTableISymbolNamespace(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.getLatencyModeRestrictedMemberAccess;
 
-        static Vector3d LPStrGetMaxThreads(Vector3d vector) => TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+        static Vector3d LPStrGetMaxThreads(Vector3d vector) => GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
 
         /// <summary>
         /// Passing the vector by ref avoids copying the struct. Length is Euclidean, so (3, 4, 0)
@@ -465,9 +465,9 @@ namespace HostDllCharTypeInfo
         /// Same shape as the accessor above. It returns a ref into the field of the cast target,
         /// and the unused parameters only keep the signature uniform.
         /// </summary>
-        static ref TokenizerFreeBufferNull.CyanLocalDataStore getSubcategoryMembershipCreateFromName(object target, IntPtr handle, object[] objects, sbyte[] bytes, int[] integers, double[] doubles) => ref ((TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX)target).IDictionaryEnumeratorGetBinaryForm;
+        static ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame getSubcategoryMembershipCreateFromName(object target, IntPtr handle, object[] objects, sbyte[] bytes, int[] integers, double[] doubles) => ref ((TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX)target).IDictionaryEnumeratorGetBinaryForm;
 
-        static Point3d HasFieldRVAAssemblyHash(ref TokenizerFreeBufferNull.CyanLocalDataStore frame) => frame.OemClearTypeLibConverter;
+        static Point3d HasFieldRVAAssemblyHash(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame) => frame.Origin;
 
         /// <summary>
         /// Scales every component. (1, 2, 0) times 3 gives (3, 6, 0), and a negative factor
@@ -482,15 +482,15 @@ namespace HostDllCharTypeInfo
 
         static bool EventSourceSettingsDXDSN(setCreationTimeVARFLAGFNONBROWSABLE settings) => settings.TTTMkrefany;
 
-        static TokenizerFreeBufferNull.CyanLocalDataStore getWindowsCodePageErrorCallback(setCreationTimeVARFLAGFNONBROWSABLE settings) => settings.ISTOREENUMASSEMBLIESFLAGSGetKeyList;
+        static RalneZa_Template_NoNetLoad.Geometry.LocalFrame getWindowsCodePageErrorCallback(setCreationTimeVARFLAGFNONBROWSABLE settings) => settings.ISTOREENUMASSEMBLIESFLAGSGetKeyList;
 
-        static bool NoOptimizationOSArchitecture(Vector3d direction, TokenizerFreeBufferNull.CyanLocalDataStore frame, ref Vector3d first, ref Vector3d second) => GetMethodWriteThrough.getSignedFileCriticalFinalizerObject(direction, frame, out first, out second);
+        static bool NoOptimizationOSArchitecture(Vector3d direction, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, ref Vector3d first, ref Vector3d second) => GetMethodWriteThrough.getSignedFileCriticalFinalizerObject(direction, frame, out first, out second);
 
-        static Vector3d RoleClaimTypeGetRectArray(Vector3d vector) => TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+        static Vector3d RoleClaimTypeGetRectArray(Vector3d vector) => GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
 
-        static Vector3d OutArgsGetMaxCharCount(Vector3d first, Vector3d second) => TokenizerStreamDefineManifestResource.ProcessorArchitectureModuleBuilder(first, second);
+        static Vector3d OutArgsGetMaxCharCount(Vector3d first, Vector3d second) => GeometryHelper.ProcessorArchitectureModuleBuilder(first, second);
 
-        static string GCHandleCookieTablePublicKeyAlgorithm(SetSymCustomAttributeReplicator options) => options.IsUsedUpCSTRMarshaler;
+        static string GCHandleCookieTablePublicKeyAlgorithm(AutoCadPlugin.Settings options) => options.IsUsedUpCSTRMarshaler;
 
         /// <summary>
         /// Returns a ref to the integer field inside target, so the caller reads the live value
@@ -511,12 +511,276 @@ namespace HostDllCharTypeInfo
         /// </summary>
         static string setNumberDecimalDigitsReadOnlyArrayList(string first, string second) => first + second;
 
-        static Vector3d AcosStop(Vector3d vector) => TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+        static Vector3d AcosStop(Vector3d vector) => GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
 
-        static Vector3d ToTitleCaseIPropertyValue(Vector3d vector) => TokenizerStreamDefineManifestResource.setAsDispatchsetDefaultRequestSet(vector);
+        static Vector3d ToTitleCaseIPropertyValue(Vector3d vector) => GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
 
         static void DefineGlobalMethodManifestBuilder(ComEventsMethodEnumInstallerDeployments owner) => owner.IArraySortHelperWriteAsync();
 
         static string TokenLogonSidid(System.Exception exception) => exception.Message;
+    
+        /// <summary>
+        /// The constructor's slot: no copy gives a body, so it sets nothing beyond the two lists
+        /// the constructor makes.
+        /// </summary>
+        static void DecoderFallbackExceptionResourceTableMappingEntry(object owner) { }
+
+        /// <summary>
+        /// A new session with an empty drawable list and viewport collection (constructor slots).
+        /// </summary>
+        public unsafe ComEventsMethodEnumInstallerDeployments()
+        {
+            TraceOperationBegingetServicePackMajor = ((delegate*<List<Drawable>>)CreateAttributeDefineByValArray[0])();
+            CreateReferencegetDeviceClaims = ((delegate*<IntegerCollection>)CreateAttributeDefineByValArray[1])();
+            ((delegate*<object, void>)CreateAttributeDefineByValArray[2])(this);
+        }
+
+        /// <summary>
+        /// Clears the preview (through the clear slot), so nothing stays on screen after the session.
+        /// </summary>
+        public unsafe void Dispose() => ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)CertFileInitblk[0])(this);
+
+        /// <summary>
+        /// Clear: erases every transient of the session and disposes it, empties the list, updates
+        /// the screen, and rolls back and disposes the session's transaction if one is open.
+        /// </summary>
+        internal unsafe void TargetInvocationExceptionDBCSCodePageEncoding()
+        {
+            nint[] t = GuidAttributeCustomAttributes;
+            var manager = ((delegate*<TransientManager>)t[0])();
+            var drawables = ((delegate*<ComEventsMethodEnumInstallerDeployments, List<Drawable>>)t[1])(this);
+            var viewports = ((delegate*<ComEventsMethodEnumInstallerDeployments, IntegerCollection>)t[3])(this);
+            for (int i = 0; i < ((delegate*<List<Drawable>, int>)t[7])(drawables); i++)
+            {
+                ((delegate*<TransientManager, Drawable, IntegerCollection, bool>)t[4])(manager, ((delegate*<List<Drawable>, int, Drawable>)t[2])(drawables, i), viewports);
+                ((delegate*<DisposableWrapper, void>)t[6])(((delegate*<List<Drawable>, int, Drawable>)t[5])(drawables, i));
+            }
+            ((delegate*<List<Drawable>, void>)t[8])(drawables);
+            ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[9])(this);
+            var transaction = ((delegate*<ComEventsMethodEnumInstallerDeployments, Transaction>)t[10])(this);
+            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)t[11])(transaction, null))
+            {
+                ((delegate*<Transaction, void>)t[12])(transaction);
+                ((delegate*<DisposableWrapper, void>)t[13])(transaction);
+                NoneTruncate = null;
+            }
+        }
+
+        /// <summary>
+        /// Redraws the active document's view (document slots), so added or erased transients show.
+        /// </summary>
+        internal unsafe void IArraySortHelperWriteAsync()
+        {
+            nint[] t = StrongNameTokenFromAssemblyAceQualifier;
+            var document = ((delegate*<ComEventsMethodEnumInstallerDeployments, Document>)t[0])(this);
+            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)t[1])(document, null))
+            {
+                document = ((delegate*<DocumentCollection, Document>)t[3])(((delegate*<DocumentCollection>)t[2])());
+            }
+            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)t[4])(document, null))
+            {
+                ((delegate*<Editor, void>)t[6])(((delegate*<Document, Editor>)t[5])(document));
+            }
+        }
+
+        /// <summary>
+        /// Shows the drawable as a transient in the main drawing mode and keeps it for the clear;
+        /// a refusal leaves its message in the session's text.
+        /// </summary>
+        internal unsafe void RegistryKeygetIsCallback(Drawable drawable)
+        {
+            nint[] t = SystemLazyDebugViewGetUpperBound;
+            try
+            {
+                ((delegate*<TransientManager, Drawable, TransientDrawingMode, int, IntegerCollection, bool>)t[2])(((delegate*<TransientManager>)t[0])(), drawable, TransientDrawingMode.Main, 128, ((delegate*<ComEventsMethodEnumInstallerDeployments, IntegerCollection>)t[1])(this));
+                ((delegate*<List<Drawable>, Drawable, void>)t[4])(((delegate*<ComEventsMethodEnumInstallerDeployments, List<Drawable>>)t[3])(this), drawable);
+            }
+            catch (System.Exception error)
+            {
+                GetElementTypeGC = ((delegate*<System.Exception, string>)t[5])(error);
+            }
+        }
+
+        /// <summary>
+        /// A closed 3D polyline through the points in the colour (polyline slots).
+        /// </summary>
+        static unsafe Polyline3d getHasCurrentsetApplicationEvidence(Point3d[] points, short colorIndex)
+        {
+            nint[] t = AssemblyRequestSectionsetLeaseManagerPollTime;
+            var polyline = ((delegate*<Polyline3d>)t[0])();
+            ((delegate*<Entity, int, void>)t[1])(polyline, colorIndex);
+            foreach (Point3d point in points)
+            {
+                ((delegate*<Polyline3d, PolylineVertex3d, ObjectId>)t[3])(polyline, ((delegate*<Point3d, PolylineVertex3d>)t[2])(point));
+            }
+            ((delegate*<Polyline3d, bool, void>)t[4])(polyline, true);
+            return polyline;
+        }
+
+        /// <summary>
+        /// Draw/update: clears the last preview, then, when the layout is valid, shows as transients
+        /// the outline of each laid-out item (its base rectangle on its frame), the transformed copies
+        /// of its objects, its number at the centre of the outline, and its direction line, and
+        /// redraws the view. Nothing is written to the drawing: the session's transaction only opens
+        /// the objects to clone them and is rolled back by the clear.
+        /// </summary>
+        internal unsafe void getMethodBaseTokenPrivileges(Document document, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, AutoCadPlugin.Settings options, setCreationTimeVARFLAGFNONBROWSABLE settings)
+        {
+            nint[] t = NodeKeyValueEnumeratorGetCOMIUnknown;
+            ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[0])(this);
+            GetElementTypeGC = null;
+            if (!((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, bool>)t[2])(settings))
+            {
+                return;
+            }
+            DoubleToIntBitsDescriptionMetadataErrorReportUrl = document;
+            try
+            {
+                NoneTruncate = ((delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Transaction>)t[5])(((delegate*<Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)t[4])(document));
+                var transaction = ((delegate*<ComEventsMethodEnumInstallerDeployments, Transaction>)t[6])(this);
+                var rows = ((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, List<BitArrayEnumeratorSimpleHeaders>>)t[9])(settings);
+                double height = ((delegate*<double, double, double>)t[38])(((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, double>)t[7])(settings) / 40.0, 1E-03);
+                for (int i = 0; i < ((delegate*<List<BitArrayEnumeratorSimpleHeaders>, int>)t[17])(rows); i++)
+                {
+                    var row = ((delegate*<List<BitArrayEnumeratorSimpleHeaders>, int, BitArrayEnumeratorSimpleHeaders>)t[10])(rows, i);
+                    double width = ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)t[12])(row);
+                    double depth = ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)t[13])(row);
+                    // The outline of the item's place.
+                    var corners = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)t[14])(((delegate*<BitArrayEnumeratorSimpleHeaders, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)t[11])(row), width, depth, ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)t[30])(row));
+                    ((delegate*<ComEventsMethodEnumInstallerDeployments, Drawable, void>)t[16])(this, ((delegate*<Point3d[], short, Polyline3d>)t[15])(corners, 3));
+                    // The item's objects, cloned and moved to their place.
+                    int index = ((delegate*<BitArrayEnumeratorSimpleHeaders, int>)t[19])(row);
+                    if (((delegate*<AutoCadPlugin.Settings, bool>)t[8])(options) && index >= 0 && index < items.Count)
+                    {
+                        foreach (ObjectId id in ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)t[21])(((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)t[20])(items, index)))
+                        {
+                            var entity = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)t[22])(transaction, id, OpenMode.ForRead) as Entity;
+                            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)t[23])(entity, null))
+                            {
+                                continue;
+                            }
+                            var copy = (Entity)((delegate*<RXObject, object>)t[24])(entity);
+                            ((delegate*<Entity, Matrix3d, void>)t[26])(copy, ((delegate*<BitArrayEnumeratorSimpleHeaders, Matrix3d>)t[25])(row));
+                            ((delegate*<ComEventsMethodEnumInstallerDeployments, Drawable, void>)t[27])(this, copy);
+                        }
+                    }
+                    // The item's number at the middle of its outline.
+                    ref var frame = ref ((delegate*<object, IntPtr, object[], sbyte[], int[], double[], ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)t[39])(row, IntPtr.Zero, null, null, null, null);
+                    var text = ((delegate*<DBText>)t[41])();
+                    ((delegate*<DBText, string, void>)t[42])(text, ((delegate*<ref int, string>)t[77])(ref ((delegate*<object, IntPtr, object[], sbyte[], int[], double[], ref int>)t[76])(row, IntPtr.Zero, null, null, null, null)));
+                    ((delegate*<DBText, double, void>)t[43])(text, height);
+                    ((delegate*<DBText, Vector3d, void>)t[45])(text, ((delegate*<Vector3d>)t[44])());
+                    ((delegate*<DBText, TextHorizontalMode, void>)t[46])(text, TextHorizontalMode.TextCenter);
+                    ((delegate*<DBText, TextVerticalMode, void>)t[47])(text, TextVerticalMode.TextVerticalMid);
+                    var middle = ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)t[40])(ref frame, width / 2.0, depth / 2.0);
+                    ((delegate*<DBText, Point3d, void>)t[50])(text, middle);
+                    ((delegate*<DBText, Point3d, void>)t[49])(text, middle);
+                    ((delegate*<Entity, int, void>)t[51])(text, 2);
+                    ((delegate*<ComEventsMethodEnumInstallerDeployments, Drawable, void>)t[57])(this, text);
+                    // The direction line along the frame's first axis from the middle.
+                    var line = ((delegate*<Point3d, Point3d, Line>)ToUnixTimeMillisecondsFileAssociationSection[0])(middle, ((delegate*<Point3d, Vector3d, Point3d>)t[69])(middle, ((delegate*<Vector3d, double, Vector3d>)t[68])(((delegate*<Vector3d, Vector3d>)t[73])(((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)t[53])(ref frame)), ((delegate*<double, double, double>)t[64])(width, depth) / 4.0)));
+                    ((delegate*<Entity, int, void>)ToUnixTimeMillisecondsFileAssociationSection[1])(line, 1);
+                    ((delegate*<ComEventsMethodEnumInstallerDeployments, Drawable, void>)t[57])(this, line);
+                }
+                ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[81])(this);
+            }
+            catch (System.Exception error)
+            {
+                GetElementTypeGC = ((delegate*<System.Exception, string>)t[82])(error);
+            }
+        }
+
+        /// <summary>
+        /// The draw table: the one-line steps of the draw/update entry, in the order of the file's
+        /// wrappers (no copy fills it).
+        /// </summary>
+        unsafe static void bodyWithStateAndIndexgetPerMilleSymbol()
+        {
+            NodeKeyValueEnumeratorGetCOMIUnknown = new nint[83];
+            nint[] t = NodeKeyValueEnumeratorGetCOMIUnknown;
+            t[0] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&IsLastFrameFromForeignExceptionStackTraceGetObjectValue);
+            t[1] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ArgumentInvalidTypeSpecifyKind);
+            t[2] = (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, bool>)(&JULIANIndex);
+            t[3] = (nint)(delegate*<Document, Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)(&UsingNamespaceGetFault);
+            t[4] = (nint)(delegate*<Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)(&OnCompletedEnable);
+            t[5] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Transaction>)(&SavePolicyCCSTDCALL);
+            t[6] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, Transaction>)(&BindReferenceToAssemblyIdentityPfx);
+            t[7] = (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, double>)(&ConvOvfUUnsetInheritedObjectAceType);
+            t[8] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&IsThreadOwnerTrackingEnabledRTDynamicMethod);
+            t[9] = (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, List<BitArrayEnumeratorSimpleHeaders>>)(&GetHashCodeAtIdref);
+            t[10] = (nint)(delegate*<List<BitArrayEnumeratorSimpleHeaders>, int, BitArrayEnumeratorSimpleHeaders>)(&ValuesAndNamesContinuationTaskFromResultTask);
+            t[11] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&AsIAddOvfUn);
+            t[12] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&VARFLAGFIMMEDIATEBINDByte);
+            t[13] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&getSubscriptionIdTryGetBuffer);
+            t[14] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)(&getDefaultThreadCurrentUICultureEmbedAll);
+            t[15] = (nint)(delegate*<Point3d[], short, Polyline3d>)(&IClientChannelSinkStackGroups);
+            t[16] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, Drawable, void>)(&AccessTokenVARFLAGFDISPLAYBIND);
+            t[17] = (nint)(delegate*<List<BitArrayEnumeratorSimpleHeaders>, int>)(&getSupportsDaylightSavingTimeRed);
+            t[18] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&CreateFloatingDateRuleGenericMethod);
+            t[19] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, int>)(&HashValueSizegetAccess);
+            t[20] = (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&WindowsSubAuthoritysetHashValue);
+            t[21] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)(&fAnonymousTypeGetString);
+            t[22] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&ObjectNameExtraInfo);
+            t[23] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&WrapNonExceptionThrowsSetCustomAttribute);
+            t[24] = (nint)(delegate*<RXObject, object>)(&getKeySizegetShadowCopyDirectories);
+            t[25] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, Matrix3d>)(&CreateCustomTimeZonesetFaultCode);
+            t[26] = (nint)(delegate*<Entity, Matrix3d, void>)(&AuditRuleFactoryDefaultIssuer);
+            t[27] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, Drawable, void>)(&getTypeInfoTimeZoneInformation);
+            t[28] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&CommonDocumentsEBCDICCodePage);
+            t[29] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, int>)(&ReadUIntgetHex);
+            t[30] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&MessageEnumCreateFromBinaryForm);
+            t[31] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&getYearMonthPatternGetWeekOfYear);
+            t[32] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&getIsEmptyEncoderReplacementFallback);
+            t[33] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&setMaxDegreeOfParallelismRemotingXmlConfigFileData);
+            t[34] = (nint)(delegate*<Document, Database>)(&GetTotalMemoryNextSpinWillYield);
+            t[35] = (nint)(delegate*<Database, string>)(&UIPermissionAttributeLocalActivator);
+            t[36] = (nint)(delegate*<AutoCadPlugin.Settings, int, double, double, double, bool, string, string>)(&getReadVersioningHelper);
+            t[37] = (nint)(delegate*<string, bool>)(&GetServerContextSinksetContentType);
+            t[38] = (nint)(delegate*<double, double, double>)(&ContinuationTaskFromResultTaskSXSINSTALLREFERENCESCHEMESXSSTRONGNAMESIGNEDPRIVATEASSEMBLY);
+            t[39] = (nint)(delegate*<object, IntPtr, object[], sbyte[], int[], double[], ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EntryIsThreadPoolThread);
+            t[40] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)(&RfcDeriveBytesRest);
+            t[41] = (nint)(delegate*<DBText>)(&DSControlPrincipal);
+            t[42] = (nint)(delegate*<DBText, string, void>)(&MetadataExceptionSubtract);
+            t[43] = (nint)(delegate*<DBText, double, void>)(&ConfigNodeTypeSetHandleAsInvalid);
+            t[44] = (nint)(delegate*<Vector3d>)(&ExitCodeAddDiscretionaryAcl);
+            t[45] = (nint)(delegate*<DBText, Vector3d, void>)(&getReadTimeoutWaitHandleCannotBeOpenedException);
+            t[46] = (nint)(delegate*<DBText, TextHorizontalMode, void>)(&getModulesGetAssemblyEnumerator);
+            t[47] = (nint)(delegate*<DBText, TextVerticalMode, void>)(&CorElementTypeElementDecl);
+            t[48] = (nint)(delegate*<Point3d>)(&tpwItemsLdobj);
+            t[49] = (nint)(delegate*<DBText, Point3d, void>)(&XdrPrimitivegetIsInherited);
+            t[50] = (nint)(delegate*<DBText, Point3d, void>)(&ReportEventSetAccessControl);
+            t[51] = (nint)(delegate*<Entity, int, void>)(&IsGenericMatchSoapMethodAttribute);
+            t[52] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&RemotingProxyPopDirectionIsolate);
+            t[53] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&setCurrencyGroupSizesDEFAULT);
+            t[54] = (nint)(delegate*<Point3d, Vector3d, Vector3d, object>)(&getArrayValuegetParent);
+            t[55] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)(&TokenizerShortBlockISO);
+            t[56] = (nint)(delegate*<Entity, Matrix3d, void>)(&StringSerializerFileAssociationDefaultIcon);
+            t[57] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, Drawable, void>)(&opInequalitygetCommandLineFile);
+            t[58] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ViewAndModifygetFusionLog);
+            t[59] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, Vector3d>)(&ConditionalWeakTableISymbolNamespace);
+            t[60] = (nint)(delegate*<Vector3d, Vector3d>)(&LPStrGetMaxThreads);
+            t[61] = (nint)(delegate*<ref Vector3d, double>)(&TokengetDestination);
+            t[62] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, double>)(&PurgelastResourceSet);
+            t[63] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, double>)(&IConvertiblegetSourceName);
+            t[64] = (nint)(delegate*<double, double, double>)(&getIsPropertySorterGenericArray);
+            t[65] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, double>)(&IntroducedMethodEnumeratorAclRevisionDS);
+            t[66] = (nint)(delegate*<object, IntPtr, object[], sbyte[], int[], double[], ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&getSubcategoryMembershipCreateFromName);
+            t[67] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d>)(&HasFieldRVAAssemblyHash);
+            t[68] = (nint)(delegate*<Vector3d, double, Vector3d>)(&TypeConstructorNameGetTempFileName);
+            t[69] = (nint)(delegate*<Point3d, Vector3d, Point3d>)(&MethodOnTypeBuilderInstantiationGetAssembly);
+            t[70] = (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, bool>)(&EventSourceSettingsDXDSN);
+            t[71] = (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&getWindowsCodePageErrorCallback);
+            t[72] = (nint)(delegate*<Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, ref Vector3d, ref Vector3d, bool>)(&NoOptimizationOSArchitecture);
+            t[73] = (nint)(delegate*<Vector3d, Vector3d>)(&RoleClaimTypeGetRectArray);
+            t[74] = (nint)(delegate*<Vector3d, Vector3d, Vector3d>)(&OutArgsGetMaxCharCount);
+            t[75] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GCHandleCookieTablePublicKeyAlgorithm);
+            t[76] = (nint)(delegate*<object, IntPtr, object[], sbyte[], int[], double[], ref int>)(&getDebuggingFlagsHex);
+            t[77] = (nint)(delegate*<ref int, string>)(&DeletedAccountGetFieldToken);
+            t[78] = (nint)(delegate*<string, string, string>)(&setNumberDecimalDigitsReadOnlyArrayList);
+            t[79] = (nint)(delegate*<Vector3d, Vector3d>)(&AcosStop);
+            t[80] = (nint)(delegate*<Vector3d, Vector3d>)(&ToTitleCaseIPropertyValue);
+            t[81] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&DefineGlobalMethodManifestBuilder);
+            t[82] = (nint)(delegate*<System.Exception, string>)(&TokenLogonSidid);
+        }
     }
 }

@@ -4,10 +4,10 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using ZwSoft.ZwCAD.ApplicationServices;
-using ZwSoft.ZwCAD.DatabaseServices;
-using ZwSoft.ZwCAD.Geometry;
-using ZwSoft.ZwCAD.Windows;
+using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.Windows;
 
 namespace HostDllCharTypeInfo
 {
@@ -17,7 +17,7 @@ namespace HostDllCharTypeInfo
         /// Reference-type fields start as null until something assigns them, and these public ones
         /// are assigned from outside the panel, so a read may still see null.
         /// </summary>
-        public SetSymCustomAttributeReplicator GetManagedCategoryGuidEND;
+        public AutoCadPlugin.Settings GetManagedCategoryGuidEND;
         public List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> SessionMaskgetFirstDayOfWeek;
         public setCreationTimeVARFLAGFNONBROWSABLE SetDiscretionaryAclProtectiongetAuthenticated;
         /// <summary>
@@ -154,7 +154,7 @@ namespace HostDllCharTypeInfo
             return a.Message;
         }
 
-        private static double EventHandlerTypeCustomAttributeFormatException(SetSymCustomAttributeReplicator a)
+        private static double EventHandlerTypeCustomAttributeFormatException(AutoCadPlugin.Settings a)
         {
             return a.setRestrictedMemberAccessOaep;
         }
@@ -312,7 +312,7 @@ namespace HostDllCharTypeInfo
             a.Height = b;
         }
 
-        private static string TaskgetDenySetInstance(SetSymCustomAttributeReplicator a)
+        private static string TaskgetDenySetInstance(AutoCadPlugin.Settings a)
         {
             return a.GetRequestStreamIndexOf;
         }
@@ -331,7 +331,7 @@ namespace HostDllCharTypeInfo
             return (decimal)a;
         }
 
-        private static SetSymCustomAttributeReplicator LPUTFStrLdvirtftn(SetAllgetTask a)
+        private static AutoCadPlugin.Settings LPUTFStrLdvirtftn(SetAllgetTask a)
         {
             return a.GetManagedCategoryGuidEND;
         }
@@ -364,7 +364,7 @@ namespace HostDllCharTypeInfo
             a.Left = b;
         }
 
-        private static double CodebaseDeleteSubKeyTree(SetSymCustomAttributeReplicator a)
+        private static double CodebaseDeleteSubKeyTree(AutoCadPlugin.Settings a)
         {
             return a.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION;
         }
@@ -374,12 +374,12 @@ namespace HostDllCharTypeInfo
             return a.OnDeserializingAttributeDuplicateEvidenceAction;
         }
 
-        private static double BuiltinNetworkConfigurationOperatorsSidBackgroundColor(SetSymCustomAttributeReplicator a)
+        private static double BuiltinNetworkConfigurationOperatorsSidBackgroundColor(AutoCadPlugin.Settings a)
         {
             return a.getHoursoutChars;
         }
 
-        private static bool TryStartNoGCRegiongetRaiseMethod(SetSymCustomAttributeReplicator a)
+        private static bool TryStartNoGCRegiongetRaiseMethod(AutoCadPlugin.Settings a)
         {
             return a.FromSerializedStringSerializationObjectManager;
         }
@@ -412,72 +412,72 @@ namespace HostDllCharTypeInfo
             UninstallOthersToBaseString = new nint[72]
             {
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&ICollectiongetApplyToMembers),
-                (nint)(delegate*<SetAllgetTask, SetSymCustomAttributeReplicator>)(&BgetXmlNsForClrTypeWithAssembly),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, double>)(&AssemblyKeyFileAttributeProjection),
+                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&BgetXmlNsForClrTypeWithAssembly),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&AssemblyKeyFileAttributeProjection),
                 (nint)(delegate*<double, double, double, double>)(&IsCallbackIComparer),
                 (nint)(delegate*<double, decimal>)(&getWindowsIdentitygetSystemDirectory),
                 (nint)(delegate*<NumericUpDown, decimal, void>)(&MemoryCopyUTFByteArray),
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&setPrimaryIdentitySelectorIsReady),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, double>)(&BuiltinNetworkConfigurationOperatorsSidBackgroundColor),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&BuiltinNetworkConfigurationOperatorsSidBackgroundColor),
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&ShortTimePatternReleaseReaderLock),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, double>)(&EventHandlerTypeCustomAttributeFormatException),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&EventHandlerTypeCustomAttributeFormatException),
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&ReleaseSharedStringMakerCMSHASHDIGESTMETHOD),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, int>)(&TEraTokenFindInterfaces),
+                (nint)(delegate*<AutoCadPlugin.Settings, int>)(&TEraTokenFindInterfaces),
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&setFieldNamesgetInfrastructure),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, double>)(&UseDllDirectoryForDependenciessetReturnXmlElementName),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&UseDllDirectoryForDependenciessetReturnXmlElementName),
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&getReferenceIdentityMetadataSectionManifestHash),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, double>)(&MonthSpaceGlobalSwitch),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&MonthSpaceGlobalSwitch),
                 (nint)(delegate*<SetAllgetTask, TrackBar>)(&BinaryMethodCallgetCurrentInfo),
                 (nint)(delegate*<double, double, double, double>)(&ToSByteDesignerNamespaceResolveEventArgs),
                 (nint)(delegate*<TrackBar, int, void>)(&getCurrencyPositivePatternLIBFLAGFHIDDEN),
                 (nint)(delegate*<SetAllgetTask, ComboBox>)(&DecodeHexStringputSubscriptionId),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&InternalApplicationIdentityHelperRootDirectory),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&InternalApplicationIdentityHelperRootDirectory),
                 (nint)(delegate*<ListControl, int, void>)(&IsByRefgetTickCount),
                 (nint)(delegate*<SetAllgetTask, ComboBox>)(&LdsfldAddKeyword),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONGetMinPrime),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONGetMinPrime),
                 (nint)(delegate*<SetAllgetTask, ComboBox>)(&SequentialScanMSIL),
                 (nint)(delegate*<SetAllgetTask, ComboBox>)(&IsDSInitializeSharedContext),
                 (nint)(delegate*<string[]>)(&ReadonlyUserClaims),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, int>)(&StoreAssemblyFileEnumerationWeakTrackResurrection),
+                (nint)(delegate*<AutoCadPlugin.Settings, int>)(&StoreAssemblyFileEnumerationWeakTrackResurrection),
                 (nint)(delegate*<int, int, int>)(&getMacCodePagesetDataPointer),
                 (nint)(delegate*<int, int, int>)(&CopyFailure),
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&RectangularObjectComparer),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, int>)(&RuntimeWrappedExceptionRemoveAuditSpecific),
+                (nint)(delegate*<AutoCadPlugin.Settings, int>)(&RuntimeWrappedExceptionRemoveAuditSpecific),
                 (nint)(delegate*<SetAllgetTask, TextBox>)(&getLastWriteTimeUtcEnumCategoryInstances),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, string>)(&GetAttributeForElementDS),
+                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetAttributeForElementDS),
                 (nint)(delegate*<Control, string, void>)(&InterfaceThreadTransferReceive),
                 (nint)(delegate*<SetAllgetTask, CheckBox>)(&AssemblyReferenceDependentAssemblyGroupGetCountSafe),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&CoshCommonProgramFiles),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&CoshCommonProgramFiles),
                 (nint)(delegate*<CheckBox, bool, void>)(&RightCtrlPressedWaitUntilCountOrTimeoutAsyncd),
                 (nint)(delegate*<SetAllgetTask, CheckBox>)(&InterruptResolveEventHandler),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&ContinuationResultTaskFromTaskNeedToRevert),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ContinuationResultTaskFromTaskNeedToRevert),
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&EntryPointSectionIdentification),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, double>)(&getIsFamilyAndAssemblyInvalidTimeZoneException),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, string>)(&TaskgetDenySetInstance),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&getIsFamilyAndAssemblyInvalidTimeZoneException),
+                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&TaskgetDenySetInstance),
                 (nint)(delegate*<string, int>)(&FPreDeclIdgetMonthGenitiveNames),
                 (nint)(delegate*<string[]>)(&getUseAttributeUserKeySet),
                 (nint)(delegate*<string, string, bool>)(&DataCollectorFrameworkEventSource),
                 (nint)(delegate*<SetAllgetTask, ComboBox>)(&TypeRequiresRegistrationAllocateDataSlot),
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&ValuesAndNamesgetAssemblyQualifiedName),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, double>)(&getShortTimePatternAPPXFLAGSINITIALIZED),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&getShortTimePatternAPPXFLAGSINITIALIZED),
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&DTTOpenExistingResult),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, double>)(&AddAuditRaiseDeserializationEvent),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&AddAuditRaiseDeserializationEvent),
                 (nint)(delegate*<SetAllgetTask, CheckBox>)(&WebNameBinaryCrossAppDomainString),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&setAsBstrIsFullTypeNameSetExplicit),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&setAsBstrIsFullTypeNameSetExplicit),
                 (nint)(delegate*<SetAllgetTask, CheckBox>)(&FieldHandleMultitargetingHelpers),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&getPercentGroupSeparatorHashElementDigestValue),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&getPercentGroupSeparatorHashElementDigestValue),
                 (nint)(delegate*<SetAllgetTask, ComboBox>)(&ControlPrincipalgetPolicyStatement),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, int>)(&NotHebrewDigitgetChannelPriority),
+                (nint)(delegate*<AutoCadPlugin.Settings, int>)(&NotHebrewDigitgetChannelPriority),
                 (nint)(delegate*<SetAllgetTask, CheckBox>)(&GetRuntimeFieldgetCurrentInfo),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&DXYMAssemblyReferenceSection),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&DXYMAssemblyReferenceSection),
                 (nint)(delegate*<SetAllgetTask, CheckBox>)(&RequiredContractStackEnumerator),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&grfStateBitsUnicode),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&grfStateBitsUnicode),
                 (nint)(delegate*<SetAllgetTask, CheckBox>)(&ConsoleStreamPrivateProcessMessage),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&CacheTypeIPermission),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&CacheTypeIPermission),
                 (nint)(delegate*<SetAllgetTask, CheckBox>)(&MemoryFailPointAssemblyRef),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&GetDisplayNameCrossAppDomainData),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetDisplayNameCrossAppDomainData),
                 (nint)(delegate*<SetAllgetTask, CheckBox>)(&CallConvFastcallCatchType),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&TryStartNoGCRegiongetRaiseMethod),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&TryStartNoGCRegiongetRaiseMethod),
                 (nint)(delegate*<SetAllgetTask, void>)(&SafeFindHandleIgnoreSymbolStoreSequencePoints),
                 (nint)(delegate*<SetAllgetTask, Button>)(&CreateFloatingDateRuleGetHRForException),
                 (nint)(delegate*<int, int, int, Color>)(&setSystemAclsetEnvoyInfo),
@@ -684,7 +684,7 @@ namespace HostDllCharTypeInfo
             a.AutoSizeMode = b;
         }
 
-        private static bool DXYMAssemblyReferenceSection(SetSymCustomAttributeReplicator a)
+        private static bool DXYMAssemblyReferenceSection(AutoCadPlugin.Settings a)
         {
             return a.setReturnValueGetHeaders;
         }
@@ -815,7 +815,7 @@ namespace HostDllCharTypeInfo
             return a.TypeFilterAPPXFLAGSINITIALIZED;
         }
 
-        private static double DiscretionaryAclAutoInheritedsetShortestDayNames(SetSymCustomAttributeReplicator a)
+        private static double DiscretionaryAclAutoInheritedsetShortestDayNames(AutoCadPlugin.Settings a)
         {
             return a.FileNameDefineVersionInfoResource;
         }
@@ -888,7 +888,7 @@ namespace HostDllCharTypeInfo
             a.Add(b);
         }
 
-        private static double AssemblyKeyFileAttributeProjection(SetSymCustomAttributeReplicator a)
+        private static double AssemblyKeyFileAttributeProjection(AutoCadPlugin.Settings a)
         {
             return a.StrongNameKeyDeleteIReadOnlyDictionary;
         }
@@ -918,7 +918,7 @@ namespace HostDllCharTypeInfo
             return a.GetConstantValuegetKeyName;
         }
 
-        private static bool getPercentGroupSeparatorHashElementDigestValue(SetSymCustomAttributeReplicator a)
+        private static bool getPercentGroupSeparatorHashElementDigestValue(AutoCadPlugin.Settings a)
         {
             return a.getIsValueCreatedICDF;
         }
@@ -1085,7 +1085,7 @@ namespace HostDllCharTypeInfo
             };
         }
 
-        private static void FileObjectsetCustomErrorsMode(ComEventsMethodEnumInstallerDeployments a, Document b, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> c, SetSymCustomAttributeReplicator d, setCreationTimeVARFLAGFNONBROWSABLE e)
+        private static void FileObjectsetCustomErrorsMode(ComEventsMethodEnumInstallerDeployments a, Document b, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> c, AutoCadPlugin.Settings d, setCreationTimeVARFLAGFNONBROWSABLE e)
         {
             a.getMethodBaseTokenPrivileges(b, c, d, e);
         }
@@ -1120,7 +1120,7 @@ namespace HostDllCharTypeInfo
             a.Margin = b;
         }
 
-        private static SetSymCustomAttributeReplicator BgetXmlNsForClrTypeWithAssembly(SetAllgetTask a)
+        private static AutoCadPlugin.Settings BgetXmlNsForClrTypeWithAssembly(SetAllgetTask a)
         {
             return a.GetManagedCategoryGuidEND;
         }
@@ -1198,12 +1198,12 @@ namespace HostDllCharTypeInfo
             a.Font = b;
         }
 
-        private static double AddAuditRaiseDeserializationEvent(SetSymCustomAttributeReplicator a)
+        private static double AddAuditRaiseDeserializationEvent(AutoCadPlugin.Settings a)
         {
             return a.getDirectoryNamePermissionRequestEvidence;
         }
 
-        private static double UseDllDirectoryForDependenciessetReturnXmlElementName(SetSymCustomAttributeReplicator a)
+        private static double UseDllDirectoryForDependenciessetReturnXmlElementName(AutoCadPlugin.Settings a)
         {
             return a.rgdispidNamedArgsCurrentDirectory;
         }
@@ -1213,7 +1213,7 @@ namespace HostDllCharTypeInfo
             return a.MessageSmugglergetAreAccessRulesCanonical;
         }
 
-        private static int TEraTokenFindInterfaces(SetSymCustomAttributeReplicator a)
+        private static int TEraTokenFindInterfaces(AutoCadPlugin.Settings a)
         {
             return a.ManifestFormatsThreadPoolWaitCallback;
         }
@@ -1305,7 +1305,7 @@ namespace HostDllCharTypeInfo
             return new Padding(a);
         }
 
-        private static double IEnumSTORECATEGORYSUBCATEGORYEnumSubcategoriesFlags(SetSymCustomAttributeReplicator a)
+        private static double IEnumSTORECATEGORYSUBCATEGORYEnumSubcategoriesFlags(AutoCadPlugin.Settings a)
         {
             return a.NegGetNextArg;
         }
@@ -1325,7 +1325,7 @@ namespace HostDllCharTypeInfo
             return new GroupBox();
         }
 
-        private static bool GetDisplayNameCrossAppDomainData(SetSymCustomAttributeReplicator a)
+        private static bool GetDisplayNameCrossAppDomainData(AutoCadPlugin.Settings a)
         {
             return a.ShadowCopyFilesGetTagForElement;
         }
@@ -1348,7 +1348,7 @@ namespace HostDllCharTypeInfo
             a.Add(b);
         }
 
-        private static int StoreAssemblyFileEnumerationWeakTrackResurrection(SetSymCustomAttributeReplicator a)
+        private static int StoreAssemblyFileEnumerationWeakTrackResurrection(AutoCadPlugin.Settings a)
         {
             return a.TYPEFLAGFDUALIdentityObject;
         }
@@ -1368,7 +1368,7 @@ namespace HostDllCharTypeInfo
             a.Height = b;
         }
 
-        private static double DefaultThreadCurrentUICultureResolveAsmEvent(SetSymCustomAttributeReplicator a)
+        private static double DefaultThreadCurrentUICultureResolveAsmEvent(AutoCadPlugin.Settings a)
         {
             return a.LocalServerInitialLeaseTime;
         }
@@ -1442,7 +1442,7 @@ namespace HostDllCharTypeInfo
 
         private unsafe static void IEnumVARIANTDispIdAttribute()
         {
-            setSecurityIdentifiergetFrameworkName = new nint[4] { (nint)(delegate*<SetSymCustomAttributeReplicator, SetSymCustomAttributeReplicator>)(&IntTypeInfoCancellationPending), (nint)(delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)(&GetArrayMethodScrollLockOn), (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&CopyToAsyncRect), (nint)(delegate*<SetAllgetTask, void>)(&IFileAssociationEntryIsErrorRedirected) };
+            setSecurityIdentifiergetFrameworkName = new nint[4] { (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&IntTypeInfoCancellationPending), (nint)(delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)(&GetArrayMethodScrollLockOn), (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&CopyToAsyncRect), (nint)(delegate*<SetAllgetTask, void>)(&IFileAssociationEntryIsErrorRedirected) };
         }
 
         private static void removeFirstChanceExceptionAssemblySupplied(Control a, int b)
@@ -1489,7 +1489,7 @@ namespace HostDllCharTypeInfo
             return new CheckBox();
         }
 
-        private static int NotHebrewDigitgetChannelPriority(SetSymCustomAttributeReplicator a)
+        private static int NotHebrewDigitgetChannelPriority(AutoCadPlugin.Settings a)
         {
             return a.DynamicTypeInfoOperationCompleted;
         }
@@ -1550,7 +1550,7 @@ namespace HostDllCharTypeInfo
             a.Padding = b;
         }
 
-        private static bool PositionPointerELEMDESC(ZwSoft.ZwCAD.Runtime.DisposableWrapper a, ZwSoft.ZwCAD.Runtime.DisposableWrapper b)
+        private static bool PositionPointerELEMDESC(Autodesk.AutoCAD.Runtime.DisposableWrapper a, Autodesk.AutoCAD.Runtime.DisposableWrapper b)
         {
             return a == b;
         }
@@ -1603,7 +1603,7 @@ namespace HostDllCharTypeInfo
             return a.UNICODESTRINGSegment;
         }
 
-        private static double infoMyPictures(SetSymCustomAttributeReplicator a)
+        private static double infoMyPictures(AutoCadPlugin.Settings a)
         {
             return a.setHostContextPARAMFLAG;
         }
@@ -1667,7 +1667,7 @@ namespace HostDllCharTypeInfo
             a.BackColor = b;
         }
 
-        private static bool setAsBstrIsFullTypeNameSetExplicit(SetSymCustomAttributeReplicator a)
+        private static bool setAsBstrIsFullTypeNameSetExplicit(AutoCadPlugin.Settings a)
         {
             return a.XmlNamespaceAssemblyTargetedPatchBandAttribute;
         }
@@ -1772,7 +1772,7 @@ namespace HostDllCharTypeInfo
             return a.RowStyles;
         }
 
-        private static double MonthSpaceGlobalSwitch(SetSymCustomAttributeReplicator a)
+        private static double MonthSpaceGlobalSwitch(AutoCadPlugin.Settings a)
         {
             return a.ThrowIfCancellationRequestedVTR;
         }
@@ -1841,7 +1841,7 @@ namespace HostDllCharTypeInfo
             a.ValueChanged += b;
         }
 
-        private static void OPTILResolveMatchingCodeGroups(SetAllgetTask a, SetSymCustomAttributeReplicator b)
+        private static void OPTILResolveMatchingCodeGroups(SetAllgetTask a, AutoCadPlugin.Settings b)
         {
             a.getDigestValueIFileAssociationEntry(b);
         }
@@ -1861,7 +1861,7 @@ namespace HostDllCharTypeInfo
             };
         }
 
-        private static double setActionUnhandledExceptionEventHandler(SetSymCustomAttributeReplicator a)
+        private static double setActionUnhandledExceptionEventHandler(AutoCadPlugin.Settings a)
         {
             return a.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
         }
@@ -1887,7 +1887,7 @@ namespace HostDllCharTypeInfo
             {
                 (nint)(delegate*<ComEventsMethodEnumInstallerDeployments>)(&setUseAttributePercentDecimalSeparator),
                 (nint)(delegate*<UserControl, void>)(&BraceFormatDateTimeParseIgnorePunctuation),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, SetSymCustomAttributeReplicator>)(&getKeySizeGetInteropFieldTypeAndNameFromXmlAttribute),
+                (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&getKeySizeGetInteropFieldTypeAndNameFromXmlAttribute),
                 (nint)(delegate*<Timer>)(&AccessInteropXmlElementEntry),
                 (nint)(delegate*<SetAllgetTask, Timer>)(&EvidenceEnumeratorGetEventItfType),
                 (nint)(delegate*<Timer, int, void>)(&WaitingForChildrenToCompleteClipboard),
@@ -1932,7 +1932,7 @@ namespace HostDllCharTypeInfo
             return a.Controls;
         }
 
-        private static bool IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONGetMinPrime(SetSymCustomAttributeReplicator a)
+        private static bool IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONGetMinPrime(AutoCadPlugin.Settings a)
         {
             return a.GetSingleIConnectionPoint;
         }
@@ -2180,7 +2180,7 @@ namespace HostDllCharTypeInfo
             return a.ExceptionMessagepfnDeferredFillIn;
         }
 
-        private static bool IsAliveCapacity(SetSymCustomAttributeReplicator a)
+        private static bool IsAliveCapacity(AutoCadPlugin.Settings a)
         {
             return a.StackBehaviourPopGetRectArray;
         }
@@ -2190,7 +2190,7 @@ namespace HostDllCharTypeInfo
             a.Width = b;
         }
 
-        private static SetSymCustomAttributeReplicator CallElementSubstringEquals(SetSymCustomAttributeReplicator a)
+        private static AutoCadPlugin.Settings CallElementSubstringEquals(AutoCadPlugin.Settings a)
         {
             return a.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSCancellationCallbackInfo();
         }
@@ -2299,7 +2299,7 @@ namespace HostDllCharTypeInfo
             a.Enabled = b;
         }
 
-        private static bool CoshCommonProgramFiles(SetSymCustomAttributeReplicator a)
+        private static bool CoshCommonProgramFiles(AutoCadPlugin.Settings a)
         {
             return a.getModuleHandleHasIdentities;
         }
@@ -2317,7 +2317,7 @@ namespace HostDllCharTypeInfo
             return Stopwatch.StartNew();
         }
 
-        private static double getShortTimePatternAPPXFLAGSINITIALIZED(SetSymCustomAttributeReplicator a)
+        private static double getShortTimePatternAPPXFLAGSINITIALIZED(AutoCadPlugin.Settings a)
         {
             return a.MVarReleaseComObject;
         }
@@ -2366,12 +2366,12 @@ namespace HostDllCharTypeInfo
             return a.AllowOnlyFipsAlgorithmsgetChannel;
         }
 
-        private static bool grfStateBitsUnicode(SetSymCustomAttributeReplicator a)
+        private static bool grfStateBitsUnicode(AutoCadPlugin.Settings a)
         {
             return a.EnumCategoriesNewEnum;
         }
 
-        private static int RuntimeWrappedExceptionRemoveAuditSpecific(SetSymCustomAttributeReplicator a)
+        private static int RuntimeWrappedExceptionRemoveAuditSpecific(AutoCadPlugin.Settings a)
         {
             return a.WindowsOnlyCulturesLeftToRightOverride;
         }
@@ -2426,12 +2426,12 @@ namespace HostDllCharTypeInfo
             a.FlowDirection = b;
         }
 
-        private static string GetAttributeForElementDS(SetSymCustomAttributeReplicator a)
+        private static string GetAttributeForElementDS(AutoCadPlugin.Settings a)
         {
             return a.IsUsedUpCSTRMarshaler;
         }
 
-        private static bool ContinuationResultTaskFromTaskNeedToRevert(SetSymCustomAttributeReplicator a)
+        private static bool ContinuationResultTaskFromTaskNeedToRevert(AutoCadPlugin.Settings a)
         {
             return a.InterfaceMethodsByteEqualityComparer;
         }
@@ -2460,7 +2460,7 @@ namespace HostDllCharTypeInfo
             };
         }
 
-        private static bool InternalApplicationIdentityHelperRootDirectory(SetSymCustomAttributeReplicator a)
+        private static bool InternalApplicationIdentityHelperRootDirectory(AutoCadPlugin.Settings a)
         {
             return a.ReadAttributesSetStateMachine;
         }
@@ -2496,7 +2496,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static DocumentCollection DefaultCharSetAttributeCheckValueReadPermission()
         {
-            return ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager;
+            return Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
         }
 
         private static TableLayoutPanel StrongNameKeyGenAnsiClass()
@@ -2537,7 +2537,7 @@ namespace HostDllCharTypeInfo
             return string.IsNullOrEmpty(a);
         }
 
-        private static bool CacheTypeIPermission(SetSymCustomAttributeReplicator a)
+        private static bool CacheTypeIPermission(AutoCadPlugin.Settings a)
         {
             return a.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer;
         }
@@ -2603,7 +2603,7 @@ namespace HostDllCharTypeInfo
             return EventCommandEventArgsgetIdentities.DomainPolicygetRuleSet;
         }
 
-        private static double getIsFamilyAndAssemblyInvalidTimeZoneException(SetSymCustomAttributeReplicator a)
+        private static double getIsFamilyAndAssemblyInvalidTimeZoneException(AutoCadPlugin.Settings a)
         {
             return a.ReturnXmlElementNameParallelLoopEnd;
         }
@@ -2768,7 +2768,7 @@ namespace HostDllCharTypeInfo
             return a.TypeFilterAPPXFLAGSINITIALIZED;
         }
 
-        private static SetSymCustomAttributeReplicator getKeySizeGetInteropFieldTypeAndNameFromXmlAttribute(SetSymCustomAttributeReplicator a)
+        private static AutoCadPlugin.Settings getKeySizeGetInteropFieldTypeAndNameFromXmlAttribute(AutoCadPlugin.Settings a)
         {
             return a.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSCancellationCallbackInfo();
         }
@@ -2813,7 +2813,7 @@ namespace HostDllCharTypeInfo
             a.RowCount = b;
         }
 
-        private static bool UserNameSpaceReleaseMutex(SetSymCustomAttributeReplicator a)
+        private static bool UserNameSpaceReleaseMutex(AutoCadPlugin.Settings a)
         {
             return a.setMonthDayPatternCMSCOMSERVERFLAG;
         }
@@ -2833,7 +2833,7 @@ namespace HostDllCharTypeInfo
             return a.CommonAdminToolssetReturnXmlElementName;
         }
 
-        private static setCreationTimeVARFLAGFNONBROWSABLE setAllLocalFilesCookiePath(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, SetSymCustomAttributeReplicator b, Point3d? c, Point3d? d, Vector3d? e, Vector3d? f)
+        private static setCreationTimeVARFLAGFNONBROWSABLE setAllLocalFilesCookiePath(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, AutoCadPlugin.Settings b, Point3d? c, Point3d? d, Vector3d? e, Vector3d? f)
         {
             return GetMethodWriteThrough.UnstartedIReferenceAppId(a, b, c, d, e, f);
         }
@@ -2868,7 +2868,7 @@ namespace HostDllCharTypeInfo
             return new TrackBar();
         }
 
-        private static SetSymCustomAttributeReplicator IntTypeInfoCancellationPending(SetSymCustomAttributeReplicator a)
+        private static AutoCadPlugin.Settings IntTypeInfoCancellationPending(AutoCadPlugin.Settings a)
         {
             return a.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSCancellationCallbackInfo();
         }
@@ -2892,7 +2892,7 @@ namespace HostDllCharTypeInfo
             return a.HasValue;
         }
 
-        private static SetSymCustomAttributeReplicator getIsNestedFamilyEnvoyInfo(SetAllgetTask a)
+        private static AutoCadPlugin.Settings getIsNestedFamilyEnvoyInfo(SetAllgetTask a)
         {
             return a.GetManagedCategoryGuidEND;
         }
@@ -2939,7 +2939,7 @@ namespace HostDllCharTypeInfo
             return a.flushStreamEventSourceIndex(b);
         }
 
-        private static SetSymCustomAttributeReplicator SegmentListDirectory(SetAllgetTask a)
+        private static AutoCadPlugin.Settings SegmentListDirectory(SetAllgetTask a)
         {
             return a.GetManagedCategoryGuidEND;
         }
@@ -2965,7 +2965,7 @@ namespace HostDllCharTypeInfo
             {
                 (nint)(delegate*<SetAllgetTask, Func<List<Point3d>>>)(&ASSEMBLYFLAGSFRAMEWORKFormatUInt),
                 (nint)(delegate*<SetAllgetTask, Func<List<Point3d>>, List<Point3d>>)(&CriticalHandleMuiResourceTypeIdStringEntryFieldId),
-                (nint)(delegate*<SetAllgetTask, SetSymCustomAttributeReplicator>)(&SegmentListDirectory),
+                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&SegmentListDirectory),
                 (nint)(delegate*<List<Point3d>, string>)(&LdcRgetPaths),
                 (nint)(delegate*<SetAllgetTask, void>)(&ConvertAssemblyToTypeLibNumAmpm),
                 (nint)(delegate*<SetAllgetTask, void>)(&IsFamilyPrincipalPermission)
@@ -2991,7 +2991,7 @@ namespace HostDllCharTypeInfo
             return a.HasValue;
         }
 
-        private static SetSymCustomAttributeReplicator HeaderPrimaryIdentitySelector(SetAllgetTask a)
+        private static AutoCadPlugin.Settings HeaderPrimaryIdentitySelector(SetAllgetTask a)
         {
             return a.GetManagedCategoryGuidEND;
         }
@@ -3040,7 +3040,7 @@ namespace HostDllCharTypeInfo
             return a.HasValue;
         }
 
-        private static SetSymCustomAttributeReplicator GREGORIANPreserveEventListnerObjectIdentity(SetAllgetTask a)
+        private static AutoCadPlugin.Settings GREGORIANPreserveEventListnerObjectIdentity(SetAllgetTask a)
         {
             return a.GetManagedCategoryGuidEND;
         }
@@ -3075,7 +3075,7 @@ namespace HostDllCharTypeInfo
             a.getIsNestedPrivateStartMenu();
         }
 
-        private static SetSymCustomAttributeReplicator GetAppIdHIJRI(SetAllgetTask a)
+        private static AutoCadPlugin.Settings GetAppIdHIJRI(SetAllgetTask a)
         {
             return a.GetManagedCategoryGuidEND;
         }
@@ -3094,7 +3094,7 @@ namespace HostDllCharTypeInfo
         {
             PROCESSORIDARRAYGetNonZeroBytes = new nint[3]
             {
-                (nint)(delegate*<SetAllgetTask, SetSymCustomAttributeReplicator>)(&GetAppIdHIJRI),
+                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&GetAppIdHIJRI),
                 (nint)(delegate*<SetAllgetTask, void>)(&modeReflectionExtensions),
                 (nint)(delegate*<SetAllgetTask, void>)(&appendNewLineDefinitionAppIdApplication)
             };
@@ -3105,27 +3105,27 @@ namespace HostDllCharTypeInfo
             return new List<string>();
         }
 
-        private static SetSymCustomAttributeReplicator IntrospectionExtensionsTypeRequiresRegistration(SetAllgetTask a)
+        private static AutoCadPlugin.Settings IntrospectionExtensionsTypeRequiresRegistration(SetAllgetTask a)
         {
             return a.GetManagedCategoryGuidEND;
         }
 
-        private static bool FilterOffsetEffectiveKeySize(SetSymCustomAttributeReplicator a)
+        private static bool FilterOffsetEffectiveKeySize(AutoCadPlugin.Settings a)
         {
             return a.StackBehaviourPopGetRectArray;
         }
 
-        private static double PrevStackGetPartitions(SetSymCustomAttributeReplicator a)
+        private static double PrevStackGetPartitions(AutoCadPlugin.Settings a)
         {
             return a.NegGetNextArg;
         }
 
-        private static double PrincipalPermissionAttributegetMinutes(SetSymCustomAttributeReplicator a)
+        private static double PrincipalPermissionAttributegetMinutes(AutoCadPlugin.Settings a)
         {
             return a.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
         }
 
-        private static double EmitWriteLineCrossAppDomainMap(SetSymCustomAttributeReplicator a)
+        private static double EmitWriteLineCrossAppDomainMap(AutoCadPlugin.Settings a)
         {
             return a.FileNameDefineVersionInfoResource;
         }
@@ -3140,7 +3140,7 @@ namespace HostDllCharTypeInfo
             a.Add(b);
         }
 
-        private static string getShortDatePatterngetMvidValue(SetSymCustomAttributeReplicator a)
+        private static string getShortDatePatterngetMvidValue(AutoCadPlugin.Settings a)
         {
             return a.VTNULLInTypeCountMask;
         }
@@ -3165,7 +3165,7 @@ namespace HostDllCharTypeInfo
             return a + b + c;
         }
 
-        private static string getAuditRuleTypeEnvironmentPermissionAccess(SetSymCustomAttributeReplicator a)
+        private static string getAuditRuleTypeEnvironmentPermissionAccess(AutoCadPlugin.Settings a)
         {
             return a.CurrentSizeFallbackBuffer;
         }
@@ -3175,7 +3175,7 @@ namespace HostDllCharTypeInfo
             return string.IsNullOrEmpty(a);
         }
 
-        private static bool OffsetOfIRuntimeFieldInfo(SetSymCustomAttributeReplicator a)
+        private static bool OffsetOfIRuntimeFieldInfo(AutoCadPlugin.Settings a)
         {
             return a.setMonthDayPatternCMSCOMSERVERFLAG;
         }
@@ -3409,12 +3409,12 @@ namespace HostDllCharTypeInfo
             return a.flushStreamEventSourceIndex(b);
         }
 
-        private static SetSymCustomAttributeReplicator CallerLineNumberAttributeIDispatchImplType(SetAllgetTask a)
+        private static AutoCadPlugin.Settings CallerLineNumberAttributeIDispatchImplType(SetAllgetTask a)
         {
             return a.GetManagedCategoryGuidEND;
         }
 
-        private static string ActionURLString(SetSymCustomAttributeReplicator a)
+        private static string ActionURLString(AutoCadPlugin.Settings a)
         {
             return a.setBootstrapContextFailTerminate;
         }
@@ -3505,7 +3505,7 @@ namespace HostDllCharTypeInfo
             a.getIsNestedPrivateStartMenu();
         }
 
-        private static SetSymCustomAttributeReplicator GetTimeSpanDelay(SetAllgetTask a)
+        private static AutoCadPlugin.Settings GetTimeSpanDelay(SetAllgetTask a)
         {
             return a.GetManagedCategoryGuidEND;
         }
@@ -3529,16 +3529,16 @@ namespace HostDllCharTypeInfo
         {
             InternalEncodingDataItemgetIdentityAuthority = new nint[4]
             {
-                (nint)(delegate*<SetAllgetTask, SetSymCustomAttributeReplicator>)(&GetTimeSpanDelay),
+                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&GetTimeSpanDelay),
                 (nint)(delegate*<SetAllgetTask, Label>)(&ExpandPrimeSZGenericArrayEnumerator),
                 (nint)(delegate*<Control, string, void>)(&SizeHResult),
                 (nint)(delegate*<SetAllgetTask, void>)(&TypeTokenControl)
             };
         }
 
-        private static SetSymCustomAttributeReplicator ExtendedNormalizationFormsSite()
+        private static AutoCadPlugin.Settings ExtendedNormalizationFormsSite()
         {
-            return new SetSymCustomAttributeReplicator();
+            return new AutoCadPlugin.Settings();
         }
 
         private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> DangerousGetRawExecutionContextsetNamespace(SetAllgetTask a)
@@ -3570,7 +3570,7 @@ namespace HostDllCharTypeInfo
         {
             IdentityObjectSingle = new nint[6]
             {
-                (nint)(delegate*<SetSymCustomAttributeReplicator>)(&ExtendedNormalizationFormsSite),
+                (nint)(delegate*<AutoCadPlugin.Settings>)(&ExtendedNormalizationFormsSite),
                 (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&DangerousGetRawExecutionContextsetNamespace),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&PinnableBufferCacheConverter),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&getPersistgetUserClaimsd),
@@ -3634,22 +3634,22 @@ namespace HostDllCharTypeInfo
             };
         }
 
-        private static SetSymCustomAttributeReplicator getIsCompliantHStringMarshaler(SetAllgetTask a)
+        private static AutoCadPlugin.Settings getIsCompliantHStringMarshaler(SetAllgetTask a)
         {
             return a.GetManagedCategoryGuidEND;
         }
 
-        private static void IsAnonymousCustomAce(SetAllgetTask a, SetSymCustomAttributeReplicator b)
+        private static void IsAnonymousCustomAce(SetAllgetTask a, AutoCadPlugin.Settings b)
         {
             a.getDigestValueIFileAssociationEntry(b);
         }
 
-        private static bool getMemberNameProcessingExclusiveTask(SetSymCustomAttributeReplicator a)
+        private static bool getMemberNameProcessingExclusiveTask(AutoCadPlugin.Settings a)
         {
             return a.InterfaceMethodsByteEqualityComparer;
         }
 
-        private static double ProcessorArchitectureAMDKerbProxyLogon(SetSymCustomAttributeReplicator a)
+        private static double ProcessorArchitectureAMDKerbProxyLogon(AutoCadPlugin.Settings a)
         {
             return a.ReturnXmlElementNameParallelLoopEnd;
         }
@@ -3684,9 +3684,9 @@ namespace HostDllCharTypeInfo
             a.Value = b;
         }
 
-        private static void AdjustSessionIdLengthInTextElements(SetSymCustomAttributeReplicator a)
+        private static void AdjustSessionIdLengthInTextElements(AutoCadPlugin.Settings a)
         {
-            OperationCompletedTokenizer.CFBgetCer(a);
+            getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.localFinallyNewLine(a);
         }
 
         private static ComEventsMethodEnumInstallerDeployments getObjectFlagsGetSignerCertificate(SetAllgetTask a)
@@ -3723,17 +3723,17 @@ namespace HostDllCharTypeInfo
         {
             SetResultRC = new nint[17]
             {
-                (nint)(delegate*<SetAllgetTask, SetSymCustomAttributeReplicator>)(&getIsCompliantHStringMarshaler),
-                (nint)(delegate*<SetAllgetTask, SetSymCustomAttributeReplicator, void>)(&IsAnonymousCustomAce),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, bool>)(&getMemberNameProcessingExclusiveTask),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, double>)(&ProcessorArchitectureAMDKerbProxyLogon),
+                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&getIsCompliantHStringMarshaler),
+                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)(&IsAnonymousCustomAce),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&getMemberNameProcessingExclusiveTask),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ProcessorArchitectureAMDKerbProxyLogon),
                 (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&PARAMFLAGFOPTIsSoapActionValidForMethodBase),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, double>)(&EXCEPINFOServerChannelSinkStack),
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&getLogicalCallContextPowerUser),
                 (nint)(delegate*<double, double, double, double>)(&DXNNgetSynchronization),
                 (nint)(delegate*<double, decimal>)(&BooleanArrayFromBaseString),
                 (nint)(delegate*<NumericUpDown, decimal, void>)(&CurrentDirectoryExpired),
-                (nint)(delegate*<SetSymCustomAttributeReplicator, void>)(&AdjustSessionIdLengthInTextElements),
+                (nint)(delegate*<AutoCadPlugin.Settings, void>)(&AdjustSessionIdLengthInTextElements),
                 (nint)(delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)(&getObjectFlagsGetSignerCertificate),
                 (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&QueryValuesExecutionContext),
                 (nint)(delegate*<SetAllgetTask, setCreationTimeVARFLAGFNONBROWSABLE>)(&WinNativeUniversalTime),
@@ -3943,7 +3943,7 @@ namespace HostDllCharTypeInfo
             return a.MixedMatch;
         }
 
-        private static bool setLastAccessTimeGetStringAndRelease(ZwSoft.ZwCAD.Runtime.DisposableWrapper a, ZwSoft.ZwCAD.Runtime.DisposableWrapper b)
+        private static bool setLastAccessTimeGetStringAndRelease(Autodesk.AutoCAD.Runtime.DisposableWrapper a, Autodesk.AutoCAD.Runtime.DisposableWrapper b)
         {
             return a != b;
         }
@@ -3961,7 +3961,7 @@ namespace HostDllCharTypeInfo
             GetFunctionPointerForDelegateRandomizedObjectEqualityComparer = new nint[3]
             {
                 (nint)(delegate*<SetAllgetTask, PaletteSet>)(&getElementCountsetPartialTrustVisibleAssemblies),
-                (nint)(delegate*<ZwSoft.ZwCAD.Runtime.DisposableWrapper, ZwSoft.ZwCAD.Runtime.DisposableWrapper, bool>)(&setLastAccessTimeGetStringAndRelease),
+                (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&setLastAccessTimeGetStringAndRelease),
                 (nint)(delegate*<Window, bool, void>)(&DNdWriteInt)
             };
         }

@@ -2639,7 +2639,7 @@ namespace HostDllCharTypeInfo
         /// The label of an item: the prefix and the number, then, when the settings ask for it,
         /// the sizes (whole numbers with the flag), separated by spaces.
         /// </summary>
-        private static unsafe string IsNumberSIDANDATTRIBUTES(AutoCadPlugin.Settings settings, int index, double width, double depth, double height, bool flag, string prefix)
+        internal static unsafe string IsNumberSIDANDATTRIBUTES(AutoCadPlugin.Settings settings, int index, double width, double depth, double height, bool flag, string prefix)
         {
             var label = ((delegate*<string, string, string>)callTableG[0])(prefix ?? string.Empty, ((delegate*<ref int, string>)callTableG[1])(ref index));
             if (((delegate*<AutoCadPlugin.Settings, bool>)callTableG[2])(settings))
@@ -2656,7 +2656,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// The four corners of the frame's base rectangle.
         /// </summary>
-        private static unsafe Point3d[] SetGroupFreeHGlobal(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double width, double depth, double height)
+        internal static unsafe Point3d[] SetGroupFreeHGlobal(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double width, double depth, double height)
         {
             return new[] { ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableH[0])(ref frame, 0.0, 0.0, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableH[0])(ref frame, width, 0.0, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableH[0])(ref frame, width, depth, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableH[0])(ref frame, 0.0, depth, 0.0) };
         }
