@@ -1,11 +1,17 @@
 using System;
+using System.Collections;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.GraphicsInterface;
+using Autodesk.AutoCAD.Host;
 using Xunit;
 
 namespace SelmeTix.Tests
 {
-    // Options UI part (p001u): the settings store and settings type as the program joins them.
+    // Options UI part (p001u): the settings store and settings type, the options panel and its preview, as the program joins them.
     public class P001uTests
     {
         static readonly Assembly Plugin = Assembly.Load("SelmeTix");
@@ -76,6 +82,105 @@ namespace SelmeTix.Tests
             Assert.Equal(9, Get(t, "TYPEFLAGFDUALIdentityObject"));
             Assert.Equal(true, Get(t, "ReadAttributesSetStateMachine"));
             Assert.Equal(false, Get(t, "GetSingleIConnectionPoint"));
+        }
+            static readonly Type Panel = Plugin.GetType("HostDllCharTypeInfo.SetAllgetTask", false);
+        static readonly Type Context = Plugin.GetType("TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters", true);
+        static readonly Type Collector = Plugin.GetType("SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator", true);
+        static T Field<T>(object o, string f) => (T)o.GetType().GetField(f, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
+
+        static IList CollectModelSpace(Autodesk.AutoCAD.ApplicationServices.Document doc)
+        {
+            using (var tr = doc.Database.TransactionManager.StartTransaction())
+            {
+                var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(doc.Database), OpenMode.ForRead);
+                var items = (IList)Call(Collector, "ClassSemanticsMaskGeoId", Activator.CreateInstance(Context, doc, tr), ms.Cast<ObjectId>().ToArray());
+                tr.Commit();
+                return items;
+            }
+        }
+
+        static object NewSettings()
+        {
+            object s = Activator.CreateInstance(SettingsType, true);
+            Set(s, "ParallelLoopStategetFlowControl", "P001U");   // the layer of the drawing
+            Set(s, "rgdispidNamedArgsCurrentDirectory", 1.0);    // spacing
+            return s;
+        }
+
+        /// <summary>The panel in a shown form (so its buttons click), built from the settings and items.</summary>
+        static Form Show(object settings, IList items, out UserControl panel)
+        {
+            panel = (UserControl)Activator.CreateInstance(Panel, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { settings, items }, null);
+            var form = new Form { Width = 420, Height = 900 };
+            form.Controls.Add(panel);
+            form.Show();
+            return form;
+        }
+
+        static double[] CopyMinX(Autodesk.AutoCAD.ApplicationServices.Document doc)
+        {
+            using (var tr = doc.Database.TransactionManager.StartTransaction())
+            {
+                var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(doc.Database), OpenMode.ForRead);
+                return ms.Cast<ObjectId>().Select(id => tr.GetObject(id, OpenMode.ForRead)).OfType<Solid3d>().Where(e => e.Layer == "P001U")
+                    .Select(e => e.GeometricExtents.MinPoint.X).OrderBy(x => x).ToArray();
+            }
+        }
+
+        // The panel joins the idle dispatcher of CAD_hostdll (p001e), so it is built with it.
+        [FactWhenBuilt("HostDllCharTypeInfo.SetAllgetTask")]
+        public void ApplyDrawsTheLayoutWithTheSpacingChangedInThePanel()
+        {
+            string path = UseTempConfigFolder();
+            using (var host = new HostSession("SelmeTix.dll"))
+            {
+                host.Run("BOX", "0,0,0", "4,4,4", "0", "BOX", "50,0,0", "4,4,4", "0");
+                string written;
+                host.Call(d =>
+                {
+                    var form = Show(NewSettings(), CollectModelSpace(d), out var panel);
+                    var spacing = Field<NumericUpDown>(panel, "bufferSizeNormal");
+                    Assert.Equal(1m, spacing.Value);
+                    spacing.Value = 7m;
+                    Field<Button>(panel, "PreviousValueaddAssemblyResolve").PerformClick();   // Apply
+                    form.Close();
+                    return 0;
+                }, out written);
+                // The layout ran on the next Idle: two copies in a row, one cell (4) plus the spacing (7) apart.
+                var xs = CopyMinX(host.Document);
+                Assert.Equal(2, xs.Length);
+                Assert.Equal(11.0, xs[1] - xs[0], 6);
+                Assert.Empty(TransientManager.CurrentTransientManager.Transients);
+            }
+            object t = Activator.CreateInstance(SettingsType, true);
+            Call(Store, "DictionaryToMapAdapterAtan", t);
+            Assert.Equal(7.0, Get(t, "rgdispidNamedArgsCurrentDirectory"));
+            Assert.True(File.Exists(path));
+        }
+
+        [FactWhenBuilt("HostDllCharTypeInfo.SetAllgetTask")]
+        public void CancelClearsThePreviewAndLeavesTheDrawing()
+        {
+            UseTempConfigFolder();
+            using (var host = new HostSession("SelmeTix.dll"))
+            {
+                host.Run("BOX", "0,0,0", "10,4,2", "30", "BOX", "50,0,0", "6,6,3", "0");
+                string written;
+                int before = 0;
+                host.Call(d =>
+                {
+                    before = CollectModelSpace(d).Count;
+                    var form = Show(NewSettings(), CollectModelSpace(d), out var panel);
+                    Panel.GetMethod("getIsNestedPrivateStartMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, null);   // the timer's refresh
+                    Assert.NotEmpty(TransientManager.CurrentTransientManager.Transients);
+                    Field<Button>(panel, "InvariantSystemLazyDebugView").PerformClick();   // Cancel
+                    Assert.Empty(TransientManager.CurrentTransientManager.Transients);
+                    form.Close();
+                    return 0;
+                }, out written);
+                Assert.Empty(CopyMinX(host.Document));
+                Assert.Contains("Solid3d", host.Run("LIST"));
+            }
         }
     }
 }

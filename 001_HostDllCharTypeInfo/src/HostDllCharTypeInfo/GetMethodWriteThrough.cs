@@ -2690,7 +2690,7 @@ namespace HostDllCharTypeInfo
 		/// Points written as x,y[,z] separated by semicolons (invariant culture); parts that do not
 		/// parse are left out.
 		/// </summary>
-		private static List<Point3d> ExceptionInArrayMessageEnum(String text)
+		internal static List<Point3d> ExceptionInArrayMessageEnum(String text)
 		{
 			List<Point3d> points = NewPointList();
 			if (IsTextEmpty(text))

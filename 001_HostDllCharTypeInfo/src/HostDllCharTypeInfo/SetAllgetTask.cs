@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.EditorInput;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Windows;
 
@@ -967,7 +968,7 @@ namespace HostDllCharTypeInfo
 
         private unsafe static void RemoveAuditRuleSpecificEncrypted()
         {
-            GetConnectionInterfacetypeName = new nint[113]
+            GetConnectionInterfacetypeName = new nint[118]
             {
                 (nint)(delegate*<Control, DockStyle, void>)(&RsaSignNTAccount),
                 (nint)(delegate*<int, int, int, Color>)(&TreatControlCAsInputIsTypeDef),
@@ -996,6 +997,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<int, int, int, int, object>)(&PrivateUseStoreDeploymentMetadataEnumeration),
                 (nint)(delegate*<Control, Padding, void>)(&GetConsoleFallbackUICulturegrfLocksSupported),
                 (nint)(delegate*<int, int, int, Color>)(&UnsafePackInitializationFlags),
+                (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
                 (nint)(delegate*<SetAllgetTask, TableLayoutPanel, string, Color, EventHandler, int, void>)(&ToDoubleRijndael),
                 (nint)(delegate*<Control, Control.ControlCollection>)(&etwSessionputCodebase),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&POLICYSETAUDITREQUIREMENTSVTERROR),
@@ -1017,12 +1019,14 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<TrackBar, int, void>)(&DBCSDecoderElement),
                 (nint)(delegate*<TrackBar, int, void>)(&StartsWithICriticalNotifyCompletion),
                 (nint)(delegate*<TrackBar, int, void>)(&CMSFILEWRITABLETYPEBeq),
+                (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
                 (nint)(delegate*<TrackBar, EventHandler, void>)(&TypeInitializationExceptionGetAmbiguousTimeOffsets),
                 (nint)(delegate*<SetAllgetTask, double, double, int, double, NumericUpDown>)(&MuiResourceTypeIdIntIntegerIdsSizegetNamedPermissionSets),
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&IBuiltInPermissionWaitTimeout),
                 (nint)(delegate*<Control, int, void>)(&ChildReplicaTypeLibFuncAttribute),
                 (nint)(delegate*<Control, int, void>)(&removeFirstChanceExceptionAssemblySupplied),
                 (nint)(delegate*<Control, int, void>)(&ProcessorFallbackListValidGetFunctionPointerForDelegate),
+                (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
                 (nint)(delegate*<NumericUpDown, EventHandler, void>)(&ApplicationSecurityInfoModeKR),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&IReflectGetChannelSinkProperties),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&ToEvenNestedFamORAssem),
@@ -1031,6 +1035,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<SetAllgetTask, int, FlowLayoutPanel>)(&TplEtwProviderrgvarg),
                 (nint)(delegate*<Control, Control.ControlCollection>)(&WindowsRuntimeMetadataFirstPermissionThatFailed),
                 (nint)(delegate*<int, int, int, Color>)(&PropertiesToTestInvalidPathChars),
+                (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
                 (nint)(delegate*<SetAllgetTask, string, Color, EventHandler, int, Button>)(&setDigestAlgorithmgetIsExplicitLayout),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&IsApplicationTrustedToRunGCNotificationStatus),
                 (nint)(delegate*<SizeType, float, RowStyle>)(&EntryPointFlagsGetMany),
@@ -1064,6 +1069,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<SetAllgetTask, string, CheckBox>)(&FormatPKCSMaskGenerationMethod),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&SEPDateOrOffsetLdcIM),
                 (nint)(delegate*<int, int, int, Color>)(&SecurityAssertgetIdentity),
+                (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
                 (nint)(delegate*<SetAllgetTask, string, Color, EventHandler, Button>)(&IsNestedgetKey),
                 (nint)(delegate*<SetAllgetTask, Button>)(&getDefaultInvariantUnregister),
                 (nint)(delegate*<Control, int, void>)(&GetObjectUriInstances),
@@ -1610,11 +1616,12 @@ namespace HostDllCharTypeInfo
 
         private unsafe static void InitializeLifetimeServiceIListWrapper()
         {
-            IStoreAnnotation = new nint[4]
+            IStoreAnnotation = new nint[5]
             {
                 (nint)(delegate*<TextBox>)(&getPercentNegativePatternIncrement),
                 (nint)(delegate*<Control, int, void>)(&FirstStrongIsolateHostExecutionContext),
                 (nint)(delegate*<Control, int, void>)(&HijriEraNotCurrentlyProcessing),
+                (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
                 (nint)(delegate*<Control, EventHandler, void>)(&setUIContextParentWindowHandle)
             };
         }
@@ -1883,7 +1890,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private unsafe static void AssemblyReferenceDependentAssemblyEntryTaskTransfer()
         {
-            CustomAttributeNamedArgumentGroup = new nint[9]
+            CustomAttributeNamedArgumentGroup = new nint[10]
             {
                 (nint)(delegate*<ComEventsMethodEnumInstallerDeployments>)(&setUseAttributePercentDecimalSeparator),
                 (nint)(delegate*<UserControl, void>)(&BraceFormatDateTimeParseIgnorePunctuation),
@@ -1891,6 +1898,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<Timer>)(&AccessInteropXmlElementEntry),
                 (nint)(delegate*<SetAllgetTask, Timer>)(&EvidenceEnumeratorGetEventItfType),
                 (nint)(delegate*<Timer, int, void>)(&WaitingForChildrenToCompleteClipboard),
+                (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
                 (nint)(delegate*<Timer, EventHandler, void>)(&UnkTransformBlock),
                 (nint)(delegate*<SetAllgetTask, void>)(&TokenImpersonationLevelICustomPropertyProvider),
                 (nint)(delegate*<SetAllgetTask, void>)(&NDatagetShortTimePattern)
@@ -2109,7 +2117,7 @@ namespace HostDllCharTypeInfo
         {
             // CheckedChanged is hooked in the last slot so that building the check box does not
             // raise it. A Checked value set in code afterwards does raise it.
-            ReadAsyncInternaldITypeLibExporterNotifySink = new nint[7]
+            ReadAsyncInternaldITypeLibExporterNotifySink = new nint[8]
             {
                 (nint)(delegate*<CheckBox>)(&EventResetModeMissing),
                 (nint)(delegate*<Control, string, void>)(&ReadOnlyListStat),
@@ -2117,6 +2125,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<Control, int, void>)(&NotifyEventCallbackExecuteKey),
                 (nint)(delegate*<int, int, int, int, object>)(&CursorSizeChannelURI),
                 (nint)(delegate*<Control, Padding, void>)(&eventMessageGetApplicationProperties),
+                (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
                 (nint)(delegate*<CheckBox, EventHandler, void>)(&ContextAttributeIgnoreReturn)
             };
         }
@@ -2239,7 +2248,7 @@ namespace HostDllCharTypeInfo
             // Items must be added before SelectedIndex is set: on an empty list any index other
             // than -1 throws ArgumentOutOfRangeException. SelectedIndexChanged is hooked in the
             // last slot so that the initial selection does not fire it.
-            AsymmetricSignatureDeformatteraddTracingStatusChanged = new nint[8]
+            AsymmetricSignatureDeformatteraddTracingStatusChanged = new nint[9]
             {
                 (nint)(delegate*<ComboBox>)(&DefaultInvariantcbSize),
                 (nint)(delegate*<Control, int, void>)(&SetOutCMSASSEMBLYDEPLOYMENTFLAG),
@@ -2248,6 +2257,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<ComboBox, ComboBox.ObjectCollection>)(&getCurrentTimeZoneComposedOfNoStaticMembers),
                 (nint)(delegate*<ComboBox.ObjectCollection, object[], void>)(&DateTimeStylessign),
                 (nint)(delegate*<ListControl, int, void>)(&RevertDenyPardortaRexvoke),
+                (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
                 (nint)(delegate*<ComboBox, EventHandler, void>)(&OpenStatusLevel)
             };
         }
@@ -2578,7 +2588,7 @@ namespace HostDllCharTypeInfo
             // Value has to be assigned after both bounds, because its setter throws outside them.
             // ValueChanged is hooked in the last slot so that setting up the control does not fire
             // the handler.
-            ErrorsPOLICYSETAUDITREQUIREMENTS = new nint[10]
+            ErrorsPOLICYSETAUDITREQUIREMENTS = new nint[11]
             {
                 (nint)(delegate*<NumericUpDown>)(&AutoDuali),
                 (nint)(delegate*<Control, int, void>)(&SpinLockFastPathFailedGetRuntimeMethodHandleFromMetadataToken),
@@ -2589,6 +2599,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<NumericUpDown, int, void>)(&getCertFileIVectorViewToIBindableVectorViewAdapter),
                 (nint)(delegate*<NumericUpDown, decimal, void>)(&WinCEIsConstructor),
                 (nint)(delegate*<UpDownBase, HorizontalAlignment, void>)(&TriggerFailureTab),
+                (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
                 (nint)(delegate*<NumericUpDown, EventHandler, void>)(&PersianCalendarsetLargeObjectHeapCompactionMode)
             };
         }
@@ -3661,7 +3672,7 @@ namespace HostDllCharTypeInfo
 
         private static double EXCEPINFOServerChannelSinkStack(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a)
         {
-            return GetMethodWriteThrough.IWinRTClassActivatorsetAssemblyName(a);
+            return WSTRBufferMarshalerProgressStatics.GetEnvironmentVariableid(a);
         }
 
         private static NumericUpDown getLogicalCallContextPowerUser(SetAllgetTask a)
@@ -3706,7 +3717,7 @@ namespace HostDllCharTypeInfo
 
         private static void DateTimeTokenBlt()
         {
-            getDeploymentManifestBytesDefaultInterface.getLocalDateTimeDayOfWeekToken();
+            HostCallTable.SourceExceptionOrdinalIgnoreCase();
         }
 
         private static Label GacIdentityPermissionCallingConvention(SetAllgetTask a)
@@ -3772,12 +3783,13 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private unsafe static void MuiResourceTypeIdIntIntegerIdsSizegetPerMilleSymbol()
         {
-            CspKeyContainerInfoGetServerTypeForUri = new nint[4]
+            CspKeyContainerInfoGetServerTypeForUri = new nint[5]
             {
                 (nint)(delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)(&syskindgetThrowExceptionIfDisposedCancellationTokenSource),
                 (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&ApartmentStatesetPermitOnlySetInstance),
                 (nint)(delegate*<SetAllgetTask, Timer>)(&SegmentStateReflectionOnlyGetAssemblies),
-                (nint)(delegate*<Component, void>)(&OEMCodePageMayCorruptInstance)
+                (nint)(delegate*<Component, void>)(&OEMCodePageMayCorruptInstance),
+                (nint)(delegate*<SetAllgetTask, bool, void>)(&DisposeControl)
             };
         }
 
@@ -4006,6 +4018,1287 @@ namespace HostDllCharTypeInfo
             SimpleXmlFormatCMSSECTIONIDCOUNTERSETSECTION = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&SinkProviderDataThreadPoolBoundHandle) };
         }
 
+        // ---- Written from the tables (no copy holds these members) ----
+
+        private static Color ThemePrimary => System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ProgramFilesXgetApplicationUrl;
+        private static Color ThemeForeground => System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.PerMilleSymbolAttributeCount;
+        private static Color ThemeBorder => System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.LeapYearSatelliteContractVersionAttribute;
+        private static string ThemeFontName => System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.IsAnsiClassSIDANDATTRIBUTES.Name;
+
+        /// <summary>
+        /// The event-handler factory of the tables' dropped slots: a handler on the panel (the
+        /// target) calling the static method the pointer gives, with the panel as its first argument.
+        /// </summary>
+        private static EventHandler CreateEventHandler(object target, nint method)
+        {
+            return (EventHandler)Activator.CreateInstance(typeof(EventHandler), target, (IntPtr)method);
+        }
+
+        /// <summary>
+        /// a kept between b and c; NaN gives b.
+        /// </summary>
+        private static double IsControlUtfJson(double a, double b, double c)
+        {
+            return double.IsNaN(a) ? b : Math.Max(b, Math.Min(c, a));
+        }
+
+        /// <summary>
+        /// The constructor's base step: the base class is constructed before the body runs, so
+        /// nothing is left to do here.
+        /// </summary>
+        private static void BraceFormatDateTimeParseIgnorePunctuation(UserControl a)
+        {
+        }
+
+        private void BaseDispose(bool disposing) => base.Dispose(disposing);
+
+        /// <summary>
+        /// Calls the base class's Dispose(bool): a.Dispose(b) would call this class's override again.
+        /// </summary>
+        private static void DisposeControl(SetAllgetTask a, bool b)
+        {
+            a.BaseDispose(b);
+        }
+
+        private static Editor ActiveEditor => Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
+
+        /// <summary>
+        /// The panel for a copy of the settings and the items (constructor slots): the preview
+        /// session, the copy, the refresh timer and its Tick, the layout, then the values shown.
+        /// The pickers ask through the pick helpers of BpCommands on the active document.
+        /// </summary>
+        public unsafe SetAllgetTask(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        {
+            nint[] t = CustomAttributeNamedArgumentGroup;
+            PrivateBinPathLIBFLAGFHIDDEN = ((delegate*<ComEventsMethodEnumInstallerDeployments>)t[0])();
+            ((delegate*<UserControl, void>)t[1])(this);
+            GetManagedCategoryGuidEND = ((delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)t[2])(settings);
+            SessionMaskgetFirstDayOfWeek = items;
+            MayCorruptInstancegetFirstDayOfWeek = () => SelmeTix.BpCommands.PointOfPrompt(ActiveEditor, string.Empty);
+            getCompilationRelaxationsINVOCATIONFLAGS = () =>
+            {
+                var points = new List<Point3d>();
+                for (Point3d? point = SelmeTix.BpCommands.PointOfPrompt(ActiveEditor, string.Empty); point.HasValue; point = SelmeTix.BpCommands.PointOfPrompt(ActiveEditor, string.Empty))
+                    points.Add(point.Value);
+                return points;
+            };
+            StobjBeginBufferedArray = () => SelmeTix.BpCommands.ObjectIdOfPrompt(ActiveEditor);
+            getIsReadOnlygetForm = () => SelmeTix.BpCommands.PointOfPrompt(ActiveEditor, string.Empty);
+            StoreApplicationReferenceAceType = () => SelmeTix.BpCommands.ObjectIdsOfPrompt(ActiveEditor, string.Empty);
+            getLocalDateTimeICustomPropertyProviderProxy = ((delegate*<Timer>)t[3])();
+            var timer = ((delegate*<SetAllgetTask, Timer>)t[4])(this);
+            ((delegate*<Timer, int, void>)t[5])(timer, 400);
+            ((delegate*<Timer, EventHandler, void>)t[7])(timer, ((delegate*<object, nint, EventHandler>)t[6])(this, (nint)(delegate*<object, object, EventArgs, void>)(&OnTimerTick)));
+            ((delegate*<SetAllgetTask, void>)t[8])(this);
+            ((delegate*<SetAllgetTask, void>)t[9])(this);
+        }
+
+        /// <summary>
+        /// Takes new settings and items (a copy of the settings), clears the preview and shows the
+        /// values again (refresh slots).
+        /// </summary>
+        public unsafe void RandomNumberGeneratorChainSelector(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        {
+            nint[] t = setSecurityIdentifiergetFrameworkName;
+            GetManagedCategoryGuidEND = ((delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)t[0])(settings);
+            SessionMaskgetFirstDayOfWeek = items;
+            ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[2])(((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[1])(this));
+            ((delegate*<SetAllgetTask, void>)t[3])(this);
+        }
+
+        /// <summary>
+        /// Disposes the preview session (which clears it) and the timer, then the control (dispose slots).
+        /// </summary>
+        protected override unsafe void Dispose(bool disposing)
+        {
+            nint[] t = CspKeyContainerInfoGetServerTypeForUri;
+            if (disposing)
+            {
+                if (PrivateBinPathLIBFLAGFHIDDEN != null)
+                    ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[1])(((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[0])(this));
+                if (getLocalDateTimeICustomPropertyProviderProxy != null)
+                    ((delegate*<Component, void>)t[3])(((delegate*<SetAllgetTask, Timer>)t[2])(this));
+            }
+            ((delegate*<SetAllgetTask, bool, void>)t[4])(this, disposing);
+        }
+
+        private static unsafe EventHandler Handler(nint[] factoryTable, int slot, SetAllgetTask panel, delegate*<object, object, EventArgs, void> method)
+        {
+            return ((delegate*<object, nint, EventHandler>)factoryTable[slot])(panel, (nint)method);
+        }
+
+        /// <summary>
+        /// Builds the panel (layout slots): a scrolling panel holding one column of groups: the
+        /// sizes (numbers and the track bar with its number), the picks (buttons), the choices
+        /// (lists, text, check boxes) with the pick summary, the switches (check boxes), and the
+        /// buttons; the status line at the bottom.
+        /// </summary>
+        private unsafe void PutRefDispPropertyMyComputer()
+        {
+            nint[] t = GetConnectionInterfacetypeName;
+            Color back = ((delegate*<int, int, int, Color>)t[1])(250, 250, 250);
+            ((delegate*<Control, DockStyle, void>)t[0])(this, DockStyle.Fill);
+            ((delegate*<Control, Color, void>)t[2])(this, back);
+            ((delegate*<Control, Font, void>)t[4])(this, ((delegate*<string, float, Font>)t[3])(ThemeFontName, 9f));
+            cScodesMkrefany = ((delegate*<Panel>)t[5])();
+            Panel scroll = ((delegate*<SetAllgetTask, Panel>)t[6])(this);
+            ((delegate*<Control, DockStyle, void>)t[7])(scroll, DockStyle.Fill);
+            ((delegate*<ScrollableControl, bool, void>)t[8])(scroll, true);
+            ((delegate*<Control, Padding, void>)t[10])(scroll, (Padding)((delegate*<int, object>)t[9])(6));
+            ((delegate*<Control.ControlCollection, Control, void>)t[12])(((delegate*<Control, Control.ControlCollection>)t[11])(this), scroll);
+
+            TableLayoutPanel root = ((delegate*<TableLayoutPanel>)t[13])();
+            ((delegate*<Control, DockStyle, void>)t[14])(root, DockStyle.Top);
+            ((delegate*<TableLayoutPanel, int, void>)t[15])(root, 1);
+            ((delegate*<TableLayoutColumnStyleCollection, ColumnStyle, int>)t[18])(((delegate*<TableLayoutPanel, TableLayoutColumnStyleCollection>)t[16])(root), ((delegate*<SizeType, float, ColumnStyle>)t[17])(SizeType.Percent, 100f));
+            ((delegate*<TableLayoutPanel, int, void>)t[19])(root, 7);
+            for (int i = 0; i < 7; i++)
+                ((delegate*<TableLayoutRowStyleCollection, RowStyle, int>)t[22])(((delegate*<TableLayoutPanel, TableLayoutRowStyleCollection>)t[20])(root), ((delegate*<SizeType, float, RowStyle>)t[21])(SizeType.AutoSize, 0f));
+            ((delegate*<Control, int, void>)t[23])(root, 1100);
+            ((delegate*<Control, Padding, void>)t[25])(root, (Padding)((delegate*<int, int, int, int, object>)t[24])(0, 0, 0, 6));
+            Color primary = ((delegate*<int, int, int, Color>)t[26])(ThemePrimary.R, ThemePrimary.G, ThemePrimary.B);
+            // Top row: preview now.
+            ((delegate*<SetAllgetTask, TableLayoutPanel, string, Color, EventHandler, int, void>)t[28])(this, root, string.Empty, primary, Handler(t, 27, this, &OnPreviewClick), 0);
+            Control.ControlCollection rootControls = ((delegate*<Control, Control.ControlCollection>)t[29])(root);
+
+            // Sizes.
+            DSAParametersCompatibleComparer sizes = ((delegate*<SetAllgetTask, string, DSAParametersCompatibleComparer>)t[31])(this, string.Empty);
+            var numeric = (delegate*<SetAllgetTask, double, double, int, double, NumericUpDown>)t[32];
+            var row = (delegate*<SetAllgetTask, DSAParametersCompatibleComparer, string, Control, RowStyle, void>)t[33];
+            AllowOnlyFipsAlgorithmsgetChannel = numeric(this, 0, 100000, 2, 1);
+            row(this, sizes, string.Empty, AllowOnlyFipsAlgorithmsgetChannel, null);
+            SpinLockTaskSchedulerAwaitTaskContinuation = numeric(this, 0, 100000, 2, 1);
+            row(this, sizes, string.Empty, SpinLockTaskSchedulerAwaitTaskContinuation, null);
+            DependentAssemblyLockRegion = numeric(this, 0, 100000, 2, 1);
+            row(this, sizes, string.Empty, DependentAssemblyLockRegion, null);
+            ResolveROAsmEventValues = numeric(this, 0, 1000, 0, 1);
+            row(this, sizes, string.Empty, ResolveROAsmEventValues, null);
+            bufferSizeNormal = numeric(this, 0, 100000, 2, 1);
+            row(this, sizes, string.Empty, bufferSizeNormal, null);
+            ((delegate*<Control.ControlCollection, Control, void>)t[35])(rootControls, ((delegate*<DSAParametersCompatibleComparer, GroupBox>)t[34])(sizes));
+            // The track bar with its number.
+            Panel pair = ((delegate*<Panel>)t[36])();
+            ((delegate*<Control, int, void>)t[37])(pair, 30);
+            getIsServerGCSetCompressedStack = ((delegate*<TrackBar>)t[38])();
+            TrackBar track = ((delegate*<SetAllgetTask, TrackBar>)t[39])(this);
+            ((delegate*<Control, int, void>)t[40])(track, 0);
+            ((delegate*<Control, int, void>)t[41])(track, 0);
+            ((delegate*<Control, int, void>)t[42])(track, 130);
+            ((delegate*<Control, int, void>)t[43])(track, 28);
+            ((delegate*<TrackBar, int, void>)t[44])(track, 0);
+            ((delegate*<TrackBar, int, void>)t[45])(track, 100);
+            ((delegate*<TrackBar, int, void>)t[46])(track, 10);
+            ((delegate*<TrackBar, int, void>)t[47])(track, 1);
+            ((delegate*<TrackBar, int, void>)t[48])(track, 10);
+            ((delegate*<TrackBar, EventHandler, void>)t[50])(track, Handler(t, 49, this, &OnTrackBarChanged));
+            KeyValuePairTypeInfoBinaryMethodCallMessage = ((delegate*<SetAllgetTask, double, double, int, double, NumericUpDown>)t[51])(this, 0, 100, 0, 1);
+            NumericUpDown trackNumber = ((delegate*<SetAllgetTask, NumericUpDown>)t[52])(this);
+            ((delegate*<Control, int, void>)t[53])(trackNumber, 136);
+            ((delegate*<Control, int, void>)t[54])(trackNumber, 2);
+            ((delegate*<Control, int, void>)t[55])(trackNumber, 60);
+            ((delegate*<NumericUpDown, EventHandler, void>)t[57])(trackNumber, Handler(t, 56, this, &OnTrackNumberChanged));
+            ((delegate*<Control.ControlCollection, Control, void>)t[58])(((delegate*<Control, Control.ControlCollection>)t[29])(pair), track);
+            ((delegate*<Control.ControlCollection, Control, void>)t[59])(((delegate*<Control, Control.ControlCollection>)t[29])(pair), trackNumber);
+            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, string, Control, RowStyle, void>)t[61])(this, sizes, string.Empty, pair, ((delegate*<SizeType, float, RowStyle>)t[60])(SizeType.Absolute, 34f));
+
+            // Picks: base point, reference point, direction, points, selection, names, clear, numbers, count.
+            DSAParametersCompatibleComparer picks = ((delegate*<SetAllgetTask, string, DSAParametersCompatibleComparer>)t[31])(this, string.Empty);
+            FlowLayoutPanel pickFlow = ((delegate*<SetAllgetTask, int, FlowLayoutPanel>)t[62])(this, 66);
+            Control.ControlCollection pickControls = ((delegate*<Control, Control.ControlCollection>)t[63])(pickFlow);
+            Color pickColor = ((delegate*<int, int, int, Color>)t[64])(ThemeBorder.R, ThemeBorder.G, ThemeBorder.B);
+            var pickButton = (delegate*<SetAllgetTask, string, Color, EventHandler, int, Button>)t[66];
+            var addPick = (delegate*<Control.ControlCollection, Control, void>)t[67];
+            addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnPickBasePoint), 90));
+            addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnPickReferencePoint), 90));
+            addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnPickDirection), 90));
+            addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnPickPoints), 90));
+            addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnPickSelection), 90));
+            addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnPickNames), 90));
+            addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnClearPicks), 90));
+            addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnShowNumbers), 90));
+            addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnShowCount), 90));
+            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, Control, RowStyle, void>)t[69])(this, picks, pickFlow, ((delegate*<SizeType, float, RowStyle>)t[68])(SizeType.Absolute, 70f));
+            ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<DSAParametersCompatibleComparer, GroupBox>)t[34])(picks));
+
+            // Choices.
+            DSAParametersCompatibleComparer choices = ((delegate*<SetAllgetTask, string, DSAParametersCompatibleComparer>)t[31])(this, string.Empty);
+            var combo = (delegate*<SetAllgetTask, string[], ComboBox>)t[70];
+            var choiceRow = (delegate*<SetAllgetTask, DSAParametersCompatibleComparer, string, Control, RowStyle, void>)t[71];
+            // The two true/false choices are selected by index: false first, true second.
+            MessageSmugglergetAreAccessRulesCanonical = combo(this, new[] { bool.FalseString, bool.TrueString });
+            choiceRow(this, choices, string.Empty, MessageSmugglergetAreAccessRulesCanonical, null);
+            ArgumentInvalidArrayTypeTakesSingleByteArgument = combo(this, new[] { bool.FalseString, bool.TrueString });
+            choiceRow(this, choices, string.Empty, ArgumentInvalidArrayTypeTakesSingleByteArgument, null);
+            ExceptionMessagepfnDeferredFillIn = combo(this, ((delegate*<string[]>)t[72])());
+            choiceRow(this, choices, string.Empty, ExceptionMessagepfnDeferredFillIn, null);
+            // The order mode is an index 0 to 3 (the layout's four orders); its shared names are hidden.
+            UNICODESTRINGSegment = combo(this, new[] { "0", "1", "2", "3" });
+            choiceRow(this, choices, string.Empty, UNICODESTRINGSegment, null);
+            INVOCATIONFLAGSRISKYMETHODbodyWithEverything = numeric(this, 0, 1000, 0, 1);
+            choiceRow(this, choices, string.Empty, INVOCATIONFLAGSRISKYMETHODbodyWithEverything, null);
+            BindToFieldIidParameterIndex = ((delegate*<SetAllgetTask, TextBox>)t[73])(this);
+            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, string, Control, RowStyle, void>)t[74])(this, choices, string.Empty, BindToFieldIidParameterIndex, null);
+            ATTPresenceFoundYearPatternFlag = combo(this, ((delegate*<string[]>)t[78])());
+            choiceRow(this, choices, string.Empty, ATTPresenceFoundYearPatternFlag, null);
+            getViewgetEncodedType = combo(this, ((delegate*<string[]>)t[72])());
+            choiceRow(this, choices, string.Empty, getViewgetEncodedType, null);
+            CompilerGeneratedAttributeHasValue = ((delegate*<SetAllgetTask, string, CheckBox>)t[76])(this, string.Empty);
+            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, string, Control, RowStyle, void>)t[77])(this, choices, string.Empty, CompilerGeneratedAttributeHasValue, null);
+            OnDeserializingAttributeDuplicateEvidenceAction = ((delegate*<SetAllgetTask, string, CheckBox>)t[76])(this, string.Empty);
+            choiceRow(this, choices, string.Empty, OnDeserializingAttributeDuplicateEvidenceAction, null);
+            GetSequencePointsgetConfigurationFile = numeric(this, 0, 100000, 2, 1);
+            choiceRow(this, choices, string.Empty, GetSequencePointsgetConfigurationFile, null);
+            getFullPathExecutionContext = numeric(this, 0, 100000, 2, 0.1);
+            choiceRow(this, choices, string.Empty, getFullPathExecutionContext, null);
+            SynchronizedListgetDriveType = numeric(this, 0, 100000, 2, 1);
+            choiceRow(this, choices, string.Empty, SynchronizedListgetDriveType, null);
+            _ = ((delegate*<string[]>)t[75])();
+            // The pick summary.
+            getEntryPointSectionANSIX = ((delegate*<Label>)t[79])();
+            Label summary = ((delegate*<SetAllgetTask, Label>)t[80])(this);
+            ((delegate*<Control, DockStyle, void>)t[81])(summary, DockStyle.Fill);
+            ((delegate*<Control, bool, void>)t[82])(summary, true);
+            ((delegate*<Control, Color, void>)t[84])(summary, ((delegate*<int, int, int, Color>)t[83])(ThemeForeground.R, ThemeForeground.G, ThemeForeground.B));
+            ((delegate*<Control, Padding, void>)t[86])(summary, (Padding)((delegate*<int, object>)t[85])(3));
+            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, Control, RowStyle, void>)t[88])(this, choices, summary, ((delegate*<SizeType, RowStyle>)t[87])(SizeType.AutoSize));
+            ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<DSAParametersCompatibleComparer, GroupBox>)t[34])(choices));
+
+            // Switches.
+            DSAParametersCompatibleComparer switches = ((delegate*<SetAllgetTask, string, DSAParametersCompatibleComparer>)t[31])(this, string.Empty);
+            FlowLayoutPanel checks = ((delegate*<FlowLayoutPanel>)t[89])();
+            ((delegate*<Control, DockStyle, void>)t[90])(checks, DockStyle.Top);
+            ((delegate*<Control, int, void>)t[91])(checks, 120);
+            ((delegate*<FlowLayoutPanel, FlowDirection, void>)t[92])(checks, FlowDirection.LeftToRight);
+            ((delegate*<FlowLayoutPanel, bool, void>)t[93])(checks, true);
+            ((delegate*<Control, Padding, void>)t[95])(checks, (Padding)((delegate*<int, object>)t[94])(2));
+            var check = (delegate*<SetAllgetTask, string, CheckBox>)t[96];
+            var addCheck = (delegate*<Control.ControlCollection, Control, void>)t[97];
+            Control.ControlCollection checkControls = ((delegate*<Control, Control.ControlCollection>)t[29])(checks);
+            addCheck(checkControls, RetvalgetTypeInitializer = check(this, string.Empty));
+            addCheck(checkControls, AsAnyMarshalerGetSystemVersion = check(this, string.Empty));
+            addCheck(checkControls, TypeFilterAPPXFLAGSINITIALIZED = check(this, string.Empty));
+            addCheck(checkControls, BindDefinitionsUser = check(this, string.Empty));
+            addCheck(checkControls, AssemblySizeCODEBASELASTMOD = check(this, string.Empty));
+            addCheck(checkControls, UsedSizeCallingConvention = check(this, string.Empty));
+            addCheck(checkControls, CommonAdminToolssetReturnXmlElementName = check(this, string.Empty));
+            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, Control, RowStyle, void>)t[69])(this, switches, checks, ((delegate*<SizeType, float, RowStyle>)t[68])(SizeType.Absolute, 124f));
+            ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<DSAParametersCompatibleComparer, GroupBox>)t[34])(switches));
+
+            // Buttons: apply, cancel, reset, item count, and the switch button.
+            DSAParametersCompatibleComparer actions = ((delegate*<SetAllgetTask, string, DSAParametersCompatibleComparer>)t[31])(this, string.Empty);
+            Color none = ((delegate*<Color>)t[114])();
+            var button = (delegate*<SetAllgetTask, string, Color, EventHandler, Button>)t[100];
+            PreviousValueaddAssemblyResolve = button(this, string.Empty, ((delegate*<int, int, int, Color>)t[98])(ThemePrimary.R, ThemePrimary.G, ThemePrimary.B), Handler(t, 99, this, &OnApply));
+            InvariantSystemLazyDebugView = button(this, string.Empty, none, Handler(t, 99, this, &OnCancel));
+            FieldTypeLoop = button(this, string.Empty, none, Handler(t, 99, this, &OnReset));
+            ZoomFor = button(this, string.Empty, none, Handler(t, 99, this, &OnRefreshNow));
+            BodyEndStackTrace = button(this, string.Empty, none, Handler(t, 99, this, &OnSwitch));
+            Panel buttons = ((delegate*<Panel>)t[36])();
+            ((delegate*<Control, int, void>)t[37])(buttons, 64);
+            Button[] all = { ((delegate*<SetAllgetTask, Button>)t[116])(this), ((delegate*<SetAllgetTask, Button>)t[113])(this), ((delegate*<SetAllgetTask, Button>)t[115])(this), ((delegate*<SetAllgetTask, Button>)t[101])(this), BodyEndStackTrace };
+            for (int i = 0; i < all.Length; i++)
+            {
+                ((delegate*<Control, int, void>)t[102])(all[i], 84);
+                ((delegate*<Control, int, void>)t[103])(all[i], 28);
+                ((delegate*<Control, int, void>)t[104])(all[i], (i % 3) * 90);
+                ((delegate*<Control, int, void>)t[105])(all[i], (i / 3) * 32);
+                ((delegate*<Control.ControlCollection, Control, void>)t[117])(((delegate*<Control, Control.ControlCollection>)t[29])(buttons), all[i]);
+            }
+            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, Control, RowStyle, void>)t[107])(this, actions, buttons, ((delegate*<SizeType, float, RowStyle>)t[106])(SizeType.Absolute, 68f));
+            ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<DSAParametersCompatibleComparer, GroupBox>)t[34])(actions));
+
+            // The status line.
+            IsAsyncIServerResponseChannelSinkStack = ((delegate*<Label>)t[79])();
+            Label status = ((delegate*<SetAllgetTask, Label>)t[110])(this);
+            ((delegate*<Control, Padding, void>)t[109])(status, (Padding)((delegate*<int, int, int, int, object>)t[108])(3, 3, 3, 3));
+            ((delegate*<Control, int, void>)t[111])(status, 40);
+            ((delegate*<Control, DockStyle, void>)t[81])(status, DockStyle.Fill);
+            ((delegate*<Control.ControlCollection, Control, void>)t[112])(rootControls, status);
+            ((delegate*<Control.ControlCollection, Control, void>)t[12])(((delegate*<Control, Control.ControlCollection>)t[11])(scroll), root);
+        }
+
+        /// <summary>
+        /// A group: a group box holding a two-column table, added to the panel's holder (group slots).
+        /// </summary>
+        private unsafe DSAParametersCompatibleComparer MaximumAgeUnitCachedData(string caption)
+        {
+            nint[] t = FlushAsyncLongToString;
+            GroupBox box = ((delegate*<GroupBox>)t[0])();
+            ((delegate*<Control, string, void>)t[1])(box, caption);
+            ((delegate*<Control, bool, void>)t[2])(box, true);
+            ((delegate*<GroupBox, AutoSizeMode, void>)t[3])(box, AutoSizeMode.GrowAndShrink);
+            ((delegate*<Control, DockStyle, void>)t[4])(box, DockStyle.Top);
+            ((delegate*<Control, Padding, void>)t[6])(box, (Padding)((delegate*<int, int, int, int, object>)t[5])(3, 3, 3, 6));
+            ((delegate*<Control, Font, void>)t[8])(box, ((delegate*<string, float, Font>)t[7])(ThemeFontName, 9f));
+            TableLayoutPanel table = ((delegate*<TableLayoutPanel>)t[9])();
+            ((delegate*<TableLayoutPanel, int, void>)t[10])(table, 2);
+            var columns = ((delegate*<TableLayoutPanel, TableLayoutColumnStyleCollection>)t[11])(table);
+            ((delegate*<TableLayoutColumnStyleCollection, ColumnStyle, int>)t[13])(columns, ((delegate*<SizeType, float, ColumnStyle>)t[12])(SizeType.Percent, 45f));
+            ((delegate*<TableLayoutColumnStyleCollection, ColumnStyle, int>)t[13])(columns, ((delegate*<SizeType, float, ColumnStyle>)t[12])(SizeType.Percent, 55f));
+            ((delegate*<Control, bool, void>)t[14])(table, true);
+            ((delegate*<Panel, AutoSizeMode, void>)t[15])(table, AutoSizeMode.GrowAndShrink);
+            ((delegate*<Control, DockStyle, void>)t[16])(table, DockStyle.Fill);
+            ((delegate*<Control, Padding, void>)t[18])(table, (Padding)((delegate*<int, int, int, int, object>)t[17])(2, 2, 2, 2));
+            ((delegate*<Control.ControlCollection, Control, void>)t[20])(((delegate*<Control, Control.ControlCollection>)t[19])(box), table);
+            DSAParametersCompatibleComparer group = ((delegate*<DSAParametersCompatibleComparer>)t[21])();
+            group.getHasInfoIsAbstract = box;
+            group.GetConstantValuegetKeyName = table;
+            return group;
+        }
+
+        /// <summary>
+        /// A row of the group: its caption in the first column, the control in the second (row slots).
+        /// </summary>
+        private unsafe void ShortInlineVarIRestrictedErrorInfo(DSAParametersCompatibleComparer group, string caption, Control control, RowStyle style)
+        {
+            nint[] t = ThreadPoolGlobalsLow;
+            TableLayoutPanel table = ((delegate*<DSAParametersCompatibleComparer, TableLayoutPanel>)t[0])(group);
+            int index = ((delegate*<TableLayoutPanel, int>)t[1])(table);
+            ((delegate*<TableLayoutPanel, int, void>)t[2])(table, index + 1);
+            ((delegate*<TableLayoutRowStyleCollection, RowStyle, int>)t[5])(((delegate*<TableLayoutPanel, TableLayoutRowStyleCollection>)t[3])(table), style ?? ((delegate*<SizeType, RowStyle>)t[4])(SizeType.AutoSize));
+            Label label = ((delegate*<Label>)t[6])();
+            ((delegate*<Control, string, void>)t[7])(label, caption);
+            ((delegate*<Control, DockStyle, void>)t[8])(label, DockStyle.Fill);
+            ((delegate*<Label, ContentAlignment, void>)t[9])(label, ContentAlignment.MiddleLeft);
+            ((delegate*<Control, Color, void>)t[11])(label, ((delegate*<int, int, int, Color>)t[10])(ThemeForeground.R, ThemeForeground.G, ThemeForeground.B));
+            ((delegate*<Control, Padding, void>)t[13])(label, (Padding)((delegate*<int, object>)t[12])(2));
+            var cells = ((delegate*<TableLayoutPanel, TableLayoutControlCollection>)t[14])(table);
+            ((delegate*<TableLayoutControlCollection, Control, int, int, void>)t[15])(cells, label, 0, index);
+            ((delegate*<TableLayoutControlCollection, Control, int, int, void>)t[16])(cells, control, 1, index);
+        }
+
+        /// <summary>
+        /// A row of the group across both columns (full-row slots).
+        /// </summary>
+        private unsafe void UserDirectoriesSortId(DSAParametersCompatibleComparer group, Control control, RowStyle style)
+        {
+            nint[] t = KeyGenerationFlagsObjectWithMapTyped;
+            TableLayoutPanel table = ((delegate*<DSAParametersCompatibleComparer, TableLayoutPanel>)t[0])(group);
+            int index = ((delegate*<TableLayoutPanel, int>)t[1])(table);
+            ((delegate*<TableLayoutPanel, int, void>)t[2])(table, index + 1);
+            ((delegate*<TableLayoutRowStyleCollection, RowStyle, int>)t[4])(((delegate*<TableLayoutPanel, TableLayoutRowStyleCollection>)t[3])(table), style);
+            ((delegate*<TableLayoutPanel, Control, int, void>)t[5])(table, control, 2);
+            ((delegate*<TableLayoutControlCollection, Control, int, int, void>)t[7])(((delegate*<TableLayoutPanel, TableLayoutControlCollection>)t[6])(table), control, 0, index);
+        }
+
+        /// <summary>
+        /// A number box with its range, decimals and step; a change restarts the preview timer.
+        /// </summary>
+        private unsafe NumericUpDown getExportableZeroFreeGlobalAllocAnsi(double minimum, double maximum, int decimals, double increment)
+        {
+            nint[] t = ErrorsPOLICYSETAUDITREQUIREMENTS;
+            NumericUpDown box = ((delegate*<NumericUpDown>)t[0])();
+            ((delegate*<Control, int, void>)t[1])(box, 110);
+            ((delegate*<Control, int, void>)t[2])(box, 24);
+            ((delegate*<NumericUpDown, decimal, void>)t[4])(box, ((delegate*<double, decimal>)t[3])(minimum));
+            ((delegate*<NumericUpDown, decimal, void>)t[5])(box, ((delegate*<double, decimal>)t[3])(maximum));
+            ((delegate*<NumericUpDown, int, void>)t[6])(box, decimals);
+            ((delegate*<NumericUpDown, decimal, void>)t[7])(box, ((delegate*<double, decimal>)t[3])(increment));
+            ((delegate*<UpDownBase, HorizontalAlignment, void>)t[8])(box, HorizontalAlignment.Right);
+            ((delegate*<NumericUpDown, EventHandler, void>)t[10])(box, Handler(t, 9, this, &OnValueChanged));
+            return box;
+        }
+
+        /// <summary>
+        /// A drop-down list with the items, the first selected when there is one.
+        /// </summary>
+        private unsafe ComboBox CopyFilegetHardwareDevice(string[] items)
+        {
+            nint[] t = AsymmetricSignatureDeformatteraddTracingStatusChanged;
+            ComboBox box = ((delegate*<ComboBox>)t[0])();
+            ((delegate*<Control, int, void>)t[1])(box, 110);
+            ((delegate*<Control, int, void>)t[2])(box, 24);
+            ((delegate*<ComboBox, ComboBoxStyle, void>)t[3])(box, ComboBoxStyle.DropDownList);
+            ((delegate*<ComboBox.ObjectCollection, object[], void>)t[5])(((delegate*<ComboBox, ComboBox.ObjectCollection>)t[4])(box), items);
+            if (items.Length > 0)
+                ((delegate*<ListControl, int, void>)t[6])(box, 0);
+            ((delegate*<ComboBox, EventHandler, void>)t[8])(box, Handler(t, 7, this, &OnValueChanged));
+            return box;
+        }
+
+        private unsafe CheckBox DefaultThreadCurrentUICultureGetPermission(string caption)
+        {
+            nint[] t = ReadAsyncInternaldITypeLibExporterNotifySink;
+            CheckBox box = ((delegate*<CheckBox>)t[0])();
+            ((delegate*<Control, string, void>)t[1])(box, caption);
+            ((delegate*<Control, bool, void>)t[2])(box, true);
+            ((delegate*<Control, int, void>)t[3])(box, 24);
+            ((delegate*<Control, Padding, void>)t[5])(box, (Padding)((delegate*<int, int, int, int, object>)t[4])(3, 2, 3, 2));
+            ((delegate*<CheckBox, EventHandler, void>)t[7])(box, Handler(t, 6, this, &OnValueChanged));
+            return box;
+        }
+
+        private unsafe TextBox BaseStreamFullTypeName()
+        {
+            nint[] t = IStoreAnnotation;
+            TextBox box = ((delegate*<TextBox>)t[0])();
+            ((delegate*<Control, int, void>)t[1])(box, 110);
+            ((delegate*<Control, int, void>)t[2])(box, 24);
+            ((delegate*<Control, EventHandler, void>)t[4])(box, Handler(t, 3, this, &OnValueChanged));
+            return box;
+        }
+
+        /// <summary>
+        /// A flat button of the width in the colour (white text).
+        /// </summary>
+        private unsafe Button UndoChildReplica(string text, Color color, EventHandler click, int width)
+        {
+            nint[] t = AllowParenthesesgetElementIndex;
+            Button button = ((delegate*<Button>)t[0])();
+            ((delegate*<Control, string, void>)t[1])(button, text);
+            ((delegate*<Control, int, void>)t[2])(button, 28);
+            ((delegate*<Control, int, void>)t[3])(button, width);
+            ((delegate*<ButtonBase, FlatStyle, void>)t[4])(button, FlatStyle.Flat);
+            ((delegate*<ButtonBase, bool, void>)t[5])(button, false);
+            ((delegate*<Control, Color, void>)t[6])(button, color);
+            ((delegate*<Control, Color, void>)t[8])(button, ((delegate*<Color>)t[7])());
+            ((delegate*<Control, Font, void>)t[10])(button, ((delegate*<string, float, Font>)t[9])(ThemeFontName, 9f));
+            ((delegate*<Control, EventHandler, void>)t[11])(button, click);
+            return button;
+        }
+
+        /// <summary>
+        /// A flat button; coloured (white text) unless the colour is empty.
+        /// </summary>
+        private unsafe Button TraceSynchronousWorkCompletionSerializationName(string text, Color color, EventHandler click)
+        {
+            nint[] t = callconvRemoveMemoryPressure;
+            Button button = ((delegate*<Button>)t[0])();
+            ((delegate*<Control, string, void>)t[1])(button, text);
+            ((delegate*<ButtonBase, FlatStyle, void>)t[2])(button, FlatStyle.Flat);
+            ((delegate*<ButtonBase, bool, void>)t[3])(button, false);
+            if (((delegate*<Color, Color, bool>)t[5])(color, ((delegate*<Color>)t[4])()))
+            {
+                ((delegate*<Control, Color, void>)t[6])(button, color);
+                ((delegate*<Control, Color, void>)t[8])(button, ((delegate*<Color>)t[7])());
+            }
+            ((delegate*<Control, EventHandler, void>)t[9])(button, click);
+            return button;
+        }
+
+        /// <summary>
+        /// A button filling the table's cell in the row (the first column; the second when the
+        /// caption is empty and the first is taken).
+        /// </summary>
+        private unsafe void SetHeadersgetUIContext(TableLayoutPanel table, string text, Color color, EventHandler click, int rowIndex)
+        {
+            nint[] t = CMSSECTIONIDEVENTSECTIONUnwind;
+            Button button = ((delegate*<SetAllgetTask, string, Color, EventHandler, int, Button>)t[0])(this, text, color, click, 120);
+            ((delegate*<Control, DockStyle, void>)t[1])(button, DockStyle.Fill);
+            ((delegate*<Control, Padding, void>)t[3])(button, (Padding)((delegate*<int, object>)t[2])(2));
+            var cells = ((delegate*<TableLayoutPanel, TableLayoutControlCollection>)t[5])(table);
+            int column = ((delegate*<string, string, bool>)t[4])(text ?? string.Empty, string.Empty) && cells.Count > 0 && table.GetControlFromPosition(0, rowIndex) != null ? 1 : 0;
+            ((delegate*<TableLayoutControlCollection, Control, int, int, void>)t[6])(cells, button, column, rowIndex);
+        }
+
+        /// <summary>
+        /// A wrapping left-to-right flow of the height.
+        /// </summary>
+        private unsafe FlowLayoutPanel SoapMessageInvalidHandle(int height)
+        {
+            nint[] t = EventProviderWriterAllocateBufferFromNotGen;
+            FlowLayoutPanel flow = ((delegate*<FlowLayoutPanel>)t[0])();
+            ((delegate*<Control, DockStyle, void>)t[1])(flow, DockStyle.Fill);
+            ((delegate*<Control, int, void>)t[2])(flow, height);
+            ((delegate*<FlowLayoutPanel, FlowDirection, void>)t[3])(flow, FlowDirection.LeftToRight);
+            ((delegate*<FlowLayoutPanel, bool, void>)t[4])(flow, true);
+            ((delegate*<Control, Padding, void>)t[6])(flow, (Padding)((delegate*<int, object>)t[5])(1));
+            return flow;
+        }
+
+        /// <summary>
+        /// Shows the settings in the controls (load slots), with the change handlers held off
+        /// meanwhile; numbers are kept in their boxes' ranges and list choices in their lists;
+        /// then the pick summary, the switch button's colour, and a new preview.
+        /// </summary>
+        private unsafe void StateKind()
+        {
+            nint[] t = UninstallOthersToBaseString;
+            MoreDatagetCharUnknownLow = true;
+            try
+            {
+                AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[1])(this);
+                var clamp = (delegate*<double, double, double, double>)t[3];
+                var toDecimal = (delegate*<double, decimal>)t[4];
+                var setValue = (delegate*<NumericUpDown, decimal, void>)t[5];
+                NumericUpDown n = ((delegate*<SetAllgetTask, NumericUpDown>)t[0])(this);
+                setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, double>)t[2])(s), (double)n.Minimum, (double)n.Maximum)));
+                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[6])(this);
+                setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, double>)t[7])(s), (double)n.Minimum, (double)n.Maximum)));
+                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[8])(this);
+                setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, double>)t[9])(s), (double)n.Minimum, (double)n.Maximum)));
+                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[10])(this);
+                setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, int>)t[11])(s), (double)n.Minimum, (double)n.Maximum)));
+                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[12])(this);
+                setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, double>)t[13])(s), (double)n.Minimum, (double)n.Maximum)));
+                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[14])(this);
+                double pairValue = ((delegate*<AutoCadPlugin.Settings, double>)t[15])(s);
+                setValue(n, toDecimal(clamp(pairValue, (double)n.Minimum, (double)n.Maximum)));
+                TrackBar track = ((delegate*<SetAllgetTask, TrackBar>)t[16])(this);
+                ((delegate*<TrackBar, int, void>)t[18])(track, (int)Math.Round(((delegate*<double, double, double, double>)t[17])(pairValue, track.Minimum, track.Maximum)));
+                var select = (delegate*<ListControl, int, void>)t[21];
+                select(((delegate*<SetAllgetTask, ComboBox>)t[19])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[20])(s) ? 1 : 0);
+                select(((delegate*<SetAllgetTask, ComboBox>)t[22])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[23])(s) ? 1 : 0);
+                ComboBox itemChoice = ((delegate*<SetAllgetTask, ComboBox>)t[24])(this);
+                if (itemChoice.Items.Count > 0 && itemChoice.SelectedIndex < 0)
+                    select(itemChoice, 0);
+                ComboBox mode = ((delegate*<SetAllgetTask, ComboBox>)t[25])(this);
+                int modeCount = Math.Max(((delegate*<string[]>)t[26])().Length, mode.Items.Count);
+                if (mode.Items.Count > 0)
+                    select(mode, ((delegate*<int, int, int>)t[29])(0, ((delegate*<int, int, int>)t[28])(((delegate*<AutoCadPlugin.Settings, int>)t[27])(s), Math.Min(modeCount, mode.Items.Count) - 1)));
+                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[30])(this);
+                setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, int>)t[31])(s), (double)n.Minimum, (double)n.Maximum)));
+                ((delegate*<Control, string, void>)t[34])(((delegate*<SetAllgetTask, TextBox>)t[32])(this), ((delegate*<AutoCadPlugin.Settings, string>)t[33])(s) ?? string.Empty);
+                var setChecked = (delegate*<CheckBox, bool, void>)t[37];
+                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[35])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[36])(s));
+                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[38])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[39])(s));
+                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[40])(this);
+                setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, double>)t[41])(s), (double)n.Minimum, (double)n.Maximum)));
+                // The named choice: its place in the shared list, when the text is there.
+                string name = ((delegate*<AutoCadPlugin.Settings, string>)t[42])(s);
+                string[] names = ((delegate*<string[]>)t[44])();
+                ComboBox named = ((delegate*<SetAllgetTask, ComboBox>)t[46])(this);
+                if (name != null && ((delegate*<string, int>)t[43])(name) > 0)
+                    for (int i = 0; i < names.Length && i < named.Items.Count; i++)
+                        if (((delegate*<string, string, bool>)t[45])(names[i], name))
+                            select(named, i);
+                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[47])(this);
+                setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, double>)t[48])(s), (double)n.Minimum, (double)n.Maximum)));
+                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[49])(this);
+                setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, double>)t[50])(s), (double)n.Minimum, (double)n.Maximum)));
+                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[51])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[52])(s));
+                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[53])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[54])(s));
+                ComboBox counted = ((delegate*<SetAllgetTask, ComboBox>)t[55])(this);
+                if (counted.Items.Count > 0)
+                    select(counted, ((delegate*<int, int, int>)t[29])(0, ((delegate*<int, int, int>)t[28])(((delegate*<AutoCadPlugin.Settings, int>)t[56])(s), counted.Items.Count - 1)));
+                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[57])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[58])(s));
+                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[59])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[60])(s));
+                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[61])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[62])(s));
+                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[63])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[64])(s));
+                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[65])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[66])(s));
+                ((delegate*<SetAllgetTask, void>)t[67])(this);
+                Color on = ThemePrimary;
+                ((delegate*<Control, Color, void>)t[70])(((delegate*<SetAllgetTask, Button>)t[68])(this), TypeFilterAPPXFLAGSINITIALIZED.Checked ? ((delegate*<int, int, int, Color>)t[69])(on.R, on.G, on.B) : ((delegate*<int, int, int, Color>)t[69])(240, 240, 240));
+            }
+            finally
+            {
+                MoreDatagetCharUnknownLow = false;
+            }
+            ((delegate*<SetAllgetTask, void>)t[71])(this);
+        }
+
+        /// <summary>
+        /// Reads the controls into the settings (read slots); the automatic value's box is enabled
+        /// only when the value is not automatic.
+        /// </summary>
+        private unsafe void getDigestValueIFileAssociationEntry(AutoCadPlugin.Settings s)
+        {
+            nint[] t = IEnumerableIsHomogenous;
+            var value = (delegate*<NumericUpDown, decimal>)t[1];
+            var toDouble = (delegate*<decimal, double>)t[2];
+            var toInt = (delegate*<decimal, int>)t[6];
+            var index = (delegate*<ListControl, int>)t[10];
+            var isChecked = (delegate*<CheckBox, bool>)t[14];
+            s.StrongNameKeyDeleteIReadOnlyDictionary = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[0])(this)));
+            s.getHoursoutChars = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[3])(this)));
+            s.setRestrictedMemberAccessOaep = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[4])(this)));
+            s.ManifestFormatsThreadPoolWaitCallback = toInt(value(((delegate*<SetAllgetTask, NumericUpDown>)t[5])(this)));
+            s.rgdispidNamedArgsCurrentDirectory = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[7])(this)));
+            s.ThrowIfCancellationRequestedVTR = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[8])(this)));
+            s.ReadAttributesSetStateMachine = index(((delegate*<SetAllgetTask, ComboBox>)t[9])(this)) == 1;
+            s.GetSingleIConnectionPoint = index(((delegate*<SetAllgetTask, ComboBox>)t[11])(this)) == 1;
+            int mode = index(((delegate*<SetAllgetTask, ComboBox>)t[12])(this));
+            if (mode >= 0)
+                s.TYPEFLAGFDUALIdentityObject = mode;
+            s.getModuleHandleHasIdentities = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[13])(this));
+            s.WindowsOnlyCulturesLeftToRightOverride = toInt(value(((delegate*<SetAllgetTask, NumericUpDown>)t[15])(this)));
+            s.IsUsedUpCSTRMarshaler = ((delegate*<Control, string>)t[17])(((delegate*<SetAllgetTask, TextBox>)t[16])(this));
+            s.InterfaceMethodsByteEqualityComparer = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[18])(this));
+            s.ReturnXmlElementNameParallelLoopEnd = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[19])(this)));
+            object named = ((delegate*<ComboBox, object>)t[21])(((delegate*<SetAllgetTask, ComboBox>)t[20])(this));
+            if (named != null)
+                s.GetRequestStreamIndexOf = ((delegate*<string, string>)t[23])(((delegate*<object, string>)t[22])(named));
+            s.MVarReleaseComObject = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[24])(this)));
+            s.getDirectoryNamePermissionRequestEvidence = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[25])(this)));
+            s.XmlNamespaceAssemblyTargetedPatchBandAttribute = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[26])(this));
+            s.getIsValueCreatedICDF = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[27])(this));
+            int counted = index(((delegate*<SetAllgetTask, ComboBox>)t[28])(this));
+            if (counted >= 0)
+                s.DynamicTypeInfoOperationCompleted = counted;
+            s.setReturnValueGetHeaders = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[29])(this));
+            s.EnumCategoriesNewEnum = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[30])(this));
+            s.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[31])(this));
+            s.ShadowCopyFilesGetTagForElement = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[32])(this));
+            s.FromSerializedStringSerializationObjectManager = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[33])(this));
+            // The item choice is open only when there are items to choose.
+            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[34])(this);
+            int count = items == null ? 0 : ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)t[38])(items);
+            ComboBox itemChoice = ((delegate*<SetAllgetTask, ComboBox>)t[36])(this);
+            int chosen = ((delegate*<ListControl, int>)t[37])(itemChoice);
+            if (chosen >= 0 && chosen < count)
+                ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)t[35])(items, chosen);
+            ((delegate*<Control, bool, void>)t[40])(itemChoice, count > 0);
+            ((delegate*<Control, bool, void>)t[40])(((delegate*<SetAllgetTask, NumericUpDown>)t[19])(this), !((delegate*<CheckBox, bool>)t[39])(((delegate*<SetAllgetTask, CheckBox>)t[18])(this)));
+        }
+
+        /// <summary>
+        /// A change: restarts the preview timer, unless the values are being shown (timer slots).
+        /// </summary>
+        private unsafe void StoreTransactionDataTaskCreationOptions()
+        {
+            nint[] t = SoapNcNameCAPTCASearcher;
+            if (((delegate*<SetAllgetTask, bool>)t[0])(this))
+                return;
+            Timer timer = ((delegate*<SetAllgetTask, Timer>)t[1])(this);
+            ((delegate*<Timer, void>)t[2])(timer);
+            ((delegate*<Timer, void>)t[3])(timer);
+        }
+
+        /// <summary>
+        /// The preview now (refresh slots): a copy of the settings with the controls' values, the
+        /// picked base and reference points, the layout of the items, drawn by the preview session
+        /// on the active document; the status line gives the count, rows, columns, total and time,
+        /// or the layout's message, and the session's message when drawing failed.
+        /// </summary>
+        private unsafe void getIsNestedPrivateStartMenu()
+        {
+            nint[] t = PermissionStateFindTypes;
+            if (((delegate*<SetAllgetTask, bool>)t[40])(this))
+                return;
+            Label status = ((delegate*<SetAllgetTask, Label>)t[32])(this);
+            try
+            {
+                AutoCadPlugin.Settings s = ((delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)t[1])(((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[0])(this));
+                ((delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)t[2])(this, s);
+                var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[3])(this);
+                SetAppDomainPolicygetPrivilegeName = null;
+                Point3d? reference = null;
+                if (((delegate*<AutoCadPlugin.Settings, bool>)t[4])(s))
+                    SetAppDomainPolicygetPrivilegeName = ((Point3d?[])((delegate*<Point3d, object>)t[9])((Point3d)((delegate*<double, double, double, object>)t[8])(((delegate*<AutoCadPlugin.Settings, double>)t[5])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[6])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[7])(s))))[0];
+                if (((delegate*<AutoCadPlugin.Settings, bool>)t[10])(s))
+                    reference = ((Point3d?[])((delegate*<Point3d, object>)t[9])((Point3d)((delegate*<double, double, double, object>)t[8])(((delegate*<AutoCadPlugin.Settings, double>)t[11])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[12])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[13])(s))))[0];
+                Stopwatch watch = ((delegate*<Stopwatch>)t[15])();
+                setCreationTimeVARFLAGFNONBROWSABLE state = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, setCreationTimeVARFLAGFNONBROWSABLE>)t[14])(items ?? new List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>(), s, SetAppDomainPolicygetPrivilegeName, reference, PARAMFLAGFHASDEFAULTEventChannelType, null);
+                SetDiscretionaryAclProtectiongetAuthenticated = state;
+                ComEventsMethodEnumInstallerDeployments preview = ((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[19])(this);
+                Document document = ((delegate*<DocumentCollection, Document>)t[17])(((delegate*<DocumentCollection>)t[16])());
+                if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)t[18])(document, null))
+                {
+                    ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[39])(preview);
+                    return;
+                }
+                ((delegate*<ComEventsMethodEnumInstallerDeployments, Document, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, setCreationTimeVARFLAGFNONBROWSABLE, void>)t[20])(preview, document, items, s, state);
+                ((delegate*<Stopwatch, void>)t[29])(watch);
+                long elapsed = ((delegate*<Stopwatch, long>)t[30])(watch);
+                string text;
+                if (!((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, bool>)t[21])(state))
+                {
+                    text = ((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, string>)t[22])(state) ?? string.Empty;
+                }
+                else
+                {
+                    CompareUrlsLocalActivator series = ((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, CompareUrlsLocalActivator>)t[25])(state);
+                    // The status texts are the code's own and hidden, so the values stand alone.
+                    text = ((delegate*<string, object[], string>)t[31])("{0} {1} {2} {3} {4}", new object[]
+                    {
+                        ((delegate*<List<BitArrayEnumeratorSimpleHeaders>, int>)t[24])(((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, List<BitArrayEnumeratorSimpleHeaders>>)t[23])(state)),
+                        series == null ? 0 : ((delegate*<CompareUrlsLocalActivator, int>)t[26])(series),
+                        series == null ? 0 : ((delegate*<CompareUrlsLocalActivator, int>)t[27])(series),
+                        ((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, double>)t[28])(state),
+                        elapsed
+                    });
+                }
+                string failure = ((delegate*<ComEventsMethodEnumInstallerDeployments, string>)t[34])(preview);
+                if (!((delegate*<string, bool>)t[38])(failure))
+                    text = ((delegate*<string, string, string, string>)t[36])(text, " ", failure);
+                ((delegate*<Control, string, void>)t[33])(status, text);
+            }
+            catch (System.Exception error)
+            {
+                ((delegate*<Control, string, void>)t[33])(status, ((delegate*<string, string, string>)t[37])(string.Empty, ((delegate*<System.Exception, string>)t[35])(error)));
+            }
+        }
+
+        /// <summary>
+        /// The pick summary (summary slots): the base point, the number of reference points, the
+        /// direction's handle and the reference point, as far as they are set.
+        /// </summary>
+        private unsafe void PermissionTokenKeyComparerTlsContents()
+        {
+            nint[] t = setHashAlgorithmremoveCancelKeyPress;
+            List<string> parts = ((delegate*<List<string>>)t[0])();
+            AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[1])(this);
+            var add = (delegate*<List<string>, string, void>)t[7];
+            var format = (delegate*<string, object, object, object, string>)t[6];
+            if (((delegate*<AutoCadPlugin.Settings, bool>)t[2])(s))
+                add(parts, format("{0},{1},{2}", ((delegate*<AutoCadPlugin.Settings, double>)t[3])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[4])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[5])(s)));
+            int count = ((delegate*<List<Point3d>, int>)t[10])(((delegate*<string, List<Point3d>>)t[9])(((delegate*<AutoCadPlugin.Settings, string>)t[8])(s)));
+            if (count > 0)
+                add(parts, ((delegate*<string, string, string, string>)t[12])(string.Empty, ((delegate*<ref int, string>)t[11])(ref count), string.Empty));
+            string handle = ((delegate*<AutoCadPlugin.Settings, string>)t[13])(s);
+            if (!((delegate*<string, bool>)t[14])(handle))
+                add(parts, handle);
+            if (((delegate*<AutoCadPlugin.Settings, bool>)t[15])(s))
+                add(parts, format("{0},{1},{2}", s.LocalServerInitialLeaseTime, s.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION, s.setHostContextPARAMFLAG));
+            ((delegate*<Control, string, void>)t[19])(((delegate*<SetAllgetTask, Label>)t[16])(this), ((delegate*<string, string[], string>)t[18])(" ", ((delegate*<List<string>, string[]>)t[17])(parts)));
+        }
+
+        /// <summary>
+        /// Runs a pick with the palette hidden (palette slots), so the user sees the drawing; the
+        /// palette is shown again afterwards.
+        /// </summary>
+        private unsafe T flushStreamEventSourceIndex<T>(Func<T> pick)
+        {
+            nint[] t = GetFunctionPointerForDelegateRandomizedObjectEqualityComparer;
+            PaletteSet set = ((delegate*<SetAllgetTask, PaletteSet>)t[0])(this);
+            bool hide = ((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)t[1])(set, null);
+            if (hide)
+                ((delegate*<Window, bool, void>)t[2])(set, false);
+            try
+            {
+                return pick == null ? default(T) : pick();
+            }
+            finally
+            {
+                if (hide)
+                    ((delegate*<Window, bool, void>)t[2])(set, true);
+            }
+        }
+
+        // The handlers the factory slots build (target: the panel, passed as the first argument).
+
+        private static unsafe void OnValueChanged(object self, object sender, EventArgs e)
+        {
+            nint[] t = sender is NumericUpDown ? IsMethodOverloadedStobj : sender is ComboBox ? getDisallowPublisherPolicyDictionaryNode : sender is CheckBox ? EndfilterTrimFree : SimpleXmlFormatCMSSECTIONIDCOUNTERSETSECTION;
+            ((delegate*<SetAllgetTask, void>)t[0])((SetAllgetTask)self);
+        }
+
+        private static unsafe void OnPreviewClick(object self, object sender, EventArgs e)
+        {
+            ((delegate*<SetAllgetTask, void>)GetEnumNamegetSectionName[0])((SetAllgetTask)self);
+        }
+
+        /// <summary>
+        /// The timer's Tick: stops it and draws the preview (tick slots).
+        /// </summary>
+        private static unsafe void OnTimerTick(object self, object sender, EventArgs e)
+        {
+            nint[] t = COMServerConfiguredGuidgetStore;
+            var panel = (SetAllgetTask)self;
+            ((delegate*<Timer, void>)t[1])(((delegate*<SetAllgetTask, Timer>)t[0])(panel));
+            ((delegate*<SetAllgetTask, void>)t[2])(panel);
+        }
+
+        /// <summary>
+        /// The track bar moved: its number takes the value (track slots).
+        /// </summary>
+        private static unsafe void OnTrackBarChanged(object self, object sender, EventArgs e)
+        {
+            nint[] t = InvalidOperationEmptyQueueSortId;
+            var panel = (SetAllgetTask)self;
+            if (((delegate*<SetAllgetTask, bool>)t[0])(panel))
+                return;
+            NumericUpDown number = ((delegate*<SetAllgetTask, NumericUpDown>)t[1])(panel);
+            TrackBar track = ((delegate*<SetAllgetTask, TrackBar>)t[2])(panel);
+            ((delegate*<NumericUpDown, decimal, void>)t[5])(number, ((delegate*<int, decimal>)t[4])(((delegate*<TrackBar, int>)t[3])(track)));
+            ((delegate*<SetAllgetTask, void>)t[6])(panel);
+        }
+
+        /// <summary>
+        /// The track bar's number changed: the track bar takes it, kept in its range (number slots).
+        /// </summary>
+        private static unsafe void OnTrackNumberChanged(object self, object sender, EventArgs e)
+        {
+            nint[] t = HashReferencesetCreate;
+            var panel = (SetAllgetTask)self;
+            if (((delegate*<SetAllgetTask, bool>)t[0])(panel))
+                return;
+            TrackBar track = ((delegate*<SetAllgetTask, TrackBar>)t[1])(panel);
+            double value = ((delegate*<decimal, double>)t[4])(((delegate*<NumericUpDown, decimal>)t[3])(((delegate*<SetAllgetTask, NumericUpDown>)t[2])(panel)));
+            ((delegate*<TrackBar, int, void>)t[7])(track, (int)Math.Round(((delegate*<double, double, double>)t[6])(track.Minimum, ((delegate*<double, double, double>)t[5])(track.Maximum, value))));
+        }
+
+        /// <summary>
+        /// Apply (apply slots): the controls into the settings, the automatic value from the items
+        /// (kept in its box's range), the settings saved, the preview cleared, the layout run on the
+        /// next Idle with these settings and items, the status cleared; then the palette closes.
+        /// </summary>
+        private static unsafe void OnApply(object self, object sender, EventArgs e)
+        {
+            nint[] t = SetResultRC;
+            var panel = (SetAllgetTask)self;
+            AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[0])(panel);
+            ((delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)t[1])(panel, s);
+            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[4])(panel);
+            double value = ((delegate*<AutoCadPlugin.Settings, bool>)t[2])(s) && items != null ? ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, double>)t[5])(items) : ((delegate*<AutoCadPlugin.Settings, double>)t[3])(s);
+            NumericUpDown box = ((delegate*<SetAllgetTask, NumericUpDown>)t[6])(panel);
+            value = ((delegate*<double, double, double, double>)t[7])(value, (double)box.Minimum, (double)box.Maximum);
+            panel.MoreDatagetCharUnknownLow = true;
+            ((delegate*<NumericUpDown, decimal, void>)t[9])(box, ((delegate*<double, decimal>)t[8])(value));
+            panel.MoreDatagetCharUnknownLow = false;
+            s.ReturnXmlElementNameParallelLoopEnd = value;
+            ((delegate*<AutoCadPlugin.Settings, void>)t[10])(s);
+            ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[12])(((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[11])(panel));
+            BufferHeightAnalytic.RSAOAEPKeyExchangeFormatterRegistryHive = s;
+            BufferHeightAnalytic.DataMisalignedExceptiongetWantsToListen = items;
+            BufferHeightAnalytic.rootsetDisallowCodeDownload = ((delegate*<SetAllgetTask, setCreationTimeVARFLAGFNONBROWSABLE>)t[13])(panel);
+            ((delegate*<void>)t[14])();
+            ((delegate*<Control, string, void>)t[16])(((delegate*<SetAllgetTask, Label>)t[15])(panel), string.Empty);
+            ClosePalette(panel);
+        }
+
+        /// <summary>
+        /// Cancel: the preview cleared (refresh slots 1 and 2), the palette closed; nothing is saved or drawn.
+        /// </summary>
+        private static unsafe void OnCancel(object self, object sender, EventArgs e)
+        {
+            nint[] t = setSecurityIdentifiergetFrameworkName;
+            var panel = (SetAllgetTask)self;
+            ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[2])(((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[1])(panel));
+            ClosePalette(panel);
+        }
+
+        /// <summary>
+        /// Hides the palette set that holds the panel, when there is one (palette slots).
+        /// </summary>
+        private static unsafe void ClosePalette(SetAllgetTask panel)
+        {
+            nint[] t = GetFunctionPointerForDelegateRandomizedObjectEqualityComparer;
+            PaletteSet set = ((delegate*<SetAllgetTask, PaletteSet>)t[0])(panel);
+            if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)t[1])(set, null))
+                ((delegate*<Window, bool, void>)t[2])(set, false);
+        }
+
+        /// <summary>
+        /// Reset: new settings with their defaults shown, and a new preview (reset slots).
+        /// </summary>
+        private static unsafe void OnReset(object self, object sender, EventArgs e)
+        {
+            nint[] t = IdentityObjectSingle;
+            var panel = (SetAllgetTask)self;
+            panel.GetManagedCategoryGuidEND = ((delegate*<AutoCadPlugin.Settings>)t[0])();
+            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[1])(panel);
+            if (items != null && ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)t[3])(items) > 0)
+                ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)t[2])(items, 0);
+            ((delegate*<SetAllgetTask, void>)t[4])(panel);
+            ((delegate*<SetAllgetTask, void>)t[5])(panel);
+        }
+
+        /// <summary>
+        /// The switch button turns its check box over and shows the state in its colour (switch slots).
+        /// </summary>
+        private static unsafe void OnSwitch(object self, object sender, EventArgs e)
+        {
+            nint[] t = setRootCodeGroupMCPlusPlus;
+            var panel = (SetAllgetTask)self;
+            CheckBox box = ((delegate*<SetAllgetTask, CheckBox>)t[0])(panel);
+            ((delegate*<CheckBox, bool, void>)t[2])(box, !((delegate*<CheckBox, bool>)t[1])(box));
+            Color on = ThemePrimary;
+            ((delegate*<Control, Color, void>)t[6])(((delegate*<SetAllgetTask, Button>)t[3])(panel), ((delegate*<CheckBox, bool>)t[4])(box) ? ((delegate*<int, int, int, Color>)t[5])(on.R, on.G, on.B) : ((delegate*<int, int, int, Color>)t[5])(240, 240, 240));
+            ((delegate*<SetAllgetTask, void>)t[7])(panel);
+        }
+
+        /// <summary>
+        /// Picks the base point (base-point slots): the settings take it and its flag.
+        /// </summary>
+        private static unsafe void OnPickBasePoint(object self, object sender, EventArgs e)
+        {
+            nint[] t = WriterSeqNumMayCorruptAppDomain;
+            var panel = (SetAllgetTask)self;
+            setWriteSafeCspHashHandle = ((delegate*<SetAllgetTask, Func<Point3d?>, Point3d?>)t[1])(panel, ((delegate*<SetAllgetTask, Func<Point3d?>>)t[0])(panel));
+            if (!((delegate*<ref Point3d?, bool>)t[2])(ref setWriteSafeCspHashHandle))
+                return;
+            AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[3])(panel);
+            Point3d point = ((delegate*<ref Point3d?, Point3d>)t[4])(ref setWriteSafeCspHashHandle);
+            s.StackBehaviourPopGetRectArray = true;
+            s.NegGetNextArg = ((delegate*<ref Point3d, double>)t[5])(ref point);
+            s.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions = ((delegate*<ref Point3d, double>)t[6])(ref point);
+            s.FileNameDefineVersionInfoResource = ((delegate*<ref Point3d, double>)t[7])(ref point);
+            ((delegate*<SetAllgetTask, void>)t[8])(panel);
+            ((delegate*<SetAllgetTask, void>)t[9])(panel);
+        }
+
+        /// <summary>
+        /// Picks the reference point (reference-point slots): the settings take it and its flag.
+        /// </summary>
+        private static unsafe void OnPickReferencePoint(object self, object sender, EventArgs e)
+        {
+            nint[] t = IsTokenProperlyAssignedGUID;
+            var panel = (SetAllgetTask)self;
+            WaitSleepJoinMaxSupportedDateTime = ((delegate*<SetAllgetTask, Func<Point3d?>, Point3d?>)t[1])(panel, ((delegate*<SetAllgetTask, Func<Point3d?>>)t[0])(panel));
+            if (!((delegate*<ref Point3d?, bool>)t[2])(ref WaitSleepJoinMaxSupportedDateTime))
+                return;
+            AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[3])(panel);
+            MessageEnumPOLICYLOOKUPNAMES = ((delegate*<ref Point3d?, Point3d>)t[4])(ref WaitSleepJoinMaxSupportedDateTime);
+            s.setMonthDayPatternCMSCOMSERVERFLAG = true;
+            s.LocalServerInitialLeaseTime = ((delegate*<ref Point3d, double>)t[5])(ref MessageEnumPOLICYLOOKUPNAMES);
+            s.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION = ((delegate*<ref Point3d, double>)t[6])(ref MessageEnumPOLICYLOOKUPNAMES);
+            s.setHostContextPARAMFLAG = ((delegate*<ref Point3d, double>)t[7])(ref MessageEnumPOLICYLOOKUPNAMES);
+            ((delegate*<SetAllgetTask, void>)t[8])(panel);
+            ((delegate*<SetAllgetTask, void>)t[9])(panel);
+        }
+
+        /// <summary>
+        /// Picks the direction's line or polyline (direction slots): the settings take its handle.
+        /// </summary>
+        private static unsafe void OnPickDirection(object self, object sender, EventArgs e)
+        {
+            nint[] t = RtFieldInfoSetBindOptions;
+            var panel = (SetAllgetTask)self;
+            getMonitoringSurvivedProcessMemorySizeGetFrames = ((delegate*<SetAllgetTask, Func<ObjectId?>, ObjectId?>)t[1])(panel, ((delegate*<SetAllgetTask, Func<ObjectId?>>)t[0])(panel));
+            if (!((delegate*<ref ObjectId?, bool>)t[2])(ref getMonitoringSurvivedProcessMemorySizeGetFrames))
+                return;
+            AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[3])(panel);
+            CallConvStdcallgetCursorVisible = ((delegate*<ref ObjectId?, ObjectId>)t[4])(ref getMonitoringSurvivedProcessMemorySizeGetFrames);
+            SetConstantPortable = ((delegate*<ref ObjectId, Handle>)t[5])(ref CallConvStdcallgetCursorVisible);
+            s.CurrentSizeFallbackBuffer = ((delegate*<ref Handle, string>)t[6])(ref SetConstantPortable);
+            ((delegate*<SetAllgetTask, void>)t[7])(panel);
+            ((delegate*<SetAllgetTask, void>)t[8])(panel);
+        }
+
+        /// <summary>
+        /// Picks the reference points (points slots): the settings take them as text.
+        /// </summary>
+        private static unsafe void OnPickPoints(object self, object sender, EventArgs e)
+        {
+            nint[] t = ByteTokenEncodingWeakReference;
+            var panel = (SetAllgetTask)self;
+            List<Point3d> points = ((delegate*<SetAllgetTask, Func<List<Point3d>>, List<Point3d>>)t[1])(panel, ((delegate*<SetAllgetTask, Func<List<Point3d>>>)t[0])(panel));
+            if (points == null)
+                return;
+            ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[2])(panel).VTNULLInTypeCountMask = ((delegate*<List<Point3d>, string>)t[3])(points);
+            ((delegate*<SetAllgetTask, void>)t[4])(panel);
+            ((delegate*<SetAllgetTask, void>)t[5])(panel);
+        }
+
+        /// <summary>
+        /// Picks objects (selection slots): the status line gives how many items hold one of them
+        /// and their numbers.
+        /// </summary>
+        private static unsafe void OnPickSelection(object self, object sender, EventArgs e)
+        {
+            nint[] t = BeginChildrenDefaultInterfaceAttribute;
+            var panel = (SetAllgetTask)self;
+            ObjectId[] ids = ((delegate*<SetAllgetTask, Func<ObjectId[]>, ObjectId[]>)t[1])(panel, ((delegate*<SetAllgetTask, Func<ObjectId[]>>)t[0])(panel));
+            if (ids == null)
+                return;
+            HashSet<string> handles = ((delegate*<HashSet<string>>)t[2])();
+            foreach (ObjectId id in ids)
+            {
+                ObjectId picked = id;
+                GCCollectionModeMakeString = ((delegate*<ref ObjectId, Handle>)t[3])(ref picked);
+                ((delegate*<HashSet<string>, string, bool>)t[5])(handles, ((delegate*<ref Handle, string>)t[4])(ref GCCollectionModeMakeString));
+            }
+            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[6])(panel);
+            int found = 0;
+            string numbers = string.Empty;
+            for (int i = 0; items != null && i < ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)t[14])(items); i++)
+            {
+                foreach (ObjectId id in ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)t[8])(((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)t[7])(items, i)))
+                {
+                    ObjectId held = id;
+                    GCCollectionModeMakeString = ((delegate*<ref ObjectId, Handle>)t[3])(ref held);
+                    if (((delegate*<HashSet<string>, string, bool>)t[9])(handles, ((delegate*<ref Handle, string>)t[4])(ref GCCollectionModeMakeString)))
+                    {
+                        int number = ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, int>)t[13])(((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)t[10])(items, i));
+                        numbers = ((delegate*<string, string, string, string>)t[17])(numbers, " ", ((delegate*<ref int, string>)t[16])(ref number));
+                        found++;
+                        break;
+                    }
+                }
+            }
+            ((delegate*<Control, string, void>)t[18])(((delegate*<SetAllgetTask, Label>)t[15])(panel), ((delegate*<string, string, string, string>)t[17])(((delegate*<ref int, string>)t[16])(ref found), string.Empty, numbers));
+            ((delegate*<SetAllgetTask, void>)t[19])(panel);
+        }
+
+        /// <summary>
+        /// Picks objects for the order by names (names slots): each picked handle is added to the
+        /// settings' names, or taken out when it is there; the order mode becomes the names' (3).
+        /// </summary>
+        private static unsafe void OnPickNames(object self, object sender, EventArgs e)
+        {
+            nint[] t = IsSystemMonikerDeploymentManifestBytes;
+            var panel = (SetAllgetTask)self;
+            ObjectId[] ids = ((delegate*<SetAllgetTask, Func<ObjectId[]>, ObjectId[]>)t[1])(panel, ((delegate*<SetAllgetTask, Func<ObjectId[]>>)t[0])(panel));
+            if (ids == null)
+                return;
+            AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[2])(panel);
+            List<string> names = ((delegate*<string, List<string>>)t[4])(((delegate*<AutoCadPlugin.Settings, string>)t[3])(s));
+            foreach (ObjectId id in ids)
+            {
+                ObjectId picked = id;
+                DESCKINDTYPECOMPResourceManagerNeutralResourcesNotFound = ((delegate*<ref ObjectId, Handle>)t[5])(ref picked);
+                string name = ((delegate*<string, string>)t[7])(((delegate*<ref Handle, string>)t[6])(ref DESCKINDTYPECOMPResourceManagerNeutralResourcesNotFound));
+                if (!((delegate*<List<string>, string, bool>)t[8])(names, name))
+                    ((delegate*<List<string>, string, void>)t[9])(names, name);
+            }
+            s.setBootstrapContextFailTerminate = ((delegate*<string, string[], string>)t[11])(",", ((delegate*<List<string>, string[]>)t[10])(names));
+            ComboBox mode = ((delegate*<SetAllgetTask, ComboBox>)t[12])(panel);
+            if (mode.Items.Count > 3)
+                ((delegate*<ListControl, int, void>)t[13])(mode, 3);
+            int count = ((delegate*<List<string>, int>)t[15])(names);
+            ((delegate*<Control, string, void>)t[18])(((delegate*<SetAllgetTask, Label>)t[14])(panel), ((delegate*<string, string, string, string>)t[17])(((delegate*<ref int, string>)t[16])(ref count), string.Empty, string.Empty));
+            ((delegate*<SetAllgetTask, void>)t[19])(panel);
+        }
+
+        /// <summary>
+        /// Clears the picks: base and reference point flags, direction, reference points and names
+        /// (clear slots).
+        /// </summary>
+        private static unsafe void OnClearPicks(object self, object sender, EventArgs e)
+        {
+            nint[] t = PROCESSORIDARRAYGetNonZeroBytes;
+            var panel = (SetAllgetTask)self;
+            AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[0])(panel);
+            s.StackBehaviourPopGetRectArray = false;
+            s.setMonthDayPatternCMSCOMSERVERFLAG = false;
+            s.CurrentSizeFallbackBuffer = string.Empty;
+            s.VTNULLInTypeCountMask = string.Empty;
+            s.setBootstrapContextFailTerminate = string.Empty;
+            ((delegate*<SetAllgetTask, void>)t[1])(panel);
+            ((delegate*<SetAllgetTask, void>)t[2])(panel);
+        }
+
+        /// <summary>
+        /// The items' numbers on the status line (numbers slots).
+        /// </summary>
+        private static unsafe void OnShowNumbers(object self, object sender, EventArgs e)
+        {
+            nint[] t = ToStringArrayStackCrawlMark;
+            var panel = (SetAllgetTask)self;
+            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[0])(panel);
+            string text = string.Empty;
+            for (int i = 0; items != null && i < ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)t[3])(items); i++)
+                text += ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, int>)t[2])(((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)t[1])(items, i)) + " ";
+            ((delegate*<Control, string, void>)t[5])(((delegate*<SetAllgetTask, Label>)t[4])(panel), text);
+            ((delegate*<SetAllgetTask, void>)t[6])(panel);
+        }
+
+        /// <summary>
+        /// The number of items on the status line (count slots).
+        /// </summary>
+        private static unsafe void OnShowCount(object self, object sender, EventArgs e)
+        {
+            nint[] t = setDefaultRequestSetgetCreationOptions;
+            var panel = (SetAllgetTask)self;
+            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[0])(panel);
+            int count = items == null ? 0 : ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)t[2])(items);
+            ((delegate*<Control, string, void>)t[4])(((delegate*<SetAllgetTask, Label>)t[3])(panel), count.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            ((delegate*<SetAllgetTask, void>)t[5])(panel);
+        }
+
+        /// <summary>
+        /// The header button: the status line cleared and the preview drawn now (status slots).
+        /// </summary>
+        private static unsafe void OnRefreshNow(object self, object sender, EventArgs e)
+        {
+            nint[] t = InternalEncodingDataItemgetIdentityAuthority;
+            var panel = (SetAllgetTask)self;
+            ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[0])(panel);
+            ((delegate*<Control, string, void>)t[2])(((delegate*<SetAllgetTask, Label>)t[1])(panel), string.Empty);
+            ((delegate*<SetAllgetTask, void>)t[3])(panel);
+        }
+
+        /// <summary>
+        /// The base-point pick (read by its click handler). No copy fills it: written from the one-line steps of the file in the order the step reads them.
+        /// </summary>
+        private unsafe static void UnlockReverse()
+        {
+            WriterSeqNumMayCorruptAppDomain = new nint[10]
+            {
+                (nint)(delegate*<SetAllgetTask, Func<Point3d?>>)(&PrefixGetRegisteredActivatedClientTypes),
+                (nint)(delegate*<SetAllgetTask, Func<Point3d?>, Point3d?>)(&BooleanGetNamedDataSlot),
+                (nint)(delegate*<ref Point3d?, bool>)(&PrimaryInteropAssemblyAttributeMakeArrayType),
+                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&getIsNestedFamilyEnvoyInfo),
+                (nint)(delegate*<ref Point3d?, Point3d>)(&ForegroundYellowSilverlight),
+                (nint)(delegate*<ref Point3d, double>)(&IAsyncLocalLease),
+                (nint)(delegate*<ref Point3d, double>)(&FileSystemRightsObjectDisposedException),
+                (nint)(delegate*<ref Point3d, double>)(&IDRoleUserProtected),
+                (nint)(delegate*<SetAllgetTask, void>)(&DictionaryEnumeratorByKeysShouldExitCurrentIteration),
+                (nint)(delegate*<SetAllgetTask, void>)(&setValueParagraphSeparator)
+            };
+        }
+
+        /// <summary>
+        /// The reference-point pick. No copy fills it: written from the one-line steps of the file in the order the step reads them.
+        /// </summary>
+        private unsafe static void DependentOSMetadataSupportUrlCreateActContextFromCategoryInstance()
+        {
+            IsTokenProperlyAssignedGUID = new nint[10]
+            {
+                (nint)(delegate*<SetAllgetTask, Func<Point3d?>>)(&MicrosoftTelemetryISymbolVariable),
+                (nint)(delegate*<SetAllgetTask, Func<Point3d?>, Point3d?>)(&ForegroundGreenThumbprint),
+                (nint)(delegate*<ref Point3d?, bool>)(&getOriginalExceptionStructLayoutAttribute),
+                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&GREGORIANPreserveEventListnerObjectIdentity),
+                (nint)(delegate*<ref Point3d?, Point3d>)(&TraceLoggingTypeInfoActivatorCacheEntry),
+                (nint)(delegate*<ref Point3d, double>)(&TaskWrapperAsyncResultXdrString),
+                (nint)(delegate*<ref Point3d, double>)(&getAsyncWaitHandleSetURI),
+                (nint)(delegate*<ref Point3d, double>)(&CryptoAPITransformModelpValue),
+                (nint)(delegate*<SetAllgetTask, void>)(&LegacyBehaviorIsolatedStoragePermission),
+                (nint)(delegate*<SetAllgetTask, void>)(&BStrWrapperReadByte)
+            };
+        }
+
+        /// <summary>
+        /// The direction pick (a line or polyline, kept by its handle). No copy fills it: written from the one-line steps of the file in the order the step reads them.
+        /// </summary>
+        private unsafe static void ZeroFreeBSTRExchangeAuthority()
+        {
+            RtFieldInfoSetBindOptions = new nint[9]
+            {
+                (nint)(delegate*<SetAllgetTask, Func<ObjectId?>>)(&pIntObjectComparer),
+                (nint)(delegate*<SetAllgetTask, Func<ObjectId?>, ObjectId?>)(&POLICYGETPRIVATEINFORMATIONCalendarId),
+                (nint)(delegate*<ref ObjectId?, bool>)(&TraceLoggingChannelConstructionResponse),
+                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&HeaderPrimaryIdentitySelector),
+                (nint)(delegate*<ref ObjectId?, ObjectId>)(&SurrogateGetTypeLibGuidForAssembly),
+                (nint)(delegate*<ref ObjectId, Handle>)(&setTaskSchedulerGenGcCallback),
+                (nint)(delegate*<ref Handle, string>)(&millisecondsTimeoutGetRuntimeInterfaceAsObject),
+                (nint)(delegate*<SetAllgetTask, void>)(&PanicLevelgetDateTime),
+                (nint)(delegate*<SetAllgetTask, void>)(&FileLoadFromOrdinalIgnoreCase)
+            };
+        }
+
+        /// <summary>
+        /// The preview refresh. No copy fills it: written from the one-line steps of the file in the order the step reads them.
+        /// </summary>
+        private unsafe static void GetServerContextSinkgetCopyright()
+        {
+            PermissionStateFindTypes = new nint[41]
+            {
+                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&LPUTFStrLdvirtftn),
+                (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&CallElementSubstringEquals),
+                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)(&OPTILResolveMatchingCodeGroups),
+                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&EntryPointIdentityAccessControlSections),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&IsAliveCapacity),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&IEnumSTORECATEGORYSUBCATEGORYEnumSubcategoriesFlags),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&setActionUnhandledExceptionEventHandler),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&DiscretionaryAclAutoInheritedsetShortestDayNames),
+                (nint)(delegate*<double, double, double, object>)(&TrySetExceptionEagerlyGenerateRandomAsymmKeys),
+                (nint)(delegate*<Point3d, object>)(&FileSecurityAppendText),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&UserNameSpaceReleaseMutex),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&DefaultThreadCurrentUICultureResolveAsmEvent),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&CodebaseDeleteSubKeyTree),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&infoMyPictures),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, setCreationTimeVARFLAGFNONBROWSABLE>)(&setAllLocalFilesCookiePath),
+                (nint)(delegate*<Stopwatch>)(&LicenseFileValueSite),
+                (nint)(delegate*<DocumentCollection>)(&DefaultCharSetAttributeCheckValueReadPermission),
+                (nint)(delegate*<DocumentCollection, Document>)(&BinaryCrossAppDomainStringFileWritableType),
+                (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&PositionPointerELEMDESC),
+                (nint)(delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)(&getIsBrowserDisplayEmbedAll),
+                (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, Document, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, setCreationTimeVARFLAGFNONBROWSABLE, void>)(&FileObjectsetCustomErrorsMode),
+                (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, bool>)(&IRuntimeEvidenceFactorySubOvfUn),
+                (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, string>)(&UrlJAPAN),
+                (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, List<BitArrayEnumeratorSimpleHeaders>>)(&ClaimsIdentitygetFileSystemRights),
+                (nint)(delegate*<List<BitArrayEnumeratorSimpleHeaders>, int>)(&TimerCallbacksetString),
+                (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, CompareUrlsLocalActivator>)(&KoreanCalendarEphemerisCorrectionAlgorithmMap),
+                (nint)(delegate*<CompareUrlsLocalActivator, int>)(&AssemblyReferenceFlagsToTicks),
+                (nint)(delegate*<CompareUrlsLocalActivator, int>)(&VTSTREAMEDOBJECTSTOREASSEMBLY),
+                (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, double>)(&getAbbreviatedMonthGenitiveNamesAppDomainEvidenceFactory),
+                (nint)(delegate*<Stopwatch, void>)(&getDeclaredFieldsgetIsTypeSpec),
+                (nint)(delegate*<Stopwatch, long>)(&ITokenReaderIDLFLAG),
+                (nint)(delegate*<string, object[], string>)(&ContextPropertiesXmlIgnoreMemberAttribute),
+                (nint)(delegate*<SetAllgetTask, Label>)(&ProcessorFallbackListValidgetReadTimeout),
+                (nint)(delegate*<Control, string, void>)(&PKCSgetPss),
+                (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, string>)(&ResolveSystemPolicygetHasValue),
+                (nint)(delegate*<Exception, string>)(&ConsoleColorgetEndInvokeCalled),
+                (nint)(delegate*<string, string, string, string>)(&getLargestWindowWidthDMNd),
+                (nint)(delegate*<string, string, string>)(&ValueCollectiongetIsFamilyAndAssembly),
+                (nint)(delegate*<string, bool>)(&LoadPolicyLevelFromFileConsoleColor),
+                (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&GenericWriteFUNCFLAGFHIDDEN),
+                (nint)(delegate*<SetAllgetTask, bool>)(&opAdditionTextToDefinition)
+            };
+        }
+
+        /// <summary>
+        /// The selection pick. No copy fills it: written from the one-line steps of the file in the order the step reads them.
+        /// </summary>
+        private unsafe static void FieldAccessMaskgetExceptionMessage()
+        {
+            BeginChildrenDefaultInterfaceAttribute = new nint[20]
+            {
+                (nint)(delegate*<SetAllgetTask, Func<ObjectId[]>>)(&ImportParametersDebuggerBrowsableAttribute),
+                (nint)(delegate*<SetAllgetTask, Func<ObjectId[]>, ObjectId[]>)(&StateMachineAttributeINVOCATIONFLAGS),
+                (nint)(delegate*<HashSet<string>>)(&exceptionQREDocument),
+                (nint)(delegate*<ref ObjectId, Handle>)(&RegisteredWaitHandleSafeForceLibrarySemantics),
+                (nint)(delegate*<ref Handle, string>)(&ReleaseLockControlPrincipal),
+                (nint)(delegate*<HashSet<string>, string, bool>)(&GBEncodingSynchronousAsyncResult),
+                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&IAssemblyReferenceDependentAssemblyEntryDeleteDirectory),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&SetDeploymentMetadataEnumerableTypeInfo),
+                (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)(&ResolveFieldMethodCallMessageWrapper),
+                (nint)(delegate*<HashSet<string>, string, bool>)(&getCultureNameDarkGreen),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&IRuntimeEvidenceFactoryIIDIEnumSTOREASSEMBLY),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&AssemblyTitleAttributeCallConvThiscall),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&getDeviceClaimsdRegistry),
+                (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, int>)(&TimeZoneUtcCHARINFO),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&UnhandledExceptionEventHandlerGetUInt),
+                (nint)(delegate*<SetAllgetTask, Label>)(&SafeProcessHandlegetFirstDayOfWeek),
+                (nint)(delegate*<ref int, string>)(&TrustedCredentialManagerAccessFusion),
+                (nint)(delegate*<string, string, string, string>)(&addDesignerNamespaceResolveNULLCUSTOM),
+                (nint)(delegate*<Control, string, void>)(&IdManagerIsString),
+                (nint)(delegate*<SetAllgetTask, void>)(&CreateFixedDateRuleEnum)
+            };
+        }
+
+        /// <summary>
+        /// The pick summary. No copy fills it: written from the one-line steps of the file in the order the step reads them.
+        /// </summary>
+        private unsafe static void setGroupCurrentDirectory()
+        {
+            setHashAlgorithmremoveCancelKeyPress = new nint[20]
+            {
+                (nint)(delegate*<List<string>>)(&optionsIncrement),
+                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&IntrospectionExtensionsTypeRequiresRegistration),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&FilterOffsetEffectiveKeySize),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&PrevStackGetPartitions),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&PrincipalPermissionAttributegetMinutes),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&EmitWriteLineCrossAppDomainMap),
+                (nint)(delegate*<string, object, object, object, string>)(&setTitleAceType),
+                (nint)(delegate*<List<string>, string, void>)(&ISymbolWriterCapiNative),
+                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&getShortDatePatterngetMvidValue),
+                (nint)(delegate*<string, List<Point3d>>)(&ResourceManagerControlDYN),
+                (nint)(delegate*<List<Point3d>, int>)(&getKeyExchangeAlgorithmgetCurrentThreadActivityId),
+                (nint)(delegate*<ref int, string>)(&ParseDefaultConfigurationgetKeysOrderedInEachPartition),
+                (nint)(delegate*<string, string, string, string>)(&getWantsToListenCODEBASELASTMOD),
+                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&getAuditRuleTypeEnvironmentPermissionAccess),
+                (nint)(delegate*<string, bool>)(&CMSSECTIONENTRYIDMETADATATemplate),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&OffsetOfIRuntimeFieldInfo),
+                (nint)(delegate*<SetAllgetTask, Label>)(&IgnoreReturnRun),
+                (nint)(delegate*<List<string>, string[]>)(&LdcRsign),
+                (nint)(delegate*<string, string[], string>)(&VolumeDownGetResourceString),
+                (nint)(delegate*<Control, string, void>)(&PrimitiveValueSupportsDaylightSavingTime)
+            };
+        }
+
+        /// <summary>
+        /// The names pick. No copy fills it: written from the one-line steps of the file in the order the step reads them.
+        /// </summary>
+        private unsafe static void EndISerializable()
+        {
+            IsSystemMonikerDeploymentManifestBytes = new nint[20]
+            {
+                (nint)(delegate*<SetAllgetTask, Func<ObjectId[]>>)(&IServerFormatterSinkProviderPropertyType),
+                (nint)(delegate*<SetAllgetTask, Func<ObjectId[]>, ObjectId[]>)(&AccessAllowedCallbackObjectCallConvFastcall),
+                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&CallerLineNumberAttributeIDispatchImplType),
+                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&ActionURLString),
+                (nint)(delegate*<string, List<string>>)(&getCOMRedirectionSectionFromBinary),
+                (nint)(delegate*<ref ObjectId, Handle>)(&CategoryMembershipDataEntryFieldIdServerSecurity),
+                (nint)(delegate*<ref Handle, string>)(&TargetLdargaS),
+                (nint)(delegate*<string, string>)(&MoveDirectoryPaths),
+                (nint)(delegate*<List<string>, string, bool>)(&MetadataExceptionTakeOwnership),
+                (nint)(delegate*<List<string>, string, void>)(&FridayWindowsSubAuthority),
+                (nint)(delegate*<List<string>, string[]>)(&ILAssemblysetEndInvokeCalled),
+                (nint)(delegate*<string, string[], string>)(&VariantDisallowBindingRedirectsValue),
+                (nint)(delegate*<SetAllgetTask, ComboBox>)(&SparseArrayDoNotExpandEnvironmentNames),
+                (nint)(delegate*<ListControl, int, void>)(&ComponentGuaranteesOptionsSEPYearSuff),
+                (nint)(delegate*<SetAllgetTask, Label>)(&IObjectHandlegetApplicationTrustManager),
+                (nint)(delegate*<List<string>, int>)(&LibraryFieldDef),
+                (nint)(delegate*<ref int, string>)(&StoreOperationSetDeploymentMetadataTags),
+                (nint)(delegate*<string, string, string, string>)(&getClipboardFlattenHierarchy),
+                (nint)(delegate*<Control, string, void>)(&IsMailNewsDisplayFilterNameIgnoreCase),
+                (nint)(delegate*<SetAllgetTask, void>)(&addContractFailedMethodDef)
+            };
+        }
+
         private partial class DSAParametersCompatibleComparer
         {
             /// <summary>
@@ -4022,6 +5315,15 @@ namespace HostDllCharTypeInfo
             }
 
             /// <summary>
+            /// The constructor's slot; both fields are assigned by the group builder.
+            /// </summary>
+            public unsafe DSAParametersCompatibleComparer() => ((delegate*<object, void>)ReturnValueNameAttributeHasLabel[0])(this);
+
+            private static void UserQuotaRuntimeResourceSet(object a)
+            {
+            }
+
+            /// <summary>
             /// The nested class fills its own table from its own type initializer, which runs
             /// separately from the outer one.
             /// </summary>
@@ -4029,6 +5331,21 @@ namespace HostDllCharTypeInfo
             {
                 ReturnValueNameAttributeHasLabel = new nint[1] { (nint)(delegate*<object, void>)(&UserQuotaRuntimeResourceSet) };
             }
+        }
+    }
+
+    internal static partial class GetMethodWriteThrough
+    {
+        /// <summary>
+        /// The points as the text that ExceptionInArrayMessageEnum reads: "x,y,z" in the invariant
+        /// culture, separated by ';'.
+        /// </summary>
+        internal static string BeginGetResponseT(List<Point3d> points)
+        {
+            var parts = new List<string>();
+            foreach (Point3d point in points)
+                parts.Add(string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2}", point.X, point.Y, point.Z));
+            return string.Join(";", parts.ToArray());
         }
     }
 }
