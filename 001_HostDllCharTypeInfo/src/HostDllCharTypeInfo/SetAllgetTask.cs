@@ -4231,8 +4231,10 @@ namespace HostDllCharTypeInfo
             choiceRow(this, choices, string.Empty, ArgumentInvalidArrayTypeTakesSingleByteArgument, null);
             ExceptionMessagepfnDeferredFillIn = combo(this, ((delegate*<string[]>)t[72])());
             choiceRow(this, choices, string.Empty, ExceptionMessagepfnDeferredFillIn, null);
-            // The order mode is an index 0 to 3 (the layout's four orders); its shared names are hidden.
-            UNICODESTRINGSegment = combo(this, new[] { "0", "1", "2", "3" });
+            // The order mode is an index 0 to 3 (the layout's four orders), named by the shared list;
+            // while that list is empty (its texts are hidden) the indexes stand for the names.
+            string[] modes = ((delegate*<string[]>)t[75])();
+            UNICODESTRINGSegment = combo(this, modes.Length > 0 ? modes : new[] { "0", "1", "2", "3" });
             choiceRow(this, choices, string.Empty, UNICODESTRINGSegment, null);
             INVOCATIONFLAGSRISKYMETHODbodyWithEverything = numeric(this, 0, 1000, 0, 1);
             choiceRow(this, choices, string.Empty, INVOCATIONFLAGSRISKYMETHODbodyWithEverything, null);
@@ -4252,7 +4254,6 @@ namespace HostDllCharTypeInfo
             choiceRow(this, choices, string.Empty, getFullPathExecutionContext, null);
             SynchronizedListgetDriveType = numeric(this, 0, 100000, 2, 1);
             choiceRow(this, choices, string.Empty, SynchronizedListgetDriveType, null);
-            _ = ((delegate*<string[]>)t[75])();
             // The pick summary.
             getEntryPointSectionANSIX = ((delegate*<Label>)t[79])();
             Label summary = ((delegate*<SetAllgetTask, Label>)t[80])(this);
