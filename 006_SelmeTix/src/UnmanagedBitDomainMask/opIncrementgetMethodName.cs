@@ -112,6 +112,273 @@ namespace UnmanagedBitDomainMask
             InitTitleBarTable();
             InitFormSetupTable();
         }
+        // ---- What no copy holds: the constructor, the 7 instance methods and the event targets,
+        // written from the tables they read (slot order and casts). Captions and messages are
+        // hidden in the code and stay empty. ----
+        private const int TitleHeight = 40;
+        private const int FieldWidth = DefineByValTStrgetOutArgs - 48;
+        public unsafe opIncrementgetMethodName()
+        {
+            nint[] t = GetConfigurationBytesMultipleUse;
+            ((delegate*<Form, void>)t[0])(this);
+            ((delegate*<Control, string, void>)t[1])(this, string.Empty);
+            ((delegate*<Form, FormBorderStyle, void>)t[2])(this, FormBorderStyle.None);
+            ((delegate*<Form, FormStartPosition, void>)t[3])(this, FormStartPosition.CenterParent);
+            ((delegate*<Form, Size, void>)t[5])(this, (Size)((delegate*<int, int, object>)t[4])(DefineByValTStrgetOutArgs, 340));
+            ((delegate*<Control, Color, void>)t[7])(this, ((delegate*<Color>)t[6])());
+            ((delegate*<Control, Font, void>)t[9])(this, ((delegate*<Font>)t[8])());
+            ((delegate*<opIncrementgetMethodName, void>)t[10])(this);
+            ((delegate*<opIncrementgetMethodName, void>)t[11])(this);
+            ((delegate*<opIncrementgetMethodName, void>)t[12])(this);
+        }
+        /// <summary>
+        /// The constructor's body: the Form base is built; the fields keep their defaults.
+        /// </summary>
+        private static void BytesUnknownPanicLevel(Form form) { }
+        /// <summary>
+        /// The title bar: a painted strip with the close label, dragged with the mouse.
+        /// </summary>
+        private unsafe void EmptyFromOACurrency()
+        {
+            nint[] t = PrivateBinPathProbeValueEntityRef;
+            setSignAssemblyDescriptionAttribute state = ((delegate*<setSignAssemblyDescriptionAttribute>)t[0])();
+            state.ComRedirectionProxyConvOvfU = this;
+            state.UnwrapNoGCInProgress = ((delegate*<Panel>)t[1])();
+            Panel panel = ((delegate*<setSignAssemblyDescriptionAttribute, Panel>)t[6])(state);
+            ((delegate*<Control, DockStyle, void>)t[2])(panel, DockStyle.Top);
+            ((delegate*<Control, int, void>)t[3])(panel, TitleHeight);
+            ((delegate*<Control, Color, void>)t[5])(panel, ((delegate*<Color>)t[4])());
+            ((delegate*<Control, PaintEventHandler, void>)t[8])(panel, ((delegate*<object, nint, PaintEventHandler>)t[7])(state, (nint)(delegate*<object, object, PaintEventArgs, void>)(&setSignAssemblyDescriptionAttribute.OnTitlePaint)));
+            state.KeyExchangeAlgorithmgetRestrictedMemberAccess = ((delegate*<Label>)t[9])();
+            Label close = ((delegate*<setSignAssemblyDescriptionAttribute, Label>)t[25])(state);
+            ((delegate*<Control, string, void>)t[10])(close, string.Empty);
+            ((delegate*<Control, Point, void>)t[12])(close, (Point)((delegate*<int, int, object>)t[11])(DefineByValTStrgetOutArgs - TitleHeight, 0));
+            ((delegate*<Control, Size, void>)t[14])(close, (Size)((delegate*<int, int, object>)t[13])(TitleHeight, TitleHeight));
+            ((delegate*<Label, ContentAlignment, void>)t[15])(close, ContentAlignment.MiddleCenter);
+            ((delegate*<Control, Color, void>)t[17])(close, ((delegate*<Color>)t[16])());
+            ((delegate*<Control, Color, void>)t[19])(close, ((delegate*<Color>)t[18])());
+            ((delegate*<Control, Font, void>)t[21])(close, ((delegate*<string, float, FontStyle, Font>)t[20])(Font.FontFamily.Name, 12f, FontStyle.Regular));
+            ((delegate*<Control, Cursor, void>)t[23])(close, ((delegate*<Cursor>)t[22])());
+            ((delegate*<Control, AnchorStyles, void>)t[24])(close, AnchorStyles.Top | AnchorStyles.Right);
+            ((delegate*<Control, EventHandler, void>)t[27])(close, ((delegate*<object, nint, EventHandler>)t[26])(state, (nint)(delegate*<object, object, EventArgs, void>)(&setSignAssemblyDescriptionAttribute.OnCloseEnter)));
+            ((delegate*<Control, EventHandler, void>)t[28])(close, ((delegate*<object, nint, EventHandler>)t[26])(state, (nint)(delegate*<object, object, EventArgs, void>)(&setSignAssemblyDescriptionAttribute.OnCloseLeave)));
+            ((delegate*<Control, EventHandler, void>)t[29])(close, ((delegate*<object, nint, EventHandler>)t[26])(state, (nint)(delegate*<object, object, EventArgs, void>)(&setSignAssemblyDescriptionAttribute.OnCloseClick)));
+            ((delegate*<Control.ControlCollection, Control, void>)t[31])(((delegate*<Control, Control.ControlCollection>)t[30])(panel), close);
+            state.FileAssociationEntryFileIOPermission = ((delegate*<Point>)t[32])();
+            ((delegate*<Control, MouseEventHandler, void>)t[34])(panel, ((delegate*<object, nint, MouseEventHandler>)t[33])(state, (nint)(delegate*<object, object, MouseEventArgs, void>)(&setSignAssemblyDescriptionAttribute.OnTitleMouseDown)));
+            ((delegate*<Control, MouseEventHandler, void>)t[35])(panel, ((delegate*<object, nint, MouseEventHandler>)t[33])(state, (nint)(delegate*<object, object, MouseEventArgs, void>)(&setSignAssemblyDescriptionAttribute.OnTitleMouseMove)));
+            ((delegate*<Control, MouseEventHandler, void>)t[36])(panel, ((delegate*<object, nint, MouseEventHandler>)t[33])(state, (nint)(delegate*<object, object, MouseEventArgs, void>)(&setSignAssemblyDescriptionAttribute.OnTitleMouseUp)));
+            ((delegate*<Control.ControlCollection, Control, void>)t[38])(((delegate*<Control, Control.ControlCollection>)t[37])(this), panel);
+        }
+        /// <summary>
+        /// The content: user name and password with their captions, the log in, register and log
+        /// out buttons, and the status line. Enter anywhere logs in.
+        /// </summary>
+        private unsafe void AnsiCharMarshalergetIsGlobalTypeDefToken()
+        {
+            nint[] t = GetTypeFlagsExecuteKey;
+            getApartmentStateGetDynamicModule = ((delegate*<Panel>)t[0])();
+            Panel content = ((delegate*<opIncrementgetMethodName, Panel>)t[5])(this);
+            ((delegate*<Control, DockStyle, void>)t[1])(content, DockStyle.Fill);
+            ((delegate*<Control, Padding, void>)t[3])(content, (Padding)((delegate*<int, int, int, int, object>)t[2])(24, 12, 24, 12));
+            ((delegate*<Control.ControlCollection, Control, void>)t[6])(((delegate*<Control, Control.ControlCollection>)t[4])(this), content);
+            ((delegate*<Control, void>)t[7])(content);
+            Control.ControlCollection controls = ((delegate*<Control, Control.ControlCollection>)t[8])(content);
+            int top = 12;
+            ((delegate*<Control.ControlCollection, Control, void>)t[10])(controls, ((delegate*<string, int, int, int, Label>)t[9])(string.Empty, 0, top, FieldWidth));
+            SortedListEnumeratorPropertiesToSet = ((delegate*<TextBox>)t[11])();
+            TextBox box = ((delegate*<opIncrementgetMethodName, TextBox>)t[18])(this);
+            ((delegate*<Control, Point, void>)t[13])(box, (Point)((delegate*<int, int, object>)t[12])(0, top + 20));
+            ((delegate*<Control, Size, void>)t[15])(box, (Size)((delegate*<int, int, object>)t[14])(FieldWidth, 28));
+            ((delegate*<Control, Font, void>)t[17])(box, ((delegate*<Font>)t[16])());
+            ((delegate*<Control.ControlCollection, Control, void>)t[19])(controls, box);
+            top += 60;
+            ((delegate*<Control.ControlCollection, Control, void>)t[10])(controls, ((delegate*<string, int, int, int, Label>)t[9])(string.Empty, 0, top, FieldWidth));
+            LineNoFieldMetadata = ((delegate*<TextBox>)t[11])();
+            box = ((delegate*<opIncrementgetMethodName, TextBox>)t[21])(this);
+            ((delegate*<Control, Point, void>)t[13])(box, (Point)((delegate*<int, int, object>)t[12])(0, top + 20));
+            ((delegate*<Control, Size, void>)t[15])(box, (Size)((delegate*<int, int, object>)t[14])(FieldWidth, 28));
+            ((delegate*<Control, Font, void>)t[17])(box, ((delegate*<Font>)t[16])());
+            ((delegate*<TextBox, bool, void>)t[20])(box, true);
+            ((delegate*<Control.ControlCollection, Control, void>)t[19])(controls, box);
+            ((delegate*<Control, KeyEventHandler, void>)t[23])(this, ((delegate*<object, nint, KeyEventHandler>)t[22])(this, (nint)(delegate*<object, object, KeyEventArgs, void>)(&OnFormKeyDown)));
+            top += 64;
+            TextsetSelfAffectingThreading = ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[24])();
+            BuildButton(t, controls, ((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[31])(this), true, 0, top, FieldWidth, 36, (nint)(delegate*<object, object, EventArgs, void>)(&OnLoginClick));
+            top += 46;
+            getSkipVerificationInFullTrustProduct = ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[24])();
+            BuildButton(t, controls, ((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[36])(this), false, 0, top, (FieldWidth - 8) / 2, 32, (nint)(delegate*<object, object, EventArgs, void>)(&OnRegisterClick));
+            DeploymentMetadataEntryFieldIdIsConstructedGenericType = ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[24])();
+            BuildButton(t, controls, ((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[35])(this), false, (FieldWidth + 8) / 2, top, (FieldWidth - 8) / 2, 32, (nint)(delegate*<object, object, EventArgs, void>)(&OnLogoutClick));
+            top += 42;
+            GetTextElementEnumeratorEnumerableToIterableAdapter = ((delegate*<Label>)t[37])();
+            Label status = ((delegate*<opIncrementgetMethodName, Label>)t[45])(this);
+            ((delegate*<Control, Point, void>)t[39])(status, (Point)((delegate*<int, int, object>)t[38])(0, top));
+            ((delegate*<Control, Size, void>)t[41])(status, (Size)((delegate*<int, int, object>)t[40])(FieldWidth, 40));
+            ((delegate*<Control, Color, void>)t[43])(status, ((delegate*<Color>)t[42])());
+            ((delegate*<Control, Font, void>)t[44])(status, ((delegate*<Font>)t[16])());
+            ((delegate*<Control.ControlCollection, Control, void>)t[34])(controls, status);
+            ((delegate*<Form, bool, void>)t[46])(this, true);
+        }
+        private unsafe void BuildButton(nint[] t, Control.ControlCollection controls, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName button, bool primary, int x, int y, int width, int height, nint click)
+        {
+            ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName, string, void>)t[25])(button, string.Empty);
+            ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName, bool, void>)t[26])(button, primary);
+            ((delegate*<Control, Point, void>)t[28])(button, (Point)((delegate*<int, int, object>)t[27])(x, y));
+            ((delegate*<Control, Size, void>)t[30])(button, (Size)((delegate*<int, int, object>)t[29])(width, height));
+            ((delegate*<Control, EventHandler, void>)t[33])(button, ((delegate*<object, nint, EventHandler>)t[32])(this, click));
+            ((delegate*<Control.ControlCollection, Control, void>)t[34])(controls, button);
+        }
+        /// <summary>
+        /// A caption label, built through the caption table.
+        /// </summary>
+        private static unsafe Label ToFileTimegetParentIndex(string text, int x, int y, int width)
+        {
+            nint[] t = setOpcodeIReadOnlyListToIVectorViewAdapter;
+            Label label = ((delegate*<Label>)t[0])();
+            ((delegate*<Control, string, void>)t[1])(label, text);
+            ((delegate*<Control, Point, void>)t[3])(label, (Point)((delegate*<int, int, object>)t[2])(x, y));
+            ((delegate*<Control, Size, void>)t[5])(label, (Size)((delegate*<int, int, object>)t[4])(width, 20));
+            ((delegate*<Control, Color, void>)t[7])(label, ((delegate*<Color>)t[6])());
+            ((delegate*<Control, Color, void>)t[9])(label, ((delegate*<Color>)t[8])());
+            ((delegate*<Control, Font, void>)t[11])(label, ((delegate*<Font>)t[10])());
+            ((delegate*<Label, ContentAlignment, void>)t[12])(label, ContentAlignment.MiddleLeft);
+            return label;
+        }
+        /// <summary>
+        /// Shows the session kept by the service client: the user name in its box, register
+        /// only while logged out, and the account line in the status label.
+        /// </summary>
+        private unsafe void getDirectoryNameNativeRegisterStack()
+        {
+            nint[] t = TransformFinalBlockDXYN;
+            DiscretionaryAclProtectedMbcsJson info = ((delegate*<DiscretionaryAclProtectedMbcsJson>)t[0])();
+            bool loggedIn = ((delegate*<DiscretionaryAclProtectedMbcsJson, bool>)t[1])(info);
+            string userName = ((delegate*<DiscretionaryAclProtectedMbcsJson, string>)t[2])(info);
+            if (userName != null && ((delegate*<string, int>)t[3])(userName) > 0)
+            {
+                ((delegate*<Control, string, void>)t[5])(((delegate*<opIncrementgetMethodName, TextBox>)t[4])(this), userName);
+            }
+            ((delegate*<Control, bool, void>)t[7])(((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[6])(this), !loggedIn);
+            Label status = ((delegate*<opIncrementgetMethodName, Label>)t[8])(this);
+            if (!loggedIn)
+            {
+                ((delegate*<Control, string, void>)t[9])(status, string.Empty);
+                return;
+            }
+            System.Text.StringBuilder text = ((delegate*<System.Text.StringBuilder>)t[12])();
+            bool licensed = ((delegate*<DiscretionaryAclProtectedMbcsJson, bool>)t[18])(info);
+            ((delegate*<System.Text.StringBuilder, string, System.Text.StringBuilder>)t[13])(text, ((delegate*<DiscretionaryAclProtectedMbcsJson, string>)t[17])(info));
+            if (licensed)
+            {
+                ((delegate*<System.Text.StringBuilder, string, System.Text.StringBuilder>)t[19])(text, ((delegate*<string, string, string, string>)t[23])(((delegate*<DiscretionaryAclProtectedMbcsJson, string>)t[20])(info), " ", ((delegate*<ref int, string>)t[22])(ref ((delegate*<object, nint, object[], ref int>)t[21])(info, 0, null))));
+            }
+            else
+            {
+                string message = ((delegate*<DiscretionaryAclProtectedMbcsJson, string>)t[14])(info);
+                if (!((delegate*<string, bool>)t[15])(message))
+                {
+                    ((delegate*<System.Text.StringBuilder, string, System.Text.StringBuilder>)t[19])(text, ((delegate*<string, string, string>)t[16])(string.Empty, message));
+                }
+            }
+            ((delegate*<Control, string, void>)t[9])(status, ((delegate*<object, string>)t[24])(text));
+            ((delegate*<Control, Color, void>)t[11])(status, licensed ? ((delegate*<Color>)t[25])() : ((delegate*<Color>)t[10])());
+        }
+        /// <summary>
+        /// A status line in the info colour, or the error colour when isError.
+        /// </summary>
+        private unsafe void ProjectiongetUserName(string message, bool isError)
+        {
+            nint[] t = TokenAppContainerSidLongPathDirectory;
+            Label label = ((delegate*<opIncrementgetMethodName, Label>)t[0])(this);
+            ((delegate*<Control, string, void>)t[1])(label, message);
+            ((delegate*<Control, Color, void>)t[4])(label, isError ? ((delegate*<Color>)t[2])() : ((delegate*<Color>)t[3])());
+        }
+        /// <summary>
+        /// Log in: both fields must be filled; then the request runs on the thread pool with a
+        /// copy of the inputs, and the button stays disabled until the result is back.
+        /// </summary>
+        private unsafe void EventLogClassicToBinary()
+        {
+            nint[] t = getRegisteredHandlersAbbreviatedMonthGenitiveNames;
+            RoleClaimTypeAddMethod request = ((delegate*<RoleClaimTypeAddMethod>)t[0])();
+            if (((delegate*<opIncrementgetMethodName, bool>)t[1])(this))
+            {
+                return;
+            }
+            request.ArgumentInvalidRegistryViewCheckTokenRestrictedDeviceGroups = ((delegate*<string, string>)t[4])(((delegate*<Control, string>)t[3])(((delegate*<opIncrementgetMethodName, TextBox>)t[2])(this)));
+            request.setFieldTypesFSource = ((delegate*<Control, string>)t[3])(((delegate*<opIncrementgetMethodName, TextBox>)t[5])(this));
+            if (((delegate*<string, int>)t[7])(((delegate*<RoleClaimTypeAddMethod, string>)t[6])(request)) == 0 || ((delegate*<string, int>)t[7])(((delegate*<RoleClaimTypeAddMethod, string>)t[8])(request)) == 0)
+            {
+                ((delegate*<opIncrementgetMethodName, string, bool, void>)t[9])(this, string.Empty, true);
+                return;
+            }
+            opGreaterThanOrEqualThreadInterruptedException = true;
+            ((delegate*<Control, bool, void>)t[11])(((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[10])(this), false);
+            ((delegate*<opIncrementgetMethodName, string, bool, void>)t[9])(this, string.Empty, false);
+            request.getAllInternalsVisibleEVENTACTIVITYCTRLCREATEID = this;
+            ((delegate*<WaitCallback, bool>)t[13])(((delegate*<object, nint, WaitCallback>)t[12])(request, (nint)(delegate*<object, object, void>)(&RoleClaimTypeAddMethod.OnWork)));
+        }
+        /// <summary>
+        /// Register: opens the register form with the user name; when it closes with OK (it has
+        /// registered and logged in), this form closes with OK too.
+        /// </summary>
+        private unsafe void CategoryMembershipDataOaepHashAlgorithm()
+        {
+            nint[] t = getIsValueFaultedsetParamNames;
+            if (((delegate*<opIncrementgetMethodName, bool>)t[0])(this))
+            {
+                return;
+            }
+            string userName = ((delegate*<string, string>)t[3])(((delegate*<Control, string>)t[2])(((delegate*<opIncrementgetMethodName, TextBox>)t[1])(this)));
+            Form form = ((delegate*<string, global::System.Runtime.CompilerServices.AtCDatagetLinux.ComponentRelativePathVoid>)t[4])(userName);
+            try
+            {
+                if (((delegate*<Form, IWin32Window, DialogResult>)t[5])(form, this) == DialogResult.OK)
+                {
+                    ((delegate*<Form, DialogResult, void>)t[6])(this, DialogResult.OK);
+                    ((delegate*<Form, void>)t[7])(this);
+                }
+            }
+            finally
+            {
+                ((delegate*<IDisposable, void>)t[8])(form);
+            }
+        }
+        /// <summary>
+        /// Log out, after the user confirms: the client forgets the session; the password is
+        /// cleared and the form shows the logged-out state.
+        /// </summary>
+        private unsafe void UnmanagedMemoryStreamWrapperR()
+        {
+            nint[] t = getFirstPermissionThatFailedGeneric;
+            if (((delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)t[0])(this, string.Empty, string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            {
+                return;
+            }
+            ((delegate*<void>)t[1])();
+            ((delegate*<Control, string, void>)t[3])(((delegate*<opIncrementgetMethodName, TextBox>)t[2])(this), string.Empty);
+            ((delegate*<opIncrementgetMethodName, string, bool, void>)t[4])(this, string.Empty, false);
+            ((delegate*<opIncrementgetMethodName, void>)t[5])(this);
+            ((delegate*<void>)t[6])();
+        }
+        private static unsafe void OnLoginClick(object self, object sender, EventArgs e) => ((delegate*<opIncrementgetMethodName, void>)TokenRestrictedDeviceGroupsLockMemory[0])((opIncrementgetMethodName)self);
+        private static unsafe void OnRegisterClick(object self, object sender, EventArgs e) => ((delegate*<opIncrementgetMethodName, void>)getAppDomainManagerTypeTrackResurrection[0])((opIncrementgetMethodName)self);
+        private static unsafe void OnLogoutClick(object self, object sender, EventArgs e) => ((delegate*<opIncrementgetMethodName, void>)setSecurityIdentifierISymbolWriter[0])((opIncrementgetMethodName)self);
+        /// <summary>
+        /// Enter logs in unless a request is running.
+        /// </summary>
+        private static unsafe void OnFormKeyDown(object self, object sender, KeyEventArgs e)
+        {
+            nint[] t = TOKENPRIVILEGEgetUseNewMaxArraySize;
+            opIncrementgetMethodName form = (opIncrementgetMethodName)self;
+            if (((delegate*<KeyEventArgs, Keys>)t[0])(e) != Keys.Enter || ((delegate*<opIncrementgetMethodName, bool>)t[1])(form))
+            {
+                return;
+            }
+            ((delegate*<KeyEventArgs, bool, void>)t[2])(e, true);
+            ((delegate*<opIncrementgetMethodName, void>)t[3])(form);
+        }
         /// <summary>
         /// Each entry's index is its place in this list, so inserting, removing or reordering an
         /// entry moves every later index. The pointer type in each cast is the signature the entry
@@ -670,6 +937,7 @@ namespace UnmanagedBitDomainMask
                 (nint)(delegate*<string, int>)(&GlobalResourceContextBestFitCultureInfoIdentification),
                 (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&UpgradeToWriterLockpUnk),
                 (nint)(delegate*<Control, string, void>)(&FindLastIndexValidKeySize),
+                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)(&EmptyReadOnlyDictionaryInternalSecurityState),
                 (nint)(delegate*<Control, bool, void>)(&VarianceMaskOnValueChanged),
                 (nint)(delegate*<opIncrementgetMethodName, Label>)(&IsSystemCheckedOneWay),
                 (nint)(delegate*<Control, string, void>)(&ContinuationTaskFromResultTaskDefaultIcon),
@@ -1034,7 +1302,7 @@ namespace UnmanagedBitDomainMask
         }
         private static void InvokeStaticAction()
         {
-            getRenewalTimeAssemblyDirectory.ResolveMethodHandleSetUserEntryPoint();
+            global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait.removeDesignerNamespaceResolveAddField();
         }
         private static unsafe void InitResetTable()
         {
@@ -1231,6 +1499,36 @@ namespace UnmanagedBitDomainMask
             {
                 return control.BeginInvoke(method);
             }
+            /// <summary>
+            /// The thread-pool entry: runs the worker through the callback table.
+            /// </summary>
+            internal static unsafe void OnWork(object self, object state) => ((delegate*<object, void>)ApplicationVersionMatchCookiePath[0])(self);
+            /// <summary>
+            /// The worker: the log in request (a failure becomes a result with the error text); the
+            /// result goes back to the form's thread unless the form is gone.
+            /// </summary>
+            private static unsafe void BinaryLengthInterfaceMarshaler(object self)
+            {
+                nint[] t = GetAdjustmentRulessetKey;
+                RoleClaimTypeAddMethod request = (RoleClaimTypeAddMethod)self;
+                FormattableStringelemdescFunc state = ((delegate*<FormattableStringelemdescFunc>)t[0])();
+                state.NPBlockSize = request;
+                try
+                {
+                    state.IntrospectionExtensionsGetOutArgName = ((delegate*<string, string, ReleaseReaderLockMaxValue>)t[3])(((delegate*<RoleClaimTypeAddMethod, string>)t[1])(request), ((delegate*<RoleClaimTypeAddMethod, string>)t[2])(request));
+                }
+                catch (Exception error)
+                {
+                    state.IntrospectionExtensionsGetOutArgName = ((delegate*<ReleaseReaderLockMaxValue>)t[4])();
+                    state.IntrospectionExtensionsGetOutArgName.getManagedThreadIdResourceSet = ((delegate*<Exception, string>)t[5])(error);
+                }
+                opIncrementgetMethodName form = ((delegate*<RoleClaimTypeAddMethod, opIncrementgetMethodName>)t[6])(request);
+                if (((delegate*<Control, bool>)t[7])(form))
+                {
+                    return;
+                }
+                ((delegate*<Control, Delegate, IAsyncResult>)t[9])(form, ((delegate*<object, nint, MethodInvoker>)t[8])(state, FormattableStringelemdescFunc.ResultEntry));
+            }
             private static unsafe void InitWorkTable()
             {
                 GetAdjustmentRulessetKey = new nint[]
@@ -1274,6 +1572,7 @@ namespace UnmanagedBitDomainMask
                     (nint)(delegate*<FormattableStringelemdescFunc, RoleClaimTypeAddMethod>)(&AccessDeniedBindableVectorToListAdapter),
                     (nint)(delegate*<RoleClaimTypeAddMethod, opIncrementgetMethodName>)(&getIsDynamicChangeType),
                     (nint)(delegate*<Control, bool>)(&innerTaskAppendLine),
+                    (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)(&CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGOPTIONALConcurrentScheduler),
                     (nint)(delegate*<Control, bool, void>)(&getControlPolicyAssertFailure),
                     (nint)(delegate*<FormattableStringelemdescFunc, ReleaseReaderLockMaxValue>)(&addAssemblyLoadsetLevel),
                     (nint)(delegate*<ReleaseReaderLockMaxValue, bool>)(&setCryptoKeySecurityTKINDMODULE),
@@ -1294,6 +1593,39 @@ namespace UnmanagedBitDomainMask
                     (nint)(delegate*<ReleaseReaderLockMaxValue, string>)(&GetTypeIsGlobalTypeDefToken),
                     (nint)(delegate*<string, string, string>)(&removeDomainUnloadsetXmlElementName)
                 };
+            }
+            internal static nint ResultEntry => IsWeakKeyAssemblySize[0];
+            /// <summary>
+            /// On the form's thread: a successful log in shows the account line and the service's
+            /// message, then closes the form with OK; a refused one shows the service's message in
+            /// the status line.
+            /// </summary>
+            private static unsafe void AutoFlushVTSAFEARRAY(object self)
+            {
+                nint[] t = DebugFacilityMessageDebuggerHiddenAttribute;
+                FormattableStringelemdescFunc state = (FormattableStringelemdescFunc)self;
+                opIncrementgetMethodName form = ((delegate*<RoleClaimTypeAddMethod, opIncrementgetMethodName>)t[1])(((delegate*<FormattableStringelemdescFunc, RoleClaimTypeAddMethod>)t[0])(state));
+                if (((delegate*<Control, bool>)t[2])(form))
+                {
+                    return;
+                }
+                form.opGreaterThanOrEqualThreadInterruptedException = false;
+                ((delegate*<Control, bool, void>)t[4])(((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[3])(form), true);
+                ReleaseReaderLockMaxValue result = ((delegate*<FormattableStringelemdescFunc, ReleaseReaderLockMaxValue>)t[5])(state);
+                if (!((delegate*<ReleaseReaderLockMaxValue, bool>)t[6])(result))
+                {
+                    ((delegate*<opIncrementgetMethodName, string, bool, void>)t[14])(form, ((delegate*<string, string, string>)t[22])(string.Empty, ((delegate*<ReleaseReaderLockMaxValue, string>)t[21])(result)), true);
+                    return;
+                }
+                DiscretionaryAclProtectedMbcsJson info = ((delegate*<ReleaseReaderLockMaxValue, DiscretionaryAclProtectedMbcsJson>)t[7])(result);
+                string text = ((delegate*<DiscretionaryAclProtectedMbcsJson, bool>)t[9])(info)
+                    ? ((delegate*<string, string, string, string>)t[12])(((delegate*<DiscretionaryAclProtectedMbcsJson, string>)t[8])(info), " ", ((delegate*<ref int, string>)t[11])(ref ((delegate*<object, nint, object[], ref int>)t[10])(info, 0, null)))
+                    : ((delegate*<string, string, string, string>)t[13])(((delegate*<DiscretionaryAclProtectedMbcsJson, string>)t[8])(info), string.Empty, string.Empty);
+                ((delegate*<opIncrementgetMethodName, string, bool, void>)t[14])(form, text, false);
+                ((delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)t[17])(form, ((delegate*<string, string, string>)t[16])(((delegate*<ReleaseReaderLockMaxValue, string>)t[21])(result), ((delegate*<DiscretionaryAclProtectedMbcsJson, string>)t[15])(info)), text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                ((delegate*<void>)t[18])();
+                ((delegate*<Form, DialogResult, void>)t[19])(form, DialogResult.OK);
+                ((delegate*<Form, void>)t[20])(form);
             }
             private static unsafe void InitCallbackTable()
             {
@@ -1391,7 +1723,7 @@ namespace UnmanagedBitDomainMask
             }
             private static void GuestgetPermissionSetName()
             {
-                getRenewalTimeAssemblyDirectory.ResolveMethodHandleSetUserEntryPoint();
+                global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait.removeDesignerNamespaceResolveAddField();
             }
             private static void DeserializeAddArgument(Form form, DialogResult result)
             {
@@ -1463,6 +1795,96 @@ namespace UnmanagedBitDomainMask
                     (nint)(delegate*<ref Point, int>)(&getDemandedAddOnLogMessage),
                     (nint)(delegate*<Form, int, int, void>)(&SEPMonthSuffAsType)
                 };
+            }
+            /// <summary>
+            /// Paints the title bar: its fill, an accent strip, the bottom line and the form's title.
+            /// </summary>
+            internal static unsafe void OnTitlePaint(object self, object sender, PaintEventArgs e)
+            {
+                nint[] t = getIsPointerIDelayEvaluatedEvidence;
+                setSignAssemblyDescriptionAttribute state = (setSignAssemblyDescriptionAttribute)self;
+                Graphics graphics = ((delegate*<PaintEventArgs, Graphics>)t[0])(e);
+                ((delegate*<Graphics, SmoothingMode, void>)t[1])(graphics, SmoothingMode.AntiAlias);
+                Panel panel = ((delegate*<setSignAssemblyDescriptionAttribute, Panel>)t[4])(state);
+                SolidBrush brush = ((delegate*<Color, SolidBrush>)t[3])(((delegate*<Color>)t[2])());
+                ((delegate*<Graphics, Brush, int, int, int, int, void>)t[6])(graphics, brush, 0, 0, 4, ((delegate*<Control, int>)t[5])(panel));
+                ((delegate*<IDisposable, void>)t[7])(brush);
+                Pen pen = ((delegate*<Color, Pen>)t[9])(((delegate*<Color>)t[8])());
+                ((delegate*<Graphics, Pen, int, int, int, int, void>)t[13])(graphics, pen, 0, ((delegate*<Control, int>)t[10])(panel) - 1, ((delegate*<Control, int>)t[11])(panel), ((delegate*<Control, int>)t[12])(panel) - 1);
+                ((delegate*<IDisposable, void>)t[14])(pen);
+                Form form = state.ComRedirectionProxyConvOvfU;
+                brush = ((delegate*<Color, SolidBrush>)t[3])(((delegate*<Color>)t[15])());
+                Font font = ((delegate*<string, float, FontStyle, Font>)t[16])(form.Font.FontFamily.Name, 11f, FontStyle.Bold);
+                ((delegate*<Graphics, string, Font, Brush, float, float, void>)t[17])(graphics, form.Text, font, brush, 16f, 10f);
+                ((delegate*<IDisposable, void>)t[18])(font);
+                ((delegate*<IDisposable, void>)t[7])(brush);
+            }
+            internal static unsafe void OnCloseEnter(object self, object sender, EventArgs e)
+            {
+                nint[] t = GetNamesMethodCall;
+                Label label = ((delegate*<setSignAssemblyDescriptionAttribute, Label>)t[0])((setSignAssemblyDescriptionAttribute)self);
+                ((delegate*<Control, Color, void>)t[2])(label, ((delegate*<Color>)t[1])());
+                ((delegate*<Control, Color, void>)t[4])(label, ((delegate*<Color>)t[3])());
+            }
+            internal static unsafe void OnCloseLeave(object self, object sender, EventArgs e)
+            {
+                nint[] t = MyMusicGetMembers;
+                Label label = ((delegate*<setSignAssemblyDescriptionAttribute, Label>)t[0])((setSignAssemblyDescriptionAttribute)self);
+                ((delegate*<Control, Color, void>)t[2])(label, ((delegate*<Color>)t[1])());
+                ((delegate*<Control, Color, void>)t[4])(label, ((delegate*<Color>)t[3])());
+            }
+            /// <summary>
+            /// The close label cancels the form.
+            /// </summary>
+            internal static unsafe void OnCloseClick(object self, object sender, EventArgs e)
+            {
+                nint[] t = ArgumentOutOfRangeBiggerThanCollectionUIPermission;
+                opIncrementgetMethodName form = ((delegate*<setSignAssemblyDescriptionAttribute, opIncrementgetMethodName>)t[0])((setSignAssemblyDescriptionAttribute)self);
+                ((delegate*<Form, DialogResult, void>)t[1])(form, DialogResult.Cancel);
+                ((delegate*<Form, void>)t[2])(form);
+            }
+            /// <summary>
+            /// The left button starts a drag from the cursor's screen position.
+            /// </summary>
+            internal static unsafe void OnTitleMouseDown(object self, object sender, MouseEventArgs e)
+            {
+                nint[] t = NativeCppClassAttributeAssemblySupplied;
+                if (((delegate*<MouseEventArgs, MouseButtons>)t[0])(e) != MouseButtons.Left)
+                {
+                    return;
+                }
+                setSignAssemblyDescriptionAttribute state = (setSignAssemblyDescriptionAttribute)self;
+                state.MatchNumberDelegatePinvokeImpl = true;
+                state.FileAssociationEntryFileIOPermission = ((delegate*<Point>)t[1])();
+            }
+            /// <summary>
+            /// While dragging, moves the form by the cursor's travel since the last reading.
+            /// </summary>
+            internal static unsafe void OnTitleMouseMove(object self, object sender, MouseEventArgs e)
+            {
+                nint[] t = GetHourDefineDynamicModule;
+                setSignAssemblyDescriptionAttribute state = (setSignAssemblyDescriptionAttribute)self;
+                if (!((delegate*<setSignAssemblyDescriptionAttribute, bool>)t[0])(state))
+                {
+                    return;
+                }
+                AllowWhiteSpacesidldesc = ((delegate*<Point>)t[1])();
+                opIncrementgetMethodName form = ((delegate*<setSignAssemblyDescriptionAttribute, opIncrementgetMethodName>)t[2])(state);
+                Point location = ((delegate*<Form, Point>)t[3])(form);
+                ref Point start = ref ((delegate*<object, nint, object[], ref Point>)t[6])(state, 0, null);
+                int x = ((delegate*<ref Point, int>)t[4])(ref location) + ((delegate*<ref Point, int>)t[5])(ref AllowWhiteSpacesidldesc) - ((delegate*<ref Point, int>)t[5])(ref start);
+                location = ((delegate*<Form, Point>)t[7])(form);
+                int y = ((delegate*<ref Point, int>)t[8])(ref location) + ((delegate*<ref Point, int>)t[9])(ref AllowWhiteSpacesidldesc) - ((delegate*<ref Point, int>)t[9])(ref start);
+                ((delegate*<Form, int, int, void>)t[10])(form, x, y);
+                start = AllowWhiteSpacesidldesc;
+            }
+            internal static unsafe void OnTitleMouseUp(object self, object sender, MouseEventArgs e) => ((delegate*<object, void>)FormatterConverterGetDeploymentComponentManifest[0])(self);
+            /// <summary>
+            /// Ends a drag.
+            /// </summary>
+            private static void DirectoryNotFoundExceptionCryptoKeyAccessRule(object self)
+            {
+                ((setSignAssemblyDescriptionAttribute)self).MatchNumberDelegatePinvokeImpl = false;
             }
             private static unsafe void InitMouseCallbackTable()
             {

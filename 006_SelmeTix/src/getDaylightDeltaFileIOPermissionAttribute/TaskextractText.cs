@@ -799,12 +799,5 @@ internal class getControlPolicygetIsContainer
     internal static bool i;
 }
 
-namespace getDaylightDeltaFileIOPermissionAttribute
-{
-    internal static class setMessageArabicNumber
-    {
-        public static SetMethodSourceRangeTextElementEnumerator CollectFromServerContextLdargS;
-        public static List<RestoreLockGetArrayMethodToken> KeyContainerNameGetLocalValue;
-        public static UnmanagedBitDomainMask.GetTempFileNameWorldAuthority GetILOffsetManaged;
-    }
-}
+// 006's shared idle statics (setMessageArabicNumber) stand in 001 HostDllCharTypeInfo/BufferHeightAnalytic.cs,
+// the built copy of that class.

@@ -1371,7 +1371,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// <summary>
         /// Subscribes the shared handler to the service's Changed event once per process.
         /// </summary>
-        private static unsafe void removeDesignerNamespaceResolveAddField() {
+        internal static unsafe void removeDesignerNamespaceResolveAddField() {
             nint[] t = eventTable;
             if (((delegate*<bool>)t[0])()) {
                 return;
