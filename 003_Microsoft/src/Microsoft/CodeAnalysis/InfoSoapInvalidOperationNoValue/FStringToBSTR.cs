@@ -7,10 +7,8 @@ using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Runtime;
-using Microsoft.CodeAnalysis.ArmgetActualValue;
-using Microsoft.CodeAnalysis.getPermissionTypeStoreCategoryInstanceEnumeration.GetDirectoriesatime;
-using Microsoft.CodeAnalysis.opImplicitgetAssemblyIdentity;
-using SerObjectInfoInitOperations = Microsoft.CodeAnalysis.getPermissionTypeStoreCategoryInstanceEnumeration.SerObjectInfoInitOperations;
+using HostDllCharTypeInfo;
+using TokenizerFreeBufferNull;
 
 namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 {
@@ -20,12 +18,12 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         /// Public, so the creator of the form assigns it before use. The static helpers read it
         /// through the form instance.
         /// </summary>
-        public SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+        public AutoCadPlugin.Settings
             ISerializableDelegateSerializationHolder;
 
-        public List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> FinalizeHijriAdjustment;
+        public List<getMaxDegreeOfParallelismCommonProgramFilesX> FinalizeHijriAdjustment;
 
-        public getindexMoreData CanceledAllowHexSpecifier;
+        public setCreationTimeVARFLAGFNONBROWSABLE CanceledAllowHexSpecifier;
 
         /// <summary>
         /// Callbacks assigned from outside the form. The nullable results may come back empty, and
@@ -44,7 +42,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         /// <summary>
         /// Created by WebpagePi and disposed through getLongLengthAccountDomainSid.
         /// </summary>
-        private IsSetSite POLICYCREATESECRETSByteArrayTypeInfo;
+        private ComEventsMethodEnumInstallerDeployments POLICYCREATESECRETSByteArrayTypeInfo;
 
         private Timer getDenySetInstancesetDecoderFallback;
 
@@ -231,7 +229,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static string[] getWrappedObjectBgtUnS()
         {
-            return IgnoreCaseIsDBNull.itemUIntArray;
+            return EventCommandEventArgsgetIdentities.ParsedMonthNameFromXmlString;
         }
 
         private static CheckBox UrlMembershipConditionRIPEMDManaged(FStringToBSTR a)
@@ -261,10 +259,8 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             ParallelForEachTKINDUNION[0] = (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>)
                 &SequentialLayoutDebuggerStepperBoundaryAttribute;
             ParallelForEachTKINDUNION[1] =
-                (IntPtr)(delegate*<FStringToBSTR, SerObjectInfoInitOperations.
-                    StrongNameSignatureVerificationFromImagesetFormatterAlgorithm>) (&CancellationTokenAllocateBufferCreatingNewBuffers);
-            ParallelForEachTKINDUNION[2] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, double>) (&TypeContractsAreForFinalReleaseComObject);
+                (IntPtr)(delegate*<FStringToBSTR, AutoCadPlugin.Settings>) (&CancellationTokenAllocateBufferCreatingNewBuffers);
+            ParallelForEachTKINDUNION[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&TypeContractsAreForFinalReleaseComObject);
             ParallelForEachTKINDUNION[3] =
                 (IntPtr)(delegate*<double, double, double, double>) (&GetIDispatchForObjectGetGeneration);
             // A double-to-decimal cast throws OverflowException for NaN, for either infinity, and
@@ -279,24 +275,19 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&VarEnumGetComponentPayloadPath);
             ParallelForEachTKINDUNION[6] =
                 (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&setAssertionServerChannelSinkStack);
-            ParallelForEachTKINDUNION[7] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, double>) (&VTHRESULTCurrencyNegativePattern);
+            ParallelForEachTKINDUNION[7] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&VTHRESULTCurrencyNegativePattern);
             ParallelForEachTKINDUNION[8] =
                 (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&SetPathListGetManagedCategoryGuid);
-            ParallelForEachTKINDUNION[9] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, double>) (&opLessThansetPersistKeyInCsp);
+            ParallelForEachTKINDUNION[9] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&opLessThansetPersistKeyInCsp);
             ParallelForEachTKINDUNION[10] =
                 (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&Ldargmemid);
-            ParallelForEachTKINDUNION[11] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, int>) (&ConfigEventsMethodAttributes);
+            ParallelForEachTKINDUNION[11] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&ConfigEventsMethodAttributes);
             ParallelForEachTKINDUNION[12] =
                 (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&SparseFileUnicodeDataHeader);
-            ParallelForEachTKINDUNION[13] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, double>) (&SetGroupsetURI);
+            ParallelForEachTKINDUNION[13] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&SetGroupsetURI);
             ParallelForEachTKINDUNION[14] =
                 (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&getPartialTrustVisibilityLevelBlock);
-            ParallelForEachTKINDUNION[15] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, double>) (&capacityIsByRef);
+            ParallelForEachTKINDUNION[15] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&capacityIsByRef);
             // Slots 16 to 18 form the slider chain: fetch the TrackBar, pass three doubles through
             // the helper, write an int Value. TrackBar.Value also throws
             // ArgumentOutOfRangeException outside Minimum..Maximum.
@@ -311,21 +302,18 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // value throws ArgumentOutOfRangeException.
             ParallelForEachTKINDUNION[19] =
                 (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&COMServerTypeLibraryInlineMethod);
-            ParallelForEachTKINDUNION[20] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, bool>) (&FileWritableTypeProgramFilesX);
+            ParallelForEachTKINDUNION[20] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&FileWritableTypeProgramFilesX);
             ParallelForEachTKINDUNION[21] =
                 (IntPtr)(delegate*<ListControl, int, void>) (&CommonAceCallerLineNumberAttribute);
             ParallelForEachTKINDUNION[22] =
                 (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&HexBinaryConsoleApplication);
-            ParallelForEachTKINDUNION[23] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, bool>) (&RegistryValueKindBindingFlags);
+            ParallelForEachTKINDUNION[23] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&RegistryValueKindBindingFlags);
             ParallelForEachTKINDUNION[24] =
                 (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&startIndexAdministerIsolatedStorageByUser);
             ParallelForEachTKINDUNION[25] =
                 (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&getImportPathAreAuditRulesCanonical);
             ParallelForEachTKINDUNION[26] = (IntPtr)(delegate*<string[]>) (&AssertFiltersgetRights);
-            ParallelForEachTKINDUNION[27] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, int>) (&SoapAttributegetXmlNsForClrTypeWithAssembly);
+            ParallelForEachTKINDUNION[27] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&SoapAttributegetXmlNsForClrTypeWithAssembly);
             // Slots 28 and 29 are Math.Min and Math.Max on ints. Together they can clamp an index
             // into a list. Example: with three items, Max(0, Min(7, 2)) = 2, so a stored index of
             // 7 becomes the last valid index.
@@ -335,14 +323,12 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 (IntPtr)(delegate*<int, int, int>) (&StrongNameIdentityPermissionsetHandle);
             ParallelForEachTKINDUNION[30] =
                 (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&IsNullTokenStartEntity);
-            ParallelForEachTKINDUNION[31] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, int>) (&ManifestEtwIsContextOK);
+            ParallelForEachTKINDUNION[31] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&ManifestEtwIsContextOK);
             // Slots 32 to 34 go text box, string field, then Text setter. Setting Text raises
             // TextChanged whenever the text differs.
             ParallelForEachTKINDUNION[32] =
                 (IntPtr)(delegate*<FStringToBSTR, TextBox>) (&ForEachStageComponent);
-            ParallelForEachTKINDUNION[33] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, string>) (&ECBMajorVersion);
+            ParallelForEachTKINDUNION[33] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>) (&ECBMajorVersion);
             ParallelForEachTKINDUNION[34] =
                 (IntPtr)(delegate*<Control, string, void>) (&InvalidOleVariantTypeExceptionDisplayName);
             // Slots 35 to 37 go check box, bool field, then Checked setter. Writing Checked raises
@@ -350,19 +336,15 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // this write.
             ParallelForEachTKINDUNION[35] =
                 (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&UrlMembershipConditionRIPEMDManaged);
-            ParallelForEachTKINDUNION[36] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, bool>) (&DeclaringTypeAllowParentheses);
+            ParallelForEachTKINDUNION[36] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&DeclaringTypeAllowParentheses);
             ParallelForEachTKINDUNION[37] = (IntPtr)(delegate*<CheckBox, bool, void>) (&DefineDynamicModuleIDeploymentMetadataEntry);
             ParallelForEachTKINDUNION[38] =
                 (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&SwapMethodBodygetPss);
-            ParallelForEachTKINDUNION[39] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, bool>) (&ExecuteFileReturnParameter);
+            ParallelForEachTKINDUNION[39] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ExecuteFileReturnParameter);
             ParallelForEachTKINDUNION[40] =
                 (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&ReadBufferAsyncdgetManifestFlags);
-            ParallelForEachTKINDUNION[41] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, double>) (&PortableRestrictedErrorObject);
-            ParallelForEachTKINDUNION[42] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, string>) (&IsInheritedMessageDictionary);
+            ParallelForEachTKINDUNION[41] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&PortableRestrictedErrorObject);
+            ParallelForEachTKINDUNION[42] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>) (&IsInheritedMessageDictionary);
             // Slots 43 to 45 give a string's length, a string list and an equality test. The == in
             // slot 45 is ordinal and case-sensitive: "Abc" == "abc" is false.
             ParallelForEachTKINDUNION[43] =
@@ -373,44 +355,34 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&setAssemblyNameBaseStream);
             ParallelForEachTKINDUNION[47] =
                 (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&DateTimeKindIsResource);
-            ParallelForEachTKINDUNION[48] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, double>) (&RegistryViewgetStructuralComparer);
+            ParallelForEachTKINDUNION[48] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&RegistryViewgetStructuralComparer);
             ParallelForEachTKINDUNION[49] =
                 (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&RegisteredChannelListCOMServerImplementedClsid);
-            ParallelForEachTKINDUNION[50] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, double>) (&BuiltinPerformanceMonitoringUsersSidgetKeyName);
+            ParallelForEachTKINDUNION[50] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&BuiltinPerformanceMonitoringUsersSidgetKeyName);
             ParallelForEachTKINDUNION[51] =
                 (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&BinaryCrossAppDomainStringComEventsInfo);
-            ParallelForEachTKINDUNION[52] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, bool>) (&WriteToUnderlyingStreamAsyncdUseLeapYearMonth);
+            ParallelForEachTKINDUNION[52] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&WriteToUnderlyingStreamAsyncdUseLeapYearMonth);
             ParallelForEachTKINDUNION[53] =
                 (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&getWindowTopOSINFOARRAY);
-            ParallelForEachTKINDUNION[54] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, bool>) (&EnumCategoryInstancesSetDynamicBase);
+            ParallelForEachTKINDUNION[54] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&EnumCategoryInstancesSetDynamicBase);
             ParallelForEachTKINDUNION[55] =
                 (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&NotSupportedExceptionBCLDebug);
-            ParallelForEachTKINDUNION[56] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, int>) (&getUsageAllowedSurrogateHashtable);
+            ParallelForEachTKINDUNION[56] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&getUsageAllowedSurrogateHashtable);
             ParallelForEachTKINDUNION[57] =
                 (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&getIsConstructorRectArray);
-            ParallelForEachTKINDUNION[58] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, bool>) (&CalendarAlgorithmTypeProcessorFallbackListValid);
+            ParallelForEachTKINDUNION[58] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&CalendarAlgorithmTypeProcessorFallbackListValid);
             ParallelForEachTKINDUNION[59] =
                 (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&getNextSpinWillYieldSetAccessRule);
-            ParallelForEachTKINDUNION[60] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, bool>) (&NumLockOngetApproximateSize);
+            ParallelForEachTKINDUNION[60] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&NumLockOngetApproximateSize);
             ParallelForEachTKINDUNION[61] =
                 (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&RemoveFullTrustAssemblyConvU);
-            ParallelForEachTKINDUNION[62] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, bool>) (&getVariantTypeGetEventProviderName);
+            ParallelForEachTKINDUNION[62] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&getVariantTypeGetEventProviderName);
             ParallelForEachTKINDUNION[63] =
                 (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&AddOnLoopTimer);
-            ParallelForEachTKINDUNION[64] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, bool>) (&ConvertHexDigitRead);
+            ParallelForEachTKINDUNION[64] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ConvertHexDigitRead);
             ParallelForEachTKINDUNION[65] =
                 (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&ImplementedClsidGetArguments);
-            ParallelForEachTKINDUNION[66] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, bool>) (&IsHeldBestFitEnabled);
+            ParallelForEachTKINDUNION[66] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&IsHeldBestFitEnabled);
             ParallelForEachTKINDUNION[67] = (IntPtr)(delegate*<FStringToBSTR, void>) (&CreateFromBinaryFormCultureNotFoundException);
             ParallelForEachTKINDUNION[68] =
                 (IntPtr)(delegate*<FStringToBSTR, void>) (&DangerousGetRawExecutionContextImporterEventKind);
@@ -439,7 +411,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static string[] AssertFiltersgetRights()
         {
-            return IgnoreCaseIsDBNull.IsSubsetOfPathDiscoveryArgumentException;
+            return EventCommandEventArgsgetIdentities.getSourceSimpleEventTypes;
         }
 
         private static CheckBox SetLastAccessTimePureAttribute(FStringToBSTR a)
@@ -452,18 +424,18 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.FlatStyle = b;
         }
 
-        private static IsSetSite WebpagePi()
+        private static ComEventsMethodEnumInstallerDeployments WebpagePi()
         {
-            return new IsSetSite();
+            return new ComEventsMethodEnumInstallerDeployments();
         }
 
 
-        private static void XmlFieldOrderOptiongetRuntimeImageVersion(IsSetSite a, Document b,
-            List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> c,
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm d,
-            getindexMoreData e)
+        private static void XmlFieldOrderOptiongetRuntimeImageVersion(ComEventsMethodEnumInstallerDeployments a, Document b,
+            List<getMaxDegreeOfParallelismCommonProgramFilesX> c,
+            AutoCadPlugin.Settings d,
+            setCreationTimeVARFLAGFNONBROWSABLE e)
         {
-            a.GenericExecuteEVENTINFOCLASS(b, c, d, e);
+            a.getMethodBaseTokenPrivileges(b, c, d, e);
         }
 
         private static ComboBox COMServerTypeLibraryInlineMethod(FStringToBSTR a)
@@ -548,9 +520,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static int getUsageAllowedSurrogateHashtable(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.getHostContextUnverifiableCodeAttribute;
+            return a.DynamicTypeInfoOperationCompleted;
         }
 
         private static void CreateDecryptorgetAuthenticationType(Form a, IButtonControl b)
@@ -646,10 +618,10 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static double
-            VTHRESULTCurrencyNegativePattern(SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+            VTHRESULTCurrencyNegativePattern(AutoCadPlugin.Settings
                 a)
         {
-            return a.GetRunningObjectTableSearchData;
+            return a.getHoursoutChars;
         }
 
         private static void CommonAceCallerLineNumberAttribute(ListControl a, int b)
@@ -659,11 +631,11 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.SelectedIndex = b;
         }
 
-        private static getindexMoreData CrossContextDelegategetStringSection(List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> a,
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm b, Point3d? c,
+        private static setCreationTimeVARFLAGFNONBROWSABLE CrossContextDelegategetStringSection(List<getMaxDegreeOfParallelismCommonProgramFilesX> a,
+            AutoCadPlugin.Settings b, Point3d? c,
             Point3d? d, Vector3d? e, Vector3d? f)
         {
-            return SerObjectInfoInitOperations.LIBFLAGFHIDDENUseNewMaxArraySize.setHostCanGeneratesetPartialTrustVisibilityLevel(a, b, c, d, e, f);
+            return GetMethodWriteThrough.UnstartedIReferenceAppId(a, b, c, d, e, f);
         }
 
         private static Label ArrayDecodeHexString(FStringToBSTR a, string b, int c, int d, int e)
@@ -928,10 +900,10 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static double
-            CrossContextChannelChangePermissions(SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+            CrossContextChannelChangePermissions(AutoCadPlugin.Settings
                 a)
         {
-            return a.DefaultContextgetIsPrimitive;
+            return a.FileNameDefineVersionInfoResource;
         }
 
         private static int getElementCountSETDEFAULTVALUES(ListControl a)
@@ -970,13 +942,13 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static double
-            setViewAndModifyITrackingHandler(SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+            setViewAndModifyITrackingHandler(AutoCadPlugin.Settings
                 a)
         {
-            return a.DBCSCodePageEncodingGetNativeDataSize;
+            return a.LocalServerInitialLeaseTime;
         }
 
-        private static int getWindowWidthIsReadOnlyAttribute(List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> a)
+        private static int getWindowWidthIsReadOnlyAttribute(List<getMaxDegreeOfParallelismCommonProgramFilesX> a)
         {
             return a.Count;
         }
@@ -1035,15 +1007,15 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static double
-            RegistryViewgetStructuralComparer(SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+            RegistryViewgetStructuralComparer(AutoCadPlugin.Settings
                 a)
         {
-            return a.ModeJISDBNull;
+            return a.MVarReleaseComObject;
         }
 
-        private static string getFormatterAlgorithmSessionMask(IsSetSite a)
+        private static string getFormatterAlgorithmSessionMask(ComEventsMethodEnumInstallerDeployments a)
         {
-            return a.JoinFormatPtr;
+            return a.GetElementTypeGC;
         }
 
         private static Label NonSpacingMarkFUNCFLAGFRESTRICTED(FStringToBSTR a)
@@ -1061,26 +1033,26 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static bool CalendarAlgorithmTypeProcessorFallbackListValid(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.FrameSecurityDescriptorWithResolverResourceManagerFoundResourceSetInCache;
+            return a.setReturnValueGetHeaders;
         }
 
-        private static double AceQualifierGenerateAssemblyEvidence(getindexMoreData a)
+        private static double AceQualifierGenerateAssemblyEvidence(setCreationTimeVARFLAGFNONBROWSABLE a)
         {
-            return a.CallerFilePathAttributeExecuteKey;
+            return a.OperationsNullable;
         }
 
         private static double
-            capacityIsByRef(SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            capacityIsByRef(AutoCadPlugin.Settings a)
         {
-            return a.SandboxInteropIsRemotelyActivatedClientType;
+            return a.ThrowIfCancellationRequestedVTR;
         }
 
         private static string IsInheritedMessageDictionary(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.GetArrayMethodActivityControl;
+            return a.GetRequestStreamIndexOf;
         }
 
         private static NumericUpDown getCoClassReRegisterForFinalize(FStringToBSTR a)
@@ -1158,9 +1130,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static bool MessageSmugglerUseAttribute(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.ISTOREENUMASSEMBLIESFLAGSsetKeyStore;
+            return a.setMonthDayPatternCMSCOMSERVERFLAG;
         }
 
         private static Button OtherNotAssignedTokenPrimaryGroup()
@@ -1169,7 +1141,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static void FormatWithParameterHasFalseValue(FStringToBSTR a,
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm b)
+            AutoCadPlugin.Settings b)
         {
             a.UpdateTimersetDigitSubstitution(b);
         }
@@ -1180,21 +1152,21 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static double
-            BuiltinPerformanceMonitoringUsersSidgetKeyName(SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+            BuiltinPerformanceMonitoringUsersSidgetKeyName(AutoCadPlugin.Settings
                 a)
         {
-            return a.NotSupportedReadOnlyCollectionsetIV;
+            return a.getDirectoryNamePermissionRequestEvidence;
         }
 
         private static string[] SetBufferSizeGetFullPath()
         {
-            return IgnoreCaseIsDBNull.FilterAttributeGetResult;
+            return EventCommandEventArgsgetIdentities.DomainPolicygetRuleSet;
         }
 
         private static double ResourceSetTypeEntry(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.NamedPermissionSetAccessRuleType;
+            return a.setHostContextPARAMFLAG;
         }
 
         private static NumericUpDown getAddressKindCMSSECTIONIDCATEGORYINSTANCESECTION(FStringToBSTR a, int b, int c,
@@ -1209,9 +1181,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static int ConfigEventsMethodAttributes(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.MajorAtRequired;
+            return a.ManifestFormatsThreadPoolWaitCallback;
         }
 
         private static void RetvalReadArray(Control a, Color b)
@@ -1238,7 +1210,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static string PhoneStrict(string a)
         {
-            return IgnoreCaseIsDBNull.HaveYeargetCookie(a);
+            return EventCommandEventArgsgetIdentities.NegativeInfinitySymbolSatellite(a);
         }
 
         private static void ClipboardUtcNow(Control a, Color b)
@@ -1252,10 +1224,10 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static double
-            PortableRestrictedErrorObject(SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+            PortableRestrictedErrorObject(AutoCadPlugin.Settings
                 a)
         {
-            return a.GetValuesOpaqueLength;
+            return a.ReturnXmlElementNameParallelLoopEnd;
         }
 
         private static NumericUpDown SequentialLayoutDebuggerStepperBoundaryAttribute(FStringToBSTR a)
@@ -1275,9 +1247,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static bool EnumCategoryInstancesSetDynamicBase(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.UnmanagedCodeEndOfStream;
+            return a.getIsValueCreatedICDF;
         }
 
         private static void IgnorableSymbolBox(Form a, bool b)
@@ -1291,9 +1263,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static int SoapAttributegetXmlNsForClrTypeWithAssembly(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.UtfStringKERBSULOGON;
+            return a.TYPEFLAGFDUALIdentityObject;
         }
 
         private static unsafe void DESCKINDVARDESCGetTypeInfoOfGuid()
@@ -1355,14 +1327,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static string[] ExplicitsetViewAndModify()
         {
-            return IgnoreCaseIsDBNull.IsSubsetOfPathDiscoveryArgumentException;
+            return EventCommandEventArgsgetIdentities.getSourceSimpleEventTypes;
         }
 
         private static double
-            DangerousReleaseScopeTree(SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+            DangerousReleaseScopeTree(AutoCadPlugin.Settings
                 a)
         {
-            return a.CausalityTraceLevelGetRemainingCount;
+            return a.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
         }
 
         private static object getDemandedResourcesJava(Point3d a)
@@ -1373,9 +1345,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static bool IsHeldBestFitEnabled(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.GetRequestStreamgetCursorSize;
+            return a.FromSerializedStringSerializationObjectManager;
         }
 
         private static TextBox ForEachStageComponent(FStringToBSTR a)
@@ -1388,7 +1360,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.SwitchValueStateMethodCall;
         }
 
-        private static SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+        private static AutoCadPlugin.Settings
             CancellationTokenAllocateBufferCreatingNewBuffers(FStringToBSTR a)
         {
             return a.ISerializableDelegateSerializationHolder;
@@ -1429,16 +1401,16 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static double
-            TypeContractsAreForFinalReleaseComObject(SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+            TypeContractsAreForFinalReleaseComObject(AutoCadPlugin.Settings
                 a)
         {
-            return a.NonGenericProperytWriterGetEntryAssembly;
+            return a.StrongNameKeyDeleteIReadOnlyDictionary;
         }
 
         private static double
-            SetGroupsetURI(SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            SetGroupsetURI(AutoCadPlugin.Settings a)
         {
-            return a.getTryOffsetAsyncVoidMethodBuilder;
+            return a.rgdispidNamedArgsCurrentDirectory;
         }
 
         private static CheckBox RemoveFullTrustAssemblyConvU(FStringToBSTR a)
@@ -1452,9 +1424,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static double getThreadStateAssemblyReferenceDependentAssemblyHashValueSize(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.GlobalizationAssemblyErrorReportUrl;
+            return a.NegGetNextArg;
         }
 
         private static NumericUpDown EnumerateSubKeysCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGINSTALL(FStringToBSTR a)
@@ -1518,8 +1490,8 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return new Font(a, b);
         }
 
-        private static INVOCATIONFLAGSFIELDSPECIALCASTDigit SegmentSetDynamicBase(
-            List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> a, int b)
+        private static getMaxDegreeOfParallelismCommonProgramFilesX SegmentSetDynamicBase(
+            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
         {
             // Throws ArgumentOutOfRangeException when the index is negative or not below Count.
             return a[b];
@@ -1535,9 +1507,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Text = b;
         }
 
-        private static bool ReadBytesSystemAcl(getindexMoreData a)
+        private static bool ReadBytesSystemAcl(setCreationTimeVARFLAGFNONBROWSABLE a)
         {
-            return a.SecurityRuleSetIsActivationAllowed;
+            return a.SoapTypeTokenDefaultDacl;
         }
 
         private static NumericUpDown IContributeDynamicSinkSecurityBindingRedirects(FStringToBSTR a)
@@ -1551,22 +1523,21 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static bool WriteToUnderlyingStreamAsyncdUseLeapYearMonth(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.getGenericParameterPositionIListWrapperEnumWrapper;
+            return a.XmlNamespaceAssemblyTargetedPatchBandAttribute;
         }
 
         private static unsafe void TargetedPatchingOptOutAttributeIsNewContextOK()
         {
-            // Table of ten pointers. It holds create the IsSetSite, a form action, a settings
+            // Table of ten pointers. It holds create the ComEventsMethodEnumInstallerDeployments, a form action, a settings
             // step, create and fetch the Timer, set Interval, build and attach the Tick handler,
             // and two more form actions.
             InstalledBeginExceptionBlock = new IntPtr[10];
-            InstalledBeginExceptionBlock[0] = (IntPtr)(delegate*<IsSetSite>)(&WebpagePi);
+            InstalledBeginExceptionBlock[0] = (IntPtr)(delegate*<ComEventsMethodEnumInstallerDeployments>)(&WebpagePi);
             InstalledBeginExceptionBlock[1] = (IntPtr)(delegate*<Form, void>) (&AppIdAuthorityExternalException);
-            InstalledBeginExceptionBlock[2] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm,
-                    SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm>)
+            InstalledBeginExceptionBlock[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings,
+                    AutoCadPlugin.Settings>)
                 &GetDayOfMonthMonthToken;
             InstalledBeginExceptionBlock[3] =
                 (IntPtr)(delegate*<Timer>) (&EnumPrivateFilesMapType);
@@ -1618,9 +1589,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static bool ConvertHexDigitRead(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.ThrowIfCancellationRequestedHandleToInfo;
+            return a.ShadowCopyFilesGetTagForElement;
         }
 
         private static Control.ControlCollection MetadataSectionKeyInfoElementSetNativeFunction(Control a)
@@ -1634,21 +1605,21 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static string ECBMajorVersion(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.AdjustmentRuleAdministrator;
+            return a.IsUsedUpCSTRMarshaler;
         }
 
         private static bool FileWritableTypeProgramFilesX(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.MatchAnyKeywordReflectionRestrictedMemberAccess;
+            return a.ReadAttributesSetStateMachine;
         }
 
         private static bool NumLockOngetApproximateSize(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.MinorVersionUsedSize;
+            return a.EnumCategoriesNewEnum;
         }
 
         private static Timer OidKeyTypeManifestEnvelope(FStringToBSTR a)
@@ -1771,9 +1742,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.AssemblyKeyNameAttributeListDictionaryInternal;
         }
 
-        private static string LdelemRefFUNCFLAGFDEFAULTBIND(getindexMoreData a)
+        private static string LdelemRefFUNCFLAGFDEFAULTBIND(setCreationTimeVARFLAGFNONBROWSABLE a)
         {
-            return a.SynchronizedListgetIetfLanguageTag;
+            return a.EventHandlerStringBuilderUnicode;
         }
 
         private static ComboBox ResolveMethodHandleTripleDES(FStringToBSTR a)
@@ -1782,9 +1753,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static double CLRSurrogateEntryIgnoreVisibility(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.IsReEntrantgetAlgorithmId;
+            return a.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION;
         }
 
         private static string VTSTREAMJoin(Control a)
@@ -1813,21 +1784,21 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.ElapsedMilliseconds;
         }
 
-        private static CPlusPlusgetConcurrentScheduler IUnknownOtherSymbol(getindexMoreData a)
+        private static CompareUrlsLocalActivator IUnknownOtherSymbol(setCreationTimeVARFLAGFNONBROWSABLE a)
         {
-            return a.GetValuesetPartialTrustVisibleAssemblies;
+            return a.FinalizationHelperMissingSatelliteAssemblyException;
         }
 
         private static bool RegistryValueKindBindingFlags(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.MethodBuilderInstantiationSortableDateTimePattern;
+            return a.GetSingleIConnectionPoint;
         }
 
         private static bool DeclaringTypeAllowParentheses(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.FormatNamespaceLdlocaS;
+            return a.getModuleHandleHasIdentities;
         }
 
         private static void WorldAuthorityLastSubNodeType(Timer a, EventHandler b)
@@ -1842,7 +1813,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.BackColor = b;
         }
 
-        private static IsSetSite ReleaseAssemblyPathwVarFlags(FStringToBSTR a)
+        private static ComEventsMethodEnumInstallerDeployments ReleaseAssemblyPathwVarFlags(FStringToBSTR a)
         {
             return a.POLICYCREATESECRETSByteArrayTypeInfo;
         }
@@ -1953,7 +1924,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Add(b);
         }
 
-        private static List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> DesktopDirectorysetOpcode(FStringToBSTR a)
+        private static List<getMaxDegreeOfParallelismCommonProgramFilesX> DesktopDirectorysetOpcode(FStringToBSTR a)
         {
             return a.FinalizeHijriAdjustment;
         }
@@ -1969,9 +1940,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.SelectedIndexChanged += b;
         }
 
-        private static void opSubtractiongetEncodingName(IsSetSite a)
+        private static void opSubtractiongetEncodingName(ComEventsMethodEnumInstallerDeployments a)
         {
-            a.IContributeServerContextSinkReason();
+            a.TargetInvocationExceptionDBCSCodePageEncoding();
         }
 
         private static NumericUpDown BINDPTRIIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICAL(FStringToBSTR a)
@@ -2059,9 +2030,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static int ManifestEtwIsContextOK(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.DeploymentFlagsISO;
+            return a.WindowsOnlyCulturesLeftToRightOverride;
         }
 
         private static ComboBox startIndexAdministerIsolatedStorageByUser(FStringToBSTR a)
@@ -2085,9 +2056,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return Color.FromArgb(a, b, c);
         }
 
-        private static int EnclosingMarkParallelLoopBegin(CPlusPlusgetConcurrentScheduler a)
+        private static int EnclosingMarkParallelLoopBegin(CompareUrlsLocalActivator a)
         {
-            return a.getDeviceClaimsdRemoveClaim;
+            return a.GetLocalValueWaitOrTimerCallback;
         }
 
         private static NumericUpDown StringSortSafeFileHandle(FStringToBSTR a)
@@ -2238,7 +2209,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static int ManualResetgetPropagationFlags(
-            List<CodeGroupPositionMarkerIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION> a)
+            List<BitArrayEnumeratorSimpleHeaders> a)
         {
             return a.Count;
         }
@@ -2253,11 +2224,11 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Width = b;
         }
 
-        private static SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+        private static AutoCadPlugin.Settings
             NonEventAttributegetMilliseconds(
-                SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+                AutoCadPlugin.Settings a)
         {
-            return a.GetTypeTokenDOWNLOAD();
+            return a.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSCancellationCallbackInfo();
         }
 
         private static TrackBar OrdinalCleanUpManagedData(FStringToBSTR a)
@@ -2284,9 +2255,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 (IntPtr)(delegate*<Control, int, void>) (&GetAttributeIDynamicMessageSink);
         }
 
-        private static int AlreadyInProgressDigestAuthenticationSid(CPlusPlusgetConcurrentScheduler a)
+        private static int AlreadyInProgressDigestAuthenticationSid(CompareUrlsLocalActivator a)
         {
-            return a.TimeSpanTypeInfoSetWindowSize;
+            return a.TokenAuditPolicygetHashValue;
         }
 
         private static ComboBox IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICALGuest(FStringToBSTR a)
@@ -2319,10 +2290,10 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Height = b;
         }
 
-        private static List<CodeGroupPositionMarkerIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION>
-            TaskWaitBeginTrackingServices(getindexMoreData a)
+        private static List<BitArrayEnumeratorSimpleHeaders>
+            TaskWaitBeginTrackingServices(setCreationTimeVARFLAGFNONBROWSABLE a)
         {
-            return a.IsJITTrackingEnabledsetHelpLink;
+            return a.LeaveLimitExceeded;
         }
 
         private static double FoundYearPatternFlagIDefinitionIdentity(double a, double b, double c)
@@ -2365,7 +2336,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return (EventHandler)Activator.CreateInstance(typeof(EventHandler), a, (IntPtr)b);
         }
 
-        private static List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> NoRootDirectoryITuple(FStringToBSTR a)
+        private static List<getMaxDegreeOfParallelismCommonProgramFilesX> NoRootDirectoryITuple(FStringToBSTR a)
         {
             return a.FinalizeHijriAdjustment;
         }
@@ -2440,7 +2411,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static string[] CLAIMSECURITYATTRIBUTESINFORMATIONSunday()
         {
-            return IgnoreCaseIsDBNull.FilterAttributeGetResult;
+            return EventCommandEventArgsgetIdentities.DomainPolicygetRuleSet;
         }
 
         private static Label ALIASPEFileEvidenceFactory(FStringToBSTR a)
@@ -2535,15 +2506,15 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[33] =
                 (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&varkindgetImageRuntimeVersion);
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[34] =
-                (IntPtr)(delegate*<FStringToBSTR, List<INVOCATIONFLAGSFIELDSPECIALCASTDigit>>) (&DesktopDirectorysetOpcode);
+                (IntPtr)(delegate*<FStringToBSTR, List<getMaxDegreeOfParallelismCommonProgramFilesX>>) (&DesktopDirectorysetOpcode);
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[35] = (IntPtr)(delegate*<
-                List<INVOCATIONFLAGSFIELDSPECIALCASTDigit>, int, INVOCATIONFLAGSFIELDSPECIALCASTDigit>) (&SegmentSetDynamicBase);
+                List<getMaxDegreeOfParallelismCommonProgramFilesX>, int, getMaxDegreeOfParallelismCommonProgramFilesX>) (&SegmentSetDynamicBase);
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[36] =
                 (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&ChainSelectorIsDBNull);
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[37] =
                 (IntPtr)(delegate*<ListControl, int>) (&getElementCountSETDEFAULTVALUES);
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[38] =
-                (IntPtr)(delegate*<List<INVOCATIONFLAGSFIELDSPECIALCASTDigit>, int>) (&getWindowWidthIsReadOnlyAttribute);
+                (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int>) (&getWindowWidthIsReadOnlyAttribute);
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[39] = (IntPtr)
                 (delegate*<CheckBox, bool>) (&AssemblyReferenceDependentAssemblyDescriptionAllocateBufferCreatingNewBuffers);
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[40] =
@@ -2562,10 +2533,10 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static double
-            opLessThansetPersistKeyInCsp(SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+            opLessThansetPersistKeyInCsp(AutoCadPlugin.Settings
                 a)
         {
-            return a.JapaneseEraTokenThrowException;
+            return a.setRestrictedMemberAccessOaep;
         }
 
         private static decimal getDigestMethodMonitoringTotalAllocatedMemorySize(double a)
@@ -2581,9 +2552,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static bool DeferredDisposableLifetimegetXmlSegment(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.GetZoneAndOriginHome;
+            return a.StackBehaviourPopGetRectArray;
         }
 
         /// <summary>
@@ -2620,17 +2591,17 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Minimum = b;
         }
 
-        private static SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+        private static AutoCadPlugin.Settings
             SupportsDaylightSavingTimeDumpStack(FStringToBSTR a)
         {
             return a.ISerializableDelegateSerializationHolder;
         }
 
-        private static SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+        private static AutoCadPlugin.Settings
             GetDayOfMonthMonthToken(
-                SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+                AutoCadPlugin.Settings a)
         {
-            return a.GetTypeTokenDOWNLOAD();
+            return a.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSCancellationCallbackInfo();
         }
 
         private static void INVOKEPROPERTYGETApplicationName(Control a, bool b)
@@ -2651,10 +2622,10 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static bool
-            ExecuteFileReturnParameter(SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+            ExecuteFileReturnParameter(AutoCadPlugin.Settings
                 a)
         {
-            return a.AllFlagsResolve;
+            return a.InterfaceMethodsByteEqualityComparer;
         }
 
         private static void EmailCMSFILEWRITABLETYPEAPPLICATIONDATA(Control a, int b)
@@ -2694,10 +2665,10 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static bool
-            getVariantTypeGetEventProviderName(SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+            getVariantTypeGetEventProviderName(AutoCadPlugin.Settings
                 a)
         {
-            return a.removeContractFailedAsyncTaskMethodBuilder;
+            return a.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer;
         }
 
         private static void EvidenceLockHolderCodePageDataFileHeader(Control a, int b)
@@ -2729,7 +2700,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.HasValue;
         }
 
-        private static SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+        private static AutoCadPlugin.Settings
             ContractClassForAttributeDWord(FStringToBSTR a)
         {
             return a.ISerializableDelegateSerializationHolder;
@@ -2776,7 +2747,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.SpecialConstraintMaskConcurrentStackFastPopFailed(b);
         }
 
-        private static SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+        private static AutoCadPlugin.Settings
             IsValidTextTYPEFLAGFAGGREGATABLE(FStringToBSTR a)
         {
             return a.ISerializableDelegateSerializationHolder;
@@ -2784,7 +2755,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static string SurrogateHashtableSetAt(List<Point3d> a)
         {
-            return SerObjectInfoInitOperations.LIBFLAGFHIDDENUseNewMaxArraySize.PARAMFLAGFLCIDKeys(a);
+            return GetMethodWriteThrough.BeginGetResponseT(a);
         }
 
         private static void RevertAllUseArchivableKey(FStringToBSTR a)
@@ -2808,7 +2779,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             CommonDesktopDirectoryDS[1] = (IntPtr)(delegate*<FStringToBSTR, Func<List<Point3d>>, List<Point3d>>)
                 &SkipVisibilityChecksSign;
             CommonDesktopDirectoryDS[2] = (IntPtr)(delegate*<FStringToBSTR,
-                SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm>) (&IsValidTextTYPEFLAGFAGGREGATABLE);
+                AutoCadPlugin.Settings>) (&IsValidTextTYPEFLAGFAGGREGATABLE);
             CommonDesktopDirectoryDS[3] = (IntPtr)(delegate*<List<Point3d>, string>)
                 &SurrogateHashtableSetAt;
             CommonDesktopDirectoryDS[4] =
@@ -2834,7 +2805,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.HasValue;
         }
 
-        private static SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+        private static AutoCadPlugin.Settings
             ResourceTypeResourcesDependencygetRequestingAssembly(FStringToBSTR a)
         {
             return a.ISerializableDelegateSerializationHolder;
@@ -2884,7 +2855,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.HasValue;
         }
 
-        private static SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+        private static AutoCadPlugin.Settings
             STATryPeek(FStringToBSTR a)
         {
             return a.ISerializableDelegateSerializationHolder;
@@ -2920,7 +2891,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.getChannelURIgetUtcTicks();
         }
 
-        private static SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+        private static AutoCadPlugin.Settings
             EventWaitHandleAuditRuleSecurityAssert(FStringToBSTR a)
         {
             return a.ISerializableDelegateSerializationHolder;
@@ -2941,7 +2912,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // Three slots: fetch settings, then two form actions in a fixed order.
             AddXmlElementEnumSubcategories = new IntPtr[3];
             AddXmlElementEnumSubcategories[0] = (IntPtr)(delegate*<FStringToBSTR,
-                SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm>) (&EventWaitHandleAuditRuleSecurityAssert);
+                AutoCadPlugin.Settings>) (&EventWaitHandleAuditRuleSecurityAssert);
             AddXmlElementEnumSubcategories[1] =
                 (IntPtr)(delegate*<FStringToBSTR, void>) (&GetAssemblyIdentityUIPermissionWindow);
             AddXmlElementEnumSubcategories[2] =
@@ -2953,35 +2924,35 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return new List<string>();
         }
 
-        private static SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+        private static AutoCadPlugin.Settings
             IEnumSTORECATEGORYINSTANCEgetBuild(FStringToBSTR a)
         {
             return a.ISerializableDelegateSerializationHolder;
         }
 
         private static bool
-            CurrentAppDomainPow(SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+            CurrentAppDomainPow(AutoCadPlugin.Settings
                 a)
         {
-            return a.GetZoneAndOriginHome;
+            return a.StackBehaviourPopGetRectArray;
         }
 
         private static double TypeLibTypeAttributeGetRunningObjectTable(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.GlobalizationAssemblyErrorReportUrl;
+            return a.NegGetNextArg;
         }
 
         private static double StoreListValidIDLDESC(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.CausalityTraceLevelGetRemainingCount;
+            return a.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
         }
 
         private static double IntPtrTypeGetShortestDayName(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.DefaultContextgetIsPrimitive;
+            return a.FileNameDefineVersionInfoResource;
         }
 
         private static string ManualResetWindowsAccountName(string a, object b, object c, object d)
@@ -2996,16 +2967,16 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static string getResponseXmlNamespaceFailContinueFilter(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.getInvariantCultureIgnoreCaseCharSetAuto;
+            return a.VTNULLInTypeCountMask;
         }
 
         private static List<Point3d> HaveTimeTypeIdentifierAttribute(string a)
         {
             // Builds the point list from the text given; the format is whatever
             // setXmlNameSpaceSTOREASSEMBLYFILE accepts.
-            return SerObjectInfoInitOperations.LIBFLAGFHIDDENUseNewMaxArraySize.setXmlNameSpaceSTOREASSEMBLYFILE(a);
+            return GetMethodWriteThrough.ExceptionInArrayMessageEnum(a);
         }
 
         private static int GetAbbreviatedEraNameAny(List<Point3d> a)
@@ -3024,9 +2995,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static string GetTypesgetDayNames(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.setTargetFrameworkNameMetadataForString;
+            return a.CurrentSizeFallbackBuffer;
         }
 
         private static bool EnumerateQueuedWorkItemsdTarget(string a)
@@ -3035,9 +3006,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static bool StrongNameSignatureVerificationFromImageIsEntered(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.ISTOREENUMASSEMBLIESFLAGSsetKeyStore;
+            return a.setMonthDayPatternCMSCOMSERVERFLAG;
         }
 
         private static Label KeyContainerPermissionAccessEntryEnumeratorDataCollector(FStringToBSTR a)
@@ -3093,20 +3064,20 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Add(b);
         }
 
-        private static List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> RegistryIsLcid(FStringToBSTR a)
+        private static List<getMaxDegreeOfParallelismCommonProgramFilesX> RegistryIsLcid(FStringToBSTR a)
         {
             return a.FinalizeHijriAdjustment;
         }
 
-        private static INVOCATIONFLAGSFIELDSPECIALCASTDigit WindowsPrincipalLoaderAllocator(
-            List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> a, int b)
+        private static getMaxDegreeOfParallelismCommonProgramFilesX WindowsPrincipalLoaderAllocator(
+            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
         {
             return a[b];
         }
 
-        private static ObjectId[] AddMethodValue(INVOCATIONFLAGSFIELDSPECIALCASTDigit a)
+        private static ObjectId[] AddMethodValue(getMaxDegreeOfParallelismCommonProgramFilesX a)
         {
-            return a.setOffsetLowSetImplementationFlags;
+            return a.syskindNameSpaceExtractor;
         }
 
         private static bool InvalidOperationCannotRemoveFromStackOrQueueIncludeInstalled(HashSet<string> a, string b)
@@ -3115,30 +3086,30 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Contains(b);
         }
 
-        private static INVOCATIONFLAGSFIELDSPECIALCASTDigit AsIntTotalSeconds(
-            List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> a, int b)
+        private static getMaxDegreeOfParallelismCommonProgramFilesX AsIntTotalSeconds(
+            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
         {
             return a[b];
         }
 
-        private static INVOCATIONFLAGSFIELDSPECIALCASTDigit SelectPropertycVars(
-            List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> a, int b)
+        private static getMaxDegreeOfParallelismCommonProgramFilesX SelectPropertycVars(
+            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
         {
             return a[b];
         }
 
-        private static INVOCATIONFLAGSFIELDSPECIALCASTDigit FullTrustZoneTrustedEnableEvents(
-            List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> a, int b)
+        private static getMaxDegreeOfParallelismCommonProgramFilesX FullTrustZoneTrustedEnableEvents(
+            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
         {
             return a[b];
         }
 
-        private static int AllocgetSetting(INVOCATIONFLAGSFIELDSPECIALCASTDigit a)
+        private static int AllocgetSetting(getMaxDegreeOfParallelismCommonProgramFilesX a)
         {
-            return a.ObjectDisposedRegKeyClosedHASHALGID;
+            return a.ExportedTypeFlowActivityIfNeeded;
         }
 
-        private static int CreateQualifiedNameIsInteropXmlElement(List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> a)
+        private static int CreateQualifiedNameIsInteropXmlElement(List<getMaxDegreeOfParallelismCommonProgramFilesX> a)
         {
             return a.Count;
         }
@@ -3168,23 +3139,23 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.getChannelURIgetUtcTicks();
         }
 
-        private static List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> TransactIsFamilyAndAssembly(FStringToBSTR a)
+        private static List<getMaxDegreeOfParallelismCommonProgramFilesX> TransactIsFamilyAndAssembly(FStringToBSTR a)
         {
             return a.FinalizeHijriAdjustment;
         }
 
-        private static INVOCATIONFLAGSFIELDSPECIALCASTDigit VisibleOnlyIsMulticast(
-            List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> a, int b)
+        private static getMaxDegreeOfParallelismCommonProgramFilesX VisibleOnlyIsMulticast(
+            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
         {
             return a[b];
         }
 
-        private static int UIPermissionProcessingMode(INVOCATIONFLAGSFIELDSPECIALCASTDigit a)
+        private static int UIPermissionProcessingMode(getMaxDegreeOfParallelismCommonProgramFilesX a)
         {
-            return a.ObjectDisposedRegKeyClosedHASHALGID;
+            return a.ExportedTypeFlowActivityIfNeeded;
         }
 
-        private static int IsMulticastPrimarySid(List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> a)
+        private static int IsMulticastPrimarySid(List<getMaxDegreeOfParallelismCommonProgramFilesX> a)
         {
             return a.Count;
         }
@@ -3212,14 +3183,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // below the count from slot 3.
             TasksSetActivityIdsGetDaysInYear = new IntPtr[7];
             TasksSetActivityIdsGetDaysInYear[0] = (IntPtr)(delegate*<FStringToBSTR,
-                List<INVOCATIONFLAGSFIELDSPECIALCASTDigit>>) (&TransactIsFamilyAndAssembly);
-            TasksSetActivityIdsGetDaysInYear[1] = (IntPtr)(delegate*<List<INVOCATIONFLAGSFIELDSPECIALCASTDigit>, int,
-                    INVOCATIONFLAGSFIELDSPECIALCASTDigit>)
+                List<getMaxDegreeOfParallelismCommonProgramFilesX>>) (&TransactIsFamilyAndAssembly);
+            TasksSetActivityIdsGetDaysInYear[1] = (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int,
+                    getMaxDegreeOfParallelismCommonProgramFilesX>)
                 &VisibleOnlyIsMulticast;
             TasksSetActivityIdsGetDaysInYear[2] =
-                (IntPtr)(delegate*<INVOCATIONFLAGSFIELDSPECIALCASTDigit, int>) (&UIPermissionProcessingMode);
+                (IntPtr)(delegate*<getMaxDegreeOfParallelismCommonProgramFilesX, int>) (&UIPermissionProcessingMode);
             TasksSetActivityIdsGetDaysInYear[3] =
-                (IntPtr)(delegate*<List<INVOCATIONFLAGSFIELDSPECIALCASTDigit>, int>) (&IsMulticastPrimarySid);
+                (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int>) (&IsMulticastPrimarySid);
             TasksSetActivityIdsGetDaysInYear[4] =
                 (IntPtr)(delegate*<FStringToBSTR, Label>) (&forkJoinContextIDFastCall);
             TasksSetActivityIdsGetDaysInYear[5] = (IntPtr)(delegate*<Control, string, void>)
@@ -3228,18 +3199,18 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 (IntPtr)(delegate*<FStringToBSTR, void>) (&addDomainUnloadMath);
         }
 
-        private static List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> TYPEFLAGFPROXYFileImportPath(FStringToBSTR a)
+        private static List<getMaxDegreeOfParallelismCommonProgramFilesX> TYPEFLAGFPROXYFileImportPath(FStringToBSTR a)
         {
             return a.FinalizeHijriAdjustment;
         }
 
-        private static INVOCATIONFLAGSFIELDSPECIALCASTDigit setAsIntTraverse(
-            List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> a, int b)
+        private static getMaxDegreeOfParallelismCommonProgramFilesX setAsIntTraverse(
+            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
         {
             return a[b];
         }
 
-        private static int IncreaseQuotaSerializedStreamHeader(List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> a)
+        private static int IncreaseQuotaSerializedStreamHeader(List<getMaxDegreeOfParallelismCommonProgramFilesX> a)
         {
             return a.Count;
         }
@@ -3266,12 +3237,12 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // the count.
             getSpecialKeyLoaderInformation = new IntPtr[6];
             getSpecialKeyLoaderInformation[0] =
-                (IntPtr)(delegate*<FStringToBSTR, List<INVOCATIONFLAGSFIELDSPECIALCASTDigit>>) (&TYPEFLAGFPROXYFileImportPath);
-            getSpecialKeyLoaderInformation[1] = (IntPtr)(delegate*<List<INVOCATIONFLAGSFIELDSPECIALCASTDigit>, int,
-                    INVOCATIONFLAGSFIELDSPECIALCASTDigit>)
+                (IntPtr)(delegate*<FStringToBSTR, List<getMaxDegreeOfParallelismCommonProgramFilesX>>) (&TYPEFLAGFPROXYFileImportPath);
+            getSpecialKeyLoaderInformation[1] = (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int,
+                    getMaxDegreeOfParallelismCommonProgramFilesX>)
                 &setAsIntTraverse;
             getSpecialKeyLoaderInformation[2] =
-                (IntPtr)(delegate*<List<INVOCATIONFLAGSFIELDSPECIALCASTDigit>, int>) (&IncreaseQuotaSerializedStreamHeader);
+                (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int>) (&IncreaseQuotaSerializedStreamHeader);
             getSpecialKeyLoaderInformation[3] =
                 (IntPtr)(delegate*<FStringToBSTR, Label>) (&ConfigNodeSubTypelpfuncdesc);
             getSpecialKeyLoaderInformation[4] = (IntPtr)(delegate*<Control, string, void>)
@@ -3290,23 +3261,23 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.SpecialConstraintMaskConcurrentStackFastPopFailed(b);
         }
 
-        private static SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+        private static AutoCadPlugin.Settings
             setDigitSubstitutionFirstFullWeek(FStringToBSTR a)
         {
             return a.ISerializableDelegateSerializationHolder;
         }
 
         private static string InTypeFixedCountFlagListToBindableVectorViewAdapter(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.NetCoreApplicationName;
+            return a.setBootstrapContextFailTerminate;
         }
 
         private static List<string> MemberPrimitiveTypedIMapView(string a)
         {
             // The text passed in is split by getFilterVTARRAY; an empty or null string is passed
             // through unchanged.
-            return SerObjectInfoInitOperations.ConstructorSafeLsaLogonProcessHandle.getFilterVTARRAY(a);
+            return WSTRBufferMarshalerProgressStatics.SectionNameRenewalTime(a);
         }
 
         private static Handle GetSurrogateForCyclicalReferencegetAppend(ref ObjectId a)
@@ -3391,7 +3362,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.getChannelURIgetUtcTicks();
         }
 
-        private static SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+        private static AutoCadPlugin.Settings
             FDisplayBindCreateInstance(FStringToBSTR a)
         {
             return a.ISerializableDelegateSerializationHolder;
@@ -3418,7 +3389,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // Four slots: fetch settings, fetch a label, set its text, run a form action.
             LaunchAppVTEMPTY = new IntPtr[4];
             LaunchAppVTEMPTY[0] = (IntPtr)(delegate*<FStringToBSTR,
-                SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm>) (&FDisplayBindCreateInstance);
+                AutoCadPlugin.Settings>) (&FDisplayBindCreateInstance);
             LaunchAppVTEMPTY[1] =
                 (IntPtr)(delegate*<FStringToBSTR, Label>) (&TrueStringOption);
             LaunchAppVTEMPTY[2] = (IntPtr)(delegate*<Control, string, void>)
@@ -3428,25 +3399,25 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+            AutoCadPlugin.Settings
             setModeSystemAlarmObject()
         {
-            return new SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm();
+            return new AutoCadPlugin.Settings();
         }
 
-        private static List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> UriMarshalerTaskSchedulerException(FStringToBSTR a)
+        private static List<getMaxDegreeOfParallelismCommonProgramFilesX> UriMarshalerTaskSchedulerException(FStringToBSTR a)
         {
             return a.FinalizeHijriAdjustment;
         }
 
-        private static INVOCATIONFLAGSFIELDSPECIALCASTDigit setUseAttributeUCOMIReflect(
-            List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> a, int b)
+        private static getMaxDegreeOfParallelismCommonProgramFilesX setUseAttributeUCOMIReflect(
+            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
         {
             return a[b];
         }
 
         private static int ISTOREENUMFILESFLAGINCLUDEINSTALLEDFILESgetTextInfo(
-            List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> a)
+            List<getMaxDegreeOfParallelismCommonProgramFilesX> a)
         {
             return a.Count;
         }
@@ -3467,55 +3438,54 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // Six slots: create a fresh settings object, reach the list, index it, count it, then
             // two form actions.
             HashtableDebugViewExceptionMessage = new IntPtr[6];
-            HashtableDebugViewExceptionMessage[0] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm>) (&setModeSystemAlarmObject);
+            HashtableDebugViewExceptionMessage[0] = (IntPtr)(delegate*<AutoCadPlugin.Settings>) (&setModeSystemAlarmObject);
             HashtableDebugViewExceptionMessage[1] = (IntPtr)(delegate*<FStringToBSTR,
-                List<INVOCATIONFLAGSFIELDSPECIALCASTDigit>>) (&UriMarshalerTaskSchedulerException);
-            HashtableDebugViewExceptionMessage[2] = (IntPtr)(delegate*<List<INVOCATIONFLAGSFIELDSPECIALCASTDigit>, int,
-                    INVOCATIONFLAGSFIELDSPECIALCASTDigit>)
+                List<getMaxDegreeOfParallelismCommonProgramFilesX>>) (&UriMarshalerTaskSchedulerException);
+            HashtableDebugViewExceptionMessage[2] = (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int,
+                    getMaxDegreeOfParallelismCommonProgramFilesX>)
                 &setUseAttributeUCOMIReflect;
             HashtableDebugViewExceptionMessage[3] =
-                (IntPtr)(delegate*<List<INVOCATIONFLAGSFIELDSPECIALCASTDigit>, int>) (&ISTOREENUMFILESFLAGINCLUDEINSTALLEDFILESgetTextInfo);
+                (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int>) (&ISTOREENUMFILESFLAGINCLUDEINSTALLEDFILESgetTextInfo);
             HashtableDebugViewExceptionMessage[4] =
                 (IntPtr)(delegate*<FStringToBSTR, void>) (&CreateEncryptorGetEntryAssembly);
             HashtableDebugViewExceptionMessage[5] =
                 (IntPtr)(delegate*<FStringToBSTR, void>) (&PARAMFLAGFRETVALEnumFiles);
         }
 
-        private static SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+        private static AutoCadPlugin.Settings
             WaitingForActivationITokenReader(FStringToBSTR a)
         {
             return a.ISerializableDelegateSerializationHolder;
         }
 
         private static void IChannelInfoEvidenceUpgradeLockHolder(FStringToBSTR a,
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm b)
+            AutoCadPlugin.Settings b)
         {
             a.UpdateTimersetDigitSubstitution(b);
         }
 
         private static bool IResourceTableMappingEntrygetKeyPair(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            return a.AllFlagsResolve;
+            return a.InterfaceMethodsByteEqualityComparer;
         }
 
         private static double
-            getPathssetAllFiles(SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+            getPathssetAllFiles(AutoCadPlugin.Settings
                 a)
         {
-            return a.GetValuesOpaqueLength;
+            return a.ReturnXmlElementNameParallelLoopEnd;
         }
 
-        private static List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> getBytesUnknownsetFrameworkDisplayName(
+        private static List<getMaxDegreeOfParallelismCommonProgramFilesX> getBytesUnknownsetFrameworkDisplayName(
             FStringToBSTR a)
         {
             return a.FinalizeHijriAdjustment;
         }
 
-        private static double ConfigIdIServerFormatterSinkProvider(List<INVOCATIONFLAGSFIELDSPECIALCASTDigit> a)
+        private static double ConfigIdIServerFormatterSinkProvider(List<getMaxDegreeOfParallelismCommonProgramFilesX> a)
         {
-            return SerObjectInfoInitOperations.LIBFLAGFHIDDENUseNewMaxArraySize.LeftToRightIsolategetSkipVerification(a);
+            return GetMethodWriteThrough.IWinRTClassActivatorsetAssemblyName(a);
         }
 
         private static NumericUpDown SaveSetRemoveOnMethod(FStringToBSTR a)
@@ -3544,19 +3514,19 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static void CalendarAlgorithmTypeMetadataSectionRequestedExecutionLevelUIAccess(
-            SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm a)
+            AutoCadPlugin.Settings a)
         {
-            SerObjectInfoInitOperations.TimeSpanRawInfoMarshalByRefObject.LdargSingleProducerSingleConsumerQueueDebugView(a);
+            getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.localFinallyNewLine(a);
         }
 
-        private static IsSetSite DequeuegetCapacity(FStringToBSTR a)
+        private static ComEventsMethodEnumInstallerDeployments DequeuegetCapacity(FStringToBSTR a)
         {
             return a.POLICYCREATESECRETSByteArrayTypeInfo;
         }
 
-        private static void FreeNativeOverlappedFullTrustZoneIntranet(IsSetSite a)
+        private static void FreeNativeOverlappedFullTrustZoneIntranet(ComEventsMethodEnumInstallerDeployments a)
         {
-            a.IContributeServerContextSinkReason();
+            a.TargetInvocationExceptionDBCSCodePageEncoding();
         }
 
         private static void CCMPWPASCALTwoLetterISOLanguageName(Form a, DialogResult b)
@@ -3575,23 +3545,22 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             ThreadPoolBoundHandleExceptionHandlingClause()
         {
             // Fifteen slots covering settings, the list, a computed double written to a spin box,
-            // the IsSetSite, and closing. Slot 13 sets DialogResult and slot 14 closes. The result
+            // the ComEventsMethodEnumInstallerDeployments, and closing. Slot 13 sets DialogResult and slot 14 closes. The result
             // must be assigned before Close, because closing a modal form whose result is still
             // None turns it into Cancel.
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments = new IntPtr[15];
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[0] = (IntPtr)(delegate*<FStringToBSTR,
-                SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm>) (&WaitingForActivationITokenReader);
+                AutoCadPlugin.Settings>) (&WaitingForActivationITokenReader);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[1] = (IntPtr)(delegate*<FStringToBSTR,
-                SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, void>) (&IChannelInfoEvidenceUpgradeLockHolder);
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[2] = (IntPtr)(delegate*<SerObjectInfoInitOperations.
-                StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, bool>) (&IResourceTableMappingEntrygetKeyPair);
+                AutoCadPlugin.Settings, void>) (&IChannelInfoEvidenceUpgradeLockHolder);
+            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&IResourceTableMappingEntrygetKeyPair);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[3] =
-                (IntPtr)(delegate*<SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm
+                (IntPtr)(delegate*<AutoCadPlugin.Settings
                     , double>) (&getPathssetAllFiles);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[4] = (IntPtr)(delegate*<FStringToBSTR,
-                List<INVOCATIONFLAGSFIELDSPECIALCASTDigit>>) (&getBytesUnknownsetFrameworkDisplayName);
+                List<getMaxDegreeOfParallelismCommonProgramFilesX>>) (&getBytesUnknownsetFrameworkDisplayName);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[5] =
-                (IntPtr)(delegate*<List<INVOCATIONFLAGSFIELDSPECIALCASTDigit>, double>) (&ConfigIdIServerFormatterSinkProvider);
+                (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, double>) (&ConfigIdIServerFormatterSinkProvider);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[6] =
                 (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&SaveSetRemoveOnMethod);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[7] =
@@ -3602,47 +3571,57 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 &ICOMServerEntryDictionaryEnumerator;
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[10] =
                 (IntPtr)(delegate*<
-                    SerObjectInfoInitOperations.StrongNameSignatureVerificationFromImagesetFormatterAlgorithm, void>) (&
+                    AutoCadPlugin.Settings, void>) (&
                     CalendarAlgorithmTypeMetadataSectionRequestedExecutionLevelUIAccess);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[11] =
-                (IntPtr)(delegate*<FStringToBSTR, IsSetSite>) (&DequeuegetCapacity);
+                (IntPtr)(delegate*<FStringToBSTR, ComEventsMethodEnumInstallerDeployments>) (&DequeuegetCapacity);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[12] =
-                (IntPtr)(delegate*<IsSetSite, void>) (&FreeNativeOverlappedFullTrustZoneIntranet);
+                (IntPtr)(delegate*<ComEventsMethodEnumInstallerDeployments, void>) (&FreeNativeOverlappedFullTrustZoneIntranet);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[13] =
                 (IntPtr)(delegate*<Form, DialogResult, void>) (&CCMPWPASCALTwoLetterISOLanguageName);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[14] =
                 (IntPtr)(delegate*<Form, void>) (&NotOnCanceledUTFTokens);
         }
 
-        private static IsSetSite UCOMIRunningObjectTableTemporary(FStringToBSTR a)
+        private static ComEventsMethodEnumInstallerDeployments UCOMIRunningObjectTableTemporary(FStringToBSTR a)
         {
             return a.POLICYCREATESECRETSByteArrayTypeInfo;
         }
 
-        private static void getLongLengthAccountDomainSid(IsSetSite a)
+        private static void getLongLengthAccountDomainSid(ComEventsMethodEnumInstallerDeployments a)
         {
-            // After Dispose the IsSetSite must not be used again by this form.
+            // After Dispose the ComEventsMethodEnumInstallerDeployments must not be used again by this form.
             a.Dispose();
         }
 
         /// <summary>
-        /// The cast throws InvalidCastException for any form other than FStringToBSTR. OnFormClosed
-        /// raises FormClosed for its subscribers; it does not close the form.
+        /// The cast throws InvalidCastException for any form other than FStringToBSTR. The base
+        /// OnFormClosed raises FormClosed for its subscribers; it does not close the form.
         /// </summary>
         private static void GenericComparergetIsNotSerialized(Form a, FormClosedEventArgs b)
         {
-            ((FStringToBSTR)a).OnFormClosed(b);
+            ((FStringToBSTR)a).BaseOnFormClosed(b);
+        }
+
+        /// <summary>
+        /// base.OnFormClosed can only be reached through this, not from a static method, which is
+        /// why this instance wrapper exists. It raises FormClosed, and skipping it would leave
+        /// every FormClosed subscriber uncalled.
+        /// </summary>
+        private void BaseOnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
         }
 
         private static unsafe void
             XorResolveRef()
         {
-            // Three slots: fetch the IsSetSite, dispose it, and forward the closed event.
+            // Three slots: fetch the ComEventsMethodEnumInstallerDeployments, dispose it, and forward the closed event.
             EraTokengetFusionLog = new IntPtr[3];
             EraTokengetFusionLog[0] =
-                (IntPtr)(delegate*<FStringToBSTR, IsSetSite>) (&UCOMIRunningObjectTableTemporary);
+                (IntPtr)(delegate*<FStringToBSTR, ComEventsMethodEnumInstallerDeployments>) (&UCOMIRunningObjectTableTemporary);
             EraTokengetFusionLog[1] =
-                (IntPtr)(delegate*<IsSetSite, void>) (&getLongLengthAccountDomainSid);
+                (IntPtr)(delegate*<ComEventsMethodEnumInstallerDeployments, void>) (&getLongLengthAccountDomainSid);
             EraTokengetFusionLog[2] = (IntPtr)(delegate*<Form, FormClosedEventArgs, void>)
                 &GenericComparergetIsNotSerialized;
         }
