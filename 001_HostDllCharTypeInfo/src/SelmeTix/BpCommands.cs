@@ -43,7 +43,7 @@ namespace SelmeTix
         private static nint[] messageThunks;
         private static nint[] callbackThunks;
 
-        private static void RunStartup() => TokenizerFreeBufferNull.RelaxedSignatureOI.liveSessionListsetApplicationName();
+        private static void RunStartup() => SelmeTix.Palettes.WrapPalletizingPalette.SecurityPermissionAttributegetSchedulerPair();
         private static Autodesk.AutoCAD.ApplicationServices.DocumentCollection GetDocumentManager() => Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
         /// <summary>
         /// MdiActiveDocument is null when no drawing is open. Callers must test it before reading
@@ -211,7 +211,7 @@ namespace SelmeTix
             dialogThunks[2] = (nint)(delegate*<System.IDisposable, void>)(&DisposeDialog);
         }
 
-        private static void ResetState() => SelmeTix.PardortaRexvokeCollectFromClientContext.TYPEDESCgetAppDomainInitializerArguments.GetRuntimeFieldsOnlyOnCanceled();
+        private static void ResetState() => global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait.removeDesignerNamespaceResolveAddField();
 
         private static unsafe void InitResetThunks()
         {
@@ -219,7 +219,7 @@ namespace SelmeTix
             resetThunks[0] = (nint)(delegate*<void>)(&ResetState);
         }
 
-        private static void SetOption(bool value) => TokenizerFreeBufferNull.AdminToolsLimitSize.OverideEventProviderEtwManifestEventFormat(value);
+        private static void SetOption(bool value) => getDaylightDeltaFileIOPermissionAttribute.NTAuthoritySidDelayLoadClientChannelEntry.getAbbreviatedMonthNamesUnmanagedCode(value);
 
         private static unsafe void InitToggleThunks()
         {
@@ -227,8 +227,8 @@ namespace SelmeTix
             toggleThunks[0] = (nint)(delegate*<bool, void>)(&SetOption);
         }
 
-        private static string GetConfiguredText() => TokenizerFreeBufferNull.cbSizeInstanceIsThreadPoolThread.PriceUrl;
-        private static void SetConfiguredText(string value) => TokenizerFreeBufferNull.AdminToolsLimitSize.HostEvidenceMinBinaryLength(value);
+        private static string GetConfiguredText() => SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.PriceUrl;
+        private static void SetConfiguredText(string value) => getDaylightDeltaFileIOPermissionAttribute.NTAuthoritySidDelayLoadClientChannelEntry.RTLOSVERSIONINFOEXTypeLimitingDeserializationBinder(value);
 
         private static unsafe void InitSettingThunks()
         {
@@ -286,7 +286,7 @@ namespace SelmeTix
         /// can still be read afterwards.
         /// </summary>
         private static System.Windows.Forms.DialogResult ShowItemDialog(System.Windows.Forms.Form form) => Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(form);
-        private static AutoCadPlugin.Settings GetDialogSettings(Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR dialog) => dialog.ContractGetEnumName;
+        private static AutoCadPlugin.Settings GetDialogSettings(Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR dialog) => dialog.ISerializableDelegateSerializationHolder;
         private static void ApplyDialogSettings(Autodesk.AutoCAD.EditorInput.Editor editor, AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => HomeReflectionOnlyGetAssemblies(editor, settings, items);
 
         private static unsafe void InitInteractiveThunks()
@@ -656,7 +656,8 @@ namespace SelmeTix
         private static Autodesk.AutoCAD.ApplicationServices.Document GetActiveDocumentForMessage(Autodesk.AutoCAD.ApplicationServices.DocumentCollection documents) => documents.MdiActiveDocument;
         private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForMessage(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
         private static void WriteStatusMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
-        private static string GetVersionText() => getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.RunningContinuationListAngle();
+        // The store's version text (RunningContinuationListAngle) stands in no copy and no job reads this slot: left out.
+        private static string GetVersionText() => null;
         private static string ConcatMessage(string left, string right) => left + right;
         private static void WriteVersionMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
 
