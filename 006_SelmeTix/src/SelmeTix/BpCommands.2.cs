@@ -271,6 +271,8 @@ namespace SelmeTix
         public async Task<(PostModel, List<string[]>)> MultiThread()
         {
             //非同步，呼叫API
+            // The caller waits on this task on the host thread, so the rest must not be posted
+            // back to that thread's synchronization context (it would never run).
             return await Task.Run(() =>
             {
                 APP.Document curdoc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
@@ -389,7 +391,7 @@ namespace SelmeTix
                 }
 
                 return (resultT, productList);
-            });
+            }).ConfigureAwait(false);
         }
         #endregion
     }

@@ -23,7 +23,7 @@ namespace SelmeTix
             => EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.WdiContextIsLeapMonth();
 
         private static void RunRegistration()
-            => getRenewalTimeAssemblyDirectory.ApplyToMemberssetPrivateBinPathProbe();
+            => SelmeTix.Palettes.WrapPalletizingPalette.SecurityPermissionAttributegetSchedulerPair();
 
         private static AcApDocumentManager GetDocumentManager() => Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
         /// <summary>
@@ -64,6 +64,35 @@ namespace SelmeTix
             _startupCallTable[4] = (IntPtr)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreNotEqual);
             _startupCallTable[5] = (IntPtr)(delegate*<AcApDocument, Editor>)(&GetEditor);
             _startupCallTable[6] = (IntPtr)(delegate*<Editor, string, void>)(&WriteMessage);
+        }
+
+        /// <summary>
+        /// The host creates this class once and calls Initialize: the service client's start,
+        /// then the menu palette, then the loaded message on the active drawing's command line.
+        /// The message text is hidden in the code; the class's own name stands for it.
+        /// </summary>
+        public unsafe BpPlugin() => ((delegate*<object, void>)_handlerCallTable[0])(this);
+
+        // The constructor's body: there are no fields to set.
+        private static void ToTitleCaseTypeLibVarAttribute(object a) { }
+
+        public unsafe void Initialize()
+        {
+            IntPtr[] t = _startupCallTable;
+            ((delegate*<void>)t[0])();
+            ((delegate*<void>)t[1])();
+            AcApDocument document = ((delegate*<AcApDocumentManager, AcApDocument>)t[3])(((delegate*<AcApDocumentManager>)t[2])());
+            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)t[4])(document, null))
+            {
+                ((delegate*<Editor, string, void>)t[6])(((delegate*<AcApDocument, Editor>)t[5])(document), "\n" + nameof(BpPlugin) + "\n");
+            }
+        }
+
+        /// <summary>
+        /// Nothing is held that the host does not close itself.
+        /// </summary>
+        public void Terminate()
+        {
         }
 
         private static unsafe void InitHandlerCallTable()
