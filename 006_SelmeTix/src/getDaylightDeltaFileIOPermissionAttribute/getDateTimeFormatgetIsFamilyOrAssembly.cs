@@ -951,7 +951,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         private static void ThreadTransferIsDefaultFTContext(Dictionary<string, string> a, string b, string c) => a[b] = c;
 
         // The folder under the user's application data that holds the file; its name is hidden, so the class's own name stands for it.
-        private static string wCodeSystemConfigurationFile()
+        internal static string wCodeSystemConfigurationFile()
         {
             string a = ((delegate*<Environment.SpecialFolder, string>)IReferenceIdentityCLRIReferenceArrayImpl[0])(Environment.SpecialFolder.ApplicationData);
             string b = ((delegate*<string, string, string>)IReferenceIdentityCLRIReferenceArrayImpl[1])(a, nameof(getDateTimeFormatgetIsFamilyOrAssembly));
