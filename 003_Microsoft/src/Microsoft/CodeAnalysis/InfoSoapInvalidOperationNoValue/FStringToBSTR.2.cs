@@ -355,11 +355,15 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 setValue(((delegate*<FStringToBSTR, NumericUpDown>)t[14])(this), toDecimal(share));
                 ((delegate*<TrackBar, int, void>)t[18])(((delegate*<FStringToBSTR, TrackBar>)t[16])(this), (int)((delegate*<double, double, double, double>)t[17])(share, 0, 100));
                 var setIndex = (delegate*<ListControl, int, void>)t[21];
-                setIndex(((delegate*<FStringToBSTR, ComboBox>)t[19])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[20])(s) ? 1 : 0);
-                setIndex(((delegate*<FStringToBSTR, ComboBox>)t[22])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[23])(s) ? 1 : 0);
-                setIndex(((delegate*<FStringToBSTR, ComboBox>)t[24])(this), 0);
+                // The shared lists may be empty: an index beyond a combo's items is left at -1.
+                ComboBox first = ((delegate*<FStringToBSTR, ComboBox>)t[19])(this);
+                setIndex(first, ((delegate*<int, int, int>)t[28])(((delegate*<AutoCadPlugin.Settings, bool>)t[20])(s) ? 1 : 0, first.Items.Count - 1));
+                ComboBox second = ((delegate*<FStringToBSTR, ComboBox>)t[22])(this);
+                setIndex(second, ((delegate*<int, int, int>)t[28])(((delegate*<AutoCadPlugin.Settings, bool>)t[23])(s) ? 1 : 0, second.Items.Count - 1));
+                ComboBox third = ((delegate*<FStringToBSTR, ComboBox>)t[24])(this);
+                setIndex(third, ((delegate*<int, int, int>)t[28])(0, third.Items.Count - 1));
                 int last = ((delegate*<string[]>)t[26])().Length - 1;
-                int index = ((delegate*<int, int, int>)t[29])(0, ((delegate*<int, int, int>)t[28])(((delegate*<AutoCadPlugin.Settings, int>)t[27])(s), last));
+                int index = ((delegate*<int, int, int>)t[29])(-1, ((delegate*<int, int, int>)t[28])(((delegate*<AutoCadPlugin.Settings, int>)t[27])(s), last));
                 setIndex(((delegate*<FStringToBSTR, ComboBox>)t[25])(this), index);
                 setValue(((delegate*<FStringToBSTR, NumericUpDown>)t[30])(this), toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, int>)t[31])(s), 0, 1000)));
                 ((delegate*<Control, string, void>)t[34])(((delegate*<FStringToBSTR, TextBox>)t[32])(this), ((delegate*<AutoCadPlugin.Settings, string>)t[33])(s));
@@ -380,7 +384,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 setChecked(((delegate*<FStringToBSTR, CheckBox>)t[51])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[52])(s));
                 setChecked(((delegate*<FStringToBSTR, CheckBox>)t[53])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[54])(s));
                 int lastMode = ((delegate*<string[]>)t[26])().Length - 1;
-                setIndex(((delegate*<FStringToBSTR, ComboBox>)t[55])(this), ((delegate*<int, int, int>)t[29])(0, ((delegate*<int, int, int>)t[28])(((delegate*<AutoCadPlugin.Settings, int>)t[56])(s), lastMode)));
+                setIndex(((delegate*<FStringToBSTR, ComboBox>)t[55])(this), ((delegate*<int, int, int>)t[29])(-1, ((delegate*<int, int, int>)t[28])(((delegate*<AutoCadPlugin.Settings, int>)t[56])(s), lastMode)));
                 setChecked(((delegate*<FStringToBSTR, CheckBox>)t[57])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[58])(s));
                 setChecked(((delegate*<FStringToBSTR, CheckBox>)t[59])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[60])(s));
                 setChecked(((delegate*<FStringToBSTR, CheckBox>)t[61])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[62])(s));
