@@ -2690,7 +2690,7 @@ namespace HostDllCharTypeInfo
 		/// Points written as x,y[,z] separated by semicolons (invariant culture); parts that do not
 		/// parse are left out.
 		/// </summary>
-		private static List<Point3d> ExceptionInArrayMessageEnum(String text)
+		internal static List<Point3d> ExceptionInArrayMessageEnum(String text)
 		{
 			List<Point3d> points = NewPointList();
 			if (IsTextEmpty(text))
@@ -2712,6 +2712,26 @@ namespace HostDllCharTypeInfo
 				AddPoint1(points, (Point3d)CreatePoint1(x, y, z));
 			}
 			return points;
+		}
+
+		/// <summary>
+		/// The points as text, the form the parser above reads: x,y,z separated by semicolons
+		/// (round-trip numbers, invariant culture).
+		/// </summary>
+		internal static String BeginGetResponseT(List<Point3d> points)
+		{
+			StringBuilder text = NewBuilder();
+			for (Int32 i = 0; i < CountPoints3(points); i++)
+			{
+				Point3d point = PointAt3(points, i);
+				Double x = GetX1(ref point), y = GetY1(ref point), z = GetZ1(ref point);
+				if (i > 0)
+				{
+					AppendChar(text, ';');
+				}
+				AppendText(AppendChar(AppendText(AppendChar(AppendText(text, FormatNumber(ref x, "R", GetInvariantCulture1())), ','), FormatNumber(ref y, "R", GetInvariantCulture1())), ','), FormatNumber(ref z, "R", GetInvariantCulture1()));
+			}
+			return ToText(text);
 		}
 
 		/// <summary>
@@ -2830,7 +2850,7 @@ namespace HostDllCharTypeInfo
 				item.getLatencyModeRestrictedMemberAccess = itemDirection;
 				item.AnonymousSidGetAccessRules = flipped;
 			}
-			if (ItemExtent(items) <= 1E-09)
+			if (IWinRTClassActivatorsetAssemblyName(items) <= 1E-09)
 			{
 				// An item of no size: nothing to lay out.
 				result.SoapTypeTokenDefaultDacl = false;
@@ -2941,9 +2961,9 @@ namespace HostDllCharTypeInfo
 
 		/// <summary>
 		/// The smallest item size through the item extent slots: the smaller absolute value of
-		/// each item's two sizes, the least of them.
+		/// each item's two sizes, the least of them (the options measure their size from it).
 		/// </summary>
-		private static unsafe Double ItemExtent(List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+		internal static unsafe Double IWinRTClassActivatorsetAssemblyName(List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
 		{
 			Double smallest = Double.MaxValue;
 			for (Int32 i = 0; i < ((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, Int32>)itemExtentHelperTable[7])(items); i++)

@@ -1717,7 +1717,7 @@ namespace HostDllCharTypeInfo
         /// The names in a text: split at commas, semicolons and spaces, trimmed, lower case, each
         /// once, empty parts left out.
         /// </summary>
-        private static unsafe List<string> SectionNameRenewalTime(string value1)
+        internal static unsafe List<string> SectionNameRenewalTime(string value1)
         {
             var names = ((delegate*<List<string>>)stringHelpers[0])();
             if (((delegate*<string, bool>)stringHelpers[1])(value1))
@@ -1864,7 +1864,7 @@ namespace HostDllCharTypeInfo
         /// Half the smallest of the items' larger sizes: the tolerance within which two items
         /// count as one row. 0 without items.
         /// </summary>
-        private static unsafe double GetEnvironmentVariableid(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1)
+        internal static unsafe double GetEnvironmentVariableid(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1)
         {
             int count = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)entityHelpers[5])(value1);
             if (count == 0)
