@@ -2690,7 +2690,7 @@ namespace HostDllCharTypeInfo
 		/// Points written as x,y[,z] separated by semicolons (invariant culture); parts that do not
 		/// parse are left out.
 		/// </summary>
-		private static List<Point3d> ExceptionInArrayMessageEnum(String text)
+		internal static List<Point3d> ExceptionInArrayMessageEnum(String text)
 		{
 			List<Point3d> points = NewPointList();
 			if (IsTextEmpty(text))
@@ -2712,6 +2712,43 @@ namespace HostDllCharTypeInfo
 				AddPoint1(points, (Point3d)CreatePoint1(x, y, z));
 			}
 			return points;
+		}
+
+		/// <summary>
+		/// The points as the text ExceptionInArrayMessageEnum reads: x,y,z each, separated by
+		/// semicolons (invariant culture, round-trip format).
+		/// </summary>
+		internal static String BeginGetResponseT(List<Point3d> points)
+		{
+			StringBuilder builder = NewBuilder();
+			for (Int32 i = 0; i < CountPoints3(points); i++)
+			{
+				Point3d point = PointAt3(points, i);
+				if (i > 0)
+				{
+					AppendChar(builder, ';');
+				}
+				Double x = GetX1(ref point), y = GetY2(ref point), z = GetZ1(ref point);
+				AppendText(builder, FormatNumber(ref x, "R", GetInvariantCulture1()));
+				AppendChar(builder, ',');
+				AppendText(builder, FormatNumber(ref y, "R", GetInvariantCulture1()));
+				AppendChar(builder, ',');
+				AppendText(builder, FormatNumber(ref z, "R", GetInvariantCulture1()));
+			}
+			return builder.ToString();
+		}
+
+		/// <summary>
+		/// The sum of the items' first sizes (as the last layout set them), each taken positive.
+		/// </summary>
+		internal static Double IWinRTClassActivatorsetAssemblyName(List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+		{
+			Double sum = 0.0;
+			for (Int32 i = 0; i < CountItems2(items); i++)
+			{
+				sum += Absolute1(GetItemValue1(ItemAt1(items, i)));
+			}
+			return sum;
 		}
 
 		/// <summary>

@@ -1717,7 +1717,7 @@ namespace HostDllCharTypeInfo
         /// The names in a text: split at commas, semicolons and spaces, trimmed, lower case, each
         /// once, empty parts left out.
         /// </summary>
-        private static unsafe List<string> SectionNameRenewalTime(string value1)
+        internal static unsafe List<string> SectionNameRenewalTime(string value1)
         {
             var names = ((delegate*<List<string>>)stringHelpers[0])();
             if (((delegate*<string, bool>)stringHelpers[1])(value1))
