@@ -2715,23 +2715,40 @@ namespace HostDllCharTypeInfo
 		}
 
 		/// <summary>
-		/// The points as text, the form the parser above reads: x,y,z separated by semicolons
-		/// (round-trip numbers, invariant culture).
+		/// The points as the text ExceptionInArrayMessageEnum reads: x,y,z each, separated by
+		/// semicolons (invariant culture, round-trip format).
 		/// </summary>
 		internal static String BeginGetResponseT(List<Point3d> points)
 		{
-			StringBuilder text = NewBuilder();
+			StringBuilder builder = NewBuilder();
 			for (Int32 i = 0; i < CountPoints3(points); i++)
 			{
 				Point3d point = PointAt3(points, i);
-				Double x = GetX1(ref point), y = GetY1(ref point), z = GetZ1(ref point);
 				if (i > 0)
 				{
-					AppendChar(text, ';');
+					AppendChar(builder, ';');
 				}
-				AppendText(AppendChar(AppendText(AppendChar(AppendText(text, FormatNumber(ref x, "R", GetInvariantCulture1())), ','), FormatNumber(ref y, "R", GetInvariantCulture1())), ','), FormatNumber(ref z, "R", GetInvariantCulture1()));
+				Double x = GetX1(ref point), y = GetY2(ref point), z = GetZ1(ref point);
+				AppendText(builder, FormatNumber(ref x, "R", GetInvariantCulture1()));
+				AppendChar(builder, ',');
+				AppendText(builder, FormatNumber(ref y, "R", GetInvariantCulture1()));
+				AppendChar(builder, ',');
+				AppendText(builder, FormatNumber(ref z, "R", GetInvariantCulture1()));
 			}
-			return ToText(text);
+			return builder.ToString();
+		}
+
+		/// <summary>
+		/// The sum of the items' first sizes (as the last layout set them), each taken positive.
+		/// </summary>
+		internal static Double IWinRTClassActivatorsetAssemblyName(List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+		{
+			Double sum = 0.0;
+			for (Int32 i = 0; i < CountItems2(items); i++)
+			{
+				sum += Absolute1(GetItemValue1(ItemAt1(items, i)));
+			}
+			return sum;
 		}
 
 		/// <summary>
@@ -2850,7 +2867,7 @@ namespace HostDllCharTypeInfo
 				item.getLatencyModeRestrictedMemberAccess = itemDirection;
 				item.AnonymousSidGetAccessRules = flipped;
 			}
-			if (IWinRTClassActivatorsetAssemblyName(items) <= 1E-09)
+			if (ItemExtent(items) <= 1E-09)
 			{
 				// An item of no size: nothing to lay out.
 				result.SoapTypeTokenDefaultDacl = false;
@@ -2961,9 +2978,9 @@ namespace HostDllCharTypeInfo
 
 		/// <summary>
 		/// The smallest item size through the item extent slots: the smaller absolute value of
-		/// each item's two sizes, the least of them (the options measure their size from it).
+		/// each item's two sizes, the least of them.
 		/// </summary>
-		internal static unsafe Double IWinRTClassActivatorsetAssemblyName(List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+		private static unsafe Double ItemExtent(List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
 		{
 			Double smallest = Double.MaxValue;
 			for (Int32 i = 0; i < ((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, Int32>)itemExtentHelperTable[7])(items); i++)
