@@ -166,13 +166,20 @@ namespace SelmeTix.Tests
                     using (var form = NewLoginForm())
                     {
                         SetText(form, "SortedListEnumeratorPropertiesToSet", user);
-                        // The register form opens modally: a timer on the host thread fills it in and submits, as a user would.
+                        // The register form opens modally: a timer on the host thread fills it in and submits, as a user would
+                        // (and closes it after 30 s, should it stay open).
                         var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                        var submitted = DateTime.MaxValue;
                         timer.Tick += (o, e) =>
                         {
                             var register = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "ComponentRelativePathVoid" && f.Visible);
                             if (register == null) return;
-                            timer.Stop();
+                            if (submitted != DateTime.MaxValue)
+                            {
+                                if (DateTime.Now > submitted.AddSeconds(30)) register.Close();
+                                return;
+                            }
+                            submitted = DateTime.Now;
                             Assert.Equal(user, ((TextBox)Field(register, "firstTextBox")).Text);
                             SetText(register, "secondTextBox", "pw1");
                             SetText(register, "thirdTextBox", "pw1");
