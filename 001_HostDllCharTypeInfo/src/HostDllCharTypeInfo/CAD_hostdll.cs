@@ -276,6 +276,8 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
                 ((delegate*<PaletteSet, string, System.Windows.Forms.Control, Palette>)callTable[10])(set, nameof(PaletteCallTable), task);
                 palette = set;
                 paletteTask = task;
+                // The panel hides this set while a pick runs (its public palette field, set from outside).
+                task.MixedMatch = set;
             }
             else
             {
