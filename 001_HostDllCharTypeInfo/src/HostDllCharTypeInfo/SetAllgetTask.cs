@@ -3672,7 +3672,7 @@ namespace HostDllCharTypeInfo
 
         private static double EXCEPINFOServerChannelSinkStack(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a)
         {
-            return WSTRBufferMarshalerProgressStatics.GetEnvironmentVariableid(a);
+            return GetMethodWriteThrough.IWinRTClassActivatorsetAssemblyName(a);
         }
 
         private static NumericUpDown getLogicalCallContextPowerUser(SetAllgetTask a)
@@ -5332,21 +5332,6 @@ namespace HostDllCharTypeInfo
             {
                 ReturnValueNameAttributeHasLabel = new nint[1] { (nint)(delegate*<object, void>)(&UserQuotaRuntimeResourceSet) };
             }
-        }
-    }
-
-    internal static partial class GetMethodWriteThrough
-    {
-        /// <summary>
-        /// The points as the text that ExceptionInArrayMessageEnum reads: "x,y,z" in the invariant
-        /// culture, separated by ';'.
-        /// </summary>
-        internal static string BeginGetResponseT(List<Point3d> points)
-        {
-            var parts = new List<string>();
-            foreach (Point3d point in points)
-                parts.Add(string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2}", point.X, point.Y, point.Z));
-            return string.Join(";", parts.ToArray());
         }
     }
 }

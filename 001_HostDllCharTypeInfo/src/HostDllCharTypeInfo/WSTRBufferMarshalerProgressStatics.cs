@@ -1864,7 +1864,7 @@ namespace HostDllCharTypeInfo
         /// Half the smallest of the items' larger sizes: the tolerance within which two items
         /// count as one row. 0 without items.
         /// </summary>
-        internal static unsafe double GetEnvironmentVariableid(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1)
+        private static unsafe double GetEnvironmentVariableid(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1)
         {
             int count = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)entityHelpers[5])(value1);
             if (count == 0)
