@@ -639,12 +639,12 @@ namespace HostDllCharTypeInfo
                 NoneTruncate = ((delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Transaction>)t[5])(((delegate*<Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)t[4])(document));
                 var transaction = ((delegate*<ComEventsMethodEnumInstallerDeployments, Transaction>)t[6])(this);
                 var rows = ((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, List<BitArrayEnumeratorSimpleHeaders>>)t[9])(settings);
-                double height = ((delegate*<double, double, double>)t[38])(((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, double>)t[7])(settings) / 40.0, 1E-03);
                 for (int i = 0; i < ((delegate*<List<BitArrayEnumeratorSimpleHeaders>, int>)t[17])(rows); i++)
                 {
                     var row = ((delegate*<List<BitArrayEnumeratorSimpleHeaders>, int, BitArrayEnumeratorSimpleHeaders>)t[10])(rows, i);
                     double width = ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)t[12])(row);
                     double depth = ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)t[13])(row);
+                    double height = ((delegate*<double, double, double>)t[38])(Math.Min(width, depth) / 4.0, 1E-03);
                     // The outline of the item's place.
                     var corners = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)t[14])(((delegate*<BitArrayEnumeratorSimpleHeaders, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)t[11])(row), width, depth, ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)t[30])(row));
                     ((delegate*<ComEventsMethodEnumInstallerDeployments, Drawable, void>)t[16])(this, ((delegate*<Point3d[], short, Polyline3d>)t[15])(corners, 3));
