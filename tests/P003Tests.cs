@@ -1,5 +1,11 @@
 using System;
+using System.Collections;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.GraphicsInterface;
 using Autodesk.AutoCAD.Host;
 using Xunit;
 
@@ -48,6 +54,153 @@ namespace SelmeTix.Tests
                 var picked = s.Run("BP_GetSel", box, line);
                 Assert.Equal(2, Lines(picked).Count(l => l.Contains("Select a leader")));
                 Assert.DoesNotContain("Exception", picked);
+            }
+        }
+
+        // ---------- options dialog (003 FStringToBSTR) as the layout command's interactive flow uses it ----------
+
+        static readonly Assembly Plugin = Assembly.Load("SelmeTix");
+        static Type T(string name) => Plugin.GetType(name, true);
+        static readonly Type SettingsType = T("AutoCadPlugin.Settings");
+        static readonly Type Store = T("getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly");
+        static readonly Type Dialog = T("Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR");
+        static readonly Type Context = T("TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters");
+        static object Call(Type t, string name, params object[] args) =>
+            t.GetMethod(name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, args);
+        static object Field(object o, string f) =>
+            o.GetType().GetField(f, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
+        const string Spacing = "rgdispidNamedArgsCurrentDirectory";
+
+        static string UseTempConfigFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "p003-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
+            return (string)Call(Store, "wCodeSystemConfigurationFile");
+        }
+
+        /// <summary>Three boxes of different sizes and turns, and settings with the drawing's layer.</summary>
+        static object Setup(HostSession s)
+        {
+            s.Run("BOX", "0,0,0", "10,4,2", "30", "BOX", "50,0,0", "6,6,3", "0", "BOX", "0,50,0", "8,2,5", "75");
+            var settings = Activator.CreateInstance(SettingsType, true);
+            SettingsType.GetField("ParallelLoopStategetFlowControl").SetValue(settings, "P003");
+            return settings;
+        }
+
+        /// <summary>Shows the dialog modally; once shown, sets the spacing box to 25 (its own handlers schedule the
+        /// preview), waits for the preview's transients, then clicks OK or Cancel. seen[0] = transients before the click.</summary>
+        static DialogResult Drive(Form form, bool ok, int[] seen)
+        {
+            var poll = new Timer { Interval = 50 };
+            int ticks = 0;
+            form.Shown += (o, e) => { ((NumericUpDown)Field(form, "LegacyBehaviorEnumConnectionPoints")).Value = 25; poll.Start(); };
+            poll.Tick += (o, e) =>
+            {
+                int n = TransientManager.CurrentTransientManager.Transients.Count;
+                if ((n == 0 || ticks < 12) && ++ticks < 200) return;   // past the preview timer's 400 ms
+                poll.Stop();
+                seen[0] = n;
+                ((Button)(ok ? form.AcceptButton : form.CancelButton)).PerformClick();
+            };
+            try { return form.ShowDialog(); }
+            finally { poll.Dispose(); }
+        }
+
+        /// <summary>The interactive flow after the gate: items of model space, the dialog modally, and on OK the
+        /// layout of the items with the dialog's settings, drawn and committed (what the run entry does).</summary>
+        static DialogResult RunDialog(HostSession s, object settings, bool ok, int[] seen, out object applied)
+        {
+            HostSession.ModalHandler = f => Drive(f, ok, seen);
+            object kept = null;
+            try
+            {
+                var result = s.Call(doc =>
+                {
+                    IList items;
+                    var db = doc.Database;
+                    using (var tr = db.TransactionManager.StartTransaction())
+                    {
+                        var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(db), OpenMode.ForRead);
+                        var scope = Activator.CreateInstance(Context, doc, tr);
+                        items = (IList)Call(T("SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator"), "ClassSemanticsMaskGeoId", scope, ms.Cast<ObjectId>().ToArray());
+                        tr.Commit();
+                    }
+                    var dialog = (Form)Activator.CreateInstance(Dialog, settings, items);
+                    var r = Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(dialog);
+                    if (r == DialogResult.OK)
+                    {
+                        kept = Field(dialog, "ISerializableDelegateSerializationHolder");
+                        using (var tr = db.TransactionManager.StartTransaction())
+                        {
+                            var plan = Call(T("HostDllCharTypeInfo.GetMethodWriteThrough"), "UnstartedIReferenceAppId", items, kept, null, null, null, null);
+                            Call(T("HostDllCharTypeInfo.SetPublicKeyQuery"), "getIsHeldGetTypedObjectForIUnknown", Activator.CreateInstance(Context, doc, tr), items, kept, plan);
+                            tr.Commit();
+                        }
+                    }
+                    dialog.Dispose();
+                    return r;
+                }, out _);
+                applied = kept;
+                return result;
+            }
+            finally { HostSession.ModalHandler = null; }
+        }
+
+        [Fact]
+        public void DialogOkAppliesTheChangedSpacingAndSavesTheSettings()
+        {
+            string path = UseTempConfigFolder();
+            using (var s = new HostSession("SelmeTix.dll"))
+            {
+                var settings = Setup(s);
+                var seen = new int[1];
+                Assert.Equal(DialogResult.OK, RunDialog(s, settings, true, seen, out var applied));
+                Assert.True(seen[0] > 0);                                               // the preview was shown
+                Assert.Empty(TransientManager.CurrentTransientManager.Transients);     // and cleared by OK
+                Assert.Equal(25.0, SettingsType.GetField(Spacing).GetValue(applied));
+                Assert.Equal(0.0, SettingsType.GetField(Spacing).GetValue(settings));  // the caller's settings stay as they were
+
+                // saved: the next opening reads the value back
+                Assert.True(File.Exists(path));
+                var loaded = Activator.CreateInstance(SettingsType, true);
+                Call(Store, "DictionaryToMapAdapterAtan", loaded);
+                Assert.Equal(25.0, SettingsType.GetField(Spacing).GetValue(loaded));
+
+                // the layout: three copies on the settings' layer, at least the spacing apart
+                var db = s.Document.Database;
+                using (var tr = db.TransactionManager.StartTransaction())
+                {
+                    var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(db), OpenMode.ForRead);
+                    var copies = ms.Cast<ObjectId>().Select(id => (Entity)tr.GetObject(id, OpenMode.ForRead))
+                        .OfType<Solid3d>().Where(e => e.Layer == "P003").Select(e => e.GeometricExtents).ToList();
+                    Assert.Equal(3, copies.Count);
+                    for (int i = 0; i < 3; i++)
+                        for (int j = i + 1; j < 3; j++)
+                        {
+                            double gx = Math.Max(copies[j].MinPoint.X - copies[i].MaxPoint.X, copies[i].MinPoint.X - copies[j].MaxPoint.X);
+                            double gy = Math.Max(copies[j].MinPoint.Y - copies[i].MaxPoint.Y, copies[i].MinPoint.Y - copies[j].MaxPoint.Y);
+                            Assert.True(Math.Max(gx, gy) >= 25 - 1e-6, "gap " + Math.Max(gx, gy));
+                        }
+                }
+            }
+        }
+
+        [Fact]
+        public void DialogCancelLeavesTheDrawingAndClearsThePreview()
+        {
+            string path = UseTempConfigFolder();
+            using (var s = new HostSession("SelmeTix.dll"))
+            {
+                var settings = Setup(s);
+                var before = s.Run("LIST");
+                var seen = new int[1];
+                Assert.Equal(DialogResult.Cancel, RunDialog(s, settings, false, seen, out _));
+                Assert.True(seen[0] > 0);
+                Assert.Empty(TransientManager.CurrentTransientManager.Transients);
+                Assert.Equal(before, s.Run("LIST"));
+                Assert.False(File.Exists(path));
+                Assert.Equal(0.0, SettingsType.GetField(Spacing).GetValue(settings));
             }
         }
     }
