@@ -90,11 +90,11 @@ namespace SelmeTix.Tests
 
         /// <summary>Shows the dialog modally; once shown, sets the spacing box to 25 (its own handlers schedule the
         /// preview), waits for the preview's transients, then clicks OK or Cancel. seen[0] = transients before the click.</summary>
-        static DialogResult Drive(Form form, bool ok, int[] seen)
+        static DialogResult Drive(Form form, bool ok, int[] seen, Action<Form> change = null)
         {
             var poll = new Timer { Interval = 50 };
             int ticks = 0;
-            form.Shown += (o, e) => { ((NumericUpDown)Field(form, "LegacyBehaviorEnumConnectionPoints")).Value = 25; poll.Start(); };
+            form.Shown += (o, e) => { (change ?? (f => ((NumericUpDown)Field(f, "LegacyBehaviorEnumConnectionPoints")).Value = 25))(form); poll.Start(); };
             poll.Tick += (o, e) =>
             {
                 int n = TransientManager.CurrentTransientManager.Transients.Count;
@@ -109,9 +109,9 @@ namespace SelmeTix.Tests
 
         /// <summary>The interactive flow after the gate: items of model space, the dialog modally, and on OK the
         /// layout of the items with the dialog's settings, drawn and committed (what the run entry does).</summary>
-        static DialogResult RunDialog(HostSession s, object settings, bool ok, int[] seen, out object applied)
+        static DialogResult RunDialog(HostSession s, object settings, bool ok, int[] seen, out object applied, Action<Form> change = null, params string[] answers)
         {
-            HostSession.ModalHandler = f => Drive(f, ok, seen);
+            HostSession.ModalHandler = f => Drive(f, ok, seen, change);
             object kept = null;
             try
             {
@@ -127,6 +127,9 @@ namespace SelmeTix.Tests
                         tr.Commit();
                     }
                     var dialog = (Form)Activator.CreateInstance(Dialog, settings, items);
+                    // the base-point picker as the layout command assigns it: the 005 pick helper
+                    Func<Autodesk.AutoCAD.Geometry.Point3d?> pickPoint = () => SelmeTix.BpCommands.PointOfPrompt(doc.Editor, string.Empty);
+                    Dialog.GetField("GetCustomAttributeIsCompatibilitySwitchSet").SetValue(dialog, pickPoint);
                     var r = Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(dialog);
                     if (r == DialogResult.OK)
                     {
@@ -140,7 +143,7 @@ namespace SelmeTix.Tests
                     }
                     dialog.Dispose();
                     return r;
-                }, out _);
+                }, out _, answers);
                 applied = kept;
                 return result;
             }
@@ -203,5 +206,30 @@ namespace SelmeTix.Tests
                 Assert.Equal(0.0, SettingsType.GetField(Spacing).GetValue(settings));
             }
         }
+
+        [Fact]
+        public void DialogBasePointButtonTakesThePickedPointIntoTheSavedSettings()
+        {
+            UseTempConfigFolder();
+            using (var s = new HostSession("SelmeTix.dll"))
+            {
+                var settings = Setup(s);
+                var seen = new int[1];
+                // the first pick button of the form (left column, top row) picks the base point
+                Action<Form> pick = f => Controls(f).OfType<Button>().Where(b => b.Left == 300).OrderBy(b => b.Top).First().PerformClick();
+                Assert.Equal(DialogResult.OK, RunDialog(s, settings, true, seen, out var applied, pick, "5,6,0"));
+                var loaded = Activator.CreateInstance(SettingsType, true);
+                Call(Store, "DictionaryToMapAdapterAtan", loaded);
+                foreach (var o in new[] { applied, loaded })
+                {
+                    Assert.Equal(true, SettingsType.GetField("StackBehaviourPopGetRectArray").GetValue(o));
+                    Assert.Equal(5.0, SettingsType.GetField("NegGetNextArg").GetValue(o));
+                    Assert.Equal(6.0, SettingsType.GetField("IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions").GetValue(o));
+                }
+            }
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Controls(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
     }
 }
