@@ -230,6 +230,24 @@ namespace SelmeTix.Tests
         }
 
         [Fact]
+        public void DialogOkKeepsTheChoicesWhoseNamesAreHidden()
+        {
+            UseTempConfigFolder();
+            using (var s = new HostSession("SelmeTix.dll"))
+            {
+                var settings = Setup(s);
+                SettingsType.GetField("GetSingleIConnectionPoint").SetValue(settings, true);
+                SettingsType.GetField("TYPEFLAGFDUALIdentityObject").SetValue(settings, 2);
+                SettingsType.GetField("DynamicTypeInfoOperationCompleted").SetValue(settings, 5);
+                var seen = new int[1];
+                Assert.Equal(DialogResult.OK, RunDialog(s, settings, true, seen, out var applied, f => { }));
+                Assert.Equal(true, SettingsType.GetField("GetSingleIConnectionPoint").GetValue(applied));
+                Assert.Equal(2, SettingsType.GetField("TYPEFLAGFDUALIdentityObject").GetValue(applied));
+                Assert.Equal(5, SettingsType.GetField("DynamicTypeInfoOperationCompleted").GetValue(applied));
+            }
+        }
+
+        [Fact]
         public void PickedPointsTextReadsBackAsTheSamePoints()
         {
             var grid = T("HostDllCharTypeInfo.GetMethodWriteThrough");

@@ -221,7 +221,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             c = ((delegate*<Control, Control.ControlCollection>)t[12])(modes);
             y = 20;
             ((delegate*<Control.ControlCollection, Control, void>)t[14])(c, ((delegate*<FStringToBSTR, string, int, int, int, Label>)t[13])(this, string.Empty, 10, y + 3, 170));
-            TypeNameFormatFlagsReflectionExtensions = ((delegate*<FStringToBSTR, int, int, int, string[], ComboBox>)t[41])(this, 185, y, 100, ((delegate*<string[]>)t[49])());
+            // The shared lists' names are hidden (empty lists): as in the options panel, the two
+            // true/false choices then read False/True and the order mode its indexes 0 to 3.
+            TypeNameFormatFlagsReflectionExtensions = ((delegate*<FStringToBSTR, int, int, int, string[], ComboBox>)t[41])(this, 185, y, 100, OrStandIns(((delegate*<string[]>)t[49])(), bool.FalseString, bool.TrueString));
             ((delegate*<Control.ControlCollection, Control, void>)t[43])(c, ((delegate*<FStringToBSTR, ComboBox>)t[42])(this));
             Color pickColor = ((delegate*<int, int, int, Color>)t[44])(79, 149, 168);
             ((delegate*<Control.ControlCollection, Control, void>)t[47])(c, ((delegate*<FStringToBSTR, string, int, int, int, Color, EventHandler, Button>)t[46])(this, string.Empty, 300, y, 130,
@@ -230,7 +232,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 pickColor, ((delegate*<object, nint, EventHandler>)t[45])(this, (nint)(delegate*<object, object, EventArgs, void>)(&OnPickSecondPoint))));
             y += 30;
             ((delegate*<Control.ControlCollection, Control, void>)t[14])(c, ((delegate*<FStringToBSTR, string, int, int, int, Label>)t[13])(this, string.Empty, 10, y + 3, 170));
-            CriticalSerializableValueClasses = ((delegate*<FStringToBSTR, int, int, int, string[], ComboBox>)t[41])(this, 185, y, 100, ((delegate*<string[]>)t[49])());
+            CriticalSerializableValueClasses = ((delegate*<FStringToBSTR, int, int, int, string[], ComboBox>)t[41])(this, 185, y, 100, OrStandIns(((delegate*<string[]>)t[49])(), bool.FalseString, bool.TrueString));
             ((delegate*<Control.ControlCollection, Control, void>)t[43])(c, ((delegate*<FStringToBSTR, ComboBox>)t[48])(this));
             ((delegate*<Control.ControlCollection, Control, void>)t[47])(c, ((delegate*<FStringToBSTR, string, int, int, int, Color, EventHandler, Button>)t[46])(this, string.Empty, 300, y, 130,
                 pickColor, ((delegate*<object, nint, EventHandler>)t[45])(this, (nint)(delegate*<object, object, EventArgs, void>)(&OnPickPoints))));
@@ -258,7 +260,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             ((delegate*<Control.ControlCollection, Control, void>)t[59])(c, text);
             y += 30;
             ((delegate*<Control.ControlCollection, Control, void>)t[14])(c, ((delegate*<FStringToBSTR, string, int, int, int, Label>)t[13])(this, string.Empty, 10, y + 3, 170));
-            IetfLanguageTagsetClipboard = ((delegate*<FStringToBSTR, int, int, int, string[], ComboBox>)t[41])(this, 185, y, 100, ((delegate*<string[]>)t[60])());
+            IetfLanguageTagsetClipboard = ((delegate*<FStringToBSTR, int, int, int, string[], ComboBox>)t[41])(this, 185, y, 100, OrStandIns(((delegate*<string[]>)t[60])(), "0", "1", "2", "3"));
             ((delegate*<Control.ControlCollection, Control, void>)t[43])(c, ((delegate*<FStringToBSTR, ComboBox>)t[61])(this));
             setTextWaitHandle = ((delegate*<FStringToBSTR, string, int, int, int, CheckBox>)t[62])(this, string.Empty, 300, y, 130);
             ((delegate*<Control.ControlCollection, Control, void>)t[64])(c, ((delegate*<FStringToBSTR, CheckBox>)t[63])(this));
@@ -362,9 +364,10 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 setIndex(second, ((delegate*<int, int, int>)t[28])(((delegate*<AutoCadPlugin.Settings, bool>)t[23])(s) ? 1 : 0, second.Items.Count - 1));
                 ComboBox third = ((delegate*<FStringToBSTR, ComboBox>)t[24])(this);
                 setIndex(third, ((delegate*<int, int, int>)t[28])(0, third.Items.Count - 1));
-                int last = ((delegate*<string[]>)t[26])().Length - 1;
+                ComboBox order = ((delegate*<FStringToBSTR, ComboBox>)t[25])(this);
+                int last = Math.Max(((delegate*<string[]>)t[26])().Length, order.Items.Count) - 1;
                 int index = ((delegate*<int, int, int>)t[29])(-1, ((delegate*<int, int, int>)t[28])(((delegate*<AutoCadPlugin.Settings, int>)t[27])(s), last));
-                setIndex(((delegate*<FStringToBSTR, ComboBox>)t[25])(this), index);
+                setIndex(order, index);
                 setValue(((delegate*<FStringToBSTR, NumericUpDown>)t[30])(this), toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, int>)t[31])(s), 0, 1000)));
                 ((delegate*<Control, string, void>)t[34])(((delegate*<FStringToBSTR, TextBox>)t[32])(this), ((delegate*<AutoCadPlugin.Settings, string>)t[33])(s));
                 var setChecked = (delegate*<CheckBox, bool, void>)t[37];
@@ -418,7 +421,10 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             b.ThrowIfCancellationRequestedVTR = toDouble(value(((delegate*<FStringToBSTR, NumericUpDown>)t[8])(this)));
             b.ReadAttributesSetStateMachine = index(((delegate*<FStringToBSTR, ComboBox>)t[9])(this)) == 1;
             b.GetSingleIConnectionPoint = index(((delegate*<FStringToBSTR, ComboBox>)t[11])(this)) == 1;
-            b.TYPEFLAGFDUALIdentityObject = index(((delegate*<FStringToBSTR, ComboBox>)t[12])(this));
+            // A combo with nothing chosen (an empty list) keeps the setting's value.
+            int mode = index(((delegate*<FStringToBSTR, ComboBox>)t[12])(this));
+            if (mode >= 0)
+                b.TYPEFLAGFDUALIdentityObject = mode;
             b.getModuleHandleHasIdentities = isChecked(((delegate*<FStringToBSTR, CheckBox>)t[13])(this));
             b.WindowsOnlyCulturesLeftToRightOverride = toInt(value(((delegate*<FStringToBSTR, NumericUpDown>)t[15])(this)));
             b.IsUsedUpCSTRMarshaler = ((delegate*<Control, string>)t[17])(((delegate*<FStringToBSTR, TextBox>)t[16])(this));
@@ -431,7 +437,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             b.getDirectoryNamePermissionRequestEvidence = toDouble(value(((delegate*<FStringToBSTR, NumericUpDown>)t[25])(this)));
             b.XmlNamespaceAssemblyTargetedPatchBandAttribute = isChecked(((delegate*<FStringToBSTR, CheckBox>)t[26])(this));
             b.getIsValueCreatedICDF = isChecked(((delegate*<FStringToBSTR, CheckBox>)t[27])(this));
-            b.DynamicTypeInfoOperationCompleted = index(((delegate*<FStringToBSTR, ComboBox>)t[28])(this));
+            int counted = index(((delegate*<FStringToBSTR, ComboBox>)t[28])(this));
+            if (counted >= 0)
+                b.DynamicTypeInfoOperationCompleted = counted;
             b.setReturnValueGetHeaders = isChecked(((delegate*<FStringToBSTR, CheckBox>)t[29])(this));
             b.EnumCategoriesNewEnum = isChecked(((delegate*<FStringToBSTR, CheckBox>)t[30])(this));
             b.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer = isChecked(((delegate*<FStringToBSTR, CheckBox>)t[31])(this));
@@ -551,6 +559,8 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             ((delegate*<Control, string, void>)t[19])(((delegate*<FStringToBSTR, Label>)t[16])(this),
                 ((delegate*<string, string[], string>)t[18])(Environment.NewLine, ((delegate*<List<string>, string[]>)t[17])(lines)));
         }
+
+        private static string[] OrStandIns(string[] names, params string[] standIns) => names.Length > 0 ? names : standIns;
 
         /// <summary>
         /// Runs a picker with the dialog open; an absent picker picks nothing.
