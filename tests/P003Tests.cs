@@ -117,15 +117,8 @@ namespace SelmeTix.Tests
             {
                 var result = s.Call(doc =>
                 {
-                    IList items;
                     var db = doc.Database;
-                    using (var tr = db.TransactionManager.StartTransaction())
-                    {
-                        var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(db), OpenMode.ForRead);
-                        var scope = Activator.CreateInstance(Context, doc, tr);
-                        items = (IList)Call(T("SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator"), "ClassSemanticsMaskGeoId", scope, ms.Cast<ObjectId>().ToArray());
-                        tr.Commit();
-                    }
+                    var items = Items(doc);
                     var dialog = (Form)Activator.CreateInstance(Dialog, settings, items);
                     // the base-point picker as the layout command assigns it: the 005 pick helper
                     Func<Autodesk.AutoCAD.Geometry.Point3d?> pickPoint = () => SelmeTix.BpCommands.PointOfPrompt(doc.Editor, string.Empty);
@@ -148,6 +141,20 @@ namespace SelmeTix.Tests
                 return result;
             }
             finally { HostSession.ModalHandler = null; }
+        }
+
+        /// <summary>The items of model space, collected as the layout command collects them.</summary>
+        static IList Items(Autodesk.AutoCAD.ApplicationServices.Document doc)
+        {
+            var db = doc.Database;
+            using (var tr = db.TransactionManager.StartTransaction())
+            {
+                var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(db), OpenMode.ForRead);
+                var scope = Activator.CreateInstance(Context, doc, tr);
+                var items = (IList)Call(T("SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator"), "ClassSemanticsMaskGeoId", scope, ms.Cast<ObjectId>().ToArray());
+                tr.Commit();
+                return items;
+            }
         }
 
         [Fact]
@@ -244,6 +251,40 @@ namespace SelmeTix.Tests
                 Assert.Equal(true, SettingsType.GetField("GetSingleIConnectionPoint").GetValue(applied));
                 Assert.Equal(2, SettingsType.GetField("TYPEFLAGFDUALIdentityObject").GetValue(applied));
                 Assert.Equal(5, SettingsType.GetField("DynamicTypeInfoOperationCompleted").GetValue(applied));
+            }
+        }
+
+        [Fact]
+        public void DialogClosedRightAfterAChangeLeavesNoPreview()
+        {
+            UseTempConfigFolder();
+            using (var s = new HostSession("SelmeTix.dll"))
+            {
+                var settings = Setup(s);
+                var seen = new int[1];
+                // the change schedules a preview; Cancel comes before the preview timer is due
+                HostSession.ModalHandler = f =>
+                {
+                    f.Shown += (o, e) => { ((NumericUpDown)Field(f, "LegacyBehaviorEnumConnectionPoints")).Value = 7; ((Button)f.CancelButton).PerformClick(); };
+                    return f.ShowDialog();
+                };
+                try
+                {
+                    Assert.Equal(DialogResult.Cancel, s.Call(doc =>
+                    {
+                        var dialog = (Form)Activator.CreateInstance(Dialog, settings, Items(doc));
+                        return Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(dialog);
+                    }, out _));
+                }
+                finally { HostSession.ModalHandler = null; }
+                int shown = s.Call(doc =>
+                {
+                    var until = DateTime.Now.AddMilliseconds(900);
+                    while (DateTime.Now < until) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    return TransientManager.CurrentTransientManager.Transients.Count;
+                }, out _);
+                Assert.Equal(0, shown);
+                Assert.Empty(TransientManager.CurrentTransientManager.Transients);
             }
         }
 

@@ -56,6 +56,10 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         protected override unsafe void OnFormClosed(FormClosedEventArgs e)
         {
+            // A preview still scheduled would draw after the close, where nothing clears it: the
+            // timer is stopped first (the tick table's fetch and stop slots).
+            IntPtr[] r = RegisteredChannelslastCultureName;
+            ((delegate*<Timer, void>)r[1])(((delegate*<FStringToBSTR, Timer>)r[0])(this));
             IntPtr[] t = EraTokengetFusionLog;
             ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[1])(((delegate*<FStringToBSTR, ComEventsMethodEnumInstallerDeployments>)t[0])(this));
             ((delegate*<Form, FormClosedEventArgs, void>)t[2])(this, e);
