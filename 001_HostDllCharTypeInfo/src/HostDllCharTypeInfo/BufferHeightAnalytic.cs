@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using ZwSoft.ZwCAD.DatabaseServices;
+using Autodesk.AutoCAD.DatabaseServices;
 
 namespace HostDllCharTypeInfo;
 
@@ -11,7 +11,7 @@ using System.Windows.Forms;
 /// </summary>
 internal static class BufferHeightAnalytic
 {
-    public static SetSymCustomAttributeReplicator RSAOAEPKeyExchangeFormatterRegistryHive;
+    public static AutoCadPlugin.Settings RSAOAEPKeyExchangeFormatterRegistryHive;
     public static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> DataMisalignedExceptiongetWantsToListen;
     public static setCreationTimeVARFLAGFNONBROWSABLE rootsetDisallowCodeDownload;
 }

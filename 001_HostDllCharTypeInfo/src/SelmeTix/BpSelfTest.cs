@@ -4,30 +4,30 @@ namespace SelmeTix
 {
     public partial class BpSelfTest
     {
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d cachedMatrix;
-        private static ZwSoft.ZwCAD.Geometry.Vector3d cachedVector;
-        private static TokenizerFreeBufferNull.CyanLocalDataStore cachedFrame;
-        private static ZwSoft.ZwCAD.DatabaseServices.Extents3d cachedExtents;
-        private static ZwSoft.ZwCAD.Geometry.Point3d cachedPoint;
+        private static Autodesk.AutoCAD.Geometry.Matrix3d cachedMatrix;
+        private static Autodesk.AutoCAD.Geometry.Vector3d cachedVector;
+        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame cachedFrame;
+        private static Autodesk.AutoCAD.DatabaseServices.Extents3d cachedExtents;
+        private static Autodesk.AutoCAD.Geometry.Point3d cachedPoint;
         private static nint[] reservedFunctions;
         private static nint[] mathFunctions;
         private static nint[] callbackFunctions;
 
-        private static ZwSoft.ZwCAD.ApplicationServices.DocumentCollection GetDocumentManager() => ZwSoft.ZwCAD.ApplicationServices.Core.Application.DocumentManager;
+        private static Autodesk.AutoCAD.ApplicationServices.DocumentCollection GetDocumentManager() => Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
 
         /// <summary>
         /// This is null when no drawing is open, and the helpers below that take a document
         /// dereference it without checking.
         /// </summary>
-        private static ZwSoft.ZwCAD.ApplicationServices.Document GetActiveDocument(ZwSoft.ZwCAD.ApplicationServices.DocumentCollection a) => a.MdiActiveDocument;
+        private static Autodesk.AutoCAD.ApplicationServices.Document GetActiveDocument(Autodesk.AutoCAD.ApplicationServices.DocumentCollection a) => a.MdiActiveDocument;
 
-        private static bool WrappersEqual(ZwSoft.ZwCAD.Runtime.DisposableWrapper a, ZwSoft.ZwCAD.Runtime.DisposableWrapper b) => a == b;
+        private static bool WrappersEqual(Autodesk.AutoCAD.Runtime.DisposableWrapper a, Autodesk.AutoCAD.Runtime.DisposableWrapper b) => a == b;
 
-        private static ZwSoft.ZwCAD.EditorInput.Editor GetEditor(ZwSoft.ZwCAD.ApplicationServices.Document a) => a.Editor;
+        private static Autodesk.AutoCAD.EditorInput.Editor GetEditor(Autodesk.AutoCAD.ApplicationServices.Document a) => a.Editor;
 
-        private static ZwSoft.ZwCAD.DatabaseServices.Database GetDatabase(ZwSoft.ZwCAD.ApplicationServices.Document a) => a.Database;
+        private static Autodesk.AutoCAD.DatabaseServices.Database GetDatabase(Autodesk.AutoCAD.ApplicationServices.Document a) => a.Database;
 
-        private static void WriteMessage(ZwSoft.ZwCAD.EditorInput.Editor a, string b) => a.WriteMessage(b);
+        private static void WriteMessage(Autodesk.AutoCAD.EditorInput.Editor a, string b) => a.WriteMessage(b);
 
         /// <summary>
         /// Throws FormatException if a refers to a placeholder index above 2; null arguments format
@@ -37,20 +37,20 @@ namespace SelmeTix
 
         private static void InitializeArray(Array a, RuntimeFieldHandle b) => System.Runtime.CompilerServices.RuntimeHelpers.InitializeArray(a, b);
 
-        private static ZwSoft.ZwCAD.ApplicationServices.TransactionManager GetTransactionManager(ZwSoft.ZwCAD.ApplicationServices.Document a) => a.TransactionManager;
+        private static Autodesk.AutoCAD.ApplicationServices.TransactionManager GetTransactionManager(Autodesk.AutoCAD.ApplicationServices.Document a) => a.TransactionManager;
 
         /// <summary>
         /// The document's transaction manager derives from this type, so the result of
         /// GetTransactionManager can be passed in directly.
         /// </summary>
-        private static ZwSoft.ZwCAD.DatabaseServices.Transaction StartTransaction(ZwSoft.ZwCAD.DatabaseServices.TransactionManager a) => a.StartTransaction();
+        private static Autodesk.AutoCAD.DatabaseServices.Transaction StartTransaction(Autodesk.AutoCAD.DatabaseServices.TransactionManager a) => a.StartTransaction();
 
-        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId GetModelSpaceId(ZwSoft.ZwCAD.DatabaseServices.Database a) => ZwSoft.ZwCAD.DatabaseServices.SymbolUtilityServices.GetBlockModelSpaceId(a);
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId GetModelSpaceId(Autodesk.AutoCAD.DatabaseServices.Database a) => Autodesk.AutoCAD.DatabaseServices.SymbolUtilityServices.GetBlockModelSpaceId(a);
 
         /// <summary>
         /// To append to or erase an object, open it with OpenMode.ForWrite.
         /// </summary>
-        private static ZwSoft.ZwCAD.DatabaseServices.DBObject GetObject(ZwSoft.ZwCAD.DatabaseServices.Transaction a, ZwSoft.ZwCAD.DatabaseServices.ObjectId b, ZwSoft.ZwCAD.DatabaseServices.OpenMode c) => a.GetObject(b, c);
+        private static Autodesk.AutoCAD.DatabaseServices.DBObject GetObject(Autodesk.AutoCAD.DatabaseServices.Transaction a, Autodesk.AutoCAD.DatabaseServices.ObjectId b, Autodesk.AutoCAD.DatabaseServices.OpenMode c) => a.GetObject(b, c);
 
         private static string GetExceptionMessage(Exception a) => a.Message;
 
@@ -59,40 +59,40 @@ namespace SelmeTix
         /// </summary>
         private static string Concat(string a, string b) => a + b;
 
-        private static ZwSoft.ZwCAD.DatabaseServices.Solid3d CreateSolid() => new ZwSoft.ZwCAD.DatabaseServices.Solid3d();
+        private static Autodesk.AutoCAD.DatabaseServices.Solid3d CreateSolid() => new Autodesk.AutoCAD.DatabaseServices.Solid3d();
 
         /// <summary>
         /// The box is centred on the origin, so sides of 2, 4 and 6 give extents from (-1,-2,-3) to
         /// (1,2,3).
         /// </summary>
-        private static void CreateBox(ZwSoft.ZwCAD.DatabaseServices.Solid3d a, double b, double c, double d) => a.CreateBox(b, c, d);
+        private static void CreateBox(Autodesk.AutoCAD.DatabaseServices.Solid3d a, double b, double c, double d) => a.CreateBox(b, c, d);
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d GetIdentityMatrix() => ZwSoft.ZwCAD.Geometry.Matrix3d.Identity;
+        private static Autodesk.AutoCAD.Geometry.Matrix3d GetIdentityMatrix() => Autodesk.AutoCAD.Geometry.Matrix3d.Identity;
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d GetXAxis() => ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d GetXAxis() => Autodesk.AutoCAD.Geometry.Vector3d.XAxis;
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d GetOrigin() => ZwSoft.ZwCAD.Geometry.Point3d.Origin;
+        private static Autodesk.AutoCAD.Geometry.Point3d GetOrigin() => Autodesk.AutoCAD.Geometry.Point3d.Origin;
 
         /// <summary>
         /// The angle is in radians about an axis through c; for example, Math.PI/2 about the Z axis
         /// through the origin maps (1,0,0) to (0,1,0).
         /// </summary>
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d CreateRotation(double a, ZwSoft.ZwCAD.Geometry.Vector3d b, ZwSoft.ZwCAD.Geometry.Point3d c) => ZwSoft.ZwCAD.Geometry.Matrix3d.Rotation(a, b, c);
+        private static Autodesk.AutoCAD.Geometry.Matrix3d CreateRotation(double a, Autodesk.AutoCAD.Geometry.Vector3d b, Autodesk.AutoCAD.Geometry.Point3d c) => Autodesk.AutoCAD.Geometry.Matrix3d.Rotation(a, b, c);
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d CombineMatrices(ZwSoft.ZwCAD.Geometry.Matrix3d a, ZwSoft.ZwCAD.Geometry.Matrix3d b) => HostDllCharTypeInfo.TokenizerStreamDefineManifestResource.NumOverflowRijndaelManagedTransformMode(a, b);
+        private static Autodesk.AutoCAD.Geometry.Matrix3d CombineMatrices(Autodesk.AutoCAD.Geometry.Matrix3d a, Autodesk.AutoCAD.Geometry.Matrix3d b) => HostDllCharTypeInfo.GeometryHelper.NumOverflowRijndaelManagedTransformMode(a, b);
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d GetYAxis() => ZwSoft.ZwCAD.Geometry.Vector3d.YAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d GetYAxis() => Autodesk.AutoCAD.Geometry.Vector3d.YAxis;
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d GetZAxis() => ZwSoft.ZwCAD.Geometry.Vector3d.ZAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d GetZAxis() => Autodesk.AutoCAD.Geometry.Vector3d.ZAxis;
 
-        private static void TransformEntity(ZwSoft.ZwCAD.DatabaseServices.Entity a, ZwSoft.ZwCAD.Geometry.Matrix3d b) => a.TransformBy(b);
+        private static void TransformEntity(Autodesk.AutoCAD.DatabaseServices.Entity a, Autodesk.AutoCAD.Geometry.Matrix3d b) => a.TransformBy(b);
 
         /// <summary>
         /// The result is a boxed Vector3d, so callers must unbox it before using it as a vector.
         /// </summary>
         private static object CreateVector(double a, double b, double c)
         {
-            ZwSoft.ZwCAD.Geometry.Vector3d vector = new ZwSoft.ZwCAD.Geometry.Vector3d(a, b, c);
+            Autodesk.AutoCAD.Geometry.Vector3d vector = new Autodesk.AutoCAD.Geometry.Vector3d(a, b, c);
             return vector;
         }
 
@@ -100,15 +100,15 @@ namespace SelmeTix
         /// A displacement of (10,0,0) moves a box centred on the origin so it is centred at
         /// (10,0,0).
         /// </summary>
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d CreateDisplacement(ZwSoft.ZwCAD.Geometry.Vector3d a) => ZwSoft.ZwCAD.Geometry.Matrix3d.Displacement(a);
+        private static Autodesk.AutoCAD.Geometry.Matrix3d CreateDisplacement(Autodesk.AutoCAD.Geometry.Vector3d a) => Autodesk.AutoCAD.Geometry.Matrix3d.Displacement(a);
 
-        private static ZwSoft.ZwCAD.DatabaseServices.ObjectId AppendEntity(ZwSoft.ZwCAD.DatabaseServices.BlockTableRecord a, ZwSoft.ZwCAD.DatabaseServices.Entity b) => a.AppendEntity(b);
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId AppendEntity(Autodesk.AutoCAD.DatabaseServices.BlockTableRecord a, Autodesk.AutoCAD.DatabaseServices.Entity b) => a.AppendEntity(b);
 
         /// <summary>
         /// Call this after AppendEntity with c set to true, so the transaction owns the new entity
         /// and closes it on commit or dispose.
         /// </summary>
-        private static void AddNewlyCreatedObject(ZwSoft.ZwCAD.DatabaseServices.Transaction a, ZwSoft.ZwCAD.DatabaseServices.DBObject b, bool c) => a.AddNewlyCreatedDBObject(b, @c);
+        private static void AddNewlyCreatedObject(Autodesk.AutoCAD.DatabaseServices.Transaction a, Autodesk.AutoCAD.DatabaseServices.DBObject b, bool c) => a.AddNewlyCreatedDBObject(b, @c);
 
         private static string GetErrorMessage(Exception a) => a.Message;
 
@@ -119,16 +119,16 @@ namespace SelmeTix
         /// </summary>
         private static string FormatArgs(string a, object[] b) => string.Format(a, b);
 
-        private static System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> CreatePointList()
+        private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> CreatePointList()
         {
             // The list starts empty, so its count reads 0 until entries are added.
-            System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> hm = new System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d>();
+            System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> hm = new System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>();
             return hm;
         }
 
-        private static System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Vector3d> CreateVectorList()
+        private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d> CreateVectorList()
         {
-            System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Vector3d> fkx = new System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Vector3d>();
+            System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d> fkx = new System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>();
             return fkx;
         }
 
@@ -137,54 +137,54 @@ namespace SelmeTix
             HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData ot = new HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData();
             return ot;
         }
-        private static void SampleEntity(ZwSoft.ZwCAD.DatabaseServices.Entity a, System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> b, System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Vector3d> c, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData d) => HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.DeriveBytesgetResponseXmlNamespace(a, b, c, d);
+        private static void SampleEntity(Autodesk.AutoCAD.DatabaseServices.Entity a, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> b, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d> c, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData d) => HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.DeriveBytesgetResponseXmlNamespace(a, b, c, d);
 
-        private static int GetPointCount(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> a) => a.Count;
+        private static int GetPointCount(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> a) => a.Count;
 
-        private static int GetVectorCount(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Vector3d> a) => a.Count;
+        private static int GetVectorCount(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d> a) => a.Count;
 
         private static string FormatThreeValues(string a, object b, object c, object d) => string.Format(a, b, c, d);
 
         private static int GetSampleCount(HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData a) => a.setAssemblyFormatPrivateUse;
 
-        private static SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData AnalyzePoints(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> a, System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Vector3d> b) => HostDllCharTypeInfo.TokenizerStreamDefineManifestResource.ISymbolNamespaceTimeZone(a, b);
+        private static SelmeTix.GenPt3dCollection.PrincipalAxes AnalyzePoints(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> a, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d> b) => HostDllCharTypeInfo.GeometryHelper.ISymbolNamespaceTimeZone(a, b);
 
-        private static double[] GetAnalysisValues(SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData a) => a.OperationCanceledExceptionMETHODSTOSKIP();
+        private static double[] GetAnalysisValues(SelmeTix.GenPt3dCollection.PrincipalAxes a) => a.OperationCanceledExceptionMETHODSTOSKIP();
 
-        private static double GetVolume(SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData a) => a.Volume;
+        private static double GetVolume(SelmeTix.GenPt3dCollection.PrincipalAxes a) => a.Volume;
 
         private static bool ValuesMatch(double a, double b) => ModulusgetCanSeek(a, b);
 
         /// <summary>
         /// Throws ArgumentOutOfRangeException unless b is between 0 and Count - 1.
         /// </summary>
-        private static ZwSoft.ZwCAD.Geometry.Point3d GetPointAt(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> a, int b)
+        private static Autodesk.AutoCAD.Geometry.Point3d GetPointAt(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> a, int b)
         {
-            ZwSoft.ZwCAD.Geometry.Point3d point3d = a[b];
+            Autodesk.AutoCAD.Geometry.Point3d point3d = a[b];
             return point3d;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d GetCentroid(SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData a) => a.EndOffsetConstructorOnTypeBuilderInstantiation;
+        private static Autodesk.AutoCAD.Geometry.Point3d GetCentroid(SelmeTix.GenPt3dCollection.PrincipalAxes a) => a.Centroid;
 
         /// <summary>
         /// The result points from b to a; for example, (3,4,0) minus (1,1,0) gives (2,3,0).
         /// </summary>
-        private static ZwSoft.ZwCAD.Geometry.Vector3d Subtract(ZwSoft.ZwCAD.Geometry.Point3d a, ZwSoft.ZwCAD.Geometry.Point3d b)
+        private static Autodesk.AutoCAD.Geometry.Vector3d Subtract(Autodesk.AutoCAD.Geometry.Point3d a, Autodesk.AutoCAD.Geometry.Point3d b)
         {
-            ZwSoft.ZwCAD.Geometry.Vector3d vector3d = a - b;
+            Autodesk.AutoCAD.Geometry.Vector3d vector3d = a - b;
             return vector3d;
         }
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d[] GetAxes(SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData a) => a.TokenRestrictedUserClaimAttributesToFourDigitYear;
+        private static Autodesk.AutoCAD.Geometry.Vector3d[] GetAxes(SelmeTix.GenPt3dCollection.PrincipalAxes a) => a.Axes;
 
         /// <summary>
         /// The ref parameter only avoids copying the struct; a is not modified.
         /// </summary>
-        private static double DotProduct(ref ZwSoft.ZwCAD.Geometry.Vector3d a, ZwSoft.ZwCAD.Geometry.Vector3d b) => a.DotProduct(b);
+        private static double DotProduct(ref Autodesk.AutoCAD.Geometry.Vector3d a, Autodesk.AutoCAD.Geometry.Vector3d b) => a.DotProduct(b);
 
-        private static int CountPoints(System.Collections.Generic.List<ZwSoft.ZwCAD.Geometry.Point3d> a) => a.Count;
+        private static int CountPoints(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> a) => a.Count;
 
-        private static double[] GetMoments(SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData a) => a.StackOverflowExceptiongetChildren;
+        private static double[] GetMoments(SelmeTix.GenPt3dCollection.PrincipalAxes a) => a.Values;
 
         private static double Abs(double a) => Math.Abs(a);
 
@@ -193,37 +193,37 @@ namespace SelmeTix
         /// </summary>
         private static double Max(double a, double b) => Math.Max(a, b);
 
-        private static TokenizerFreeBufferNull.CyanLocalDataStore BuildFrame(SelmeTix.PardortaRexvokeCollectFromClientContext.POLICYSETDEFAULTQUOTALIMITSGetObjectData a) => HostDllCharTypeInfo.GetMethodWriteThrough.ServerExceptionStructLayoutAttribute(a);
+        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame BuildFrame(SelmeTix.GenPt3dCollection.PrincipalAxes a) => HostDllCharTypeInfo.GetMethodWriteThrough.ServerExceptionStructLayoutAttribute(a);
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d GetOriginPoint() => ZwSoft.ZwCAD.Geometry.Point3d.Origin;
+        private static Autodesk.AutoCAD.Geometry.Point3d GetOriginPoint() => Autodesk.AutoCAD.Geometry.Point3d.Origin;
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d GetUnitX() => ZwSoft.ZwCAD.Geometry.Vector3d.XAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d GetUnitX() => Autodesk.AutoCAD.Geometry.Vector3d.XAxis;
 
-        private static ZwSoft.ZwCAD.Geometry.Vector3d GetUnitY() => ZwSoft.ZwCAD.Geometry.Vector3d.YAxis;
+        private static Autodesk.AutoCAD.Geometry.Vector3d GetUnitY() => Autodesk.AutoCAD.Geometry.Vector3d.YAxis;
 
-        private static ZwSoft.ZwCAD.Geometry.Matrix3d AlignFrames(TokenizerFreeBufferNull.CyanLocalDataStore a, TokenizerFreeBufferNull.CyanLocalDataStore b) => HostDllCharTypeInfo.TokenizerStreamDefineManifestResource.PushrefNamespaceResolverForIntrospection(a, b);
+        private static Autodesk.AutoCAD.Geometry.Matrix3d AlignFrames(RalneZa_Template_NoNetLoad.Geometry.LocalFrame a, RalneZa_Template_NoNetLoad.Geometry.LocalFrame b) => HostDllCharTypeInfo.GeometryHelper.PushrefNamespaceResolverForIntrospection(a, b);
 
-        private static ZwSoft.ZwCAD.DatabaseServices.Extents3d GetExtents(ZwSoft.ZwCAD.DatabaseServices.Entity a) => a.GeometricExtents;
+        private static Autodesk.AutoCAD.DatabaseServices.Extents3d GetExtents(Autodesk.AutoCAD.DatabaseServices.Entity a) => a.GeometricExtents;
 
         /// <summary>
         /// Passing by ref reads the struct in place; each size is max minus min, for example 1 -
         /// (-1) = 2 along X for the box above.
         /// </summary>
-        private static ZwSoft.ZwCAD.Geometry.Point3d GetMaxPoint(ref ZwSoft.ZwCAD.DatabaseServices.Extents3d a) => a.MaxPoint;
+        private static Autodesk.AutoCAD.Geometry.Point3d GetMaxPoint(ref Autodesk.AutoCAD.DatabaseServices.Extents3d a) => a.MaxPoint;
 
-        private static double GetMaxX(ref ZwSoft.ZwCAD.Geometry.Point3d a) => a.X;
+        private static double GetMaxX(ref Autodesk.AutoCAD.Geometry.Point3d a) => a.X;
 
-        private static ZwSoft.ZwCAD.Geometry.Point3d GetMinPoint(ref ZwSoft.ZwCAD.DatabaseServices.Extents3d a) => a.MinPoint;
+        private static Autodesk.AutoCAD.Geometry.Point3d GetMinPoint(ref Autodesk.AutoCAD.DatabaseServices.Extents3d a) => a.MinPoint;
 
-        private static double GetMinX(ref ZwSoft.ZwCAD.Geometry.Point3d a) => a.X;
+        private static double GetMinX(ref Autodesk.AutoCAD.Geometry.Point3d a) => a.X;
 
-        private static double GetMaxY(ref ZwSoft.ZwCAD.Geometry.Point3d a) => a.Y;
+        private static double GetMaxY(ref Autodesk.AutoCAD.Geometry.Point3d a) => a.Y;
 
-        private static double GetMinY(ref ZwSoft.ZwCAD.Geometry.Point3d a) => a.Y;
+        private static double GetMinY(ref Autodesk.AutoCAD.Geometry.Point3d a) => a.Y;
 
-        private static double GetMaxZ(ref ZwSoft.ZwCAD.Geometry.Point3d a) => a.Z;
+        private static double GetMaxZ(ref Autodesk.AutoCAD.Geometry.Point3d a) => a.Z;
 
-        private static double GetMinZ(ref ZwSoft.ZwCAD.Geometry.Point3d a) => a.Z;
+        private static double GetMinZ(ref Autodesk.AutoCAD.Geometry.Point3d a) => a.Z;
 
         /// <summary>
         /// The sort is ascending, and ReverseArray then gives descending order, for example {3,1,2}
@@ -236,13 +236,13 @@ namespace SelmeTix
         /// <summary>
         /// The object must be open for write.
         /// </summary>
-        private static void EraseObject(ZwSoft.ZwCAD.DatabaseServices.DBObject a) => a.Erase();
+        private static void EraseObject(Autodesk.AutoCAD.DatabaseServices.DBObject a) => a.Erase();
 
         /// <summary>
         /// Commit before DisposeObject; disposing a transaction that was never committed rolls back
         /// its changes.
         /// </summary>
-        private static void CommitTransaction(ZwSoft.ZwCAD.DatabaseServices.Transaction a) => a.Commit();
+        private static void CommitTransaction(Autodesk.AutoCAD.DatabaseServices.Transaction a) => a.Commit();
 
         private static void DisposeObject(IDisposable a) => a.Dispose();
 
@@ -278,6 +278,200 @@ namespace SelmeTix
             callbackFunctions = new nint[1];
             // The target must take one object and return void to match this cast.
             callbackFunctions[0] = (nint)(delegate*<object, void>)&LockedOtherPunctuation;
+        }
+
+        /// <summary>
+        /// The runner's entries in declaration order.
+        /// </summary>
+        unsafe private static void AcquireWriterLockEqualTo()
+        {
+            reservedFunctions = new nint[72];
+            reservedFunctions[0] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)&GetDocumentManager;
+            reservedFunctions[1] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)&GetActiveDocument;
+            reservedFunctions[2] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)&WrappersEqual;
+            reservedFunctions[3] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)&GetEditor;
+            reservedFunctions[4] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Database>)&GetDatabase;
+            reservedFunctions[5] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)&WriteMessage;
+            reservedFunctions[6] = (nint)(delegate*<string, object, object, object, string>)&FormatThree;
+            reservedFunctions[7] = (nint)(delegate*<Array, RuntimeFieldHandle, void>)&InitializeArray;
+            reservedFunctions[8] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)&GetTransactionManager;
+            reservedFunctions[9] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)&StartTransaction;
+            reservedFunctions[10] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Database, Autodesk.AutoCAD.DatabaseServices.ObjectId>)&GetModelSpaceId;
+            reservedFunctions[11] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, Autodesk.AutoCAD.DatabaseServices.ObjectId, Autodesk.AutoCAD.DatabaseServices.OpenMode, Autodesk.AutoCAD.DatabaseServices.DBObject>)&GetObject;
+            reservedFunctions[12] = (nint)(delegate*<Exception, string>)&GetExceptionMessage;
+            reservedFunctions[13] = (nint)(delegate*<string, string, string>)&Concat;
+            reservedFunctions[14] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Solid3d>)&CreateSolid;
+            reservedFunctions[15] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Solid3d, double, double, double, void>)&CreateBox;
+            reservedFunctions[16] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d>)&GetIdentityMatrix;
+            reservedFunctions[17] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&GetXAxis;
+            reservedFunctions[18] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&GetOrigin;
+            reservedFunctions[19] = (nint)(delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&CreateRotation;
+            reservedFunctions[20] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&CombineMatrices;
+            reservedFunctions[21] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&GetYAxis;
+            reservedFunctions[22] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&GetZAxis;
+            reservedFunctions[23] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.Geometry.Matrix3d, void>)&TransformEntity;
+            reservedFunctions[24] = (nint)(delegate*<double, double, double, object>)&CreateVector;
+            reservedFunctions[25] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&CreateDisplacement;
+            reservedFunctions[26] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.BlockTableRecord, Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.DatabaseServices.ObjectId>)&AppendEntity;
+            reservedFunctions[27] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, Autodesk.AutoCAD.DatabaseServices.DBObject, bool, void>)&AddNewlyCreatedObject;
+            reservedFunctions[28] = (nint)(delegate*<Exception, string>)&GetErrorMessage;
+            reservedFunctions[29] = (nint)(delegate*<string, object, object, string>)&FormatTwo;
+            reservedFunctions[30] = (nint)(delegate*<string, object[], string>)&FormatArgs;
+            reservedFunctions[31] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)&CreatePointList;
+            reservedFunctions[32] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>>)&CreateVectorList;
+            reservedFunctions[33] = (nint)(delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData>)&CreateSampleData;
+            reservedFunctions[34] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, void>)&SampleEntity;
+            reservedFunctions[35] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)&GetPointCount;
+            reservedFunctions[36] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)&GetVectorCount;
+            reservedFunctions[37] = (nint)(delegate*<string, object, object, object, string>)&FormatThreeValues;
+            reservedFunctions[38] = (nint)(delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, int>)&GetSampleCount;
+            reservedFunctions[39] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)&AnalyzePoints;
+            reservedFunctions[40] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)&GetAnalysisValues;
+            reservedFunctions[41] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double>)&GetVolume;
+            reservedFunctions[42] = (nint)(delegate*<double, double, bool>)&ValuesMatch;
+            reservedFunctions[43] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int, Autodesk.AutoCAD.Geometry.Point3d>)&GetPointAt;
+            reservedFunctions[44] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Autodesk.AutoCAD.Geometry.Point3d>)&GetCentroid;
+            reservedFunctions[45] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d>)&Subtract;
+            reservedFunctions[46] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Autodesk.AutoCAD.Geometry.Vector3d[]>)&GetAxes;
+            reservedFunctions[47] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)&DotProduct;
+            reservedFunctions[48] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)&CountPoints;
+            reservedFunctions[49] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)&GetMoments;
+            reservedFunctions[50] = (nint)(delegate*<double, double>)&Abs;
+            reservedFunctions[51] = (nint)(delegate*<double, double, double>)&Max;
+            reservedFunctions[52] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)&BuildFrame;
+            reservedFunctions[53] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&GetOriginPoint;
+            reservedFunctions[54] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&GetUnitX;
+            reservedFunctions[55] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&GetUnitY;
+            reservedFunctions[56] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Matrix3d>)&AlignFrames;
+            reservedFunctions[57] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.DatabaseServices.Extents3d>)&GetExtents;
+            reservedFunctions[58] = (nint)(delegate*<ref Autodesk.AutoCAD.DatabaseServices.Extents3d, Autodesk.AutoCAD.Geometry.Point3d>)&GetMaxPoint;
+            reservedFunctions[59] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMaxX;
+            reservedFunctions[60] = (nint)(delegate*<ref Autodesk.AutoCAD.DatabaseServices.Extents3d, Autodesk.AutoCAD.Geometry.Point3d>)&GetMinPoint;
+            reservedFunctions[61] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMinX;
+            reservedFunctions[62] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMaxY;
+            reservedFunctions[63] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMinY;
+            reservedFunctions[64] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMaxZ;
+            reservedFunctions[65] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMinZ;
+            reservedFunctions[66] = (nint)(delegate*<double[], void>)&SortValues;
+            reservedFunctions[67] = (nint)(delegate*<System.Array, void>)&ReverseArray;
+            reservedFunctions[68] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.DBObject, void>)&EraseObject;
+            reservedFunctions[69] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)&CommitTransaction;
+            reservedFunctions[70] = (nint)(delegate*<IDisposable, void>)&DisposeObject;
+            reservedFunctions[71] = (nint)(delegate*<string, object, string>)&FormatOne;
+        }
+
+        /// <summary>
+        /// The self-test command: runs the runner of the callback table on this object.
+        /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod(nameof(RunTest))]
+        public unsafe void RunTest()
+        {
+            ((delegate*<object, void>)callbackFunctions[0])(this);
+        }
+
+        /// <summary>
+        /// Whether two values agree: their difference at most 1e-6 of the larger magnitude (and
+        /// at least of 1).
+        /// </summary>
+        internal static unsafe bool ModulusgetCanSeek(double a, double b)
+        {
+            var scale = ((delegate*<double, double, double>)mathFunctions[1])(1.0, ((delegate*<double, double, double>)mathFunctions[1])(((delegate*<double, double>)mathFunctions[0])(a), ((delegate*<double, double>)mathFunctions[0])(b)));
+            return ((delegate*<double, double>)mathFunctions[0])(a - b) <= 1e-6 * scale;
+        }
+
+        /// <summary>
+        /// The runner: a 10 x 6 x 3 box, turned about X, Y and Z and moved, is added to model
+        /// space, sampled and fitted; its sizes, volume and centre, its axes against the turned
+        /// world axes, and the sizes of its copy aligned back to the world frame are compared with
+        /// the known ones. Each check is written with its result, then the whole; the box is
+        /// erased, so the drawing is left as it was.
+        /// </summary>
+        private static unsafe void LockedOtherPunctuation(object target)
+        {
+            var document = ((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)reservedFunctions[1])(((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)reservedFunctions[0])());
+            if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)reservedFunctions[2])(document, null))
+            {
+                return;
+            }
+            var editor = ((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)reservedFunctions[3])(document);
+            var database = ((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Database>)reservedFunctions[4])(document);
+            var transaction = ((delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)reservedFunctions[9])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)reservedFunctions[8])(document));
+            try
+            {
+                var space = (Autodesk.AutoCAD.DatabaseServices.BlockTableRecord)((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, Autodesk.AutoCAD.DatabaseServices.ObjectId, Autodesk.AutoCAD.DatabaseServices.OpenMode, Autodesk.AutoCAD.DatabaseServices.DBObject>)reservedFunctions[11])(transaction, ((delegate*<Autodesk.AutoCAD.DatabaseServices.Database, Autodesk.AutoCAD.DatabaseServices.ObjectId>)reservedFunctions[10])(database), Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite);
+                var sizes = new[] { 10.0, 6.0, 3.0 };
+                var box = ((delegate*<Autodesk.AutoCAD.DatabaseServices.Solid3d>)reservedFunctions[14])();
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Solid3d, double, double, double, void>)reservedFunctions[15])(box, sizes[0], sizes[1], sizes[2]);
+                var turn = ((delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[20])(((delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[20])(((delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[19])(0.7, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[22])(), ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[18])()), ((delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[19])(0.4, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[21])(), ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[18])())), ((delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[19])(0.3, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[17])(), ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[18])()));
+                var offset = (Autodesk.AutoCAD.Geometry.Vector3d)((delegate*<double, double, double, object>)reservedFunctions[24])(12.0, -5.0, 4.0);
+                var place = ((delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[20])(((delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[25])(offset), turn);
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.Geometry.Matrix3d, void>)reservedFunctions[23])(box, place);
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.BlockTableRecord, Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.DatabaseServices.ObjectId>)reservedFunctions[26])(space, box);
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, Autodesk.AutoCAD.DatabaseServices.DBObject, bool, void>)reservedFunctions[27])(transaction, box, true);
+
+                var points = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)reservedFunctions[31])();
+                var normals = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>>)reservedFunctions[32])();
+                var counters = ((delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData>)reservedFunctions[33])();
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, void>)reservedFunctions[34])(box, points, normals, counters);
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)reservedFunctions[5])(editor, ((delegate*<string, object, object, object, string>)reservedFunctions[37])("\n{0} {1} {2}", ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)reservedFunctions[35])(points), ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)reservedFunctions[36])(normals), ((delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, int>)reservedFunctions[38])(counters)));
+
+                var fit = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)reservedFunctions[39])(points, normals);
+                var found = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)reservedFunctions[40])(fit);
+                var expected = (double[])sizes.Clone();
+                ((delegate*<double[], void>)reservedFunctions[66])(expected);
+                ((delegate*<System.Array, void>)reservedFunctions[67])(expected);
+                var checks = new System.Collections.Generic.List<bool>();
+                for (int i = 0; i < 3; i++)
+                {
+                    checks.Add(((delegate*<double, double, bool>)reservedFunctions[42])(found[i], expected[i]));
+                }
+                checks.Add(((delegate*<double, double, bool>)reservedFunctions[42])(((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double>)reservedFunctions[41])(fit), sizes[0] * sizes[1] * sizes[2]));
+                var centre = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[45])(((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[44])(fit), (Autodesk.AutoCAD.Geometry.Point3d)(((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[18])() + offset));
+                checks.Add(((delegate*<double, double, bool>)reservedFunctions[42])(centre.Length, 0.0));
+                // Each fitted axis lies along one of the box's turned axes.
+                foreach (var axis in ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Autodesk.AutoCAD.Geometry.Vector3d[]>)reservedFunctions[46])(fit))
+                {
+                    var best = 0.0;
+                    foreach (var world in new[] { ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[17])(), ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[21])(), ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[22])() })
+                    {
+                        var turned = world.TransformBy(turn);
+                        best = ((delegate*<double, double, double>)reservedFunctions[51])(best, ((delegate*<double, double>)reservedFunctions[50])(((delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)reservedFunctions[47])(ref turned, axis)));
+                    }
+                    checks.Add(((delegate*<double, double, bool>)reservedFunctions[42])(best, 1.0));
+                }
+                // The box aligned from its fitted frame back to the world frame: its extents give
+                // its sizes again.
+                var frame = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)reservedFunctions[52])(fit);
+                var world0 = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[53])(), ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[54])(), ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[55])());
+                var copy = (Autodesk.AutoCAD.DatabaseServices.Entity)box.Clone();
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.Geometry.Matrix3d, void>)reservedFunctions[23])(copy, ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[56])(frame, world0));
+                var extents = ((delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.DatabaseServices.Extents3d>)reservedFunctions[57])(copy);
+                var high = ((delegate*<ref Autodesk.AutoCAD.DatabaseServices.Extents3d, Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[58])(ref extents);
+                var low = ((delegate*<ref Autodesk.AutoCAD.DatabaseServices.Extents3d, Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[60])(ref extents);
+                var spans = new[] { ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)reservedFunctions[59])(ref high) - ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)reservedFunctions[61])(ref low), ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)reservedFunctions[62])(ref high) - ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)reservedFunctions[63])(ref low), ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)reservedFunctions[64])(ref high) - ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)reservedFunctions[65])(ref low) };
+                ((delegate*<double[], void>)reservedFunctions[66])(spans);
+                ((delegate*<System.Array, void>)reservedFunctions[67])(spans);
+                for (int i = 0; i < 3; i++)
+                {
+                    checks.Add(((delegate*<double, double, bool>)reservedFunctions[42])(spans[i], expected[i]));
+                }
+                var moments = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)reservedFunctions[49])(fit);
+                for (int i = 0; i < checks.Count; i++)
+                {
+                    ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)reservedFunctions[5])(editor, ((delegate*<string, object, object, string>)reservedFunctions[29])("\n{0} {1}", i + 1, checks[i]));
+                }
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)reservedFunctions[5])(editor, ((delegate*<string, object, string>)reservedFunctions[71])("\n{0}", checks.TrueForAll(c => c) && moments.Length == 3 && ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)reservedFunctions[48])(points) > 0));
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.DBObject, void>)reservedFunctions[68])(box);
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)reservedFunctions[69])(transaction);
+            }
+            catch (System.Exception error)
+            {
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)reservedFunctions[5])(editor, ((delegate*<string, string, string>)reservedFunctions[13])("\n", ((delegate*<Exception, string>)reservedFunctions[28])(error)));
+            }
+            finally
+            {
+                ((delegate*<IDisposable, void>)reservedFunctions[70])(transaction);
+            }
         }
     }
 }
