@@ -30,6 +30,7 @@ namespace SelmeTix.Tests
         static readonly Type Client = Plugin.GetType("SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand");
         static readonly List<string> MessageBoxes = new List<string>();
         static Process Service;
+        static DialogResult Answer = DialogResult.OK;
 
         /// <summary>Before any test loads the plug-in: the service address, and a watcher that answers message boxes (the host thread would wait on them).</summary>
         [ModuleInitializer]
@@ -45,7 +46,7 @@ namespace SelmeTix.Tests
                     try
                     {
                         foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated).ToList())
-                            f.BeginInvoke(new Action(() => { lock (MessageBoxes) MessageBoxes.Add(f.Text); f.DialogResult = DialogResult.OK; f.Close(); }));
+                            f.BeginInvoke(new Action(() => { lock (MessageBoxes) MessageBoxes.Add(f.Text); f.DialogResult = Answer; f.Close(); }));
                     }
                     catch (Exception) { }
                 }
@@ -153,6 +154,28 @@ namespace SelmeTix.Tests
             Assert.Equal(DialogResult.None, result);
             Assert.Equal("Wrong user name or password.", status);
             Assert.True(enabled);
+        }
+
+        [Fact]
+        public void LogOutThroughTheFormForgetsTheSession()
+        {
+            string user = Register(NewUser(), "secret");
+            Assert.Equal(DialogResult.OK, LogInThroughForm(user, "secret").Item1);
+            using (var s = new HostSession())
+                s.Call(d =>
+                {
+                    using (var form = NewLoginForm())
+                    {
+                        Assert.Equal(user, ((TextBox)Field(form, "SortedListEnumeratorPropertiesToSet")).Text);
+                        Assert.Contains(user, ((Label)Field(form, "GetTextElementEnumeratorEnumerableToIterableAdapter")).Text);
+                        Answer = DialogResult.Yes;
+                        try { Click(form, "DeploymentMetadataEntryFieldIdIsConstructedGenericType"); }
+                        finally { Answer = DialogResult.OK; }
+                        Assert.Equal(string.Empty, ((Label)Field(form, "GetTextElementEnumeratorEnumerableToIterableAdapter")).Text);
+                    }
+                    return 0;
+                }, out _);
+            Assert.False((bool)Field(Session(), "VTDECIMALGroups"));
         }
 
         [Fact]
