@@ -799,5 +799,12 @@ internal class getControlPolicygetIsContainer
     internal static bool i;
 }
 
-// 006's shared idle statics (setMessageArabicNumber) stand in 001 HostDllCharTypeInfo/BufferHeightAnalytic.cs,
-// the built copy of that class.
+namespace getDaylightDeltaFileIOPermissionAttribute
+{
+    internal static class setMessageArabicNumber
+    {
+        public static AutoCadPlugin.Settings CollectFromServerContextLdargS;
+        public static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> KeyContainerNameGetLocalValue;
+        public static HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE GetILOffsetManaged;
+    }
+}
