@@ -5,7 +5,7 @@
 set -euo pipefail
 state="${SELMETIX_STATE:-/tmp/selmetix-standin}"
 mkdir -p "$state"
-if [ ! -s "$state/cert.pem" ]; then
+if ! openssl x509 -checkend 86400 -noout -in "$state/cert.pem" >/dev/null 2>&1; then
   openssl req -x509 -newkey rsa:2048 -nodes -days 30 -subj "/CN=localhost" \
     -addext "subjectAltName=DNS:localhost,IP:127.0.0.1" -addext "basicConstraints=critical,CA:TRUE" \
     -keyout "$state/key.pem" -out "$state/cert.pem" 2>/dev/null
