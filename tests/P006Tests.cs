@@ -62,8 +62,8 @@ namespace SelmeTix.Tests
             string server = Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(here)), "stubs", "Server");
             Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(server, "make-cert.sh") + "\"") { UseShellExecute = false, RedirectStandardOutput = true }).WaitForExit();
             // The stand-in ends when its input closes, that is with this process.
-            var p = Service = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(server, "server.py") + "\" " + port + " -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
-            p.StandardOutput.ReadLine();
+            Service = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(server, "server.py") + "\" " + port + " -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
+            Service.StandardOutput.ReadLine();
             Environment.SetEnvironmentVariable("SELMETIX_SERVICE_URL", "https://localhost:" + port);
         }
 
