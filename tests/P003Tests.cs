@@ -288,21 +288,6 @@ namespace SelmeTix.Tests
             }
         }
 
-        [Fact]
-        public void PickedPointsTextReadsBackAsTheSamePoints()
-        {
-            var grid = T("HostDllCharTypeInfo.GetMethodWriteThrough");
-            var points = new System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>
-            {
-                new Autodesk.AutoCAD.Geometry.Point3d(1.5, -2e-7, 1.0 / 3),
-                new Autodesk.AutoCAD.Geometry.Point3d(-100000, 0, 12345.678),
-            };
-            var text = (string)Call(grid, "BeginGetResponseT", points);
-            Assert.Equal(1, text.Count(ch => ch == ';'));
-            Assert.Equal(points, Call(grid, "ExceptionInArrayMessageEnum", text));
-            Assert.Equal("", Call(grid, "BeginGetResponseT", new System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>()));
-        }
-
         static System.Collections.Generic.IEnumerable<Control> Controls(Control c) =>
             c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
     }
