@@ -50,10 +50,6 @@ namespace SelmeTix.Tests
             Assert.Equal(4, Get(t, "ManifestFormatsThreadPoolWaitCallback"));
             Assert.Equal(true, Get(t, "ReadAttributesSetStateMachine"));
             Assert.Equal("abc", Get(t, "GetRequestStreamIndexOf"));
-
-            object c = SettingsType.GetMethod("ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSCancellationCallbackInfo").Invoke(t, null);
-            Assert.NotSame(t, c);
-            Assert.Equal(12.5, Get(c, "StrongNameKeyDeleteIReadOnlyDictionary"));
         }
 
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace SelmeTix.Tests
 {
-    /// <summary>A fact that is skipped, saying so, while the named class is not in the build yet (it waits for the 006 account client).</summary>
+    /// <summary>A fact that is skipped, saying so, while the named class is not in the build.</summary>
     public sealed class FactWhenBuiltAttribute : FactAttribute
     {
         public FactWhenBuiltAttribute(string typeName)
@@ -26,31 +26,7 @@ namespace SelmeTix.Tests
         static object Field(object target, string name) => (target as Type ?? target.GetType()).GetField(name, Any).GetValue(target is Type ? null : target);
         static string Handle(string written, string kind) => written.Replace("\r", "").Split('\n').First(l => l.StartsWith(kind + " ")).Split(' ')[1];
 
-        [FactWhenBuilt("SelmeTix.Palettes.WrapPalletizingPalette")]
-        public void ShowEntryShowsThePaletteHoldingTheMenu()
-        {
-            // BpPlugin.Initialize (helper p006) calls this show entry; until it is built, the entry is called directly.
-            var palette = Plugin.GetType("SelmeTix.Palettes.WrapPalletizingPalette");
-            using (var s = new HostSession())
-            {
-                var menu = s.Call(d =>
-                {
-                    palette.GetMethod("SecurityPermissionAttributegetSchedulerPair", Any).Invoke(null, null);
-                    var set = (Autodesk.AutoCAD.Windows.PaletteSet)Field(palette, "paletteSet");
-                    Assert.True(set.Visible);
-                    Assert.Equal(1, set.Count);
-                    return (Control)Field(palette, "paletteControl");
-                }, out _);
-                Assert.Equal("RequireFullWait", menu.GetType().Name);
-                Assert.True((bool)Field(menu, "isLoaded"));
-                var buttons = ((Panel)Field(menu, "contentPanel")).Controls.Cast<Control>().Where(c => c.GetType().Name == "ByteCapacityName").ToList();
-                Assert.Contains(buttons, b => (string)b.Tag == "PLACEBRICK");
-                Assert.True(buttons.All(b => b.Width > 100));
-                Assert.NotNull(Field(menu, "statusLabel"));
-            }
-        }
-
-        [FactWhenBuilt("System.Runtime.CompilerServices.AtCDatagetLinux.ComponentRelativePathVoid")]
+        [Fact]
         public void RegisterRefusesMismatchedPasswordsBeforeAnyRequest()
         {
             var formType = Plugin.GetType("System.Runtime.CompilerServices.AtCDatagetLinux.ComponentRelativePathVoid");

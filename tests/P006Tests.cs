@@ -127,7 +127,13 @@ namespace SelmeTix.Tests
                 // the menu palette shown and the loaded message on the active drawing's command line.
                 s.Call(d => { new SelmeTix.BpPlugin().Initialize(); return 0; }, out string written);
                 Assert.Contains(nameof(SelmeTix.BpPlugin), written);
-                Assert.True(((Autodesk.AutoCAD.Windows.PaletteSet)Field(Plugin.GetType("SelmeTix.Palettes.WrapPalletizingPalette"), "paletteSet")).Visible);
+                var palette = Plugin.GetType("SelmeTix.Palettes.WrapPalletizingPalette");
+                Assert.True(((Autodesk.AutoCAD.Windows.PaletteSet)Field(palette, "paletteSet")).Visible);
+                // The palette holds the menu control with its buttons and status line.
+                var menu = (System.Windows.Forms.Control)Field(palette, "paletteControl");
+                Assert.Equal("RequireFullWait", menu.GetType().Name);
+                Assert.Contains(((System.Windows.Forms.Panel)Field(menu, "contentPanel")).Controls.Cast<System.Windows.Forms.Control>(), b => (b.Tag as string) == "PLACEBRICK");
+                Assert.NotNull(Field(menu, "statusLabel"));
                 // The notice check at start: fetched once, shown on the host's Idle with the stand-in's notice.
                 for (int i = 0; i < 100 && !MessageBoxes.Contains("Service stand-in"); i++) { s.Run(""); Thread.Sleep(50); }
                 Assert.Single(MessageBoxes, "Service stand-in");

@@ -77,7 +77,7 @@ namespace BpAPI
     /// </summary>
     public static class ProductClient
     {
-        public static string address = Setting(nameof(address), "https://localhost:8443/");
+        public static string address = Setting(nameof(address), "");
         public static string user = Setting(nameof(user), "");
         public static string password = Setting(nameof(password), "");
 
@@ -128,7 +128,7 @@ namespace BpAPI
         {
             try
             {
-                PostModel reply = SendAsync<PostModel>(Request(HttpMethod.Post, "login", null, new Dictionary<string, string> { [nameof(user)] = user, [nameof(password)] = password })).Result;
+                PostModel reply = SendAsync<PostModel>(Request(HttpMethod.Post, nameof(LoginUser), null, new Dictionary<string, string> { [nameof(user)] = user, [nameof(password)] = password })).Result;
                 return reply != null && reply.code == 200 ? reply : null;
             }
             catch (Exception) { return null; }
@@ -136,13 +136,13 @@ namespace BpAPI
 
         /// <summary>Sends the ids of the list in hand; the reply's code says whether the token holds, its data the token to go on with.</summary>
         public static Task<PostModel> RequestIDs(PostModel login, List<string[]> products, string token) =>
-            SendAsync<PostModel>(Request(HttpMethod.Post, "ids", token, (products ?? new List<string[]>()).Select(p => p[2]).ToList()));
+            SendAsync<PostModel>(Request(HttpMethod.Post, nameof(RequestIDs), token, (products ?? new List<string[]>()).Select(p => p[2]).ToList()));
 
         public static TData GetOrderItemList(PostModel login, string order, string token) =>
-            SendAsync<TData>(Request(HttpMethod.Get, "orders/" + Uri.EscapeDataString(order) + "/items", token, null)).Result;
+            SendAsync<TData>(Request(HttpMethod.Get, nameof(GetOrderItemList) + "/" + Uri.EscapeDataString(order), token, null)).Result;
 
         public static TData GetProductItemList(PostModel login, string productItem, string token) =>
-            SendAsync<TData>(Request(HttpMethod.Get, "products/" + Uri.EscapeDataString(productItem) + "/items", token, null)).Result;
+            SendAsync<TData>(Request(HttpMethod.Get, nameof(GetProductItemList) + "/" + Uri.EscapeDataString(productItem), token, null)).Result;
     }
 }
 

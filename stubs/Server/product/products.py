@@ -1,7 +1,8 @@
 #!/usr/bin/env python3
 """Stand-in for the product/order service that PLACEBRICK and RELOAD call (not the real service).
 
-Answers from its data file products.json: log in (token model), the ids request, the item lists of an
+Answers from its data file products.json, on paths named after the client's methods: log in (token model),
+the ids request, the item lists of an
 order or a product design, 401 for a token it did not issue, and the file that the service's web page
 hands out (the file the plug-in waits for).  handle() serves these paths inside the server stand-in;
 run alone, this file is a small server of its own: products.py PORT [CERT KEY].
@@ -27,7 +28,7 @@ def handle(method, path, headers, body):
     auth = headers.get("Authorization") or ""
     token = auth[len("Bearer "):] if auth.startswith("Bearer ") else None
 
-    if method == "POST" and parts == ["login"]:
+    if method == "POST" and parts == ["LoginUser"]:
         login = json.loads(body or "{}")
         if any(u["user"] == login.get("user") and u["password"] == login.get("password") for u in DATA["users"]):
             token = secrets.token_hex(16)
@@ -45,13 +46,13 @@ def handle(method, path, headers, body):
             return 404, {"code": 404}
         return 200, ",".join([source, ident, order["AngleCode"]])
 
-    if (method, parts[:1]) in (("POST", ["ids"]), ("GET", ["orders"]), ("GET", ["products"])):
+    if (method, parts[:1]) in (("POST", ["RequestIDs"]), ("GET", ["GetOrderItemList"]), ("GET", ["GetProductItemList"])):
         if token not in TOKENS:
             return 401, {"code": 401}
-        if parts == ["ids"]:
+        if parts == ["RequestIDs"]:
             return 200, {"code": 200, "data": {"access_token": token}}
-        if len(parts) == 3 and parts[2] == "items":
-            if parts[0] == "orders":
+        if len(parts) == 2:
+            if parts[0] == "GetOrderItemList":
                 if parts[1] not in DATA["orders"]:
                     return 404, {"code": 404}
                 found = DATA["orders"][parts[1]]["items"]

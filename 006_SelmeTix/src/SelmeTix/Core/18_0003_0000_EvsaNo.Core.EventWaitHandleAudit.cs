@@ -13,7 +13,7 @@ namespace SelmeTix.EventWaitHandleAuditRulegetPss
     internal sealed partial class CleanupCodeOpcode
     {
         /// <summary>
-        /// Success and Message are set independently, and Message stays null until assigned.
+        /// The success flag and the message are set independently, and the message stays null until assigned.
         /// </summary>
         public bool DebuggerVisualizerAttributegetControlDomainPolicy;
         public string HandleToInfoIsObjectOutOfContext;
