@@ -289,6 +289,9 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
     }
 }
 
+// 001's piece of SelmeTix.BpPlugin repeats every member of the built piece (006 SelmeTix/BpPlugin.cs) and stays
+// out of the build (README, "What is built").
+#if SELMETIX_001_BPPLUGIN_PIECE
 namespace SelmeTix
 {
     public partial class BpPlugin : ZwSoft.ZwCAD.Runtime.IExtensionApplication
@@ -349,3 +352,4 @@ namespace SelmeTix
         }
     }
 }
+#endif
