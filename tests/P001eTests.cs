@@ -23,7 +23,6 @@ namespace SelmeTix.Tests
         static readonly Type Sampler = T("HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo");
         static readonly Type Collector = T("SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator");
         static readonly Type Grid = T("HostDllCharTypeInfo.GetMethodWriteThrough");
-        static readonly Type Builder = T("HostDllCharTypeInfo.SetPublicKeyQuery");
         static readonly Type Context = T("TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters");
         static readonly Type Settings = T("AutoCadPlugin.Settings");
 
@@ -115,19 +114,24 @@ namespace SelmeTix.Tests
                 Set(settings, "MuiResourceIdLookupMapEntryGuidArray", true);           // labels
                 Set(settings, "MVarReleaseComObject", 0.5);                            // text height
                 Set(settings, "rgdispidNamedArgsCurrentDirectory", 1.0);               // spacing
+                Set(settings, "StackBehaviourPopGetRectArray", true);                  // base point
+                Set(settings, "NegGetNextArg", 100.0);
+                System.Collections.IList items;
                 using (var tr = db.TransactionManager.StartTransaction())
                 {
                     var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(db), OpenMode.ForRead);
                     var ids = ms.Cast<ObjectId>().ToArray();
-                    var scope = Activator.CreateInstance(Context, host.Document, tr);
-                    var items = (System.Collections.IList)Call(Collector, "ClassSemanticsMaskGeoId", scope, ids);
-                    Assert.Equal(3, items.Count);
-                    var plan = Call(Grid, "UnstartedIReferenceAppId", items, settings, new Point3d(100, 0, 0), null, null, null);
-                    Assert.True((bool)Get(plan, "SoapTypeTokenDefaultDacl"));
-                    var summary = Call(Builder, "getIsHeldGetTypedObjectForIUnknown", scope, items, settings, plan);
+                    items = (System.Collections.IList)Call(Collector, "ClassSemanticsMaskGeoId", Activator.CreateInstance(Context, host.Document, tr), ids);
                     tr.Commit();
-                    Assert.Equal(3, Get(summary, "DeclaringTypegetInheritanceFlags"));
                 }
+                Assert.Equal(3, items.Count);
+                // The run/apply entry as the host's idle dispatcher runs it with the shared settings and items.
+                var shared = T("HostDllCharTypeInfo.BufferHeightAnalytic");
+                shared.GetField("RSAOAEPKeyExchangeFormatterRegistryHive").SetValue(null, settings);
+                shared.GetField("DataMisalignedExceptiongetWantsToListen").SetValue(null, items);
+                Call(T("HostDllCharTypeInfo.HostCallTable"), "SourceExceptionOrdinalIgnoreCase");
+                var summary = host.Run().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Trim()).ToList();
+                Assert.Contains(summary, l => l.StartsWith("3 "));                     // three cells laid out
                 using (var tr = db.TransactionManager.StartTransaction())
                 {
                     var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(db), OpenMode.ForRead);
@@ -155,6 +159,27 @@ namespace SelmeTix.Tests
                 }
                 Assert.Contains("AlignedDimension", host.Run("LIST"));
             }
+        }
+
+        [Fact]
+        public void LayoutCommandsThroughTheHostAreRefusedByTheGate()
+        {
+            var shown = new List<string>();
+            HostSession.ModalHandler = form => { shown.Add(form.GetType().Name); return System.Windows.Forms.DialogResult.Cancel; };
+            try
+            {
+                using (var host = new HostSession("SelmeTix.dll"))
+                {
+                    host.Run("BOX", "0,0,0", "10,4,2", "0");
+                    var text = host.Run("Batch", "Interactive");
+                    var detail = (string)T("getDaylightDeltaFileIOPermissionAttribute.LocalizedResourcesReadAttributes").GetField("Detail", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                    Assert.False(string.IsNullOrEmpty(detail));
+                    Assert.Equal(2, text.Split('\n').Count(l => l.Trim() == detail));   // the check's detail, once per command
+                    Assert.Equal(new[] { "opIncrementgetMethodName", "opIncrementgetMethodName" }, shown);   // the login form instead of the options
+                    Assert.Contains("1 entities in model space.", host.Run("LIST"));
+                }
+            }
+            finally { HostSession.ModalHandler = null; }
         }
 
         [Fact]

@@ -1164,6 +1164,13 @@ namespace SelmeTix
             }
             ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)interactiveThunks[27])(editor, items);
             var dialog = ((delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR>)interactiveThunks[28])(settings, items);
+            // The dialog's pickers (the empty slots 29-32 of its table) prompt through the pick helpers, as the batch flow's.
+            var pickEditor = ((delegate*<BpCommands.InteractiveContext, Autodesk.AutoCAD.EditorInput.Editor>)interactiveThunks[10])(context);
+            dialog.GetCustomAttributeIsCompatibilitySwitchSet = () => PointOfPrompt(pickEditor, string.Empty);
+            dialog.TokenVirtualizationAllowedIsNewCapture = () => NoAsyncCurrentCultureDNd(pickEditor);
+            dialog.IReadOnlyDictionaryEncoderReplacementFallbackBuffer = () => ObjectIdOfPrompt(pickEditor);
+            dialog.FailDebuggetLocalDateTime = () => PointOfPrompt(pickEditor, string.Empty);
+            dialog.DuplicateIdentityOptiongetData = () => ObjectIdsOfPrompt(pickEditor, string.Empty);
             if (((delegate*<System.Windows.Forms.Form, System.Windows.Forms.DialogResult>)interactiveThunks[33])(dialog) == System.Windows.Forms.DialogResult.OK)
             {
                 ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)interactiveThunks[35])(editor, ((delegate*<Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR, AutoCadPlugin.Settings>)interactiveThunks[34])(dialog), items);
