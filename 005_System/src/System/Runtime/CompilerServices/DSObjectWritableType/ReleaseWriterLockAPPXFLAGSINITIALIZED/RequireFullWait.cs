@@ -1302,6 +1302,8 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             addButton(this, "PLACEBRICK", "PLACEBRICK", width, ref top, true);
             addButton(this, "RELOAD", "RELOAD", width, ref top, false);
             addButton(this, "BRICKSELECT", "BRICKSELECT", width, ref top, false);
+            addButton(this, nameof(BpCommands.Batch), nameof(BpCommands.Batch), width, ref top, false);
+            addButton(this, nameof(BpCommands.Interactive), nameof(BpCommands.Interactive), width, ref top, false);
             addButton(this, nameof(BpSelfTest.RunTest), nameof(BpSelfTest.RunTest), width, ref top, false);
             addSection(this, string.Empty, ((delegate*<Color>)t[19])(), width, ref top);
             addButton(this, LoginTag, LoginTag, width, ref top, false);
