@@ -11,6 +11,8 @@ using UnmanagedBitDomainMask;
 using Acmgd = Autodesk.AutoCAD.ApplicationServices.Core.Application;
 using acadApp = Autodesk.AutoCAD.ApplicationServices;
 
+// 006's copies of the document context stay out of the build: the built copies stand for them (README, "What is built").
+#if SELMETIX_006_SECOND_COPIES
 namespace getDaylightDeltaFileIOPermissionAttribute
 {
     internal partial class SystemThreadingTasksTaskSchedulerDebugViewEquals
@@ -65,6 +67,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         }
     }
 }
+#endif
 
 namespace UnmanagedBitDomainMask
 {
@@ -767,6 +770,8 @@ namespace getDaylightDeltaFileIOPermissionAttribute
     }
 }
 
+// 006's copies of the CallFrame, the global flag and the idle statics stay out of the build: the built copies stand for them (README, "What is built").
+#if SELMETIX_006_SECOND_COPIES
 /// <summary>
 /// Auto layout lets the runtime order these fields freely, so instances must not be passed to
 /// native code by layout. The fields follow the parameter types of the ref-returning helpers plus
@@ -808,3 +813,4 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         public static HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE GetILOffsetManaged;
     }
 }
+#endif
