@@ -17,26 +17,17 @@ namespace Autodesk.AutoCAD.EditorInput
 
     public partial class Keyword
     {
-        internal Keyword(string global, string local, string display) { GlobalName = global; LocalName = local; DisplayName = display; }
         public string GlobalName { get; set; }
         public string LocalName { get; set; }
         public string DisplayName { get; set; }
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public bool IsReadOnly => false;
     }
 
     public partial class KeywordCollection : IEnumerable<Keyword>
     {
         readonly List<Keyword> _items = new List<Keyword>();
-        public void Add(string globalName) => Add(globalName, globalName, globalName);
-        public void Add(string globalName, string localName) => Add(globalName, localName, localName);
-        public void Add(string globalName, string localName, string displayName) => Add(globalName, localName, displayName, true, true);
-        public void Add(string globalName, string localName, string displayName, bool visible, bool enabled) => _items.Add(new Keyword(globalName, localName, displayName) { Visible = visible, Enabled = enabled });
-        public void Clear() => _items.Clear();
         public int Count => _items.Count;
-        public Keyword this[int i] => _items[i];
-        public string Default { get; set; }
         public string GetDisplayString(bool showNoDefault) => _items.Count == 0 ? "" : "[" + string.Join("/", _items.Where(k => k.Visible).Select(k => k.DisplayName)) + "]";
         internal Keyword Match(string input)
         {
@@ -53,46 +44,29 @@ namespace Autodesk.AutoCAD.EditorInput
     public abstract partial class PromptOptions
     {
         protected PromptOptions(string message) { Message = message ?? ""; }
-        protected PromptOptions(string messageAndKeywords, string globalKeywords) { Message = messageAndKeywords ?? ""; SetMessageAndKeywords(messageAndKeywords, globalKeywords); }
         public string Message { get; set; }
         public KeywordCollection Keywords { get; } = new KeywordCollection();
         public bool AppendKeywordsToMessage { get; set; } = true;
-        public bool IsReadOnly => false;
-        public void SetMessageAndKeywords(string messageAndKeywords, string globalKeywords)
-        {
-            Message = messageAndKeywords ?? "";
-            var globals = (globalKeywords ?? "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            int a = Message.IndexOf('['), b = Message.IndexOf(']');
-            var locals = a >= 0 && b > a ? Message.Substring(a + 1, b - a - 1).Split('/') : globals;
-            Keywords.Clear();
-            for (int i = 0; i < globals.Length; i++) Keywords.Add(globals[i], i < locals.Length ? locals[i] : globals[i]);
-            AppendKeywordsToMessage = false;
-        }
         internal string FullMessage => AppendKeywordsToMessage && Keywords.Count > 0 ? Message + " " + Keywords.GetDisplayString(false) + ": " : Message;
     }
 
     public partial class PromptEditorOptions : PromptOptions
     {
         protected PromptEditorOptions(string message) : base(message) { }
-        protected PromptEditorOptions(string m, string k) : base(m, k) { }
     }
 
     public partial class PromptPointOptions : PromptCornerOptions
     {
         public PromptPointOptions(string message) : base(message, Point3d.Origin) { }
-        public PromptPointOptions(string messageAndKeywords, string globalKeywords) : base(messageAndKeywords, globalKeywords) { }
         public bool UseBasePoint { get; set; }
     }
 
     public partial class PromptCornerOptions : PromptEditorOptions
     {
         public PromptCornerOptions(string message, Point3d basePoint) : base(message) { BasePoint = basePoint; }
-        protected PromptCornerOptions(string m, string k) : base(m, k) { }
         public Point3d BasePoint { get; set; }
         public bool AllowNone { get; set; }
         public bool AllowArbitraryInput { get; set; }
-        public bool LimitsChecked { get; set; }
-        public bool UseDashedLine { get; set; }
     }
 
     public partial class PromptStringOptions : PromptEditorOptions
@@ -103,18 +77,9 @@ namespace Autodesk.AutoCAD.EditorInput
         public bool UseDefaultValue { get; set; }
     }
 
-    public partial class PromptKeywordOptions : PromptEditorOptions
-    {
-        public PromptKeywordOptions(string message) : base(message) { }
-        public PromptKeywordOptions(string messageAndKeywords, string globalKeywords) : base(messageAndKeywords, globalKeywords) { }
-        public bool AllowNone { get; set; }
-        public bool AllowArbitraryInput { get; set; }
-    }
-
     public abstract partial class PromptNumericalOptions : PromptEditorOptions
     {
         protected PromptNumericalOptions(string message) : base(message) { }
-        protected PromptNumericalOptions(string m, string k) : base(m, k) { }
         public bool AllowNone { get; set; }
         public bool AllowZero { get; set; } = true;
         public bool AllowNegative { get; set; } = true;
@@ -124,71 +89,26 @@ namespace Autodesk.AutoCAD.EditorInput
     public partial class PromptDoubleOptions : PromptNumericalOptions
     {
         public PromptDoubleOptions(string message) : base(message) { }
-        public PromptDoubleOptions(string m, string k) : base(m, k) { }
         public double DefaultValue { get; set; }
-    }
-    public partial class PromptDistanceOptions : PromptDoubleOptions
-    {
-        public PromptDistanceOptions(string message) : base(message) { }
-        public Point3d BasePoint { get; set; }
-        public bool UseBasePoint { get; set; }
-        public bool Only2d { get; set; }
-        public bool UseDashedLine { get; set; }
-    }
-    public partial class PromptAngleOptions : PromptDoubleOptions
-    {
-        public PromptAngleOptions(string message) : base(message) { }
-        public Point3d BasePoint { get; set; }
-        public bool UseBasePoint { get; set; }
-        public bool UseAngleBase { get; set; }
-        public bool UseDashedLine { get; set; }
-    }
-    public partial class PromptIntegerOptions : PromptNumericalOptions
-    {
-        public PromptIntegerOptions(string message) : base(message) { }
-        public PromptIntegerOptions(string m, string k) : base(m, k) { }
-        public int DefaultValue { get; set; }
-        public int LowerLimit { get; set; } = int.MinValue;
-        public int UpperLimit { get; set; } = int.MaxValue;
     }
 
     public partial class PromptEntityOptions : PromptEditorOptions
     {
         readonly List<Type> _allowed = new List<Type>();
-        readonly List<Type> _rejected = new List<Type>();
         public PromptEntityOptions(string message) : base(message) { }
-        public PromptEntityOptions(string m, string k) : base(m, k) { }
         public bool AllowNone { get; set; }
-        public bool AllowObjectOnLockedLayer { get; set; }
         public string RejectMessage { get; private set; } = "";
         public void SetRejectMessage(string message) => RejectMessage = message;
         public void AddAllowedClass(Type type, bool exactMatch) => _allowed.Add(type);
-        public void RemoveAllowedClass(Type type) => _allowed.Remove(type);
         internal bool Allows(Type t) => _allowed.Count == 0 || _allowed.Any(a => a.IsAssignableFrom(t));
-    }
-    public partial class PromptNestedEntityOptions : PromptEntityOptions
-    {
-        public PromptNestedEntityOptions(string message) : base(message) { }
-        public bool UseNonInteractivePickPoint { get; set; }
-        public Point3d NonInteractivePickPoint { get; set; }
     }
 
     public partial class PromptSelectionOptions
     {
         public string MessageForAdding { get; set; } = "";
-        public string MessageForRemoval { get; set; } = "";
         public bool SingleOnly { get; set; }
-        public bool SinglePickInSpace { get; set; }
         public bool AllowDuplicates { get; set; }
-        public bool RejectObjectsOnLockedLayers { get; set; }
-        public bool RejectObjectsFromNonCurrentSpace { get; set; }
-        public bool RejectPaperspaceViewport { get; set; }
-        public bool AllowSubSelections { get; set; }
-        public bool ForceSubSelections { get; set; }
-        public bool SelectEverythingInAperture { get; set; }
-        public bool PrepareOptionalDetails { get; set; }
         public KeywordCollection Keywords { get; } = new KeywordCollection();
-        public void SetKeywords(string keywordsList, string globalKeywords) { foreach (var k in (globalKeywords ?? "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)) Keywords.Add(k); }
         public event SelectionTextInputEventHandler KeywordInput;
         internal bool RaiseKeyword(string k) { if (KeywordInput == null) return false; KeywordInput(this, new SelectionTextInputEventArgs(k)); return true; }
     }
@@ -196,14 +116,11 @@ namespace Autodesk.AutoCAD.EditorInput
     {
         public SelectionTextInputEventArgs(string input) { Input = input; }
         public string Input { get; }
-        public void AddObjects(ObjectId[] ids) { }
     }
     public delegate void SelectionTextInputEventHandler(object sender, SelectionTextInputEventArgs e);
 
     public partial class SelectionFilter
     {
-        public SelectionFilter(TypedValue[] value) { Values = value ?? new TypedValue[0]; }
-        public TypedValue[] GetFilter() => Values;
         internal TypedValue[] Values { get; }
         internal bool Accepts(Entity e)
         {
@@ -241,22 +158,11 @@ namespace Autodesk.AutoCAD.EditorInput
         internal PromptDoubleResult(PromptStatus s, double v, string k = null) : base(s, k) { Value = v; }
         public double Value { get; }
     }
-    public partial class PromptIntegerResult : PromptResult
-    {
-        internal PromptIntegerResult(PromptStatus s, int v, string k = null) : base(s, k) { Value = v; }
-        public int Value { get; }
-    }
     public partial class PromptEntityResult : PromptResult
     {
         internal PromptEntityResult(PromptStatus s, ObjectId id, Point3d p, string k = null) : base(s, k) { ObjectId = id; PickedPoint = p; }
         public ObjectId ObjectId { get; }
         public Point3d PickedPoint { get; }
-    }
-    public partial class PromptNestedEntityResult : PromptEntityResult
-    {
-        internal PromptNestedEntityResult(PromptStatus s, ObjectId id, Point3d p) : base(s, id, p) { }
-        public Matrix3d Transform => Matrix3d.Identity;
-        public ObjectId[] GetContainers() => new ObjectId[0];
     }
     public partial class PromptSelectionResult
     {
@@ -271,30 +177,17 @@ namespace Autodesk.AutoCAD.EditorInput
         public ObjectId ObjectId { get; }
         public SelectionMethod SelectionMethod { get; }
         public IntPtr GraphicsSystemMarker { get; }
-        public object[] GetSubentities() => new object[0];
     }
 
     public partial class SelectionSet : IEnumerable<SelectedObject>, IDisposable
     {
         readonly List<SelectedObject> _items;
         internal SelectionSet(IEnumerable<ObjectId> ids, SelectionMethod m) { _items = ids.Select(i => new SelectedObject(i, m, IntPtr.Zero)).ToList(); }
-        public static SelectionSet FromObjectIds(ObjectId[] ids) => new SelectionSet(ids, SelectionMethod.NonGraphical);
         public int Count => _items.Count;
-        public SelectedObject this[int i] => _items[i];
         public ObjectId[] GetObjectIds() => _items.Select(i => i.ObjectId).ToArray();
         public IEnumerator<SelectedObject> GetEnumerator() => _items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => _items.GetEnumerator();
         public void Dispose() { }
-    }
-
-    public partial class ViewTableRecord : SymbolTableRecord
-    {
-        public Point2d CenterPoint { get; set; }
-        public double Height { get; set; } = 100;
-        public double Width { get; set; } = 100;
-        public Point3d Target { get; set; }
-        public Vector3d ViewDirection { get; set; } = Vector3d.ZAxis;
-        public double ViewTwist { get; set; }
     }
 
     /// <summary>The command line: prompts take their answers from the input (see HostState), messages go to the output.</summary>
@@ -302,29 +195,13 @@ namespace Autodesk.AutoCAD.EditorInput
     {
         internal Editor(Document doc) { Document = doc; }
         public Document Document { get; }
-        public Matrix3d CurrentUserCoordinateSystem { get; set; } = Matrix3d.Identity;
-        public bool IsQuiescent => HostState.IsQuiescent;
-        public bool IsDragging => false;
-        public bool UseCommandLineInterface => true;
         ObjectId[] _implied = new ObjectId[0];
         internal ObjectId[] Implied { get => _implied; set { _implied = value ?? new ObjectId[0]; Document.RaiseImpliedSelectionChanged(); } }
-        ViewTableRecord _view = new ViewTableRecord();
 
         public void WriteMessage(string message) => HostState.Write(message);
         public void WriteMessage(string message, params object[] parameter) => HostState.Write(parameter == null || parameter.Length == 0 ? message : string.Format(message, parameter));
         public void Regen() { }
         public void UpdateScreen() { }
-        public void UpdateTiledViewportsFromDatabase() { }
-        public void UpdateTiledViewportsInDatabase() { }
-        public void PostCommandPrompt() { }
-        public void TurnForcedPickOn() { }
-        public void TurnForcedPickOff() { }
-        public ViewTableRecord GetCurrentView() => _view;
-        public void SetCurrentView(ViewTableRecord view) => _view = view;
-        public void Command(params object[] parameter) => HostState.RunCommandArgs(parameter);
-        public void SwitchToModelSpace() { }
-        public void SwitchToPaperSpace() { }
-        public void Snap(string snapMode, Point3d input) { }
 
         // ---------- point ----------
         public PromptPointResult GetPoint(string message) => GetPoint(new PromptPointOptions(message));
@@ -341,13 +218,6 @@ namespace Autodesk.AutoCAD.EditorInput
                 if (options.AllowArbitraryInput) return new PromptPointResult(PromptStatus.Keyword, Point3d.Origin, a);
                 HostState.WriteLine("Invalid point.");
             }
-        }
-        public PromptPointResult GetCorner(string message, Point3d basePoint) => GetCorner(new PromptCornerOptions(message, basePoint));
-        public PromptPointResult GetCorner(PromptCornerOptions options)
-        {
-            var o = new PromptPointOptions(options.Message) { BasePoint = options.BasePoint, UseBasePoint = true, AllowNone = options.AllowNone, AppendKeywordsToMessage = options.AppendKeywordsToMessage };
-            foreach (var k in options.Keywords) o.Keywords.Add(k.GlobalName, k.LocalName, k.DisplayName);
-            return GetPoint(o);
         }
 
         // ---------- numbers, strings, keywords ----------
@@ -366,22 +236,7 @@ namespace Autodesk.AutoCAD.EditorInput
                 HostState.WriteLine("Requires a number.");
             }
         }
-        public PromptDoubleResult GetDouble(string message) => GetDouble(new PromptDoubleOptions(message));
         public PromptDoubleResult GetDouble(PromptDoubleOptions options) => AskDouble(options, options.DefaultValue, options.UseDefaultValue, v => true);
-        public PromptDoubleResult GetDistance(string message) => GetDistance(new PromptDistanceOptions(message));
-        public PromptDoubleResult GetDistance(PromptDistanceOptions options) => AskDouble(options, options.DefaultValue, options.UseDefaultValue, v => true);
-        public PromptDoubleResult GetAngle(string message) => GetAngle(new PromptAngleOptions(message));
-        public PromptDoubleResult GetAngle(PromptAngleOptions options)
-        {
-            var r = AskDouble(options, options.DefaultValue * 180 / Math.PI, options.UseDefaultValue, v => true);
-            return r.Status == PromptStatus.OK ? new PromptDoubleResult(PromptStatus.OK, r.Value * Math.PI / 180) : r;
-        }
-        public PromptIntegerResult GetInteger(string message) => GetInteger(new PromptIntegerOptions(message));
-        public PromptIntegerResult GetInteger(PromptIntegerOptions options)
-        {
-            var r = AskDouble(options, options.DefaultValue, options.UseDefaultValue, v => v == Math.Floor(v) && v >= options.LowerLimit && v <= options.UpperLimit);
-            return new PromptIntegerResult(r.Status, (int)r.Value, r.StringResult);
-        }
         public PromptResult GetString(string message) => GetString(new PromptStringOptions(message));
         public PromptResult GetString(PromptStringOptions options)
         {
@@ -392,32 +247,8 @@ namespace Autodesk.AutoCAD.EditorInput
             if (k != null) return new PromptResult(PromptStatus.Keyword, k.GlobalName);
             return new PromptResult(PromptStatus.OK, a);
         }
-        public PromptResult GetKeywords(string message, params string[] globalKeywords)
-        {
-            var o = new PromptKeywordOptions(message);
-            foreach (var k in globalKeywords) o.Keywords.Add(k);
-            return GetKeywords(o);
-        }
-        public PromptResult GetKeywords(PromptKeywordOptions options)
-        {
-            while (true)
-            {
-                var a = HostState.Ask(options.FullMessage);
-                if (a == null) return new PromptResult(PromptStatus.Cancel, "");
-                if (a.Length == 0)
-                {
-                    if (!string.IsNullOrEmpty(options.Keywords.Default)) return new PromptResult(PromptStatus.OK, options.Keywords.Default);
-                    return new PromptResult(options.AllowNone ? PromptStatus.None : PromptStatus.Cancel, "");
-                }
-                var k = options.Keywords.Match(a);
-                if (k != null) return new PromptResult(PromptStatus.OK, k.GlobalName);
-                if (options.AllowArbitraryInput) return new PromptResult(PromptStatus.OK, a);
-                HostState.WriteLine("Invalid option keyword.");
-            }
-        }
 
         // ---------- entities and selections ----------
-        public PromptEntityResult GetEntity(string message) => GetEntity(new PromptEntityOptions(message));
         public PromptEntityResult GetEntity(PromptEntityOptions options)
         {
             while (true)
@@ -434,15 +265,8 @@ namespace Autodesk.AutoCAD.EditorInput
                 return new PromptEntityResult(PromptStatus.OK, id, HostState.PickPoint(e));
             }
         }
-        public PromptNestedEntityResult GetNestedEntity(string message) => GetNestedEntity(new PromptNestedEntityOptions(message));
-        public PromptNestedEntityResult GetNestedEntity(PromptNestedEntityOptions options)
-        {
-            var r = GetEntity(options);
-            return new PromptNestedEntityResult(r.Status, r.ObjectId, r.PickedPoint);
-        }
 
         public PromptSelectionResult GetSelection() => GetSelection(new PromptSelectionOptions(), null);
-        public PromptSelectionResult GetSelection(SelectionFilter filter) => GetSelection(new PromptSelectionOptions(), filter);
         public PromptSelectionResult GetSelection(PromptSelectionOptions options) => GetSelection(options, null);
         public PromptSelectionResult GetSelection(PromptSelectionOptions options, SelectionFilter filter)
         {
@@ -462,44 +286,12 @@ namespace Autodesk.AutoCAD.EditorInput
                 return new PromptSelectionResult(PromptStatus.OK, new SelectionSet(ids, SelectionMethod.PickPoint));
             }
         }
-        public PromptSelectionResult SelectAll() => SelectAll(null);
-        public PromptSelectionResult SelectAll(SelectionFilter filter)
-        {
-            var ids = HostState.ModelSpaceEntities(Document.Database).Where(i => filter == null || filter.Accepts((Entity)i.Target)).ToList();
-            return ids.Count == 0 ? new PromptSelectionResult(PromptStatus.Error, null) : new PromptSelectionResult(PromptStatus.OK, new SelectionSet(ids, SelectionMethod.NonGraphical));
-        }
-        public PromptSelectionResult SelectWindow(Point3d p1, Point3d p2) => SelectWindow(p1, p2, null);
-        public PromptSelectionResult SelectWindow(Point3d p1, Point3d p2, SelectionFilter filter) => SelectBox(p1, p2, filter, false);
-        public PromptSelectionResult SelectCrossingWindow(Point3d p1, Point3d p2) => SelectBox(p1, p2, null, true);
-        public PromptSelectionResult SelectCrossingWindow(Point3d p1, Point3d p2, SelectionFilter filter) => SelectBox(p1, p2, filter, true);
-        PromptSelectionResult SelectBox(Point3d p1, Point3d p2, SelectionFilter filter, bool crossing)
-        {
-            double x0 = Math.Min(p1.X, p2.X), x1 = Math.Max(p1.X, p2.X), y0 = Math.Min(p1.Y, p2.Y), y1 = Math.Max(p1.Y, p2.Y);
-            var ids = new List<ObjectId>();
-            foreach (var id in HostState.ModelSpaceEntities(Document.Database))
-            {
-                var e = (Entity)id.Target;
-                if (filter != null && !filter.Accepts(e)) continue;
-                Extents3d x; try { x = e.GeometricExtents; } catch (Runtime.Exception) { continue; }
-                bool inside = x.MinPoint.X >= x0 && x.MaxPoint.X <= x1 && x.MinPoint.Y >= y0 && x.MaxPoint.Y <= y1;
-                bool touches = x.MaxPoint.X >= x0 && x.MinPoint.X <= x1 && x.MaxPoint.Y >= y0 && x.MinPoint.Y <= y1;
-                if (crossing ? touches : inside) ids.Add(id);
-            }
-            return ids.Count == 0 ? new PromptSelectionResult(PromptStatus.Error, null) : new PromptSelectionResult(PromptStatus.OK, new SelectionSet(ids, crossing ? SelectionMethod.Crossing : SelectionMethod.Window));
-        }
-        public PromptSelectionResult SelectLast()
-        {
-            var last = HostState.ModelSpaceEntities(Document.Database).LastOrDefault();
-            return last.IsNull ? new PromptSelectionResult(PromptStatus.Error, null) : new PromptSelectionResult(PromptStatus.OK, new SelectionSet(new[] { last }, SelectionMethod.NonGraphical));
-        }
         public PromptSelectionResult SelectImplied()
         {
             var ids = Implied.Where(i => !i.IsNull && !i.IsErased).ToArray();
             return ids.Length == 0 ? new PromptSelectionResult(PromptStatus.Error, null) : new PromptSelectionResult(PromptStatus.OK, new SelectionSet(ids, SelectionMethod.NonGraphical));
         }
-        public PromptSelectionResult SelectPrevious() => SelectImplied();
         public void SetImpliedSelection(ObjectId[] selectedObjects) => Implied = selectedObjects;
-        public void SetImpliedSelection(SelectionSet selectionSet) => Implied = selectionSet?.GetObjectIds();
         public void ClearImpliedSelection() => Implied = null;
     }
 }

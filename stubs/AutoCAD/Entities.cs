@@ -12,11 +12,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
 {
     public enum TextHorizontalMode { TextLeft = 0, TextCenter = 1, TextRight = 2, TextAlign = 3, TextMid = 4, TextFit = 5 }
     public enum TextVerticalMode { TextBase = 0, TextBottom = 1, TextVerticalMid = 2, TextTop = 3 }
-    public enum AttachmentPoint { TopLeft = 1, TopCenter = 2, TopRight = 3, MiddleLeft = 4, MiddleCenter = 5, MiddleRight = 6, BottomLeft = 7, BottomCenter = 8, BottomRight = 9, BaseLeft = 10, BaseCenter = 11, BaseRight = 12, BaseAlign = 13, BottomAlign = 14, MiddleAlign = 15, TopAlign = 16, BaseFit = 17, BottomFit = 18, MiddleFit = 19, TopFit = 20, BaseMid = 21, BottomMid = 22, MiddleMid = 23, TopMid = 24 }
-    public enum Poly3dType { SimplePoly = 0, QuadSplinePoly = 1, CubicSplinePoly = 2 }
-    public enum Vertex3dType { SimpleVertex = 0, ControlVertex = 1, FitVertex = 2 }
-    public enum Intersect { OnBothOperands = 0, ExtendThis = 1, ExtendArgument = 2, ExtendBoth = 3 }
-    public enum BooleanOperationType { BoolUnite = 0, BoolIntersect = 1, BoolSubtract = 2 }
 
     public abstract partial class Entity : DBObject
     {
@@ -44,22 +39,10 @@ namespace Autodesk.AutoCAD.DatabaseServices
             get => _color.ColorIndex;
             set => _color = value == 256 ? Color.FromColorIndex(ColorMethod.ByLayer, 256) : value == 0 ? Color.FromColorIndex(ColorMethod.ByBlock, 0) : Color.FromColorIndex(ColorMethod.ByAci, (short)value);
         }
-        public EntityColor EntityColor => new EntityColor(_color.ColorMethod, _color.ColorIndex);
         public string Linetype { get; set; } = "ByLayer";
-        public ObjectId LinetypeId { get; set; }
         public double LinetypeScale { get; set; } = 1;
         public LineWeight LineWeight { get; set; } = LineWeight.ByLayer;
-        public Transparency Transparency { get; set; }
-        public string Material { get; set; } = "ByLayer";
         public bool Visible { get; set; } = true;
-        public bool CastShadows { get; set; }
-        public bool ReceiveShadows { get; set; }
-        public ObjectId BlockId => OwnerId;
-        public string BlockName => OwnerId.Target is BlockTableRecord b ? b.Name : "";
-        public bool IsPlanar => true;
-        internal bool Highlighted { get; private set; }
-        public void Highlight() => Highlighted = true;
-        public void Unhighlight() => Highlighted = false;
         public void SetDatabaseDefaults() => SetDatabaseDefaults(Host.HostState.WorkingDatabase);
         public void SetDatabaseDefaults(Database db)
         {
@@ -72,12 +55,9 @@ namespace Autodesk.AutoCAD.DatabaseServices
         /// <summary>The points that bound the entity (its extents are their box).</summary>
         internal virtual IEnumerable<Point3d> ExtentPoints() => Enumerable.Empty<Point3d>();
         public virtual Extents3d GeometricExtents => Extents3d.Of(ExtentPoints());
-        public Extents3d? Bounds { get { try { return GeometricExtents; } catch (Exception) { return null; } } }
         public virtual void TransformBy(Matrix3d transform) => throw new Exception(ErrorStatus.NotApplicable);
         public virtual Entity GetTransformedCopy(Matrix3d transform) { var c = (Entity)Clone(); c.TransformBy(transform); return c; }
         public virtual void Explode(DBObjectCollection entitySet) => throw new Exception(ErrorStatus.NotApplicable);
-        public virtual Curve GetCurve() => null;
-        public void List() { }
         internal virtual string Describe() => "";
         public override void Erase(bool erasing) { base.Erase(erasing); }
     }
@@ -89,21 +69,8 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public virtual double StartParam => 0;
         public virtual double EndParam => 1;
         public virtual bool Closed { get => false; set { } }
-        public bool IsPeriodic => false;
-        public virtual double Area => 0;
         public virtual Vector3d Normal { get; set; } = Vector3d.ZAxis;
         public virtual Point3d GetPointAtParameter(double value) => throw new Exception(ErrorStatus.NotApplicable);
-        public virtual double GetParameterAtPoint(Point3d point) => throw new Exception(ErrorStatus.NotApplicable);
-        public virtual double GetDistanceAtParameter(double value) => throw new Exception(ErrorStatus.NotApplicable);
-        public virtual double GetParameterAtDistance(double dist) => throw new Exception(ErrorStatus.NotApplicable);
-        public double GetDistAtPoint(Point3d point) => GetDistanceAtParameter(GetParameterAtPoint(point));
-        public Point3d GetPointAtDist(double dist) => GetPointAtParameter(GetParameterAtDistance(dist));
-        public virtual Point3d GetClosestPointTo(Point3d point, bool extend) => throw new Exception(ErrorStatus.NotApplicable);
-        public Point3d GetClosestPointTo(Point3d point, Vector3d direction, bool extend) => GetClosestPointTo(point, extend);
-        public virtual Vector3d GetFirstDerivative(double param) => throw new Exception(ErrorStatus.NotApplicable);
-        public Vector3d GetFirstDerivative(Point3d point) => GetFirstDerivative(GetParameterAtPoint(point));
-        public double Length => GetDistanceAtParameter(EndParam);
-        public void ReverseCurve() { var pts = PolyPoints().Reverse().ToList(); SetPolyPoints(pts); }
         internal virtual IList<Point3d> PolyPoints() => new[] { StartPoint, EndPoint };
         internal virtual void SetPolyPoints(IList<Point3d> pts) => throw new Exception(ErrorStatus.NotApplicable);
         internal override IEnumerable<Point3d> ExtentPoints() => PolyPoints();
@@ -122,62 +89,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
             int i = Math.Min((int)Math.Floor(t), p.Count - 2); if (i < 0) return p[0];
             return p[i] + (p[i + 1] - p[i]) * (t - i);
         }
-        public override double GetDistanceAtParameter(double t)
-        {
-            var p = Loop(); double d = 0;
-            for (int i = 0; i + 1 < p.Count && i < t; i++) d += p[i].DistanceTo(p[i + 1]) * Math.Min(1, t - i);
-            return d;
-        }
-        public override double GetParameterAtDistance(double dist)
-        {
-            var p = Loop(); double d = 0;
-            for (int i = 0; i + 1 < p.Count; i++)
-            {
-                var l = p[i].DistanceTo(p[i + 1]);
-                if (d + l >= dist - 1e-9) return i + (l == 0 ? 0 : (dist - d) / l);
-                d += l;
-            }
-            throw new Exception(ErrorStatus.InvalidInput);
-        }
-        public override double GetParameterAtPoint(Point3d point)
-        {
-            var p = Loop();
-            for (int i = 0; i + 1 < p.Count; i++)
-            {
-                var seg = p[i + 1] - p[i]; var l = seg.Length;
-                var t = l == 0 ? 0 : (point - p[i]).DotProduct(seg) / (l * l);
-                if (t >= -1e-9 && t <= 1 + 1e-9 && (p[i] + seg * t).DistanceTo(point) <= 1e-6) return i + Math.Max(0, Math.Min(1, t));
-            }
-            throw new Exception(ErrorStatus.InvalidInput);
-        }
-        public override Point3d GetClosestPointTo(Point3d point, bool extend)
-        {
-            var p = Loop(); if (p.Count == 1) return p[0];
-            Point3d best = p[0]; double bd = double.MaxValue;
-            for (int i = 0; i + 1 < p.Count; i++)
-            {
-                var seg = p[i + 1] - p[i]; var l2 = seg.LengthSqrd;
-                var t = l2 == 0 ? 0 : (point - p[i]).DotProduct(seg) / l2;
-                if (!extend || p.Count > 2) t = Math.Max(0, Math.Min(1, t));
-                var q = p[i] + seg * t; var d = q.DistanceTo(point);
-                if (d < bd) { bd = d; best = q; }
-            }
-            return best;
-        }
-        public override Vector3d GetFirstDerivative(double t)
-        {
-            var p = Loop(); int i = Math.Max(0, Math.Min((int)Math.Floor(t), p.Count - 2));
-            return p[i + 1] - p[i];
-        }
-        public override double Area
-        {
-            get
-            {
-                var p = PolyPoints(); if (p.Count < 3) return 0;
-                var n = Vector3d.ZAxis * 0; for (int i = 0; i < p.Count; i++) n += p[i].GetAsVector().CrossProduct(p[(i + 1) % p.Count].GetAsVector());
-                return n.Length / 2;
-            }
-        }
         public override void TransformBy(Matrix3d m) { SetPolyPoints(PolyPoints().Select(x => x.TransformBy(m)).ToList()); Normal = Normal.TransformBy(m).GetNormal(); }
         public override void Explode(DBObjectCollection set)
         {
@@ -193,9 +104,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public Line(Point3d start, Point3d end) { _s = start; _e = end; }
         public override Point3d StartPoint { get => _s; set => _s = value; }
         public override Point3d EndPoint { get => _e; set => _e = value; }
-        public Vector3d Delta => _e - _s;
-        public double Angle { get { var a = Math.Atan2(_e.Y - _s.Y, _e.X - _s.X); return a < 0 ? a + 2 * Math.PI : a; } }
-        public double Thickness { get; set; }
         internal override IList<Point3d> PolyPoints() => new[] { _s, _e };
         internal override void SetPolyPoints(IList<Point3d> p) { _s = p[0]; _e = p[p.Count - 1]; }
         public override void Explode(DBObjectCollection set) => throw new Exception(ErrorStatus.NotApplicable);
@@ -208,23 +116,10 @@ namespace Autodesk.AutoCAD.DatabaseServices
         List<double> _bulges = new List<double>();
         bool _closed;
         public Polyline() { }
-        public Polyline(int vertices) { }
-        public int NumberOfVertices => _pts.Count;
         public override bool Closed { get => _closed; set => _closed = value; }
         public double Elevation { get; set; }
-        public double ConstantWidth { get; set; }
-        public double Thickness { get; set; }
-        public bool HasBulges => _bulges.Any(b => b != 0);
         public void AddVertexAt(int index, Point2d pt, double bulge, double startWidth, double endWidth)
         { _pts.Insert(index, new Point3d(pt.X, pt.Y, Elevation).TransformBy(Matrix3d.PlaneToWorld(Normal))); _bulges.Insert(index, bulge); }
-        public void RemoveVertexAt(int index) { _pts.RemoveAt(index); _bulges.RemoveAt(index); }
-        public Point2d GetPoint2dAt(int index) { var p = _pts[index].TransformBy(Matrix3d.WorldToPlane(Normal)); return new Point2d(p.X, p.Y); }
-        public Point3d GetPoint3dAt(int index) => _pts[index];
-        public void SetPointAt(int index, Point2d pt) => _pts[index] = new Point3d(pt.X, pt.Y, Elevation).TransformBy(Matrix3d.PlaneToWorld(Normal));
-        public double GetBulgeAt(int index) => _bulges[index];
-        public void SetBulgeAt(int index, double bulge) => _bulges[index] = bulge;
-        public void SetStartWidthAt(int index, double w) { }
-        public void SetEndWidthAt(int index, double w) { }
         internal override IList<Point3d> PolyPoints() => _pts;
         internal override void SetPolyPoints(IList<Point3d> p) { _pts = p.ToList(); while (_bulges.Count < _pts.Count) _bulges.Add(0); }
         internal override string Describe() => _pts.Count + " vertices" + (_closed ? " closed" : "") + ": " + string.Join(" ", _pts);
@@ -246,7 +141,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public PolylineVertex3d() { }
         public PolylineVertex3d(Point3d position) { Position = position; }
         public Point3d Position { get; set; }
-        public Vertex3dType VertexType { get; set; }
         public override void TransformBy(Matrix3d m) => Position = Position.TransformBy(m);
         internal override IEnumerable<Point3d> ExtentPoints() => new[] { Position };
     }
@@ -257,24 +151,12 @@ namespace Autodesk.AutoCAD.DatabaseServices
         List<PolylineVertex3d> _vertices = new List<PolylineVertex3d>();
         bool _closed;
         public Polyline3d() { }
-        public Polyline3d(Poly3dType type, Point3dCollection vertices, bool closed)
-        {
-            PolyType = type; _closed = closed;
-            foreach (Point3d p in vertices) _vertices.Add(new PolylineVertex3d(p));
-        }
-        public Poly3dType PolyType { get; set; }
         public override bool Closed { get => _closed; set => _closed = value; }
         public ObjectId AppendVertex(PolylineVertex3d vertex)
         {
             if (vertex == null) throw new Exception(ErrorStatus.NullObjectPointer);
             _vertices.Add(vertex);
             return ObjectId.IsNull ? ObjectId.Null : Database.AddOwned(vertex, ObjectId);
-        }
-        public ObjectId InsertVertexAt(ObjectId indexVertexId, PolylineVertex3d newVertex)
-        {
-            var i = _vertices.FindIndex(v => v.ObjectId == indexVertexId);
-            _vertices.Insert(i + 1, newVertex);
-            return ObjectId.IsNull ? ObjectId.Null : Database.AddOwned(newVertex, ObjectId);
         }
         internal override void OnAddedToDatabase() { foreach (var v in _vertices) if (v.ObjectId.IsNull) Database.AddOwned(v, ObjectId); }
         internal override void AfterClone() { _vertices = _vertices.Select(v => (PolylineVertex3d)v.Clone()).ToList(); }
@@ -291,16 +173,9 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public Circle(Point3d center, Vector3d normal, double radius) { Center = center; Normal = normal; Radius = radius; }
         public Point3d Center { get; set; }
         public double Radius { get; set; }
-        public double Diameter { get => Radius * 2; set => Radius = value / 2; }
-        public double Circumference => 2 * Math.PI * Radius;
-        public double Thickness { get; set; }
         public override double EndParam => 2 * Math.PI;
         public override bool Closed => true;
-        public override double Area => Math.PI * Radius * Radius;
         public override Point3d GetPointAtParameter(double t) { var cs = new Plane(Center, Normal).GetCoordinateSystem(); return Center + cs.Xaxis * (Radius * Math.Cos(t)) + cs.Yaxis * (Radius * Math.Sin(t)); }
-        public override double GetDistanceAtParameter(double t) => t * Radius;
-        public override double GetParameterAtDistance(double d) => d / Radius;
-        public override Point3d GetClosestPointTo(Point3d p, bool extend) { var q = new Plane(Center, Normal).ClosestPointTo(p); var v = q - Center; return v.IsZeroLength() ? GetPointAtParameter(0) : Center + v.GetNormal() * Radius; }
         internal override IList<Point3d> PolyPoints() => Enumerable.Range(0, 4).Select(i => GetPointAtParameter(i * Math.PI / 2)).ToList();
         internal override IEnumerable<Point3d> ExtentPoints() { var n = Normal.GetNormal(); var r = Radius; return new[] { Center - new Vector3d(r * Math.Sqrt(1 - n.X * n.X), r * Math.Sqrt(1 - n.Y * n.Y), r * Math.Sqrt(1 - n.Z * n.Z)), Center + new Vector3d(r * Math.Sqrt(1 - n.X * n.X), r * Math.Sqrt(1 - n.Y * n.Y), r * Math.Sqrt(1 - n.Z * n.Z)) }; }
         public override void TransformBy(Matrix3d m) { var s = m.GetScale(); Center = Center.TransformBy(m); Normal = Normal.TransformBy(m).GetNormal(); Radius *= s; }
@@ -310,19 +185,14 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public partial class Arc : Curve
     {
         public Arc() { }
-        public Arc(Point3d center, double radius, double startAngle, double endAngle) { Center = center; Radius = radius; StartAngle = startAngle; EndAngle = endAngle; }
-        public Arc(Point3d center, Vector3d normal, double radius, double startAngle, double endAngle) : this(center, radius, startAngle, endAngle) { Normal = normal; }
         public Point3d Center { get; set; }
         public double Radius { get; set; }
         public double StartAngle { get; set; }
         public double EndAngle { get; set; }
         public double TotalAngle { get { var a = EndAngle - StartAngle; while (a < 0) a += 2 * Math.PI; return a; } }
-        public double Thickness { get; set; }
         public override double StartParam => StartAngle;
         public override double EndParam => StartAngle + TotalAngle;
         public override Point3d GetPointAtParameter(double t) { var cs = new Plane(Center, Normal).GetCoordinateSystem(); return Center + cs.Xaxis * (Radius * Math.Cos(t)) + cs.Yaxis * (Radius * Math.Sin(t)); }
-        public override double GetDistanceAtParameter(double t) => (t - StartAngle) * Radius;
-        public override double GetParameterAtDistance(double d) => StartAngle + d / Radius;
         internal override IList<Point3d> PolyPoints() => Enumerable.Range(0, 9).Select(i => GetPointAtParameter(StartAngle + TotalAngle * i / 8)).ToList();
         public override void TransformBy(Matrix3d m)
         {
@@ -340,9 +210,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public DBPoint() { }
         public DBPoint(Point3d position) { Position = position; }
         public Point3d Position { get; set; }
-        public Vector3d Normal { get; set; } = Vector3d.ZAxis;
-        public double Thickness { get; set; }
-        public double EcsRotation { get; set; }
         internal override IEnumerable<Point3d> ExtentPoints() => new[] { Position };
         public override void TransformBy(Matrix3d m) => Position = Position.TransformBy(m);
         internal override string Describe() => "at " + Position;
@@ -357,38 +224,10 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public double Height { get; set; } = 2.5;
         public double Rotation { get; set; }
         public double WidthFactor { get; set; } = 1;
-        public double Oblique { get; set; }
-        public double Thickness { get; set; }
         public Vector3d Normal { get; set; } = Vector3d.ZAxis;
         public ObjectId TextStyleId { get; set; }
-        public ObjectId TextStyle { get => TextStyleId; set => TextStyleId = value; }
-        public string TextStyleName { get => TextStyleId.Target is TextStyleTableRecord r ? r.Name : "Standard"; }
         public TextHorizontalMode HorizontalMode { get; set; }
         public TextVerticalMode VerticalMode { get; set; }
-        public AttachmentPoint Justify
-        {
-            get => HorizontalMode == TextHorizontalMode.TextLeft && VerticalMode == TextVerticalMode.TextBase ? AttachmentPoint.BaseLeft : (AttachmentPoint)(((int)VerticalMode == 0 ? 10 : 1 + (3 - (int)VerticalMode) * 3) + Math.Min(2, (int)HorizontalMode));
-            set
-            {
-                var v = (int)value;
-                if (v >= 1 && v <= 12) { HorizontalMode = (TextHorizontalMode)((v - 1) % 3); VerticalMode = v >= 10 ? TextVerticalMode.TextBase : (TextVerticalMode)(3 - (v - 1) / 3); }
-                else { HorizontalMode = TextHorizontalMode.TextMid; VerticalMode = TextVerticalMode.TextBase; }
-            }
-        }
-        public bool IsDefaultAlignment => HorizontalMode == TextHorizontalMode.TextLeft && VerticalMode == TextVerticalMode.TextBase;
-        public bool IsMirroredInX { get; set; }
-        public bool IsMirroredInY { get; set; }
-        public bool Annotative { get; set; }
-        public void AdjustAlignment(Database db)
-        {
-            if (IsDefaultAlignment) return;
-            // the text is placed so that its alignment point has the chosen justification
-            var w = TextWidth; var h = Height;
-            double dx = HorizontalMode == TextHorizontalMode.TextCenter || HorizontalMode == TextHorizontalMode.TextMid ? -w / 2 : HorizontalMode == TextHorizontalMode.TextRight ? -w : 0;
-            double dy = VerticalMode == TextVerticalMode.TextTop ? -h : VerticalMode == TextVerticalMode.TextVerticalMid || HorizontalMode == TextHorizontalMode.TextMid ? -h / 2 : VerticalMode == TextVerticalMode.TextBottom ? 0 : 0;
-            var rot = Matrix3d.Rotation(Rotation, Normal, Point3d.Origin);
-            Position = AlignmentPoint + new Vector3d(dx, dy, 0).TransformBy(rot);
-        }
         internal double TextWidth => (TextString ?? "").Length * Height * 0.6 * WidthFactor;
         internal override IEnumerable<Point3d> ExtentPoints()
         {
@@ -410,17 +249,10 @@ namespace Autodesk.AutoCAD.DatabaseServices
     {
         public MText() { }
         public string Contents { get; set; } = "";
-        public string Text => Contents;
         public Point3d Location { get; set; }
         public double TextHeight { get; set; } = 2.5;
-        public double Width { get; set; }
-        public double Height { get; set; }
-        public double Rotation { get; set; }
-        public double LineSpacingFactor { get; set; } = 1;
         public Vector3d Normal { get; set; } = Vector3d.ZAxis;
         public Vector3d Direction { get; set; } = Vector3d.XAxis;
-        public ObjectId TextStyleId { get; set; }
-        public AttachmentPoint Attachment { get; set; } = AttachmentPoint.TopLeft;
         public double ActualWidth => Contents.Length * TextHeight * 0.6;
         public double ActualHeight => TextHeight;
         internal override IEnumerable<Point3d> ExtentPoints() => new[] { Location, Location + new Vector3d(ActualWidth, -ActualHeight, 0) };
@@ -448,7 +280,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     {
         public Solid3d() { }
         public bool RecordHistory { get; set; }
-        public bool ShowHistory { get; set; }
         public string SolidType { get; private set; } = "";
         /// <summary>A box centred on the origin, sides along the axes.</summary>
         public void CreateBox(double xLen, double yLen, double zLen)
@@ -476,7 +307,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
                 return Math.Abs(v) / 6;
             }
         }
-        public double Area => _faces.Sum(PolygonArea);
         /// <summary>A solid explodes into its faces as regions.</summary>
         public override void Explode(DBObjectCollection set)
         {
@@ -489,18 +319,8 @@ namespace Autodesk.AutoCAD.DatabaseServices
     {
         public Region() { }
         internal Region(Point3d[] loop) { _faces.Add((Point3d[])loop.Clone()); }
-        public static DBObjectCollection CreateFromCurves(DBObjectCollection curves)
-        {
-            var r = new DBObjectCollection();
-            var pts = new List<Point3d>();
-            foreach (DBObject o in curves) if (o is Curve c) { var p = c.PolyPoints(); if (c is Line) pts.Add(p[0]); else { r.Add(new Region(p.ToArray())); } }
-            if (pts.Count >= 3) r.Add(new Region(pts.ToArray()));
-            return r;
-        }
         public double Area => _faces.Sum(PolygonArea);
-        public double Perimeter => _faces.Sum(f => f.Select((p, i) => p.DistanceTo(f[(i + 1) % f.Length])).Sum());
         public Vector3d Normal => _faces.Count == 0 ? Vector3d.ZAxis : PolygonNormal(_faces[0]);
-        public bool IsNull => _faces.Count == 0;
         internal Point3d[] Loop => _faces.Count == 0 ? new Point3d[0] : _faces[0];
         public override void Explode(DBObjectCollection set)
         {
@@ -517,10 +337,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public Face(Point3d p0, Point3d p1, Point3d p2, bool e0, bool e1, bool e2) : this(p0, p1, p2, p2, e0, e1, e2, true) { }
         public Face(Point3d p0, Point3d p1, Point3d p2, Point3d p3, bool e0, bool e1, bool e2, bool e3) { _v = new[] { p0, p1, p2, p3 }; _visible = new[] { e0, e1, e2, e3 }; }
         public Point3d GetVertexAt(short index) => _v[index];
-        public void SetVertexAt(short index, Point3d p) => _v[index] = p;
-        public bool IsEdgeVisibleAt(short index) => _visible[index];
-        public void MakeEdgeVisibleAt(short index) => _visible[index] = true;
-        public void MakeEdgeInvisibleAt(short index) => _visible[index] = false;
         internal override IEnumerable<Point3d> ExtentPoints() => _v;
         public override void TransformBy(Matrix3d m) { _v = _v.Select(p => p.TransformBy(m)).ToArray(); }
         internal override string Describe() => string.Join(" ", _v);
@@ -532,23 +348,9 @@ namespace Autodesk.AutoCAD.DatabaseServices
         Point3dCollection _vertices = new Point3dCollection();
         List<int> _faceArray = new List<int>();
         public SubDMesh() { }
-        public int SmoothLevel { get; set; }
         public Point3dCollection Vertices => new Point3dCollection(_vertices.ToArray());
-        public IntegerCollection FaceArray => new IntegerCollection(_faceArray.ToArray());
         public int NumberOfVertices => _vertices.Count;
         public int NumberOfFaces { get { int n = 0; for (int i = 0; i < _faceArray.Count; i += _faceArray[i] + 1) n++; return n; } }
-        public void SetSubDMesh(Point3dCollection vertexArray, IntegerCollection indexArray, int smoothLevel)
-        { _vertices = new Point3dCollection(vertexArray.ToArray()); _faceArray = indexArray.ToList(); SmoothLevel = smoothLevel; }
-        public void SetBox(double xLen, double yLen, double zLen, int divX, int divY, int divZ, int smoothLevel)
-        {
-            var s = new Solid3d(); s.CreateBox(xLen, yLen, zLen);
-            _vertices = new Point3dCollection(); _faceArray = new List<int>();
-            foreach (var f in s._faces) { _faceArray.Add(f.Length); foreach (var p in f) { _faceArray.Add(_vertices.Count); _vertices.Add(p); } }
-        }
-        public Solid3d ConvertToSolid(bool convertAsSmooth, bool optimize)
-        {
-            var s = new Solid3d(); s._faces = Faces().ToList(); s.SetPropertiesFrom(this); return s;
-        }
         internal IEnumerable<Point3d[]> Faces()
         {
             for (int i = 0; i < _faceArray.Count; i += _faceArray[i] + 1)
@@ -575,10 +377,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     {
         List<Point3d> _fit = new List<Point3d>();
         public Spline() { }
-        public Spline(Point3dCollection fitPoints, int order, double fitTolerance) { _fit = fitPoints.ToList(); }
-        public Spline(Point3dCollection fitPoints, Vector3d startTangent, Vector3d endTangent, int order, double fitTolerance) { _fit = fitPoints.ToList(); }
-        public int NumFitPoints => _fit.Count;
-        public Point3d GetFitPointAt(int index) => _fit[index];
         internal override IList<Point3d> PolyPoints() => _fit;
         internal override void SetPolyPoints(IList<Point3d> p) { _fit = p.ToList(); }
         public override Point3d GetPointAtParameter(double t) { var p = _fit; int i = Math.Max(0, Math.Min((int)Math.Floor(t), p.Count - 2)); return p[i] + (p[i + 1] - p[i]) * (t - i); }
@@ -598,9 +396,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public Scale3d ScaleFactors { get; set; } = new Scale3d(1);
         public Vector3d Normal { get; set; } = Vector3d.ZAxis;
         public ObjectId BlockTableRecord { get; set; }
-        public ObjectId DynamicBlockTableRecord => BlockTableRecord;
-        public ObjectId AnonymousBlockTableRecord => ObjectId.Null;
-        public bool IsDynamicBlock => false;
         public string Name => BlockTableRecord.Target is BlockTableRecord b ? b.Name : "";
         public AttributeCollection AttributeCollection => _attributes;
         public Matrix3d BlockTransform
@@ -638,13 +433,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
             if (BlockTableRecord.Target is BlockTableRecord b)
                 foreach (var id in b) if (id.Target is Entity e && !(e is AttributeDefinition)) set.Add(e.GetTransformedCopy(m));
         }
-        public ObjectIdCollection ExplodeToOwnerSpace()
-        {
-            var set = new DBObjectCollection(); Explode(set);
-            var r = new ObjectIdCollection();
-            if (OwnerId.Target is BlockTableRecord owner) foreach (Entity e in set) r.Add(owner.AppendEntity(e));
-            return r;
-        }
         internal override void OnAddedToDatabase() { foreach (var id in _attributes) { } }
         internal override string Describe() => "block \"" + Name + "\" at " + Position + " rotation " + Host.HostState.Num(Rotation * 180 / Math.PI) + " scale " + Host.HostState.Num(ScaleFactors.X);
     }
@@ -653,15 +441,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     {
         List<ObjectId> _ids = new List<ObjectId>();
         internal AttributeCollection() { }
-        internal BlockReference Owner;
-        public int Count => _ids.Count;
-        public ObjectId this[int i] => _ids[i];
-        public ObjectId AppendAttribute(AttributeReference attr)
-        {
-            var owner = Owner ?? throw new Exception(ErrorStatus.NotInDatabase);
-            var id = attr.ObjectId.IsNull ? owner.Database.AddOwned(attr, owner.ObjectId) : attr.ObjectId;
-            _ids.Add(id); return id;
-        }
         public IEnumerator<ObjectId> GetEnumerator() => _ids.Where(i => !i.IsErased).ToList().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -672,30 +451,13 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public AttributeDefinition(Point3d position, string text, string tag, string prompt, ObjectId style) { Position = position; TextString = text; Tag = tag; Prompt = prompt; TextStyleId = style; }
         public string Tag { get; set; } = "";
         public string Prompt { get; set; } = "";
-        public bool Constant { get; set; }
-        public bool Invisible { get; set; }
-        public bool Verifiable { get; set; }
-        public bool Preset { get; set; }
-        public bool LockPositionInBlock { get; set; }
         internal override string Describe() => "tag " + Tag + " " + base.Describe();
     }
 
     public partial class AttributeReference : DBText
     {
         public AttributeReference() { }
-        public AttributeReference(Point3d position, string text, string tag, ObjectId style) { Position = position; TextString = text; Tag = tag; TextStyleId = style; }
         public string Tag { get; set; } = "";
-        public bool Invisible { get; set; }
-        public bool IsConstant { get; set; }
-        public void SetAttributeFromBlock(Matrix3d blkXform)
-        {
-        }
-        public void SetAttributeFromBlock(AttributeDefinition def, Matrix3d blkXform)
-        {
-            Tag = def.Tag; TextString = def.TextString; Height = def.Height; Rotation = def.Rotation; WidthFactor = def.WidthFactor; TextStyleId = def.TextStyleId;
-            HorizontalMode = def.HorizontalMode; VerticalMode = def.VerticalMode; Invisible = def.Invisible; SetPropertiesFrom(def);
-            Position = def.Position; AlignmentPoint = def.AlignmentPoint; TransformBy(blkXform);
-        }
         internal override string Describe() => "tag " + Tag + " " + base.Describe();
     }
 
@@ -707,52 +469,26 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public string DimensionStyleName { get => DimensionStyle.Target is DimStyleTableRecord r ? r.Name : ""; set { var db = Database ?? Host.HostState.WorkingDatabase; var t = (DimStyleTable)db.DimStyleTableId.Target; DimensionStyle = t[value]; } }
         public string DimensionText { get; set; } = "";
         public Point3d TextPosition { get; set; }
-        public double TextRotation { get; set; }
         public bool UsingDefaultTextPosition { get; set; } = true;
         public Vector3d Normal { get; set; } = Vector3d.ZAxis;
-        public double Elevation { get; set; }
-        public double HorizontalRotation { get; set; }
-        public ObjectId DimBlockId { get; set; }
-        public ObjectId TextStyleId { get; set; }
         public double Dimscale { get; set; } = 1;
         public double Dimtxt { get; set; } = 2.5;
         public double Dimasz { get; set; } = 2.5;
         public double Dimexe { get; set; } = 1.25;
         public double Dimexo { get; set; } = 0.625;
-        public double Dimgap { get; set; } = 0.625;
         public double Dimlfac { get; set; } = 1;
         public int Dimdec { get; set; } = 2;
-        public int Dimtad { get; set; } = 1;
         public int Dimzin { get; set; } = 8;
-        public bool Dimtih { get; set; }
-        public bool Dimtoh { get; set; }
-        public string Prefix { get; set; } = "";
-        public string Suffix { get; set; } = "";
-        public Colors.Color Dimclrd { get; set; } = Colors.Color.FromColorIndex(ColorMethod.ByBlock, 0);
-        public Colors.Color Dimclre { get; set; } = Colors.Color.FromColorIndex(ColorMethod.ByBlock, 0);
-        public Colors.Color Dimclrt { get; set; } = Colors.Color.FromColorIndex(ColorMethod.ByBlock, 0);
-        public ObjectId Dimtxsty { get => TextStyleId; set => TextStyleId = value; }
         public abstract double Measurement { get; }
-        public string FormatMeasurement(double value, string textFormat) => value.ToString("F" + Dimdec, System.Globalization.CultureInfo.InvariantCulture);
-        public void SetDimstyleData(DimStyleTableRecord style)
-        {
-            DimensionStyle = style.ObjectId; Dimscale = style.Dimscale; Dimtxt = style.Dimtxt; Dimasz = style.Dimasz; Dimexe = style.Dimexe; Dimexo = style.Dimexo;
-            Dimgap = style.Dimgap; Dimlfac = style.Dimlfac; Dimdec = style.Dimdec; Dimtad = style.Dimtad; Dimzin = style.Dimzin; Dimtih = style.Dimtih; Dimtoh = style.Dimtoh;
-            Dimclrd = style.Dimclrd; Dimclre = style.Dimclre; Dimclrt = style.Dimclrt; TextStyleId = style.Dimtxsty;
-        }
-        public void RecomputeDimensionBlock(bool forceUpdate) { }
         internal string ShownText => string.IsNullOrEmpty(DimensionText) || DimensionText == "<>" ? Measurement.ToString("F" + Dimdec, System.Globalization.CultureInfo.InvariantCulture) : DimensionText.Replace("<>", Measurement.ToString("F" + Dimdec, System.Globalization.CultureInfo.InvariantCulture));
     }
 
     public partial class AlignedDimension : Dimension
     {
         public AlignedDimension() { }
-        public AlignedDimension(Point3d xLine1Point, Point3d xLine2Point, Point3d dimLinePoint, string dimText, ObjectId dimStyle)
-        { XLine1Point = xLine1Point; XLine2Point = xLine2Point; DimLinePoint = dimLinePoint; DimensionText = dimText ?? ""; DimensionStyle = dimStyle; }
         public Point3d XLine1Point { get; set; }
         public Point3d XLine2Point { get; set; }
         public Point3d DimLinePoint { get; set; }
-        public double Oblique { get; set; }
         public override double Measurement => XLine1Point.DistanceTo(XLine2Point) * Dimlfac;
         internal override IEnumerable<Point3d> ExtentPoints()
         {
@@ -767,13 +503,10 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public partial class RotatedDimension : Dimension
     {
         public RotatedDimension() { }
-        public RotatedDimension(double rotation, Point3d xLine1Point, Point3d xLine2Point, Point3d dimLinePoint, string dimText, ObjectId dimStyle)
-        { Rotation = rotation; XLine1Point = xLine1Point; XLine2Point = xLine2Point; DimLinePoint = dimLinePoint; DimensionText = dimText ?? ""; DimensionStyle = dimStyle; }
         public double Rotation { get; set; }
         public Point3d XLine1Point { get; set; }
         public Point3d XLine2Point { get; set; }
         public Point3d DimLinePoint { get; set; }
-        public double Oblique { get; set; }
         public override double Measurement => Math.Abs((XLine2Point - XLine1Point).DotProduct(new Vector3d(Math.Cos(Rotation), Math.Sin(Rotation), 0))) * Dimlfac;
         internal override IEnumerable<Point3d> ExtentPoints() => new[] { XLine1Point, XLine2Point, DimLinePoint };
         public override void TransformBy(Matrix3d m) { XLine1Point = XLine1Point.TransformBy(m); XLine2Point = XLine2Point.TransformBy(m); DimLinePoint = DimLinePoint.TransformBy(m); TextPosition = TextPosition.TransformBy(m); }

@@ -11,8 +11,6 @@ namespace Autodesk.AutoCAD.GraphicsInterface
     public abstract partial class Drawable : RXObject
     {
         public virtual ObjectId Id => ObjectId.Null;
-        public virtual bool IsPersistent => false;
-        public virtual int SetAttributes(object traits) => 0;
     }
 
     public partial struct FontDescriptor : IEquatable<FontDescriptor>
@@ -27,8 +25,6 @@ namespace Autodesk.AutoCAD.GraphicsInterface
         public bool Equals(FontDescriptor o) => o.TypeFace == TypeFace && o.Bold == Bold && o.Italic == Italic && o.CharacterSet == CharacterSet && o.PitchAndFamily == PitchAndFamily;
         public override bool Equals(object o) => o is FontDescriptor f && Equals(f);
         public override int GetHashCode() => (TypeFace ?? "").GetHashCode() ^ CharacterSet;
-        public static bool operator ==(FontDescriptor a, FontDescriptor b) => a.Equals(b);
-        public static bool operator !=(FontDescriptor a, FontDescriptor b) => !a.Equals(b);
     }
 
     public enum TransientDrawingMode { DirectShortTerm = 0, DirectTopmost = 1, Main = 2, Contrast = 3, Highlight = 4, Sprite = 5, Subcontrast = 6, All = 7 }
@@ -40,7 +36,6 @@ namespace Autodesk.AutoCAD.GraphicsInterface
         public TransientDrawingMode Mode { get; }
         public int SubDrawingMode { get; }
         public IntegerCollection Viewports { get; internal set; }
-        public int Updates { get; internal set; }
     }
 
     /// <summary>Keeps the transients that the program shows over the drawing, in the order added.</summary>
@@ -60,15 +55,6 @@ namespace Autodesk.AutoCAD.GraphicsInterface
         {
             lock (_items) return _items.RemoveAll(t => ReferenceEquals(t.Drawable, drawable)) > 0;
         }
-        public bool EraseTransients(TransientDrawingMode mode, int subDrawingMode, IntegerCollection viewportNumbers)
-        {
-            lock (_items) return _items.RemoveAll(t => t.Mode == mode) > 0;
-        }
-        public void UpdateTransient(Drawable drawable, IntegerCollection viewportNumbers)
-        {
-            lock (_items) foreach (var t in _items) if (ReferenceEquals(t.Drawable, drawable)) { t.Viewports = viewportNumbers; t.Updates++; }
-        }
-        public int GetFreeSubDrawingMode(TransientDrawingMode mode, int subDrawingMode, IntegerCollection viewportNumbers) => subDrawingMode;
         internal void Clear() { lock (_items) _items.Clear(); }
     }
 }

@@ -14,34 +14,20 @@ namespace Autodesk.AutoCAD.Runtime
     {
         public CommandMethodAttribute(string globalName) { GlobalName = globalName; }
         public CommandMethodAttribute(string globalName, CommandFlags flags) { GlobalName = globalName; Flags = flags; }
-        public CommandMethodAttribute(string groupName, string globalName, CommandFlags flags) { GroupName = groupName; GlobalName = globalName; Flags = flags; }
-        public CommandMethodAttribute(string groupName, string globalName, string localizedNameId, CommandFlags flags) { GroupName = groupName; GlobalName = globalName; LocalizedNameId = localizedNameId; Flags = flags; }
         public string GroupName { get; }
         public string GlobalName { get; }
-        public string LocalizedNameId { get; }
         public CommandFlags Flags { get; }
-        public string HelpTopic { get; set; }
-        public string HelpFileName { get; set; }
-    }
-
-    [AttributeUsage(AttributeTargets.Method, AllowMultiple = false)]
-    public sealed partial class LispFunctionAttribute : Attribute
-    {
-        public LispFunctionAttribute(string globalName) { GlobalName = globalName; }
-        public string GlobalName { get; }
     }
 
     [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = false)]
     public sealed partial class ExtensionApplicationAttribute : Attribute
     {
-        public ExtensionApplicationAttribute(Type type) { Type = type; }
         public Type Type { get; }
     }
 
     [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
     public sealed partial class CommandClassAttribute : Attribute
     {
-        public CommandClassAttribute(Type type) { Type = type; }
         public Type Type { get; }
     }
 
@@ -69,7 +55,6 @@ namespace Autodesk.AutoCAD.Runtime
         public Exception() : this(ErrorStatus.NotApplicable) { }
         public Exception(ErrorStatus status) : base(status.ToString()) { ErrorStatus = status; }
         public Exception(ErrorStatus status, string message) : base(message) { ErrorStatus = status; }
-        public Exception(string message) : base(message) { ErrorStatus = ErrorStatus.NotApplicable; }
         public ErrorStatus ErrorStatus { get; }
     }
 
@@ -79,9 +64,7 @@ namespace Autodesk.AutoCAD.Runtime
         static long _next;
         readonly long _ptr = System.Threading.Interlocked.Increment(ref _next);
         protected DisposableWrapper() { }
-        public IntPtr UnmanagedObject => new IntPtr(_ptr);
         public bool IsDisposed { get; private set; }
-        public bool AutoDelete { get; protected set; }
         public void Dispose() { if (IsDisposed) return; DeleteUnmanagedObject(); IsDisposed = IsDisposedOnDispose; GC.SuppressFinalize(this); }
         protected virtual bool IsDisposedOnDispose => false;
         protected virtual void DeleteUnmanagedObject() { }
@@ -96,27 +79,5 @@ namespace Autodesk.AutoCAD.Runtime
         protected RXObject() { }
         public virtual object Clone() => MemberwiseCloneObject();
         internal virtual RXObject MemberwiseCloneObject() => (RXObject)MemberwiseClone();
-        public static RXClass GetClass(Type type) => RXClass.GetClass(type);
-        public RXClass GetRXClass() => RXClass.GetClass(GetType());
-    }
-
-    public sealed partial class RXClass : RXObject
-    {
-        static readonly System.Collections.Generic.Dictionary<Type, RXClass> _classes = new System.Collections.Generic.Dictionary<Type, RXClass>();
-        RXClass(Type t) { Type = t; }
-        internal Type Type { get; }
-        public string Name => "AcDb" + Type.Name;
-        public string DxfName => Type.Name.ToUpperInvariant();
-        public RXClass MyParent => Type.BaseType == null || !typeof(RXObject).IsAssignableFrom(Type.BaseType) ? null : GetClass(Type.BaseType);
-        public bool IsDerivedFrom(RXClass other) => other != null && other.Type.IsAssignableFrom(Type);
-        public static new RXClass GetClass(Type type)
-        {
-            lock (_classes)
-            {
-                if (!_classes.TryGetValue(type, out var c)) _classes[type] = c = new RXClass(type);
-                return c;
-            }
-        }
-        public override string ToString() => Name;
     }
 }

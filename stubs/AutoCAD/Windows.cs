@@ -37,21 +37,12 @@ namespace Autodesk.AutoCAD.Windows
     /// <summary>A host window; Main stands for the application's main window.</summary>
     public partial class Window : IWin32Window
     {
-        internal static readonly Window Main = new Window();
         protected Window() { }
         internal virtual Form Form => null;
         public virtual IntPtr Handle => Form != null ? Form.Handle : IntPtr.Zero;
         public virtual bool Visible { get; set; } = true;
-        public virtual string Text { get; set; } = "";
         public virtual Size Size { get; set; } = new Size(1024, 768);
-        public virtual Point Location { get; set; }
-        public Size DeviceIndependentSize { get => Size; set => Size = value; }
-        public Point DeviceIndependentLocation { get => Location; set => Location = value; }
-        public virtual void Focus() { }
-        public Icon Icon { get; set; }
-        public WindowState WindowState { get; set; }
     }
-    public enum WindowState { Normal = 0, Minimized = 1, Maximized = 2 }
 
     public sealed partial class Palette
     {
@@ -82,25 +73,10 @@ namespace Autodesk.AutoCAD.Windows
             lock (All) All.Add(this);
         }
         internal override Form Form => _form;
-        public string Name { get => _form.Text; set => _form.Text = value ?? ""; }
-        public override string Text { get => _form.Text; set => _form.Text = value ?? ""; }
         public Guid Id { get; }
-        public int Count => _palettes.Count;
-        public Palette this[int index] => _palettes[index];
         public PaletteSetStyles Style { get; set; }
         public DockSides Dock { get; set; } = DockSides.None;
-        public DockSides DockEnabled { get; set; } = DockSides.Left | DockSides.Right | DockSides.Top | DockSides.Bottom;
-        public bool KeepFocus { get; set; }
-        public bool RolledUp { get; set; }
-        public bool AutoRollUp { get; set; }
-        public bool Anchored => false;
-        public bool Focused => _form.Focused;
-        public int Opacity { get => (int)Math.Round(_form.Opacity * 100); set => _form.Opacity = value / 100.0; }
-        public bool EnableTransparency(bool value) => true;
-        public Size MinimumSize { get => _form.MinimumSize; set => _form.MinimumSize = value; }
         public override Size Size { get => _form.Size; set => _form.Size = value; }
-        public override Point Location { get => _form.Location; set => _form.Location = value; }
-        public new Icon Icon { get => _form.Icon; set => _form.Icon = value; }
         public override bool Visible
         {
             get => _form.Visible;
@@ -121,9 +97,6 @@ namespace Autodesk.AutoCAD.Windows
             _palettes.Add(p);
             return p;
         }
-        public Palette AddVisual(string name, object visual) => AddVisual(name, visual, true);
-        public Palette AddVisual(string name, object visual, bool bResizeContentToPaletteSize) => throw new NotSupportedException(nameof(AddVisual));
-        public void Remove(int index) { _tabs.TabPages.RemoveAt(index); _palettes.RemoveAt(index); }
         public void Activate(int index)
         {
             if (index < 0 || index >= _palettes.Count) return;
@@ -131,17 +104,8 @@ namespace Autodesk.AutoCAD.Windows
             _tabs.SelectedIndex = index;
             PaletteActivated?.Invoke(this, new PaletteActivatedEventArgs(_palettes[index], old));
         }
-        public override void Focus() => _form.Focus();
-        public void SetSize(Size size) => _form.Size = size;
-        public void SetLocation(Point location) => _form.Location = location;
-        public void InitializeFloatingPosition(Rectangle rect) { _form.Location = rect.Location; _form.Size = rect.Size; }
-        public void CopyTo(Palette[] array, int index) => _palettes.CopyTo(array, index);
-        public void Close() { Visible = false; }
-        internal void Destroy() { lock (All) All.Remove(this); if (!_form.IsDisposed) { _form.Hide(); _form.Dispose(); } }
         public event PaletteSetStateEventHandler StateChanged;
         public event PaletteSetSizeEventHandler SizeChanged;
         public event PaletteActivatedEventHandler PaletteActivated;
-        public event EventHandler Load;
-        public event EventHandler Save;
     }
 }
