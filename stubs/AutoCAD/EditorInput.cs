@@ -12,8 +12,8 @@ using Autodesk.AutoCAD.Runtime;
 
 namespace Autodesk.AutoCAD.EditorInput
 {
-    public enum PromptStatus { Cancel = -5002, None = 5000, Error = -5001, Keyword = -5005, Modeless = 5027, Other = 5028, OK = 5100 }
-    public enum SelectionMethod { Unavailable = -1, NonGraphical = 0, PickPoint = 1, Window = 2, Crossing = 3, Fence = 4, SubEntity = 5 }
+    public enum PromptStatus { Cancel = -5002, None = 5000, Error = -5001, Keyword = -5005, OK = 5100 }
+    public enum SelectionMethod { NonGraphical = 0, PickPoint = 1 }
 
     public partial class Keyword
     {

@@ -10,8 +10,8 @@ using Exception = Autodesk.AutoCAD.Runtime.Exception;
 
 namespace Autodesk.AutoCAD.DatabaseServices
 {
-    public enum TextHorizontalMode { TextLeft = 0, TextCenter = 1, TextRight = 2, TextAlign = 3, TextMid = 4, TextFit = 5 }
-    public enum TextVerticalMode { TextBase = 0, TextBottom = 1, TextVerticalMid = 2, TextTop = 3 }
+    public enum TextHorizontalMode { TextCenter = 1 }
+    public enum TextVerticalMode { TextVerticalMid = 2 }
 
     public abstract partial class Entity : DBObject
     {

@@ -27,7 +27,7 @@ namespace Autodesk.AutoCAD.GraphicsInterface
         public override int GetHashCode() => (TypeFace ?? "").GetHashCode() ^ CharacterSet;
     }
 
-    public enum TransientDrawingMode { DirectShortTerm = 0, DirectTopmost = 1, Main = 2, Contrast = 3, Highlight = 4, Sprite = 5, Subcontrast = 6, All = 7 }
+    public enum TransientDrawingMode { Main = 2 }
 
     public sealed partial class Transient
     {

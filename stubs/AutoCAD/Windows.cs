@@ -8,10 +8,10 @@ using System.Windows.Forms;
 namespace Autodesk.AutoCAD.Windows
 {
     [Flags]
-    public enum PaletteSetStyles { NameEditable = 1, ShowPropertiesMenu = 2, ShowAutoHideButton = 4, ShowCloseButton = 8, Snappable = 16, ShowTabForSingle = 64, UsePaletteNameAsTitleForSingle = 128, SingleRowDock = 512, SingleColDock = 4096, NotifyOnCancel = 8192, PauseAutoRollupForChildModalDialog = 65536 }
+    public enum PaletteSetStyles { ShowPropertiesMenu = 2, ShowAutoHideButton = 4, ShowCloseButton = 8 }
     [Flags]
-    public enum DockSides { None = 0, Left = 0x1000, Right = 0x2000, Top = 0x4000, Bottom = 0x8000 }
-    public enum StateEventIndex { Hide = 0, Show = 1, ThemeChange = 2 }
+    public enum DockSides { None = 0, Left = 0x1000 }
+    public enum StateEventIndex { Hide = 0, Show = 1 }
 
     public partial class StateEventArgs : EventArgs
     {
