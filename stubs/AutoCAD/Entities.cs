@@ -100,7 +100,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public partial class Line : PolyCurve
     {
         Point3d _s, _e;
-        public Line() { }
         public Line(Point3d start, Point3d end) { _s = start; _e = end; }
         public override Point3d StartPoint { get => _s; set => _s = value; }
         public override Point3d EndPoint { get => _e; set => _e = value; }
@@ -128,7 +127,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public partial class Polyline2d : PolyCurve
     {
         List<Point3d> _pts = new List<Point3d>();
-        public Polyline2d() { }
         public override bool Closed { get; set; }
         internal override IList<Point3d> PolyPoints() => _pts;
         internal override void SetPolyPoints(IList<Point3d> p) { _pts = p.ToList(); }
@@ -138,7 +136,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
     public partial class PolylineVertex3d : Vertex
     {
-        public PolylineVertex3d() { }
         public PolylineVertex3d(Point3d position) { Position = position; }
         public Point3d Position { get; set; }
         public override void TransformBy(Matrix3d m) => Position = Position.TransformBy(m);
@@ -169,7 +166,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
     public partial class Circle : Curve
     {
-        public Circle() { }
         public Circle(Point3d center, Vector3d normal, double radius) { Center = center; Normal = normal; Radius = radius; }
         public Point3d Center { get; set; }
         public double Radius { get; set; }
@@ -184,7 +180,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
     public partial class Arc : Curve
     {
-        public Arc() { }
         public Point3d Center { get; set; }
         public double Radius { get; set; }
         public double StartAngle { get; set; }
@@ -207,7 +202,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
     public partial class DBPoint : Entity
     {
-        public DBPoint() { }
         public DBPoint(Point3d position) { Position = position; }
         public Point3d Position { get; set; }
         internal override IEnumerable<Point3d> ExtentPoints() => new[] { Position };
@@ -247,7 +241,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
     public partial class MText : Entity
     {
-        public MText() { }
         public string Contents { get; set; } = "";
         public Point3d Location { get; set; }
         public double TextHeight { get; set; } = 2.5;
@@ -317,7 +310,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
     public partial class Region : FacetedEntity
     {
-        public Region() { }
         internal Region(Point3d[] loop) { _faces.Add((Point3d[])loop.Clone()); }
         public double Area => _faces.Sum(PolygonArea);
         public Vector3d Normal => _faces.Count == 0 ? Vector3d.ZAxis : PolygonNormal(_faces[0]);
@@ -333,7 +325,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     {
         Point3d[] _v = new Point3d[4];
         bool[] _visible = { true, true, true, true };
-        public Face() { }
         public Face(Point3d p0, Point3d p1, Point3d p2, bool e0, bool e1, bool e2) : this(p0, p1, p2, p2, e0, e1, e2, true) { }
         public Face(Point3d p0, Point3d p1, Point3d p2, Point3d p3, bool e0, bool e1, bool e2, bool e3) { _v = new[] { p0, p1, p2, p3 }; _visible = new[] { e0, e1, e2, e3 }; }
         public Point3d GetVertexAt(short index) => _v[index];
@@ -347,7 +338,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     {
         Point3dCollection _vertices = new Point3dCollection();
         List<int> _faceArray = new List<int>();
-        public SubDMesh() { }
         public Point3dCollection Vertices => new Point3dCollection(_vertices.ToArray());
         public int NumberOfVertices => _vertices.Count;
         public int NumberOfFaces { get { int n = 0; for (int i = 0; i < _faceArray.Count; i += _faceArray[i] + 1) n++; return n; } }
@@ -368,7 +358,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public partial class PolyFaceMesh : Entity
     {
         internal List<Point3d> _vertices = new List<Point3d>();
-        public PolyFaceMesh() { }
         internal override IEnumerable<Point3d> ExtentPoints() => _vertices;
         public override void TransformBy(Matrix3d m) { _vertices = _vertices.Select(p => p.TransformBy(m)).ToList(); }
     }
@@ -376,7 +365,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public partial class Spline : Curve
     {
         List<Point3d> _fit = new List<Point3d>();
-        public Spline() { }
         internal override IList<Point3d> PolyPoints() => _fit;
         internal override void SetPolyPoints(IList<Point3d> p) { _fit = p.ToList(); }
         public override Point3d GetPointAtParameter(double t) { var p = _fit; int i = Math.Max(0, Math.Min((int)Math.Floor(t), p.Count - 2)); return p[i] + (p[i + 1] - p[i]) * (t - i); }
@@ -389,7 +377,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public partial class BlockReference : Entity
     {
         AttributeCollection _attributes = new AttributeCollection();
-        public BlockReference() { }
         public BlockReference(Point3d position, ObjectId blockTableRecord) { Position = position; BlockTableRecord = blockTableRecord; }
         public Point3d Position { get; set; }
         public double Rotation { get; set; }
@@ -447,7 +434,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
     public partial class AttributeDefinition : DBText
     {
-        public AttributeDefinition() { }
         public AttributeDefinition(Point3d position, string text, string tag, string prompt, ObjectId style) { Position = position; TextString = text; Tag = tag; Prompt = prompt; TextStyleId = style; }
         public string Tag { get; set; } = "";
         public string Prompt { get; set; } = "";
@@ -456,7 +442,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
     public partial class AttributeReference : DBText
     {
-        public AttributeReference() { }
         public string Tag { get; set; } = "";
         internal override string Describe() => "tag " + Tag + " " + base.Describe();
     }
@@ -502,7 +487,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
     public partial class RotatedDimension : Dimension
     {
-        public RotatedDimension() { }
         public double Rotation { get; set; }
         public Point3d XLine1Point { get; set; }
         public Point3d XLine2Point { get; set; }

@@ -234,7 +234,6 @@ namespace Autodesk.AutoCAD.Geometry
 
     public partial class Plane : Entity3d
     {
-        public Plane() : this(Point3d.Origin, Vector3d.ZAxis) { }
         public Plane(Point3d origin, Vector3d normal) { PointOnPlane = origin; Normal = normal.GetNormal(); }
         Vector3d? _u;
         public Point3d PointOnPlane { get; private set; }

@@ -43,7 +43,6 @@ namespace Autodesk.AutoCAD.Runtime
 
     public partial class Exception : System.Exception
     {
-        public Exception() : this(ErrorStatus.NotApplicable) { }
         public Exception(ErrorStatus status) : base(status.ToString()) { ErrorStatus = status; }
         public Exception(ErrorStatus status, string message) : base(message) { ErrorStatus = status; }
         public ErrorStatus ErrorStatus { get; }
