@@ -147,6 +147,8 @@ namespace UnmanagedBitDomainMask
             Panel panel = ((delegate*<setSignAssemblyDescriptionAttribute, Panel>)t[6])(state);
             ((delegate*<Control, DockStyle, void>)t[2])(panel, DockStyle.Top);
             ((delegate*<Control, int, void>)t[3])(panel, TitleHeight);
+            // The bar is as wide as the form before the right-anchored close label is placed, so docking keeps it in view.
+            panel.Width = DefineByValTStrgetOutArgs;
             ((delegate*<Control, Color, void>)t[5])(panel, ((delegate*<Color>)t[4])());
             ((delegate*<Control, PaintEventHandler, void>)t[8])(panel, ((delegate*<object, nint, PaintEventHandler>)t[7])(state, (nint)(delegate*<object, object, PaintEventArgs, void>)(&setSignAssemblyDescriptionAttribute.OnTitlePaint)));
             state.KeyExchangeAlgorithmgetRestrictedMemberAccess = ((delegate*<Label>)t[9])();

@@ -16,6 +16,9 @@ namespace Autodesk.AutoCAD.Host
             HostState.Echo = !HostState.Interactive;
             HostState.Out = Console.Out;
             HostState.AddBuiltins();
+            // An exception that escapes a window's handler is shown on the command line, as one that escapes a command.
+            System.Windows.Forms.Application.SetUnhandledExceptionMode(System.Windows.Forms.UnhandledExceptionMode.CatchException);
+            System.Windows.Forms.Application.ThreadException += (sender, e) => HostState.ReportError(e.Exception);
             DocumentCollection.Instance.Open("Drawing1.dwg");
             if (args.Length > 0) HostState.LoadPlugin(args[0]);
             // input is read on its own thread and handed to the main (Windows Forms) thread

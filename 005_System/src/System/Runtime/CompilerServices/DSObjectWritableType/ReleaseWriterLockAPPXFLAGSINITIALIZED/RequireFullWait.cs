@@ -1368,6 +1368,11 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             if (owner == null || ((delegate*<Control, bool>)t[1])(owner) || !((delegate*<RequireFullWait, bool>)t[2])(owner)) {
                 return;
             }
+            // Changed is raised on the thread that logged in or out; the controls are rebuilt on their own thread.
+            if (owner.InvokeRequired) {
+                owner.BeginInvoke((MethodInvoker)RefreshCurrent);
+                return;
+            }
             ((delegate*<RequireFullWait, void>)t[3])(owner);
         }
 
