@@ -124,7 +124,7 @@ namespace SelmeTix.Tests
         }
 
         // The panel joins the idle dispatcher of CAD_hostdll (p001e), so it is built with it.
-        [FactWhenBuilt("HostDllCharTypeInfo.SetAllgetTask")]
+        [Fact]
         public void ApplyDrawsTheLayoutWithTheSpacingChangedInThePanel()
         {
             string path = UseTempConfigFolder();
@@ -154,7 +154,7 @@ namespace SelmeTix.Tests
             Assert.True(File.Exists(path));
         }
 
-        [FactWhenBuilt("HostDllCharTypeInfo.SetAllgetTask")]
+        [Fact]
         public void CancelClearsThePreviewAndLeavesTheDrawing()
         {
             UseTempConfigFolder();

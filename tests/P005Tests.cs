@@ -10,15 +10,6 @@ using Xunit;
 
 namespace SelmeTix.Tests
 {
-    /// <summary>A fact that is skipped, saying so, while the named class is not in the build.</summary>
-    public sealed class FactWhenBuiltAttribute : FactAttribute
-    {
-        public FactWhenBuiltAttribute(string typeName)
-        {
-            if (typeof(SelmeTix.BpCommands).Assembly.GetType(typeName) == null) Skip = typeName + " is not in the build yet";
-        }
-    }
-
     public class P005Tests
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;

@@ -1,4 +1,4 @@
-// Part of the host stand-in (not the real CAD API): members the p005 part (menu palette) needs.
+// Part of the host stand-in (not the real CAD API): members the menu palette and its tests use.
 using System;
 using System.IO;
 using System.Text;
