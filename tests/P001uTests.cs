@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -103,14 +104,38 @@ namespace SelmeTix.Tests
             return s;
         }
 
-        /// <summary>The panel in a shown form (so its buttons click), built from the settings and items.</summary>
-        static Form Show(object settings, IList items, out UserControl panel)
+        static readonly Type Palette = Plugin.GetType("SelmeTix.PardortaRexvokeCollectFromClientContext.PaletteCallTable", true);
+
+        /// <summary>The panel as the batch layout shows it after its gate: the layout entry puts it in its palette.</summary>
+        static UserControl ShowInPalette(object settings, IList items)
         {
-            panel = (UserControl)Activator.CreateInstance(Panel, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { settings, items }, null);
-            var form = new Form { Width = 420, Height = 900 };
-            form.Controls.Add(panel);
-            form.Show();
-            return form;
+            Call(Palette, "SoapIdrefsIDynamicProperty", settings, items, null, null, null, null, null);
+            return (UserControl)Palette.GetField("paletteTask", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+        }
+
+        /// <summary>Each group and each control a user sets or clicks (buttons, number boxes, lists, check boxes, text) can be reached.</summary>
+        static void AssertEachReachable(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is GroupBox || c is ButtonBase || c is UpDownBase || c is ListControl || c is TextBox)
+                    AssertReachable(c);
+                if (!(c is UpDownBase))
+                    AssertEachReachable(c);
+            }
+        }
+
+        /// <summary>A user can scroll to the control and see it whole: a scrolling container is scrolled as far towards the control
+        /// as its range goes, then each container up to the palette's window holds the whole control in its client area.</summary>
+        static void AssertReachable(Control control)
+        {
+            Rectangle Within(Control c) => c.RectangleToClient(control.Parent.RectangleToScreen(control.Bounds));
+            for (var c = control.Parent; c != null && c.Parent != null; c = c.Parent)
+            {
+                if (c is ScrollableControl s && s.AutoScroll)
+                    s.AutoScrollPosition = new Point(Within(c).X - s.AutoScrollPosition.X, Within(c).Y - s.AutoScrollPosition.Y);
+                Assert.True(c.ClientRectangle.Contains(Within(c)), $"{control.GetType().Name} at {Within(c)} lies outside {c.GetType().Name} ({c.ClientRectangle})");
+            }
         }
 
         static double[] CopyMinX(Autodesk.AutoCAD.ApplicationServices.Document doc)
@@ -123,7 +148,7 @@ namespace SelmeTix.Tests
             }
         }
 
-        // The panel joins the idle dispatcher of CAD_hostdll (p001e), so it is built with it.
+        // The panel joins the idle dispatcher and the palette host of CAD_hostdll (p001e), so it is built with them.
         [Fact]
         public void ApplyDrawsTheLayoutWithTheSpacingChangedInThePanel()
         {
@@ -134,12 +159,12 @@ namespace SelmeTix.Tests
                 string written;
                 host.Call(d =>
                 {
-                    var form = Show(NewSettings(), CollectModelSpace(d), out var panel);
+                    var panel = ShowInPalette(NewSettings(), CollectModelSpace(d));
+                    AssertEachReachable(panel);
                     var spacing = Field<NumericUpDown>(panel, "bufferSizeNormal");
                     Assert.Equal(1m, spacing.Value);
                     spacing.Value = 7m;
                     Field<Button>(panel, "PreviousValueaddAssemblyResolve").PerformClick();   // Apply
-                    form.Close();
                     return 0;
                 }, out written);
                 // The layout ran on the next Idle: two copies in a row, one cell (4) plus the spacing (7) apart.
@@ -166,12 +191,11 @@ namespace SelmeTix.Tests
                 host.Call(d =>
                 {
                     before = CollectModelSpace(d).Count;
-                    var form = Show(NewSettings(), CollectModelSpace(d), out var panel);
+                    var panel = ShowInPalette(NewSettings(), CollectModelSpace(d));
                     Panel.GetMethod("getIsNestedPrivateStartMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, null);   // the timer's refresh
                     Assert.NotEmpty(TransientManager.CurrentTransientManager.Transients);
                     Field<Button>(panel, "InvariantSystemLazyDebugView").PerformClick();   // Cancel
                     Assert.Empty(TransientManager.CurrentTransientManager.Transients);
-                    form.Close();
                     return 0;
                 }, out written);
                 Assert.Empty(CopyMinX(host.Document));

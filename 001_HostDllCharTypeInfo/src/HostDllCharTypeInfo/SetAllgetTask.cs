@@ -4154,7 +4154,7 @@ namespace HostDllCharTypeInfo
             ((delegate*<TableLayoutPanel, int, void>)t[19])(root, 7);
             for (int i = 0; i < 7; i++)
                 ((delegate*<TableLayoutRowStyleCollection, RowStyle, int>)t[22])(((delegate*<TableLayoutPanel, TableLayoutRowStyleCollection>)t[20])(root), ((delegate*<SizeType, float, RowStyle>)t[21])(SizeType.AutoSize, 0f));
-            ((delegate*<Control, int, void>)t[23])(root, 1100);
+            ((delegate*<Control, bool, void>)t[82])(root, true);
             ((delegate*<Control, Padding, void>)t[25])(root, (Padding)((delegate*<int, int, int, int, object>)t[24])(0, 0, 0, 6));
             Color primary = ((delegate*<int, int, int, Color>)t[26])(ThemePrimary.R, ThemePrimary.G, ThemePrimary.B);
             // Top row: preview now.
@@ -4183,7 +4183,7 @@ namespace HostDllCharTypeInfo
             TrackBar track = ((delegate*<SetAllgetTask, TrackBar>)t[39])(this);
             ((delegate*<Control, int, void>)t[40])(track, 0);
             ((delegate*<Control, int, void>)t[41])(track, 0);
-            ((delegate*<Control, int, void>)t[42])(track, 130);
+            ((delegate*<Control, int, void>)t[42])(track, 70);
             ((delegate*<Control, int, void>)t[43])(track, 28);
             ((delegate*<TrackBar, int, void>)t[44])(track, 0);
             ((delegate*<TrackBar, int, void>)t[45])(track, 100);
@@ -4193,7 +4193,7 @@ namespace HostDllCharTypeInfo
             ((delegate*<TrackBar, EventHandler, void>)t[50])(track, Handler(t, 49, this, &OnTrackBarChanged));
             KeyValuePairTypeInfoBinaryMethodCallMessage = ((delegate*<SetAllgetTask, double, double, int, double, NumericUpDown>)t[51])(this, 0, 100, 0, 1);
             NumericUpDown trackNumber = ((delegate*<SetAllgetTask, NumericUpDown>)t[52])(this);
-            ((delegate*<Control, int, void>)t[53])(trackNumber, 136);
+            ((delegate*<Control, int, void>)t[53])(trackNumber, 76);
             ((delegate*<Control, int, void>)t[54])(trackNumber, 2);
             ((delegate*<Control, int, void>)t[55])(trackNumber, 60);
             ((delegate*<NumericUpDown, EventHandler, void>)t[57])(trackNumber, Handler(t, 56, this, &OnTrackNumberChanged));
@@ -4203,7 +4203,7 @@ namespace HostDllCharTypeInfo
 
             // Picks: base point, reference point, direction, points, selection, names, clear, numbers, count.
             DSAParametersCompatibleComparer picks = ((delegate*<SetAllgetTask, string, DSAParametersCompatibleComparer>)t[31])(this, string.Empty);
-            FlowLayoutPanel pickFlow = ((delegate*<SetAllgetTask, int, FlowLayoutPanel>)t[62])(this, 66);
+            FlowLayoutPanel pickFlow = ((delegate*<SetAllgetTask, int, FlowLayoutPanel>)t[62])(this, 170);
             Control.ControlCollection pickControls = ((delegate*<Control, Control.ControlCollection>)t[63])(pickFlow);
             Color pickColor = ((delegate*<int, int, int, Color>)t[64])(ThemeBorder.R, ThemeBorder.G, ThemeBorder.B);
             var pickButton = (delegate*<SetAllgetTask, string, Color, EventHandler, int, Button>)t[66];
@@ -4217,7 +4217,7 @@ namespace HostDllCharTypeInfo
             addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnClearPicks), 90));
             addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnShowNumbers), 90));
             addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnShowCount), 90));
-            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, Control, RowStyle, void>)t[69])(this, picks, pickFlow, ((delegate*<SizeType, float, RowStyle>)t[68])(SizeType.Absolute, 70f));
+            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, Control, RowStyle, void>)t[69])(this, picks, pickFlow, ((delegate*<SizeType, float, RowStyle>)t[68])(SizeType.Absolute, 176f));
             ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<DSAParametersCompatibleComparer, GroupBox>)t[34])(picks));
 
             // Choices.
@@ -4296,12 +4296,13 @@ namespace HostDllCharTypeInfo
             BodyEndStackTrace = button(this, string.Empty, none, Handler(t, 99, this, &OnSwitch));
             Panel buttons = ((delegate*<Panel>)t[36])();
             ((delegate*<Control, int, void>)t[37])(buttons, 64);
+            ((delegate*<Control, int, void>)t[102])(buttons, 250);
             Button[] all = { ((delegate*<SetAllgetTask, Button>)t[116])(this), ((delegate*<SetAllgetTask, Button>)t[113])(this), ((delegate*<SetAllgetTask, Button>)t[115])(this), ((delegate*<SetAllgetTask, Button>)t[101])(this), BodyEndStackTrace };
             for (int i = 0; i < all.Length; i++)
             {
-                ((delegate*<Control, int, void>)t[102])(all[i], 84);
+                ((delegate*<Control, int, void>)t[102])(all[i], 80);
                 ((delegate*<Control, int, void>)t[103])(all[i], 28);
-                ((delegate*<Control, int, void>)t[104])(all[i], (i % 3) * 90);
+                ((delegate*<Control, int, void>)t[104])(all[i], (i % 3) * 85);
                 ((delegate*<Control, int, void>)t[105])(all[i], (i / 3) * 32);
                 ((delegate*<Control.ControlCollection, Control, void>)t[117])(((delegate*<Control, Control.ControlCollection>)t[29])(buttons), all[i]);
             }
@@ -4338,7 +4339,7 @@ namespace HostDllCharTypeInfo
             ((delegate*<TableLayoutColumnStyleCollection, ColumnStyle, int>)t[13])(columns, ((delegate*<SizeType, float, ColumnStyle>)t[12])(SizeType.Percent, 55f));
             ((delegate*<Control, bool, void>)t[14])(table, true);
             ((delegate*<Panel, AutoSizeMode, void>)t[15])(table, AutoSizeMode.GrowAndShrink);
-            ((delegate*<Control, DockStyle, void>)t[16])(table, DockStyle.Fill);
+            ((delegate*<Control, DockStyle, void>)t[16])(table, DockStyle.Top);
             ((delegate*<Control, Padding, void>)t[18])(table, (Padding)((delegate*<int, int, int, int, object>)t[17])(2, 2, 2, 2));
             ((delegate*<Control.ControlCollection, Control, void>)t[20])(((delegate*<Control, Control.ControlCollection>)t[19])(box), table);
             DSAParametersCompatibleComparer group = ((delegate*<DSAParametersCompatibleComparer>)t[21])();
