@@ -148,6 +148,10 @@ namespace SelmeTix.Tests
             }
         }
 
+        /// <summary>Lets the host thread run its messages for a second, past the panel's 400 ms preview refresh.</summary>
+        static void RunMessagesForASecond(HostSession host) =>
+            host.Call(d => { var end = DateTime.Now.AddSeconds(1); while (DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(10); } return 0; }, out _);
+
         // The panel joins the idle dispatcher and the palette host of CAD_hostdll (p001e), so it is built with them.
         [Fact]
         public void ApplyDrawsTheLayoutWithTheSpacingChangedInThePanel()
@@ -171,6 +175,7 @@ namespace SelmeTix.Tests
                 var xs = CopyMinX(host.Document);
                 Assert.Equal(2, xs.Length);
                 Assert.Equal(11.0, xs[1] - xs[0], 6);
+                RunMessagesForASecond(host);   // Apply came right after the change: its pending refresh draws no preview afterwards
                 Assert.Empty(TransientManager.CurrentTransientManager.Transients);
             }
             object t = Activator.CreateInstance(SettingsType, true);
@@ -194,10 +199,13 @@ namespace SelmeTix.Tests
                     var panel = ShowInPalette(NewSettings(), CollectModelSpace(d));
                     Panel.GetMethod("getIsNestedPrivateStartMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, null);   // the timer's refresh
                     Assert.NotEmpty(TransientManager.CurrentTransientManager.Transients);
+                    Field<NumericUpDown>(panel, "bufferSizeNormal").Value = 7m;   // a change, and Cancel at once
                     Field<Button>(panel, "InvariantSystemLazyDebugView").PerformClick();   // Cancel
                     Assert.Empty(TransientManager.CurrentTransientManager.Transients);
                     return 0;
                 }, out written);
+                RunMessagesForASecond(host);
+                Assert.Empty(TransientManager.CurrentTransientManager.Transients);
                 Assert.Empty(CopyMinX(host.Document));
                 Assert.Contains("Solid3d", host.Run("LIST"));
             }

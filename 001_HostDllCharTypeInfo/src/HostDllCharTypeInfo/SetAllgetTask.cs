@@ -4821,14 +4821,16 @@ namespace HostDllCharTypeInfo
         }
 
         /// <summary>
-        /// Apply (apply slots): the controls into the settings, the automatic value from the items
-        /// (kept in its box's range), the settings saved, the preview cleared, the layout run on the
-        /// next Idle with these settings and items, the status cleared; then the palette closes.
+        /// Apply (apply slots): the pending preview refresh stopped (tick slots 0 and 1), the controls
+        /// into the settings, the automatic value from the items (kept in its box's range), the settings
+        /// saved, the preview cleared, the layout run on the next Idle with these settings and items,
+        /// the status cleared; then the palette closes.
         /// </summary>
         private static unsafe void OnApply(object self, object sender, EventArgs e)
         {
             nint[] t = SetResultRC;
             var panel = (SetAllgetTask)self;
+            ((delegate*<Timer, void>)COMServerConfiguredGuidgetStore[1])(((delegate*<SetAllgetTask, Timer>)COMServerConfiguredGuidgetStore[0])(panel));
             AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[0])(panel);
             ((delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)t[1])(panel, s);
             var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[4])(panel);
@@ -4850,12 +4852,14 @@ namespace HostDllCharTypeInfo
         }
 
         /// <summary>
-        /// Cancel: the preview cleared (refresh slots 1 and 2), the palette closed; nothing is saved or drawn.
+        /// Cancel: the pending preview refresh stopped (tick slots 0 and 1), the preview cleared
+        /// (refresh slots 1 and 2), the palette closed; nothing is saved or drawn.
         /// </summary>
         private static unsafe void OnCancel(object self, object sender, EventArgs e)
         {
             nint[] t = setSecurityIdentifiergetFrameworkName;
             var panel = (SetAllgetTask)self;
+            ((delegate*<Timer, void>)COMServerConfiguredGuidgetStore[1])(((delegate*<SetAllgetTask, Timer>)COMServerConfiguredGuidgetStore[0])(panel));
             ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[2])(((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[1])(panel));
             ClosePalette(panel);
         }
