@@ -103,6 +103,12 @@ namespace SelmeTix.Tests
         [Fact]
         public void ThreeBoxesAreLaidOutInAGridAndDrawnInOneGroup()
         {
+            // Cells seeded with a minimum size still widen to their items: widths 5 and 0.5, heights 2 and 4, minimum 1.
+            var grid = new object[] { 2, 2, new List<double> { 5, 0.5 }, new List<double> { 2, 4 }, 1.0, 0, null, null, null, null };
+            Call(Grid, "AssemblyReferenceDependentAssemblyResourceFallbackCultureMinimum", grid);
+            Assert.Equal(new[] { 5.0, 1.0 }, (double[])grid[6]);
+            Assert.Equal(new[] { 4.0 }, (double[])grid[7]);
+
             using (var host = new HostSession("SelmeTix.dll"))
             {
                 host.Run("BOX", "0,0,0", "10,4,2", "30", "BOX", "50,0,0", "6,6,3", "0", "BOX", "0,50,0", "8,2,5", "75");

@@ -1881,7 +1881,7 @@ namespace HostDllCharTypeInfo
 			 Double minSize, List<Double> widths, List<Double> heights, 
 			 ref Double[] columnOffsets, ref Double[] rowOffsets)
 		{
-			nextState = 67;
+			nextState = 60;
 		}
 		
 		private static Boolean CollectBuildFrame(
@@ -2449,7 +2449,7 @@ namespace HostDllCharTypeInfo
 		}
 
 		/// <summary>
-		/// The grid steps: slot k is state 48 + k. Both ways into the item loop, with and without the minimum size, start it at item 0 (state 59 and 60).
+		/// The grid steps: slot k is state 48 + k. After the minimum size is seeded (state 59) the run goes on to state 60, where the item loop starts at item 0.
 		/// </summary>
 		private static unsafe void CMSASSEMBLYREFERENCEFLAGInternalMemberValueE()
 		{
@@ -2465,7 +2465,7 @@ namespace HostDllCharTypeInfo
 			helperTableF[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartRowFill);
 			helperTableF[9] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridFillRow);
 			helperTableF[10] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestRowFill);
-			helperTableF[11] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartItems);
+			helperTableF[11] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridSkipItems);
 			helperTableF[12] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartItems);
 			helperTableF[13] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridLocateItem);
 			helperTableF[14] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridWidenColumn);
