@@ -31,7 +31,7 @@ namespace Controls
             // Opaque skips background erasing, so painting must cover the whole client area.
             SetStyle(ControlStyles.Opaque, true);
             SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
-            SetStyle(ControlStyles.SupportsTransparentBackColor, false);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             SetStyle(ControlStyles.UserPaint, true);
             // DoubleBuffer only takes effect together with UserPaint and AllPaintingInWmPaint.
             SetStyle(ControlStyles.AllPaintingInWmPaint, true);
