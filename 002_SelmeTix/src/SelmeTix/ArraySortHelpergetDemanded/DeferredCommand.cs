@@ -36,7 +36,7 @@ namespace SelmeTix.ArraySortHelpergetDemanded
         /// </summary>
         static EventHandler CreateIdleHandler(object a, nint b)
         {
-            return new System.EventHandler(a, b);
+            return (System.EventHandler)Activator.CreateInstance(typeof(System.EventHandler), a, (IntPtr)b);
         }
 
         static void AddIdleHandler(System.EventHandler a)
@@ -78,7 +78,7 @@ namespace SelmeTix.ArraySortHelpergetDemanded
 
         static EventHandler NewIdleHandler(object a, nint b)
         {
-            return new System.EventHandler(a, b);
+            return (System.EventHandler)Activator.CreateInstance(typeof(System.EventHandler), a, (IntPtr)b);
         }
 
         static void RemoveIdleHandler(System.EventHandler a)
