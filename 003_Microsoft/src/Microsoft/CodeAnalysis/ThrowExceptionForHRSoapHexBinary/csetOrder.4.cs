@@ -441,7 +441,7 @@ namespace Microsoft.CodeAnalysis.ThrowExceptionForHRSoapHexBinary
 			return comboBox.SelectedItem;
 		}
 
-		private static void SetFlowDirection(FlowLayoutPanel panel, FlowDirection direction)
+		private static void SetFlowDirection(FlowLayoutPanel panel, System.Windows.Forms.FlowDirection direction)
 		{
 			panel.FlowDirection = direction;
 		}
