@@ -54,6 +54,12 @@ namespace SelmeTix.Tests
                 var picked = s.Run("BP_GetSel", box, line);
                 Assert.Equal(2, Lines(picked).Count(l => l.Contains("Select a leader")));
                 Assert.DoesNotContain("Exception", picked);
+
+                // DISPLAYRESBUFFER opens the picked line; BP_Euro returns to the command line
+                var opened = s.Run("DISPLAYRESBUFFER", line, "BP_Euro", "LIST");
+                Assert.Contains("Select a line", opened);
+                Assert.DoesNotContain("error", opened);
+                Assert.Contains("2 entities in model space.", opened);
             }
         }
 

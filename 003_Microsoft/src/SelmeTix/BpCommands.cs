@@ -146,11 +146,18 @@ namespace SelmeTix
             Document acDoc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
             Database acCurDb = acDoc.Database;
 
+            // Ask the user to pick the line to open
+            PromptEntityOptions peo = new PromptEntityOptions("\nSelect a line: ");
+            peo.AddAllowedClass(typeof(Line), false);
+            PromptEntityResult per = acDoc.Editor.GetEntity(peo);
+            if (per.Status != PromptStatus.OK)
+                return;
+
             // Start a transaction
             using (Transaction acTrans = acCurDb.TransactionManager.StartTransaction())
             {
                 // open the line in the database for write
-                Line ln = (Line)acTrans.GetObject(new ObjectId(), OpenMode.ForWrite);
+                Line ln = (Line)acTrans.GetObject(per.ObjectId, OpenMode.ForWrite);
             }
         }
 
@@ -162,6 +169,7 @@ namespace SelmeTix
             Editor ed = doc.Editor;
             while (true)
             {
+                break;
 
 
             }
