@@ -386,7 +386,11 @@ namespace System.Runtime.CompilerServices.ToBaseTransformIIDGuid.setSaveMoveNext
         /// </summary>
         private static void DisposeBase(ContainerControl a, bool b)
         {
-            a.Dispose(b);
+            ((AddOnsetChildren)a).CallBaseDisposeCore(b);
+        }
+        private void CallBaseDisposeCore(bool b)
+        {
+            base.Dispose(b);
         }
         /// <summary>
         /// Five slots that follow the teardown sequence: jig host, timer, then the base control.
