@@ -907,7 +907,7 @@ namespace System.Runtime.CompilerServices.ToBaseTransformIIDGuid.setSaveMoveNext
             double minSize, List<double> widths, List<double> heights, ref double[] columnOffsets,
             ref double[] rowOffsets)
         {
-            next = 67;
+            next = 66;
         }
 
         /// <summary>
