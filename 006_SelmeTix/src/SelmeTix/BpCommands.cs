@@ -52,11 +52,11 @@ namespace SelmeTix
 
                 //抓出[A零件的原始	中心點]進行移動至對應位置
                 foreach (string[] single in productList)
-                    if (single[14] == "A零件" || single[14] == "A")
+                    if (single[0] == "A零件" || single[1] == "A")
                         if (double.Parse(single[11]) != 0)
                             brickPointsA.Add(new GEOM.Point3d(double.Parse(single[11]), 0, double.Parse(single[13])));
 
-                // Only rows whose index 14 is "A零件" or "A" give points. MultiThread fills index 14
+                // Only rows whose index 0 is "A零件" or index 1 is "A" give points. MultiThread fills index 14
                 // from the item's "Angle" value. Each point is the pick point plus (DX, 0, DZ),
                 // and rows with DX 0 were skipped. Example: pick (100, 200, 0), DX 50, DZ 64 gives
                 // (150, 200, 64).
@@ -178,7 +178,8 @@ namespace SelmeTix
                     DB.BlockReference brf = (DB.BlockReference)tx.GetObject(objId, DB.OpenMode.ForWrite);
                     ed.WriteMessage($"===============塊參考 {brf.Layer}\n");
 
-                    blockInfoList[0].RemoveAt(0);
+                    if (blockInfoList[0].Count > 0)
+                        blockInfoList[0].RemoveAt(0);
                 }
             }
             catch (System.Exception ex)
