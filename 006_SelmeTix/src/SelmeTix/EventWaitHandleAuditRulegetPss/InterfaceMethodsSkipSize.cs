@@ -318,7 +318,7 @@ namespace SelmeTix.EventWaitHandleAuditRulegetPss {
     }
     static void LayoutGoToItemCheck(ref int state, ref int exitCode, ref int reserved, ref int columnFill, ref int rowFill, ref int itemIndex, ref int column, ref int row, ref double offset, ref int columnIndex, ref int rowIndex, ref int columns, ref int rows, int count, ref double[] columnWidths, ref double[] rowHeights, double minSize, System.Collections.Generic.List<double> widths, System.Collections.Generic.List<double> heights, ref double[] columnOffsets, ref double[] rowOffsets)
     {
-      state = 67;
+      state = 60;
     }
 
     static Autodesk.AutoCAD.Geometry.Point3d GetPoint(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> points, int index) => points[index];
