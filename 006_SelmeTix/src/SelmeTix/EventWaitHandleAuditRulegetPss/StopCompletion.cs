@@ -69,6 +69,12 @@ namespace SelmeTix.EventWaitHandleAuditRulegetPss
             private static nint[] AuxTableA;
             private static nint[] AuxTableB;
             private static StopCompletion.ComparisonCache CreateInstance() => new();
+            static ComparisonCache()
+            {
+                GetApplicationComponentManifestcAlternateFileNameeFixedBuffer = new StopCompletion.ComparisonCache();
+                InitFactoryTable();
+                InitCallbackTable();
+            }
             private static unsafe void InitFactoryTable()
             {
                 FactoryTable = new nint[]
