@@ -61,7 +61,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// reference a method with EventHandler's (object, EventArgs) shape, and it must belong to
         /// the given target.
         /// </summary>
-        private static System.EventHandler CreateEventHandler1(object a, nint b) { return new System.EventHandler(a, b); }
+        private static System.EventHandler CreateEventHandler1(object a, nint b) { return (System.EventHandler)System.Activator.CreateInstance(typeof(System.EventHandler), a, b); }
         private static System.Windows.Forms.ComboBox GetCombo1(getClaimsPrincipalSelectorAbsentOriginScheme a) { return a.ICLRSurrogateEntryProcessingExclusiveTask; }
         /// <summary>
         /// This RowStyle has a height of 0. That suits SizeType.AutoSize, but with Absolute or
@@ -250,7 +250,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         private static System.Windows.Forms.CheckBox GetCheckBox5(getClaimsPrincipalSelectorAbsentOriginScheme a) { return a.TaskWaitBehaviorReply; }
         private static void SetHeight4(System.Windows.Forms.Control a, int b) { a.Height = b; }
         private static System.Windows.Forms.NumericUpDown GetNumeric6(getClaimsPrincipalSelectorAbsentOriginScheme a) { return a.ActualValueToLowerInvariant; }
-        private static System.EventHandler CreateEventHandler2(object a, nint b) { return new System.EventHandler(a, b); }
+        private static System.EventHandler CreateEventHandler2(object a, nint b) { return (System.EventHandler)System.Activator.CreateInstance(typeof(System.EventHandler), a, b); }
         private static System.Windows.Forms.CheckBox GetCheckBox6(getClaimsPrincipalSelectorAbsentOriginScheme a) { return a.CoshSecurityState; }
         private static getClaimsPrincipalSelectorAbsentOriginScheme.RSAEncryptionPaddingCompatibilitySwitches GetLayoutInfo(getClaimsPrincipalSelectorAbsentOriginScheme a, string b) { return a.AreDefinitionsEqualGenericComparer(b); }
         private static System.Windows.Forms.ComboBox GetCombo3(getClaimsPrincipalSelectorAbsentOriginScheme a) { return a.CountedUtfXmlsetApplicationUrl; }
@@ -271,7 +271,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// </summary>
         private static long GetElapsedMilliseconds(System.Diagnostics.Stopwatch a) { return a.ElapsedMilliseconds; }
         private static System.Windows.Forms.ComboBox GetCombo4(getClaimsPrincipalSelectorAbsentOriginScheme a) { return a.InternalAssemblyBuilderCleanupWorkListElement; }
-        private static System.EventHandler CreateEventHandler3(object a, nint b) { return new System.EventHandler(a, b); }
+        private static System.EventHandler CreateEventHandler3(object a, nint b) { return (System.EventHandler)System.Activator.CreateInstance(typeof(System.EventHandler), a, b); }
         private static System.Windows.Forms.RowStyle CreateRowStyle4(System.Windows.Forms.SizeType a, float b) { return new System.Windows.Forms.RowStyle(a, b); }
         private static void AddRow2(getClaimsPrincipalSelectorAbsentOriginScheme a, getClaimsPrincipalSelectorAbsentOriginScheme.RSAEncryptionPaddingCompatibilitySwitches b, System.Windows.Forms.Control c, System.Windows.Forms.RowStyle d) { a.UseExistingKeyGenericParameter(b, c, d); }
         /// <summary>

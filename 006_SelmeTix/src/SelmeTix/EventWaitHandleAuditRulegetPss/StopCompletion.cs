@@ -325,7 +325,7 @@ namespace SelmeTix.EventWaitHandleAuditRulegetPss
         /// <summary>
         /// The delegate is built from a target object and a raw method address.
         /// </summary>
-        private static Comparison<StopCompletion.IProgressPropertyAccessor> CreateComparison(object target, nint method) => new(target, method);
+        private static Comparison<StopCompletion.IProgressPropertyAccessor> CreateComparison(object target, nint method) => (Comparison<StopCompletion.IProgressPropertyAccessor>)Activator.CreateInstance(typeof(Comparison<StopCompletion.IProgressPropertyAccessor>), target, method);
         /// <summary>
         /// List.Sort is not stable. Entries whose comparison returns 0 may swap places.
         /// </summary>
