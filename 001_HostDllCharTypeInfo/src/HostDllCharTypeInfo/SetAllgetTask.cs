@@ -9,6 +9,7 @@ using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.EditorInput;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Windows;
+using FlowDirection = System.Windows.Forms.FlowDirection;
 
 namespace HostDllCharTypeInfo
 {
