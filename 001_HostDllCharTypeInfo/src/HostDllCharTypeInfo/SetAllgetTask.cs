@@ -4021,10 +4021,10 @@ namespace HostDllCharTypeInfo
 
         // ---- Written from the tables (no copy holds these members) ----
 
-        private static Color ThemePrimary => System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ProgramFilesXgetApplicationUrl;
-        private static Color ThemeForeground => System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.PerMilleSymbolAttributeCount;
-        private static Color ThemeBorder => System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.LeapYearSatelliteContractVersionAttribute;
-        private static string ThemeFontName => System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.IsAnsiClassSIDANDATTRIBUTES.Name;
+        private static Color ThemePrimary => System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.PrimaryFillColor;
+        private static Color ThemeForeground => System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ForegroundTextColor;
+        private static Color ThemeBorder => System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ThemeBorderColor;
+        private static string ThemeFontName => System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.RegularUiFont.Name;
 
         /// <summary>
         /// The event-handler factory of the tables' dropped slots: a handler on the panel (the

@@ -43,7 +43,7 @@ namespace SelmeTix
         private static nint[] messageThunks;
         private static nint[] callbackThunks;
 
-        private static void RunStartup() => SelmeTix.Palettes.WrapPalletizingPalette.SecurityPermissionAttributegetSchedulerPair();
+        private static void RunStartup() => SelmeTix.Palettes.WrapPalletizingPalette.ShowMenuPalette();
         private static Autodesk.AutoCAD.ApplicationServices.DocumentCollection GetDocumentManager() => Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
         /// <summary>
         /// MdiActiveDocument is null when no drawing is open. Callers must test it before reading
@@ -211,7 +211,7 @@ namespace SelmeTix
             dialogThunks[2] = (nint)(delegate*<System.IDisposable, void>)(&DisposeDialog);
         }
 
-        private static void ResetState() => global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait.removeDesignerNamespaceResolveAddField();
+        private static void ResetState() => global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait.AttachServiceChangedHandler();
 
         private static unsafe void InitResetThunks()
         {

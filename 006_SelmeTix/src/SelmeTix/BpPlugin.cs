@@ -23,7 +23,7 @@ namespace SelmeTix
             => EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.WdiContextIsLeapMonth();
 
         private static void RunRegistration()
-            => SelmeTix.Palettes.WrapPalletizingPalette.SecurityPermissionAttributegetSchedulerPair();
+            => SelmeTix.Palettes.WrapPalletizingPalette.ShowMenuPalette();
 
         private static AcApDocumentManager GetDocumentManager() => Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
         /// <summary>

@@ -16,9 +16,9 @@ namespace UnmanagedBitDomainMask
         private const int DefineByValTStrgetOutArgs = 440;
         private TextBox SortedListEnumeratorPropertiesToSet;
         private TextBox LineNoFieldMetadata;
-        private global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName TextsetSelfAffectingThreading;
-        private global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName getSkipVerificationInFullTrustProduct;
-        private global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName DeploymentMetadataEntryFieldIdIsConstructedGenericType;
+        private global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton TextsetSelfAffectingThreading;
+        private global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton getSkipVerificationInFullTrustProduct;
+        private global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton DeploymentMetadataEntryFieldIdIsConstructedGenericType;
         private Label GetTextElementEnumeratorEnumerableToIterableAdapter;
         private bool opGreaterThanOrEqualThreadInterruptedException;
         private Panel getApartmentStateGetDynamicModule;
@@ -65,7 +65,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Color GetFormBackColor()
         {
-            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.AddChannelUseStdAsciiRules;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.PrimaryDarkColor;
         }
         private static void SetFormBackColor(Control control, Color color)
         {
@@ -73,7 +73,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Font GetFormFont()
         {
-            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ActorGetFileLineNumber;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.BoldUiFont;
         }
         private static void SetFormFont(Control control, Font font)
         {
@@ -205,13 +205,13 @@ namespace UnmanagedBitDomainMask
             ((delegate*<Control.ControlCollection, Control, void>)t[19])(controls, box);
             ((delegate*<Control, KeyEventHandler, void>)t[23])(this, ((delegate*<object, nint, KeyEventHandler>)t[22])(this, (nint)(delegate*<object, object, KeyEventArgs, void>)(&OnFormKeyDown)));
             top += 64;
-            TextsetSelfAffectingThreading = ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[24])();
-            BuildButton(t, controls, ((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[31])(this), true, left, top, FieldWidth, 36, (nint)(delegate*<object, object, EventArgs, void>)(&OnLoginClick));
+            TextsetSelfAffectingThreading = ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[24])();
+            BuildButton(t, controls, ((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[31])(this), true, left, top, FieldWidth, 36, (nint)(delegate*<object, object, EventArgs, void>)(&OnLoginClick));
             top += 46;
-            getSkipVerificationInFullTrustProduct = ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[24])();
-            BuildButton(t, controls, ((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[36])(this), false, left, top, (FieldWidth - 8) / 2, 32, (nint)(delegate*<object, object, EventArgs, void>)(&OnRegisterClick));
-            DeploymentMetadataEntryFieldIdIsConstructedGenericType = ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[24])();
-            BuildButton(t, controls, ((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[35])(this), false, left + (FieldWidth + 8) / 2, top, (FieldWidth - 8) / 2, 32, (nint)(delegate*<object, object, EventArgs, void>)(&OnLogoutClick));
+            getSkipVerificationInFullTrustProduct = ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[24])();
+            BuildButton(t, controls, ((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[36])(this), false, left, top, (FieldWidth - 8) / 2, 32, (nint)(delegate*<object, object, EventArgs, void>)(&OnRegisterClick));
+            DeploymentMetadataEntryFieldIdIsConstructedGenericType = ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[24])();
+            BuildButton(t, controls, ((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[35])(this), false, left + (FieldWidth + 8) / 2, top, (FieldWidth - 8) / 2, 32, (nint)(delegate*<object, object, EventArgs, void>)(&OnLogoutClick));
             top += 42;
             GetTextElementEnumeratorEnumerableToIterableAdapter = ((delegate*<Label>)t[37])();
             Label status = ((delegate*<opIncrementgetMethodName, Label>)t[45])(this);
@@ -222,10 +222,10 @@ namespace UnmanagedBitDomainMask
             ((delegate*<Control.ControlCollection, Control, void>)t[34])(controls, status);
             ((delegate*<Form, bool, void>)t[46])(this, true);
         }
-        private unsafe void BuildButton(nint[] t, Control.ControlCollection controls, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName button, bool primary, int x, int y, int width, int height, nint click)
+        private unsafe void BuildButton(nint[] t, Control.ControlCollection controls, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton button, bool primary, int x, int y, int width, int height, nint click)
         {
-            ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName, string, void>)t[25])(button, string.Empty);
-            ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName, bool, void>)t[26])(button, primary);
+            ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton, string, void>)t[25])(button, string.Empty);
+            ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton, bool, void>)t[26])(button, primary);
             ((delegate*<Control, Point, void>)t[28])(button, (Point)((delegate*<int, int, object>)t[27])(x, y));
             ((delegate*<Control, Size, void>)t[30])(button, (Size)((delegate*<int, int, object>)t[29])(width, height));
             ((delegate*<Control, EventHandler, void>)t[33])(button, ((delegate*<object, nint, EventHandler>)t[32])(this, click));
@@ -261,7 +261,7 @@ namespace UnmanagedBitDomainMask
             {
                 ((delegate*<Control, string, void>)t[5])(((delegate*<opIncrementgetMethodName, TextBox>)t[4])(this), userName);
             }
-            ((delegate*<Control, bool, void>)t[7])(((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[6])(this), !loggedIn);
+            ((delegate*<Control, bool, void>)t[7])(((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[6])(this), !loggedIn);
             Label status = ((delegate*<opIncrementgetMethodName, Label>)t[8])(this);
             if (!loggedIn)
             {
@@ -316,7 +316,7 @@ namespace UnmanagedBitDomainMask
                 return;
             }
             opGreaterThanOrEqualThreadInterruptedException = true;
-            ((delegate*<Control, bool, void>)t[11])(((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[10])(this), false);
+            ((delegate*<Control, bool, void>)t[11])(((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[10])(this), false);
             ((delegate*<opIncrementgetMethodName, string, bool, void>)t[9])(this, string.Empty, false);
             request.getAllInternalsVisibleEVENTACTIVITYCTRLCREATEID = this;
             ((delegate*<WaitCallback, bool>)t[13])(((delegate*<object, nint, WaitCallback>)t[12])(request, (nint)(delegate*<object, object, void>)(&RoleClaimTypeAddMethod.OnWork)));
@@ -424,7 +424,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Color GetTitlePanelBackColor()
         {
-            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ThreadInterruptedUnmanagedMarshal;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.TitleBarBackColor;
         }
         private static void SetTitlePanelBackColor(Control control, Color color)
         {
@@ -476,7 +476,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Color GetCloseLabelForeColor()
         {
-            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.PerMilleSymbolAttributeCount;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ForegroundTextColor;
         }
         private static void SetCloseLabelForeColor(Control control, Color color)
         {
@@ -694,7 +694,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Font GetTextBoxFont()
         {
-            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ActorGetFileLineNumber;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.BoldUiFont;
         }
         private static void SetTextBoxFont(Control control, Font font)
         {
@@ -728,15 +728,15 @@ namespace UnmanagedBitDomainMask
         {
             control.KeyDown += handler;
         }
-        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName CreateButton()
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton CreateButton()
         {
             return new();
         }
-        private static void SetButtonTitle(global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName button, string title)
+        private static void SetButtonTitle(global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton button, string title)
         {
             button.Title = title;
         }
-        private static void SetButtonPrimary(global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName button, bool primary)
+        private static void SetButtonPrimary(global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton button, bool primary)
         {
             button.Primary = primary;
         }
@@ -756,7 +756,7 @@ namespace UnmanagedBitDomainMask
         {
             control.Size = size;
         }
-        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName GetLoginButton(opIncrementgetMethodName form)
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton GetLoginButton(opIncrementgetMethodName form)
         {
             return form.TextsetSelfAffectingThreading;
         }
@@ -772,11 +772,11 @@ namespace UnmanagedBitDomainMask
         {
             controls.Add(control);
         }
-        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName GetThirdButton(opIncrementgetMethodName form)
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton GetThirdButton(opIncrementgetMethodName form)
         {
             return form.DeploymentMetadataEntryFieldIdIsConstructedGenericType;
         }
-        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName GetSecondButton(opIncrementgetMethodName form)
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton GetSecondButton(opIncrementgetMethodName form)
         {
             return form.getSkipVerificationInFullTrustProduct;
         }
@@ -852,19 +852,19 @@ namespace UnmanagedBitDomainMask
                 (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&GetPasswordTextBox),
                 (nint)(delegate*<object, nint, KeyEventHandler>)(&CreateKeyEventHandler),
                 (nint)(delegate*<Control, KeyEventHandler, void>)(&AddKeyDownHandler),
-                (nint)(delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)(&CreateButton),
-                (nint)(delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName, string, void>)(&SetButtonTitle),
-                (nint)(delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName, bool, void>)(&SetButtonPrimary),
+                (nint)(delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&CreateButton),
+                (nint)(delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton, string, void>)(&SetButtonTitle),
+                (nint)(delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton, bool, void>)(&SetButtonPrimary),
                 (nint)(delegate*<int, int, object>)(&CreateButtonLocation),
                 (nint)(delegate*<Control, Point, void>)(&SetButtonLocation),
                 (nint)(delegate*<int, int, object>)(&CreateButtonSize),
                 (nint)(delegate*<Control, Size, void>)(&SetButtonSize),
-                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)(&GetLoginButton),
+                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&GetLoginButton),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateClickHandler),
                 (nint)(delegate*<Control, EventHandler, void>)(&AddClickHandler),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddButton),
-                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)(&GetThirdButton),
-                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)(&GetSecondButton),
+                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&GetThirdButton),
+                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&GetSecondButton),
                 (nint)(delegate*<Label>)(&CreateStatusLabel),
                 (nint)(delegate*<int, int, object>)(&CreateStatusLabelLocation),
                 (nint)(delegate*<Control, Point, void>)(&SetStatusLabelLocation),
@@ -903,7 +903,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Color GetCaptionForeColor()
         {
-            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.PerMilleSymbolAttributeCount;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ForegroundTextColor;
         }
         private static void SetCaptionLabelForeColor(Control control, Color color)
         {
@@ -919,7 +919,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Font GetCaptionFont()
         {
-            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ActorGetFileLineNumber;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.BoldUiFont;
         }
         private static void SetCaptionLabelFont(Control control, Font font)
         {
@@ -939,7 +939,7 @@ namespace UnmanagedBitDomainMask
                 (nint)(delegate*<string, int>)(&GlobalResourceContextBestFitCultureInfoIdentification),
                 (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&UpgradeToWriterLockpUnk),
                 (nint)(delegate*<Control, string, void>)(&FindLastIndexValidKeySize),
-                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)(&EmptyReadOnlyDictionaryInternalSecurityState),
+                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&EmptyReadOnlyDictionaryInternalSecurityState),
                 (nint)(delegate*<Control, bool, void>)(&VarianceMaskOnValueChanged),
                 (nint)(delegate*<opIncrementgetMethodName, Label>)(&IsSystemCheckedOneWay),
                 (nint)(delegate*<Control, string, void>)(&ContinuationTaskFromResultTaskDefaultIcon),
@@ -1007,7 +1007,7 @@ namespace UnmanagedBitDomainMask
         {
             control.Text = text;
         }
-        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName EmptyReadOnlyDictionaryInternalSecurityState(opIncrementgetMethodName form)
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton EmptyReadOnlyDictionaryInternalSecurityState(opIncrementgetMethodName form)
         {
             return form.getSkipVerificationInFullTrustProduct;
         }
@@ -1025,7 +1025,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Color GetClassIDFileIOAccess()
         {
-            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ContextAttributeEntryLdelem;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ErrorTextColor;
         }
         private static void getTargetTypeNamegetTypeName(Control control, Color color)
         {
@@ -1115,7 +1115,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Color getGlobalResourceContextBestFitCultureInfogetExitCode()
         {
-            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.IWinRTClassActivatorControlFlags;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.InfoTextColor;
         }
         private static RoleClaimTypeAddMethod CreateLoginRequest()
         {
@@ -1164,7 +1164,7 @@ namespace UnmanagedBitDomainMask
         {
             form.ProjectiongetUserName(message, isError);
         }
-        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName GetLoginButtonForBusy(opIncrementgetMethodName form)
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton GetLoginButtonForBusy(opIncrementgetMethodName form)
         {
             return form.TextsetSelfAffectingThreading;
         }
@@ -1203,7 +1203,7 @@ namespace UnmanagedBitDomainMask
                 (nint)(delegate*<string, int>)(&GetTextLength),
                 (nint)(delegate*<RoleClaimTypeAddMethod, string>)(&GetRequestPassword),
                 (nint)(delegate*<opIncrementgetMethodName, string, bool, void>)(&ShowStatus),
-                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)(&GetLoginButtonForBusy),
+                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&GetLoginButtonForBusy),
                 (nint)(delegate*<Control, bool, void>)(&SetControlEnabled),
                 (nint)(delegate*<object, nint, WaitCallback>)(&CreateWaitCallback),
                 (nint)(delegate*<WaitCallback, bool>)(&QueueWork)
@@ -1304,7 +1304,7 @@ namespace UnmanagedBitDomainMask
         }
         private static void InvokeStaticAction()
         {
-            global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait.removeDesignerNamespaceResolveAddField();
+            global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait.AttachServiceChangedHandler();
         }
         private static unsafe void InitResetTable()
         {
@@ -1330,11 +1330,11 @@ namespace UnmanagedBitDomainMask
         }
         private static Color GetErrorColor()
         {
-            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ContextAttributeEntryLdelem;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ErrorTextColor;
         }
         private static Color GetInfoColor()
         {
-            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.IWinRTClassActivatorControlFlags;
+            return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.InfoTextColor;
         }
         private static void SetStatusForeColor(Control control, Color color)
         {
@@ -1574,7 +1574,7 @@ namespace UnmanagedBitDomainMask
                     (nint)(delegate*<FormattableStringelemdescFunc, RoleClaimTypeAddMethod>)(&AccessDeniedBindableVectorToListAdapter),
                     (nint)(delegate*<RoleClaimTypeAddMethod, opIncrementgetMethodName>)(&getIsDynamicChangeType),
                     (nint)(delegate*<Control, bool>)(&innerTaskAppendLine),
-                    (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)(&CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGOPTIONALConcurrentScheduler),
+                    (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGOPTIONALConcurrentScheduler),
                     (nint)(delegate*<Control, bool, void>)(&getControlPolicyAssertFailure),
                     (nint)(delegate*<FormattableStringelemdescFunc, ReleaseReaderLockMaxValue>)(&addAssemblyLoadsetLevel),
                     (nint)(delegate*<ReleaseReaderLockMaxValue, bool>)(&setCryptoKeySecurityTKINDMODULE),
@@ -1612,7 +1612,7 @@ namespace UnmanagedBitDomainMask
                     return;
                 }
                 form.opGreaterThanOrEqualThreadInterruptedException = false;
-                ((delegate*<Control, bool, void>)t[4])(((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName>)t[3])(form), true);
+                ((delegate*<Control, bool, void>)t[4])(((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[3])(form), true);
                 ReleaseReaderLockMaxValue result = ((delegate*<FormattableStringelemdescFunc, ReleaseReaderLockMaxValue>)t[5])(state);
                 if (!((delegate*<ReleaseReaderLockMaxValue, bool>)t[6])(result))
                 {
@@ -1650,7 +1650,7 @@ namespace UnmanagedBitDomainMask
             {
                 return control.IsDisposed;
             }
-            private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName
+            private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton
             CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGOPTIONALConcurrentScheduler(opIncrementgetMethodName form)
             {
                 return form.TextsetSelfAffectingThreading;
@@ -1725,7 +1725,7 @@ namespace UnmanagedBitDomainMask
             }
             private static void GuestgetPermissionSetName()
             {
-                global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait.removeDesignerNamespaceResolveAddField();
+                global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait.AttachServiceChangedHandler();
             }
             private static void DeserializeAddArgument(Form form, DialogResult result)
             {
@@ -1909,7 +1909,7 @@ namespace UnmanagedBitDomainMask
             }
             private static Color GetTitleBackColor()
             {
-                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ProgramFilesXgetApplicationUrl;
+                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.PrimaryFillColor;
             }
             /// <summary>
             /// A new brush is made on every paint. It holds a GDI+ handle, so it has to be disposed
@@ -1945,7 +1945,7 @@ namespace UnmanagedBitDomainMask
             }
             private static Color GetBorderColor()
             {
-                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.LeapYearSatelliteContractVersionAttribute;
+                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ThemeBorderColor;
             }
             /// <summary>
             /// Each pen is made per paint and must be released through DisposePen, just like the
@@ -1982,7 +1982,7 @@ namespace UnmanagedBitDomainMask
             }
             private static Color GetTitleTextColor()
             {
-                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.getNativeDigitsIResourceTableMappingEntry;
+                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.TitleTextColor;
             }
             /// <summary>
             /// If the family name is not installed, the Font constructor falls back to a default
@@ -2037,7 +2037,7 @@ namespace UnmanagedBitDomainMask
             }
             private static Color GetHoverBackColor()
             {
-                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.CCMSCPASCALImporterCallback;
+                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.HoverDarkColor;
             }
             private static void SetHoverBackColor(Control control, Color color)
             {
@@ -2045,7 +2045,7 @@ namespace UnmanagedBitDomainMask
             }
             private static Color GetHoverForeColor()
             {
-                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.getNativeDigitsIResourceTableMappingEntry;
+                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.TitleTextColor;
             }
             private static void SetHoverForeColor(Control control, Color color)
             {
@@ -2080,7 +2080,7 @@ namespace UnmanagedBitDomainMask
             }
             private static Color GetLeaveForeColor()
             {
-                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.PerMilleSymbolAttributeCount;
+                return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ForegroundTextColor;
             }
             private static void SetLeaveForeColor(Control control, Color color)
             {

@@ -11,9 +11,9 @@ namespace SelmeTix.Login
         private const int FormWidth = 440;
         private System.Windows.Forms.TextBox loginTextBox;
         private System.Windows.Forms.TextBox passwordTextBox;
-        private System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName loginButton;
-        private System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName settingsButton;
-        private System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName cancelButton;
+        private System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton loginButton;
+        private System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton settingsButton;
+        private System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton cancelButton;
         private System.Windows.Forms.Label statusLabel;
         /// <summary>
         /// True while a sign-in check is running; the buttons stay disabled during that time.

@@ -66,7 +66,7 @@ namespace SelmeTix.Palettes
             togglePaletteCalls[1] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreWrappersEqual);
             togglePaletteCalls[2] = (nint)(delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait>)(&GetCurrentPaletteControl);
             togglePaletteCalls[3] = (nint)(delegate*<Control, bool>)(&IsCurrentControlDisposed);
-            togglePaletteCalls[4] = (nint)(delegate*<void>)(&CallPaletteHelper);
+            togglePaletteCalls[4] = (nint)(delegate*<void>)(&CallShowMenuPalette);
             togglePaletteCalls[5] = (nint)(delegate*<PaletteSet, bool>)(&GetVisibleState);
             togglePaletteCalls[6] = (nint)(delegate*<PaletteSet, bool, void>)(&SetVisibleState);
             togglePaletteCalls[7] = (nint)(delegate*<PaletteSet, int, void>)(&ActivatePaletteTab);
@@ -164,9 +164,9 @@ namespace SelmeTix.Palettes
         {
             return a.IsDisposed;
         }
-        private static void CallPaletteHelper()
+        private static void CallShowMenuPalette()
         {
-            SecurityPermissionAttributegetSchedulerPair();
+            ShowMenuPalette();
         }
         private static bool GetVisibleState(PaletteSet a)
         {
@@ -188,7 +188,7 @@ namespace SelmeTix.Palettes
         /// (and again once the control has been disposed), then the set is shown and its tab
         /// brought forward.
         /// </summary>
-        internal static unsafe void SecurityPermissionAttributegetSchedulerPair()
+        internal static unsafe void ShowMenuPalette()
         {
             nint[] t = createPaletteCalls;
             PaletteSet set = ((delegate*<PaletteSet>)t[0])();

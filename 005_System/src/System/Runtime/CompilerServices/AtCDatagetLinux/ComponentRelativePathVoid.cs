@@ -72,7 +72,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			// GetStatusForeColor, GetCloseForeColor, GetFieldLabelForeColor and
 			// GetStatusDefaultColor all return the same palette member. Changing that one member
 			// recolors the status text, the close label and every field label together.
-			return TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.AddChannelUseStdAsciiRules;
+			return TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.PrimaryDarkColor;
 		}
 
 		private static void SetFormBackColor(Control control, Color color)
@@ -82,7 +82,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private static Font GetFormFont()
 		{
-			return TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ActorGetFileLineNumber;
+			return TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.BoldUiFont;
 		}
 
 		private static void SetFormFont(Control control, Font font)
@@ -92,7 +92,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private static void InvokeBuildHeader(ComponentRelativePathVoid form)
 		{
-			form.CustomErrorsModeLimitExceeded();
+			form.BuildRegisterHeader();
 		}
 
 		private static Panel NewContentPanel()
@@ -137,7 +137,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private static void InvokeAddFieldLabel(Control parent, string text, int top)
 		{
-			LayoutMaskIStoreBindingResult(parent, text, top);
+			AddRegisterFieldLabel(parent, text, top);
 		}
 
 		/// <summary>
@@ -146,20 +146,20 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// </summary>
 		private static TextBox InvokeAddTextBox(ComponentRelativePathVoid form, Control parent, string text, int top, bool isPassword)
 		{
-			return form.getFullPathMultiByte(parent, text, top, isPassword);
+			return form.AddRegisterTextBox(parent, text, top, isPassword);
 		}
 
-		private static ByteCapacityName NewSubmitButton()
+		private static FlatPushButton NewSubmitButton()
 		{
-			return new ByteCapacityName();
+			return new FlatPushButton();
 		}
 
-		private static void SetButtonTitle(ByteCapacityName button, string title)
+		private static void SetButtonTitle(FlatPushButton button, string title)
 		{
 			button.Title = title;
 		}
 
-		private static void SetButtonPrimary(ByteCapacityName button, bool primary)
+		private static void SetButtonPrimary(FlatPushButton button, bool primary)
 		{
 			button.Primary = primary;
 		}
@@ -184,7 +184,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			control.Size = size;
 		}
 
-		private static ByteCapacityName GetSubmitButtonForLayout(ComponentRelativePathVoid form)
+		private static FlatPushButton GetSubmitButtonForLayout(ComponentRelativePathVoid form)
 		{
 			return form.submitButton;
 		}
@@ -247,7 +247,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private static Color GetStatusForeColor()
 		{
-			return TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.PerMilleSymbolAttributeCount;
+			return TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ForegroundTextColor;
 		}
 
 		private static void SetStatusForeColor(Control control, Color color)
@@ -287,7 +287,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			// other table in this file.
 			ComponentRelativePathVoid.layoutTable = new IntPtr[]
 			{
-				(IntPtr)((delegate*<Form, void>)(&ComponentRelativePathVoid.getUserNameConfiguredGuid)), (IntPtr)((delegate*<Control, string, void>)(&ComponentRelativePathVoid.SetFormText)), (IntPtr)((delegate*<Form, FormBorderStyle, void>)(&ComponentRelativePathVoid.SetFormBorderStyle)), (IntPtr)((delegate*<Form, FormStartPosition, void>)(&ComponentRelativePathVoid.SetStartPosition)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewClientSize)), (IntPtr)((delegate*<Form, Size, void>)(&ComponentRelativePathVoid.SetClientSize)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.GetFormBackColor)), (IntPtr)((delegate*<Control, Color, void>)(&ComponentRelativePathVoid.SetFormBackColor)), (IntPtr)((delegate*<Font>)(&ComponentRelativePathVoid.GetFormFont)), (IntPtr)((delegate*<Control, Font, void>)(&ComponentRelativePathVoid.SetFormFont)), (IntPtr)((delegate*<ComponentRelativePathVoid, void>)(&ComponentRelativePathVoid.InvokeBuildHeader)), (IntPtr)((delegate*<Panel>)(&ComponentRelativePathVoid.NewContentPanel)), (IntPtr)((delegate*<Control, DockStyle, void>)(&ComponentRelativePathVoid.SetContentDock)), (IntPtr)((delegate*<int, int, int, int, object>)(&ComponentRelativePathVoid.NewContentPadding)), (IntPtr)((delegate*<Control, Padding, void>)(&ComponentRelativePathVoid.SetContentPadding)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&ComponentRelativePathVoid.GetFormControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddToFormControls)), (IntPtr)((delegate*<Control, void>)(&ComponentRelativePathVoid.BringControlToFront)), (IntPtr)((delegate*<Control, string, int, void>)(&ComponentRelativePathVoid.InvokeAddFieldLabel)), (IntPtr)((delegate*<ComponentRelativePathVoid, Control, string, int, bool, TextBox>)(&ComponentRelativePathVoid.InvokeAddTextBox)), (IntPtr)((delegate*<ByteCapacityName>)(&ComponentRelativePathVoid.NewSubmitButton)), (IntPtr)((delegate*<ByteCapacityName, string, void>)(&ComponentRelativePathVoid.SetButtonTitle)), (IntPtr)((delegate*<ByteCapacityName, bool, void>)(&ComponentRelativePathVoid.SetButtonPrimary)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewButtonLocation)), (IntPtr)((delegate*<Control, Point, void>)(&ComponentRelativePathVoid.SetButtonLocation)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewButtonSize)), (IntPtr)((delegate*<Control, Size, void>)(&ComponentRelativePathVoid.SetButtonSize)), (IntPtr)((delegate*<ComponentRelativePathVoid, ByteCapacityName>)(&ComponentRelativePathVoid.GetSubmitButtonForLayout)), (IntPtr)((delegate*<object, IntPtr, EventHandler>)(&ComponentRelativePathVoid.NewClickHandler)), (IntPtr)((delegate*<Control, EventHandler, void>)(&ComponentRelativePathVoid.AddClickHandler)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&ComponentRelativePathVoid.GetContentControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddToContentControls)), (IntPtr)((delegate*<Label>)(&ComponentRelativePathVoid.NewStatusLabel)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewStatusLocation)), (IntPtr)((delegate*<Control, Point, void>)(&ComponentRelativePathVoid.SetStatusLocation)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewStatusSize)), (IntPtr)((delegate*<Control, Size, void>)(&ComponentRelativePathVoid.SetStatusSize)), (IntPtr)((delegate*<Control, string, void>)(&ComponentRelativePathVoid.SetStatusText)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.GetStatusForeColor)), (IntPtr)((delegate*<Control, Color, void>)(&ComponentRelativePathVoid.SetStatusForeColor)), (IntPtr)((delegate*<ComponentRelativePathVoid, Label>)(&ComponentRelativePathVoid.GetStatusLabelForLayout)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddStatusLabel)), (IntPtr)((delegate*<ComponentRelativePathVoid, TextBox>)(&ComponentRelativePathVoid.GetFirstTextBoxForLayout)), (IntPtr)((delegate*<Control, bool>)(&ComponentRelativePathVoid.FocusControl))
+				(IntPtr)((delegate*<Form, void>)(&ComponentRelativePathVoid.InitRegisterFormBase)), (IntPtr)((delegate*<Control, string, void>)(&ComponentRelativePathVoid.SetFormText)), (IntPtr)((delegate*<Form, FormBorderStyle, void>)(&ComponentRelativePathVoid.SetFormBorderStyle)), (IntPtr)((delegate*<Form, FormStartPosition, void>)(&ComponentRelativePathVoid.SetStartPosition)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewClientSize)), (IntPtr)((delegate*<Form, Size, void>)(&ComponentRelativePathVoid.SetClientSize)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.GetFormBackColor)), (IntPtr)((delegate*<Control, Color, void>)(&ComponentRelativePathVoid.SetFormBackColor)), (IntPtr)((delegate*<Font>)(&ComponentRelativePathVoid.GetFormFont)), (IntPtr)((delegate*<Control, Font, void>)(&ComponentRelativePathVoid.SetFormFont)), (IntPtr)((delegate*<ComponentRelativePathVoid, void>)(&ComponentRelativePathVoid.InvokeBuildHeader)), (IntPtr)((delegate*<Panel>)(&ComponentRelativePathVoid.NewContentPanel)), (IntPtr)((delegate*<Control, DockStyle, void>)(&ComponentRelativePathVoid.SetContentDock)), (IntPtr)((delegate*<int, int, int, int, object>)(&ComponentRelativePathVoid.NewContentPadding)), (IntPtr)((delegate*<Control, Padding, void>)(&ComponentRelativePathVoid.SetContentPadding)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&ComponentRelativePathVoid.GetFormControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddToFormControls)), (IntPtr)((delegate*<Control, void>)(&ComponentRelativePathVoid.BringControlToFront)), (IntPtr)((delegate*<Control, string, int, void>)(&ComponentRelativePathVoid.InvokeAddFieldLabel)), (IntPtr)((delegate*<ComponentRelativePathVoid, Control, string, int, bool, TextBox>)(&ComponentRelativePathVoid.InvokeAddTextBox)), (IntPtr)((delegate*<FlatPushButton>)(&ComponentRelativePathVoid.NewSubmitButton)), (IntPtr)((delegate*<FlatPushButton, string, void>)(&ComponentRelativePathVoid.SetButtonTitle)), (IntPtr)((delegate*<FlatPushButton, bool, void>)(&ComponentRelativePathVoid.SetButtonPrimary)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewButtonLocation)), (IntPtr)((delegate*<Control, Point, void>)(&ComponentRelativePathVoid.SetButtonLocation)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewButtonSize)), (IntPtr)((delegate*<Control, Size, void>)(&ComponentRelativePathVoid.SetButtonSize)), (IntPtr)((delegate*<ComponentRelativePathVoid, FlatPushButton>)(&ComponentRelativePathVoid.GetSubmitButtonForLayout)), (IntPtr)((delegate*<object, IntPtr, EventHandler>)(&ComponentRelativePathVoid.NewClickHandler)), (IntPtr)((delegate*<Control, EventHandler, void>)(&ComponentRelativePathVoid.AddClickHandler)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&ComponentRelativePathVoid.GetContentControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddToContentControls)), (IntPtr)((delegate*<Label>)(&ComponentRelativePathVoid.NewStatusLabel)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewStatusLocation)), (IntPtr)((delegate*<Control, Point, void>)(&ComponentRelativePathVoid.SetStatusLocation)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewStatusSize)), (IntPtr)((delegate*<Control, Size, void>)(&ComponentRelativePathVoid.SetStatusSize)), (IntPtr)((delegate*<Control, string, void>)(&ComponentRelativePathVoid.SetStatusText)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.GetStatusForeColor)), (IntPtr)((delegate*<Control, Color, void>)(&ComponentRelativePathVoid.SetStatusForeColor)), (IntPtr)((delegate*<ComponentRelativePathVoid, Label>)(&ComponentRelativePathVoid.GetStatusLabelForLayout)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddStatusLabel)), (IntPtr)((delegate*<ComponentRelativePathVoid, TextBox>)(&ComponentRelativePathVoid.GetFirstTextBoxForLayout)), (IntPtr)((delegate*<Control, bool>)(&ComponentRelativePathVoid.FocusControl))
 			};
 		}
 
@@ -295,9 +295,9 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// Each call creates a separate drag state object, which holds the form, a drag flag and a
 		/// start point. The header handlers bound to one instance share only that instance's state.
 		/// </summary>
-		private static ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry NewDragState()
+		private static ComponentRelativePathVoid.HeaderDragState NewDragState()
 		{
-			return new ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry();
+			return new ComponentRelativePathVoid.HeaderDragState();
 		}
 
 		private static Panel NewHeaderPanel()
@@ -320,7 +320,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private static Color GetHeaderBackColor()
 		{
-			return TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ThreadInterruptedUnmanagedMarshal;
+			return TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.TitleBarBackColor;
 		}
 
 		private static void SetHeaderBackColor(Control control, Color color)
@@ -389,7 +389,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private static Color GetCloseForeColor()
 		{
-			return TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.PerMilleSymbolAttributeCount;
+			return TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ForegroundTextColor;
 		}
 
 		private static void SetCloseForeColor(Control control, Color color)
@@ -473,7 +473,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		{
 			ComponentRelativePathVoid.headerTable = new IntPtr[]
 			{
-				(IntPtr)((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry>)(&ComponentRelativePathVoid.NewDragState)), (IntPtr)((delegate*<Panel>)(&ComponentRelativePathVoid.NewHeaderPanel)), (IntPtr)((delegate*<Control, DockStyle, void>)(&ComponentRelativePathVoid.SetHeaderDock)), (IntPtr)((delegate*<Control, int, void>)(&ComponentRelativePathVoid.SetHeaderHeight)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.GetHeaderBackColor)), (IntPtr)((delegate*<Control, Color, void>)(&ComponentRelativePathVoid.SetHeaderBackColor)), (IntPtr)((delegate*<object, IntPtr, PaintEventHandler>)(&ComponentRelativePathVoid.NewPaintHandler)), (IntPtr)((delegate*<Control, PaintEventHandler, void>)(&ComponentRelativePathVoid.AddPaintHandler)), (IntPtr)((delegate*<Label>)(&ComponentRelativePathVoid.NewCloseLabel)), (IntPtr)((delegate*<Control, string, void>)(&ComponentRelativePathVoid.SetCloseText)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewCloseSize)), (IntPtr)((delegate*<Control, Size, void>)(&ComponentRelativePathVoid.SetCloseSize)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewCloseLocation)), (IntPtr)((delegate*<Control, Point, void>)(&ComponentRelativePathVoid.SetCloseLocation)), (IntPtr)((delegate*<Label, ContentAlignment, void>)(&ComponentRelativePathVoid.SetCloseTextAlign)), (IntPtr)((delegate*<string, float, Font>)(&ComponentRelativePathVoid.NewCloseFont)), (IntPtr)((delegate*<Control, Font, void>)(&ComponentRelativePathVoid.SetCloseFont)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.GetCloseForeColor)), (IntPtr)((delegate*<Control, Color, void>)(&ComponentRelativePathVoid.SetCloseForeColor)), (IntPtr)((delegate*<Cursor>)(&ComponentRelativePathVoid.GetHandCursor)), (IntPtr)((delegate*<Control, Cursor, void>)(&ComponentRelativePathVoid.SetCloseCursor)), (IntPtr)((delegate*<object, IntPtr, EventHandler>)(&ComponentRelativePathVoid.NewCloseClickHandler)), (IntPtr)((delegate*<Control, EventHandler, void>)(&ComponentRelativePathVoid.AddCloseClickHandler)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&ComponentRelativePathVoid.GetHeaderControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddToHeaderControls)), (IntPtr)((delegate*<Point>)(&ComponentRelativePathVoid.GetEmptyPoint)), (IntPtr)((delegate*<object, IntPtr, MouseEventHandler>)(&ComponentRelativePathVoid.NewMouseHandler)), (IntPtr)((delegate*<Control, MouseEventHandler, void>)(&ComponentRelativePathVoid.AddMouseDownHandler)), (IntPtr)((delegate*<Control, MouseEventHandler, void>)(&ComponentRelativePathVoid.AddMouseMoveHandler)), (IntPtr)((delegate*<Control, MouseEventHandler, void>)(&ComponentRelativePathVoid.AddMouseUpHandler)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&ComponentRelativePathVoid.GetHeaderHostControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddHeaderToHost))
+				(IntPtr)((delegate*<ComponentRelativePathVoid.HeaderDragState>)(&ComponentRelativePathVoid.NewDragState)), (IntPtr)((delegate*<Panel>)(&ComponentRelativePathVoid.NewHeaderPanel)), (IntPtr)((delegate*<Control, DockStyle, void>)(&ComponentRelativePathVoid.SetHeaderDock)), (IntPtr)((delegate*<Control, int, void>)(&ComponentRelativePathVoid.SetHeaderHeight)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.GetHeaderBackColor)), (IntPtr)((delegate*<Control, Color, void>)(&ComponentRelativePathVoid.SetHeaderBackColor)), (IntPtr)((delegate*<object, IntPtr, PaintEventHandler>)(&ComponentRelativePathVoid.NewPaintHandler)), (IntPtr)((delegate*<Control, PaintEventHandler, void>)(&ComponentRelativePathVoid.AddPaintHandler)), (IntPtr)((delegate*<Label>)(&ComponentRelativePathVoid.NewCloseLabel)), (IntPtr)((delegate*<Control, string, void>)(&ComponentRelativePathVoid.SetCloseText)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewCloseSize)), (IntPtr)((delegate*<Control, Size, void>)(&ComponentRelativePathVoid.SetCloseSize)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewCloseLocation)), (IntPtr)((delegate*<Control, Point, void>)(&ComponentRelativePathVoid.SetCloseLocation)), (IntPtr)((delegate*<Label, ContentAlignment, void>)(&ComponentRelativePathVoid.SetCloseTextAlign)), (IntPtr)((delegate*<string, float, Font>)(&ComponentRelativePathVoid.NewCloseFont)), (IntPtr)((delegate*<Control, Font, void>)(&ComponentRelativePathVoid.SetCloseFont)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.GetCloseForeColor)), (IntPtr)((delegate*<Control, Color, void>)(&ComponentRelativePathVoid.SetCloseForeColor)), (IntPtr)((delegate*<Cursor>)(&ComponentRelativePathVoid.GetHandCursor)), (IntPtr)((delegate*<Control, Cursor, void>)(&ComponentRelativePathVoid.SetCloseCursor)), (IntPtr)((delegate*<object, IntPtr, EventHandler>)(&ComponentRelativePathVoid.NewCloseClickHandler)), (IntPtr)((delegate*<Control, EventHandler, void>)(&ComponentRelativePathVoid.AddCloseClickHandler)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&ComponentRelativePathVoid.GetHeaderControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddToHeaderControls)), (IntPtr)((delegate*<Point>)(&ComponentRelativePathVoid.GetEmptyPoint)), (IntPtr)((delegate*<object, IntPtr, MouseEventHandler>)(&ComponentRelativePathVoid.NewMouseHandler)), (IntPtr)((delegate*<Control, MouseEventHandler, void>)(&ComponentRelativePathVoid.AddMouseDownHandler)), (IntPtr)((delegate*<Control, MouseEventHandler, void>)(&ComponentRelativePathVoid.AddMouseMoveHandler)), (IntPtr)((delegate*<Control, MouseEventHandler, void>)(&ComponentRelativePathVoid.AddMouseUpHandler)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&ComponentRelativePathVoid.GetHeaderHostControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddHeaderToHost))
 			};
 		}
 
@@ -519,7 +519,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private static Color GetFieldLabelForeColor()
 		{
-			return TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.PerMilleSymbolAttributeCount;
+			return TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ForegroundTextColor;
 		}
 
 		private static void SetFieldLabelForeColor(Control control, Color color)
@@ -621,9 +621,9 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// worker are a snapshot taken on the UI thread. Later edits in the boxes do not reach a
 		/// request that is already running.
 		/// </summary>
-		private static ComponentRelativePathVoid.BiassetUserQuota NewWorkState()
+		private static ComponentRelativePathVoid.RegisterWorkState NewWorkState()
 		{
-			return new ComponentRelativePathVoid.BiassetUserQuota();
+			return new ComponentRelativePathVoid.RegisterWorkState();
 		}
 
 		private static bool IsBusy(ComponentRelativePathVoid form)
@@ -663,10 +663,10 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private static void InvokeShowStatus(ComponentRelativePathVoid form, string message, bool flag)
 		{
-			form.getCdfIdentityassemblyName(message, flag);
+			form.ShowRegisterStatus(message, flag);
 		}
 
-		private static ByteCapacityName GetSubmitButtonForSubmit(ComponentRelativePathVoid form)
+		private static FlatPushButton GetSubmitButtonForSubmit(ComponentRelativePathVoid form)
 		{
 			return form.submitButton;
 		}
@@ -720,7 +720,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		{
 			ComponentRelativePathVoid.submitTable = new IntPtr[]
 			{
-				(IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota>)(&ComponentRelativePathVoid.NewWorkState)), (IntPtr)((delegate*<ComponentRelativePathVoid, bool>)(&ComponentRelativePathVoid.IsBusy)), (IntPtr)((delegate*<ComponentRelativePathVoid, TextBox>)(&ComponentRelativePathVoid.GetSecondTextBox)), (IntPtr)((delegate*<Control, string>)(&ComponentRelativePathVoid.GetSecondText)), (IntPtr)((delegate*<ComponentRelativePathVoid, TextBox>)(&ComponentRelativePathVoid.GetThirdTextBox)), (IntPtr)((delegate*<Control, string>)(&ComponentRelativePathVoid.GetThirdText)), (IntPtr)((delegate*<string, string, bool>)(&ComponentRelativePathVoid.AreDifferent)), (IntPtr)((delegate*<ComponentRelativePathVoid, string, bool, void>)(&ComponentRelativePathVoid.InvokeShowStatus)), (IntPtr)((delegate*<ComponentRelativePathVoid, ByteCapacityName>)(&ComponentRelativePathVoid.GetSubmitButtonForSubmit)), (IntPtr)((delegate*<Control, bool, void>)(&ComponentRelativePathVoid.SetControlEnabled)), (IntPtr)((delegate*<ComponentRelativePathVoid, TextBox>)(&ComponentRelativePathVoid.GetFirstTextBoxForSubmit)), (IntPtr)((delegate*<Control, string>)(&ComponentRelativePathVoid.GetFirstText)), (IntPtr)((delegate*<string, string>)(&ComponentRelativePathVoid.TrimText)), (IntPtr)((delegate*<ComponentRelativePathVoid, TextBox>)(&ComponentRelativePathVoid.GetFourthTextBox)), (IntPtr)((delegate*<object, IntPtr, WaitCallback>)(&ComponentRelativePathVoid.NewWaitCallback)), (IntPtr)((delegate*<WaitCallback, bool>)(&ComponentRelativePathVoid.QueueWork))
+				(IntPtr)((delegate*<ComponentRelativePathVoid.RegisterWorkState>)(&ComponentRelativePathVoid.NewWorkState)), (IntPtr)((delegate*<ComponentRelativePathVoid, bool>)(&ComponentRelativePathVoid.IsBusy)), (IntPtr)((delegate*<ComponentRelativePathVoid, TextBox>)(&ComponentRelativePathVoid.GetSecondTextBox)), (IntPtr)((delegate*<Control, string>)(&ComponentRelativePathVoid.GetSecondText)), (IntPtr)((delegate*<ComponentRelativePathVoid, TextBox>)(&ComponentRelativePathVoid.GetThirdTextBox)), (IntPtr)((delegate*<Control, string>)(&ComponentRelativePathVoid.GetThirdText)), (IntPtr)((delegate*<string, string, bool>)(&ComponentRelativePathVoid.AreDifferent)), (IntPtr)((delegate*<ComponentRelativePathVoid, string, bool, void>)(&ComponentRelativePathVoid.InvokeShowStatus)), (IntPtr)((delegate*<ComponentRelativePathVoid, FlatPushButton>)(&ComponentRelativePathVoid.GetSubmitButtonForSubmit)), (IntPtr)((delegate*<Control, bool, void>)(&ComponentRelativePathVoid.SetControlEnabled)), (IntPtr)((delegate*<ComponentRelativePathVoid, TextBox>)(&ComponentRelativePathVoid.GetFirstTextBoxForSubmit)), (IntPtr)((delegate*<Control, string>)(&ComponentRelativePathVoid.GetFirstText)), (IntPtr)((delegate*<string, string>)(&ComponentRelativePathVoid.TrimText)), (IntPtr)((delegate*<ComponentRelativePathVoid, TextBox>)(&ComponentRelativePathVoid.GetFourthTextBox)), (IntPtr)((delegate*<object, IntPtr, WaitCallback>)(&ComponentRelativePathVoid.NewWaitCallback)), (IntPtr)((delegate*<WaitCallback, bool>)(&ComponentRelativePathVoid.QueueWork))
 			};
 		}
 
@@ -740,12 +740,12 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// </summary>
 		private static Color GetStatusAccentColor()
 		{
-			return TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ContextAttributeEntryLdelem;
+			return TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ErrorTextColor;
 		}
 
 		private static Color GetStatusDefaultColor()
 		{
-			return TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.PerMilleSymbolAttributeCount;
+			return TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ForegroundTextColor;
 		}
 
 		private static void SetStatusLabelForeColor(Control control, Color color)
@@ -763,7 +763,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private static void InvokeSubmit(ComponentRelativePathVoid form)
 		{
-			form.getDefaultThreadCurrentUICulturegetSubcategoryMembership();
+			form.SubmitRegistration();
 		}
 
 		private unsafe static void InitializeClickTable()
@@ -799,7 +799,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private static void InvokeSubmitOnKey(ComponentRelativePathVoid form)
 		{
-			form.getDefaultThreadCurrentUICulturegetSubcategoryMembership();
+			form.SubmitRegistration();
 		}
 
 		private unsafe static void InitializeKeyTable()
@@ -840,12 +840,12 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			((delegate*<Control, string, int, void>)t[18])(content, string.Empty, top);
 			fourthTextBox = ((delegate*<ComponentRelativePathVoid, Control, string, int, bool, TextBox>)t[19])(this, content, string.Empty, top + 20, false);
 			top += 64;
-			submitButton = ((delegate*<ByteCapacityName>)t[20])();
-			((delegate*<ByteCapacityName, string, void>)t[21])(submitButton, string.Empty);
-			((delegate*<ByteCapacityName, bool, void>)t[22])(submitButton, true);
+			submitButton = ((delegate*<FlatPushButton>)t[20])();
+			((delegate*<FlatPushButton, string, void>)t[21])(submitButton, string.Empty);
+			((delegate*<FlatPushButton, bool, void>)t[22])(submitButton, true);
 			((delegate*<Control, Point, void>)t[24])(submitButton, (Point)((delegate*<int, int, object>)t[23])(0, top));
 			((delegate*<Control, Size, void>)t[26])(submitButton, (Size)((delegate*<int, int, object>)t[25])(332, 36));
-			((delegate*<Control, EventHandler, void>)t[29])(((delegate*<ComponentRelativePathVoid, ByteCapacityName>)t[27])(this), ((delegate*<object, IntPtr, EventHandler>)t[28])(this, (IntPtr)(delegate*<object, object, EventArgs, void>)(&ComponentRelativePathVoid.OnSubmitClick)));
+			((delegate*<Control, EventHandler, void>)t[29])(((delegate*<ComponentRelativePathVoid, FlatPushButton>)t[27])(this), ((delegate*<object, IntPtr, EventHandler>)t[28])(this, (IntPtr)(delegate*<object, object, EventArgs, void>)(&ComponentRelativePathVoid.OnSubmitClick)));
 			((delegate*<Control.ControlCollection, Control, void>)t[31])(((delegate*<Control, Control.ControlCollection>)t[30])(content), submitButton);
 			statusLabel = ((delegate*<Label>)t[32])();
 			((delegate*<Control, Point, void>)t[34])(statusLabel, (Point)((delegate*<int, int, object>)t[33])(0, top + 44));
@@ -869,23 +869,23 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// The base class is constructed before the constructor body runs, so nothing is left to
 		/// do here.
 		/// </summary>
-		private static void getUserNameConfiguredGuid(Form form)
+		private static void InitRegisterFormBase(Form form)
 		{
 		}
 
 		/// <summary>
 		/// The header: a draggable strip with the title and a close label.
 		/// </summary>
-		private unsafe void CustomErrorsModeLimitExceeded()
+		private unsafe void BuildRegisterHeader()
 		{
 			IntPtr[] t = ComponentRelativePathVoid.headerTable;
-			ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry drag = ((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry>)t[0])();
-			drag.SetMessageCtrlsetCalendarWeekRule = this;
+			ComponentRelativePathVoid.HeaderDragState drag = ((delegate*<ComponentRelativePathVoid.HeaderDragState>)t[0])();
+			drag.DragForm = this;
 			Panel header = ((delegate*<Panel>)t[1])();
 			((delegate*<Control, DockStyle, void>)t[2])(header, DockStyle.Top);
 			((delegate*<Control, int, void>)t[3])(header, 40);
 			((delegate*<Control, Color, void>)t[5])(header, ((delegate*<Color>)t[4])());
-			((delegate*<Control, PaintEventHandler, void>)t[7])(header, ((delegate*<object, IntPtr, PaintEventHandler>)t[6])(drag, (IntPtr)(delegate*<object, object, PaintEventArgs, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.OnHeaderPaint)));
+			((delegate*<Control, PaintEventHandler, void>)t[7])(header, ((delegate*<object, IntPtr, PaintEventHandler>)t[6])(drag, (IntPtr)(delegate*<object, object, PaintEventArgs, void>)(&ComponentRelativePathVoid.HeaderDragState.OnHeaderPaint)));
 			Label close = ((delegate*<Label>)t[8])();
 			((delegate*<Control, string, void>)t[9])(close, string.Empty);
 			((delegate*<Control, Size, void>)t[11])(close, (Size)((delegate*<int, int, object>)t[10])(32, 32));
@@ -894,16 +894,16 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			((delegate*<Control, Font, void>)t[16])(close, ((delegate*<string, float, Font>)t[15])(Font.FontFamily.Name, 12f));
 			((delegate*<Control, Color, void>)t[18])(close, ((delegate*<Color>)t[17])());
 			((delegate*<Control, Cursor, void>)t[20])(close, ((delegate*<Cursor>)t[19])());
-			((delegate*<Control, EventHandler, void>)t[22])(close, ((delegate*<object, IntPtr, EventHandler>)t[21])(drag, (IntPtr)(delegate*<object, object, EventArgs, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.OnCloseClick)));
+			((delegate*<Control, EventHandler, void>)t[22])(close, ((delegate*<object, IntPtr, EventHandler>)t[21])(drag, (IntPtr)(delegate*<object, object, EventArgs, void>)(&ComponentRelativePathVoid.HeaderDragState.OnCloseClick)));
 			((delegate*<Control.ControlCollection, Control, void>)t[24])(((delegate*<Control, Control.ControlCollection>)t[23])(header), close);
-			drag.setItemMicrosoftTelemetry = ((delegate*<Point>)t[25])();
-			((delegate*<Control, MouseEventHandler, void>)t[27])(header, ((delegate*<object, IntPtr, MouseEventHandler>)t[26])(drag, (IntPtr)(delegate*<object, object, MouseEventArgs, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.OnHeaderMouseDown)));
-			((delegate*<Control, MouseEventHandler, void>)t[28])(header, ((delegate*<object, IntPtr, MouseEventHandler>)t[26])(drag, (IntPtr)(delegate*<object, object, MouseEventArgs, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.OnHeaderMouseMove)));
-			((delegate*<Control, MouseEventHandler, void>)t[29])(header, ((delegate*<object, IntPtr, MouseEventHandler>)t[26])(drag, (IntPtr)(delegate*<object, object, MouseEventArgs, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.OnHeaderMouseUp)));
+			drag.DragStartPoint = ((delegate*<Point>)t[25])();
+			((delegate*<Control, MouseEventHandler, void>)t[27])(header, ((delegate*<object, IntPtr, MouseEventHandler>)t[26])(drag, (IntPtr)(delegate*<object, object, MouseEventArgs, void>)(&ComponentRelativePathVoid.HeaderDragState.OnHeaderMouseDown)));
+			((delegate*<Control, MouseEventHandler, void>)t[28])(header, ((delegate*<object, IntPtr, MouseEventHandler>)t[26])(drag, (IntPtr)(delegate*<object, object, MouseEventArgs, void>)(&ComponentRelativePathVoid.HeaderDragState.OnHeaderMouseMove)));
+			((delegate*<Control, MouseEventHandler, void>)t[29])(header, ((delegate*<object, IntPtr, MouseEventHandler>)t[26])(drag, (IntPtr)(delegate*<object, object, MouseEventArgs, void>)(&ComponentRelativePathVoid.HeaderDragState.OnHeaderMouseUp)));
 			((delegate*<Control.ControlCollection, Control, void>)t[31])(((delegate*<Control, Control.ControlCollection>)t[30])(this), header);
 		}
 
-		private static unsafe void LayoutMaskIStoreBindingResult(Control parent, string text, int top)
+		private static unsafe void AddRegisterFieldLabel(Control parent, string text, int top)
 		{
 			IntPtr[] t = ComponentRelativePathVoid.fieldLabelTable;
 			Control.ControlCollection controls = ((delegate*<Control, Control.ControlCollection>)t[0])(parent);
@@ -916,7 +916,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			((delegate*<Control.ControlCollection, Control, void>)t[10])(controls, label);
 		}
 
-		private unsafe TextBox getFullPathMultiByte(Control parent, string text, int top, bool isPassword)
+		private unsafe TextBox AddRegisterTextBox(Control parent, string text, int top, bool isPassword)
 		{
 			IntPtr[] t = ComponentRelativePathVoid.textBoxTable;
 			TextBox box = ((delegate*<TextBox>)t[0])();
@@ -933,7 +933,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// <summary>
 		/// Shows a status line: flag marks an error, shown in the accent colour.
 		/// </summary>
-		private unsafe void getCdfIdentityassemblyName(string message, bool flag)
+		private unsafe void ShowRegisterStatus(string message, bool flag)
 		{
 			IntPtr[] t = ComponentRelativePathVoid.statusTable;
 			Label label = ((delegate*<ComponentRelativePathVoid, Label>)t[0])(this);
@@ -945,10 +945,10 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// Submit: password and confirmation must match; then register and log in on the thread
 		/// pool with a snapshot of the inputs.
 		/// </summary>
-		private unsafe void getDefaultThreadCurrentUICulturegetSubcategoryMembership()
+		private unsafe void SubmitRegistration()
 		{
 			IntPtr[] t = ComponentRelativePathVoid.submitTable;
-			ComponentRelativePathVoid.BiassetUserQuota work = ((delegate*<ComponentRelativePathVoid.BiassetUserQuota>)t[0])();
+			ComponentRelativePathVoid.RegisterWorkState work = ((delegate*<ComponentRelativePathVoid.RegisterWorkState>)t[0])();
 			if (((delegate*<ComponentRelativePathVoid, bool>)t[1])(this))
 			{
 				return;
@@ -961,13 +961,13 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				return;
 			}
 			isBusy = true;
-			((delegate*<Control, bool, void>)t[9])(((delegate*<ComponentRelativePathVoid, ByteCapacityName>)t[8])(this), false);
+			((delegate*<Control, bool, void>)t[9])(((delegate*<ComponentRelativePathVoid, FlatPushButton>)t[8])(this), false);
 			((delegate*<ComponentRelativePathVoid, string, bool, void>)t[7])(this, string.Empty, false);
-			work.FullControlMdConstant = ((delegate*<string, string>)t[12])(((delegate*<Control, string>)t[11])(((delegate*<ComponentRelativePathVoid, TextBox>)t[10])(this)));
-			work.FileModeNumLocalTimeMark = password;
-			work.getDeclaredEventsgetHasVarArgs = ((delegate*<string, string>)t[12])(((delegate*<Control, string>)t[11])(((delegate*<ComponentRelativePathVoid, TextBox>)t[13])(this)));
-			work.DNNdCMSTIMEUNITTYPEHOURS = this;
-			((delegate*<WaitCallback, bool>)t[15])(((delegate*<object, IntPtr, WaitCallback>)t[14])(work, ComponentRelativePathVoid.BiassetUserQuota.WorkerEntry));
+			work.RegisterUserName = ((delegate*<string, string>)t[12])(((delegate*<Control, string>)t[11])(((delegate*<ComponentRelativePathVoid, TextBox>)t[10])(this)));
+			work.RegisterPassword = password;
+			work.RegisterCode = ((delegate*<string, string>)t[12])(((delegate*<Control, string>)t[11])(((delegate*<ComponentRelativePathVoid, TextBox>)t[13])(this)));
+			work.OwnerRegisterForm = this;
+			((delegate*<WaitCallback, bool>)t[15])(((delegate*<object, IntPtr, WaitCallback>)t[14])(work, ComponentRelativePathVoid.RegisterWorkState.WorkerEntry));
 		}
 
 		private static unsafe void OnSubmitClick(object self, object sender, EventArgs e)
@@ -997,7 +997,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private TextBox fourthTextBox;
 
-		private ByteCapacityName submitButton;
+		private FlatPushButton submitButton;
 
 		private Label statusLabel;
 
@@ -1019,65 +1019,65 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private static IntPtr[] keyTable;
 
-		private sealed partial class BiassetUserQuota
+		private sealed partial class RegisterWorkState
 		{
 			/// <summary>
 			/// This is the work state passed to the thread pool. It carries three input strings and
 			/// the owning form. Its worker-side helpers read only these fields and never read a
 			/// text box, so no control is touched off the UI thread while the inputs are read.
 			/// </summary>
-			static BiassetUserQuota()
+			static RegisterWorkState()
 			{
-				ComponentRelativePathVoid.BiassetUserQuota.InitializeWorkTable();
-				ComponentRelativePathVoid.BiassetUserQuota.InitializeCallbackTable();
+				ComponentRelativePathVoid.RegisterWorkState.InitializeWorkTable();
+				ComponentRelativePathVoid.RegisterWorkState.InitializeCallbackTable();
 			}
 
 			private unsafe static void InitializeCallbackTable()
 			{
-				ComponentRelativePathVoid.BiassetUserQuota.callbackTable = new IntPtr[]
+				ComponentRelativePathVoid.RegisterWorkState.callbackTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<object, void>)(&ComponentRelativePathVoid.BiassetUserQuota.getCurrentValueEVENTFILTERDESCRIPTOR))
+					(IntPtr)((delegate*<object, void>)(&ComponentRelativePathVoid.RegisterWorkState.RunRegisterWork))
 				};
 			}
 
-			private static ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment NewResultState()
+			private static ComponentRelativePathVoid.RegisterResultState NewResultState()
 			{
-				return new ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment();
+				return new ComponentRelativePathVoid.RegisterResultState();
 			}
 
-			private static string GetFirstValue(ComponentRelativePathVoid.BiassetUserQuota state)
+			private static string GetFirstValue(ComponentRelativePathVoid.RegisterWorkState state)
 			{
-				return state.FullControlMdConstant;
+				return state.RegisterUserName;
 			}
 
-			private static string GetSecondValue(ComponentRelativePathVoid.BiassetUserQuota state)
+			private static string GetSecondValue(ComponentRelativePathVoid.RegisterWorkState state)
 			{
-				return state.FileModeNumLocalTimeMark;
+				return state.RegisterPassword;
 			}
 
-			private static string GetThirdValue(ComponentRelativePathVoid.BiassetUserQuota state)
+			private static string GetThirdValue(ComponentRelativePathVoid.RegisterWorkState state)
 			{
-				return state.getDeclaredEventsgetHasVarArgs;
+				return state.RegisterCode;
 			}
 
-			private static SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode RequestWithThreeValues(string first, string second, string third)
+			private static SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode RunRegisterRequest(string first, string second, string third)
 			{
 				// Whatever this request does runs on the calling thread. Nothing in this helper
 				// switches to the UI thread, so it must not be given control references.
 				return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.OwnerOI(first, second, third);
 			}
 
-			private static SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode GetFirstResult(ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment result)
+			private static SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode GetRegisterReply(ComponentRelativePathVoid.RegisterResultState result)
 			{
-				return result.setConfigurationFileremoveCancelKeyPress;
+				return result.RegisterReply;
 			}
 
-			private static bool GetFirstResultFlag(SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode result)
+			private static bool RegisterReplySucceeded(SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode result)
 			{
 				return result.DebuggerVisualizerAttributegetControlDomainPolicy;
 			}
 
-			private static UnmanagedBitDomainMask.ReleaseReaderLockMaxValue RequestWithTwoValues(string first, string second)
+			private static UnmanagedBitDomainMask.ReleaseReaderLockMaxValue RunLoginRequest(string first, string second)
 			{
 				return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.NoAsyncCurrentCultureIsBitProcess(first, second);
 			}
@@ -1086,9 +1086,9 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			/// The owner form is kept so the worker can check IsDisposed and post its result back
 			/// through BeginInvoke.
 			/// </summary>
-			private static ComponentRelativePathVoid GetOwnerForm(ComponentRelativePathVoid.BiassetUserQuota state)
+			private static ComponentRelativePathVoid GetOwnerForm(ComponentRelativePathVoid.RegisterWorkState state)
 			{
-				return state.DNNdCMSTIMEUNITTYPEHOURS;
+				return state.OwnerRegisterForm;
 			}
 
 			private static bool IsDisposedControl(Control control)
@@ -1113,84 +1113,84 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			private unsafe static void InitializeWorkTable()
 			{
-				ComponentRelativePathVoid.BiassetUserQuota.workTable = new IntPtr[]
+				ComponentRelativePathVoid.RegisterWorkState.workTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment>)(&ComponentRelativePathVoid.BiassetUserQuota.NewResultState)), (IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)(&ComponentRelativePathVoid.BiassetUserQuota.GetFirstValue)), (IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)(&ComponentRelativePathVoid.BiassetUserQuota.GetSecondValue)), (IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)(&ComponentRelativePathVoid.BiassetUserQuota.GetThirdValue)), (IntPtr)((delegate*<string, string, string, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)(&ComponentRelativePathVoid.BiassetUserQuota.RequestWithThreeValues)), (IntPtr)((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)(&ComponentRelativePathVoid.BiassetUserQuota.GetFirstResult)), (IntPtr)((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, bool>)(&ComponentRelativePathVoid.BiassetUserQuota.GetFirstResultFlag)), (IntPtr)((delegate*<string, string, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)(&ComponentRelativePathVoid.BiassetUserQuota.RequestWithTwoValues)), (IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.BiassetUserQuota.GetOwnerForm)), (IntPtr)((delegate*<Control, bool>)(&ComponentRelativePathVoid.BiassetUserQuota.IsDisposedControl)), (IntPtr)((delegate*<object, IntPtr, MethodInvoker>)(&ComponentRelativePathVoid.BiassetUserQuota.NewMethodInvoker)), (IntPtr)((delegate*<Control, Delegate, IAsyncResult>)(&ComponentRelativePathVoid.BiassetUserQuota.BeginInvokeOnControl))
+					(IntPtr)((delegate*<ComponentRelativePathVoid.RegisterResultState>)(&ComponentRelativePathVoid.RegisterWorkState.NewResultState)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterWorkState, string>)(&ComponentRelativePathVoid.RegisterWorkState.GetFirstValue)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterWorkState, string>)(&ComponentRelativePathVoid.RegisterWorkState.GetSecondValue)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterWorkState, string>)(&ComponentRelativePathVoid.RegisterWorkState.GetThirdValue)), (IntPtr)((delegate*<string, string, string, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)(&ComponentRelativePathVoid.RegisterWorkState.RunRegisterRequest)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterResultState, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)(&ComponentRelativePathVoid.RegisterWorkState.GetRegisterReply)), (IntPtr)((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, bool>)(&ComponentRelativePathVoid.RegisterWorkState.RegisterReplySucceeded)), (IntPtr)((delegate*<string, string, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)(&ComponentRelativePathVoid.RegisterWorkState.RunLoginRequest)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterWorkState, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.RegisterWorkState.GetOwnerForm)), (IntPtr)((delegate*<Control, bool>)(&ComponentRelativePathVoid.RegisterWorkState.IsDisposedControl)), (IntPtr)((delegate*<object, IntPtr, MethodInvoker>)(&ComponentRelativePathVoid.RegisterWorkState.NewMethodInvoker)), (IntPtr)((delegate*<Control, Delegate, IAsyncResult>)(&ComponentRelativePathVoid.RegisterWorkState.BeginInvokeOnControl))
 				};
 			}
 
 
 			internal static IntPtr WorkerEntry
 			{
-				get { return ComponentRelativePathVoid.BiassetUserQuota.callbackTable[0]; }
+				get { return ComponentRelativePathVoid.RegisterWorkState.callbackTable[0]; }
 			}
 
 			/// <summary>
 			/// The worker: register, and when that succeeds log in; the results go back to the form's
 			/// thread unless the form is gone.
 			/// </summary>
-			private static unsafe void getCurrentValueEVENTFILTERDESCRIPTOR(object self)
+			private static unsafe void RunRegisterWork(object self)
 			{
-				IntPtr[] t = ComponentRelativePathVoid.BiassetUserQuota.workTable;
-				ComponentRelativePathVoid.BiassetUserQuota state = (ComponentRelativePathVoid.BiassetUserQuota)self;
-				ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment result = ((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment>)t[0])();
-				result.InlineNoneremoveUnhandledException = state;
-				string user = ((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)t[1])(state);
-				string password = ((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)t[2])(state);
-				result.setConfigurationFileremoveCancelKeyPress = ((delegate*<string, string, string, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)t[4])(user, password, ((delegate*<ComponentRelativePathVoid.BiassetUserQuota, string>)t[3])(state));
-				if (((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, bool>)t[6])(((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)t[5])(result)))
+				IntPtr[] t = ComponentRelativePathVoid.RegisterWorkState.workTable;
+				ComponentRelativePathVoid.RegisterWorkState state = (ComponentRelativePathVoid.RegisterWorkState)self;
+				ComponentRelativePathVoid.RegisterResultState result = ((delegate*<ComponentRelativePathVoid.RegisterResultState>)t[0])();
+				result.SourceWorkState = state;
+				string user = ((delegate*<ComponentRelativePathVoid.RegisterWorkState, string>)t[1])(state);
+				string password = ((delegate*<ComponentRelativePathVoid.RegisterWorkState, string>)t[2])(state);
+				result.RegisterReply = ((delegate*<string, string, string, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)t[4])(user, password, ((delegate*<ComponentRelativePathVoid.RegisterWorkState, string>)t[3])(state));
+				if (((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, bool>)t[6])(((delegate*<ComponentRelativePathVoid.RegisterResultState, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)t[5])(result)))
 				{
-					result.ProtectedResourcesgetDeploymentData = ((delegate*<string, string, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)t[7])(user, password);
+					result.LoginReply = ((delegate*<string, string, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)t[7])(user, password);
 				}
-				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.BiassetUserQuota, ComponentRelativePathVoid>)t[8])(state);
+				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.RegisterWorkState, ComponentRelativePathVoid>)t[8])(state);
 				if (((delegate*<Control, bool>)t[9])(form))
 				{
 					return;
 				}
-				((delegate*<Control, Delegate, IAsyncResult>)t[11])(form, ((delegate*<object, IntPtr, MethodInvoker>)t[10])(result, ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.ResultEntry));
+				((delegate*<Control, Delegate, IAsyncResult>)t[11])(form, ((delegate*<object, IntPtr, MethodInvoker>)t[10])(result, ComponentRelativePathVoid.RegisterResultState.ResultEntry));
 			}
-			public string FullControlMdConstant;
+			public string RegisterUserName;
 
-			public string FileModeNumLocalTimeMark;
+			public string RegisterPassword;
 
-			public string getDeclaredEventsgetHasVarArgs;
+			public string RegisterCode;
 
-			public ComponentRelativePathVoid DNNdCMSTIMEUNITTYPEHOURS;
+			public ComponentRelativePathVoid OwnerRegisterForm;
 
 			private static IntPtr[] callbackTable;
 
 			private static IntPtr[] workTable;
 		}
 
-		private sealed partial class VBByValStrMarshalerQueueSegment
+		private sealed partial class RegisterResultState
 		{
 			/// <summary>
 			/// This is the result object posted back to the UI thread. It holds both request
 			/// results and the work state that produced them. Its helpers enable the submit button,
 			/// show message boxes and close the form, so they only work on the form's own thread.
 			/// </summary>
-			static VBByValStrMarshalerQueueSegment()
+			static RegisterResultState()
 			{
-				ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.InitializeResultTable();
-				ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.InitializeCallbackTable();
+				ComponentRelativePathVoid.RegisterResultState.InitializeResultTable();
+				ComponentRelativePathVoid.RegisterResultState.InitializeCallbackTable();
 			}
 
 			private unsafe static void InitializeCallbackTable()
 			{
-				ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.callbackTable = new IntPtr[]
+				ComponentRelativePathVoid.RegisterResultState.callbackTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<object, void>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.HideSchedulerSwitchStructure))
+					(IntPtr)((delegate*<object, void>)(&ComponentRelativePathVoid.RegisterResultState.ApplyRegisterResult))
 				};
 			}
 
-			private static ComponentRelativePathVoid.BiassetUserQuota GetWorkState(ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment result)
+			private static ComponentRelativePathVoid.RegisterWorkState GetWorkState(ComponentRelativePathVoid.RegisterResultState result)
 			{
-				return result.InlineNoneremoveUnhandledException;
+				return result.SourceWorkState;
 			}
 
-			private static ComponentRelativePathVoid GetOwnerForm(ComponentRelativePathVoid.BiassetUserQuota state)
+			private static ComponentRelativePathVoid GetOwnerForm(ComponentRelativePathVoid.RegisterWorkState state)
 			{
-				return state.DNNdCMSTIMEUNITTYPEHOURS;
+				return state.OwnerRegisterForm;
 			}
 
 			private static bool IsDisposedControl(Control control)
@@ -1202,7 +1202,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			/// Control.Enabled may only be changed on the thread that created the button; this is
 			/// one reason the result handling is posted through BeginInvoke.
 			/// </summary>
-			private static ByteCapacityName GetSubmitButton(ComponentRelativePathVoid form)
+			private static FlatPushButton GetSubmitButton(ComponentRelativePathVoid form)
 			{
 				return form.submitButton;
 			}
@@ -1212,22 +1212,22 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				control.Enabled = enabled;
 			}
 
-			private static UnmanagedBitDomainMask.ReleaseReaderLockMaxValue GetSecondResult(ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment result)
+			private static UnmanagedBitDomainMask.ReleaseReaderLockMaxValue GetLoginReply(ComponentRelativePathVoid.RegisterResultState result)
 			{
-				return result.ProtectedResourcesgetDeploymentData;
+				return result.LoginReply;
 			}
 
-			private static bool GetSecondResultFlag(UnmanagedBitDomainMask.ReleaseReaderLockMaxValue result)
+			private static bool LoginReplySucceeded(UnmanagedBitDomainMask.ReleaseReaderLockMaxValue result)
 			{
 				return result.AuthenticatedPopipopi;
 			}
 
-			private static SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode GetFirstResult(ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment result)
+			private static SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode GetRegisterReply(ComponentRelativePathVoid.RegisterResultState result)
 			{
-				return result.setConfigurationFileremoveCancelKeyPress;
+				return result.RegisterReply;
 			}
 
-			private static string GetFirstResultMessage(SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode result)
+			private static string GetRegisterReplyText(SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode result)
 			{
 				return result.HandleToInfoIsObjectOutOfContext;
 			}
@@ -1268,47 +1268,47 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				form.Close();
 			}
 
-			private static string GetSecondResultMessage(UnmanagedBitDomainMask.ReleaseReaderLockMaxValue result)
+			private static string GetLoginReplyText(UnmanagedBitDomainMask.ReleaseReaderLockMaxValue result)
 			{
 				return result.getManagedThreadIdResourceSet;
 			}
 
 			private static void InvokeShowStatus(ComponentRelativePathVoid form, string message, bool flag)
 			{
-				form.getCdfIdentityassemblyName(message, flag);
+				form.ShowRegisterStatus(message, flag);
 			}
 
 			private unsafe static void InitializeResultTable()
 			{
-				ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.resultTable = new IntPtr[]
+				ComponentRelativePathVoid.RegisterResultState.resultTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, ComponentRelativePathVoid.BiassetUserQuota>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetWorkState)), (IntPtr)((delegate*<ComponentRelativePathVoid.BiassetUserQuota, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetOwnerForm)), (IntPtr)((delegate*<Control, bool>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.IsDisposedControl)), (IntPtr)((delegate*<ComponentRelativePathVoid, ByteCapacityName>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetSubmitButton)), (IntPtr)((delegate*<Control, bool, void>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.SetEnabled)), (IntPtr)((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetSecondResult)), (IntPtr)((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, bool>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetSecondResultFlag)), (IntPtr)((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetFirstResult)), (IntPtr)((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, string>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetFirstResultMessage)), (IntPtr)((delegate*<string, string, string>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.Concat)), (IntPtr)((delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.ShowMessage)), (IntPtr)((delegate*<Form, DialogResult, void>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.SetDialogResult)), (IntPtr)((delegate*<Form, void>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.CloseForm)), (IntPtr)((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, string>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.GetSecondResultMessage)), (IntPtr)((delegate*<ComponentRelativePathVoid, string, bool, void>)(&ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.InvokeShowStatus))
+					(IntPtr)((delegate*<ComponentRelativePathVoid.RegisterResultState, ComponentRelativePathVoid.RegisterWorkState>)(&ComponentRelativePathVoid.RegisterResultState.GetWorkState)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterWorkState, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.RegisterResultState.GetOwnerForm)), (IntPtr)((delegate*<Control, bool>)(&ComponentRelativePathVoid.RegisterResultState.IsDisposedControl)), (IntPtr)((delegate*<ComponentRelativePathVoid, FlatPushButton>)(&ComponentRelativePathVoid.RegisterResultState.GetSubmitButton)), (IntPtr)((delegate*<Control, bool, void>)(&ComponentRelativePathVoid.RegisterResultState.SetEnabled)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterResultState, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)(&ComponentRelativePathVoid.RegisterResultState.GetLoginReply)), (IntPtr)((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, bool>)(&ComponentRelativePathVoid.RegisterResultState.LoginReplySucceeded)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterResultState, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)(&ComponentRelativePathVoid.RegisterResultState.GetRegisterReply)), (IntPtr)((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, string>)(&ComponentRelativePathVoid.RegisterResultState.GetRegisterReplyText)), (IntPtr)((delegate*<string, string, string>)(&ComponentRelativePathVoid.RegisterResultState.Concat)), (IntPtr)((delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)(&ComponentRelativePathVoid.RegisterResultState.ShowMessage)), (IntPtr)((delegate*<Form, DialogResult, void>)(&ComponentRelativePathVoid.RegisterResultState.SetDialogResult)), (IntPtr)((delegate*<Form, void>)(&ComponentRelativePathVoid.RegisterResultState.CloseForm)), (IntPtr)((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, string>)(&ComponentRelativePathVoid.RegisterResultState.GetLoginReplyText)), (IntPtr)((delegate*<ComponentRelativePathVoid, string, bool, void>)(&ComponentRelativePathVoid.RegisterResultState.InvokeShowStatus))
 				};
 			}
 
 
 			internal static IntPtr ResultEntry
 			{
-				get { return ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.callbackTable[0]; }
+				get { return ComponentRelativePathVoid.RegisterResultState.callbackTable[0]; }
 			}
 
 			/// <summary>
 			/// On the form's thread: when the log in after registering succeeded, the register
 			/// message is shown and the form closes with OK; otherwise the status line shows why.
 			/// </summary>
-			private static unsafe void HideSchedulerSwitchStructure(object self)
+			private static unsafe void ApplyRegisterResult(object self)
 			{
-				IntPtr[] t = ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment.resultTable;
-				ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment result = (ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment)self;
-				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.BiassetUserQuota, ComponentRelativePathVoid>)t[1])(((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, ComponentRelativePathVoid.BiassetUserQuota>)t[0])(result));
+				IntPtr[] t = ComponentRelativePathVoid.RegisterResultState.resultTable;
+				ComponentRelativePathVoid.RegisterResultState result = (ComponentRelativePathVoid.RegisterResultState)self;
+				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.RegisterWorkState, ComponentRelativePathVoid>)t[1])(((delegate*<ComponentRelativePathVoid.RegisterResultState, ComponentRelativePathVoid.RegisterWorkState>)t[0])(result));
 				if (((delegate*<Control, bool>)t[2])(form))
 				{
 					return;
 				}
 				form.isBusy = false;
-				((delegate*<Control, bool, void>)t[4])(((delegate*<ComponentRelativePathVoid, ByteCapacityName>)t[3])(form), true);
-				UnmanagedBitDomainMask.ReleaseReaderLockMaxValue login = ((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)t[5])(result);
-				string registered = ((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, string>)t[8])(((delegate*<ComponentRelativePathVoid.VBByValStrMarshalerQueueSegment, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)t[7])(result));
+				((delegate*<Control, bool, void>)t[4])(((delegate*<ComponentRelativePathVoid, FlatPushButton>)t[3])(form), true);
+				UnmanagedBitDomainMask.ReleaseReaderLockMaxValue login = ((delegate*<ComponentRelativePathVoid.RegisterResultState, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)t[5])(result);
+				string registered = ((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, string>)t[8])(((delegate*<ComponentRelativePathVoid.RegisterResultState, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)t[7])(result));
 				if (login != null && ((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, bool>)t[6])(login))
 				{
 					((delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)t[10])(form, registered, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1318,37 +1318,37 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				}
 				((delegate*<ComponentRelativePathVoid, string, bool, void>)t[14])(form, login == null ? registered : ((delegate*<string, string, string>)t[9])(registered, ((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, string>)t[13])(login)), true);
 			}
-			public UnmanagedBitDomainMask.ReleaseReaderLockMaxValue ProtectedResourcesgetDeploymentData;
+			public UnmanagedBitDomainMask.ReleaseReaderLockMaxValue LoginReply;
 
-			public SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode setConfigurationFileremoveCancelKeyPress;
+			public SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode RegisterReply;
 
-			public ComponentRelativePathVoid.BiassetUserQuota InlineNoneremoveUnhandledException;
+			public ComponentRelativePathVoid.RegisterWorkState SourceWorkState;
 
 			private static IntPtr[] callbackTable;
 
 			private static IntPtr[] resultTable;
 		}
 
-		private sealed partial class DispatchChannelSinkIPermissionSetEntry
+		private sealed partial class HeaderDragState
 		{
 			/// <summary>
 			/// This is the header's per-form state: the form it moves and closes, a flag for an
 			/// active drag, and the point where the drag began.
 			/// </summary>
-			static DispatchChannelSinkIPermissionSetEntry()
+			static HeaderDragState()
 			{
-				ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.getCspKeyContainerInfosetHashValue();
-				ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.InitializeMouseTable();
-				ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.InitializeCloseTable();
-				ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.InitializePaintTable();
-				ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.InitializeCallbackTable();
+				ComponentRelativePathVoid.HeaderDragState.InitializeMoveTable();
+				ComponentRelativePathVoid.HeaderDragState.InitializeMouseTable();
+				ComponentRelativePathVoid.HeaderDragState.InitializeCloseTable();
+				ComponentRelativePathVoid.HeaderDragState.InitializePaintTable();
+				ComponentRelativePathVoid.HeaderDragState.InitializeCallbackTable();
 			}
 
 			private unsafe static void InitializeCallbackTable()
 			{
-				ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.callbackTable = new IntPtr[]
+				ComponentRelativePathVoid.HeaderDragState.callbackTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<object, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.DynamicBaseValueGuest))
+					(IntPtr)((delegate*<object, void>)(&ComponentRelativePathVoid.HeaderDragState.EndDrag))
 				};
 			}
 
@@ -1368,7 +1368,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			private static Color GetTitleColor()
 			{
-				return TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.getNativeDigitsIResourceTableMappingEntry;
+				return TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.TitleTextColor;
 			}
 
 			private static SolidBrush NewSolidBrush(Color color)
@@ -1403,7 +1403,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			private static Color GetLineColor()
 			{
-				return TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.LeapYearSatelliteContractVersionAttribute;
+				return TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ThemeBorderColor;
 			}
 
 			private static Pen NewPen(Color color)
@@ -1411,9 +1411,9 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				return new Pen(color);
 			}
 
-			private static ComponentRelativePathVoid GetFormForPaint(ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry state)
+			private static ComponentRelativePathVoid GetFormForPaint(ComponentRelativePathVoid.HeaderDragState state)
 			{
-				return state.SetMessageCtrlsetCalendarWeekRule;
+				return state.DragForm;
 			}
 
 			/// <summary>
@@ -1437,15 +1437,15 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			private unsafe static void InitializePaintTable()
 			{
-				ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.paintTable = new IntPtr[]
+				ComponentRelativePathVoid.HeaderDragState.paintTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<PaintEventArgs, Graphics>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetGraphics)), (IntPtr)((delegate*<Graphics, SmoothingMode, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.SetSmoothingMode)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetTitleColor)), (IntPtr)((delegate*<Color, SolidBrush>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.NewSolidBrush)), (IntPtr)((delegate*<string, float, FontStyle, Font>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.NewTitleFont)), (IntPtr)((delegate*<Graphics, string, Font, Brush, float, float, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.DrawTitle)), (IntPtr)((delegate*<IDisposable, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.DisposeBrush)), (IntPtr)((delegate*<IDisposable, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.DisposeFont)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetLineColor)), (IntPtr)((delegate*<Color, Pen>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.NewPen)), (IntPtr)((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetFormForPaint)), (IntPtr)((delegate*<Control, int>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetWidth)), (IntPtr)((delegate*<Graphics, Pen, int, int, int, int, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.DrawLine)), (IntPtr)((delegate*<IDisposable, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.DisposePen))
+					(IntPtr)((delegate*<PaintEventArgs, Graphics>)(&ComponentRelativePathVoid.HeaderDragState.GetGraphics)), (IntPtr)((delegate*<Graphics, SmoothingMode, void>)(&ComponentRelativePathVoid.HeaderDragState.SetSmoothingMode)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.HeaderDragState.GetTitleColor)), (IntPtr)((delegate*<Color, SolidBrush>)(&ComponentRelativePathVoid.HeaderDragState.NewSolidBrush)), (IntPtr)((delegate*<string, float, FontStyle, Font>)(&ComponentRelativePathVoid.HeaderDragState.NewTitleFont)), (IntPtr)((delegate*<Graphics, string, Font, Brush, float, float, void>)(&ComponentRelativePathVoid.HeaderDragState.DrawTitle)), (IntPtr)((delegate*<IDisposable, void>)(&ComponentRelativePathVoid.HeaderDragState.DisposeBrush)), (IntPtr)((delegate*<IDisposable, void>)(&ComponentRelativePathVoid.HeaderDragState.DisposeFont)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.HeaderDragState.GetLineColor)), (IntPtr)((delegate*<Color, Pen>)(&ComponentRelativePathVoid.HeaderDragState.NewPen)), (IntPtr)((delegate*<ComponentRelativePathVoid.HeaderDragState, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.HeaderDragState.GetFormForPaint)), (IntPtr)((delegate*<Control, int>)(&ComponentRelativePathVoid.HeaderDragState.GetWidth)), (IntPtr)((delegate*<Graphics, Pen, int, int, int, int, void>)(&ComponentRelativePathVoid.HeaderDragState.DrawLine)), (IntPtr)((delegate*<IDisposable, void>)(&ComponentRelativePathVoid.HeaderDragState.DisposePen))
 				};
 			}
 
-			private static ComponentRelativePathVoid GetFormForClose(ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry state)
+			private static ComponentRelativePathVoid GetFormForClose(ComponentRelativePathVoid.HeaderDragState state)
 			{
-				return state.SetMessageCtrlsetCalendarWeekRule;
+				return state.DragForm;
 			}
 
 			/// <summary>
@@ -1459,9 +1459,9 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			private unsafe static void InitializeCloseTable()
 			{
-				ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.closeTable = new IntPtr[]
+				ComponentRelativePathVoid.HeaderDragState.closeTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetFormForClose)), (IntPtr)((delegate*<Form, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.CloseForm))
+					(IntPtr)((delegate*<ComponentRelativePathVoid.HeaderDragState, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.HeaderDragState.GetFormForClose)), (IntPtr)((delegate*<Form, void>)(&ComponentRelativePathVoid.HeaderDragState.CloseForm))
 				};
 			}
 
@@ -1486,15 +1486,15 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			private unsafe static void InitializeMouseTable()
 			{
-				ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.mouseTable = new IntPtr[]
+				ComponentRelativePathVoid.HeaderDragState.mouseTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<MouseEventArgs, MouseButtons>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetMouseButton)), (IntPtr)((delegate*<Point>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetCursorPosition))
+					(IntPtr)((delegate*<MouseEventArgs, MouseButtons>)(&ComponentRelativePathVoid.HeaderDragState.GetMouseButton)), (IntPtr)((delegate*<Point>)(&ComponentRelativePathVoid.HeaderDragState.GetCursorPosition))
 				};
 			}
 
-			private static bool IsDragging(ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry state)
+			private static bool IsDragging(ComponentRelativePathVoid.HeaderDragState state)
 			{
-				return state.NewSlotgetWindowsIdentity;
+				return state.DragActive;
 			}
 
 			private static Point GetCursorPositionOnMove()
@@ -1502,9 +1502,9 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				return Cursor.Position;
 			}
 
-			private static ComponentRelativePathVoid GetFormForMove(ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry state)
+			private static ComponentRelativePathVoid GetFormForMove(ComponentRelativePathVoid.HeaderDragState state)
 			{
-				return state.SetMessageCtrlsetCalendarWeekRule;
+				return state.DragForm;
 			}
 
 			private static int GetLeft(Control control)
@@ -1523,7 +1523,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			/// </summary>
 			private static ref Point GetDragStart(object state, IntPtr field, object[] arguments)
 			{
-				return ref ((ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry)state).setItemMicrosoftTelemetry;
+				return ref ((ComponentRelativePathVoid.HeaderDragState)state).DragStartPoint;
 			}
 
 			private static int GetStartX(ref Point point)
@@ -1562,29 +1562,29 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			}
 
 
-			private unsafe static void getCspKeyContainerInfosetHashValue()
+			private unsafe static void InitializeMoveTable()
 			{
-				ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.moveTable = new IntPtr[]
+				ComponentRelativePathVoid.HeaderDragState.moveTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry, bool>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.IsDragging)), (IntPtr)((delegate*<Point>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetCursorPositionOnMove)), (IntPtr)((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetFormForMove)), (IntPtr)((delegate*<Control, int>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetLeft)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetX)), (IntPtr)((delegate*<object, IntPtr, object[], ref Point>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetDragStart)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetStartX)), (IntPtr)((delegate*<Control, int, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.SetLeft)), (IntPtr)((delegate*<Control, int>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetTop)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetY)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.GetStartY)), (IntPtr)((delegate*<Control, int, void>)(&ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.SetTop))
+					(IntPtr)((delegate*<ComponentRelativePathVoid.HeaderDragState, bool>)(&ComponentRelativePathVoid.HeaderDragState.IsDragging)), (IntPtr)((delegate*<Point>)(&ComponentRelativePathVoid.HeaderDragState.GetCursorPositionOnMove)), (IntPtr)((delegate*<ComponentRelativePathVoid.HeaderDragState, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.HeaderDragState.GetFormForMove)), (IntPtr)((delegate*<Control, int>)(&ComponentRelativePathVoid.HeaderDragState.GetLeft)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.HeaderDragState.GetX)), (IntPtr)((delegate*<object, IntPtr, object[], ref Point>)(&ComponentRelativePathVoid.HeaderDragState.GetDragStart)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.HeaderDragState.GetStartX)), (IntPtr)((delegate*<Control, int, void>)(&ComponentRelativePathVoid.HeaderDragState.SetLeft)), (IntPtr)((delegate*<Control, int>)(&ComponentRelativePathVoid.HeaderDragState.GetTop)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.HeaderDragState.GetY)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.HeaderDragState.GetStartY)), (IntPtr)((delegate*<Control, int, void>)(&ComponentRelativePathVoid.HeaderDragState.SetTop))
 				};
 			}
 
 			/// <summary>
 			/// Ends a drag (the header's MouseUp).
 			/// </summary>
-			private static void DynamicBaseValueGuest(object self)
+			private static void EndDrag(object self)
 			{
-				((ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry)self).NewSlotgetWindowsIdentity = false;
+				((ComponentRelativePathVoid.HeaderDragState)self).DragActive = false;
 			}
 
 			internal static unsafe void OnHeaderPaint(object self, object sender, PaintEventArgs e)
 			{
-				IntPtr[] t = ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.paintTable;
+				IntPtr[] t = ComponentRelativePathVoid.HeaderDragState.paintTable;
 				Graphics graphics = ((delegate*<PaintEventArgs, Graphics>)t[0])(e);
 				((delegate*<Graphics, SmoothingMode, void>)t[1])(graphics, SmoothingMode.AntiAlias);
 				SolidBrush brush = ((delegate*<Color, SolidBrush>)t[3])(((delegate*<Color>)t[2])());
-				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry, ComponentRelativePathVoid>)t[10])((ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry)self);
+				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.HeaderDragState, ComponentRelativePathVoid>)t[10])((ComponentRelativePathVoid.HeaderDragState)self);
 				Font font = ((delegate*<string, float, FontStyle, Font>)t[4])(form.Font.FontFamily.Name, 11f, FontStyle.Bold);
 				((delegate*<Graphics, string, Font, Brush, float, float, void>)t[5])(graphics, form.Text, font, brush, 16f, 10f);
 				((delegate*<IDisposable, void>)t[6])(brush);
@@ -1596,20 +1596,20 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			internal static unsafe void OnCloseClick(object self, object sender, EventArgs e)
 			{
-				IntPtr[] t = ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.closeTable;
-				((delegate*<Form, void>)t[1])(((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry, ComponentRelativePathVoid>)t[0])((ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry)self));
+				IntPtr[] t = ComponentRelativePathVoid.HeaderDragState.closeTable;
+				((delegate*<Form, void>)t[1])(((delegate*<ComponentRelativePathVoid.HeaderDragState, ComponentRelativePathVoid>)t[0])((ComponentRelativePathVoid.HeaderDragState)self));
 			}
 
 			internal static unsafe void OnHeaderMouseDown(object self, object sender, MouseEventArgs e)
 			{
-				IntPtr[] t = ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.mouseTable;
+				IntPtr[] t = ComponentRelativePathVoid.HeaderDragState.mouseTable;
 				if (((delegate*<MouseEventArgs, MouseButtons>)t[0])(e) != MouseButtons.Left)
 				{
 					return;
 				}
-				ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry state = (ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry)self;
-				state.NewSlotgetWindowsIdentity = true;
-				state.setItemMicrosoftTelemetry = ((delegate*<Point>)t[1])();
+				ComponentRelativePathVoid.HeaderDragState state = (ComponentRelativePathVoid.HeaderDragState)self;
+				state.DragActive = true;
+				state.DragStartPoint = ((delegate*<Point>)t[1])();
 			}
 
 			/// <summary>
@@ -1618,14 +1618,14 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			/// </summary>
 			internal static unsafe void OnHeaderMouseMove(object self, object sender, MouseEventArgs e)
 			{
-				IntPtr[] t = ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.moveTable;
-				ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry state = (ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry)self;
-				if (!((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry, bool>)t[0])(state))
+				IntPtr[] t = ComponentRelativePathVoid.HeaderDragState.moveTable;
+				ComponentRelativePathVoid.HeaderDragState state = (ComponentRelativePathVoid.HeaderDragState)self;
+				if (!((delegate*<ComponentRelativePathVoid.HeaderDragState, bool>)t[0])(state))
 				{
 					return;
 				}
 				cursorOrigin = ((delegate*<Point>)t[1])();
-				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry, ComponentRelativePathVoid>)t[2])(state);
+				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.HeaderDragState, ComponentRelativePathVoid>)t[2])(state);
 				ref Point start = ref ((delegate*<object, IntPtr, object[], ref Point>)t[5])(state, IntPtr.Zero, null);
 				((delegate*<Control, int, void>)t[7])(form, ((delegate*<Control, int>)t[3])(form) + ((delegate*<ref Point, int>)t[4])(ref cursorOrigin) - ((delegate*<ref Point, int>)t[6])(ref start));
 				((delegate*<Control, int, void>)t[11])(form, ((delegate*<Control, int>)t[8])(form) + ((delegate*<ref Point, int>)t[9])(ref cursorOrigin) - ((delegate*<ref Point, int>)t[10])(ref start));
@@ -1634,13 +1634,13 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			internal static unsafe void OnHeaderMouseUp(object self, object sender, MouseEventArgs e)
 			{
-				((delegate*<object, void>)ComponentRelativePathVoid.DispatchChannelSinkIPermissionSetEntry.callbackTable[0])(self);
+				((delegate*<object, void>)ComponentRelativePathVoid.HeaderDragState.callbackTable[0])(self);
 			}
-			public ComponentRelativePathVoid SetMessageCtrlsetCalendarWeekRule;
+			public ComponentRelativePathVoid DragForm;
 
-			public bool NewSlotgetWindowsIdentity;
+			public bool DragActive;
 
-			public Point setItemMicrosoftTelemetry;
+			public Point DragStartPoint;
 
 			private static IntPtr[] callbackTable;
 

@@ -6,62 +6,62 @@ using Drawing2D = System.Drawing.Drawing2D;
 
 namespace System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification
 {
-	internal static class GetRuntimeInterfaceMapCausalityRelation
+	internal static class UiTheme
 	{
 
-		public static readonly Color ProgramFilesXgetApplicationUrl = Color.FromArgb(79, 149, 168);
+		public static readonly Color PrimaryFillColor = Color.FromArgb(79, 149, 168);
 		/// <summary>
 		/// Hex and decimal arguments mean the same thing. 0xff, 0xf8, 0xdc is 255, 248, 220, with
 		/// alpha fixed at 255 (opaque).
 		/// </summary>
-		public static readonly Color PropertyIteratorStateMachineAttribute = Color.FromArgb(0xff, 0xf8, 0xdc);
-		public static readonly Color OpenTextIIDIEnumSTORECATEGORYINSTANCE = Color.FromArgb(0xbd, 0x22, 0xc3);
-		public static readonly Color LoadedAssemblyUnload = Color.FromArgb(245, 223, 171);
-		public static readonly Color DWordXmlSegment = Color.FromArgb(253, 216, 105);
-		public static readonly Color AddChannelUseStdAsciiRules = Color.FromArgb(33, 111, 139);
-		public static readonly Color ThreadInterruptedUnmanagedMarshal = Color.FromArgb(0x99, 0x97, 0x92);
-		public static readonly Color getNativeDigitsIResourceTableMappingEntry = Color.FromArgb(0xcc, 0xcc, 0xcc);
-		public static readonly Color PerMilleSymbolAttributeCount = Color.FromArgb(0x71, 0xd0, 0xd5);
-		public static readonly Color LeapYearSatelliteContractVersionAttribute = Color.FromArgb(0x00, 0x6f, 0xa7);
-		public static readonly Color CCMSCPASCALImporterCallback = Color.FromArgb(64, 64, 64);
-		public static readonly Color CheckSubKeyCreatePermissiongetReferenceIdentity = Color.FromArgb(0x09, 0x15, 0x44);
-		public static readonly Color haveWrittenPreambleReference = Color.FromArgb(60, 60, 60);
+		public static readonly Color PrimaryHoverFillColor = Color.FromArgb(0xff, 0xf8, 0xdc);
+		public static readonly Color PrimaryPressedFillColor = Color.FromArgb(0xbd, 0x22, 0xc3);
+		public static readonly Color MenuHeaderLineColor = Color.FromArgb(245, 223, 171);
+		public static readonly Color SpareYellowColor = Color.FromArgb(253, 216, 105);
+		public static readonly Color PrimaryDarkColor = Color.FromArgb(33, 111, 139);
+		public static readonly Color TitleBarBackColor = Color.FromArgb(0x99, 0x97, 0x92);
+		public static readonly Color TitleTextColor = Color.FromArgb(0xcc, 0xcc, 0xcc);
+		public static readonly Color ForegroundTextColor = Color.FromArgb(0x71, 0xd0, 0xd5);
+		public static readonly Color ThemeBorderColor = Color.FromArgb(0x00, 0x6f, 0xa7);
+		public static readonly Color HoverDarkColor = Color.FromArgb(64, 64, 64);
+		public static readonly Color MenuBackColor = Color.FromArgb(0x09, 0x15, 0x44);
+		public static readonly Color DefaultAccentColor = Color.FromArgb(60, 60, 60);
 		/// <summary>
 		/// 0x40 is 64, so this equals the colour at 64, 64, 64 above, and == between the two is
 		/// true.
 		/// </summary>
-		public static readonly Color getEnglishNameStarting = Color.FromArgb(0x40, 0x40, 0x40);
-		public static readonly Color paramdescCachedData = Color.FromArgb(0xe5, 0xe5, 0xe5);
-		public static readonly Color GetNonZeroBytesClsid = Color.FromArgb(0x19, 0x15, 0xc2);
-		public static readonly Color ReuseSlotSetRootObject = Color.FromArgb(0x48, 0x95, 0xa8);
-		public static readonly Color ViewSafeHeapHandleCache = Color.FromArgb(63, 63, 70);
-		public static readonly Color SystemLazyDebugViewHSTRINGHEADER = Color.FromArgb(44, 44, 44);
-		public static readonly Color IWinRTClassActivatorControlFlags = Color.FromArgb(45, 45, 48);
-		public static readonly Color ContextAttributeEntryLdelem = Color.FromArgb(0x00, 0xaf, 0xef);
+		public static readonly Color SpareDarkGrayColor = Color.FromArgb(0x40, 0x40, 0x40);
+		public static readonly Color SpareLightGrayColor = Color.FromArgb(0xe5, 0xe5, 0xe5);
+		public static readonly Color SpareBlueColor = Color.FromArgb(0x19, 0x15, 0xc2);
+		public static readonly Color FirstSectionAccentColor = Color.FromArgb(0x48, 0x95, 0xa8);
+		public static readonly Color SecondSectionAccentColor = Color.FromArgb(63, 63, 70);
+		public static readonly Color SpareCharcoalColor = Color.FromArgb(44, 44, 44);
+		public static readonly Color InfoTextColor = Color.FromArgb(45, 45, 48);
+		public static readonly Color ErrorTextColor = Color.FromArgb(0x00, 0xaf, 0xef);
 		/// <summary>
 		/// The shared fonts live for the whole process and are used by every button. Never dispose
 		/// them. Only fonts created for a single paint may go through the Font dispose helper.
 		/// </summary>
-		public static readonly Font ActorGetFileLineNumber = new Font("Microsoft YaHei", 10, FontStyle.Bold);
-		public static readonly Font IsAnsiClassSIDANDATTRIBUTES = new Font("Microsoft YaHei", 10);
-		private static IntPtr[] setInheritedObjectAceTypePARAMFLAG;
-		static GetRuntimeInterfaceMapCausalityRelation()
+		public static readonly Font BoldUiFont = new Font("Microsoft YaHei", 10, FontStyle.Bold);
+		public static readonly Font RegularUiFont = new Font("Microsoft YaHei", 10);
+		private static IntPtr[] themeFactoryTable;
+		static UiTheme()
 		{
-			TokenGroupsGetTimeSpan();
+			InitThemeFactoryTable();
 		}
 		/// <summary>
 		/// The arrays hold unmanaged function pointers stored as IntPtr. A reader must cast each
 		/// entry back to exactly the delegate* signature it was stored with. Calling it through any
 		/// other signature is undefined behaviour, not an exception.
 		/// </summary>
-		static unsafe private void TokenGroupsGetTimeSpan()
+		static unsafe private void InitThemeFactoryTable()
 		{
-			setInheritedObjectAceTypePARAMFLAG = new IntPtr[4]
+			themeFactoryTable = new IntPtr[4]
 			{
-				(IntPtr)(delegate*<int, int, int, Color>)&LdcISMbcsString,
-				(IntPtr)(delegate*<Color>)&SpecialPermissionSetFlagsetProviderName, // Color.White
-				(IntPtr)(delegate*<string, float, Font>)&InverseQPreserveSigAttribute, // new Font(string name, float emSize)
-				(IntPtr)(delegate*<string, float, FontStyle, Font>)&getIsSignatureCounter, // new Font(string name, float emSize, FontStyle style)
+				(IntPtr)(delegate*<int, int, int, Color>)&ThemeColorFromRgb,
+				(IntPtr)(delegate*<Color>)&GetThemeWhite, // Color.White
+				(IntPtr)(delegate*<string, float, Font>)&CreateThemeFont, // new Font(string name, float emSize)
+				(IntPtr)(delegate*<string, float, FontStyle, Font>)&CreateStyledThemeFont, // new Font(string name, float emSize, FontStyle style)
 			};
 		}
 
@@ -69,19 +69,19 @@ namespace System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForF
 		/// Each component must be 0 to 255, or FromArgb throws ArgumentException. The result is
 		/// always fully opaque.
 		/// </summary>
-		private static Color LdcISMbcsString(int red, int green, int blue)
+		private static Color ThemeColorFromRgb(int red, int green, int blue)
 		{
 			return Color.FromArgb(red, green, blue);
 		}
-		private static Color SpecialPermissionSetFlagsetProviderName()
+		private static Color GetThemeWhite()
 		{
 			return Color.White;
 		}
-		private static Font InverseQPreserveSigAttribute(string familyName, float emSize)
+		private static Font CreateThemeFont(string familyName, float emSize)
 		{
 			return new Font(familyName, emSize);
 		}
-		private static Font getIsSignatureCounter(string familyName, float emSize, FontStyle style)
+		private static Font CreateStyledThemeFont(string familyName, float emSize, FontStyle style)
 		{
 			return new Font(familyName, emSize, style);
 		}
@@ -91,58 +91,58 @@ namespace System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForF
 
 namespace System.Runtime.CompilerServices.AtCDatagetLinux
 {
-	partial class ByteCapacityName : Control
+	partial class FlatPushButton : Control
 	{
-		private string AssumeLocalProcessingExclusiveTask;
-		private bool ChannelServicesDatagetArgumentType;
-		private bool schedulerFixed;
-		private bool ResolveTypeHandlegetIsNetFxLegacySecurityPolicy;
-		private Color GetHandlesetAbbreviatedDayNames;
-		private Color VARFLAGFBINDABLEAssemblyTrademarkAttribute;
-		private Color CreateEncryptorGREGORIANXLITFRENCH;
-		private Font setCachePathIsControl;
-		private bool NaNSymbolCCMDictionary;
-		private bool IsComObjectWaitForPendingFinalizers;
-		private static IntPtr[] UnmgdDeploymentData;
-		private static IntPtr[] SynchronizedLIBFLAGFCONTROL;
-		private static IntPtr[] getIsContainerTraceLoggingDataType;
-		private static IntPtr[] AccessControlModificationEmitCall;
-		private static IntPtr[] getGeneratedRegisterWellKnownClientType;
-		private static IntPtr[] RSACspObjectitem;
-		private static IntPtr[] InlineICultureData;
-		private static IntPtr[] BuiltInPermissionFlagDecodeHexString;
-		private static IntPtr[] IFormatterConverterSkipSize;
-		private static Rectangle IsCancellationRequestedPeek;
-		private static Color AbbreviatedDayNamesGuidAttribute;
-		private static IntPtr[] PrimaryGroupSidgetSubKeyCount;
-		private static IntPtr[] getConstructionExceptionIEEERemainder;
-		private static IntPtr[] DeclaringMethodSerializationEventHandler;
-		private static IntPtr[] StringFormatMaskLocalActivator;
-		private static IntPtr[] SerObjectInfoInitListSeparator;
-		private static IntPtr[] GetFunctionPointerForDelegateSetException;
+		private string titleValue;
+		private bool primaryValue;
+		private bool ghostValue;
+		private bool textLeftAlignValue;
+		private Color fillColorValue;
+		private Color hoverBackValue;
+		private Color accentDotValue;
+		private Font titleFontValue;
+		private bool hoverActive;
+		private bool pressActive;
+		private static IntPtr[] titleReadTable;
+		private static IntPtr[] primaryReadTable;
+		private static IntPtr[] ghostReadTable;
+		private static IntPtr[] textLeftAlignReadTable;
+		private static IntPtr[] fillColorReadTable;
+		private static IntPtr[] hoverBackReadTable;
+		private static IntPtr[] accentDotReadTable;
+		private static IntPtr[] titleFontReadTable;
+		private static IntPtr[] buttonConstructorTable;
+		private static Rectangle buttonPaintBounds;
+		private static Color paintDotColor;
+		private static IntPtr[] buttonPaintTable;
+		private static IntPtr[] buttonMouseEnterTable;
+		private static IntPtr[] buttonMouseLeaveTable;
+		private static IntPtr[] buttonMouseDownTable;
+		private static IntPtr[] buttonMouseUpTable;
+		private static IntPtr[] buttonKeyDownTable;
 
 		/// <summary>
 		/// Runs once, before the first instance is created or any static member is used, so every
 		/// pointer table below is filled before any instance code can read one. Each call only
 		/// assigns its own array, so the order of these calls does not matter.
 		/// </summary>
-		static ByteCapacityName()
+		static FlatPushButton()
 		{
-			UCOMIStreamGetLastWriteEventError();
-			RangeWorkerArgArrayPlusOffTooSmall();
-			AuditFlagsCurrentCulture();
-			BinderStatesetHashName();
-			DirectoryStringContextAttribute();
-			getKeyExchangeAlgorithmUseMachineKeyStore();
-			WinRTSynchronizationContextFactoryBaseNamespace();
-			GetCallTypeLPUTFStr();
-			IsFullyTrustedITypeLibImporterNotifySink();
-			CurrentSizeNVTraceI();
-			XConstantsMemoryCopy();
-			getTitleAppDomainManagerInitializationOptions();
-			getOffsetLineSeparator();
-			JmpResourceManagerFoundResourceSetInCacheUnexpected();
-			UtilsRunningContinuationList();
+			InitButtonKeyDownTable();
+			InitButtonMouseUpTable();
+			InitButtonMouseDownTable();
+			InitButtonMouseLeaveTable();
+			InitButtonMouseEnterTable();
+			InitButtonPaintTable();
+			InitButtonConstructorTable();
+			InitTitleFontReadTable();
+			InitAccentDotReadTable();
+			InitHoverBackReadTable();
+			InitFillColorReadTable();
+			InitTextLeftAlignReadTable();
+			InitGhostReadTable();
+			InitPrimaryReadTable();
+			InitTitleReadTable();
 		}
 
 		/// <summary>
@@ -175,111 +175,111 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			base.OnKeyDown(e);
 		}
 
-		static unsafe private void UtilsRunningContinuationList()
+		static unsafe private void InitTitleReadTable()
 		{
-			UnmgdDeploymentData = new IntPtr[1]
+			titleReadTable = new IntPtr[1]
 			{
-				(IntPtr)(delegate*<ByteCapacityName, string>)&ImportPathAreAuditRulesCanonical,
+				(IntPtr)(delegate*<FlatPushButton, string>)&ReadTitle,
 			};
 		}
 		/// <summary>
 		/// These static getters give the pointer tables read access to private instance state. Each
 		/// one takes the button explicitly, because a function pointer cannot capture an instance.
 		/// </summary>
-		static private string ImportPathAreAuditRulesCanonical(ByteCapacityName button)
+		static private string ReadTitle(FlatPushButton button)
 		{
-			return button.AssumeLocalProcessingExclusiveTask;
+			return button.titleValue;
 		}
 
-		static unsafe private void JmpResourceManagerFoundResourceSetInCacheUnexpected()
+		static unsafe private void InitPrimaryReadTable()
 		{
-			SynchronizedLIBFLAGFCONTROL = new IntPtr[1]
+			primaryReadTable = new IntPtr[1]
 			{
-				(IntPtr)(delegate*<ByteCapacityName, bool>)&getIsEmptyIDeserializationCallback,
+				(IntPtr)(delegate*<FlatPushButton, bool>)&ReadPrimary,
 			};
 		}
-		static private bool getIsEmptyIDeserializationCallback(ByteCapacityName button)
+		static private bool ReadPrimary(FlatPushButton button)
 		{
-			return button.ChannelServicesDatagetArgumentType;
+			return button.primaryValue;
 		}
 
-		static unsafe private void getOffsetLineSeparator()
+		static unsafe private void InitGhostReadTable()
 		{
-			getIsContainerTraceLoggingDataType = new IntPtr[1]
+			ghostReadTable = new IntPtr[1]
 			{
-				(IntPtr)(delegate*<ByteCapacityName, bool>)&UCOMIReflectCastclass,
+				(IntPtr)(delegate*<FlatPushButton, bool>)&ReadGhost,
 			};
 		}
-		static private bool UCOMIReflectCastclass(ByteCapacityName button)
+		static private bool ReadGhost(FlatPushButton button)
 		{
-			return button.schedulerFixed;
+			return button.ghostValue;
 		}
 
-		static unsafe private void getTitleAppDomainManagerInitializationOptions()
+		static unsafe private void InitTextLeftAlignReadTable()
 		{
-			AccessControlModificationEmitCall = new IntPtr[1]
+			textLeftAlignReadTable = new IntPtr[1]
 			{
-				(IntPtr)(delegate*<ByteCapacityName, bool>)&GetHashFromAssemblyFileWRemotingFieldCachedData,
+				(IntPtr)(delegate*<FlatPushButton, bool>)&ReadTextLeftAlign,
 			};
 		}
-		static private bool GetHashFromAssemblyFileWRemotingFieldCachedData(ByteCapacityName button)
+		static private bool ReadTextLeftAlign(FlatPushButton button)
 		{
-			return button.ResolveTypeHandlegetIsNetFxLegacySecurityPolicy;
+			return button.textLeftAlignValue;
 		}
 
-		static unsafe private void XConstantsMemoryCopy()
+		static unsafe private void InitFillColorReadTable()
 		{
-			getGeneratedRegisterWellKnownClientType = new IntPtr[1]
+			fillColorReadTable = new IntPtr[1]
 			{
-				(IntPtr)(delegate*<ByteCapacityName, Color>)&ISectionWithReferenceIdentityKeyLaunchMediaSelect,
+				(IntPtr)(delegate*<FlatPushButton, Color>)&ReadFillColor,
 			};
 		}
-		static private Color ISectionWithReferenceIdentityKeyLaunchMediaSelect(ByteCapacityName button)
+		static private Color ReadFillColor(FlatPushButton button)
 		{
-			return button.GetHandlesetAbbreviatedDayNames;
+			return button.fillColorValue;
 		}
 
-		static unsafe private void CurrentSizeNVTraceI()
+		static unsafe private void InitHoverBackReadTable()
 		{
-			RSACspObjectitem = new IntPtr[1]
+			hoverBackReadTable = new IntPtr[1]
 			{
-				(IntPtr)(delegate*<ByteCapacityName, Color>)&WritableTypeDispatch,
+				(IntPtr)(delegate*<FlatPushButton, Color>)&ReadHoverBack,
 			};
 		}
-		static private Color WritableTypeDispatch(ByteCapacityName button)
+		static private Color ReadHoverBack(FlatPushButton button)
 		{
-			return button.VARFLAGFBINDABLEAssemblyTrademarkAttribute;
+			return button.hoverBackValue;
 		}
 
-		static unsafe private void IsFullyTrustedITypeLibImporterNotifySink()
+		static unsafe private void InitAccentDotReadTable()
 		{
-			InlineICultureData = new IntPtr[1]
+			accentDotReadTable = new IntPtr[1]
 			{
-				(IntPtr)(delegate*<ByteCapacityName, Color>)&ContinueWithSEPDate,
+				(IntPtr)(delegate*<FlatPushButton, Color>)&ReadAccentDot,
 			};
 		}
-		static private Color ContinueWithSEPDate(ByteCapacityName button)
+		static private Color ReadAccentDot(FlatPushButton button)
 		{
-			return button.CreateEncryptorGREGORIANXLITFRENCH;
+			return button.accentDotValue;
 		}
 
-		static unsafe private void GetCallTypeLPUTFStr()
+		static unsafe private void InitTitleFontReadTable()
 		{
-			BuiltInPermissionFlagDecodeHexString = new IntPtr[1]
+			titleFontReadTable = new IntPtr[1]
 			{
-				(IntPtr)(delegate*<ByteCapacityName, Font>)&AdminUnhandledExceptionEventHandler,
+				(IntPtr)(delegate*<FlatPushButton, Font>)&ReadTitleFont,
 			};
 		}
-		static private Font AdminUnhandledExceptionEventHandler(ByteCapacityName button)
+		static private Font ReadTitleFont(FlatPushButton button)
 		{
-			return button.setCachePathIsControl;
+			return button.titleFontValue;
 		}
 
 		/// <summary>
 		/// Color.Empty is the "no colour set" value. It differs from Color.Transparent and from
 		/// black, because IsEmpty is true only for Empty.
 		/// </summary>
-		private static Color CharSizePopipop()
+		private static Color GetEmptyFillColor()
 		{
 			return Color.Empty;
 		}
@@ -287,73 +287,73 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// Throws InvalidCastException if the control is not this button type. SetStyle is
 		/// protected, which is why it is reached through the cast.
 		/// </summary>
-		private static void InternalResolveToShortDateString(Control control, ControlStyles styles, bool value)
+		private static void SetButtonStyle(Control control, ControlStyles styles, bool value)
 		{
-			((ByteCapacityName)control).SetStyle(styles, value);
+			((FlatPushButton)control).SetStyle(styles, value);
 		}
 		/// <summary>
 		/// TabStop must be true for the button to be reached with the Tab key and so receive the
 		/// key presses that trigger a click.
 		/// </summary>
-		private static void FindMembersConvert(Control control, bool value)
+		private static void SetButtonTabStop(Control control, bool value)
 		{
 			control.TabStop = value;
 		}
-		private static Cursor getRelatedActivityIdInspectable()
+		private static Cursor GetButtonCursor()
 		{
 			return Cursors.Hand;
 		}
-		private static void ITypeLibImporterNotifySinksetNamespace(Control control, Cursor cursor)
+		private static void SetButtonCursor(Control control, Cursor cursor)
 		{
 			control.Cursor = cursor;
 		}
-		private static Color CleanupWorkListXmlElementName()
+		private static Color GetButtonTransparentBack()
 		{
 			return Color.Transparent;
 		}
-		private static void getParentFieldCheckId(Control control, Color color)
+		private static void SetFlatButtonBackColor(Control control, Color color)
 		{
 			control.BackColor = color;
 		}
-		private static void IPersistFileArgumentOutOfRangeException(Control control, int height)
+		private static void SetFlatButtonHeight(Control control, int height)
 		{
 			control.Height = height;
 		}
 
-		static unsafe private void WinRTSynchronizationContextFactoryBaseNamespace()
+		static unsafe private void InitButtonConstructorTable()
 		{
 
 			// Entries are read by position, so inserting or reordering changes what every later
 			// index calls. Transparent (index 6) can only be applied through BackColor (index 7)
 			// after SetStyle (index 2) has enabled ControlStyles.SupportsTransparentBackColor.
 			// Without that style the BackColor setter throws ArgumentException.
-			IFormatterConverterSkipSize = new IntPtr[9]
+			buttonConstructorTable = new IntPtr[9]
 			{
-				(IntPtr)(delegate*<Color>)&CharSizePopipop,  // Color.Empty
-				(IntPtr)(delegate*<Control, void>)&DefaultBinderGetFileLineNumber,
-				(IntPtr)(delegate*<Control, ControlStyles, bool, void>)&InternalResolveToShortDateString, // control.SetStyle(styles, value)
-				(IntPtr)(delegate*<Control, bool, void>)&FindMembersConvert, // control.TabStop = value;
-				(IntPtr)(delegate*<Cursor>)&getRelatedActivityIdInspectable,// Cursors.Hand
-				(IntPtr)(delegate*<Control, Cursor, void>)&ITypeLibImporterNotifySinksetNamespace, // control.Cursor = cursor
-				(IntPtr)(delegate*<Color>)&CleanupWorkListXmlElementName,  // Color.Transparent
-				(IntPtr)(delegate*<Control, Color, void>)&getParentFieldCheckId,// control.BackColor = color
-				(IntPtr)(delegate*<Control, int, void>)&IPersistFileArgumentOutOfRangeException,
+				(IntPtr)(delegate*<Color>)&GetEmptyFillColor,  // Color.Empty
+				(IntPtr)(delegate*<Control, void>)&InitButtonControlBase,
+				(IntPtr)(delegate*<Control, ControlStyles, bool, void>)&SetButtonStyle, // control.SetStyle(styles, value)
+				(IntPtr)(delegate*<Control, bool, void>)&SetButtonTabStop, // control.TabStop = value;
+				(IntPtr)(delegate*<Cursor>)&GetButtonCursor,// Cursors.Hand
+				(IntPtr)(delegate*<Control, Cursor, void>)&SetButtonCursor, // control.Cursor = cursor
+				(IntPtr)(delegate*<Color>)&GetButtonTransparentBack,  // Color.Transparent
+				(IntPtr)(delegate*<Control, Color, void>)&SetFlatButtonBackColor,// control.BackColor = color
+				(IntPtr)(delegate*<Control, int, void>)&SetFlatButtonHeight,
 			};
 		}
 
 		
-		private static void getRevisionPrivateImplementationDetails(Control control, PaintEventArgs e)
+		private static void ForwardPaint(Control control, PaintEventArgs e)
 		{
-			((ByteCapacityName)control).CallBaseOnPaint(e);
+			((FlatPushButton)control).CallBaseOnPaint(e);
 		}
 		/// <summary>
 		/// This Graphics belongs to the paint event. Draw with it but do not dispose it.
 		/// </summary>
-		private static Graphics AnonymousEras(PaintEventArgs e)
+		private static Graphics GetButtonGraphics(PaintEventArgs e)
 		{
 			return e.Graphics;
 		}
-		private static void VerboseStartOffset(Graphics graphics, Drawing2D.SmoothingMode mode)
+		private static void SetButtonSmoothingMode(Graphics graphics, Drawing2D.SmoothingMode mode)
 		{
 			graphics.SmoothingMode = mode;
 		}
@@ -361,59 +361,59 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// Size is read fresh on every paint, so layout follows the current control size after any
 		/// resize.
 		/// </summary>
-		private static int getEncodedTypeObjectMarshaler(Control control)
+		private static int GetButtonWidth(Control control)
 		{
 			return control.Width;
 		}
-		private static int DecryptTerminalServerSid(Control control)
+		private static int GetButtonHeight(Control control)
 		{
 			return control.Height;
 		}
-		private static bool SynchronizationContextTaskSchedulerIIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGEXACTMATCHREQUIRED(Control control)
+		private static bool IsButtonEnabled(Control control)
 		{
 			return control.Enabled;
 		}
-		private static Color AllocateDataSlotSandboxInterop()
+		private static Color GetDisabledFillColor()
 		{
-			return GetRuntimeInterfaceMapCausalityRelation.AddChannelUseStdAsciiRules;
+			return UiTheme.PrimaryDarkColor;
 		}
-		private static Color CustomFormatClassQuerySource()
+		private static Color GetDisabledBorderColor()
 		{
-			return GetRuntimeInterfaceMapCausalityRelation.LeapYearSatelliteContractVersionAttribute;
+			return UiTheme.ThemeBorderColor;
 		}
-		private static Color MemberListTypeFormatWithParameter(int r, int g, int b)
+		private static Color ButtonColorFromRgb(int r, int g, int b)
 		{
 			return Color.FromArgb(r, g, b);
 		}
-		private static bool NestedAssemblyFilterName(ByteCapacityName button)
+		private static bool IsPrimaryForPaint(FlatPushButton button)
 		{
 			return button.Primary;
 		}
-		private static bool PEFileEvidenceFactoryUCOMITypeLib(ByteCapacityName button)
+		private static bool IsPressedForPaint(FlatPushButton button)
 		{
-			return button.IsComObjectWaitForPendingFinalizers;
+			return button.pressActive;
 		}
-		private static bool InheritableGetDocumentation(ByteCapacityName button)
+		private static bool IsHoveredForPaint(FlatPushButton button)
 		{
-			return button.NaNSymbolCCMDictionary;
+			return button.hoverActive;
 		}
-		private static Color charBufferNoScrubData()
+		private static Color GetPrimaryFill()
 		{
-			return GetRuntimeInterfaceMapCausalityRelation.ProgramFilesXgetApplicationUrl;
+			return UiTheme.PrimaryFillColor;
 		}
-		private static Color TaskContinuationOptionsBootstrapConext()
+		private static Color GetPrimaryHoverFill()
 		{
-			return GetRuntimeInterfaceMapCausalityRelation.PropertyIteratorStateMachineAttribute;
+			return UiTheme.PrimaryHoverFillColor;
 		}
-		private static Color ISafeSerializationDataSTORECATEGORYSUBCATEGORY()
+		private static Color GetPrimaryPressedFill()
 		{
-			return GetRuntimeInterfaceMapCausalityRelation.OpenTextIIDIEnumSTORECATEGORYINSTANCE;
+			return UiTheme.PrimaryPressedFillColor;
 		}
-		private static Color GetSurrogateForCyclicalReferenceDXNNY()
+		private static Color GetPrimaryTextColor()
 		{
 			return Color.White;
 		}
-		private static Color DebuggerTypeProxyAttributeIsByRef(ByteCapacityName button)
+		private static Color GetFillColorForPaint(FlatPushButton button)
 		{ 
 			return button.FillColor;
 		}
@@ -421,7 +421,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// Transparent or all-zero colours built with FromArgb still report IsEmpty false. Use the
 		/// alpha helper below to test for see-through colours.
 		/// </summary>
-		private static bool ReturnValueInArrayDTSubStringType(ref Color c)
+		private static bool IsColorUnset(ref Color c)
 		{
 			return c.IsEmpty;
 		}
@@ -429,31 +429,31 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// The percentage is a fraction from 0 to 1, not 0 to 100. With 0.5, the colour moves
 		/// halfway toward the light or dark end.
 		/// </summary>
-		private static Color NextSpinWillYieldTypeAccessException(Color color, float percentage)
+		private static Color LightenColorByPercent(Color color, float percentage)
 		{
 			return ControlPaint.Light(color, percentage);
 		}
-		private static Color setLicenseFilegetMonitoringTotalAllocatedMemorySize(Color color, float percentage)
+		private static Color DarkenColorByPercent(Color color, float percentage)
 		{
 			return ControlPaint.Dark(color, percentage);
 		}
-		private static Color getCertificateNULLCUSTOM()
+		private static Color GetNormalTextColor()
 		{
-			return GetRuntimeInterfaceMapCausalityRelation.getNativeDigitsIResourceTableMappingEntry;
+			return UiTheme.TitleTextColor;
 		}
-		private static Color MemberPrimitiveTypedIMPLTYPEFLAGFDEFAULTVTABLE()
+		private static Color GetHoverTextColor()
 		{
-			return GetRuntimeInterfaceMapCausalityRelation.CCMSCPASCALImporterCallback;
+			return UiTheme.HoverDarkColor;
 		}
-		private static bool CausalitySourcegetOriginalException(ByteCapacityName button)
+		private static bool IsGhostForPaint(FlatPushButton button)
 		{
 			return button.Ghost;
 		}
-		private static Color ResWriterDatagetApplicationActivator(ByteCapacityName button)
+		private static Color GetHoverBackForPaint(FlatPushButton button)
 		{
 			return button.HoverBack;
 		}
-		private static Color GetCustDataGetHashToMatch()
+		private static Color GetTransparentFillColor()
 		{
 			return Color.Transparent;
 		}
@@ -461,11 +461,11 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// <summary>
 		/// Alpha 0 is fully transparent and 255 fully opaque.
 		/// </summary>
-		static byte BuiltInPermissionFlagIsImport(ref Color color)
+		static byte GetColorAlpha(ref Color color)
 		{
 			return color.A;
 		}
-		static Drawing2D.GraphicsPath ReflectionOnlyIsVisible(Rectangle rect, int d)
+		static Drawing2D.GraphicsPath CreateRoundedButtonPath(Rectangle rect, int d)
 		{
 			return SelmeTix.UI.CardPanel.RoundedRect(rect, d);
 		}
@@ -474,43 +474,43 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// Dispose helpers after drawing, once per object, to avoid leaking handles on every
 		/// repaint.
 		/// </summary>
-		static SolidBrush KnownAcebstrDescription(Color color)
+		static SolidBrush CreateButtonBrush(Color color)
 		{
 			return new SolidBrush(color);
 		}
-		static void ChannelUrisInstall(Graphics graphics, Brush brush, Drawing2D.GraphicsPath path)
+		static void FillButtonPath(Graphics graphics, Brush brush, Drawing2D.GraphicsPath path)
 		{
 			graphics.FillPath(brush, path);
 		}
-		static void GetValueNamesAddAccessRule(IDisposable disposable)
+		static void DisposeButtonBrush(IDisposable disposable)
 		{
 			disposable.Dispose();
 		}
-		static Pen BranchgetPublicKeyToken(Color color)
+		static Pen CreateBorderPen(Color color)
 		{
 			return new Pen(color);
 		}
-		static void getHeadersIsOut(Graphics graphics, Pen pen, Drawing2D.GraphicsPath path)
+		static void DrawButtonPath(Graphics graphics, Pen pen, Drawing2D.GraphicsPath path)
 		{
 			graphics.DrawPath(pen, path);
 		}
-		static void ConvertElementTaskWaitBehavior(IDisposable disposable)
+		static void DisposeButtonPen(IDisposable disposable)
 		{
 			disposable.Dispose();
 		}
-		static void SelfSidgetPrimaryIdentitySelector(IDisposable disposable)
+		static void DisposeButtonPath(IDisposable disposable)
 		{
 			disposable.Dispose();
 		}
-		private static Color RunAndCollectUseAttribute(ByteCapacityName button)
+		private static Color GetAccentDotForPaint(FlatPushButton button)
 		{
 			return button.AccentDot;
 		}
-		private static Color CMSSECTIONIDCOMREDIRECTIONSECTIONsetIsConsoleEnabled(Color color)
+		private static Color DarkenButtonColor(Color color)
 		{
 			return ControlPaint.Dark(color);
 		}
-		private static int setWindowTopsetSharedState(Control control)
+		private static int GetDotAreaHeight(Control control)
 		{
 			return control.Height;
 		}
@@ -518,7 +518,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// The ellipse fits inside the given box. Equal width and height give a circle, for example
 		/// 6 by 6 at (x, y).
 		/// </summary>
-		static void getGlobalAssemblyCacheGetDrives(Graphics graphics, Brush brush, int v1, int v2, int width, int height)
+		static void FillDotEllipse(Graphics graphics, Brush brush, int v1, int v2, int width, int height)
 		{
 			graphics.FillEllipse(brush, v1, v2, width, height);
 		}
@@ -526,74 +526,74 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// The constructor throws ArgumentException when the rectangle has zero width or height. A
 		/// button resized to 0 by 0 would fail here during paint.
 		/// </summary>
-		static Drawing2D.LinearGradientBrush LongToStringCData(Rectangle rectangle, Color color, Color hoverBack, float angle)
+		static Drawing2D.LinearGradientBrush CreatePrimaryGradientBrush(Rectangle rectangle, Color color, Color hoverBack, float angle)
 		{
 			return new Drawing2D.LinearGradientBrush(rectangle, color, hoverBack, angle);
 		}
-		static void DisableReplacementCustomCultureGetByte(Graphics graphics, Brush brush, Drawing2D.GraphicsPath path)
+		static void FillPrimaryGradient(Graphics graphics, Brush brush, Drawing2D.GraphicsPath path)
 		{
 			graphics.FillPath(brush, path);
 		}
-		static void NullSidStoreOperationUnpinDeployment(IDisposable disposable)
+		static void DisposePaintBrush(IDisposable disposable)
 		{
 			disposable.Dispose();
 		}
-		static StringFormat setUseAttributeSerializationFieldInfo()
+		static StringFormat CreateTitleFormat()
 		{
 			return new StringFormat();
 		}
-		private static bool UnspecifiedTypeSizesetParameters(ByteCapacityName button)
+		private static bool IsLeftAlignForFormat(FlatPushButton button)
 		{
 			return button.TextLeftAlign;
 		}
-		static void StringToIntThrowOnUnmappableCharEnabled(StringFormat stringFormat, StringAlignment stringAlignment)
+		static void SetFormatAlignment(StringFormat stringFormat, StringAlignment stringAlignment)
 		{
 			stringFormat.Alignment = stringAlignment;
 		}
-		static void ArgumentAddingDuplicateAsDate(StringFormat stringFormat, StringAlignment stringAlignment)
+		static void SetFormatLineAlignment(StringFormat stringFormat, StringAlignment stringAlignment)
 		{
 			stringFormat.LineAlignment = stringAlignment;
 		}
-		static void CalendarIdIsNotPublic(StringFormat stringFormat, StringTrimming stringTrimming)
+		static void SetFormatTrimming(StringFormat stringFormat, StringTrimming stringTrimming)
 		{
 			stringFormat.Trimming = stringTrimming;
 		}
 
-		private static Font RuntimeFieldInfoStubGetTypeLibName(ByteCapacityName button)
+		private static Font GetTitleFontForPaint(FlatPushButton button)
 		{
 			return button.TitleFont;
 		}
-		private static bool ISymbolBinderAceEnumerator(ByteCapacityName button)
+		private static bool IsPrimaryForBoldFont(FlatPushButton button)
 		{
 			return button.Primary;
 		}
-		private static bool RngFailed(ByteCapacityName button)
+		private static bool IsPrimarySpareSlot(FlatPushButton button)
 		{
 			return button.Primary;
 		}
-		private static bool GetDeploymentComponentManifestOrdinal(ByteCapacityName button)
+		private static bool IsGhostSpareSlot(FlatPushButton button)
 		{
 			return button.Ghost;
 		}
-		private static Font ConsoleColorHashName(string fontFamilyOrText, float pathSize, FontStyle fontStyle)
+		private static Font CreateButtonTitleFont(string fontFamilyOrText, float pathSize, FontStyle fontStyle)
 		{
 			return new Font(fontFamilyOrText, pathSize, fontStyle);
 		}
 		
-		private static bool ResourceManagerManifestResourceAccessDeniedNotImplementedException(ByteCapacityName button)
+		private static bool IsLeftAlignForLayout(FlatPushButton button)
 		{
 			return button.TextLeftAlign;
 		}
-		private static string TokenLogonSidPerform(ByteCapacityName button)
+		private static string GetTitleForPaint(FlatPushButton button)
 		{
 			return button.Title;
 		}
-		private static int SetAppDomainPolicyHeaders(Control control)
+		private static int GetLayoutWidth(Control control)
 		{
 			return control.Width;
 		}
 
-		private static int ModuleBuilderDatagetKind(Control control)
+		private static int GetLayoutHeight(Control control)
 		{
 			return control.Height;
 		}
@@ -601,7 +601,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// The rectangle is returned boxed. A caller must unbox it as RectangleF exactly, since
 		/// unboxing to RectangleF? or Rectangle throws.
 		/// </summary>
-		private static object getParamValuesgetCommandLineParameters(float x, float y, float width, float height)
+		private static object CreateLayoutRectangle(float x, float y, float width, float height)
 		{
 			return new RectangleF(x, y, width, height);
 		}
@@ -609,7 +609,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// Text is laid out inside the rectangle using the format's alignment and trimming. Text
 		/// that does not fit is cut according to Trimming, not drawn outside.
 		/// </summary>
-		private static void DateTimeParseIgnorePunctuationCaseInsensitive(Graphics graphics, string text, Font bigTitleFont, Brush brush, RectangleF rectangleF, StringFormat centeredAlign)
+		private static void DrawTitleText(Graphics graphics, string text, Font bigTitleFont, Brush brush, RectangleF rectangleF, StringFormat centeredAlign)
 		{
 			graphics.DrawString(text, bigTitleFont, brush, rectangleF, centeredAlign);
 		}
@@ -617,7 +617,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// Only pass a font created for this paint, never a shared static font or the button's own
 		/// font field.
 		/// </summary>
-		private static void WINFINDDATAEnumSubcategoriesFlags(Font font)
+		private static void DisposeButtonTitleFont(Font font)
 		{
 			font.Dispose();
 		}
@@ -625,53 +625,53 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// Invalidate only queues a repaint. OnPaint runs later on the UI thread, so hover state
 		/// changed before this call is what gets drawn.
 		/// </summary>
-		private static void getFrameworkDescriptionsetExternalThreading(Control control)
+		private static void RepaintOnMouseEnter(Control control)
 		{
 			control.Invalidate();
 		}
-		private static void NlsVersionInfoExSafeHandleMinusOneIsInvalid(Control control, EventArgs e)
+		private static void ForwardMouseEnter(Control control, EventArgs e)
 		{
-			((ByteCapacityName)control).CallBaseOnMouseEnter(e);
+			((FlatPushButton)control).CallBaseOnMouseEnter(e);
 		}
 		/// <summary>
 		/// Hover enter table: index 0 repaints and index 1 forwards to the base handler. Keeping
 		/// the base call lets MouseEnter subscribers still fire.
 		/// </summary>
-		static unsafe private void DirectoryStringContextAttribute()
+		static unsafe private void InitButtonMouseEnterTable()
 		{
-			getConstructionExceptionIEEERemainder = new IntPtr[2]
+			buttonMouseEnterTable = new IntPtr[2]
 			{
-				(IntPtr)(delegate*<Control, void>)&getFrameworkDescriptionsetExternalThreading, // 重画
-				(IntPtr)(delegate*<Control, EventArgs, void>)&NlsVersionInfoExSafeHandleMinusOneIsInvalid,
+				(IntPtr)(delegate*<Control, void>)&RepaintOnMouseEnter, // 重画
+				(IntPtr)(delegate*<Control, EventArgs, void>)&ForwardMouseEnter,
 			};
 		}
 
-		private static void GetUserStoreForAssemblyAllowThousands(Control control)
+		private static void RepaintOnMouseLeave(Control control)
 		{
 			control.Invalidate();
 		}
-		private static void HashtableEnumeratorDESCUNION(Control control, EventArgs e)
+		private static void ForwardMouseLeave(Control control, EventArgs e)
 		{
-			((ByteCapacityName)control).CallBaseOnMouseLeave(e);
+			((FlatPushButton)control).CallBaseOnMouseLeave(e);
 		}
 		/// <summary>
 		/// Hover leave table, with the same layout as the enter table, so the hover look is cleared
 		/// on exit.
 		/// </summary>
-		static unsafe private void BinderStatesetHashName()
+		static unsafe private void InitButtonMouseLeaveTable()
 		{
-			DeclaringMethodSerializationEventHandler = new IntPtr[2]
+			buttonMouseLeaveTable = new IntPtr[2]
 			{
-				(IntPtr)(delegate*<Control, void>)&GetUserStoreForAssemblyAllowThousands, // 重绘
-				(IntPtr)(delegate*<Control, EventArgs, void>)&HashtableEnumeratorDESCUNION,
+				(IntPtr)(delegate*<Control, void>)&RepaintOnMouseLeave, // 重绘
+				(IntPtr)(delegate*<Control, EventArgs, void>)&ForwardMouseLeave,
 			};
 		}
 
-		private static MouseButtons getMillisecondsIDependentOSMetadataEntry(MouseEventArgs e)
+		private static MouseButtons ReadMouseDownButton(MouseEventArgs e)
 		{
 			return e.Button;
 		}
-		private static void INormalizeForIsolatedStorageAssignPrimary(Control control)
+		private static void RepaintOnMouseDown(Control control)
 		{
 			control.Invalidate();
 		}
@@ -679,60 +679,60 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// Focus returns false when the control cannot take focus, for example while hidden or
 		/// disabled. Callers should not assume it succeeded.
 		/// </summary>
-		private static bool UTFEncodingSealedUnsafeDeserialize(Control control)
+		private static bool FocusButton(Control control)
 		{
 			return control.Focus();
 		}
-		private static void RemotingSurrogateSelectorITypeLibConverter(Control control, MouseEventArgs e)
+		private static void ForwardMouseDown(Control control, MouseEventArgs e)
 		{
-			((ByteCapacityName)control).CallBaseOnMouseDown(e);
+			((FlatPushButton)control).CallBaseOnMouseDown(e);
 		}
 		/// <summary>
 		/// Mouse-down table: index 0 reads the button, index 1 repaints, index 2 takes focus, index
 		/// 3 forwards to the base handler. Taking focus here lets keyboard clicks follow a mouse
 		/// press.
 		/// </summary>
-		static unsafe private void AuditFlagsCurrentCulture()
+		static unsafe private void InitButtonMouseDownTable()
 		{
-			StringFormatMaskLocalActivator = new IntPtr[4]
+			buttonMouseDownTable = new IntPtr[4]
 			{
-				(IntPtr)(delegate*<MouseEventArgs, MouseButtons>)&getMillisecondsIDependentOSMetadataEntry, // return e.Button;
-				(IntPtr)(delegate*<Control, void>)&INormalizeForIsolatedStorageAssignPrimary, // Invalidate();
-				(IntPtr)(delegate*<Control, bool>)&UTFEncodingSealedUnsafeDeserialize, // Focus();
-				(IntPtr)(delegate*<Control, MouseEventArgs, void>)&RemotingSurrogateSelectorITypeLibConverter, // OnMouseDown(e);
+				(IntPtr)(delegate*<MouseEventArgs, MouseButtons>)&ReadMouseDownButton, // return e.Button;
+				(IntPtr)(delegate*<Control, void>)&RepaintOnMouseDown, // Invalidate();
+				(IntPtr)(delegate*<Control, bool>)&FocusButton, // Focus();
+				(IntPtr)(delegate*<Control, MouseEventArgs, void>)&ForwardMouseDown, // OnMouseDown(e);
 			};
 		}
-		private static MouseButtons ArchivableAdvise(MouseEventArgs e)
+		private static MouseButtons ReadMouseUpButton(MouseEventArgs e)
 		{
 			return e.Button;
 		}
-		private static void JitHelpersFormatter(Control control)
+		private static void RepaintOnMouseUp(Control control)
 		{
 			control.Invalidate();
 		}
-		private static void GetRootSectionWriteTo(Control control, MouseEventArgs e)
+		private static void ForwardMouseUp(Control control, MouseEventArgs e)
 		{
-			((ByteCapacityName)control).CallBaseOnMouseUp(e);
+			((FlatPushButton)control).CallBaseOnMouseUp(e);
 		}
 		/// <summary>
 		/// Mouse-up table, with the same first two slots as the mouse-down table, then the base
 		/// call, so MouseUp subscribers still run.
 		/// </summary>
-		static unsafe private void RangeWorkerArgArrayPlusOffTooSmall()
+		static unsafe private void InitButtonMouseUpTable()
 		{
-			SerObjectInfoInitListSeparator = new IntPtr[3]
+			buttonMouseUpTable = new IntPtr[3]
 			{
-				(IntPtr)(delegate*<MouseEventArgs, MouseButtons>)&ArchivableAdvise, // return e.Button;
-				(IntPtr)(delegate*<Control, void>)&JitHelpersFormatter, // Invalidate();
-				(IntPtr)(delegate*<Control, MouseEventArgs, void>)&GetRootSectionWriteTo, // OnMouseUp(e);
+				(IntPtr)(delegate*<MouseEventArgs, MouseButtons>)&ReadMouseUpButton, // return e.Button;
+				(IntPtr)(delegate*<Control, void>)&RepaintOnMouseUp, // Invalidate();
+				(IntPtr)(delegate*<Control, MouseEventArgs, void>)&ForwardMouseUp, // OnMouseUp(e);
 			};
 		}
 
-		private static Keys RemoveChildTimeSpanParse(KeyEventArgs e)
+		private static Keys GetKeyDownCode(KeyEventArgs e)
 		{
 			return e.KeyCode;
 		}
-		private static EventArgs CalendarWeekRuleStackBehaviour()
+		private static EventArgs GetClickEventArgs()
 		{
 			return EventArgs.Empty;
 		}
@@ -740,43 +740,43 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// OnClick is protected. A static method in this class may call it on any instance of the
 		/// class, which is how key presses raise Click.
 		/// </summary>
-		private static void memidConstructorDisconnectedObject(Control control, EventArgs eventArgs)
+		private static void RaiseButtonClick(Control control, EventArgs eventArgs)
 		{
-			((ByteCapacityName)control).OnClick(eventArgs);
+			((FlatPushButton)control).OnClick(eventArgs);
 		}
 		/// <summary>
 		/// Setting Handled true stops the key from being passed on for further default processing
 		/// after this handler.
 		/// </summary>
-		private static void MemberListTypeSizeReclaimationLimit(KeyEventArgs eventArgs, bool handled)
+		private static void SetKeyHandled(KeyEventArgs eventArgs, bool handled)
 		{
 			eventArgs.Handled = handled;
 		}
-		private static void setShadowCopyDirectoriesgetActivityId(Control control, KeyEventArgs e)
+		private static void ForwardKeyDown(Control control, KeyEventArgs e)
 		{
-			((ByteCapacityName)control).CallBaseOnKeyDown(e);
+			((FlatPushButton)control).CallBaseOnKeyDown(e);
 		}
 		/// <summary>
 		/// Key table: index 0 is the key code, 1 is the empty args passed to Click, 2 raises Click,
 		/// 3 marks the key handled, 4 forwards to the base handler. The indexes are fixed by
 		/// position.
 		/// </summary>
-		static unsafe private void UCOMIStreamGetLastWriteEventError()
+		static unsafe private void InitButtonKeyDownTable()
 		{
-			GetFunctionPointerForDelegateSetException = new IntPtr[5]
+			buttonKeyDownTable = new IntPtr[5]
 			{
-				(IntPtr)(delegate*<KeyEventArgs, Keys>)&RemoveChildTimeSpanParse, // return e.KeyCode;
-				(IntPtr)(delegate*<EventArgs>)&CalendarWeekRuleStackBehaviour, // EventArgs.Empty
-				(IntPtr)(delegate*<Control, EventArgs, void>)&memidConstructorDisconnectedObject, // OnClick(eventArgs);
-				(IntPtr)(delegate*<KeyEventArgs, bool, void>)&MemberListTypeSizeReclaimationLimit, // eventArgs.Handled = handled;
-				(IntPtr)(delegate*<Control, KeyEventArgs, void>)&setShadowCopyDirectoriesgetActivityId, // OnKeyDown(e);
+				(IntPtr)(delegate*<KeyEventArgs, Keys>)&GetKeyDownCode, // return e.KeyCode;
+				(IntPtr)(delegate*<EventArgs>)&GetClickEventArgs, // EventArgs.Empty
+				(IntPtr)(delegate*<Control, EventArgs, void>)&RaiseButtonClick, // OnClick(eventArgs);
+				(IntPtr)(delegate*<KeyEventArgs, bool, void>)&SetKeyHandled, // eventArgs.Handled = handled;
+				(IntPtr)(delegate*<Control, KeyEventArgs, void>)&ForwardKeyDown, // OnKeyDown(e);
 			};
 		}
 
-		public unsafe ByteCapacityName()
+		public unsafe FlatPushButton()
 		{
-			IntPtr[] t = IFormatterConverterSkipSize;
-			GetHandlesetAbbreviatedDayNames = ((delegate*<Color>)t[0])();
+			IntPtr[] t = buttonConstructorTable;
+			fillColorValue = ((delegate*<Color>)t[0])();
 			((delegate*<Control, void>)t[1])(this);
 			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.Selectable, true);
 			((delegate*<Control, ControlStyles, bool, void>)t[2])(this, ControlStyles.ResizeRedraw, true);
@@ -802,123 +802,123 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// The base class is constructed before the constructor body runs, so nothing is left to
 		/// do here.
 		/// </summary>
-		private static void DefaultBinderGetFileLineNumber(Control control)
+		private static void InitButtonControlBase(Control control)
 		{
 		}
 
 		public unsafe string Title
 		{
-			get { return ((delegate*<ByteCapacityName, string>)UnmgdDeploymentData[0])(this); }
-			set { AssumeLocalProcessingExclusiveTask = value; Invalidate(); }
+			get { return ((delegate*<FlatPushButton, string>)titleReadTable[0])(this); }
+			set { titleValue = value; Invalidate(); }
 		}
 
 		public unsafe bool Primary
 		{
-			get { return ((delegate*<ByteCapacityName, bool>)SynchronizedLIBFLAGFCONTROL[0])(this); }
-			set { ChannelServicesDatagetArgumentType = value; Invalidate(); }
+			get { return ((delegate*<FlatPushButton, bool>)primaryReadTable[0])(this); }
+			set { primaryValue = value; Invalidate(); }
 		}
 
 		public unsafe bool Ghost
 		{
-			get { return ((delegate*<ByteCapacityName, bool>)getIsContainerTraceLoggingDataType[0])(this); }
-			set { schedulerFixed = value; Invalidate(); }
+			get { return ((delegate*<FlatPushButton, bool>)ghostReadTable[0])(this); }
+			set { ghostValue = value; Invalidate(); }
 		}
 
 		public unsafe bool TextLeftAlign
 		{
-			get { return ((delegate*<ByteCapacityName, bool>)AccessControlModificationEmitCall[0])(this); }
-			set { ResolveTypeHandlegetIsNetFxLegacySecurityPolicy = value; Invalidate(); }
+			get { return ((delegate*<FlatPushButton, bool>)textLeftAlignReadTable[0])(this); }
+			set { textLeftAlignValue = value; Invalidate(); }
 		}
 
 		public unsafe Color FillColor
 		{
-			get { return ((delegate*<ByteCapacityName, Color>)getGeneratedRegisterWellKnownClientType[0])(this); }
-			set { GetHandlesetAbbreviatedDayNames = value; Invalidate(); }
+			get { return ((delegate*<FlatPushButton, Color>)fillColorReadTable[0])(this); }
+			set { fillColorValue = value; Invalidate(); }
 		}
 
 		public unsafe Color HoverBack
 		{
-			get { return ((delegate*<ByteCapacityName, Color>)RSACspObjectitem[0])(this); }
-			set { VARFLAGFBINDABLEAssemblyTrademarkAttribute = value; Invalidate(); }
+			get { return ((delegate*<FlatPushButton, Color>)hoverBackReadTable[0])(this); }
+			set { hoverBackValue = value; Invalidate(); }
 		}
 
 		public unsafe Color AccentDot
 		{
-			get { return ((delegate*<ByteCapacityName, Color>)InlineICultureData[0])(this); }
-			set { CreateEncryptorGREGORIANXLITFRENCH = value; Invalidate(); }
+			get { return ((delegate*<FlatPushButton, Color>)accentDotReadTable[0])(this); }
+			set { accentDotValue = value; Invalidate(); }
 		}
 
 		public unsafe Font TitleFont
 		{
-			get { return ((delegate*<ByteCapacityName, Font>)BuiltInPermissionFlagDecodeHexString[0])(this); }
-			set { setCachePathIsControl = value; Invalidate(); }
+			get { return ((delegate*<FlatPushButton, Font>)titleFontReadTable[0])(this); }
+			set { titleFontValue = value; Invalidate(); }
 		}
 
 		/// <summary>
 		/// The paint helpers in the order they are declared above.
 		/// </summary>
-		static unsafe private void getKeyExchangeAlgorithmUseMachineKeyStore()
+		static unsafe private void InitButtonPaintTable()
 		{
-			PrimaryGroupSidgetSubKeyCount = new IntPtr[58]
+			buttonPaintTable = new IntPtr[58]
 			{
-				(IntPtr)(delegate*<Control, PaintEventArgs, void>)&getRevisionPrivateImplementationDetails,
-				(IntPtr)(delegate*<PaintEventArgs, Graphics>)&AnonymousEras,
-				(IntPtr)(delegate*<Graphics, Drawing2D.SmoothingMode, void>)&VerboseStartOffset,
-				(IntPtr)(delegate*<Control, int>)&getEncodedTypeObjectMarshaler,
-				(IntPtr)(delegate*<Control, int>)&DecryptTerminalServerSid,
-				(IntPtr)(delegate*<Control, bool>)&SynchronizationContextTaskSchedulerIIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGEXACTMATCHREQUIRED,
-				(IntPtr)(delegate*<Color>)&AllocateDataSlotSandboxInterop,
-				(IntPtr)(delegate*<Color>)&CustomFormatClassQuerySource,
-				(IntPtr)(delegate*<int, int, int, Color>)&MemberListTypeFormatWithParameter,
-				(IntPtr)(delegate*<ByteCapacityName, bool>)&NestedAssemblyFilterName,
-				(IntPtr)(delegate*<ByteCapacityName, bool>)&PEFileEvidenceFactoryUCOMITypeLib,
-				(IntPtr)(delegate*<ByteCapacityName, bool>)&InheritableGetDocumentation,
-				(IntPtr)(delegate*<Color>)&charBufferNoScrubData,
-				(IntPtr)(delegate*<Color>)&TaskContinuationOptionsBootstrapConext,
-				(IntPtr)(delegate*<Color>)&ISafeSerializationDataSTORECATEGORYSUBCATEGORY,
-				(IntPtr)(delegate*<Color>)&GetSurrogateForCyclicalReferenceDXNNY,
-				(IntPtr)(delegate*<ByteCapacityName, Color>)&DebuggerTypeProxyAttributeIsByRef,
-				(IntPtr)(delegate*<ref Color, bool>)&ReturnValueInArrayDTSubStringType,
-				(IntPtr)(delegate*<Color, float, Color>)&NextSpinWillYieldTypeAccessException,
-				(IntPtr)(delegate*<Color, float, Color>)&setLicenseFilegetMonitoringTotalAllocatedMemorySize,
-				(IntPtr)(delegate*<Color>)&getCertificateNULLCUSTOM,
-				(IntPtr)(delegate*<Color>)&MemberPrimitiveTypedIMPLTYPEFLAGFDEFAULTVTABLE,
-				(IntPtr)(delegate*<ByteCapacityName, bool>)&CausalitySourcegetOriginalException,
-				(IntPtr)(delegate*<ByteCapacityName, Color>)&ResWriterDatagetApplicationActivator,
-				(IntPtr)(delegate*<Color>)&GetCustDataGetHashToMatch,
-				(IntPtr)(delegate*<ref Color, byte>)&BuiltInPermissionFlagIsImport,
-				(IntPtr)(delegate*<Rectangle, int, Drawing2D.GraphicsPath>)&ReflectionOnlyIsVisible,
-				(IntPtr)(delegate*<Color, SolidBrush>)&KnownAcebstrDescription,
-				(IntPtr)(delegate*<Graphics, Brush, Drawing2D.GraphicsPath, void>)&ChannelUrisInstall,
-				(IntPtr)(delegate*<IDisposable, void>)&GetValueNamesAddAccessRule,
-				(IntPtr)(delegate*<Color, Pen>)&BranchgetPublicKeyToken,
-				(IntPtr)(delegate*<Graphics, Pen, Drawing2D.GraphicsPath, void>)&getHeadersIsOut,
-				(IntPtr)(delegate*<IDisposable, void>)&ConvertElementTaskWaitBehavior,
-				(IntPtr)(delegate*<IDisposable, void>)&SelfSidgetPrimaryIdentitySelector,
-				(IntPtr)(delegate*<ByteCapacityName, Color>)&RunAndCollectUseAttribute,
-				(IntPtr)(delegate*<Color, Color>)&CMSSECTIONIDCOMREDIRECTIONSECTIONsetIsConsoleEnabled,
-				(IntPtr)(delegate*<Control, int>)&setWindowTopsetSharedState,
-				(IntPtr)(delegate*<Graphics, Brush, int, int, int, int, void>)&getGlobalAssemblyCacheGetDrives,
-				(IntPtr)(delegate*<Rectangle, Color, Color, float, Drawing2D.LinearGradientBrush>)&LongToStringCData,
-				(IntPtr)(delegate*<Graphics, Brush, Drawing2D.GraphicsPath, void>)&DisableReplacementCustomCultureGetByte,
-				(IntPtr)(delegate*<IDisposable, void>)&NullSidStoreOperationUnpinDeployment,
-				(IntPtr)(delegate*<StringFormat>)&setUseAttributeSerializationFieldInfo,
-				(IntPtr)(delegate*<ByteCapacityName, bool>)&UnspecifiedTypeSizesetParameters,
-				(IntPtr)(delegate*<StringFormat, StringAlignment, void>)&StringToIntThrowOnUnmappableCharEnabled,
-				(IntPtr)(delegate*<StringFormat, StringAlignment, void>)&ArgumentAddingDuplicateAsDate,
-				(IntPtr)(delegate*<StringFormat, StringTrimming, void>)&CalendarIdIsNotPublic,
-				(IntPtr)(delegate*<ByteCapacityName, Font>)&RuntimeFieldInfoStubGetTypeLibName,
-				(IntPtr)(delegate*<ByteCapacityName, bool>)&ISymbolBinderAceEnumerator,
-				(IntPtr)(delegate*<ByteCapacityName, bool>)&RngFailed,
-				(IntPtr)(delegate*<ByteCapacityName, bool>)&GetDeploymentComponentManifestOrdinal,
-				(IntPtr)(delegate*<string, float, FontStyle, Font>)&ConsoleColorHashName,
-				(IntPtr)(delegate*<ByteCapacityName, bool>)&ResourceManagerManifestResourceAccessDeniedNotImplementedException,
-				(IntPtr)(delegate*<ByteCapacityName, string>)&TokenLogonSidPerform,
-				(IntPtr)(delegate*<Control, int>)&SetAppDomainPolicyHeaders,
-				(IntPtr)(delegate*<Control, int>)&ModuleBuilderDatagetKind,
-				(IntPtr)(delegate*<float, float, float, float, object>)&getParamValuesgetCommandLineParameters,
-				(IntPtr)(delegate*<Graphics, string, Font, Brush, RectangleF, StringFormat, void>)&DateTimeParseIgnorePunctuationCaseInsensitive,
-				(IntPtr)(delegate*<Font, void>)&WINFINDDATAEnumSubcategoriesFlags,
+				(IntPtr)(delegate*<Control, PaintEventArgs, void>)&ForwardPaint,
+				(IntPtr)(delegate*<PaintEventArgs, Graphics>)&GetButtonGraphics,
+				(IntPtr)(delegate*<Graphics, Drawing2D.SmoothingMode, void>)&SetButtonSmoothingMode,
+				(IntPtr)(delegate*<Control, int>)&GetButtonWidth,
+				(IntPtr)(delegate*<Control, int>)&GetButtonHeight,
+				(IntPtr)(delegate*<Control, bool>)&IsButtonEnabled,
+				(IntPtr)(delegate*<Color>)&GetDisabledFillColor,
+				(IntPtr)(delegate*<Color>)&GetDisabledBorderColor,
+				(IntPtr)(delegate*<int, int, int, Color>)&ButtonColorFromRgb,
+				(IntPtr)(delegate*<FlatPushButton, bool>)&IsPrimaryForPaint,
+				(IntPtr)(delegate*<FlatPushButton, bool>)&IsPressedForPaint,
+				(IntPtr)(delegate*<FlatPushButton, bool>)&IsHoveredForPaint,
+				(IntPtr)(delegate*<Color>)&GetPrimaryFill,
+				(IntPtr)(delegate*<Color>)&GetPrimaryHoverFill,
+				(IntPtr)(delegate*<Color>)&GetPrimaryPressedFill,
+				(IntPtr)(delegate*<Color>)&GetPrimaryTextColor,
+				(IntPtr)(delegate*<FlatPushButton, Color>)&GetFillColorForPaint,
+				(IntPtr)(delegate*<ref Color, bool>)&IsColorUnset,
+				(IntPtr)(delegate*<Color, float, Color>)&LightenColorByPercent,
+				(IntPtr)(delegate*<Color, float, Color>)&DarkenColorByPercent,
+				(IntPtr)(delegate*<Color>)&GetNormalTextColor,
+				(IntPtr)(delegate*<Color>)&GetHoverTextColor,
+				(IntPtr)(delegate*<FlatPushButton, bool>)&IsGhostForPaint,
+				(IntPtr)(delegate*<FlatPushButton, Color>)&GetHoverBackForPaint,
+				(IntPtr)(delegate*<Color>)&GetTransparentFillColor,
+				(IntPtr)(delegate*<ref Color, byte>)&GetColorAlpha,
+				(IntPtr)(delegate*<Rectangle, int, Drawing2D.GraphicsPath>)&CreateRoundedButtonPath,
+				(IntPtr)(delegate*<Color, SolidBrush>)&CreateButtonBrush,
+				(IntPtr)(delegate*<Graphics, Brush, Drawing2D.GraphicsPath, void>)&FillButtonPath,
+				(IntPtr)(delegate*<IDisposable, void>)&DisposeButtonBrush,
+				(IntPtr)(delegate*<Color, Pen>)&CreateBorderPen,
+				(IntPtr)(delegate*<Graphics, Pen, Drawing2D.GraphicsPath, void>)&DrawButtonPath,
+				(IntPtr)(delegate*<IDisposable, void>)&DisposeButtonPen,
+				(IntPtr)(delegate*<IDisposable, void>)&DisposeButtonPath,
+				(IntPtr)(delegate*<FlatPushButton, Color>)&GetAccentDotForPaint,
+				(IntPtr)(delegate*<Color, Color>)&DarkenButtonColor,
+				(IntPtr)(delegate*<Control, int>)&GetDotAreaHeight,
+				(IntPtr)(delegate*<Graphics, Brush, int, int, int, int, void>)&FillDotEllipse,
+				(IntPtr)(delegate*<Rectangle, Color, Color, float, Drawing2D.LinearGradientBrush>)&CreatePrimaryGradientBrush,
+				(IntPtr)(delegate*<Graphics, Brush, Drawing2D.GraphicsPath, void>)&FillPrimaryGradient,
+				(IntPtr)(delegate*<IDisposable, void>)&DisposePaintBrush,
+				(IntPtr)(delegate*<StringFormat>)&CreateTitleFormat,
+				(IntPtr)(delegate*<FlatPushButton, bool>)&IsLeftAlignForFormat,
+				(IntPtr)(delegate*<StringFormat, StringAlignment, void>)&SetFormatAlignment,
+				(IntPtr)(delegate*<StringFormat, StringAlignment, void>)&SetFormatLineAlignment,
+				(IntPtr)(delegate*<StringFormat, StringTrimming, void>)&SetFormatTrimming,
+				(IntPtr)(delegate*<FlatPushButton, Font>)&GetTitleFontForPaint,
+				(IntPtr)(delegate*<FlatPushButton, bool>)&IsPrimaryForBoldFont,
+				(IntPtr)(delegate*<FlatPushButton, bool>)&IsPrimarySpareSlot,
+				(IntPtr)(delegate*<FlatPushButton, bool>)&IsGhostSpareSlot,
+				(IntPtr)(delegate*<string, float, FontStyle, Font>)&CreateButtonTitleFont,
+				(IntPtr)(delegate*<FlatPushButton, bool>)&IsLeftAlignForLayout,
+				(IntPtr)(delegate*<FlatPushButton, string>)&GetTitleForPaint,
+				(IntPtr)(delegate*<Control, int>)&GetLayoutWidth,
+				(IntPtr)(delegate*<Control, int>)&GetLayoutHeight,
+				(IntPtr)(delegate*<float, float, float, float, object>)&CreateLayoutRectangle,
+				(IntPtr)(delegate*<Graphics, string, Font, Brush, RectangleF, StringFormat, void>)&DrawTitleText,
+				(IntPtr)(delegate*<Font, void>)&DisposeButtonTitleFont,
 			};
 		}
 
@@ -930,15 +930,15 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// </summary>
 		protected override unsafe void OnPaint(PaintEventArgs e)
 		{
-			IntPtr[] t = PrimaryGroupSidgetSubKeyCount;
+			IntPtr[] t = buttonPaintTable;
 			((delegate*<Control, PaintEventArgs, void>)t[0])(this, e);
 			Graphics graphics = ((delegate*<PaintEventArgs, Graphics>)t[1])(e);
 			((delegate*<Graphics, Drawing2D.SmoothingMode, void>)t[2])(graphics, Drawing2D.SmoothingMode.AntiAlias);
 			int width = ((delegate*<Control, int>)t[3])(this);
 			int height = ((delegate*<Control, int>)t[4])(this);
-			bool primary = ((delegate*<ByteCapacityName, bool>)t[9])(this);
-			bool pressed = ((delegate*<ByteCapacityName, bool>)t[10])(this);
-			bool hovered = ((delegate*<ByteCapacityName, bool>)t[11])(this);
+			bool primary = ((delegate*<FlatPushButton, bool>)t[9])(this);
+			bool pressed = ((delegate*<FlatPushButton, bool>)t[10])(this);
+			bool hovered = ((delegate*<FlatPushButton, bool>)t[11])(this);
 			Color fill;
 			Color border;
 			Color text;
@@ -956,27 +956,27 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			}
 			else
 			{
-				fill = ((delegate*<ByteCapacityName, Color>)t[16])(this);
+				fill = ((delegate*<FlatPushButton, Color>)t[16])(this);
 				if (((delegate*<ref Color, bool>)t[17])(ref fill))
 				{
 					fill = ((delegate*<Color>)t[24])();
 				}
 				if (hovered)
 				{
-					fill = ((delegate*<ByteCapacityName, Color>)t[23])(this);
+					fill = ((delegate*<FlatPushButton, Color>)t[23])(this);
 				}
 				if (pressed)
 				{
-					fill = ((delegate*<Color, float, Color>)t[19])(((delegate*<ByteCapacityName, Color>)t[23])(this), 0.05f);
+					fill = ((delegate*<Color, float, Color>)t[19])(((delegate*<FlatPushButton, Color>)t[23])(this), 0.05f);
 				}
 				border = ((delegate*<Color>)t[21])();
 				text = hovered ? ((delegate*<Color>)t[21])() : ((delegate*<Color>)t[20])();
 			}
-			IsCancellationRequestedPeek = new Rectangle(0, 0, width - 1, height - 1);
-			Drawing2D.GraphicsPath path = ((delegate*<Rectangle, int, Drawing2D.GraphicsPath>)t[26])(IsCancellationRequestedPeek, 4);
+			buttonPaintBounds = new Rectangle(0, 0, width - 1, height - 1);
+			Drawing2D.GraphicsPath path = ((delegate*<Rectangle, int, Drawing2D.GraphicsPath>)t[26])(buttonPaintBounds, 4);
 			if (primary && width > 1 && height > 1)
 			{
-				Drawing2D.LinearGradientBrush gradient = ((delegate*<Rectangle, Color, Color, float, Drawing2D.LinearGradientBrush>)t[38])(IsCancellationRequestedPeek, fill, ((delegate*<Color, Color>)t[35])(fill), 90f);
+				Drawing2D.LinearGradientBrush gradient = ((delegate*<Rectangle, Color, Color, float, Drawing2D.LinearGradientBrush>)t[38])(buttonPaintBounds, fill, ((delegate*<Color, Color>)t[35])(fill), 90f);
 				((delegate*<Graphics, Brush, Drawing2D.GraphicsPath, void>)t[39])(graphics, gradient, path);
 				((delegate*<IDisposable, void>)t[40])(gradient);
 			}
@@ -986,36 +986,36 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				((delegate*<Graphics, Brush, Drawing2D.GraphicsPath, void>)t[28])(graphics, brush, path);
 				((delegate*<IDisposable, void>)t[29])(brush);
 			}
-			if (!((delegate*<ByteCapacityName, bool>)t[22])(this) || hovered)
+			if (!((delegate*<FlatPushButton, bool>)t[22])(this) || hovered)
 			{
 				Pen pen = ((delegate*<Color, Pen>)t[30])(border);
 				((delegate*<Graphics, Pen, Drawing2D.GraphicsPath, void>)t[31])(graphics, pen, path);
 				((delegate*<IDisposable, void>)t[32])(pen);
 			}
 			((delegate*<IDisposable, void>)t[33])(path);
-			AbbreviatedDayNamesGuidAttribute = ((delegate*<ByteCapacityName, Color>)t[34])(this);
-			bool dot = !((delegate*<ref Color, bool>)t[17])(ref AbbreviatedDayNamesGuidAttribute);
+			paintDotColor = ((delegate*<FlatPushButton, Color>)t[34])(this);
+			bool dot = !((delegate*<ref Color, bool>)t[17])(ref paintDotColor);
 			if (dot)
 			{
-				Color dotColor = pressed ? ((delegate*<Color, Color>)t[35])(AbbreviatedDayNamesGuidAttribute) : AbbreviatedDayNamesGuidAttribute;
+				Color dotColor = pressed ? ((delegate*<Color, Color>)t[35])(paintDotColor) : paintDotColor;
 				SolidBrush dotBrush = ((delegate*<Color, SolidBrush>)t[27])(dotColor);
 				((delegate*<Graphics, Brush, int, int, int, int, void>)t[37])(graphics, dotBrush, 10, (((delegate*<Control, int>)t[36])(this) - 6) / 2, 6, 6);
 				((delegate*<IDisposable, void>)t[40])(dotBrush);
 			}
 			StringFormat format = ((delegate*<StringFormat>)t[41])();
-			((delegate*<StringFormat, StringAlignment, void>)t[43])(format, ((delegate*<ByteCapacityName, bool>)t[42])(this) ? StringAlignment.Near : StringAlignment.Center);
+			((delegate*<StringFormat, StringAlignment, void>)t[43])(format, ((delegate*<FlatPushButton, bool>)t[42])(this) ? StringAlignment.Near : StringAlignment.Center);
 			((delegate*<StringFormat, StringAlignment, void>)t[44])(format, StringAlignment.Center);
 			((delegate*<StringFormat, StringTrimming, void>)t[45])(format, StringTrimming.EllipsisCharacter);
-			Font font = ((delegate*<ByteCapacityName, Font>)t[46])(this);
+			Font font = ((delegate*<FlatPushButton, Font>)t[46])(this);
 			bool ownFont = font == null;
 			if (ownFont)
 			{
-				font = ((delegate*<string, float, FontStyle, Font>)t[50])(Font.FontFamily.Name, Font.SizeInPoints, ((delegate*<ByteCapacityName, bool>)t[47])(this) ? FontStyle.Bold : FontStyle.Regular);
+				font = ((delegate*<string, float, FontStyle, Font>)t[50])(Font.FontFamily.Name, Font.SizeInPoints, ((delegate*<FlatPushButton, bool>)t[47])(this) ? FontStyle.Bold : FontStyle.Regular);
 			}
-			float left = ((delegate*<ByteCapacityName, bool>)t[51])(this) ? (dot ? 22f : 10f) : 0f;
+			float left = ((delegate*<FlatPushButton, bool>)t[51])(this) ? (dot ? 22f : 10f) : 0f;
 			RectangleF layout = (RectangleF)((delegate*<float, float, float, float, object>)t[55])(left, 0f, ((delegate*<Control, int>)t[53])(this) - left, ((delegate*<Control, int>)t[54])(this));
 			SolidBrush textBrush = ((delegate*<Color, SolidBrush>)t[27])(text);
-			((delegate*<Graphics, string, Font, Brush, RectangleF, StringFormat, void>)t[56])(graphics, ((delegate*<ByteCapacityName, string>)t[52])(this) ?? string.Empty, font, textBrush, layout, format);
+			((delegate*<Graphics, string, Font, Brush, RectangleF, StringFormat, void>)t[56])(graphics, ((delegate*<FlatPushButton, string>)t[52])(this) ?? string.Empty, font, textBrush, layout, format);
 			((delegate*<IDisposable, void>)t[29])(textBrush);
 			((delegate*<IDisposable, void>)t[32])(format);
 			if (ownFont)
@@ -1026,25 +1026,25 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		protected override unsafe void OnMouseEnter(EventArgs e)
 		{
-			NaNSymbolCCMDictionary = true;
-			((delegate*<Control, void>)getConstructionExceptionIEEERemainder[0])(this);
-			((delegate*<Control, EventArgs, void>)getConstructionExceptionIEEERemainder[1])(this, e);
+			hoverActive = true;
+			((delegate*<Control, void>)buttonMouseEnterTable[0])(this);
+			((delegate*<Control, EventArgs, void>)buttonMouseEnterTable[1])(this, e);
 		}
 
 		protected override unsafe void OnMouseLeave(EventArgs e)
 		{
-			NaNSymbolCCMDictionary = false;
-			IsComObjectWaitForPendingFinalizers = false;
-			((delegate*<Control, void>)DeclaringMethodSerializationEventHandler[0])(this);
-			((delegate*<Control, EventArgs, void>)DeclaringMethodSerializationEventHandler[1])(this, e);
+			hoverActive = false;
+			pressActive = false;
+			((delegate*<Control, void>)buttonMouseLeaveTable[0])(this);
+			((delegate*<Control, EventArgs, void>)buttonMouseLeaveTable[1])(this, e);
 		}
 
 		protected override unsafe void OnMouseDown(MouseEventArgs e)
 		{
-			IntPtr[] t = StringFormatMaskLocalActivator;
+			IntPtr[] t = buttonMouseDownTable;
 			if (((delegate*<MouseEventArgs, MouseButtons>)t[0])(e) == MouseButtons.Left)
 			{
-				IsComObjectWaitForPendingFinalizers = true;
+				pressActive = true;
 				((delegate*<Control, void>)t[1])(this);
 				((delegate*<Control, bool>)t[2])(this);
 			}
@@ -1053,10 +1053,10 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		protected override unsafe void OnMouseUp(MouseEventArgs e)
 		{
-			IntPtr[] t = SerObjectInfoInitListSeparator;
+			IntPtr[] t = buttonMouseUpTable;
 			if (((delegate*<MouseEventArgs, MouseButtons>)t[0])(e) == MouseButtons.Left)
 			{
-				IsComObjectWaitForPendingFinalizers = false;
+				pressActive = false;
 				((delegate*<Control, void>)t[1])(this);
 			}
 			((delegate*<Control, MouseEventArgs, void>)t[2])(this, e);
@@ -1067,7 +1067,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// </summary>
 		protected override unsafe void OnKeyDown(KeyEventArgs e)
 		{
-			IntPtr[] t = GetFunctionPointerForDelegateSetException;
+			IntPtr[] t = buttonKeyDownTable;
 			Keys key = ((delegate*<KeyEventArgs, Keys>)t[0])(e);
 			if (key == Keys.Enter || key == Keys.Space)
 			{

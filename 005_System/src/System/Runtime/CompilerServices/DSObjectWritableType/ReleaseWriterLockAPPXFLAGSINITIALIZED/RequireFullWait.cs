@@ -78,9 +78,9 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
 
         private static Padding cachedPadding;
 
-        private static nint[] reservedTableA;
+        private static nint[] buildMenuTable;
 
-        private static nint[] reservedTableB;
+        private static nint[] paintHeaderTable;
 
         private static nint[] clickTable;
 
@@ -88,7 +88,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
 
         private static nint[] eventTable;
 
-        private static nint[] reservedTableC;
+        private static nint[] refreshMenuTable;
 
         private static nint[] loadTable;
 
@@ -96,14 +96,14 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
 
         private static Rectangle cachedRectangle;
 
-        private static nint[] reservedTableD;
+        private static nint[] refreshCurrentTable;
 
         private static SelmeTix.Buttons.IconButton CreateGlyphButton() {
             return new SelmeTix.Buttons.IconButton();
         }
 
         private static Label CreateLabelA(string text, int x, int y, int width, int height, float emSize, Color color, bool flag) {
-            return getCustomErrorsModeTokenRestrictedDeviceGroups(text, x, y, width, height, emSize, color, flag);
+            return CreateMenuLabel(text, x, y, width, height, emSize, color, flag);
         }
 
         /// <summary>
@@ -115,11 +115,11 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static Color GetThemeColorA() {
-            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.haveWrittenPreambleReference;
+            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.DefaultAccentColor;
         }
 
         private static void CallBuildStep2(RequireFullWait owner) {
-            owner.ReflectionOnlyGetAssembliesgetId();
+            owner.BuildMenuContentPanel();
         }
 
         /// <summary>
@@ -134,7 +134,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static void CallStaticSetupA() {
-            removeDesignerNamespaceResolveAddField();
+            AttachServiceChangedHandler();
         }
 
         private static void AddToControlsA(Control.ControlCollection controls, Control control) {
@@ -146,7 +146,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static Color GetThemeColorB() {
-            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.getEnglishNameStarting;
+            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.SpareDarkGrayColor;
         }
 
         private static Label GetStatusLabelA(RequireFullWait owner) {
@@ -202,8 +202,8 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return SystemInformation.VerticalScrollBarWidth;
         }
 
-        private static Color GetThemeColorC() {
-            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ReuseSlotSetRootObject;
+        private static Color GetFirstSectionAccent() {
+            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.FirstSectionAccentColor;
         }
 
         private static void AddToControlsB(Control.ControlCollection controls, Control control) {
@@ -264,13 +264,13 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static void CallAddButton(RequireFullWait owner, string title, string tag, int width, ref int top, bool primary) {
-            owner.VARFLAGFBINDABLEAsInt(title, tag, width, ref top, primary);
+            owner.AddMenuButtonRow(title, tag, width, ref top, primary);
         }
 
-        private static void AddButton(ref int unusedA, ref int state, ref int unusedB, ref System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName button, string title, string tag, bool primary, RequireFullWait owner, ref int top, int width) {
+        private static void AddButton(ref int unusedA, ref int state, ref int unusedB, ref System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton button, string title, string tag, bool primary, RequireFullWait owner, ref int top, int width) {
             // Ghost is always the opposite of Primary. Buttons sit at x 0 and span the width
             // passed in.
-            System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName newButton = new System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName {
+            System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton newButton = new System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton {
                 Title = title,
                 Tag = tag,
                 Primary = primary,
@@ -284,7 +284,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             button = newButton;
             // Every button gets the same Click handler. The handler reads Tag first (clickTable
             // slot 0), so the tag is what separates one button's action from another's.
-            button.Click += new EventHandler(owner.NoneAdjustPrivileges);
+            button.Click += new EventHandler(owner.OnMenuButtonClick);
             // The content panel has to exist before any button is added, or this line throws
             // NullReferenceException. The button type must also derive from Control for the cast
             // to succeed.
@@ -388,8 +388,8 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return new Size(width, height);
         }
 
-        private static Color GetThemeColorD() {
-            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.PerMilleSymbolAttributeCount;
+        private static Color GetStatusLabelColor() {
+            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ForegroundTextColor;
         }
 
         private static int GetPaddingRight(ref Padding padding) {
@@ -442,8 +442,8 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// </summary>
         private static unsafe void BuildConstructorTable() {
             constructorTable = new nint[11];
-            constructorTable[0] = (nint)(delegate*<Color>)(&GetThemeColorE);
-            constructorTable[1] = (nint)(delegate*<UserControl, void>)(&CalendarlocalInit);
+            constructorTable[0] = (nint)(delegate*<Color>)(&GetInitialAccentColor);
+            constructorTable[1] = (nint)(delegate*<UserControl, void>)(&InitMenuControlBase);
             constructorTable[2] = (nint)(delegate*<Color>)(&GetPanelBackColorB);
             constructorTable[3] = (nint)(delegate*<Control, Color, void>)(&SetBackColorA);
             constructorTable[4] = (nint)(delegate*<int, int, object>)(&CreateSizeC);
@@ -474,7 +474,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             statusBarTable[2] = (nint)(delegate*<Control, int, void>)(&SetHeightA);
             statusBarTable[3] = (nint)(delegate*<Color>)(&GetPanelBackColorC);
             statusBarTable[4] = (nint)(delegate*<Control, Color, void>)(&SetBackColorC);
-            statusBarTable[5] = (nint)(delegate*<Color>)(&GetThemeColorD);
+            statusBarTable[5] = (nint)(delegate*<Color>)(&GetStatusLabelColor);
             statusBarTable[6] = (nint)(delegate*<string, int, int, int, int, float, Color, bool, Label>)(&CreateLabelA);
             statusBarTable[7] = (nint)(delegate*<RequireFullWait, Label>)(&GetStatusLabelA);
             statusBarTable[8] = (nint)(delegate*<Control, AnchorStyles, void>)(&SetAnchorB);
@@ -549,7 +549,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static void CallBuildStep1(RequireFullWait owner) {
-            owner.EncodedArgumentPush();
+            owner.BuildMenuHeader();
         }
 
         private static void SetAnchorB(Control control, AnchorStyles anchor) {
@@ -599,12 +599,12 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             instanceTable[0] = (nint)(delegate*<RequireFullWait>)(&GetCurrentInstance);
         }
 
-        private static Color GetThemeColorE() {
-            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.haveWrittenPreambleReference;
+        private static Color GetInitialAccentColor() {
+            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.DefaultAccentColor;
         }
 
-        private static Color GetThemeColorF() {
-            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ViewSafeHeapHandleCache;
+        private static Color GetSecondSectionAccent() {
+            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.SecondSectionAccentColor;
         }
 
         private static Panel CreatePanelC() {
@@ -620,7 +620,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static Label CreateLabelB(string text, int x, int y, int width, int height, float emSize, Color color, bool flag) {
-            return getCustomErrorsModeTokenRestrictedDeviceGroups(text, x, y, width, height, emSize, color, flag);
+            return CreateMenuLabel(text, x, y, width, height, emSize, color, flag);
         }
 
         private static Control.ControlCollection GetControlsF(Control control) {
@@ -632,7 +632,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static void CallAddSection(RequireFullWait owner, string title, Color accent, int width, ref int top) {
-            owner.GetTypeFromProgIDsemaphoreLockTask(title, accent, width, ref top);
+            owner.AddMenuSectionRow(title, accent, width, ref top);
         }
 
         private static void DisposeComponent(Component component) {
@@ -652,7 +652,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static void CallBuildStep3(RequireFullWait owner) {
-            owner.ByValTStrGREGORIAN();
+            owner.BuildMenuStatusBar();
         }
 
         private static void AddToControlsG(Control.ControlCollection controls, Control control) {
@@ -693,7 +693,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             getDaylightDeltaFileIOPermissionAttribute.NTAuthoritySidDelayLoadClientChannelEntry.RTLOSVERSIONINFOEXTypeLimitingDeserializationBinder(value);
         }
 
-        private static string GetExternalText() {
+        private static string GetSettingsFilePath() {
             return getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.wCodeSystemConfigurationFile();
         }
 
@@ -774,7 +774,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             clickTable[2] = (nint)(delegate*<string, string, bool>)(&TextEquals);
             clickTable[3] = (nint)(delegate*<string>)(&GetPriceUrl);
             clickTable[4] = (nint)(delegate*<string, void>)(&CallExternalHandler);
-            clickTable[5] = (nint)(delegate*<string>)(&GetExternalText);
+            clickTable[5] = (nint)(delegate*<string>)(&GetSettingsFilePath);
             clickTable[6] = (nint)(delegate*<string, string, System.Diagnostics.Process>)(&StartProcess);
             clickTable[7] = (nint)(delegate*<UnmanagedBitDomainMask.opIncrementgetMethodName>)(&CreateDialog);
             clickTable[8] = (nint)(delegate*<Control, System.Windows.Forms.Form>)(&FindParentForm);
@@ -955,7 +955,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static void CallRefreshA(RequireFullWait owner) {
-            owner.IReadOnlyCollectionopExplicit();
+            owner.RefreshMenuPalette();
         }
 
         /// <summary>
@@ -974,12 +974,12 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static void CallRefreshB(RequireFullWait owner) {
-            owner.IReadOnlyCollectionopExplicit();
+            owner.RefreshMenuPalette();
         }
 
         private static void CallStaticSetupB()
         {
-            removeDesignerNamespaceResolveAddField();
+            AttachServiceChangedHandler();
         }
 
         /// <summary>
@@ -996,8 +996,8 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             BuildLoadTable();
         }
 
-        private static void InitTableA() {
-            DateTimeFormatInfoScannerContinueWhenAll();
+        private static void InitBuildMenuAndPaintTables() {
+            BuildMenuAndHeaderPaintTables();
         }
 
         private static void InitEventTable() {
@@ -1012,8 +1012,8 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             BuildClickTable();
         }
 
-        private static void InitTableB() {
-            DependentOSMetadataSupportUrlNotNullableValueTypeConstraint();
+        private static void InitRefreshTables() {
+            BuildRefreshTables();
         }
 
         private static void InitContentPanelTable() {
@@ -1036,8 +1036,8 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             BuildInstanceTable();
         }
 
-        private static Color GetThemeColorG() {
-            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.CheckSubKeyCreatePermissiongetReferenceIdentity;
+        private static Color GetMenuBackThemeColor() {
+            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.MenuBackColor;
         }
 
         /// <summary>
@@ -1047,17 +1047,17 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         private static unsafe void BuildInitTable() {
             initTable = new nint[12];
             initTable[0] = (nint)(delegate*<void>)(&InitLoadTable);
-            initTable[1] = (nint)(delegate*<void>)(&InitTableA);
+            initTable[1] = (nint)(delegate*<void>)(&InitBuildMenuAndPaintTables);
             initTable[2] = (nint)(delegate*<void>)(&InitEventTable);
             initTable[3] = (nint)(delegate*<void>)(&InitLabelTable);
             initTable[4] = (nint)(delegate*<void>)(&InitClickTable);
-            initTable[5] = (nint)(delegate*<void>)(&InitTableB);
+            initTable[5] = (nint)(delegate*<void>)(&InitRefreshTables);
             initTable[6] = (nint)(delegate*<void>)(&InitContentPanelTable);
             initTable[7] = (nint)(delegate*<void>)(&InitStatusBarTable);
             initTable[8] = (nint)(delegate*<void>)(&InitLayoutTable);
             initTable[9] = (nint)(delegate*<void>)(&InitConstructorTable);
             initTable[10] = (nint)(delegate*<void>)(&InitInstanceTable);
-            initTable[11] = (nint)(delegate*<Color>)(&GetThemeColorG);
+            initTable[11] = (nint)(delegate*<Color>)(&GetMenuBackThemeColor);
         }
 
         private static System.Drawing.Graphics GetPaintGraphics(PaintEventArgs e) {
@@ -1079,12 +1079,12 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return control.ClientRectangle;
         }
 
-        private static Color GetThemeColorH() {
-            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.OpenTextIIDIEnumSTORECATEGORYINSTANCE;
+        private static Color GetHeaderGradientStart() {
+            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.PrimaryPressedFillColor;
         }
 
-        private static Color GetThemeColorI() {
-            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.ProgramFilesXgetApplicationUrl;
+        private static Color GetHeaderGradientEnd() {
+            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.PrimaryFillColor;
         }
 
         /// <summary>
@@ -1115,8 +1115,8 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return System.Drawing.Color.FromArgb(alpha, red, green, blue);
         }
 
-        private static Color GetThemeColorJ() {
-            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.LoadedAssemblyUnload;
+        private static Color GetHeaderLineColor() {
+            return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.MenuHeaderLineColor;
         }
 
         /// <summary>
@@ -1179,13 +1179,13 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// The base class is constructed before the constructor body runs, so nothing is left to
         /// do here.
         /// </summary>
-        private static void CalendarlocalInit(UserControl control) {
+        private static void InitMenuControlBase(UserControl control) {
         }
 
         /// <summary>
         /// Build step 1: the header with its gradient, glyph badge, title and status light.
         /// </summary>
-        private unsafe void EncodedArgumentPush() {
+        private unsafe void BuildMenuHeader() {
             nint[] t = layoutTable;
             headerPanel = ((delegate*<Panel>)t[0])();
             ((delegate*<Control, DockStyle, void>)t[1])(headerPanel, DockStyle.Top);
@@ -1212,7 +1212,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// <summary>
         /// Build step 2: the scrolling menu panel and its sections and buttons.
         /// </summary>
-        private unsafe void ReflectionOnlyGetAssembliesgetId() {
+        private unsafe void BuildMenuContentPanel() {
             nint[] t = contentPanelTable;
             contentPanel = ((delegate*<Panel>)t[0])();
             ((delegate*<Control, DockStyle, void>)t[1])(contentPanel, DockStyle.Fill);
@@ -1227,7 +1227,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// <summary>
         /// Build step 3: the status bar with the service status text.
         /// </summary>
-        private unsafe void ByValTStrGREGORIAN() {
+        private unsafe void BuildMenuStatusBar() {
             nint[] t = statusBarTable;
             statusPanel = ((delegate*<Panel>)t[0])();
             ((delegate*<Control, DockStyle, void>)t[1])(statusPanel, DockStyle.Bottom);
@@ -1242,7 +1242,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// <summary>
         /// The label factory behind the header and status bar labels: flag makes the text bold.
         /// </summary>
-        private static unsafe Label getCustomErrorsModeTokenRestrictedDeviceGroups(string text, int x, int y, int width, int height, float emSize, Color color, bool flag) {
+        private static unsafe Label CreateMenuLabel(string text, int x, int y, int width, int height, float emSize, Color color, bool flag) {
             nint[] t = labelTable;
             Label label = ((delegate*<Label>)t[0])();
             ((delegate*<Control, string, void>)t[1])(label, text);
@@ -1250,18 +1250,18 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             ((delegate*<Control, Size, void>)t[5])(label, (Size)((delegate*<int, int, object>)t[4])(width, height));
             ((delegate*<Control, Color, void>)t[6])(label, color);
             ((delegate*<Control, Color, void>)t[8])(label, ((delegate*<Color>)t[7])());
-            ((delegate*<Control, System.Drawing.Font, void>)t[10])(label, ((delegate*<string, float, FontStyle, System.Drawing.Font>)t[9])(System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.IsAnsiClassSIDANDATTRIBUTES.Name, emSize, flag ? FontStyle.Bold : FontStyle.Regular));
+            ((delegate*<Control, System.Drawing.Font, void>)t[10])(label, ((delegate*<string, float, FontStyle, System.Drawing.Font>)t[9])(System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.RegularUiFont.Name, emSize, flag ? FontStyle.Bold : FontStyle.Regular));
             ((delegate*<Control, bool, void>)t[11])(label, false);
             return label;
         }
 
-        private void VARFLAGFBINDABLEAsInt(string title, string tag, int width, ref int top, bool primary) {
+        private void AddMenuButtonRow(string title, string tag, int width, ref int top, bool primary) {
             int unusedA = 0, state = 0, unusedB = 0;
-            System.Runtime.CompilerServices.AtCDatagetLinux.ByteCapacityName button = null;
+            System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton button = null;
             AddButton(ref unusedA, ref state, ref unusedB, ref button, title, tag, primary, this, ref top, width);
         }
 
-        private void GetTypeFromProgIDsemaphoreLockTask(string title, Color accent, int width, ref int top) {
+        private void AddMenuSectionRow(string title, Color accent, int width, ref int top) {
             int unusedA = 0, state = 0, unusedB = 0;
             AddSection(ref unusedA, ref state, ref unusedB, this, accent, title, ref top, width);
         }
@@ -1278,7 +1278,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// Removes the old rows, then adds the sections and buttons at the width the panel has now.
         /// </summary>
         private unsafe void BuildMenu() {
-            nint[] t = reservedTableA;
+            nint[] t = buildMenuTable;
             Panel panel = ((delegate*<RequireFullWait, Panel>)t[0])(this);
             ((delegate*<Control, void>)t[1])(panel);
             Control.ControlCollection controls = ((delegate*<Control, Control.ControlCollection>)t[2])(panel);
@@ -1317,7 +1317,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// The header's Paint handler, bound to the palette: the theme gradient and a bottom line.
         /// </summary>
         private static unsafe void PaintHeader(object owner, object sender, PaintEventArgs e) {
-            nint[] t = reservedTableB;
+            nint[] t = paintHeaderTable;
             System.Drawing.Graphics graphics = ((delegate*<PaintEventArgs, System.Drawing.Graphics>)t[0])(e);
             ((delegate*<System.Drawing.Graphics, SmoothingMode, void>)t[1])(graphics, SmoothingMode.AntiAlias);
             cachedRectangle = ((delegate*<Control, Rectangle>)t[3])(((delegate*<RequireFullWait, Panel>)t[2])((RequireFullWait)owner));
@@ -1338,8 +1338,8 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// Refresh: the status text from the current record, the light from the licence state,
         /// then the menu at the current width.
         /// </summary>
-        private unsafe void IReadOnlyCollectionopExplicit() {
-            nint[] t = reservedTableC;
+        private unsafe void RefreshMenuPalette() {
+            nint[] t = refreshMenuTable;
             var info = ((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)t[1])();
             string text = string.Empty;
             if (info != null) {
@@ -1363,7 +1363,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// loaded yet.
         /// </summary>
         private static unsafe void RefreshCurrent() {
-            nint[] t = reservedTableD;
+            nint[] t = refreshCurrentTable;
             RequireFullWait owner = ((delegate*<RequireFullWait>)t[0])();
             if (owner == null || ((delegate*<Control, bool>)t[1])(owner) || !((delegate*<RequireFullWait, bool>)t[2])(owner)) {
                 return;
@@ -1379,7 +1379,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// <summary>
         /// Subscribes the shared handler to the service's Changed event once per process.
         /// </summary>
-        internal static unsafe void removeDesignerNamespaceResolveAddField() {
+        internal static unsafe void AttachServiceChangedHandler() {
             nint[] t = eventTable;
             if (((delegate*<bool>)t[0])()) {
                 return;
@@ -1395,7 +1395,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// <summary>
         /// One handler for every menu button; the button's Tag says what it does.
         /// </summary>
-        private unsafe void NoneAdjustPrivileges(object sender, EventArgs e) {
+        private unsafe void OnMenuButtonClick(object sender, EventArgs e) {
             nint[] t = clickTable;
             string tag = ((delegate*<Control, object>)t[0])((Control)sender) as string;
             if (((delegate*<string, bool>)t[1])(tag)) {
@@ -1432,69 +1432,69 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             ((delegate*<void>)loadTable[2])();
         }
 
-        private static unsafe void DateTimeFormatInfoScannerContinueWhenAll() {
-            reservedTableA = new nint[25];
-            reservedTableA[0] = (nint)(delegate*<RequireFullWait, Panel>)(&GetContentPanelA);
-            reservedTableA[1] = (nint)(delegate*<Control, void>)(&SuspendControlLayout);
-            reservedTableA[2] = (nint)(delegate*<Control, Control.ControlCollection>)(&GetControlsF);
-            reservedTableA[3] = (nint)(delegate*<System.Windows.Forms.Layout.ArrangedElementCollection, System.Collections.IEnumerator>)(&GetCollectionEnumerator);
-            reservedTableA[4] = (nint)(delegate*<System.Collections.IEnumerator, bool>)(&MoveEnumeratorNext);
-            reservedTableA[5] = (nint)(delegate*<System.Collections.IEnumerator, object>)(&GetEnumeratorCurrent);
-            reservedTableA[6] = (nint)(delegate*<Control.ControlCollection, void>)(&ClearControls);
-            reservedTableA[7] = (nint)(delegate*<Component, void>)(&DisposeComponent);
-            reservedTableA[8] = (nint)(delegate*<ScrollableControl, Point, void>)(&SetAutoScrollPosition);
-            reservedTableA[9] = (nint)(delegate*<int, int, object>)(&CreatePointB);
-            reservedTableA[10] = (nint)(delegate*<Control, Size>)(&GetClientSizeA);
-            reservedTableA[11] = (nint)(delegate*<ref Size, int>)(&GetSizeWidth);
-            reservedTableA[12] = (nint)(delegate*<Control, Padding>)(&GetPadding);
-            reservedTableA[13] = (nint)(delegate*<ref Padding, int>)(&GetPaddingLeft);
-            reservedTableA[14] = (nint)(delegate*<ref Padding, int>)(&GetPaddingRight);
-            reservedTableA[15] = (nint)(delegate*<int>)(&GetVerticalScrollBarWidth);
-            reservedTableA[16] = (nint)(delegate*<Color>)(&GetThemeColorA);
-            reservedTableA[17] = (nint)(delegate*<Color>)(&GetThemeColorB);
-            reservedTableA[18] = (nint)(delegate*<Color>)(&GetThemeColorC);
-            reservedTableA[19] = (nint)(delegate*<Color>)(&GetThemeColorF);
-            reservedTableA[20] = (nint)(delegate*<RequireFullWait, string, Color, int, ref int, void>)(&CallAddSection);
-            reservedTableA[21] = (nint)(delegate*<RequireFullWait, string, string, int, ref int, bool, void>)(&CallAddButton);
-            reservedTableA[22] = (nint)(delegate*<int, int, object>)(&CreateSizeA);
-            reservedTableA[23] = (nint)(delegate*<ScrollableControl, Size, void>)(&SetAutoScrollMinSize);
-            reservedTableA[24] = (nint)(delegate*<Control, void>)(&ResumeControlLayout);
-            reservedTableB = new nint[16];
-            reservedTableB[0] = (nint)(delegate*<PaintEventArgs, System.Drawing.Graphics>)(&GetPaintGraphics);
-            reservedTableB[1] = (nint)(delegate*<System.Drawing.Graphics, SmoothingMode, void>)(&SetSmoothingMode);
-            reservedTableB[2] = (nint)(delegate*<RequireFullWait, Panel>)(&GetHeaderPanelB);
-            reservedTableB[3] = (nint)(delegate*<Control, Rectangle>)(&GetClientRectangle);
-            reservedTableB[4] = (nint)(delegate*<Color>)(&GetThemeColorH);
-            reservedTableB[5] = (nint)(delegate*<Color>)(&GetThemeColorI);
-            reservedTableB[6] = (nint)(delegate*<Rectangle, Color, Color, float, LinearGradientBrush>)(&CreateGradientBrush);
-            reservedTableB[7] = (nint)(delegate*<System.Drawing.Graphics, System.Drawing.Brush, Rectangle, void>)(&FillRectangle);
-            reservedTableB[8] = (nint)(delegate*<IDisposable, void>)(&DisposeObjectC);
-            reservedTableB[9] = (nint)(delegate*<Color>)(&GetThemeColorJ);
-            reservedTableB[10] = (nint)(delegate*<Color, Pen>)(&CreatePen);
-            reservedTableB[11] = (nint)(delegate*<ref Rectangle, int>)(&GetRectangleHeightA);
-            reservedTableB[12] = (nint)(delegate*<ref Rectangle, int>)(&GetRectangleHeightB);
-            reservedTableB[13] = (nint)(delegate*<ref Rectangle, int>)(&GetRectangleWidth);
-            reservedTableB[14] = (nint)(delegate*<System.Drawing.Graphics, Pen, int, int, int, int, void>)(&DrawLine);
-            reservedTableB[15] = (nint)(delegate*<IDisposable, void>)(&DisposeObjectD);
+        private static unsafe void BuildMenuAndHeaderPaintTables() {
+            buildMenuTable = new nint[25];
+            buildMenuTable[0] = (nint)(delegate*<RequireFullWait, Panel>)(&GetContentPanelA);
+            buildMenuTable[1] = (nint)(delegate*<Control, void>)(&SuspendControlLayout);
+            buildMenuTable[2] = (nint)(delegate*<Control, Control.ControlCollection>)(&GetControlsF);
+            buildMenuTable[3] = (nint)(delegate*<System.Windows.Forms.Layout.ArrangedElementCollection, System.Collections.IEnumerator>)(&GetCollectionEnumerator);
+            buildMenuTable[4] = (nint)(delegate*<System.Collections.IEnumerator, bool>)(&MoveEnumeratorNext);
+            buildMenuTable[5] = (nint)(delegate*<System.Collections.IEnumerator, object>)(&GetEnumeratorCurrent);
+            buildMenuTable[6] = (nint)(delegate*<Control.ControlCollection, void>)(&ClearControls);
+            buildMenuTable[7] = (nint)(delegate*<Component, void>)(&DisposeComponent);
+            buildMenuTable[8] = (nint)(delegate*<ScrollableControl, Point, void>)(&SetAutoScrollPosition);
+            buildMenuTable[9] = (nint)(delegate*<int, int, object>)(&CreatePointB);
+            buildMenuTable[10] = (nint)(delegate*<Control, Size>)(&GetClientSizeA);
+            buildMenuTable[11] = (nint)(delegate*<ref Size, int>)(&GetSizeWidth);
+            buildMenuTable[12] = (nint)(delegate*<Control, Padding>)(&GetPadding);
+            buildMenuTable[13] = (nint)(delegate*<ref Padding, int>)(&GetPaddingLeft);
+            buildMenuTable[14] = (nint)(delegate*<ref Padding, int>)(&GetPaddingRight);
+            buildMenuTable[15] = (nint)(delegate*<int>)(&GetVerticalScrollBarWidth);
+            buildMenuTable[16] = (nint)(delegate*<Color>)(&GetThemeColorA);
+            buildMenuTable[17] = (nint)(delegate*<Color>)(&GetThemeColorB);
+            buildMenuTable[18] = (nint)(delegate*<Color>)(&GetFirstSectionAccent);
+            buildMenuTable[19] = (nint)(delegate*<Color>)(&GetSecondSectionAccent);
+            buildMenuTable[20] = (nint)(delegate*<RequireFullWait, string, Color, int, ref int, void>)(&CallAddSection);
+            buildMenuTable[21] = (nint)(delegate*<RequireFullWait, string, string, int, ref int, bool, void>)(&CallAddButton);
+            buildMenuTable[22] = (nint)(delegate*<int, int, object>)(&CreateSizeA);
+            buildMenuTable[23] = (nint)(delegate*<ScrollableControl, Size, void>)(&SetAutoScrollMinSize);
+            buildMenuTable[24] = (nint)(delegate*<Control, void>)(&ResumeControlLayout);
+            paintHeaderTable = new nint[16];
+            paintHeaderTable[0] = (nint)(delegate*<PaintEventArgs, System.Drawing.Graphics>)(&GetPaintGraphics);
+            paintHeaderTable[1] = (nint)(delegate*<System.Drawing.Graphics, SmoothingMode, void>)(&SetSmoothingMode);
+            paintHeaderTable[2] = (nint)(delegate*<RequireFullWait, Panel>)(&GetHeaderPanelB);
+            paintHeaderTable[3] = (nint)(delegate*<Control, Rectangle>)(&GetClientRectangle);
+            paintHeaderTable[4] = (nint)(delegate*<Color>)(&GetHeaderGradientStart);
+            paintHeaderTable[5] = (nint)(delegate*<Color>)(&GetHeaderGradientEnd);
+            paintHeaderTable[6] = (nint)(delegate*<Rectangle, Color, Color, float, LinearGradientBrush>)(&CreateGradientBrush);
+            paintHeaderTable[7] = (nint)(delegate*<System.Drawing.Graphics, System.Drawing.Brush, Rectangle, void>)(&FillRectangle);
+            paintHeaderTable[8] = (nint)(delegate*<IDisposable, void>)(&DisposeObjectC);
+            paintHeaderTable[9] = (nint)(delegate*<Color>)(&GetHeaderLineColor);
+            paintHeaderTable[10] = (nint)(delegate*<Color, Pen>)(&CreatePen);
+            paintHeaderTable[11] = (nint)(delegate*<ref Rectangle, int>)(&GetRectangleHeightA);
+            paintHeaderTable[12] = (nint)(delegate*<ref Rectangle, int>)(&GetRectangleHeightB);
+            paintHeaderTable[13] = (nint)(delegate*<ref Rectangle, int>)(&GetRectangleWidth);
+            paintHeaderTable[14] = (nint)(delegate*<System.Drawing.Graphics, Pen, int, int, int, int, void>)(&DrawLine);
+            paintHeaderTable[15] = (nint)(delegate*<IDisposable, void>)(&DisposeObjectD);
         }
 
-        private static unsafe void DependentOSMetadataSupportUrlNotNullableValueTypeConstraint() {
-            reservedTableC = new nint[10];
-            reservedTableC[0] = (nint)(delegate*<bool>)(&QueryStateB);
-            reservedTableC[1] = (nint)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)(&GetStateInfo);
-            reservedTableC[2] = (nint)(delegate*<RequireFullWait, Label>)(&GetStatusLabelB);
-            reservedTableC[3] = (nint)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string>)(&GetInfoText);
-            reservedTableC[4] = (nint)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&GetInfoFlag);
-            reservedTableC[5] = (nint)(delegate*<object, nint, object[], sbyte[], ref int>)(&GetInfoCountReference);
-            reservedTableC[6] = (nint)(delegate*<ref int, string>)(&FormatNumber);
-            reservedTableC[7] = (nint)(delegate*<string, string, string, string>)(&ConcatThreeA);
-            reservedTableC[8] = (nint)(delegate*<string, string, string, string>)(&ConcatThreeB);
-            reservedTableC[9] = (nint)(delegate*<Control, string, void>)(&SetTextB);
-            reservedTableD = new nint[4];
-            reservedTableD[0] = (nint)(delegate*<RequireFullWait>)(&GetInstance);
-            reservedTableD[1] = (nint)(delegate*<Control, bool>)(&IsControlDisposed);
-            reservedTableD[2] = (nint)(delegate*<RequireFullWait, bool>)(&GetLoadedFlag);
-            reservedTableD[3] = (nint)(delegate*<RequireFullWait, void>)(&CallRefreshA);
+        private static unsafe void BuildRefreshTables() {
+            refreshMenuTable = new nint[10];
+            refreshMenuTable[0] = (nint)(delegate*<bool>)(&QueryStateB);
+            refreshMenuTable[1] = (nint)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)(&GetStateInfo);
+            refreshMenuTable[2] = (nint)(delegate*<RequireFullWait, Label>)(&GetStatusLabelB);
+            refreshMenuTable[3] = (nint)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string>)(&GetInfoText);
+            refreshMenuTable[4] = (nint)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&GetInfoFlag);
+            refreshMenuTable[5] = (nint)(delegate*<object, nint, object[], sbyte[], ref int>)(&GetInfoCountReference);
+            refreshMenuTable[6] = (nint)(delegate*<ref int, string>)(&FormatNumber);
+            refreshMenuTable[7] = (nint)(delegate*<string, string, string, string>)(&ConcatThreeA);
+            refreshMenuTable[8] = (nint)(delegate*<string, string, string, string>)(&ConcatThreeB);
+            refreshMenuTable[9] = (nint)(delegate*<Control, string, void>)(&SetTextB);
+            refreshCurrentTable = new nint[4];
+            refreshCurrentTable[0] = (nint)(delegate*<RequireFullWait>)(&GetInstance);
+            refreshCurrentTable[1] = (nint)(delegate*<Control, bool>)(&IsControlDisposed);
+            refreshCurrentTable[2] = (nint)(delegate*<RequireFullWait, bool>)(&GetLoadedFlag);
+            refreshCurrentTable[3] = (nint)(delegate*<RequireFullWait, void>)(&CallRefreshA);
         }
 
         [Serializable]
@@ -1527,7 +1527,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             /// <summary>
             /// The Changed handler, bound to Default.
             /// </summary>
-            private static void CreateDomainWindowClassfVersioned(object self) {
+            private static void OnServiceChanged(object self) {
                 RefreshCurrent();
             }
 
@@ -1542,7 +1542,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
 
             private static unsafe void BuildHandlerTable() {
                 handlerTable = new nint[1];
-                handlerTable[0] = (nint)(delegate*<object, void>)(&CreateDomainWindowClassfVersioned);
+                handlerTable[0] = (nint)(delegate*<object, void>)(&OnServiceChanged);
             }
 
             private static DocumentCollection GetDocumentManager()

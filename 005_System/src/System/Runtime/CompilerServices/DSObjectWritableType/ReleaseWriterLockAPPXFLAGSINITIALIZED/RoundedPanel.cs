@@ -52,7 +52,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// An unknown family name falls back to a default font; a size of zero or less throws.
         /// </summary>
         private static System.Drawing.Font CreateFont(string f, float s, System.Drawing.FontStyle st) => new System.Drawing.Font(f, s, st);
-        private static Color GetTextColor() => System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.GetRuntimeInterfaceMapCausalityRelation.PerMilleSymbolAttributeCount;
+        private static Color GetTextColor() => System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ForegroundTextColor;
         private static SolidBrush CreateBrush(Color c) => new System.Drawing.SolidBrush(c);
         private static string GetText(RoundedPanel p) => p.Text;
         /// <summary>
