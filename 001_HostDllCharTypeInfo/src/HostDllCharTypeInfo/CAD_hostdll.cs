@@ -97,7 +97,7 @@ namespace HostDllCharTypeInfo
         }
         private static void RunCommand(Editor editor, AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
         {
-            SelmeTix.BpCommands.HomeReflectionOnlyGetAssemblies(editor, settings, items);
+            SelmeTix.BpCommands.RunLayout(editor, settings, items);
         }
         /// <summary>
         /// Forwards to the same method as RunCommand. It still fills its own slot, which keeps the
@@ -105,7 +105,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static void RunCommandAlternate(Editor editor, AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
         {
-            SelmeTix.BpCommands.HomeReflectionOnlyGetAssemblies(editor, settings, items);
+            SelmeTix.BpCommands.RunLayout(editor, settings, items);
         }
         private static unsafe void BuildDocumentTable()
         {
@@ -231,7 +231,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         }
         private static void RunPaletteTask(HostDllCharTypeInfo.SetAllgetTask task, AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
         {
-            task.RandomNumberGeneratorChainSelector(settings, items);
+            task.UpdateSettingsAndItems(settings, items);
         }
         private static void SetWindowVisible(Window window, bool visible)
         {
@@ -277,7 +277,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
                 palette = set;
                 paletteTask = task;
                 // The panel hides this set while a pick runs (its public palette field, set from outside).
-                task.MixedMatch = set;
+                task.HostPaletteSet = set;
             }
             else
             {

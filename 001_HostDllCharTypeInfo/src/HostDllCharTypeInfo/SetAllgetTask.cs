@@ -19,133 +19,133 @@ namespace HostDllCharTypeInfo
         /// Reference-type fields start as null until something assigns them, and these public ones
         /// are assigned from outside the panel, so a read may still see null.
         /// </summary>
-        public AutoCadPlugin.Settings GetManagedCategoryGuidEND;
-        public List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> SessionMaskgetFirstDayOfWeek;
-        public setCreationTimeVARFLAGFNONBROWSABLE SetDiscretionaryAclProtectiongetAuthenticated;
+        public AutoCadPlugin.Settings PanelSettings;
+        public List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> PanelItems;
+        public setCreationTimeVARFLAGFNONBROWSABLE PreviewLayoutState;
         /// <summary>
         /// The pick callbacks return nullable values. A caller tests HasValue before reading Value,
         /// which throws InvalidOperationException when empty. Invoking a delegate field that was
         /// never assigned throws NullReferenceException.
         /// </summary>
-        public Func<Point3d?> MayCorruptInstancegetFirstDayOfWeek;
-        public Func<List<Point3d>> getCompilationRelaxationsINVOCATIONFLAGS;
-        public Func<ObjectId?> StobjBeginBufferedArray;
-        public Func<Point3d?> getIsReadOnlygetForm;
-        public Func<ObjectId[]> StoreApplicationReferenceAceType;
-        private ComEventsMethodEnumInstallerDeployments PrivateBinPathLIBFLAGFHIDDEN;
+        public Func<Point3d?> PointPicker;
+        public Func<List<Point3d>> PointListPicker;
+        public Func<ObjectId?> EntityPicker;
+        public Func<Point3d?> CornerPicker;
+        public Func<ObjectId[]> SelectionPicker;
+        private ComEventsMethodEnumInstallerDeployments previewSession;
         /// <summary>
         /// A Windows Forms timer raises Tick on the UI thread, so a Tick handler may touch controls
         /// without Invoke. For the same reason a slow handler holds up the whole panel.
         /// </summary>
-        private Timer getLocalDateTimeICustomPropertyProviderProxy;
-        public PaletteSet MixedMatch;
-        private bool MoreDatagetCharUnknownLow;
-        private NumericUpDown AllowOnlyFipsAlgorithmsgetChannel;
-        private NumericUpDown SpinLockTaskSchedulerAwaitTaskContinuation;
-        private NumericUpDown DependentAssemblyLockRegion;
-        private NumericUpDown ResolveROAsmEventValues;
+        private Timer previewTimer;
+        public PaletteSet HostPaletteSet;
+        private bool showingValues;
+        private NumericUpDown firstSizeBox;
+        private NumericUpDown secondSizeBox;
+        private NumericUpDown thirdSizeBox;
+        private NumericUpDown fourthSizeBox;
         private NumericUpDown bufferSizeNormal;
-        private NumericUpDown KeyValuePairTypeInfoBinaryMethodCallMessage;
-        private NumericUpDown INVOCATIONFLAGSRISKYMETHODbodyWithEverything;
-        private NumericUpDown GetSequencePointsgetConfigurationFile;
-        private NumericUpDown getFullPathExecutionContext;
-        private NumericUpDown SynchronizedListgetDriveType;
-        private TrackBar getIsServerGCSetCompressedStack;
-        private ComboBox MessageSmugglergetAreAccessRulesCanonical;
-        private ComboBox ArgumentInvalidArrayTypeTakesSingleByteArgument;
-        private ComboBox ExceptionMessagepfnDeferredFillIn;
-        private ComboBox UNICODESTRINGSegment;
-        private ComboBox ATTPresenceFoundYearPatternFlag;
-        private ComboBox getViewgetEncodedType;
-        private TextBox BindToFieldIidParameterIndex;
-        private CheckBox CompilerGeneratedAttributeHasValue;
-        private CheckBox OnDeserializingAttributeDuplicateEvidenceAction;
-        private CheckBox RetvalgetTypeInitializer;
-        private CheckBox AsAnyMarshalerGetSystemVersion;
-        private CheckBox TypeFilterAPPXFLAGSINITIALIZED;
-        private CheckBox BindDefinitionsUser;
-        private CheckBox AssemblySizeCODEBASELASTMOD;
-        private CheckBox UsedSizeCallingConvention;
-        private CheckBox CommonAdminToolssetReturnXmlElementName;
-        private Label IsAsyncIServerResponseChannelSinkStack;
-        private Label getEntryPointSectionANSIX;
+        private NumericUpDown trackNumberBox;
+        private NumericUpDown choiceCountBox;
+        private NumericUpDown autoValueBox;
+        private NumericUpDown fineStepValueBox;
+        private NumericUpDown lastChoiceValueBox;
+        private TrackBar valueTrackBar;
+        private ComboBox firstYesNoList;
+        private ComboBox secondYesNoList;
+        private ComboBox itemChoiceList;
+        private ComboBox orderModeList;
+        private ComboBox namedChoiceList;
+        private ComboBox countedItemList;
+        private TextBox choiceTextBox;
+        private CheckBox choiceCheckBox;
+        private CheckBox autoValueCheckBox;
+        private CheckBox firstSwitchCheck;
+        private CheckBox secondSwitchCheck;
+        private CheckBox toggledSwitchCheck;
+        private CheckBox fourthSwitchCheck;
+        private CheckBox fifthSwitchCheck;
+        private CheckBox sixthSwitchCheck;
+        private CheckBox seventhSwitchCheck;
+        private Label statusLineLabel;
+        private Label pickSummaryLabel;
         private Button PreviousValueaddAssemblyResolve;
         private Button InvariantSystemLazyDebugView;
-        private Button FieldTypeLoop;
-        private Button ZoomFor;
-        private Button BodyEndStackTrace;
-        private Panel cScodesMkrefany;
+        private Button resetButton;
+        private Button refreshButton;
+        private Button switchButton;
+        private Panel scrollHolder;
         /// <summary>
         /// Each static nint[] table holds raw addresses of static methods taken as managed function
         /// pointers. The stored address keeps no signature, so a slot has to be cast back to
         /// exactly the delegate* type it was stored under before it is called. A mismatch is caught
         /// neither by the compiler nor at run time, and the call then reads its arguments wrongly.
         /// </summary>
-        private static nint[] CustomAttributeNamedArgumentGroup;
-        private static nint[] GetConnectionInterfacetypeName;
-        private static nint[] FlushAsyncLongToString;
-        private static nint[] ThreadPoolGlobalsLow;
-        private static nint[] KeyGenerationFlagsObjectWithMapTyped;
-        private static nint[] CMSSECTIONIDEVENTSECTIONUnwind;
-        private static nint[] EventProviderWriterAllocateBufferFromNotGen;
-        private static nint[] AllowParenthesesgetElementIndex;
-        private static nint[] ErrorsPOLICYSETAUDITREQUIREMENTS;
-        private static nint[] AsymmetricSignatureDeformatteraddTracingStatusChanged;
-        private static nint[] ReadAsyncInternaldITypeLibExporterNotifySink;
-        private static nint[] IStoreAnnotation;
-        private static nint[] callconvRemoveMemoryPressure;
-        private static nint[] setSecurityIdentifiergetFrameworkName;
-        private static nint[] UninstallOthersToBaseString;
-        private static nint[] IEnumerableIsHomogenous;
-        private static nint[] SoapNcNameCAPTCASearcher;
+        private static nint[] constructorSlots;
+        private static nint[] layoutSlots;
+        private static nint[] groupSlots;
+        private static nint[] rowSlots;
+        private static nint[] fullWidthRowSlots;
+        private static nint[] cellButtonSlots;
+        private static nint[] flowSlots;
+        private static nint[] sizedButtonSlots;
+        private static nint[] numberBoxSlots;
+        private static nint[] dropDownSlots;
+        private static nint[] checkBoxSlots;
+        private static nint[] textBoxSlots;
+        private static nint[] flatButtonSlots;
+        private static nint[] refreshSlots;
+        private static nint[] loadSlots;
+        private static nint[] readSlots;
+        private static nint[] timerRestartSlots;
         /// <summary>
         /// These nullable fields are static, so every instance of the panel shares them, and they
         /// keep their values after a panel is closed.
         /// </summary>
-        private static Point3d? setWriteSafeCspHashHandle;
+        private static Point3d? pickedBasePoint;
         private static Vector3d? PARAMFLAGFHASDEFAULTEventChannelType;
-        private static nint[] WriterSeqNumMayCorruptAppDomain;
-        private static Point3d? WaitSleepJoinMaxSupportedDateTime;
-        private static Point3d MessageEnumPOLICYLOOKUPNAMES;
-        private static nint[] IsTokenProperlyAssignedGUID;
-        private static nint[] ByteTokenEncodingWeakReference;
-        private static ObjectId? getMonitoringSurvivedProcessMemorySizeGetFrames;
+        private static nint[] basePointPickSlots;
+        private static Point3d? pickedReferencePoint;
+        private static Point3d referencePointValue;
+        private static nint[] referencePointPickSlots;
+        private static nint[] pointsPickSlots;
+        private static ObjectId? pickedDirectionId;
         /// <summary>
         /// An ObjectId is valid only while its database is open in the current session. A static
         /// copy can outlive the drawing it came from.
         /// </summary>
-        private static ObjectId CallConvStdcallgetCursorVisible;
+        private static ObjectId directionObjectId;
         /// <summary>
         /// A Handle, unlike an ObjectId, is kept with the drawing, so it still names the same
         /// object after the drawing is saved and reopened.
         /// </summary>
-        private static Handle SetConstantPortable;
-        private static nint[] RtFieldInfoSetBindOptions;
-        private static Point3d? SetAppDomainPolicygetPrivilegeName;
+        private static Handle directionHandle;
+        private static nint[] directionPickSlots;
+        private static Point3d? previewBasePoint;
         private static Point3d ProxySidCurrentManagedThreadId;
-        private static nint[] PermissionStateFindTypes;
-        private static nint[] PROCESSORIDARRAYGetNonZeroBytes;
-        private static nint[] BeginChildrenDefaultInterfaceAttribute;
-        private static Handle GCCollectionModeMakeString;
-        private static nint[] setHashAlgorithmremoveCancelKeyPress;
-        private static nint[] ToStringArrayStackCrawlMark;
-        private static nint[] setDefaultRequestSetgetCreationOptions;
-        private static Handle DESCKINDTYPECOMPResourceManagerNeutralResourcesNotFound;
-        private static nint[] IsSystemMonikerDeploymentManifestBytes;
-        private static nint[] InternalEncodingDataItemgetIdentityAuthority;
-        private static nint[] IdentityObjectSingle;
-        private static nint[] setRootCodeGroupMCPlusPlus;
-        private static nint[] SetResultRC;
-        private static nint[] CspKeyContainerInfoGetServerTypeForUri;
-        private static nint[] COMServerConfiguredGuidgetStore;
-        private static nint[] InvalidOperationEmptyQueueSortId;
-        private static nint[] HashReferencesetCreate;
-        private static nint[] GetEnumNamegetSectionName;
-        private static nint[] GetFunctionPointerForDelegateRandomizedObjectEqualityComparer;
-        private static nint[] IsMethodOverloadedStobj;
-        private static nint[] getDisallowPublisherPolicyDictionaryNode;
-        private static nint[] EndfilterTrimFree;
-        private static nint[] SimpleXmlFormatCMSSECTIONIDCOUNTERSETSECTION;
+        private static nint[] previewSlots;
+        private static nint[] clearSlots;
+        private static nint[] selectionPickSlots;
+        private static Handle selectionHandle;
+        private static nint[] summarySlots;
+        private static nint[] numbersSlots;
+        private static nint[] countSlots;
+        private static Handle pickedNameHandle;
+        private static nint[] namesPickSlots;
+        private static nint[] statusSlots;
+        private static nint[] resetSlots;
+        private static nint[] switchSlots;
+        private static nint[] applySlots;
+        private static nint[] disposeSlots;
+        private static nint[] tickSlots;
+        private static nint[] trackSlots;
+        private static nint[] trackNumberSlots;
+        private static nint[] previewClickSlots;
+        private static nint[] paletteSlots;
+        private static nint[] numberChangedSlots;
+        private static nint[] listChangedSlots;
+        private static nint[] checkChangedSlots;
+        private static nint[] textChangedSlots;
 
         /// <summary>
         /// Only the message survives; the exception type, inner exceptions and stack trace are
@@ -191,7 +191,7 @@ namespace HostDllCharTypeInfo
 
         private static bool endFunctionHasValue(SetAllgetTask a)
         {
-            return a.MoreDatagetCharUnknownLow;
+            return a.showingValues;
         }
 
         private static void DecimalOptimizeDefaultCase(Control a, int b)
@@ -199,9 +199,9 @@ namespace HostDllCharTypeInfo
             a.Height = b;
         }
 
-        private static DSAParametersCompatibleComparer BinaryMethodCallPrefix()
+        private static OptionsGroup BinaryMethodCallPrefix()
         {
-            return new DSAParametersCompatibleComparer();
+            return new OptionsGroup();
         }
 
         /// <summary>
@@ -239,7 +239,7 @@ namespace HostDllCharTypeInfo
 
         private static NumericUpDown SafeFileMappingHandleGetRequiredCustomModifiers(SetAllgetTask a)
         {
-            return a.AllowOnlyFipsAlgorithmsgetChannel;
+            return a.firstSizeBox;
         }
 
         private static int AssemblyReferenceFlagsToTicks(CompareUrlsLocalActivator a)
@@ -263,7 +263,7 @@ namespace HostDllCharTypeInfo
 
         private static double ToSByteDesignerNamespaceResolveEventArgs(double a, double b, double c)
         {
-            return IsControlUtfJson(a, b, c);
+            return ClampOrLower(a, b, c);
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace HostDllCharTypeInfo
 
         private static NumericUpDown InitializeServerObjectBgeS(SetAllgetTask a)
         {
-            return a.DependentAssemblyLockRegion;
+            return a.thirdSizeBox;
         }
 
         private static void HijriEraNotCurrentlyProcessing(Control a, int b)
@@ -321,7 +321,7 @@ namespace HostDllCharTypeInfo
 
         private static Button setDigestAlgorithmgetIsExplicitLayout(SetAllgetTask a, string b, Color c, EventHandler d, int e)
         {
-            return a.UndoChildReplica(b, c, d, e);
+            return a.CreateSizedButton(b, c, d, e);
         }
 
         /// <summary>
@@ -335,7 +335,7 @@ namespace HostDllCharTypeInfo
 
         private static AutoCadPlugin.Settings LPUTFStrLdvirtftn(SetAllgetTask a)
         {
-            return a.GetManagedCategoryGuidEND;
+            return a.PanelSettings;
         }
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace HostDllCharTypeInfo
 
         private static double IsCallbackIComparer(double a, double b, double c)
         {
-            return IsControlUtfJson(a, b, c);
+            return ClampOrLower(a, b, c);
         }
 
         /// <summary>
@@ -373,7 +373,7 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox InterruptResolveEventHandler(SetAllgetTask a)
         {
-            return a.OnDeserializingAttributeDuplicateEvidenceAction;
+            return a.autoValueCheckBox;
         }
 
         private static double BuiltinNetworkConfigurationOperatorsSidBackgroundColor(AutoCadPlugin.Settings a)
@@ -388,7 +388,7 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox MemoryFailPointAssemblyRef(SetAllgetTask a)
         {
-            return a.UsedSizeCallingConvention;
+            return a.sixthSwitchCheck;
         }
 
         private static void localFinallyMTA(FlowLayoutPanel a, FlowDirection b)
@@ -406,12 +406,12 @@ namespace HostDllCharTypeInfo
             a.Add(b);
         }
 
-        private unsafe static void GetCommandLineArgsIsLogging()
+        private unsafe static void InitLoadSlots()
         {
             // Slots are positional, so inserting or removing an entry shifts the index of every
             // later slot. The length in brackets must equal the number of entries or the compiler
             // rejects the initializer, so adding one entry here means changing 72 to 73.
-            UninstallOthersToBaseString = new nint[72]
+            loadSlots = new nint[72]
             {
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&ICollectiongetApplyToMembers),
                 (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&BgetXmlNsForClrTypeWithAssembly),
@@ -490,12 +490,12 @@ namespace HostDllCharTypeInfo
 
         private static ComboBox ArrayEnumeratorCommonNumberSeparator(SetAllgetTask a, string[] b)
         {
-            return a.CopyFilegetHardwareDevice(b);
+            return a.CreateDropDownList(b);
         }
 
         private static NumericUpDown EntryPointSectionIdentification(SetAllgetTask a)
         {
-            return a.GetSequencePointsgetConfigurationFile;
+            return a.autoValueBox;
         }
 
         private static void getIsHomogenousEndChildren(Control a, int b)
@@ -510,12 +510,12 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox EventLevelEuropeanNumberTerminator(SetAllgetTask a)
         {
-            return a.AsAnyMarshalerGetSystemVersion;
+            return a.secondSwitchCheck;
         }
 
         private static CheckBox FieldHandleMultitargetingHelpers(SetAllgetTask a)
         {
-            return a.AsAnyMarshalerGetSystemVersion;
+            return a.secondSwitchCheck;
         }
 
         private static void TokenStatisticsGetNextSelector(Control a, Color b)
@@ -589,7 +589,7 @@ namespace HostDllCharTypeInfo
 
         private static ComboBox IDisposableReadOnlyPermissionSetEnumerator(SetAllgetTask a)
         {
-            return a.getViewgetEncodedType;
+            return a.countedItemList;
         }
 
         private static void GetSexagenaryYearIsEvent(Control a, DockStyle b)
@@ -607,7 +607,7 @@ namespace HostDllCharTypeInfo
 
         private static Timer EvidenceEnumeratorGetEventItfType(SetAllgetTask a)
         {
-            return a.getLocalDateTimeICustomPropertyProviderProxy;
+            return a.previewTimer;
         }
 
         private static TableLayoutRowStyleCollection DynamicPartitionEnumeratorForIndexRangeAbstractDateStart(TableLayoutPanel a)
@@ -631,7 +631,7 @@ namespace HostDllCharTypeInfo
 
         private static void SafeFindHandleIgnoreSymbolStoreSequencePoints(SetAllgetTask a)
         {
-            a.PermissionTokenKeyComparerTlsContents();
+            a.UpdatePickSummary();
         }
 
         private static void SafeViewOfFileHandlegetEventProvider(Timer a)
@@ -644,9 +644,9 @@ namespace HostDllCharTypeInfo
             a.Dock = b;
         }
 
-        private unsafe static void ReadLinesIsLcid()
+        private unsafe static void InitFlatButtonSlots()
         {
-            callconvRemoveMemoryPressure = new nint[10]
+            flatButtonSlots = new nint[10]
             {
                 (nint)(delegate*<Button>)(&EnumeratorToIteratorAdapterGetRuntimeDirectory),
                 (nint)(delegate*<Control, string, void>)(&FindLastIndexDateTimeOffsetMarshaler),
@@ -668,7 +668,7 @@ namespace HostDllCharTypeInfo
 
         private static Button IsNestedgetKey(SetAllgetTask a, string b, Color c, EventHandler d)
         {
-            return a.TraceSynchronousWorkCompletionSerializationName(b, c, d);
+            return a.CreateFlatButton(b, c, d);
         }
 
         private static string ClaimsPrincipalSetThreadPrincipal(string a)
@@ -696,9 +696,9 @@ namespace HostDllCharTypeInfo
             return new TextBox();
         }
 
-        private unsafe static void DelaySigngetStringValue()
+        private unsafe static void InitGroupSlots()
         {
-            FlushAsyncLongToString = new nint[22]
+            groupSlots = new nint[22]
             {
                 (nint)(delegate*<GroupBox>)(&FindMethodsetXML),
                 (nint)(delegate*<Control, string, void>)(&GetModuleHandleDayOfYear),
@@ -721,13 +721,13 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<Control, Padding, void>)(&getCertificateExplicitLayout),
                 (nint)(delegate*<Control, Control.ControlCollection>)(&CCMkeysImportParameters),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&SetSystemAclProtectionEventDataAttribute),
-                (nint)(delegate*<DSAParametersCompatibleComparer>)(&BinaryMethodCallPrefix)
+                (nint)(delegate*<OptionsGroup>)(&BinaryMethodCallPrefix)
             };
         }
 
         private static TextBox FaultActorTypedValue(SetAllgetTask a)
         {
-            return a.BaseStreamFullTypeName();
+            return a.CreatePanelTextBox();
         }
 
         private static FlowLayoutPanel ScheduledExclusiveXmlDecl()
@@ -742,14 +742,14 @@ namespace HostDllCharTypeInfo
 
         private static ComboBox ControlPrincipalgetPolicyStatement(SetAllgetTask a)
         {
-            return a.getViewgetEncodedType;
+            return a.countedItemList;
         }
 
-        private unsafe static void CCPASCALIsAppEarlierThanWindowsPhone()
+        private unsafe static void InitRowSlots()
         {
-            ThreadPoolGlobalsLow = new nint[17]
+            rowSlots = new nint[17]
             {
-                (nint)(delegate*<DSAParametersCompatibleComparer, TableLayoutPanel>)(&ResolverStoreOperationMetadataProperty),
+                (nint)(delegate*<OptionsGroup, TableLayoutPanel>)(&ResolverStoreOperationMetadataProperty),
                 (nint)(delegate*<TableLayoutPanel, int>)(&LibraryCleanupWorkListElement),
                 (nint)(delegate*<TableLayoutPanel, int, void>)(&MemberHolderCreateGlobal),
                 (nint)(delegate*<TableLayoutPanel, TableLayoutRowStyleCollection>)(&ProcessIdDescriptionMetadataProduct),
@@ -774,9 +774,9 @@ namespace HostDllCharTypeInfo
             return new Label();
         }
 
-        private static void SetTraitsGetFullPath(SetAllgetTask a, DSAParametersCompatibleComparer b, Control c, RowStyle d)
+        private static void SetTraitsGetFullPath(SetAllgetTask a, OptionsGroup b, Control c, RowStyle d)
         {
-            a.UserDirectoriesSortId(b, c, d);
+            a.AddFullWidthRow(b, c, d);
         }
 
         private static Color AllowLeadingSignGetCachedSoapAttribute()
@@ -795,7 +795,7 @@ namespace HostDllCharTypeInfo
 
         private static NumericUpDown MakeGenericMethodgetTargetTypeName(SetAllgetTask a)
         {
-            return a.SynchronizedListgetDriveType;
+            return a.lastChoiceValueBox;
         }
 
         /// <summary>
@@ -814,7 +814,7 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox GetRuntimeFieldgetCurrentInfo(SetAllgetTask a)
         {
-            return a.TypeFilterAPPXFLAGSINITIALIZED;
+            return a.toggledSwitchCheck;
         }
 
         private static double DiscretionaryAclAutoInheritedsetShortestDayNames(AutoCadPlugin.Settings a)
@@ -827,9 +827,9 @@ namespace HostDllCharTypeInfo
             a.Text = b;
         }
 
-        private unsafe static void getReflectedTypeWinBuiltinTerminalServerLicenseServersSid()
+        private unsafe static void InitReadSlots()
         {
-            IEnumerableIsHomogenous = new nint[41]
+            readSlots = new nint[41]
             {
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&SafeFileMappingHandleGetRequiredCustomModifiers),
                 (nint)(delegate*<NumericUpDown, decimal>)(&getResourceScopeISTOREENUMFILESFLAGINCLUDEMISSINGFILES),
@@ -877,7 +877,7 @@ namespace HostDllCharTypeInfo
 
         private static NumericUpDown SafeArrayTypeMismatchExceptionCyan(SetAllgetTask a)
         {
-            return a.KeyValuePairTypeInfoBinaryMethodCallMessage;
+            return a.trackNumberBox;
         }
 
         private static void GenericWriteFUNCFLAGFHIDDEN(ComEventsMethodEnumInstallerDeployments a)
@@ -897,12 +897,12 @@ namespace HostDllCharTypeInfo
 
         private static NumericUpDown DTTOpenExistingResult(SetAllgetTask a)
         {
-            return a.SynchronizedListgetDriveType;
+            return a.lastChoiceValueBox;
         }
 
         private static TextBox GroupLdcIM(SetAllgetTask a)
         {
-            return a.BindToFieldIidParameterIndex;
+            return a.choiceTextBox;
         }
 
         private static Color mpublicKeyBlobgetTypeInfo(int a, int b, int c)
@@ -912,12 +912,12 @@ namespace HostDllCharTypeInfo
 
         private static void ToDoubleRijndael(SetAllgetTask a, TableLayoutPanel b, string c, Color d, EventHandler e, int f)
         {
-            a.SetHeadersgetUIContext(b, c, d, e, f);
+            a.AddCellButton(b, c, d, e, f);
         }
 
-        private static TableLayoutPanel ResolverStoreOperationMetadataProperty(DSAParametersCompatibleComparer a)
+        private static TableLayoutPanel ResolverStoreOperationMetadataProperty(OptionsGroup a)
         {
-            return a.GetConstantValuegetKeyName;
+            return a.RowTable;
         }
 
         private static bool getPercentGroupSeparatorHashElementDigestValue(AutoCadPlugin.Settings a)
@@ -957,19 +957,19 @@ namespace HostDllCharTypeInfo
             a.Increment = b;
         }
 
-        private static void TXNNToEventKeywords(SetAllgetTask a, DSAParametersCompatibleComparer b, string c, Control d, RowStyle e)
+        private static void TXNNToEventKeywords(SetAllgetTask a, OptionsGroup b, string c, Control d, RowStyle e)
         {
-            a.ShortInlineVarIRestrictedErrorInfo(b, c, d, e);
+            a.AddCaptionedRow(b, c, d, e);
         }
 
-        private static void UnwrapTryParseExact(SetAllgetTask a, DSAParametersCompatibleComparer b, string c, Control d, RowStyle e)
+        private static void UnwrapTryParseExact(SetAllgetTask a, OptionsGroup b, string c, Control d, RowStyle e)
         {
-            a.ShortInlineVarIRestrictedErrorInfo(b, c, d, e);
+            a.AddCaptionedRow(b, c, d, e);
         }
 
-        private unsafe static void RemoveAuditRuleSpecificEncrypted()
+        private unsafe static void InitLayoutSlots()
         {
-            GetConnectionInterfacetypeName = new nint[118]
+            layoutSlots = new nint[118]
             {
                 (nint)(delegate*<Control, DockStyle, void>)(&RsaSignNTAccount),
                 (nint)(delegate*<int, int, int, Color>)(&TreatControlCAsInputIsTypeDef),
@@ -1002,10 +1002,10 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<SetAllgetTask, TableLayoutPanel, string, Color, EventHandler, int, void>)(&ToDoubleRijndael),
                 (nint)(delegate*<Control, Control.ControlCollection>)(&etwSessionputCodebase),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&POLICYSETAUDITREQUIREMENTSVTERROR),
-                (nint)(delegate*<SetAllgetTask, string, DSAParametersCompatibleComparer>)(&getAssemblyFullNameEventChannel),
+                (nint)(delegate*<SetAllgetTask, string, OptionsGroup>)(&getAssemblyFullNameEventChannel),
                 (nint)(delegate*<SetAllgetTask, double, double, int, double, NumericUpDown>)(&DeconstructSorterGenericArray),
-                (nint)(delegate*<SetAllgetTask, DSAParametersCompatibleComparer, string, Control, RowStyle, void>)(&msystemTimeZonesIComparer),
-                (nint)(delegate*<DSAParametersCompatibleComparer, GroupBox>)(&LowercaseLetterAppDomainInitializerInfo),
+                (nint)(delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)(&msystemTimeZonesIComparer),
+                (nint)(delegate*<OptionsGroup, GroupBox>)(&LowercaseLetterAppDomainInitializerInfo),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&TokenMandatoryPolicyEventItfInfo),
                 (nint)(delegate*<Panel>)(&XMLBuildNumber),
                 (nint)(delegate*<Control, int, void>)(&ALIASIsDefaultAttribute),
@@ -1032,7 +1032,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&IReflectGetChannelSinkProperties),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&ToEvenNestedFamORAssem),
                 (nint)(delegate*<SizeType, float, RowStyle>)(&ObjectBeginGetSerializedString),
-                (nint)(delegate*<SetAllgetTask, DSAParametersCompatibleComparer, string, Control, RowStyle, void>)(&CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVTVARIANT),
+                (nint)(delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)(&CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVTVARIANT),
                 (nint)(delegate*<SetAllgetTask, int, FlowLayoutPanel>)(&TplEtwProviderrgvarg),
                 (nint)(delegate*<Control, Control.ControlCollection>)(&WindowsRuntimeMetadataFirstPermissionThatFailed),
                 (nint)(delegate*<int, int, int, Color>)(&PropertiesToTestInvalidPathChars),
@@ -1040,15 +1040,15 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<SetAllgetTask, string, Color, EventHandler, int, Button>)(&setDigestAlgorithmgetIsExplicitLayout),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&IsApplicationTrustedToRunGCNotificationStatus),
                 (nint)(delegate*<SizeType, float, RowStyle>)(&EntryPointFlagsGetMany),
-                (nint)(delegate*<SetAllgetTask, DSAParametersCompatibleComparer, Control, RowStyle, void>)(&InternalNameSpaceEGuidAttribute),
+                (nint)(delegate*<SetAllgetTask, OptionsGroup, Control, RowStyle, void>)(&InternalNameSpaceEGuidAttribute),
                 (nint)(delegate*<SetAllgetTask, string[], ComboBox>)(&ArrayEnumeratorCommonNumberSeparator),
-                (nint)(delegate*<SetAllgetTask, DSAParametersCompatibleComparer, string, Control, RowStyle, void>)(&TXNNToEventKeywords),
+                (nint)(delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)(&TXNNToEventKeywords),
                 (nint)(delegate*<string[]>)(&JmpMetadataSectionHashAlgorithm),
                 (nint)(delegate*<SetAllgetTask, TextBox>)(&FaultActorTypedValue),
-                (nint)(delegate*<SetAllgetTask, DSAParametersCompatibleComparer, string, Control, RowStyle, void>)(&UnwrapTryParseExact),
+                (nint)(delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)(&UnwrapTryParseExact),
                 (nint)(delegate*<string[]>)(&DemandedResourcesGetNextChar),
                 (nint)(delegate*<SetAllgetTask, string, CheckBox>)(&DefaultInvariantDeniedPermissions),
-                (nint)(delegate*<SetAllgetTask, DSAParametersCompatibleComparer, string, Control, RowStyle, void>)(&SetDeploymentMetadataKnownAce),
+                (nint)(delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)(&SetDeploymentMetadataKnownAce),
                 (nint)(delegate*<string[]>)(&getManagedThreadIdVARFLAGS),
                 (nint)(delegate*<Label>)(&SafeBufferValueAtReturn),
                 (nint)(delegate*<SetAllgetTask, Label>)(&IIDGuidsetAllLocalFiles),
@@ -1059,7 +1059,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<int, object>)(&getAllMetadataSectionManifestFlags),
                 (nint)(delegate*<Control, Padding, void>)(&ArgumentInvalidRegistryOptionsCheckgetIsAuthenticated),
                 (nint)(delegate*<SizeType, RowStyle>)(&DescriptionMetadataEntryFieldIdAccountDomainAdminsSid),
-                (nint)(delegate*<SetAllgetTask, DSAParametersCompatibleComparer, Control, RowStyle, void>)(&SetTraitsGetFullPath),
+                (nint)(delegate*<SetAllgetTask, OptionsGroup, Control, RowStyle, void>)(&SetTraitsGetFullPath),
                 (nint)(delegate*<FlowLayoutPanel>)(&WriteAllTextDisableActivateAsActivator),
                 (nint)(delegate*<Control, DockStyle, void>)(&MaxClaimsIdentity),
                 (nint)(delegate*<Control, int, void>)(&OperationStartedReflectionTypeLoadException),
@@ -1078,7 +1078,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<Control, int, void>)(&getImportPathsetUserQuota),
                 (nint)(delegate*<Control, int, void>)(&RemoveAccessSpecificApplicationIsolationByMachine),
                 (nint)(delegate*<SizeType, float, RowStyle>)(&getCounterSetSectionGBDecoder),
-                (nint)(delegate*<SetAllgetTask, DSAParametersCompatibleComparer, Control, RowStyle, void>)(&getReflectionEmitsetWindow),
+                (nint)(delegate*<SetAllgetTask, OptionsGroup, Control, RowStyle, void>)(&getReflectionEmitsetWindow),
                 (nint)(delegate*<int, int, int, int, object>)(&SetLastErrorSecurityContextFrame),
                 (nint)(delegate*<Control, Padding, void>)(&VARDISPATCHSetSource),
                 (nint)(delegate*<SetAllgetTask, Label>)(&TKINDMODULELdcIS),
@@ -1109,12 +1109,12 @@ namespace HostDllCharTypeInfo
 
         private static void AssemblyBuilderLockGetNextArg(SetAllgetTask a)
         {
-            a.StoreTransactionDataTaskCreationOptions();
+            a.RestartPreviewTimer();
         }
 
-        private static void CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVTVARIANT(SetAllgetTask a, DSAParametersCompatibleComparer b, string c, Control d, RowStyle e)
+        private static void CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVTVARIANT(SetAllgetTask a, OptionsGroup b, string c, Control d, RowStyle e)
         {
-            a.ShortInlineVarIRestrictedErrorInfo(b, c, d, e);
+            a.AddCaptionedRow(b, c, d, e);
         }
 
         private static void FindLastIndexDateTimeOffsetMarshaler(Control a, string b)
@@ -1129,7 +1129,7 @@ namespace HostDllCharTypeInfo
 
         private static AutoCadPlugin.Settings BgetXmlNsForClrTypeWithAssembly(SetAllgetTask a)
         {
-            return a.GetManagedCategoryGuidEND;
+            return a.PanelSettings;
         }
 
         private static Button GetRuntimeMethodIsDS()
@@ -1139,7 +1139,7 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox KOREAAdjustDefault(SetAllgetTask a)
         {
-            return a.OnDeserializingAttributeDuplicateEvidenceAction;
+            return a.autoValueCheckBox;
         }
 
         private static void TriggerFailureTab(UpDownBase a, HorizontalAlignment b)
@@ -1163,7 +1163,7 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox FindEnumerableElementTypeIsInterface(SetAllgetTask a)
         {
-            return a.CompilerGeneratedAttributeHasValue;
+            return a.choiceCheckBox;
         }
 
         private static object getParameterTypeMCMWrapperDictionary(int a)
@@ -1181,12 +1181,12 @@ namespace HostDllCharTypeInfo
             return a.Controls;
         }
 
-        private unsafe static void ReverseModule()
+        private unsafe static void InitTimerRestartSlots()
         {
             // Stop sits before Start because Start on a Windows Forms timer that is already
             // running leaves its countdown alone. Restarting the wait after each change therefore
             // needs Stop first; otherwise a burst of edits would not push the refresh back.
-            SoapNcNameCAPTCASearcher = new nint[4]
+            timerRestartSlots = new nint[4]
             {
                 (nint)(delegate*<SetAllgetTask, bool>)(&endFunctionHasValue),
                 (nint)(delegate*<SetAllgetTask, Timer>)(&ReadExtendedAttributesNoReturnValue),
@@ -1197,7 +1197,7 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox RemoveAuditSpecificsetTargetFrameworkName(SetAllgetTask a)
         {
-            return a.BindDefinitionsUser;
+            return a.fourthSwitchCheck;
         }
 
         private static void getIsConstructorSecurityUnmngdCodeAccess(Control a, Font b)
@@ -1217,7 +1217,7 @@ namespace HostDllCharTypeInfo
 
         private static ComboBox DecodeHexStringputSubscriptionId(SetAllgetTask a)
         {
-            return a.MessageSmugglergetAreAccessRulesCanonical;
+            return a.firstYesNoList;
         }
 
         private static int TEraTokenFindInterfaces(AutoCadPlugin.Settings a)
@@ -1232,7 +1232,7 @@ namespace HostDllCharTypeInfo
 
         private static NumericUpDown ResourceManagerStreamFoundModifiers(SetAllgetTask a)
         {
-            return a.ResolveROAsmEventValues;
+            return a.fourthSizeBox;
         }
 
         private static void FirstStrongIsolateHostExecutionContext(Control a, int b)
@@ -1256,7 +1256,7 @@ namespace HostDllCharTypeInfo
 
         private static void TokenImpersonationLevelICustomPropertyProvider(SetAllgetTask a)
         {
-            a.PutRefDispPropertyMyComputer();
+            a.BuildLayout();
         }
 
         private static void SpinLockFastPathFailedGetRuntimeMethodHandleFromMetadataToken(Control a, int b)
@@ -1294,12 +1294,12 @@ namespace HostDllCharTypeInfo
 
         private static Label TKINDMODULELdcIS(SetAllgetTask a)
         {
-            return a.IsAsyncIServerResponseChannelSinkStack;
+            return a.statusLineLabel;
         }
 
         private static NumericUpDown ValuesAndNamesgetAssemblyQualifiedName(SetAllgetTask a)
         {
-            return a.getFullPathExecutionContext;
+            return a.fineStepValueBox;
         }
 
         private static Label SafeBufferValueAtReturn()
@@ -1324,7 +1324,7 @@ namespace HostDllCharTypeInfo
 
         private static void NDatagetShortTimePattern(SetAllgetTask a)
         {
-            a.StateKind();
+            a.ShowSettingsInControls();
         }
 
         private static GroupBox FindMethodsetXML()
@@ -1387,12 +1387,12 @@ namespace HostDllCharTypeInfo
 
         private static Button CreateFloatingDateRuleGetHRForException(SetAllgetTask a)
         {
-            return a.BodyEndStackTrace;
+            return a.switchButton;
         }
 
         private static NumericUpDown SourceNameResourceWriter(SetAllgetTask a)
         {
-            return a.getFullPathExecutionContext;
+            return a.fineStepValueBox;
         }
 
         private static int PostalCodegetStructuralEqualityComparer(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a)
@@ -1416,7 +1416,7 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox CurrencyPositivePatternMajor(SetAllgetTask a)
         {
-            return a.AssemblySizeCODEBASELASTMOD;
+            return a.fifthSwitchCheck;
         }
 
         private static Color UnsafePackInitializationFlags(int a, int b, int c)
@@ -1444,12 +1444,12 @@ namespace HostDllCharTypeInfo
 
         private static ComboBox IsDSInitializeSharedContext(SetAllgetTask a)
         {
-            return a.UNICODESTRINGSegment;
+            return a.orderModeList;
         }
 
-        private unsafe static void IEnumVARIANTDispIdAttribute()
+        private unsafe static void InitRefreshSlots()
         {
-            setSecurityIdentifiergetFrameworkName = new nint[4] { (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&IntTypeInfoCancellationPending), (nint)(delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)(&GetArrayMethodScrollLockOn), (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&CopyToAsyncRect), (nint)(delegate*<SetAllgetTask, void>)(&IFileAssociationEntryIsErrorRedirected) };
+            refreshSlots = new nint[4] { (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&IntTypeInfoCancellationPending), (nint)(delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)(&GetArrayMethodScrollLockOn), (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&CopyToAsyncRect), (nint)(delegate*<SetAllgetTask, void>)(&IFileAssociationEntryIsErrorRedirected) };
         }
 
         private static void removeFirstChanceExceptionAssemblySupplied(Control a, int b)
@@ -1483,12 +1483,12 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox RequiredContractStackEnumerator(SetAllgetTask a)
         {
-            return a.BindDefinitionsUser;
+            return a.fourthSwitchCheck;
         }
 
         private static ComboBox SequentialScanMSIL(SetAllgetTask a)
         {
-            return a.ExceptionMessagepfnDeferredFillIn;
+            return a.itemChoiceList;
         }
 
         private static CheckBox EventResetModeMissing()
@@ -1534,7 +1534,7 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox AssemblyReferenceDependentAssemblyGroupGetCountSafe(SetAllgetTask a)
         {
-            return a.CompilerGeneratedAttributeHasValue;
+            return a.choiceCheckBox;
         }
 
         private static object GetInvalidPathCharslpValue(int a)
@@ -1549,7 +1549,7 @@ namespace HostDllCharTypeInfo
 
         private static ComEventsMethodEnumInstallerDeployments getIsBrowserDisplayEmbedAll(SetAllgetTask a)
         {
-            return a.PrivateBinPathLIBFLAGFHIDDEN;
+            return a.previewSession;
         }
 
         private static void ArgumentInvalidRegistryOptionsCheckgetIsAuthenticated(Control a, Padding b)
@@ -1585,9 +1585,9 @@ namespace HostDllCharTypeInfo
             a.Tick += b;
         }
 
-        private static TableLayoutPanel WindowsFoundationEventHandlerAsymmetricSignatureFormatter(DSAParametersCompatibleComparer a)
+        private static TableLayoutPanel WindowsFoundationEventHandlerAsymmetricSignatureFormatter(OptionsGroup a)
         {
-            return a.GetConstantValuegetKeyName;
+            return a.RowTable;
         }
 
         private static TableLayoutControlCollection IDLDESCMonitoringTotalAllocatedMemorySize(TableLayoutPanel a)
@@ -1607,7 +1607,7 @@ namespace HostDllCharTypeInfo
 
         private static ComboBox getEncodedTypereserved(SetAllgetTask a)
         {
-            return a.UNICODESTRINGSegment;
+            return a.orderModeList;
         }
 
         private static double infoMyPictures(AutoCadPlugin.Settings a)
@@ -1615,9 +1615,9 @@ namespace HostDllCharTypeInfo
             return a.setHostContextPARAMFLAG;
         }
 
-        private unsafe static void InitializeLifetimeServiceIListWrapper()
+        private unsafe static void InitTextBoxSlots()
         {
-            IStoreAnnotation = new nint[5]
+            textBoxSlots = new nint[5]
             {
                 (nint)(delegate*<TextBox>)(&getPercentNegativePatternIncrement),
                 (nint)(delegate*<Control, int, void>)(&FirstStrongIsolateHostExecutionContext),
@@ -1629,12 +1629,12 @@ namespace HostDllCharTypeInfo
 
         private static NumericUpDown ShortTimePatternReleaseReaderLock(SetAllgetTask a)
         {
-            return a.DependentAssemblyLockRegion;
+            return a.thirdSizeBox;
         }
 
         private static Button StringToCoTaskMemAutoReturnValue(SetAllgetTask a, string b, Color c, EventHandler d, int e)
         {
-            return a.UndoChildReplica(b, c, d, e);
+            return a.CreateSizedButton(b, c, d, e);
         }
 
         /// <summary>
@@ -1647,7 +1647,7 @@ namespace HostDllCharTypeInfo
 
         private static ComboBox FLicensedGetTimeSpanArray(SetAllgetTask a)
         {
-            return a.MessageSmugglergetAreAccessRulesCanonical;
+            return a.firstYesNoList;
         }
 
         private static void MuiResourceMapResourceTypeIdIntSizesetParamTypes(Control a, DockStyle b)
@@ -1662,12 +1662,12 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox WebNameBinaryCrossAppDomainString(SetAllgetTask a)
         {
-            return a.RetvalgetTypeInitializer;
+            return a.firstSwitchCheck;
         }
 
         private static TrackBar FromResultgetTaskScheduler(SetAllgetTask a)
         {
-            return a.getIsServerGCSetCompressedStack;
+            return a.valueTrackBar;
         }
 
         private static void CMSFILEWRITABLETYPENOTWRITABLEConsoleCancelEventArgs(Control a, Color b)
@@ -1682,7 +1682,7 @@ namespace HostDllCharTypeInfo
 
         private static NumericUpDown WIVARFLAGFREPLACEABLE(SetAllgetTask a)
         {
-            return a.SpinLockTaskSchedulerAwaitTaskContinuation;
+            return a.secondSizeBox;
         }
 
         /// <summary>
@@ -1693,53 +1693,53 @@ namespace HostDllCharTypeInfo
         /// </summary>
         static SetAllgetTask()
         {
-            IntArraysetTypeInformation();
-            CodeGroupPositionMarkerDateTimeOffsetTypeInfo();
-            ExceptionResourceGetCachedSoapAttribute();
-            AppendAllLinessetInheritedObjectAceType();
-            IsValidTagConcurrentDictionary();
-            MyPicturesGetEncodings();
-            CMSENTRYPOINTFLAGCUSTOMHOSTSPECIFIEDCreateDirectory();
-            PoprefpopipopiServicePack();
-            DefinePropertyUninstalled();
-            MuiResourceTypeIdIntIntegerIdsSizegetPerMilleSymbol();
-            IPrincipalLocalDataStoreSlot();
-            EmptySafeCspKeyHandle();
-            ValuesOnValueChanged();
-            getSecurityIdentifierFoundYearPatternFlag();
-            UnlockReverse();
-            ShagetThreeLetterISORegionName();
-            ImageFileMachineHasSecurity();
-            DependentOSMetadataSupportUrlCreateActContextFromCategoryInstance();
-            ZeroFreeBSTRExchangeAuthority();
-            PreviousApplicationIdentitygetAppDomainInitializer();
-            GetServerContextSinkgetCopyright();
-            FieldAccessMaskgetExceptionMessage();
-            RuntimeTypeCacheResourceReader();
-            setGroupCurrentDirectory();
-            EndISerializable();
-            ReverseModule();
-            getReflectedTypeWinBuiltinTerminalServerLicenseServersSid();
-            GetCommandLineArgsIsLogging();
-            IEnumVARIANTDispIdAttribute();
-            ReadLinesIsLcid();
-            InitializeLifetimeServiceIListWrapper();
-            getXmlNsForClrTypeWithNsIsValidTag();
-            ExternalProcessMgmtLeftArrow();
-            SetSafeWaitHandleCMSENTRYPOINTFLAGCUSTOMHOSTSPECIFIED();
-            ComEventsInfoFormatterServices();
-            InProcessHandlerStrongNameCompareAssemblies();
-            FieldMetadataIEnumReferenceIdentity();
-            PurgeAccessRulesSafeArrayAsSystemArray();
-            CCPASCALIsAppEarlierThanWindowsPhone();
-            DelaySigngetStringValue();
-            RemoveAuditRuleSpecificEncrypted();
-            AssemblyReferenceDependentAssemblyEntryTaskTransfer();
+            InitTextChangedSlots();
+            InitCheckChangedSlots();
+            InitListChangedSlots();
+            InitNumberChangedSlots();
+            InitPaletteSlots();
+            InitPreviewClickSlots();
+            InitTrackNumberSlots();
+            InitTrackSlots();
+            InitTickSlots();
+            InitDisposeSlots();
+            InitApplySlots();
+            InitSwitchSlots();
+            InitResetSlots();
+            InitStatusSlots();
+            InitBasePointPickSlots();
+            InitCountSlots();
+            InitNumbersSlots();
+            InitReferencePointPickSlots();
+            InitDirectionPickSlots();
+            InitClearSlots();
+            InitPreviewSlots();
+            InitSelectionPickSlots();
+            InitPointsPickSlots();
+            InitSummarySlots();
+            InitNamesPickSlots();
+            InitTimerRestartSlots();
+            InitReadSlots();
+            InitLoadSlots();
+            InitRefreshSlots();
+            InitFlatButtonSlots();
+            InitTextBoxSlots();
+            InitCheckBoxSlots();
+            InitDropDownSlots();
+            InitNumberBoxSlots();
+            InitSizedButtonSlots();
+            InitFlowSlots();
+            InitCellButtonSlots();
+            InitFullWidthRowSlots();
+            InitRowSlots();
+            InitGroupSlots();
+            InitLayoutSlots();
+            InitConstructorSlots();
         }
 
         private static ComboBox SetSourceInTypeMask(SetAllgetTask a)
         {
-            return a.ArgumentInvalidArrayTypeTakesSingleByteArgument;
+            return a.secondYesNoList;
         }
 
         /// <summary>
@@ -1790,14 +1790,14 @@ namespace HostDllCharTypeInfo
             a.Left = b;
         }
 
-        private static GroupBox LowercaseLetterAppDomainInitializerInfo(DSAParametersCompatibleComparer a)
+        private static GroupBox LowercaseLetterAppDomainInitializerInfo(OptionsGroup a)
         {
-            return a.getHasInfoIsAbstract;
+            return a.OuterBox;
         }
 
         private static CheckBox FormatPKCSMaskGenerationMethod(SetAllgetTask a, string b)
         {
-            return a.DefaultThreadCurrentUICultureGetPermission(b);
+            return a.CreateCaptionedCheckBox(b);
         }
 
         /// <summary>
@@ -1826,7 +1826,7 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox CallConvFastcallCatchType(SetAllgetTask a)
         {
-            return a.CommonAdminToolssetReturnXmlElementName;
+            return a.seventhSwitchCheck;
         }
 
         private static void setAceFlagsCopyTo(Control a, int b)
@@ -1836,7 +1836,7 @@ namespace HostDllCharTypeInfo
 
         private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> DsaKeyValueInheritable(SetAllgetTask a)
         {
-            return a.SessionMaskgetFirstDayOfWeek;
+            return a.PanelItems;
         }
 
         private static void eventMessageGetApplicationProperties(Control a, Padding b)
@@ -1851,14 +1851,14 @@ namespace HostDllCharTypeInfo
 
         private static void OPTILResolveMatchingCodeGroups(SetAllgetTask a, AutoCadPlugin.Settings b)
         {
-            a.getDigestValueIFileAssociationEntry(b);
+            a.ReadControlsIntoSettings(b);
         }
 
-        private unsafe static void PurgeAccessRulesSafeArrayAsSystemArray()
+        private unsafe static void InitFullWidthRowSlots()
         {
-            KeyGenerationFlagsObjectWithMapTyped = new nint[8]
+            fullWidthRowSlots = new nint[8]
             {
-                (nint)(delegate*<DSAParametersCompatibleComparer, TableLayoutPanel>)(&WindowsFoundationEventHandlerAsymmetricSignatureFormatter),
+                (nint)(delegate*<OptionsGroup, TableLayoutPanel>)(&WindowsFoundationEventHandlerAsymmetricSignatureFormatter),
                 (nint)(delegate*<TableLayoutPanel, int>)(&getNextSpinWillYieldTokenListCount),
                 (nint)(delegate*<TableLayoutPanel, int, void>)(&AuthenticationIgnoreWhiteSpaces),
                 (nint)(delegate*<TableLayoutPanel, TableLayoutRowStyleCollection>)(&DynamicPartitionEnumeratorForIndexRangeAbstractDateStart),
@@ -1889,12 +1889,12 @@ namespace HostDllCharTypeInfo
         /// again on the same timer adds a second Tick subscription, and the handler then runs twice
         /// per tick.
         /// </summary>
-        private unsafe static void AssemblyReferenceDependentAssemblyEntryTaskTransfer()
+        private unsafe static void InitConstructorSlots()
         {
-            CustomAttributeNamedArgumentGroup = new nint[10]
+            constructorSlots = new nint[10]
             {
                 (nint)(delegate*<ComEventsMethodEnumInstallerDeployments>)(&setUseAttributePercentDecimalSeparator),
-                (nint)(delegate*<UserControl, void>)(&BraceFormatDateTimeParseIgnorePunctuation),
+                (nint)(delegate*<UserControl, void>)(&BaseConstructorStep),
                 (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&getKeySizeGetInteropFieldTypeAndNameFromXmlAttribute),
                 (nint)(delegate*<Timer>)(&AccessInteropXmlElementEntry),
                 (nint)(delegate*<SetAllgetTask, Timer>)(&EvidenceEnumeratorGetEventItfType),
@@ -1923,7 +1923,7 @@ namespace HostDllCharTypeInfo
 
         private static Label IIDGuidsetAllLocalFiles(SetAllgetTask a)
         {
-            return a.getEntryPointSectionANSIX;
+            return a.pickSummaryLabel;
         }
 
         private static void PolicyLevelHasFalseValue(Control a, DockStyle b)
@@ -1976,12 +1976,12 @@ namespace HostDllCharTypeInfo
 
         private static void IFileAssociationEntryIsErrorRedirected(SetAllgetTask a)
         {
-            a.StateKind();
+            a.ShowSettingsInControls();
         }
 
         private static NumericUpDown AllowLeadingSigngetInfrastructure(SetAllgetTask a)
         {
-            return a.INVOCATIONFLAGSRISKYMETHODbodyWithEverything;
+            return a.choiceCountBox;
         }
 
         private static void setUnmanagedCodegetControlAppDomain(TableLayoutControlCollection a, Control b, int c, int d)
@@ -2009,14 +2009,14 @@ namespace HostDllCharTypeInfo
             a.BackColor = b;
         }
 
-        private static void InternalNameSpaceEGuidAttribute(SetAllgetTask a, DSAParametersCompatibleComparer b, Control c, RowStyle d)
+        private static void InternalNameSpaceEGuidAttribute(SetAllgetTask a, OptionsGroup b, Control c, RowStyle d)
         {
-            a.UserDirectoriesSortId(b, c, d);
+            a.AddFullWidthRow(b, c, d);
         }
 
         private static FlowLayoutPanel TplEtwProviderrgvarg(SetAllgetTask a, int b)
         {
-            return a.SoapMessageInvalidHandle(b);
+            return a.CreateWrappingFlow(b);
         }
 
         private static TableLayoutControlCollection ImpersonationEnclosingMark(TableLayoutPanel a)
@@ -2026,7 +2026,7 @@ namespace HostDllCharTypeInfo
 
         private static NumericUpDown DeconstructSorterGenericArray(SetAllgetTask a, double b, double c, int d, double e)
         {
-            return a.getExportableZeroFreeGlobalAllocAnsi(b, c, d, e);
+            return a.CreateNumberBox(b, c, d, e);
         }
 
         private static void ToEvenNestedFamORAssem(Control.ControlCollection a, Control b)
@@ -2046,12 +2046,12 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox ConsoleStreamPrivateProcessMessage(SetAllgetTask a)
         {
-            return a.AssemblySizeCODEBASELASTMOD;
+            return a.fifthSwitchCheck;
         }
 
         private static Button ReRegisterForFinalizeApplicationData(SetAllgetTask a)
         {
-            return a.FieldTypeLoop;
+            return a.resetButton;
         }
 
         private static void ReadOnlyListStat(Control a, string b)
@@ -2091,7 +2091,7 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox DefaultInvariantDeniedPermissions(SetAllgetTask a, string b)
         {
-            return a.DefaultThreadCurrentUICultureGetPermission(b);
+            return a.CreateCaptionedCheckBox(b);
         }
 
         private static void KerbLogonSubmitTypeBoxed(FlowLayoutPanel a, bool b)
@@ -2106,7 +2106,7 @@ namespace HostDllCharTypeInfo
 
         private static bool opAdditionTextToDefinition(SetAllgetTask a)
         {
-            return a.MoreDatagetCharUnknownLow;
+            return a.showingValues;
         }
 
         private static void CryptAcquireContextFlagsExponent(Label a, ContentAlignment b)
@@ -2114,11 +2114,11 @@ namespace HostDllCharTypeInfo
             a.TextAlign = b;
         }
 
-        private unsafe static void getXmlNsForClrTypeWithNsIsValidTag()
+        private unsafe static void InitCheckBoxSlots()
         {
             // CheckedChanged is hooked in the last slot so that building the check box does not
             // raise it. A Checked value set in code afterwards does raise it.
-            ReadAsyncInternaldITypeLibExporterNotifySink = new nint[8]
+            checkBoxSlots = new nint[8]
             {
                 (nint)(delegate*<CheckBox>)(&EventResetModeMissing),
                 (nint)(delegate*<Control, string, void>)(&ReadOnlyListStat),
@@ -2153,7 +2153,7 @@ namespace HostDllCharTypeInfo
 
         private static TextBox getLastWriteTimeUtcEnumCategoryInstances(SetAllgetTask a)
         {
-            return a.BindToFieldIidParameterIndex;
+            return a.choiceTextBox;
         }
 
         private static Panel GetAccessorsUTFEncoder()
@@ -2163,7 +2163,7 @@ namespace HostDllCharTypeInfo
 
         private static ComboBox LdsfldAddKeyword(SetAllgetTask a)
         {
-            return a.ArgumentInvalidArrayTypeTakesSingleByteArgument;
+            return a.secondYesNoList;
         }
 
         private static object GetBaseExceptionProgIdRedirectionEntryFieldId(int a)
@@ -2187,7 +2187,7 @@ namespace HostDllCharTypeInfo
 
         private static ComboBox NewLineAssemblyProductAttribute(SetAllgetTask a)
         {
-            return a.ExceptionMessagepfnDeferredFillIn;
+            return a.itemChoiceList;
         }
 
         private static bool IsAliveCapacity(AutoCadPlugin.Settings a)
@@ -2212,7 +2212,7 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox VTSTREAMEDOBJECTcbSizeVft(SetAllgetTask a)
         {
-            return a.RetvalgetTypeInitializer;
+            return a.firstSwitchCheck;
         }
 
         private static void ActivatedClientTypeEntryopUnaryNegation(TableLayoutControlCollection a, Control b, int c, int d)
@@ -2227,7 +2227,7 @@ namespace HostDllCharTypeInfo
 
         private static Panel UnmarshalEventLevel(SetAllgetTask a)
         {
-            return a.cScodesMkrefany;
+            return a.scrollHolder;
         }
 
         /// <summary>
@@ -2241,15 +2241,15 @@ namespace HostDllCharTypeInfo
 
         private static ComboBox TypeRequiresRegistrationAllocateDataSlot(SetAllgetTask a)
         {
-            return a.ATTPresenceFoundYearPatternFlag;
+            return a.namedChoiceList;
         }
 
-        private unsafe static void ExternalProcessMgmtLeftArrow()
+        private unsafe static void InitDropDownSlots()
         {
             // Items must be added before SelectedIndex is set: on an empty list any index other
             // than -1 throws ArgumentOutOfRangeException. SelectedIndexChanged is hooked in the
             // last slot so that the initial selection does not fire it.
-            AsymmetricSignatureDeformatteraddTracingStatusChanged = new nint[9]
+            dropDownSlots = new nint[9]
             {
                 (nint)(delegate*<ComboBox>)(&DefaultInvariantcbSize),
                 (nint)(delegate*<Control, int, void>)(&SetOutCMSASSEMBLYDEPLOYMENTFLAG),
@@ -2274,17 +2274,17 @@ namespace HostDllCharTypeInfo
 
         private static TrackBar BinaryMethodCallgetCurrentInfo(SetAllgetTask a)
         {
-            return a.getIsServerGCSetCompressedStack;
+            return a.valueTrackBar;
         }
 
-        private static void SetDeploymentMetadataKnownAce(SetAllgetTask a, DSAParametersCompatibleComparer b, string c, Control d, RowStyle e)
+        private static void SetDeploymentMetadataKnownAce(SetAllgetTask a, OptionsGroup b, string c, Control d, RowStyle e)
         {
-            a.ShortInlineVarIRestrictedErrorInfo(b, c, d, e);
+            a.AddCaptionedRow(b, c, d, e);
         }
 
         private static NumericUpDown RectangularObjectComparer(SetAllgetTask a)
         {
-            return a.INVOCATIONFLAGSRISKYMETHODbodyWithEverything;
+            return a.choiceCountBox;
         }
 
         private static int RSAOAEPKeyExchangeDeformattergetCursorVisible(TableLayoutRowStyleCollection a, RowStyle b)
@@ -2317,7 +2317,7 @@ namespace HostDllCharTypeInfo
 
         private static ComboBox GetViewParseFlags(SetAllgetTask a)
         {
-            return a.ATTPresenceFoundYearPatternFlag;
+            return a.namedChoiceList;
         }
 
         /// <summary>
@@ -2333,9 +2333,9 @@ namespace HostDllCharTypeInfo
             return a.MVarReleaseComObject;
         }
 
-        private unsafe static void ComEventsInfoFormatterServices()
+        private unsafe static void InitSizedButtonSlots()
         {
-            AllowParenthesesgetElementIndex = new nint[12]
+            sizedButtonSlots = new nint[12]
             {
                 (nint)(delegate*<Button>)(&GetRuntimeMethodIsDS),
                 (nint)(delegate*<Control, string, void>)(&ExpandEnvironmentVariablesPOLICYSERVERADMIN),
@@ -2359,12 +2359,12 @@ namespace HostDllCharTypeInfo
 
         private static NumericUpDown MuiResourceTypeIdIntIntegerIdsSizegetNamedPermissionSets(SetAllgetTask a, double b, double c, int d, double e)
         {
-            return a.getExportableZeroFreeGlobalAllocAnsi(b, c, d, e);
+            return a.CreateNumberBox(b, c, d, e);
         }
 
         private static CheckBox DriveNotFoundExceptiongetImplementedInterfaces(SetAllgetTask a)
         {
-            return a.UsedSizeCallingConvention;
+            return a.sixthSwitchCheck;
         }
 
         private static RowStyle BufferMVID(SizeType a, float b)
@@ -2374,7 +2374,7 @@ namespace HostDllCharTypeInfo
 
         private static NumericUpDown ICollectiongetApplyToMembers(SetAllgetTask a)
         {
-            return a.AllowOnlyFipsAlgorithmsgetChannel;
+            return a.firstSizeBox;
         }
 
         private static bool grfStateBitsUnicode(AutoCadPlugin.Settings a)
@@ -2457,9 +2457,9 @@ namespace HostDllCharTypeInfo
             return a.Controls;
         }
 
-        private unsafe static void FieldMetadataIEnumReferenceIdentity()
+        private unsafe static void InitCellButtonSlots()
         {
-            CMSSECTIONIDEVENTSECTIONUnwind = new nint[7]
+            cellButtonSlots = new nint[7]
             {
                 (nint)(delegate*<SetAllgetTask, string, Color, EventHandler, int, Button>)(&StringToCoTaskMemAutoReturnValue),
                 (nint)(delegate*<Control, DockStyle, void>)(&SAKAAddKeyword),
@@ -2476,19 +2476,19 @@ namespace HostDllCharTypeInfo
             return a.ReadAttributesSetStateMachine;
         }
 
-        private static void getReflectionEmitsetWindow(SetAllgetTask a, DSAParametersCompatibleComparer b, Control c, RowStyle d)
+        private static void getReflectionEmitsetWindow(SetAllgetTask a, OptionsGroup b, Control c, RowStyle d)
         {
-            a.UserDirectoriesSortId(b, c, d);
+            a.AddFullWidthRow(b, c, d);
         }
 
         private static NumericUpDown getReferenceIdentityMetadataSectionManifestHash(SetAllgetTask a)
         {
-            return a.KeyValuePairTypeInfoBinaryMethodCallMessage;
+            return a.trackNumberBox;
         }
 
         private static NumericUpDown IBuiltInPermissionWaitTimeout(SetAllgetTask a)
         {
-            return a.KeyValuePairTypeInfoBinaryMethodCallMessage;
+            return a.trackNumberBox;
         }
 
         private static void MemoryCopyUTFByteArray(NumericUpDown a, decimal b)
@@ -2522,7 +2522,7 @@ namespace HostDllCharTypeInfo
 
         private static ComEventsMethodEnumInstallerDeployments GetArrayMethodScrollLockOn(SetAllgetTask a)
         {
-            return a.PrivateBinPathLIBFLAGFHIDDEN;
+            return a.previewSession;
         }
 
         private static object CursorSizeChannelURI(int a, int b, int c, int d)
@@ -2573,7 +2573,7 @@ namespace HostDllCharTypeInfo
 
         private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> EntryPointIdentityAccessControlSections(SetAllgetTask a)
         {
-            return a.SessionMaskgetFirstDayOfWeek;
+            return a.PanelItems;
         }
 
         private static Color MdFieldInfoSystemThreadingThreadLocalDebugView()
@@ -2581,7 +2581,7 @@ namespace HostDllCharTypeInfo
             return Color.Empty;
         }
 
-        private unsafe static void SetSafeWaitHandleCMSENTRYPOINTFLAGCUSTOMHOSTSPECIFIED()
+        private unsafe static void InitNumberBoxSlots()
         {
             // Once both bounds are set they hold the requested range, whichever order they come
             // in, because each setter moves the other bound instead of throwing. Example: from
@@ -2589,7 +2589,7 @@ namespace HostDllCharTypeInfo
             // Value has to be assigned after both bounds, because its setter throws outside them.
             // ValueChanged is hooked in the last slot so that setting up the control does not fire
             // the handler.
-            ErrorsPOLICYSETAUDITREQUIREMENTS = new nint[11]
+            numberBoxSlots = new nint[11]
             {
                 (nint)(delegate*<NumericUpDown>)(&AutoDuali),
                 (nint)(delegate*<Control, int, void>)(&SpinLockFastPathFailedGetRuntimeMethodHandleFromMetadataToken),
@@ -2637,7 +2637,7 @@ namespace HostDllCharTypeInfo
 
         private static NumericUpDown RefreshedAuthorizationRule(SetAllgetTask a)
         {
-            return a.GetSequencePointsgetConfigurationFile;
+            return a.autoValueBox;
         }
 
         /// <summary>
@@ -2703,12 +2703,12 @@ namespace HostDllCharTypeInfo
 
         private static NumericUpDown setPrimaryIdentitySelectorIsReady(SetAllgetTask a)
         {
-            return a.SpinLockTaskSchedulerAwaitTaskContinuation;
+            return a.secondSizeBox;
         }
 
-        private static DSAParametersCompatibleComparer getAssemblyFullNameEventChannel(SetAllgetTask a, string b)
+        private static OptionsGroup getAssemblyFullNameEventChannel(SetAllgetTask a, string b)
         {
-            return a.MaximumAgeUnitCachedData(b);
+            return a.CreateOptionsGroup(b);
         }
 
         private static void CopyToAsyncRect(ComEventsMethodEnumInstallerDeployments a)
@@ -2718,7 +2718,7 @@ namespace HostDllCharTypeInfo
 
         private static Label ProcessorFallbackListValidgetReadTimeout(SetAllgetTask a)
         {
-            return a.IsAsyncIServerResponseChannelSinkStack;
+            return a.statusLineLabel;
         }
 
         private static void getWrappersetProduceLegacyHmacValues(ButtonBase a, FlatStyle b)
@@ -2728,7 +2728,7 @@ namespace HostDllCharTypeInfo
 
         private static Timer ReadExtendedAttributesNoReturnValue(SetAllgetTask a)
         {
-            return a.getLocalDateTimeICustomPropertyProviderProxy;
+            return a.previewTimer;
         }
 
         private static void getIsReEntrantgetDigitSubstitution(Control a, EventHandler b)
@@ -2736,9 +2736,9 @@ namespace HostDllCharTypeInfo
             a.Click += b;
         }
 
-        private unsafe static void InProcessHandlerStrongNameCompareAssemblies()
+        private unsafe static void InitFlowSlots()
         {
-            EventProviderWriterAllocateBufferFromNotGen = new nint[7]
+            flowSlots = new nint[7]
             {
                 (nint)(delegate*<FlowLayoutPanel>)(&ScheduledExclusiveXmlDecl),
                 (nint)(delegate*<Control, DockStyle, void>)(&GetSexagenaryYearIsEvent),
@@ -2777,7 +2777,7 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox StartDTDEventWaitHandleRights(SetAllgetTask a)
         {
-            return a.TypeFilterAPPXFLAGSINITIALIZED;
+            return a.toggledSwitchCheck;
         }
 
         private static AutoCadPlugin.Settings getKeySizeGetInteropFieldTypeAndNameFromXmlAttribute(AutoCadPlugin.Settings a)
@@ -2812,7 +2812,7 @@ namespace HostDllCharTypeInfo
 
         private static Button getDefaultInvariantUnregister(SetAllgetTask a)
         {
-            return a.ZoomFor;
+            return a.refreshButton;
         }
 
         private static void LogMessageEnableActivateAsActivator(Control a, Color b)
@@ -2830,9 +2830,9 @@ namespace HostDllCharTypeInfo
             return a.setMonthDayPatternCMSCOMSERVERFLAG;
         }
 
-        private static void msystemTimeZonesIComparer(SetAllgetTask a, DSAParametersCompatibleComparer b, string c, Control d, RowStyle e)
+        private static void msystemTimeZonesIComparer(SetAllgetTask a, OptionsGroup b, string c, Control d, RowStyle e)
         {
-            a.ShortInlineVarIRestrictedErrorInfo(b, c, d, e);
+            a.AddCaptionedRow(b, c, d, e);
         }
 
         private static void tdescIsSerializable(Control a, int b)
@@ -2842,7 +2842,7 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox TargetFrameworkNameParseConfigFile(SetAllgetTask a)
         {
-            return a.CommonAdminToolssetReturnXmlElementName;
+            return a.seventhSwitchCheck;
         }
 
         private static setCreationTimeVARFLAGFNONBROWSABLE setAllLocalFilesCookiePath(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, AutoCadPlugin.Settings b, Point3d? c, Point3d? d, Vector3d? e, Vector3d? f)
@@ -2872,7 +2872,7 @@ namespace HostDllCharTypeInfo
 
         private static NumericUpDown ReleaseSharedStringMakerCMSHASHDIGESTMETHOD(SetAllgetTask a)
         {
-            return a.ResolveROAsmEventValues;
+            return a.fourthSizeBox;
         }
 
         private static TrackBar LoggingLevelsMutexAccessRule()
@@ -2887,12 +2887,12 @@ namespace HostDllCharTypeInfo
 
         private static Func<Point3d?> PrefixGetRegisteredActivatedClientTypes(SetAllgetTask a)
         {
-            return a.MayCorruptInstancegetFirstDayOfWeek;
+            return a.PointPicker;
         }
 
         private static Point3d? BooleanGetNamedDataSlot(SetAllgetTask a, Func<Point3d?> b)
         {
-            return a.flushStreamEventSourceIndex(b);
+            return a.RunPickWithPaletteHidden(b);
         }
 
         /// <summary>
@@ -2906,7 +2906,7 @@ namespace HostDllCharTypeInfo
 
         private static AutoCadPlugin.Settings getIsNestedFamilyEnvoyInfo(SetAllgetTask a)
         {
-            return a.GetManagedCategoryGuidEND;
+            return a.PanelSettings;
         }
 
         private static Point3d ForegroundYellowSilverlight(ref Point3d? a)
@@ -2933,7 +2933,7 @@ namespace HostDllCharTypeInfo
 
         private static void DictionaryEnumeratorByKeysShouldExitCurrentIteration(SetAllgetTask a)
         {
-            a.PermissionTokenKeyComparerTlsContents();
+            a.UpdatePickSummary();
         }
 
         private static void setValueParagraphSeparator(SetAllgetTask a)
@@ -2943,17 +2943,17 @@ namespace HostDllCharTypeInfo
 
         private static Func<List<Point3d>> ASSEMBLYFLAGSFRAMEWORKFormatUInt(SetAllgetTask a)
         {
-            return a.getCompilationRelaxationsINVOCATIONFLAGS;
+            return a.PointListPicker;
         }
 
         private static List<Point3d> CriticalHandleMuiResourceTypeIdStringEntryFieldId(SetAllgetTask a, Func<List<Point3d>> b)
         {
-            return a.flushStreamEventSourceIndex(b);
+            return a.RunPickWithPaletteHidden(b);
         }
 
         private static AutoCadPlugin.Settings SegmentListDirectory(SetAllgetTask a)
         {
-            return a.GetManagedCategoryGuidEND;
+            return a.PanelSettings;
         }
 
         private static string LdcRgetPaths(List<Point3d> a)
@@ -2963,7 +2963,7 @@ namespace HostDllCharTypeInfo
 
         private static void ConvertAssemblyToTypeLibNumAmpm(SetAllgetTask a)
         {
-            a.PermissionTokenKeyComparerTlsContents();
+            a.UpdatePickSummary();
         }
 
         private static void IsFamilyPrincipalPermission(SetAllgetTask a)
@@ -2971,9 +2971,9 @@ namespace HostDllCharTypeInfo
             a.getIsNestedPrivateStartMenu();
         }
 
-        private unsafe static void RuntimeTypeCacheResourceReader()
+        private unsafe static void InitPointsPickSlots()
         {
-            ByteTokenEncodingWeakReference = new nint[6]
+            pointsPickSlots = new nint[6]
             {
                 (nint)(delegate*<SetAllgetTask, Func<List<Point3d>>>)(&ASSEMBLYFLAGSFRAMEWORKFormatUInt),
                 (nint)(delegate*<SetAllgetTask, Func<List<Point3d>>, List<Point3d>>)(&CriticalHandleMuiResourceTypeIdStringEntryFieldId),
@@ -2986,12 +2986,12 @@ namespace HostDllCharTypeInfo
 
         private static Func<ObjectId?> pIntObjectComparer(SetAllgetTask a)
         {
-            return a.StobjBeginBufferedArray;
+            return a.EntityPicker;
         }
 
         private static ObjectId? POLICYGETPRIVATEINFORMATIONCalendarId(SetAllgetTask a, Func<ObjectId?> b)
         {
-            return a.flushStreamEventSourceIndex(b);
+            return a.RunPickWithPaletteHidden(b);
         }
 
         /// <summary>
@@ -3005,7 +3005,7 @@ namespace HostDllCharTypeInfo
 
         private static AutoCadPlugin.Settings HeaderPrimaryIdentitySelector(SetAllgetTask a)
         {
-            return a.GetManagedCategoryGuidEND;
+            return a.PanelSettings;
         }
 
         private static ObjectId SurrogateGetTypeLibGuidForAssembly(ref ObjectId? a)
@@ -3029,7 +3029,7 @@ namespace HostDllCharTypeInfo
 
         private static void PanicLevelgetDateTime(SetAllgetTask a)
         {
-            a.PermissionTokenKeyComparerTlsContents();
+            a.UpdatePickSummary();
         }
 
         private static void FileLoadFromOrdinalIgnoreCase(SetAllgetTask a)
@@ -3039,12 +3039,12 @@ namespace HostDllCharTypeInfo
 
         private static Func<Point3d?> MicrosoftTelemetryISymbolVariable(SetAllgetTask a)
         {
-            return a.getIsReadOnlygetForm;
+            return a.CornerPicker;
         }
 
         private static Point3d? ForegroundGreenThumbprint(SetAllgetTask a, Func<Point3d?> b)
         {
-            return a.flushStreamEventSourceIndex(b);
+            return a.RunPickWithPaletteHidden(b);
         }
 
         private static bool getOriginalExceptionStructLayoutAttribute(ref Point3d? a)
@@ -3054,7 +3054,7 @@ namespace HostDllCharTypeInfo
 
         private static AutoCadPlugin.Settings GREGORIANPreserveEventListnerObjectIdentity(SetAllgetTask a)
         {
-            return a.GetManagedCategoryGuidEND;
+            return a.PanelSettings;
         }
 
         private static Point3d TraceLoggingTypeInfoActivatorCacheEntry(ref Point3d? a)
@@ -3079,7 +3079,7 @@ namespace HostDllCharTypeInfo
 
         private static void LegacyBehaviorIsolatedStoragePermission(SetAllgetTask a)
         {
-            a.PermissionTokenKeyComparerTlsContents();
+            a.UpdatePickSummary();
         }
 
         private static void BStrWrapperReadByte(SetAllgetTask a)
@@ -3089,12 +3089,12 @@ namespace HostDllCharTypeInfo
 
         private static AutoCadPlugin.Settings GetAppIdHIJRI(SetAllgetTask a)
         {
-            return a.GetManagedCategoryGuidEND;
+            return a.PanelSettings;
         }
 
         private static void modeReflectionExtensions(SetAllgetTask a)
         {
-            a.PermissionTokenKeyComparerTlsContents();
+            a.UpdatePickSummary();
         }
 
         private static void appendNewLineDefinitionAppIdApplication(SetAllgetTask a)
@@ -3102,9 +3102,9 @@ namespace HostDllCharTypeInfo
             a.getIsNestedPrivateStartMenu();
         }
 
-        private unsafe static void PreviousApplicationIdentitygetAppDomainInitializer()
+        private unsafe static void InitClearSlots()
         {
-            PROCESSORIDARRAYGetNonZeroBytes = new nint[3]
+            clearSlots = new nint[3]
             {
                 (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&GetAppIdHIJRI),
                 (nint)(delegate*<SetAllgetTask, void>)(&modeReflectionExtensions),
@@ -3119,7 +3119,7 @@ namespace HostDllCharTypeInfo
 
         private static AutoCadPlugin.Settings IntrospectionExtensionsTypeRequiresRegistration(SetAllgetTask a)
         {
-            return a.GetManagedCategoryGuidEND;
+            return a.PanelSettings;
         }
 
         private static bool FilterOffsetEffectiveKeySize(AutoCadPlugin.Settings a)
@@ -3194,7 +3194,7 @@ namespace HostDllCharTypeInfo
 
         private static Label IgnoreReturnRun(SetAllgetTask a)
         {
-            return a.getEntryPointSectionANSIX;
+            return a.pickSummaryLabel;
         }
 
         private static string[] LdcRsign(List<string> a)
@@ -3217,12 +3217,12 @@ namespace HostDllCharTypeInfo
 
         private static Func<ObjectId[]> ImportParametersDebuggerBrowsableAttribute(SetAllgetTask a)
         {
-            return a.StoreApplicationReferenceAceType;
+            return a.SelectionPicker;
         }
 
         private static ObjectId[] StateMachineAttributeINVOCATIONFLAGS(SetAllgetTask a, Func<ObjectId[]> b)
         {
-            return a.flushStreamEventSourceIndex(b);
+            return a.RunPickWithPaletteHidden(b);
         }
 
         private static HashSet<string> exceptionQREDocument()
@@ -3251,7 +3251,7 @@ namespace HostDllCharTypeInfo
 
         private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> IAssemblyReferenceDependentAssemblyEntryDeleteDirectory(SetAllgetTask a)
         {
-            return a.SessionMaskgetFirstDayOfWeek;
+            return a.PanelItems;
         }
 
         private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX SetDeploymentMetadataEnumerableTypeInfo(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
@@ -3296,7 +3296,7 @@ namespace HostDllCharTypeInfo
 
         private static Label SafeProcessHandlegetFirstDayOfWeek(SetAllgetTask a)
         {
-            return a.IsAsyncIServerResponseChannelSinkStack;
+            return a.statusLineLabel;
         }
 
         private static string TrustedCredentialManagerAccessFusion(ref int a)
@@ -3321,7 +3321,7 @@ namespace HostDllCharTypeInfo
 
         private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> IDelayEvaluatedEvidenceMutex(SetAllgetTask a)
         {
-            return a.SessionMaskgetFirstDayOfWeek;
+            return a.PanelItems;
         }
 
         private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX SkipSecurityChecksgetDependentOSData(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
@@ -3341,7 +3341,7 @@ namespace HostDllCharTypeInfo
 
         private static Label IsInterfaceIsWriterLockHeld(SetAllgetTask a)
         {
-            return a.IsAsyncIServerResponseChannelSinkStack;
+            return a.statusLineLabel;
         }
 
         private static void InternalImplNoPrincipal(Control a, string b)
@@ -3354,9 +3354,9 @@ namespace HostDllCharTypeInfo
             a.getIsNestedPrivateStartMenu();
         }
 
-        private unsafe static void ImageFileMachineHasSecurity()
+        private unsafe static void InitNumbersSlots()
         {
-            ToStringArrayStackCrawlMark = new nint[7]
+            numbersSlots = new nint[7]
             {
                 (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&IDelayEvaluatedEvidenceMutex),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&SkipSecurityChecksgetDependentOSData),
@@ -3370,7 +3370,7 @@ namespace HostDllCharTypeInfo
 
         private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> LegacyBehaviorAllInternalsVisible(SetAllgetTask a)
         {
-            return a.SessionMaskgetFirstDayOfWeek;
+            return a.PanelItems;
         }
 
         private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX TrackResurrectiongetKeyContainerName(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
@@ -3385,7 +3385,7 @@ namespace HostDllCharTypeInfo
 
         private static Label ObjectAuditRuleNonUniqueAuthority(SetAllgetTask a)
         {
-            return a.IsAsyncIServerResponseChannelSinkStack;
+            return a.statusLineLabel;
         }
 
         private static void EndNoGCRegionStatusgetMemberInfo(Control a, string b)
@@ -3398,9 +3398,9 @@ namespace HostDllCharTypeInfo
             a.getIsNestedPrivateStartMenu();
         }
 
-        private unsafe static void ShagetThreeLetterISORegionName()
+        private unsafe static void InitCountSlots()
         {
-            setDefaultRequestSetgetCreationOptions = new nint[6]
+            countSlots = new nint[6]
             {
                 (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&LegacyBehaviorAllInternalsVisible),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&TrackResurrectiongetKeyContainerName),
@@ -3413,17 +3413,17 @@ namespace HostDllCharTypeInfo
 
         private static Func<ObjectId[]> IServerFormatterSinkProviderPropertyType(SetAllgetTask a)
         {
-            return a.StoreApplicationReferenceAceType;
+            return a.SelectionPicker;
         }
 
         private static ObjectId[] AccessAllowedCallbackObjectCallConvFastcall(SetAllgetTask a, Func<ObjectId[]> b)
         {
-            return a.flushStreamEventSourceIndex(b);
+            return a.RunPickWithPaletteHidden(b);
         }
 
         private static AutoCadPlugin.Settings CallerLineNumberAttributeIDispatchImplType(SetAllgetTask a)
         {
-            return a.GetManagedCategoryGuidEND;
+            return a.PanelSettings;
         }
 
         private static string ActionURLString(AutoCadPlugin.Settings a)
@@ -3479,7 +3479,7 @@ namespace HostDllCharTypeInfo
 
         private static ComboBox SparseArrayDoNotExpandEnvironmentNames(SetAllgetTask a)
         {
-            return a.UNICODESTRINGSegment;
+            return a.orderModeList;
         }
 
         private static void ComponentGuaranteesOptionsSEPYearSuff(ListControl a, int b)
@@ -3489,7 +3489,7 @@ namespace HostDllCharTypeInfo
 
         private static Label IObjectHandlegetApplicationTrustManager(SetAllgetTask a)
         {
-            return a.IsAsyncIServerResponseChannelSinkStack;
+            return a.statusLineLabel;
         }
 
         private static int LibraryFieldDef(List<string> a)
@@ -3519,12 +3519,12 @@ namespace HostDllCharTypeInfo
 
         private static AutoCadPlugin.Settings GetTimeSpanDelay(SetAllgetTask a)
         {
-            return a.GetManagedCategoryGuidEND;
+            return a.PanelSettings;
         }
 
         private static Label ExpandPrimeSZGenericArrayEnumerator(SetAllgetTask a)
         {
-            return a.IsAsyncIServerResponseChannelSinkStack;
+            return a.statusLineLabel;
         }
 
         private static void SizeHResult(Control a, string b)
@@ -3537,9 +3537,9 @@ namespace HostDllCharTypeInfo
             a.getIsNestedPrivateStartMenu();
         }
 
-        private unsafe static void getSecurityIdentifierFoundYearPatternFlag()
+        private unsafe static void InitStatusSlots()
         {
-            InternalEncodingDataItemgetIdentityAuthority = new nint[4]
+            statusSlots = new nint[4]
             {
                 (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&GetTimeSpanDelay),
                 (nint)(delegate*<SetAllgetTask, Label>)(&ExpandPrimeSZGenericArrayEnumerator),
@@ -3555,7 +3555,7 @@ namespace HostDllCharTypeInfo
 
         private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> DangerousGetRawExecutionContextsetNamespace(SetAllgetTask a)
         {
-            return a.SessionMaskgetFirstDayOfWeek;
+            return a.PanelItems;
         }
 
         private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX PinnableBufferCacheConverter(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
@@ -3570,7 +3570,7 @@ namespace HostDllCharTypeInfo
 
         private static void IClosableFindMethod(SetAllgetTask a)
         {
-            a.StateKind();
+            a.ShowSettingsInControls();
         }
 
         private static void NumUTCTimeMarkResetColor(SetAllgetTask a)
@@ -3578,9 +3578,9 @@ namespace HostDllCharTypeInfo
             a.getIsNestedPrivateStartMenu();
         }
 
-        private unsafe static void ValuesOnValueChanged()
+        private unsafe static void InitResetSlots()
         {
-            IdentityObjectSingle = new nint[6]
+            resetSlots = new nint[6]
             {
                 (nint)(delegate*<AutoCadPlugin.Settings>)(&ExtendedNormalizationFormsSite),
                 (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&DangerousGetRawExecutionContextsetNamespace),
@@ -3593,7 +3593,7 @@ namespace HostDllCharTypeInfo
 
         private static CheckBox getIsAppEarlierThanSilverlightReport(SetAllgetTask a)
         {
-            return a.TypeFilterAPPXFLAGSINITIALIZED;
+            return a.toggledSwitchCheck;
         }
 
         private static bool GetSigOfMethodDefRethrow(CheckBox a)
@@ -3608,7 +3608,7 @@ namespace HostDllCharTypeInfo
 
         private static Button getDeclaredNestedTypesCreateFromBinaryForm(SetAllgetTask a)
         {
-            return a.BodyEndStackTrace;
+            return a.switchButton;
         }
 
         private static bool ReAllocHGlobalgetIsFinal(CheckBox a)
@@ -3631,9 +3631,9 @@ namespace HostDllCharTypeInfo
             a.getIsNestedPrivateStartMenu();
         }
 
-        private unsafe static void EmptySafeCspKeyHandle()
+        private unsafe static void InitSwitchSlots()
         {
-            setRootCodeGroupMCPlusPlus = new nint[8]
+            switchSlots = new nint[8]
             {
                 (nint)(delegate*<SetAllgetTask, CheckBox>)(&getIsAppEarlierThanSilverlightReport),
                 (nint)(delegate*<CheckBox, bool>)(&GetSigOfMethodDefRethrow),
@@ -3648,12 +3648,12 @@ namespace HostDllCharTypeInfo
 
         private static AutoCadPlugin.Settings getIsCompliantHStringMarshaler(SetAllgetTask a)
         {
-            return a.GetManagedCategoryGuidEND;
+            return a.PanelSettings;
         }
 
         private static void IsAnonymousCustomAce(SetAllgetTask a, AutoCadPlugin.Settings b)
         {
-            a.getDigestValueIFileAssociationEntry(b);
+            a.ReadControlsIntoSettings(b);
         }
 
         private static bool getMemberNameProcessingExclusiveTask(AutoCadPlugin.Settings a)
@@ -3668,7 +3668,7 @@ namespace HostDllCharTypeInfo
 
         private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> PARAMFLAGFOPTIsSoapActionValidForMethodBase(SetAllgetTask a)
         {
-            return a.SessionMaskgetFirstDayOfWeek;
+            return a.PanelItems;
         }
 
         private static double EXCEPINFOServerChannelSinkStack(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a)
@@ -3678,12 +3678,12 @@ namespace HostDllCharTypeInfo
 
         private static NumericUpDown getLogicalCallContextPowerUser(SetAllgetTask a)
         {
-            return a.GetSequencePointsgetConfigurationFile;
+            return a.autoValueBox;
         }
 
         private static double DXNNgetSynchronization(double a, double b, double c)
         {
-            return IsControlUtfJson(a, b, c);
+            return ClampOrLower(a, b, c);
         }
 
         private static decimal BooleanArrayFromBaseString(double a)
@@ -3703,7 +3703,7 @@ namespace HostDllCharTypeInfo
 
         private static ComEventsMethodEnumInstallerDeployments getObjectFlagsGetSignerCertificate(SetAllgetTask a)
         {
-            return a.PrivateBinPathLIBFLAGFHIDDEN;
+            return a.previewSession;
         }
 
         private static void QueryValuesExecutionContext(ComEventsMethodEnumInstallerDeployments a)
@@ -3713,7 +3713,7 @@ namespace HostDllCharTypeInfo
 
         private static setCreationTimeVARFLAGFNONBROWSABLE WinNativeUniversalTime(SetAllgetTask a)
         {
-            return a.SetDiscretionaryAclProtectiongetAuthenticated;
+            return a.PreviewLayoutState;
         }
 
         private static void DateTimeTokenBlt()
@@ -3723,7 +3723,7 @@ namespace HostDllCharTypeInfo
 
         private static Label GacIdentityPermissionCallingConvention(SetAllgetTask a)
         {
-            return a.IsAsyncIServerResponseChannelSinkStack;
+            return a.statusLineLabel;
         }
 
         private static void BackgroundColorsetSignedFile(Control a, string b)
@@ -3731,9 +3731,9 @@ namespace HostDllCharTypeInfo
             a.Text = b;
         }
 
-        private unsafe static void IPrincipalLocalDataStoreSlot()
+        private unsafe static void InitApplySlots()
         {
-            SetResultRC = new nint[17]
+            applySlots = new nint[17]
             {
                 (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&getIsCompliantHStringMarshaler),
                 (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)(&IsAnonymousCustomAce),
@@ -3757,7 +3757,7 @@ namespace HostDllCharTypeInfo
 
         private static ComEventsMethodEnumInstallerDeployments syskindgetThrowExceptionIfDisposedCancellationTokenSource(SetAllgetTask a)
         {
-            return a.PrivateBinPathLIBFLAGFHIDDEN;
+            return a.previewSession;
         }
 
         private static void ApartmentStatesetPermitOnlySetInstance(ComEventsMethodEnumInstallerDeployments a)
@@ -3767,7 +3767,7 @@ namespace HostDllCharTypeInfo
 
         private static Timer SegmentStateReflectionOnlyGetAssemblies(SetAllgetTask a)
         {
-            return a.getLocalDateTimeICustomPropertyProviderProxy;
+            return a.previewTimer;
         }
 
         /// <summary>
@@ -3782,9 +3782,9 @@ namespace HostDllCharTypeInfo
         /// Each object is fetched and then disposed. Once disposed it must not be started or used
         /// again.
         /// </summary>
-        private unsafe static void MuiResourceTypeIdIntIntegerIdsSizegetPerMilleSymbol()
+        private unsafe static void InitDisposeSlots()
         {
-            CspKeyContainerInfoGetServerTypeForUri = new nint[5]
+            disposeSlots = new nint[5]
             {
                 (nint)(delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)(&syskindgetThrowExceptionIfDisposedCancellationTokenSource),
                 (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&ApartmentStatesetPermitOnlySetInstance),
@@ -3796,7 +3796,7 @@ namespace HostDllCharTypeInfo
 
         private static Timer FUiDefaultUninstallDeployment(SetAllgetTask a)
         {
-            return a.getLocalDateTimeICustomPropertyProviderProxy;
+            return a.previewTimer;
         }
 
         private static void GetFilenamesharedPStateFlags(Timer a)
@@ -3813,9 +3813,9 @@ namespace HostDllCharTypeInfo
         /// The timer is stopped before the method in the next slot runs, so no Tick can interleave
         /// with that call.
         /// </summary>
-        private unsafe static void DefinePropertyUninstalled()
+        private unsafe static void InitTickSlots()
         {
-            COMServerConfiguredGuidgetStore = new nint[3]
+            tickSlots = new nint[3]
             {
                 (nint)(delegate*<SetAllgetTask, Timer>)(&FUiDefaultUninstallDeployment),
                 (nint)(delegate*<Timer, void>)(&GetFilenamesharedPStateFlags),
@@ -3825,17 +3825,17 @@ namespace HostDllCharTypeInfo
 
         private static bool getLengthMoreData(SetAllgetTask a)
         {
-            return a.MoreDatagetCharUnknownLow;
+            return a.showingValues;
         }
 
         private static NumericUpDown StoreSubcategoryEnumerationgetRegistryRights(SetAllgetTask a)
         {
-            return a.KeyValuePairTypeInfoBinaryMethodCallMessage;
+            return a.trackNumberBox;
         }
 
         private static TrackBar FormatSerializationsetAbbreviatedDayNames(SetAllgetTask a)
         {
-            return a.getIsServerGCSetCompressedStack;
+            return a.valueTrackBar;
         }
 
         private static int IgnoreSymbolswMajorVerNum(TrackBar a)
@@ -3855,7 +3855,7 @@ namespace HostDllCharTypeInfo
 
         private static void PtrToStringHStringKeyNumber(SetAllgetTask a)
         {
-            a.StoreTransactionDataTaskCreationOptions();
+            a.RestartPreviewTimer();
         }
 
         /// <summary>
@@ -3863,9 +3863,9 @@ namespace HostDllCharTypeInfo
         /// each control's ValueChanged writes into the other, the exchange still ends, because both
         /// Value setters raise ValueChanged only when the value actually changes.
         /// </summary>
-        private unsafe static void PoprefpopipopiServicePack()
+        private unsafe static void InitTrackSlots()
         {
-            InvalidOperationEmptyQueueSortId = new nint[7]
+            trackSlots = new nint[7]
             {
                 (nint)(delegate*<SetAllgetTask, bool>)(&getLengthMoreData),
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&StoreSubcategoryEnumerationgetRegistryRights),
@@ -3879,17 +3879,17 @@ namespace HostDllCharTypeInfo
 
         private static bool getThrowExceptionIfDisposedCancellationTokenSourceIsAllocated(SetAllgetTask a)
         {
-            return a.MoreDatagetCharUnknownLow;
+            return a.showingValues;
         }
 
         private static TrackBar DML(SetAllgetTask a)
         {
-            return a.getIsServerGCSetCompressedStack;
+            return a.valueTrackBar;
         }
 
         private static NumericUpDown ItemsbstrDescription(SetAllgetTask a)
         {
-            return a.KeyValuePairTypeInfoBinaryMethodCallMessage;
+            return a.trackNumberBox;
         }
 
         private static decimal getVisualizerObjectSourceTypeNameTypeResolveHandler(NumericUpDown a)
@@ -3926,9 +3926,9 @@ namespace HostDllCharTypeInfo
         /// TrackBar.Value throws outside its range instead of clamping. Example with range 0..100:
         /// Max(0, Min(150, 100)) = 100, and Max(0, Min(-5, 100)) = 0.
         /// </summary>
-        private unsafe static void CMSENTRYPOINTFLAGCUSTOMHOSTSPECIFIEDCreateDirectory()
+        private unsafe static void InitTrackNumberSlots()
         {
-            HashReferencesetCreate = new nint[8]
+            trackNumberSlots = new nint[8]
             {
                 (nint)(delegate*<SetAllgetTask, bool>)(&getThrowExceptionIfDisposedCancellationTokenSourceIsAllocated),
                 (nint)(delegate*<SetAllgetTask, TrackBar>)(&DML),
@@ -3946,14 +3946,14 @@ namespace HostDllCharTypeInfo
             a.getIsNestedPrivateStartMenu();
         }
 
-        private unsafe static void MyPicturesGetEncodings()
+        private unsafe static void InitPreviewClickSlots()
         {
-            GetEnumNamegetSectionName = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&IContributeServerContextSinkgetIsTerminating) };
+            previewClickSlots = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&IContributeServerContextSinkgetIsTerminating) };
         }
 
         private static PaletteSet getElementCountsetPartialTrustVisibleAssemblies(SetAllgetTask a)
         {
-            return a.MixedMatch;
+            return a.HostPaletteSet;
         }
 
         private static bool setLastAccessTimeGetStringAndRelease(Autodesk.AutoCAD.Runtime.DisposableWrapper a, Autodesk.AutoCAD.Runtime.DisposableWrapper b)
@@ -3969,9 +3969,9 @@ namespace HostDllCharTypeInfo
             a.Visible = b;
         }
 
-        private unsafe static void IsValidTagConcurrentDictionary()
+        private unsafe static void InitPaletteSlots()
         {
-            GetFunctionPointerForDelegateRandomizedObjectEqualityComparer = new nint[3]
+            paletteSlots = new nint[3]
             {
                 (nint)(delegate*<SetAllgetTask, PaletteSet>)(&getElementCountsetPartialTrustVisibleAssemblies),
                 (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&setLastAccessTimeGetStringAndRelease),
@@ -3981,42 +3981,42 @@ namespace HostDllCharTypeInfo
 
         private static void hashcollSafeArrayUserDefinedSubType(SetAllgetTask a)
         {
-            a.StoreTransactionDataTaskCreationOptions();
+            a.RestartPreviewTimer();
         }
 
-        private unsafe static void AppendAllLinessetInheritedObjectAceType()
+        private unsafe static void InitNumberChangedSlots()
         {
-            IsMethodOverloadedStobj = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&hashcollSafeArrayUserDefinedSubType) };
+            numberChangedSlots = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&hashcollSafeArrayUserDefinedSubType) };
         }
 
         private static void PermissionSetTripleValueType(SetAllgetTask a)
         {
-            a.StoreTransactionDataTaskCreationOptions();
+            a.RestartPreviewTimer();
         }
 
-        private unsafe static void ExceptionResourceGetCachedSoapAttribute()
+        private unsafe static void InitListChangedSlots()
         {
-            getDisallowPublisherPolicyDictionaryNode = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&PermissionSetTripleValueType) };
+            listChangedSlots = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&PermissionSetTripleValueType) };
         }
 
         private static void FileGroupParallelForEach(SetAllgetTask a)
         {
-            a.StoreTransactionDataTaskCreationOptions();
+            a.RestartPreviewTimer();
         }
 
-        private unsafe static void CodeGroupPositionMarkerDateTimeOffsetTypeInfo()
+        private unsafe static void InitCheckChangedSlots()
         {
-            EndfilterTrimFree = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&FileGroupParallelForEach) };
+            checkChangedSlots = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&FileGroupParallelForEach) };
         }
 
         private static void SinkProviderDataThreadPoolBoundHandle(SetAllgetTask a)
         {
-            a.StoreTransactionDataTaskCreationOptions();
+            a.RestartPreviewTimer();
         }
 
-        private unsafe static void IntArraysetTypeInformation()
+        private unsafe static void InitTextChangedSlots()
         {
-            SimpleXmlFormatCMSSECTIONIDCOUNTERSETSECTION = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&SinkProviderDataThreadPoolBoundHandle) };
+            textChangedSlots = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&SinkProviderDataThreadPoolBoundHandle) };
         }
 
         // ---- Written from the tables (no copy holds these members) ----
@@ -4038,7 +4038,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// a kept between b and c; NaN gives b.
         /// </summary>
-        private static double IsControlUtfJson(double a, double b, double c)
+        private static double ClampOrLower(double a, double b, double c)
         {
             return double.IsNaN(a) ? b : Math.Max(b, Math.Min(c, a));
         }
@@ -4047,7 +4047,7 @@ namespace HostDllCharTypeInfo
         /// The constructor's base step: the base class is constructed before the body runs, so
         /// nothing is left to do here.
         /// </summary>
-        private static void BraceFormatDateTimeParseIgnorePunctuation(UserControl a)
+        private static void BaseConstructorStep(UserControl a)
         {
         }
 
@@ -4070,23 +4070,23 @@ namespace HostDllCharTypeInfo
         /// </summary>
         public unsafe SetAllgetTask(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
         {
-            nint[] t = CustomAttributeNamedArgumentGroup;
-            PrivateBinPathLIBFLAGFHIDDEN = ((delegate*<ComEventsMethodEnumInstallerDeployments>)t[0])();
+            nint[] t = constructorSlots;
+            previewSession = ((delegate*<ComEventsMethodEnumInstallerDeployments>)t[0])();
             ((delegate*<UserControl, void>)t[1])(this);
-            GetManagedCategoryGuidEND = ((delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)t[2])(settings);
-            SessionMaskgetFirstDayOfWeek = items;
-            MayCorruptInstancegetFirstDayOfWeek = () => SelmeTix.BpCommands.PointOfPrompt(ActiveEditor, string.Empty);
-            getCompilationRelaxationsINVOCATIONFLAGS = () =>
+            PanelSettings = ((delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)t[2])(settings);
+            PanelItems = items;
+            PointPicker = () => SelmeTix.BpCommands.PointOfPrompt(ActiveEditor, string.Empty);
+            PointListPicker = () =>
             {
                 var points = new List<Point3d>();
                 for (Point3d? point = SelmeTix.BpCommands.PointOfPrompt(ActiveEditor, string.Empty); point.HasValue; point = SelmeTix.BpCommands.PointOfPrompt(ActiveEditor, string.Empty))
                     points.Add(point.Value);
                 return points;
             };
-            StobjBeginBufferedArray = () => SelmeTix.BpCommands.ObjectIdOfPrompt(ActiveEditor);
-            getIsReadOnlygetForm = () => SelmeTix.BpCommands.PointOfPrompt(ActiveEditor, string.Empty);
-            StoreApplicationReferenceAceType = () => SelmeTix.BpCommands.ObjectIdsOfPrompt(ActiveEditor, string.Empty);
-            getLocalDateTimeICustomPropertyProviderProxy = ((delegate*<Timer>)t[3])();
+            EntityPicker = () => SelmeTix.BpCommands.ObjectIdOfPrompt(ActiveEditor);
+            CornerPicker = () => SelmeTix.BpCommands.PointOfPrompt(ActiveEditor, string.Empty);
+            SelectionPicker = () => SelmeTix.BpCommands.ObjectIdsOfPrompt(ActiveEditor, string.Empty);
+            previewTimer = ((delegate*<Timer>)t[3])();
             var timer = ((delegate*<SetAllgetTask, Timer>)t[4])(this);
             ((delegate*<Timer, int, void>)t[5])(timer, 400);
             ((delegate*<Timer, EventHandler, void>)t[7])(timer, ((delegate*<object, nint, EventHandler>)t[6])(this, (nint)(delegate*<object, object, EventArgs, void>)(&OnTimerTick)));
@@ -4098,11 +4098,11 @@ namespace HostDllCharTypeInfo
         /// Takes new settings and items (a copy of the settings), clears the preview and shows the
         /// values again (refresh slots).
         /// </summary>
-        public unsafe void RandomNumberGeneratorChainSelector(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        public unsafe void UpdateSettingsAndItems(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
         {
-            nint[] t = setSecurityIdentifiergetFrameworkName;
-            GetManagedCategoryGuidEND = ((delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)t[0])(settings);
-            SessionMaskgetFirstDayOfWeek = items;
+            nint[] t = refreshSlots;
+            PanelSettings = ((delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)t[0])(settings);
+            PanelItems = items;
             ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[2])(((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[1])(this));
             ((delegate*<SetAllgetTask, void>)t[3])(this);
         }
@@ -4112,12 +4112,12 @@ namespace HostDllCharTypeInfo
         /// </summary>
         protected override unsafe void Dispose(bool disposing)
         {
-            nint[] t = CspKeyContainerInfoGetServerTypeForUri;
+            nint[] t = disposeSlots;
             if (disposing)
             {
-                if (PrivateBinPathLIBFLAGFHIDDEN != null)
+                if (previewSession != null)
                     ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[1])(((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[0])(this));
-                if (getLocalDateTimeICustomPropertyProviderProxy != null)
+                if (previewTimer != null)
                     ((delegate*<Component, void>)t[3])(((delegate*<SetAllgetTask, Timer>)t[2])(this));
             }
             ((delegate*<SetAllgetTask, bool, void>)t[4])(this, disposing);
@@ -4134,14 +4134,14 @@ namespace HostDllCharTypeInfo
         /// (lists, text, check boxes) with the pick summary, the switches (check boxes), and the
         /// buttons; the status line at the bottom.
         /// </summary>
-        private unsafe void PutRefDispPropertyMyComputer()
+        private unsafe void BuildLayout()
         {
-            nint[] t = GetConnectionInterfacetypeName;
+            nint[] t = layoutSlots;
             Color back = ((delegate*<int, int, int, Color>)t[1])(250, 250, 250);
             ((delegate*<Control, DockStyle, void>)t[0])(this, DockStyle.Fill);
             ((delegate*<Control, Color, void>)t[2])(this, back);
             ((delegate*<Control, Font, void>)t[4])(this, ((delegate*<string, float, Font>)t[3])(ThemeFontName, 9f));
-            cScodesMkrefany = ((delegate*<Panel>)t[5])();
+            scrollHolder = ((delegate*<Panel>)t[5])();
             Panel scroll = ((delegate*<SetAllgetTask, Panel>)t[6])(this);
             ((delegate*<Control, DockStyle, void>)t[7])(scroll, DockStyle.Fill);
             ((delegate*<ScrollableControl, bool, void>)t[8])(scroll, true);
@@ -4163,24 +4163,24 @@ namespace HostDllCharTypeInfo
             Control.ControlCollection rootControls = ((delegate*<Control, Control.ControlCollection>)t[29])(root);
 
             // Sizes.
-            DSAParametersCompatibleComparer sizes = ((delegate*<SetAllgetTask, string, DSAParametersCompatibleComparer>)t[31])(this, string.Empty);
+            OptionsGroup sizes = ((delegate*<SetAllgetTask, string, OptionsGroup>)t[31])(this, string.Empty);
             var numeric = (delegate*<SetAllgetTask, double, double, int, double, NumericUpDown>)t[32];
-            var row = (delegate*<SetAllgetTask, DSAParametersCompatibleComparer, string, Control, RowStyle, void>)t[33];
-            AllowOnlyFipsAlgorithmsgetChannel = numeric(this, 0, 100000, 2, 1);
-            row(this, sizes, string.Empty, AllowOnlyFipsAlgorithmsgetChannel, null);
-            SpinLockTaskSchedulerAwaitTaskContinuation = numeric(this, 0, 100000, 2, 1);
-            row(this, sizes, string.Empty, SpinLockTaskSchedulerAwaitTaskContinuation, null);
-            DependentAssemblyLockRegion = numeric(this, 0, 100000, 2, 1);
-            row(this, sizes, string.Empty, DependentAssemblyLockRegion, null);
-            ResolveROAsmEventValues = numeric(this, 0, 1000, 0, 1);
-            row(this, sizes, string.Empty, ResolveROAsmEventValues, null);
+            var row = (delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)t[33];
+            firstSizeBox = numeric(this, 0, 100000, 2, 1);
+            row(this, sizes, string.Empty, firstSizeBox, null);
+            secondSizeBox = numeric(this, 0, 100000, 2, 1);
+            row(this, sizes, string.Empty, secondSizeBox, null);
+            thirdSizeBox = numeric(this, 0, 100000, 2, 1);
+            row(this, sizes, string.Empty, thirdSizeBox, null);
+            fourthSizeBox = numeric(this, 0, 1000, 0, 1);
+            row(this, sizes, string.Empty, fourthSizeBox, null);
             bufferSizeNormal = numeric(this, 0, 100000, 2, 1);
             row(this, sizes, string.Empty, bufferSizeNormal, null);
-            ((delegate*<Control.ControlCollection, Control, void>)t[35])(rootControls, ((delegate*<DSAParametersCompatibleComparer, GroupBox>)t[34])(sizes));
+            ((delegate*<Control.ControlCollection, Control, void>)t[35])(rootControls, ((delegate*<OptionsGroup, GroupBox>)t[34])(sizes));
             // The track bar with its number.
             Panel pair = ((delegate*<Panel>)t[36])();
             ((delegate*<Control, int, void>)t[37])(pair, 30);
-            getIsServerGCSetCompressedStack = ((delegate*<TrackBar>)t[38])();
+            valueTrackBar = ((delegate*<TrackBar>)t[38])();
             TrackBar track = ((delegate*<SetAllgetTask, TrackBar>)t[39])(this);
             ((delegate*<Control, int, void>)t[40])(track, 0);
             ((delegate*<Control, int, void>)t[41])(track, 0);
@@ -4192,7 +4192,7 @@ namespace HostDllCharTypeInfo
             ((delegate*<TrackBar, int, void>)t[47])(track, 1);
             ((delegate*<TrackBar, int, void>)t[48])(track, 10);
             ((delegate*<TrackBar, EventHandler, void>)t[50])(track, Handler(t, 49, this, &OnTrackBarChanged));
-            KeyValuePairTypeInfoBinaryMethodCallMessage = ((delegate*<SetAllgetTask, double, double, int, double, NumericUpDown>)t[51])(this, 0, 100, 0, 1);
+            trackNumberBox = ((delegate*<SetAllgetTask, double, double, int, double, NumericUpDown>)t[51])(this, 0, 100, 0, 1);
             NumericUpDown trackNumber = ((delegate*<SetAllgetTask, NumericUpDown>)t[52])(this);
             ((delegate*<Control, int, void>)t[53])(trackNumber, 76);
             ((delegate*<Control, int, void>)t[54])(trackNumber, 2);
@@ -4200,10 +4200,10 @@ namespace HostDllCharTypeInfo
             ((delegate*<NumericUpDown, EventHandler, void>)t[57])(trackNumber, Handler(t, 56, this, &OnTrackNumberChanged));
             ((delegate*<Control.ControlCollection, Control, void>)t[58])(((delegate*<Control, Control.ControlCollection>)t[29])(pair), track);
             ((delegate*<Control.ControlCollection, Control, void>)t[59])(((delegate*<Control, Control.ControlCollection>)t[29])(pair), trackNumber);
-            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, string, Control, RowStyle, void>)t[61])(this, sizes, string.Empty, pair, ((delegate*<SizeType, float, RowStyle>)t[60])(SizeType.Absolute, 34f));
+            ((delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)t[61])(this, sizes, string.Empty, pair, ((delegate*<SizeType, float, RowStyle>)t[60])(SizeType.Absolute, 34f));
 
             // Picks: base point, reference point, direction, points, selection, names, clear, numbers, count.
-            DSAParametersCompatibleComparer picks = ((delegate*<SetAllgetTask, string, DSAParametersCompatibleComparer>)t[31])(this, string.Empty);
+            OptionsGroup picks = ((delegate*<SetAllgetTask, string, OptionsGroup>)t[31])(this, string.Empty);
             FlowLayoutPanel pickFlow = ((delegate*<SetAllgetTask, int, FlowLayoutPanel>)t[62])(this, 170);
             Control.ControlCollection pickControls = ((delegate*<Control, Control.ControlCollection>)t[63])(pickFlow);
             Color pickColor = ((delegate*<int, int, int, Color>)t[64])(ThemeBorder.R, ThemeBorder.G, ThemeBorder.B);
@@ -4218,55 +4218,55 @@ namespace HostDllCharTypeInfo
             addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnClearPicks), 90));
             addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnShowNumbers), 90));
             addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnShowCount), 90));
-            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, Control, RowStyle, void>)t[69])(this, picks, pickFlow, ((delegate*<SizeType, float, RowStyle>)t[68])(SizeType.Absolute, 176f));
-            ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<DSAParametersCompatibleComparer, GroupBox>)t[34])(picks));
+            ((delegate*<SetAllgetTask, OptionsGroup, Control, RowStyle, void>)t[69])(this, picks, pickFlow, ((delegate*<SizeType, float, RowStyle>)t[68])(SizeType.Absolute, 176f));
+            ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<OptionsGroup, GroupBox>)t[34])(picks));
 
             // Choices.
-            DSAParametersCompatibleComparer choices = ((delegate*<SetAllgetTask, string, DSAParametersCompatibleComparer>)t[31])(this, string.Empty);
+            OptionsGroup choices = ((delegate*<SetAllgetTask, string, OptionsGroup>)t[31])(this, string.Empty);
             var combo = (delegate*<SetAllgetTask, string[], ComboBox>)t[70];
-            var choiceRow = (delegate*<SetAllgetTask, DSAParametersCompatibleComparer, string, Control, RowStyle, void>)t[71];
+            var choiceRow = (delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)t[71];
             // The two true/false choices are selected by index: false first, true second.
-            MessageSmugglergetAreAccessRulesCanonical = combo(this, new[] { bool.FalseString, bool.TrueString });
-            choiceRow(this, choices, string.Empty, MessageSmugglergetAreAccessRulesCanonical, null);
-            ArgumentInvalidArrayTypeTakesSingleByteArgument = combo(this, new[] { bool.FalseString, bool.TrueString });
-            choiceRow(this, choices, string.Empty, ArgumentInvalidArrayTypeTakesSingleByteArgument, null);
-            ExceptionMessagepfnDeferredFillIn = combo(this, ((delegate*<string[]>)t[72])());
-            choiceRow(this, choices, string.Empty, ExceptionMessagepfnDeferredFillIn, null);
+            firstYesNoList = combo(this, new[] { bool.FalseString, bool.TrueString });
+            choiceRow(this, choices, string.Empty, firstYesNoList, null);
+            secondYesNoList = combo(this, new[] { bool.FalseString, bool.TrueString });
+            choiceRow(this, choices, string.Empty, secondYesNoList, null);
+            itemChoiceList = combo(this, ((delegate*<string[]>)t[72])());
+            choiceRow(this, choices, string.Empty, itemChoiceList, null);
             // The order mode is an index 0 to 3 (the layout's four orders), named by the shared list;
             // while that list is empty (its texts are hidden) the indexes stand for the names.
             string[] modes = ((delegate*<string[]>)t[75])();
-            UNICODESTRINGSegment = combo(this, modes.Length > 0 ? modes : new[] { "0", "1", "2", "3" });
-            choiceRow(this, choices, string.Empty, UNICODESTRINGSegment, null);
-            INVOCATIONFLAGSRISKYMETHODbodyWithEverything = numeric(this, 0, 1000, 0, 1);
-            choiceRow(this, choices, string.Empty, INVOCATIONFLAGSRISKYMETHODbodyWithEverything, null);
-            BindToFieldIidParameterIndex = ((delegate*<SetAllgetTask, TextBox>)t[73])(this);
-            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, string, Control, RowStyle, void>)t[74])(this, choices, string.Empty, BindToFieldIidParameterIndex, null);
-            ATTPresenceFoundYearPatternFlag = combo(this, ((delegate*<string[]>)t[78])());
-            choiceRow(this, choices, string.Empty, ATTPresenceFoundYearPatternFlag, null);
-            getViewgetEncodedType = combo(this, ((delegate*<string[]>)t[72])());
-            choiceRow(this, choices, string.Empty, getViewgetEncodedType, null);
-            CompilerGeneratedAttributeHasValue = ((delegate*<SetAllgetTask, string, CheckBox>)t[76])(this, string.Empty);
-            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, string, Control, RowStyle, void>)t[77])(this, choices, string.Empty, CompilerGeneratedAttributeHasValue, null);
-            OnDeserializingAttributeDuplicateEvidenceAction = ((delegate*<SetAllgetTask, string, CheckBox>)t[76])(this, string.Empty);
-            choiceRow(this, choices, string.Empty, OnDeserializingAttributeDuplicateEvidenceAction, null);
-            GetSequencePointsgetConfigurationFile = numeric(this, 0, 100000, 2, 1);
-            choiceRow(this, choices, string.Empty, GetSequencePointsgetConfigurationFile, null);
-            getFullPathExecutionContext = numeric(this, 0, 100000, 2, 0.1);
-            choiceRow(this, choices, string.Empty, getFullPathExecutionContext, null);
-            SynchronizedListgetDriveType = numeric(this, 0, 100000, 2, 1);
-            choiceRow(this, choices, string.Empty, SynchronizedListgetDriveType, null);
+            orderModeList = combo(this, modes.Length > 0 ? modes : new[] { "0", "1", "2", "3" });
+            choiceRow(this, choices, string.Empty, orderModeList, null);
+            choiceCountBox = numeric(this, 0, 1000, 0, 1);
+            choiceRow(this, choices, string.Empty, choiceCountBox, null);
+            choiceTextBox = ((delegate*<SetAllgetTask, TextBox>)t[73])(this);
+            ((delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)t[74])(this, choices, string.Empty, choiceTextBox, null);
+            namedChoiceList = combo(this, ((delegate*<string[]>)t[78])());
+            choiceRow(this, choices, string.Empty, namedChoiceList, null);
+            countedItemList = combo(this, ((delegate*<string[]>)t[72])());
+            choiceRow(this, choices, string.Empty, countedItemList, null);
+            choiceCheckBox = ((delegate*<SetAllgetTask, string, CheckBox>)t[76])(this, string.Empty);
+            ((delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)t[77])(this, choices, string.Empty, choiceCheckBox, null);
+            autoValueCheckBox = ((delegate*<SetAllgetTask, string, CheckBox>)t[76])(this, string.Empty);
+            choiceRow(this, choices, string.Empty, autoValueCheckBox, null);
+            autoValueBox = numeric(this, 0, 100000, 2, 1);
+            choiceRow(this, choices, string.Empty, autoValueBox, null);
+            fineStepValueBox = numeric(this, 0, 100000, 2, 0.1);
+            choiceRow(this, choices, string.Empty, fineStepValueBox, null);
+            lastChoiceValueBox = numeric(this, 0, 100000, 2, 1);
+            choiceRow(this, choices, string.Empty, lastChoiceValueBox, null);
             // The pick summary.
-            getEntryPointSectionANSIX = ((delegate*<Label>)t[79])();
+            pickSummaryLabel = ((delegate*<Label>)t[79])();
             Label summary = ((delegate*<SetAllgetTask, Label>)t[80])(this);
             ((delegate*<Control, DockStyle, void>)t[81])(summary, DockStyle.Fill);
             ((delegate*<Control, bool, void>)t[82])(summary, true);
             ((delegate*<Control, Color, void>)t[84])(summary, ((delegate*<int, int, int, Color>)t[83])(ThemeForeground.R, ThemeForeground.G, ThemeForeground.B));
             ((delegate*<Control, Padding, void>)t[86])(summary, (Padding)((delegate*<int, object>)t[85])(3));
-            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, Control, RowStyle, void>)t[88])(this, choices, summary, ((delegate*<SizeType, RowStyle>)t[87])(SizeType.AutoSize));
-            ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<DSAParametersCompatibleComparer, GroupBox>)t[34])(choices));
+            ((delegate*<SetAllgetTask, OptionsGroup, Control, RowStyle, void>)t[88])(this, choices, summary, ((delegate*<SizeType, RowStyle>)t[87])(SizeType.AutoSize));
+            ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<OptionsGroup, GroupBox>)t[34])(choices));
 
             // Switches.
-            DSAParametersCompatibleComparer switches = ((delegate*<SetAllgetTask, string, DSAParametersCompatibleComparer>)t[31])(this, string.Empty);
+            OptionsGroup switches = ((delegate*<SetAllgetTask, string, OptionsGroup>)t[31])(this, string.Empty);
             FlowLayoutPanel checks = ((delegate*<FlowLayoutPanel>)t[89])();
             ((delegate*<Control, DockStyle, void>)t[90])(checks, DockStyle.Top);
             ((delegate*<Control, int, void>)t[91])(checks, 120);
@@ -4276,29 +4276,29 @@ namespace HostDllCharTypeInfo
             var check = (delegate*<SetAllgetTask, string, CheckBox>)t[96];
             var addCheck = (delegate*<Control.ControlCollection, Control, void>)t[97];
             Control.ControlCollection checkControls = ((delegate*<Control, Control.ControlCollection>)t[29])(checks);
-            addCheck(checkControls, RetvalgetTypeInitializer = check(this, string.Empty));
-            addCheck(checkControls, AsAnyMarshalerGetSystemVersion = check(this, string.Empty));
-            addCheck(checkControls, TypeFilterAPPXFLAGSINITIALIZED = check(this, string.Empty));
-            addCheck(checkControls, BindDefinitionsUser = check(this, string.Empty));
-            addCheck(checkControls, AssemblySizeCODEBASELASTMOD = check(this, string.Empty));
-            addCheck(checkControls, UsedSizeCallingConvention = check(this, string.Empty));
-            addCheck(checkControls, CommonAdminToolssetReturnXmlElementName = check(this, string.Empty));
-            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, Control, RowStyle, void>)t[69])(this, switches, checks, ((delegate*<SizeType, float, RowStyle>)t[68])(SizeType.Absolute, 124f));
-            ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<DSAParametersCompatibleComparer, GroupBox>)t[34])(switches));
+            addCheck(checkControls, firstSwitchCheck = check(this, string.Empty));
+            addCheck(checkControls, secondSwitchCheck = check(this, string.Empty));
+            addCheck(checkControls, toggledSwitchCheck = check(this, string.Empty));
+            addCheck(checkControls, fourthSwitchCheck = check(this, string.Empty));
+            addCheck(checkControls, fifthSwitchCheck = check(this, string.Empty));
+            addCheck(checkControls, sixthSwitchCheck = check(this, string.Empty));
+            addCheck(checkControls, seventhSwitchCheck = check(this, string.Empty));
+            ((delegate*<SetAllgetTask, OptionsGroup, Control, RowStyle, void>)t[69])(this, switches, checks, ((delegate*<SizeType, float, RowStyle>)t[68])(SizeType.Absolute, 124f));
+            ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<OptionsGroup, GroupBox>)t[34])(switches));
 
             // Buttons: apply, cancel, reset, item count, and the switch button.
-            DSAParametersCompatibleComparer actions = ((delegate*<SetAllgetTask, string, DSAParametersCompatibleComparer>)t[31])(this, string.Empty);
+            OptionsGroup actions = ((delegate*<SetAllgetTask, string, OptionsGroup>)t[31])(this, string.Empty);
             Color none = ((delegate*<Color>)t[114])();
             var button = (delegate*<SetAllgetTask, string, Color, EventHandler, Button>)t[100];
             PreviousValueaddAssemblyResolve = button(this, string.Empty, ((delegate*<int, int, int, Color>)t[98])(ThemePrimary.R, ThemePrimary.G, ThemePrimary.B), Handler(t, 99, this, &OnApply));
             InvariantSystemLazyDebugView = button(this, string.Empty, none, Handler(t, 99, this, &OnCancel));
-            FieldTypeLoop = button(this, string.Empty, none, Handler(t, 99, this, &OnReset));
-            ZoomFor = button(this, string.Empty, none, Handler(t, 99, this, &OnRefreshNow));
-            BodyEndStackTrace = button(this, string.Empty, none, Handler(t, 99, this, &OnSwitch));
+            resetButton = button(this, string.Empty, none, Handler(t, 99, this, &OnReset));
+            refreshButton = button(this, string.Empty, none, Handler(t, 99, this, &OnRefreshNow));
+            switchButton = button(this, string.Empty, none, Handler(t, 99, this, &OnSwitch));
             Panel buttons = ((delegate*<Panel>)t[36])();
             ((delegate*<Control, int, void>)t[37])(buttons, 64);
             ((delegate*<Control, int, void>)t[102])(buttons, 250);
-            Button[] all = { ((delegate*<SetAllgetTask, Button>)t[116])(this), ((delegate*<SetAllgetTask, Button>)t[113])(this), ((delegate*<SetAllgetTask, Button>)t[115])(this), ((delegate*<SetAllgetTask, Button>)t[101])(this), BodyEndStackTrace };
+            Button[] all = { ((delegate*<SetAllgetTask, Button>)t[116])(this), ((delegate*<SetAllgetTask, Button>)t[113])(this), ((delegate*<SetAllgetTask, Button>)t[115])(this), ((delegate*<SetAllgetTask, Button>)t[101])(this), switchButton };
             for (int i = 0; i < all.Length; i++)
             {
                 ((delegate*<Control, int, void>)t[102])(all[i], 80);
@@ -4307,11 +4307,11 @@ namespace HostDllCharTypeInfo
                 ((delegate*<Control, int, void>)t[105])(all[i], (i / 3) * 32);
                 ((delegate*<Control.ControlCollection, Control, void>)t[117])(((delegate*<Control, Control.ControlCollection>)t[29])(buttons), all[i]);
             }
-            ((delegate*<SetAllgetTask, DSAParametersCompatibleComparer, Control, RowStyle, void>)t[107])(this, actions, buttons, ((delegate*<SizeType, float, RowStyle>)t[106])(SizeType.Absolute, 68f));
-            ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<DSAParametersCompatibleComparer, GroupBox>)t[34])(actions));
+            ((delegate*<SetAllgetTask, OptionsGroup, Control, RowStyle, void>)t[107])(this, actions, buttons, ((delegate*<SizeType, float, RowStyle>)t[106])(SizeType.Absolute, 68f));
+            ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<OptionsGroup, GroupBox>)t[34])(actions));
 
             // The status line.
-            IsAsyncIServerResponseChannelSinkStack = ((delegate*<Label>)t[79])();
+            statusLineLabel = ((delegate*<Label>)t[79])();
             Label status = ((delegate*<SetAllgetTask, Label>)t[110])(this);
             ((delegate*<Control, Padding, void>)t[109])(status, (Padding)((delegate*<int, int, int, int, object>)t[108])(3, 3, 3, 3));
             ((delegate*<Control, int, void>)t[111])(status, 40);
@@ -4323,9 +4323,9 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// A group: a group box holding a two-column table, added to the panel's holder (group slots).
         /// </summary>
-        private unsafe DSAParametersCompatibleComparer MaximumAgeUnitCachedData(string caption)
+        private unsafe OptionsGroup CreateOptionsGroup(string caption)
         {
-            nint[] t = FlushAsyncLongToString;
+            nint[] t = groupSlots;
             GroupBox box = ((delegate*<GroupBox>)t[0])();
             ((delegate*<Control, string, void>)t[1])(box, caption);
             ((delegate*<Control, bool, void>)t[2])(box, true);
@@ -4343,19 +4343,19 @@ namespace HostDllCharTypeInfo
             ((delegate*<Control, DockStyle, void>)t[16])(table, DockStyle.Top);
             ((delegate*<Control, Padding, void>)t[18])(table, (Padding)((delegate*<int, int, int, int, object>)t[17])(2, 2, 2, 2));
             ((delegate*<Control.ControlCollection, Control, void>)t[20])(((delegate*<Control, Control.ControlCollection>)t[19])(box), table);
-            DSAParametersCompatibleComparer group = ((delegate*<DSAParametersCompatibleComparer>)t[21])();
-            group.getHasInfoIsAbstract = box;
-            group.GetConstantValuegetKeyName = table;
+            OptionsGroup group = ((delegate*<OptionsGroup>)t[21])();
+            group.OuterBox = box;
+            group.RowTable = table;
             return group;
         }
 
         /// <summary>
         /// A row of the group: its caption in the first column, the control in the second (row slots).
         /// </summary>
-        private unsafe void ShortInlineVarIRestrictedErrorInfo(DSAParametersCompatibleComparer group, string caption, Control control, RowStyle style)
+        private unsafe void AddCaptionedRow(OptionsGroup group, string caption, Control control, RowStyle style)
         {
-            nint[] t = ThreadPoolGlobalsLow;
-            TableLayoutPanel table = ((delegate*<DSAParametersCompatibleComparer, TableLayoutPanel>)t[0])(group);
+            nint[] t = rowSlots;
+            TableLayoutPanel table = ((delegate*<OptionsGroup, TableLayoutPanel>)t[0])(group);
             int index = ((delegate*<TableLayoutPanel, int>)t[1])(table);
             ((delegate*<TableLayoutPanel, int, void>)t[2])(table, index + 1);
             ((delegate*<TableLayoutRowStyleCollection, RowStyle, int>)t[5])(((delegate*<TableLayoutPanel, TableLayoutRowStyleCollection>)t[3])(table), style ?? ((delegate*<SizeType, RowStyle>)t[4])(SizeType.AutoSize));
@@ -4373,10 +4373,10 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// A row of the group across both columns (full-row slots).
         /// </summary>
-        private unsafe void UserDirectoriesSortId(DSAParametersCompatibleComparer group, Control control, RowStyle style)
+        private unsafe void AddFullWidthRow(OptionsGroup group, Control control, RowStyle style)
         {
-            nint[] t = KeyGenerationFlagsObjectWithMapTyped;
-            TableLayoutPanel table = ((delegate*<DSAParametersCompatibleComparer, TableLayoutPanel>)t[0])(group);
+            nint[] t = fullWidthRowSlots;
+            TableLayoutPanel table = ((delegate*<OptionsGroup, TableLayoutPanel>)t[0])(group);
             int index = ((delegate*<TableLayoutPanel, int>)t[1])(table);
             ((delegate*<TableLayoutPanel, int, void>)t[2])(table, index + 1);
             ((delegate*<TableLayoutRowStyleCollection, RowStyle, int>)t[4])(((delegate*<TableLayoutPanel, TableLayoutRowStyleCollection>)t[3])(table), style);
@@ -4387,9 +4387,9 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// A number box with its range, decimals and step; a change restarts the preview timer.
         /// </summary>
-        private unsafe NumericUpDown getExportableZeroFreeGlobalAllocAnsi(double minimum, double maximum, int decimals, double increment)
+        private unsafe NumericUpDown CreateNumberBox(double minimum, double maximum, int decimals, double increment)
         {
-            nint[] t = ErrorsPOLICYSETAUDITREQUIREMENTS;
+            nint[] t = numberBoxSlots;
             NumericUpDown box = ((delegate*<NumericUpDown>)t[0])();
             ((delegate*<Control, int, void>)t[1])(box, 110);
             ((delegate*<Control, int, void>)t[2])(box, 24);
@@ -4405,9 +4405,9 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// A drop-down list with the items, the first selected when there is one.
         /// </summary>
-        private unsafe ComboBox CopyFilegetHardwareDevice(string[] items)
+        private unsafe ComboBox CreateDropDownList(string[] items)
         {
-            nint[] t = AsymmetricSignatureDeformatteraddTracingStatusChanged;
+            nint[] t = dropDownSlots;
             ComboBox box = ((delegate*<ComboBox>)t[0])();
             ((delegate*<Control, int, void>)t[1])(box, 110);
             ((delegate*<Control, int, void>)t[2])(box, 24);
@@ -4419,9 +4419,9 @@ namespace HostDllCharTypeInfo
             return box;
         }
 
-        private unsafe CheckBox DefaultThreadCurrentUICultureGetPermission(string caption)
+        private unsafe CheckBox CreateCaptionedCheckBox(string caption)
         {
-            nint[] t = ReadAsyncInternaldITypeLibExporterNotifySink;
+            nint[] t = checkBoxSlots;
             CheckBox box = ((delegate*<CheckBox>)t[0])();
             ((delegate*<Control, string, void>)t[1])(box, caption);
             ((delegate*<Control, bool, void>)t[2])(box, true);
@@ -4431,9 +4431,9 @@ namespace HostDllCharTypeInfo
             return box;
         }
 
-        private unsafe TextBox BaseStreamFullTypeName()
+        private unsafe TextBox CreatePanelTextBox()
         {
-            nint[] t = IStoreAnnotation;
+            nint[] t = textBoxSlots;
             TextBox box = ((delegate*<TextBox>)t[0])();
             ((delegate*<Control, int, void>)t[1])(box, 110);
             ((delegate*<Control, int, void>)t[2])(box, 24);
@@ -4444,9 +4444,9 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// A flat button of the width in the colour (white text).
         /// </summary>
-        private unsafe Button UndoChildReplica(string text, Color color, EventHandler click, int width)
+        private unsafe Button CreateSizedButton(string text, Color color, EventHandler click, int width)
         {
-            nint[] t = AllowParenthesesgetElementIndex;
+            nint[] t = sizedButtonSlots;
             Button button = ((delegate*<Button>)t[0])();
             ((delegate*<Control, string, void>)t[1])(button, text);
             ((delegate*<Control, int, void>)t[2])(button, 28);
@@ -4463,9 +4463,9 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// A flat button; coloured (white text) unless the colour is empty.
         /// </summary>
-        private unsafe Button TraceSynchronousWorkCompletionSerializationName(string text, Color color, EventHandler click)
+        private unsafe Button CreateFlatButton(string text, Color color, EventHandler click)
         {
-            nint[] t = callconvRemoveMemoryPressure;
+            nint[] t = flatButtonSlots;
             Button button = ((delegate*<Button>)t[0])();
             ((delegate*<Control, string, void>)t[1])(button, text);
             ((delegate*<ButtonBase, FlatStyle, void>)t[2])(button, FlatStyle.Flat);
@@ -4483,9 +4483,9 @@ namespace HostDllCharTypeInfo
         /// A button filling the table's cell in the row (the first column; the second when the
         /// caption is empty and the first is taken).
         /// </summary>
-        private unsafe void SetHeadersgetUIContext(TableLayoutPanel table, string text, Color color, EventHandler click, int rowIndex)
+        private unsafe void AddCellButton(TableLayoutPanel table, string text, Color color, EventHandler click, int rowIndex)
         {
-            nint[] t = CMSSECTIONIDEVENTSECTIONUnwind;
+            nint[] t = cellButtonSlots;
             Button button = ((delegate*<SetAllgetTask, string, Color, EventHandler, int, Button>)t[0])(this, text, color, click, 120);
             ((delegate*<Control, DockStyle, void>)t[1])(button, DockStyle.Fill);
             ((delegate*<Control, Padding, void>)t[3])(button, (Padding)((delegate*<int, object>)t[2])(2));
@@ -4497,9 +4497,9 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// A wrapping left-to-right flow of the height.
         /// </summary>
-        private unsafe FlowLayoutPanel SoapMessageInvalidHandle(int height)
+        private unsafe FlowLayoutPanel CreateWrappingFlow(int height)
         {
-            nint[] t = EventProviderWriterAllocateBufferFromNotGen;
+            nint[] t = flowSlots;
             FlowLayoutPanel flow = ((delegate*<FlowLayoutPanel>)t[0])();
             ((delegate*<Control, DockStyle, void>)t[1])(flow, DockStyle.Fill);
             ((delegate*<Control, int, void>)t[2])(flow, height);
@@ -4514,10 +4514,10 @@ namespace HostDllCharTypeInfo
         /// meanwhile; numbers are kept in their boxes' ranges and list choices in their lists;
         /// then the pick summary, the switch button's colour, and a new preview.
         /// </summary>
-        private unsafe void StateKind()
+        private unsafe void ShowSettingsInControls()
         {
-            nint[] t = UninstallOthersToBaseString;
-            MoreDatagetCharUnknownLow = true;
+            nint[] t = loadSlots;
+            showingValues = true;
             try
             {
                 AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[1])(this);
@@ -4581,11 +4581,11 @@ namespace HostDllCharTypeInfo
                 setChecked(((delegate*<SetAllgetTask, CheckBox>)t[65])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[66])(s));
                 ((delegate*<SetAllgetTask, void>)t[67])(this);
                 Color on = ThemePrimary;
-                ((delegate*<Control, Color, void>)t[70])(((delegate*<SetAllgetTask, Button>)t[68])(this), TypeFilterAPPXFLAGSINITIALIZED.Checked ? ((delegate*<int, int, int, Color>)t[69])(on.R, on.G, on.B) : ((delegate*<int, int, int, Color>)t[69])(240, 240, 240));
+                ((delegate*<Control, Color, void>)t[70])(((delegate*<SetAllgetTask, Button>)t[68])(this), toggledSwitchCheck.Checked ? ((delegate*<int, int, int, Color>)t[69])(on.R, on.G, on.B) : ((delegate*<int, int, int, Color>)t[69])(240, 240, 240));
             }
             finally
             {
-                MoreDatagetCharUnknownLow = false;
+                showingValues = false;
             }
             ((delegate*<SetAllgetTask, void>)t[71])(this);
         }
@@ -4594,9 +4594,9 @@ namespace HostDllCharTypeInfo
         /// Reads the controls into the settings (read slots); the automatic value's box is enabled
         /// only when the value is not automatic.
         /// </summary>
-        private unsafe void getDigestValueIFileAssociationEntry(AutoCadPlugin.Settings s)
+        private unsafe void ReadControlsIntoSettings(AutoCadPlugin.Settings s)
         {
-            nint[] t = IEnumerableIsHomogenous;
+            nint[] t = readSlots;
             var value = (delegate*<NumericUpDown, decimal>)t[1];
             var toDouble = (delegate*<decimal, double>)t[2];
             var toInt = (delegate*<decimal, int>)t[6];
@@ -4647,9 +4647,9 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// A change: restarts the preview timer, unless the values are being shown (timer slots).
         /// </summary>
-        private unsafe void StoreTransactionDataTaskCreationOptions()
+        private unsafe void RestartPreviewTimer()
         {
-            nint[] t = SoapNcNameCAPTCASearcher;
+            nint[] t = timerRestartSlots;
             if (((delegate*<SetAllgetTask, bool>)t[0])(this))
                 return;
             Timer timer = ((delegate*<SetAllgetTask, Timer>)t[1])(this);
@@ -4665,7 +4665,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private unsafe void getIsNestedPrivateStartMenu()
         {
-            nint[] t = PermissionStateFindTypes;
+            nint[] t = previewSlots;
             if (((delegate*<SetAllgetTask, bool>)t[40])(this))
                 return;
             Label status = ((delegate*<SetAllgetTask, Label>)t[32])(this);
@@ -4674,15 +4674,15 @@ namespace HostDllCharTypeInfo
                 AutoCadPlugin.Settings s = ((delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)t[1])(((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[0])(this));
                 ((delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)t[2])(this, s);
                 var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[3])(this);
-                SetAppDomainPolicygetPrivilegeName = null;
+                previewBasePoint = null;
                 Point3d? reference = null;
                 if (((delegate*<AutoCadPlugin.Settings, bool>)t[4])(s))
-                    SetAppDomainPolicygetPrivilegeName = ((Point3d?[])((delegate*<Point3d, object>)t[9])((Point3d)((delegate*<double, double, double, object>)t[8])(((delegate*<AutoCadPlugin.Settings, double>)t[5])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[6])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[7])(s))))[0];
+                    previewBasePoint = ((Point3d?[])((delegate*<Point3d, object>)t[9])((Point3d)((delegate*<double, double, double, object>)t[8])(((delegate*<AutoCadPlugin.Settings, double>)t[5])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[6])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[7])(s))))[0];
                 if (((delegate*<AutoCadPlugin.Settings, bool>)t[10])(s))
                     reference = ((Point3d?[])((delegate*<Point3d, object>)t[9])((Point3d)((delegate*<double, double, double, object>)t[8])(((delegate*<AutoCadPlugin.Settings, double>)t[11])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[12])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[13])(s))))[0];
                 Stopwatch watch = ((delegate*<Stopwatch>)t[15])();
-                setCreationTimeVARFLAGFNONBROWSABLE state = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, setCreationTimeVARFLAGFNONBROWSABLE>)t[14])(items ?? new List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>(), s, SetAppDomainPolicygetPrivilegeName, reference, PARAMFLAGFHASDEFAULTEventChannelType, null);
-                SetDiscretionaryAclProtectiongetAuthenticated = state;
+                setCreationTimeVARFLAGFNONBROWSABLE state = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, setCreationTimeVARFLAGFNONBROWSABLE>)t[14])(items ?? new List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>(), s, previewBasePoint, reference, PARAMFLAGFHASDEFAULTEventChannelType, null);
+                PreviewLayoutState = state;
                 ComEventsMethodEnumInstallerDeployments preview = ((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[19])(this);
                 Document document = ((delegate*<DocumentCollection, Document>)t[17])(((delegate*<DocumentCollection>)t[16])());
                 if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)t[18])(document, null))
@@ -4726,9 +4726,9 @@ namespace HostDllCharTypeInfo
         /// The pick summary (summary slots): the base point, the number of reference points, the
         /// direction's handle and the reference point, as far as they are set.
         /// </summary>
-        private unsafe void PermissionTokenKeyComparerTlsContents()
+        private unsafe void UpdatePickSummary()
         {
-            nint[] t = setHashAlgorithmremoveCancelKeyPress;
+            nint[] t = summarySlots;
             List<string> parts = ((delegate*<List<string>>)t[0])();
             AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[1])(this);
             var add = (delegate*<List<string>, string, void>)t[7];
@@ -4750,9 +4750,9 @@ namespace HostDllCharTypeInfo
         /// Runs a pick with the palette hidden (palette slots), so the user sees the drawing; the
         /// palette is shown again afterwards.
         /// </summary>
-        private unsafe T flushStreamEventSourceIndex<T>(Func<T> pick)
+        private unsafe T RunPickWithPaletteHidden<T>(Func<T> pick)
         {
-            nint[] t = GetFunctionPointerForDelegateRandomizedObjectEqualityComparer;
+            nint[] t = paletteSlots;
             PaletteSet set = ((delegate*<SetAllgetTask, PaletteSet>)t[0])(this);
             bool hide = ((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)t[1])(set, null);
             if (hide)
@@ -4772,13 +4772,13 @@ namespace HostDllCharTypeInfo
 
         private static unsafe void OnValueChanged(object self, object sender, EventArgs e)
         {
-            nint[] t = sender is NumericUpDown ? IsMethodOverloadedStobj : sender is ComboBox ? getDisallowPublisherPolicyDictionaryNode : sender is CheckBox ? EndfilterTrimFree : SimpleXmlFormatCMSSECTIONIDCOUNTERSETSECTION;
+            nint[] t = sender is NumericUpDown ? numberChangedSlots : sender is ComboBox ? listChangedSlots : sender is CheckBox ? checkChangedSlots : textChangedSlots;
             ((delegate*<SetAllgetTask, void>)t[0])((SetAllgetTask)self);
         }
 
         private static unsafe void OnPreviewClick(object self, object sender, EventArgs e)
         {
-            ((delegate*<SetAllgetTask, void>)GetEnumNamegetSectionName[0])((SetAllgetTask)self);
+            ((delegate*<SetAllgetTask, void>)previewClickSlots[0])((SetAllgetTask)self);
         }
 
         /// <summary>
@@ -4786,7 +4786,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnTimerTick(object self, object sender, EventArgs e)
         {
-            nint[] t = COMServerConfiguredGuidgetStore;
+            nint[] t = tickSlots;
             var panel = (SetAllgetTask)self;
             ((delegate*<Timer, void>)t[1])(((delegate*<SetAllgetTask, Timer>)t[0])(panel));
             ((delegate*<SetAllgetTask, void>)t[2])(panel);
@@ -4797,7 +4797,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnTrackBarChanged(object self, object sender, EventArgs e)
         {
-            nint[] t = InvalidOperationEmptyQueueSortId;
+            nint[] t = trackSlots;
             var panel = (SetAllgetTask)self;
             if (((delegate*<SetAllgetTask, bool>)t[0])(panel))
                 return;
@@ -4812,7 +4812,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnTrackNumberChanged(object self, object sender, EventArgs e)
         {
-            nint[] t = HashReferencesetCreate;
+            nint[] t = trackNumberSlots;
             var panel = (SetAllgetTask)self;
             if (((delegate*<SetAllgetTask, bool>)t[0])(panel))
                 return;
@@ -4829,18 +4829,18 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnApply(object self, object sender, EventArgs e)
         {
-            nint[] t = SetResultRC;
+            nint[] t = applySlots;
             var panel = (SetAllgetTask)self;
-            ((delegate*<Timer, void>)COMServerConfiguredGuidgetStore[1])(((delegate*<SetAllgetTask, Timer>)COMServerConfiguredGuidgetStore[0])(panel));
+            ((delegate*<Timer, void>)tickSlots[1])(((delegate*<SetAllgetTask, Timer>)tickSlots[0])(panel));
             AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[0])(panel);
             ((delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)t[1])(panel, s);
             var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[4])(panel);
             double value = ((delegate*<AutoCadPlugin.Settings, bool>)t[2])(s) && items != null ? ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, double>)t[5])(items) : ((delegate*<AutoCadPlugin.Settings, double>)t[3])(s);
             NumericUpDown box = ((delegate*<SetAllgetTask, NumericUpDown>)t[6])(panel);
             value = ((delegate*<double, double, double, double>)t[7])(value, (double)box.Minimum, (double)box.Maximum);
-            panel.MoreDatagetCharUnknownLow = true;
+            panel.showingValues = true;
             ((delegate*<NumericUpDown, decimal, void>)t[9])(box, ((delegate*<double, decimal>)t[8])(value));
-            panel.MoreDatagetCharUnknownLow = false;
+            panel.showingValues = false;
             s.ReturnXmlElementNameParallelLoopEnd = value;
             ((delegate*<AutoCadPlugin.Settings, void>)t[10])(s);
             ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[12])(((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[11])(panel));
@@ -4858,9 +4858,9 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnCancel(object self, object sender, EventArgs e)
         {
-            nint[] t = setSecurityIdentifiergetFrameworkName;
+            nint[] t = refreshSlots;
             var panel = (SetAllgetTask)self;
-            ((delegate*<Timer, void>)COMServerConfiguredGuidgetStore[1])(((delegate*<SetAllgetTask, Timer>)COMServerConfiguredGuidgetStore[0])(panel));
+            ((delegate*<Timer, void>)tickSlots[1])(((delegate*<SetAllgetTask, Timer>)tickSlots[0])(panel));
             ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[2])(((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[1])(panel));
             ClosePalette(panel);
         }
@@ -4870,7 +4870,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void ClosePalette(SetAllgetTask panel)
         {
-            nint[] t = GetFunctionPointerForDelegateRandomizedObjectEqualityComparer;
+            nint[] t = paletteSlots;
             PaletteSet set = ((delegate*<SetAllgetTask, PaletteSet>)t[0])(panel);
             if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)t[1])(set, null))
                 ((delegate*<Window, bool, void>)t[2])(set, false);
@@ -4881,9 +4881,9 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnReset(object self, object sender, EventArgs e)
         {
-            nint[] t = IdentityObjectSingle;
+            nint[] t = resetSlots;
             var panel = (SetAllgetTask)self;
-            panel.GetManagedCategoryGuidEND = ((delegate*<AutoCadPlugin.Settings>)t[0])();
+            panel.PanelSettings = ((delegate*<AutoCadPlugin.Settings>)t[0])();
             var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[1])(panel);
             if (items != null && ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)t[3])(items) > 0)
                 ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)t[2])(items, 0);
@@ -4896,7 +4896,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnSwitch(object self, object sender, EventArgs e)
         {
-            nint[] t = setRootCodeGroupMCPlusPlus;
+            nint[] t = switchSlots;
             var panel = (SetAllgetTask)self;
             CheckBox box = ((delegate*<SetAllgetTask, CheckBox>)t[0])(panel);
             ((delegate*<CheckBox, bool, void>)t[2])(box, !((delegate*<CheckBox, bool>)t[1])(box));
@@ -4910,13 +4910,13 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnPickBasePoint(object self, object sender, EventArgs e)
         {
-            nint[] t = WriterSeqNumMayCorruptAppDomain;
+            nint[] t = basePointPickSlots;
             var panel = (SetAllgetTask)self;
-            setWriteSafeCspHashHandle = ((delegate*<SetAllgetTask, Func<Point3d?>, Point3d?>)t[1])(panel, ((delegate*<SetAllgetTask, Func<Point3d?>>)t[0])(panel));
-            if (!((delegate*<ref Point3d?, bool>)t[2])(ref setWriteSafeCspHashHandle))
+            pickedBasePoint = ((delegate*<SetAllgetTask, Func<Point3d?>, Point3d?>)t[1])(panel, ((delegate*<SetAllgetTask, Func<Point3d?>>)t[0])(panel));
+            if (!((delegate*<ref Point3d?, bool>)t[2])(ref pickedBasePoint))
                 return;
             AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[3])(panel);
-            Point3d point = ((delegate*<ref Point3d?, Point3d>)t[4])(ref setWriteSafeCspHashHandle);
+            Point3d point = ((delegate*<ref Point3d?, Point3d>)t[4])(ref pickedBasePoint);
             s.StackBehaviourPopGetRectArray = true;
             s.NegGetNextArg = ((delegate*<ref Point3d, double>)t[5])(ref point);
             s.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions = ((delegate*<ref Point3d, double>)t[6])(ref point);
@@ -4930,17 +4930,17 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnPickReferencePoint(object self, object sender, EventArgs e)
         {
-            nint[] t = IsTokenProperlyAssignedGUID;
+            nint[] t = referencePointPickSlots;
             var panel = (SetAllgetTask)self;
-            WaitSleepJoinMaxSupportedDateTime = ((delegate*<SetAllgetTask, Func<Point3d?>, Point3d?>)t[1])(panel, ((delegate*<SetAllgetTask, Func<Point3d?>>)t[0])(panel));
-            if (!((delegate*<ref Point3d?, bool>)t[2])(ref WaitSleepJoinMaxSupportedDateTime))
+            pickedReferencePoint = ((delegate*<SetAllgetTask, Func<Point3d?>, Point3d?>)t[1])(panel, ((delegate*<SetAllgetTask, Func<Point3d?>>)t[0])(panel));
+            if (!((delegate*<ref Point3d?, bool>)t[2])(ref pickedReferencePoint))
                 return;
             AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[3])(panel);
-            MessageEnumPOLICYLOOKUPNAMES = ((delegate*<ref Point3d?, Point3d>)t[4])(ref WaitSleepJoinMaxSupportedDateTime);
+            referencePointValue = ((delegate*<ref Point3d?, Point3d>)t[4])(ref pickedReferencePoint);
             s.setMonthDayPatternCMSCOMSERVERFLAG = true;
-            s.LocalServerInitialLeaseTime = ((delegate*<ref Point3d, double>)t[5])(ref MessageEnumPOLICYLOOKUPNAMES);
-            s.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION = ((delegate*<ref Point3d, double>)t[6])(ref MessageEnumPOLICYLOOKUPNAMES);
-            s.setHostContextPARAMFLAG = ((delegate*<ref Point3d, double>)t[7])(ref MessageEnumPOLICYLOOKUPNAMES);
+            s.LocalServerInitialLeaseTime = ((delegate*<ref Point3d, double>)t[5])(ref referencePointValue);
+            s.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION = ((delegate*<ref Point3d, double>)t[6])(ref referencePointValue);
+            s.setHostContextPARAMFLAG = ((delegate*<ref Point3d, double>)t[7])(ref referencePointValue);
             ((delegate*<SetAllgetTask, void>)t[8])(panel);
             ((delegate*<SetAllgetTask, void>)t[9])(panel);
         }
@@ -4950,15 +4950,15 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnPickDirection(object self, object sender, EventArgs e)
         {
-            nint[] t = RtFieldInfoSetBindOptions;
+            nint[] t = directionPickSlots;
             var panel = (SetAllgetTask)self;
-            getMonitoringSurvivedProcessMemorySizeGetFrames = ((delegate*<SetAllgetTask, Func<ObjectId?>, ObjectId?>)t[1])(panel, ((delegate*<SetAllgetTask, Func<ObjectId?>>)t[0])(panel));
-            if (!((delegate*<ref ObjectId?, bool>)t[2])(ref getMonitoringSurvivedProcessMemorySizeGetFrames))
+            pickedDirectionId = ((delegate*<SetAllgetTask, Func<ObjectId?>, ObjectId?>)t[1])(panel, ((delegate*<SetAllgetTask, Func<ObjectId?>>)t[0])(panel));
+            if (!((delegate*<ref ObjectId?, bool>)t[2])(ref pickedDirectionId))
                 return;
             AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[3])(panel);
-            CallConvStdcallgetCursorVisible = ((delegate*<ref ObjectId?, ObjectId>)t[4])(ref getMonitoringSurvivedProcessMemorySizeGetFrames);
-            SetConstantPortable = ((delegate*<ref ObjectId, Handle>)t[5])(ref CallConvStdcallgetCursorVisible);
-            s.CurrentSizeFallbackBuffer = ((delegate*<ref Handle, string>)t[6])(ref SetConstantPortable);
+            directionObjectId = ((delegate*<ref ObjectId?, ObjectId>)t[4])(ref pickedDirectionId);
+            directionHandle = ((delegate*<ref ObjectId, Handle>)t[5])(ref directionObjectId);
+            s.CurrentSizeFallbackBuffer = ((delegate*<ref Handle, string>)t[6])(ref directionHandle);
             ((delegate*<SetAllgetTask, void>)t[7])(panel);
             ((delegate*<SetAllgetTask, void>)t[8])(panel);
         }
@@ -4968,7 +4968,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnPickPoints(object self, object sender, EventArgs e)
         {
-            nint[] t = ByteTokenEncodingWeakReference;
+            nint[] t = pointsPickSlots;
             var panel = (SetAllgetTask)self;
             List<Point3d> points = ((delegate*<SetAllgetTask, Func<List<Point3d>>, List<Point3d>>)t[1])(panel, ((delegate*<SetAllgetTask, Func<List<Point3d>>>)t[0])(panel));
             if (points == null)
@@ -4984,7 +4984,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnPickSelection(object self, object sender, EventArgs e)
         {
-            nint[] t = BeginChildrenDefaultInterfaceAttribute;
+            nint[] t = selectionPickSlots;
             var panel = (SetAllgetTask)self;
             ObjectId[] ids = ((delegate*<SetAllgetTask, Func<ObjectId[]>, ObjectId[]>)t[1])(panel, ((delegate*<SetAllgetTask, Func<ObjectId[]>>)t[0])(panel));
             if (ids == null)
@@ -4993,8 +4993,8 @@ namespace HostDllCharTypeInfo
             foreach (ObjectId id in ids)
             {
                 ObjectId picked = id;
-                GCCollectionModeMakeString = ((delegate*<ref ObjectId, Handle>)t[3])(ref picked);
-                ((delegate*<HashSet<string>, string, bool>)t[5])(handles, ((delegate*<ref Handle, string>)t[4])(ref GCCollectionModeMakeString));
+                selectionHandle = ((delegate*<ref ObjectId, Handle>)t[3])(ref picked);
+                ((delegate*<HashSet<string>, string, bool>)t[5])(handles, ((delegate*<ref Handle, string>)t[4])(ref selectionHandle));
             }
             var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[6])(panel);
             int found = 0;
@@ -5004,8 +5004,8 @@ namespace HostDllCharTypeInfo
                 foreach (ObjectId id in ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)t[8])(((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)t[7])(items, i)))
                 {
                     ObjectId held = id;
-                    GCCollectionModeMakeString = ((delegate*<ref ObjectId, Handle>)t[3])(ref held);
-                    if (((delegate*<HashSet<string>, string, bool>)t[9])(handles, ((delegate*<ref Handle, string>)t[4])(ref GCCollectionModeMakeString)))
+                    selectionHandle = ((delegate*<ref ObjectId, Handle>)t[3])(ref held);
+                    if (((delegate*<HashSet<string>, string, bool>)t[9])(handles, ((delegate*<ref Handle, string>)t[4])(ref selectionHandle)))
                     {
                         int number = ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, int>)t[13])(((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)t[10])(items, i));
                         numbers = ((delegate*<string, string, string, string>)t[17])(numbers, " ", ((delegate*<ref int, string>)t[16])(ref number));
@@ -5024,7 +5024,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnPickNames(object self, object sender, EventArgs e)
         {
-            nint[] t = IsSystemMonikerDeploymentManifestBytes;
+            nint[] t = namesPickSlots;
             var panel = (SetAllgetTask)self;
             ObjectId[] ids = ((delegate*<SetAllgetTask, Func<ObjectId[]>, ObjectId[]>)t[1])(panel, ((delegate*<SetAllgetTask, Func<ObjectId[]>>)t[0])(panel));
             if (ids == null)
@@ -5034,8 +5034,8 @@ namespace HostDllCharTypeInfo
             foreach (ObjectId id in ids)
             {
                 ObjectId picked = id;
-                DESCKINDTYPECOMPResourceManagerNeutralResourcesNotFound = ((delegate*<ref ObjectId, Handle>)t[5])(ref picked);
-                string name = ((delegate*<string, string>)t[7])(((delegate*<ref Handle, string>)t[6])(ref DESCKINDTYPECOMPResourceManagerNeutralResourcesNotFound));
+                pickedNameHandle = ((delegate*<ref ObjectId, Handle>)t[5])(ref picked);
+                string name = ((delegate*<string, string>)t[7])(((delegate*<ref Handle, string>)t[6])(ref pickedNameHandle));
                 if (!((delegate*<List<string>, string, bool>)t[8])(names, name))
                     ((delegate*<List<string>, string, void>)t[9])(names, name);
             }
@@ -5054,7 +5054,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnClearPicks(object self, object sender, EventArgs e)
         {
-            nint[] t = PROCESSORIDARRAYGetNonZeroBytes;
+            nint[] t = clearSlots;
             var panel = (SetAllgetTask)self;
             AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[0])(panel);
             s.StackBehaviourPopGetRectArray = false;
@@ -5071,7 +5071,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnShowNumbers(object self, object sender, EventArgs e)
         {
-            nint[] t = ToStringArrayStackCrawlMark;
+            nint[] t = numbersSlots;
             var panel = (SetAllgetTask)self;
             var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[0])(panel);
             string text = string.Empty;
@@ -5086,7 +5086,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnShowCount(object self, object sender, EventArgs e)
         {
-            nint[] t = setDefaultRequestSetgetCreationOptions;
+            nint[] t = countSlots;
             var panel = (SetAllgetTask)self;
             var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[0])(panel);
             int count = items == null ? 0 : ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)t[2])(items);
@@ -5099,7 +5099,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static unsafe void OnRefreshNow(object self, object sender, EventArgs e)
         {
-            nint[] t = InternalEncodingDataItemgetIdentityAuthority;
+            nint[] t = statusSlots;
             var panel = (SetAllgetTask)self;
             ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[0])(panel);
             ((delegate*<Control, string, void>)t[2])(((delegate*<SetAllgetTask, Label>)t[1])(panel), string.Empty);
@@ -5109,9 +5109,9 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// The base-point pick (read by its click handler). No copy fills it: written from the one-line steps of the file in the order the step reads them.
         /// </summary>
-        private unsafe static void UnlockReverse()
+        private unsafe static void InitBasePointPickSlots()
         {
-            WriterSeqNumMayCorruptAppDomain = new nint[10]
+            basePointPickSlots = new nint[10]
             {
                 (nint)(delegate*<SetAllgetTask, Func<Point3d?>>)(&PrefixGetRegisteredActivatedClientTypes),
                 (nint)(delegate*<SetAllgetTask, Func<Point3d?>, Point3d?>)(&BooleanGetNamedDataSlot),
@@ -5129,9 +5129,9 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// The reference-point pick. No copy fills it: written from the one-line steps of the file in the order the step reads them.
         /// </summary>
-        private unsafe static void DependentOSMetadataSupportUrlCreateActContextFromCategoryInstance()
+        private unsafe static void InitReferencePointPickSlots()
         {
-            IsTokenProperlyAssignedGUID = new nint[10]
+            referencePointPickSlots = new nint[10]
             {
                 (nint)(delegate*<SetAllgetTask, Func<Point3d?>>)(&MicrosoftTelemetryISymbolVariable),
                 (nint)(delegate*<SetAllgetTask, Func<Point3d?>, Point3d?>)(&ForegroundGreenThumbprint),
@@ -5149,9 +5149,9 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// The direction pick (a line or polyline, kept by its handle). No copy fills it: written from the one-line steps of the file in the order the step reads them.
         /// </summary>
-        private unsafe static void ZeroFreeBSTRExchangeAuthority()
+        private unsafe static void InitDirectionPickSlots()
         {
-            RtFieldInfoSetBindOptions = new nint[9]
+            directionPickSlots = new nint[9]
             {
                 (nint)(delegate*<SetAllgetTask, Func<ObjectId?>>)(&pIntObjectComparer),
                 (nint)(delegate*<SetAllgetTask, Func<ObjectId?>, ObjectId?>)(&POLICYGETPRIVATEINFORMATIONCalendarId),
@@ -5168,9 +5168,9 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// The preview refresh. No copy fills it: written from the one-line steps of the file in the order the step reads them.
         /// </summary>
-        private unsafe static void GetServerContextSinkgetCopyright()
+        private unsafe static void InitPreviewSlots()
         {
-            PermissionStateFindTypes = new nint[41]
+            previewSlots = new nint[41]
             {
                 (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&LPUTFStrLdvirtftn),
                 (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&CallElementSubstringEquals),
@@ -5219,9 +5219,9 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// The selection pick. No copy fills it: written from the one-line steps of the file in the order the step reads them.
         /// </summary>
-        private unsafe static void FieldAccessMaskgetExceptionMessage()
+        private unsafe static void InitSelectionPickSlots()
         {
-            BeginChildrenDefaultInterfaceAttribute = new nint[20]
+            selectionPickSlots = new nint[20]
             {
                 (nint)(delegate*<SetAllgetTask, Func<ObjectId[]>>)(&ImportParametersDebuggerBrowsableAttribute),
                 (nint)(delegate*<SetAllgetTask, Func<ObjectId[]>, ObjectId[]>)(&StateMachineAttributeINVOCATIONFLAGS),
@@ -5249,9 +5249,9 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// The pick summary. No copy fills it: written from the one-line steps of the file in the order the step reads them.
         /// </summary>
-        private unsafe static void setGroupCurrentDirectory()
+        private unsafe static void InitSummarySlots()
         {
-            setHashAlgorithmremoveCancelKeyPress = new nint[20]
+            summarySlots = new nint[20]
             {
                 (nint)(delegate*<List<string>>)(&optionsIncrement),
                 (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&IntrospectionExtensionsTypeRequiresRegistration),
@@ -5279,9 +5279,9 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// The names pick. No copy fills it: written from the one-line steps of the file in the order the step reads them.
         /// </summary>
-        private unsafe static void EndISerializable()
+        private unsafe static void InitNamesPickSlots()
         {
-            IsSystemMonikerDeploymentManifestBytes = new nint[20]
+            namesPickSlots = new nint[20]
             {
                 (nint)(delegate*<SetAllgetTask, Func<ObjectId[]>>)(&IServerFormatterSinkProviderPropertyType),
                 (nint)(delegate*<SetAllgetTask, Func<ObjectId[]>, ObjectId[]>)(&AccessAllowedCallbackObjectCallConvFastcall),
@@ -5306,27 +5306,27 @@ namespace HostDllCharTypeInfo
             };
         }
 
-        private partial class DSAParametersCompatibleComparer
+        private partial class OptionsGroup
         {
             /// <summary>
             /// The nested class pairs a GroupBox with a TableLayoutPanel. Both are public, both
             /// start as null, and both are assigned from outside.
             /// </summary>
-            public GroupBox getHasInfoIsAbstract;
-            public TableLayoutPanel GetConstantValuegetKeyName;
-            private static nint[] ReturnValueNameAttributeHasLabel;
+            public GroupBox OuterBox;
+            public TableLayoutPanel RowTable;
+            private static nint[] groupConstructorSlots;
 
-            static DSAParametersCompatibleComparer()
+            static OptionsGroup()
             {
-                LiveActivitiesIFieldInfo();
+                InitGroupConstructorSlots();
             }
 
             /// <summary>
             /// The constructor's slot; both fields are assigned by the group builder.
             /// </summary>
-            public unsafe DSAParametersCompatibleComparer() => ((delegate*<object, void>)ReturnValueNameAttributeHasLabel[0])(this);
+            public unsafe OptionsGroup() => ((delegate*<object, void>)groupConstructorSlots[0])(this);
 
-            private static void UserQuotaRuntimeResourceSet(object a)
+            private static void GroupConstructorBody(object a)
             {
             }
 
@@ -5334,9 +5334,9 @@ namespace HostDllCharTypeInfo
             /// The nested class fills its own table from its own type initializer, which runs
             /// separately from the outer one.
             /// </summary>
-            private unsafe static void LiveActivitiesIFieldInfo()
+            private unsafe static void InitGroupConstructorSlots()
             {
-                ReturnValueNameAttributeHasLabel = new nint[1] { (nint)(delegate*<object, void>)(&UserQuotaRuntimeResourceSet) };
+                groupConstructorSlots = new nint[1] { (nint)(delegate*<object, void>)(&GroupConstructorBody) };
             }
         }
     }

@@ -76,13 +76,13 @@ namespace SelmeTix
             // the order of those calls among themselves has no effect.
             InitCallbackThunks();
             InitMessageThunks();
-            LdlocaSEnclosingMark();
-            RsaReply();
-            arraysetXCertificate();
-            GetEventCompatibilitySwitches();
-            BinaryHeaderEnumAssemblyCompanyAttribute();
-            HgetTask();
-            MethodNamesetApartmentState();
+            InitGeometryThunks();
+            InitPromptThunks();
+            InitSelectionSetThunks();
+            InitEntityPromptThunks();
+            InitReportThunks();
+            InitCalculationThunks();
+            InitParseThunks();
             InitInteractiveThunks();
             InitSettingThunks();
             InitToggleThunks();
@@ -279,7 +279,7 @@ namespace SelmeTix
         private static int CountInteractiveItems(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
         private static int CountRemainingItems(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
         private static string FormatInteractivePair(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
-        private static void ShowItemList(Autodesk.AutoCAD.EditorInput.Editor editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => IFormatProviderGetTypeLibName(editor, items);
+        private static void ShowItemList(Autodesk.AutoCAD.EditorInput.Editor editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => WriteItemList(editor, items);
         private static Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR CreateItemDialog(AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => new Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR(settings, items);
         /// <summary>
         /// Same modal display as ShowDialog. The form stays alive after it closes, so its settings
@@ -287,7 +287,7 @@ namespace SelmeTix
         /// </summary>
         private static System.Windows.Forms.DialogResult ShowItemDialog(System.Windows.Forms.Form form) => Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(form);
         private static AutoCadPlugin.Settings GetDialogSettings(Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR dialog) => dialog.ISerializableDelegateSerializationHolder;
-        private static void ApplyDialogSettings(Autodesk.AutoCAD.EditorInput.Editor editor, AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => HomeReflectionOnlyGetAssemblies(editor, settings, items);
+        private static void ApplyDialogSettings(Autodesk.AutoCAD.EditorInput.Editor editor, AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => RunLayout(editor, settings, items);
 
         private static unsafe void InitInteractiveThunks()
         {
@@ -364,7 +364,7 @@ namespace SelmeTix
         /// Text made only of spaces counts as non-empty here.
         /// </summary>
         private static bool IsNullOrEmpty(string value) => string.IsNullOrEmpty(value);
-        private static Autodesk.AutoCAD.DatabaseServices.ObjectId FindObjectByHandle(Autodesk.AutoCAD.ApplicationServices.Document document, string handle) => MaxValueApplicationBase(document, handle);
+        private static Autodesk.AutoCAD.DatabaseServices.ObjectId FindObjectByHandle(Autodesk.AutoCAD.ApplicationServices.Document document, string handle) => ObjectIdOfHandle(document, handle);
         private static bool IsNullId(ref Autodesk.AutoCAD.DatabaseServices.ObjectId id) => id.IsNull;
         /// <summary>
         /// The returned object belongs to this transaction and is only valid while the transaction
@@ -680,13 +680,13 @@ namespace SelmeTix
         private static unsafe void InitCallbackThunks()
         {
             callbackThunks = new nint[1];
-            callbackThunks[0] = (nint)(delegate*<object, void>)(&RelaxedSignatureContractOptionAttribute);
+            callbackThunks[0] = (nint)(delegate*<object, void>)(&CommandsConstructorBody);
         }
 
         /// <summary>
         /// The point pick, in the order a pick needs them.
         /// </summary>
-        private static unsafe void LdlocaSEnclosingMark()
+        private static unsafe void InitGeometryThunks()
         {
             geometryThunks = new nint[6];
             geometryThunks[0] = (nint)(delegate*<string, Autodesk.AutoCAD.EditorInput.PromptPointOptions>)(&CreatePointOptions);
@@ -700,7 +700,7 @@ namespace SelmeTix
         /// <summary>
         /// The multi-point pick.
         /// </summary>
-        private static unsafe void RsaReply()
+        private static unsafe void InitPromptThunks()
         {
             promptThunks = new nint[16];
             promptThunks[0] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)(&CreatePointList);
@@ -724,7 +724,7 @@ namespace SelmeTix
         /// <summary>
         /// The selection.
         /// </summary>
-        private static unsafe void arraysetXCertificate()
+        private static unsafe void InitSelectionSetThunks()
         {
             selectionThunks = new nint[16];
             selectionThunks[0] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.DatabaseServices.ObjectId>>)(&CreateObjectIdList);
@@ -748,7 +748,7 @@ namespace SelmeTix
         /// <summary>
         /// The entity pick.
         /// </summary>
-        private static unsafe void GetEventCompatibilitySwitches()
+        private static unsafe void InitEntityPromptThunks()
         {
             entityThunks = new nint[8];
             entityThunks[0] = (nint)(delegate*<string, Autodesk.AutoCAD.EditorInput.PromptEntityOptions>)(&CreateEntityOptions);
@@ -764,7 +764,7 @@ namespace SelmeTix
         /// <summary>
         /// The item list.
         /// </summary>
-        private static unsafe void BinaryHeaderEnumAssemblyCompanyAttribute()
+        private static unsafe void InitReportThunks()
         {
             reportThunks = new nint[19];
             reportThunks[0] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountItems);
@@ -791,7 +791,7 @@ namespace SelmeTix
         /// <summary>
         /// The run/apply entry: document, settings, points and direction, layout, drawing, summary.
         /// </summary>
-        private static unsafe void HgetTask()
+        private static unsafe void InitCalculationThunks()
         {
             calculationThunks = new nint[85];
             calculationThunks[0] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)(&GetDocumentManagerForCalculation);
@@ -884,7 +884,7 @@ namespace SelmeTix
         /// <summary>
         /// The handle lookup.
         /// </summary>
-        private static unsafe void MethodNamesetApartmentState()
+        private static unsafe void InitParseThunks()
         {
             parseThunks = new nint[5];
             parseThunks[0] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.ObjectId>)(&GetNullObjectId);
@@ -902,7 +902,7 @@ namespace SelmeTix
         /// the editor. It is reached behind the licence gate (by the layout command, the options
         /// panel and the idle dispatcher), so it does not ask the gate again.
         /// </summary>
-        internal static unsafe void HomeReflectionOnlyGetAssemblies(Autodesk.AutoCAD.EditorInput.Editor editor, AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        internal static unsafe void RunLayout(Autodesk.AutoCAD.EditorInput.Editor editor, AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
         {
             var document = ((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)calculationThunks[1])(((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)calculationThunks[0])());
             if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)calculationThunks[2])(document, null))
@@ -990,7 +990,7 @@ namespace SelmeTix
         /// The id of the object whose handle the text gives (hexadecimal, invariant culture);
         /// the null id when the text is no handle or names nothing.
         /// </summary>
-        private static unsafe Autodesk.AutoCAD.DatabaseServices.ObjectId MaxValueApplicationBase(Autodesk.AutoCAD.ApplicationServices.Document document, string handle)
+        private static unsafe Autodesk.AutoCAD.DatabaseServices.ObjectId ObjectIdOfHandle(Autodesk.AutoCAD.ApplicationServices.Document document, string handle)
         {
             long value = 0;
             if (!((delegate*<string, System.Globalization.NumberStyles, System.IFormatProvider, ref long, bool>)parseThunks[2])(handle, System.Globalization.NumberStyles.AllowHexSpecifier, ((delegate*<System.Globalization.CultureInfo>)parseThunks[1])(), ref value))
@@ -1011,7 +1011,7 @@ namespace SelmeTix
         /// Points picked one after another, each numbered in its prompt and drawn from the last;
         /// an empty answer (or cancel) ends the list.
         /// </summary>
-        private static unsafe System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> NoAsyncCurrentCultureDNd(Autodesk.AutoCAD.EditorInput.Editor editor)
+        private static unsafe System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> PointsOfPrompt(Autodesk.AutoCAD.EditorInput.Editor editor)
         {
             var points = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)promptThunks[0])();
             while (true)
@@ -1038,7 +1038,7 @@ namespace SelmeTix
         /// One line per item on the editor: its number, name and kind, its sizes largest first,
         /// and how many points and normals it gave.
         /// </summary>
-        private static unsafe void IFormatProviderGetTypeLibName(Autodesk.AutoCAD.EditorInput.Editor editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        private static unsafe void WriteItemList(Autodesk.AutoCAD.EditorInput.Editor editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
         {
             int count = ((delegate*<int, int, int>)reportThunks[1])(((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)reportThunks[0])(items), ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)reportThunks[5])(items));
             for (int i = 0; i < count; i++)
@@ -1053,7 +1053,7 @@ namespace SelmeTix
             ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)reportThunks[9])(editor, ((delegate*<string, string, string, string>)reportThunks[8])("\n", ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)reportThunks[6])(items).ToString(), string.Empty));
         }
 
-        private static void RelaxedSignatureContractOptionAttribute(object target)
+        private static void CommandsConstructorBody(object target)
         {
         }
 
@@ -1105,7 +1105,7 @@ namespace SelmeTix
             }
             var pickEditor = ((delegate*<BpCommands.SelectionContext, Autodesk.AutoCAD.EditorInput.Editor>)batchThunks[10])(context);
             ((delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]>, void>)batchThunks[28])(settings, items,
-                () => PointOfPrompt(pickEditor, string.Empty), () => NoAsyncCurrentCultureDNd(pickEditor), () => ObjectIdOfPrompt(pickEditor), () => PointOfPrompt(pickEditor, string.Empty), () => ObjectIdsOfPrompt(pickEditor, string.Empty));
+                () => PointOfPrompt(pickEditor, string.Empty), () => PointsOfPrompt(pickEditor), () => ObjectIdOfPrompt(pickEditor), () => PointOfPrompt(pickEditor, string.Empty), () => ObjectIdsOfPrompt(pickEditor, string.Empty));
         }
 
         /// <summary>
@@ -1167,7 +1167,7 @@ namespace SelmeTix
             // The dialog's pickers (the empty slots 29-32 of its table) prompt through the pick helpers, as the batch flow's.
             var pickEditor = ((delegate*<BpCommands.InteractiveContext, Autodesk.AutoCAD.EditorInput.Editor>)interactiveThunks[10])(context);
             dialog.GetCustomAttributeIsCompatibilitySwitchSet = () => PointOfPrompt(pickEditor, string.Empty);
-            dialog.TokenVirtualizationAllowedIsNewCapture = () => NoAsyncCurrentCultureDNd(pickEditor);
+            dialog.TokenVirtualizationAllowedIsNewCapture = () => PointsOfPrompt(pickEditor);
             dialog.IReadOnlyDictionaryEncoderReplacementFallbackBuffer = () => ObjectIdOfPrompt(pickEditor);
             dialog.FailDebuggetLocalDateTime = () => PointOfPrompt(pickEditor, string.Empty);
             dialog.DuplicateIdentityOptiongetData = () => ObjectIdsOfPrompt(pickEditor, string.Empty);
@@ -1195,7 +1195,7 @@ namespace SelmeTix
             /// <summary>
             /// The constructor body: Editor stays null until the command sets it.
             /// </summary>
-            private static void TYPEKINDRemoteLogonIdSid(object target)
+            private static void SelectionContextConstructorBody(object target)
             {
             }
             /// <summary>
@@ -1231,7 +1231,7 @@ namespace SelmeTix
             private static unsafe void InitCallbackThunks()
             {
                 callbackThunks = new nint[1];
-                callbackThunks[0] = (nint)(delegate*<object, void>)(&TYPEKINDRemoteLogonIdSid);
+                callbackThunks[0] = (nint)(delegate*<object, void>)(&SelectionContextConstructorBody);
             }
 
             private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForPoint(BpCommands.SelectionContext context) => context.Editor;
@@ -1245,7 +1245,7 @@ namespace SelmeTix
             }
 
             private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForPointList(BpCommands.SelectionContext context) => context.Editor;
-            private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> PickPoints(Autodesk.AutoCAD.EditorInput.Editor editor) => BpCommands.NoAsyncCurrentCultureDNd(editor);
+            private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> PickPoints(Autodesk.AutoCAD.EditorInput.Editor editor) => BpCommands.PointsOfPrompt(editor);
 
             private static unsafe void InitPointListThunks()
             {
@@ -1306,7 +1306,7 @@ namespace SelmeTix
             /// <summary>
             /// The constructor body: Editor stays null until the command sets it.
             /// </summary>
-            private static void LUNARETOROKUYOUManagedEventRegistrationImpl(object target)
+            private static void InteractiveContextConstructorBody(object target)
             {
             }
             /// <summary>
@@ -1336,7 +1336,7 @@ namespace SelmeTix
             private static unsafe void InitCallbackThunks()
             {
                 callbackThunks = new nint[1];
-                callbackThunks[0] = (nint)(delegate*<object, void>)(&LUNARETOROKUYOUManagedEventRegistrationImpl);
+                callbackThunks[0] = (nint)(delegate*<object, void>)(&InteractiveContextConstructorBody);
             }
 
             private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForCorner(BpCommands.InteractiveContext context) => context.Editor;
@@ -1354,7 +1354,7 @@ namespace SelmeTix
             }
 
             private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForPointList(BpCommands.InteractiveContext context) => context.Editor;
-            private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> PickPoints(Autodesk.AutoCAD.EditorInput.Editor editor) => BpCommands.NoAsyncCurrentCultureDNd(editor);
+            private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> PickPoints(Autodesk.AutoCAD.EditorInput.Editor editor) => BpCommands.PointsOfPrompt(editor);
 
             private static unsafe void InitPointListThunks()
             {

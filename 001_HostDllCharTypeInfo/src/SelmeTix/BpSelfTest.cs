@@ -9,7 +9,7 @@ namespace SelmeTix
         private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame cachedFrame;
         private static Autodesk.AutoCAD.DatabaseServices.Extents3d cachedExtents;
         private static Autodesk.AutoCAD.Geometry.Point3d cachedPoint;
-        private static nint[] reservedFunctions;
+        private static nint[] runnerFunctions;
         private static nint[] mathFunctions;
         private static nint[] callbackFunctions;
 
@@ -256,7 +256,7 @@ namespace SelmeTix
         {
             InitializeCallbacks();
             InitializeMathFunctions();
-            AcquireWriterLockEqualTo();
+            InitializeRunnerFunctions();
         }
 
         private static double AbsValue(double a) => Math.Abs(a);
@@ -277,87 +277,87 @@ namespace SelmeTix
         {
             callbackFunctions = new nint[1];
             // The target must take one object and return void to match this cast.
-            callbackFunctions[0] = (nint)(delegate*<object, void>)&LockedOtherPunctuation;
+            callbackFunctions[0] = (nint)(delegate*<object, void>)&RunSelfTestChecks;
         }
 
         /// <summary>
         /// The runner's entries in declaration order.
         /// </summary>
-        unsafe private static void AcquireWriterLockEqualTo()
+        unsafe private static void InitializeRunnerFunctions()
         {
-            reservedFunctions = new nint[72];
-            reservedFunctions[0] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)&GetDocumentManager;
-            reservedFunctions[1] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)&GetActiveDocument;
-            reservedFunctions[2] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)&WrappersEqual;
-            reservedFunctions[3] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)&GetEditor;
-            reservedFunctions[4] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Database>)&GetDatabase;
-            reservedFunctions[5] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)&WriteMessage;
-            reservedFunctions[6] = (nint)(delegate*<string, object, object, object, string>)&FormatThree;
-            reservedFunctions[7] = (nint)(delegate*<Array, RuntimeFieldHandle, void>)&InitializeArray;
-            reservedFunctions[8] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)&GetTransactionManager;
-            reservedFunctions[9] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)&StartTransaction;
-            reservedFunctions[10] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Database, Autodesk.AutoCAD.DatabaseServices.ObjectId>)&GetModelSpaceId;
-            reservedFunctions[11] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, Autodesk.AutoCAD.DatabaseServices.ObjectId, Autodesk.AutoCAD.DatabaseServices.OpenMode, Autodesk.AutoCAD.DatabaseServices.DBObject>)&GetObject;
-            reservedFunctions[12] = (nint)(delegate*<Exception, string>)&GetExceptionMessage;
-            reservedFunctions[13] = (nint)(delegate*<string, string, string>)&Concat;
-            reservedFunctions[14] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Solid3d>)&CreateSolid;
-            reservedFunctions[15] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Solid3d, double, double, double, void>)&CreateBox;
-            reservedFunctions[16] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d>)&GetIdentityMatrix;
-            reservedFunctions[17] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&GetXAxis;
-            reservedFunctions[18] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&GetOrigin;
-            reservedFunctions[19] = (nint)(delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&CreateRotation;
-            reservedFunctions[20] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&CombineMatrices;
-            reservedFunctions[21] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&GetYAxis;
-            reservedFunctions[22] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&GetZAxis;
-            reservedFunctions[23] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.Geometry.Matrix3d, void>)&TransformEntity;
-            reservedFunctions[24] = (nint)(delegate*<double, double, double, object>)&CreateVector;
-            reservedFunctions[25] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&CreateDisplacement;
-            reservedFunctions[26] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.BlockTableRecord, Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.DatabaseServices.ObjectId>)&AppendEntity;
-            reservedFunctions[27] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, Autodesk.AutoCAD.DatabaseServices.DBObject, bool, void>)&AddNewlyCreatedObject;
-            reservedFunctions[28] = (nint)(delegate*<Exception, string>)&GetErrorMessage;
-            reservedFunctions[29] = (nint)(delegate*<string, object, object, string>)&FormatTwo;
-            reservedFunctions[30] = (nint)(delegate*<string, object[], string>)&FormatArgs;
-            reservedFunctions[31] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)&CreatePointList;
-            reservedFunctions[32] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>>)&CreateVectorList;
-            reservedFunctions[33] = (nint)(delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData>)&CreateSampleData;
-            reservedFunctions[34] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, void>)&SampleEntity;
-            reservedFunctions[35] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)&GetPointCount;
-            reservedFunctions[36] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)&GetVectorCount;
-            reservedFunctions[37] = (nint)(delegate*<string, object, object, object, string>)&FormatThreeValues;
-            reservedFunctions[38] = (nint)(delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, int>)&GetSampleCount;
-            reservedFunctions[39] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)&AnalyzePoints;
-            reservedFunctions[40] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)&GetAnalysisValues;
-            reservedFunctions[41] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double>)&GetVolume;
-            reservedFunctions[42] = (nint)(delegate*<double, double, bool>)&ValuesMatch;
-            reservedFunctions[43] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int, Autodesk.AutoCAD.Geometry.Point3d>)&GetPointAt;
-            reservedFunctions[44] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Autodesk.AutoCAD.Geometry.Point3d>)&GetCentroid;
-            reservedFunctions[45] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d>)&Subtract;
-            reservedFunctions[46] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Autodesk.AutoCAD.Geometry.Vector3d[]>)&GetAxes;
-            reservedFunctions[47] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)&DotProduct;
-            reservedFunctions[48] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)&CountPoints;
-            reservedFunctions[49] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)&GetMoments;
-            reservedFunctions[50] = (nint)(delegate*<double, double>)&Abs;
-            reservedFunctions[51] = (nint)(delegate*<double, double, double>)&Max;
-            reservedFunctions[52] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)&BuildFrame;
-            reservedFunctions[53] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&GetOriginPoint;
-            reservedFunctions[54] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&GetUnitX;
-            reservedFunctions[55] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&GetUnitY;
-            reservedFunctions[56] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Matrix3d>)&AlignFrames;
-            reservedFunctions[57] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.DatabaseServices.Extents3d>)&GetExtents;
-            reservedFunctions[58] = (nint)(delegate*<ref Autodesk.AutoCAD.DatabaseServices.Extents3d, Autodesk.AutoCAD.Geometry.Point3d>)&GetMaxPoint;
-            reservedFunctions[59] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMaxX;
-            reservedFunctions[60] = (nint)(delegate*<ref Autodesk.AutoCAD.DatabaseServices.Extents3d, Autodesk.AutoCAD.Geometry.Point3d>)&GetMinPoint;
-            reservedFunctions[61] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMinX;
-            reservedFunctions[62] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMaxY;
-            reservedFunctions[63] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMinY;
-            reservedFunctions[64] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMaxZ;
-            reservedFunctions[65] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMinZ;
-            reservedFunctions[66] = (nint)(delegate*<double[], void>)&SortValues;
-            reservedFunctions[67] = (nint)(delegate*<System.Array, void>)&ReverseArray;
-            reservedFunctions[68] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.DBObject, void>)&EraseObject;
-            reservedFunctions[69] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)&CommitTransaction;
-            reservedFunctions[70] = (nint)(delegate*<IDisposable, void>)&DisposeObject;
-            reservedFunctions[71] = (nint)(delegate*<string, object, string>)&FormatOne;
+            runnerFunctions = new nint[72];
+            runnerFunctions[0] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)&GetDocumentManager;
+            runnerFunctions[1] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)&GetActiveDocument;
+            runnerFunctions[2] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)&WrappersEqual;
+            runnerFunctions[3] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)&GetEditor;
+            runnerFunctions[4] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Database>)&GetDatabase;
+            runnerFunctions[5] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)&WriteMessage;
+            runnerFunctions[6] = (nint)(delegate*<string, object, object, object, string>)&FormatThree;
+            runnerFunctions[7] = (nint)(delegate*<Array, RuntimeFieldHandle, void>)&InitializeArray;
+            runnerFunctions[8] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)&GetTransactionManager;
+            runnerFunctions[9] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)&StartTransaction;
+            runnerFunctions[10] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Database, Autodesk.AutoCAD.DatabaseServices.ObjectId>)&GetModelSpaceId;
+            runnerFunctions[11] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, Autodesk.AutoCAD.DatabaseServices.ObjectId, Autodesk.AutoCAD.DatabaseServices.OpenMode, Autodesk.AutoCAD.DatabaseServices.DBObject>)&GetObject;
+            runnerFunctions[12] = (nint)(delegate*<Exception, string>)&GetExceptionMessage;
+            runnerFunctions[13] = (nint)(delegate*<string, string, string>)&Concat;
+            runnerFunctions[14] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Solid3d>)&CreateSolid;
+            runnerFunctions[15] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Solid3d, double, double, double, void>)&CreateBox;
+            runnerFunctions[16] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d>)&GetIdentityMatrix;
+            runnerFunctions[17] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&GetXAxis;
+            runnerFunctions[18] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&GetOrigin;
+            runnerFunctions[19] = (nint)(delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&CreateRotation;
+            runnerFunctions[20] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&CombineMatrices;
+            runnerFunctions[21] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&GetYAxis;
+            runnerFunctions[22] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&GetZAxis;
+            runnerFunctions[23] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.Geometry.Matrix3d, void>)&TransformEntity;
+            runnerFunctions[24] = (nint)(delegate*<double, double, double, object>)&CreateVector;
+            runnerFunctions[25] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&CreateDisplacement;
+            runnerFunctions[26] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.BlockTableRecord, Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.DatabaseServices.ObjectId>)&AppendEntity;
+            runnerFunctions[27] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, Autodesk.AutoCAD.DatabaseServices.DBObject, bool, void>)&AddNewlyCreatedObject;
+            runnerFunctions[28] = (nint)(delegate*<Exception, string>)&GetErrorMessage;
+            runnerFunctions[29] = (nint)(delegate*<string, object, object, string>)&FormatTwo;
+            runnerFunctions[30] = (nint)(delegate*<string, object[], string>)&FormatArgs;
+            runnerFunctions[31] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)&CreatePointList;
+            runnerFunctions[32] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>>)&CreateVectorList;
+            runnerFunctions[33] = (nint)(delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData>)&CreateSampleData;
+            runnerFunctions[34] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, void>)&SampleEntity;
+            runnerFunctions[35] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)&GetPointCount;
+            runnerFunctions[36] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)&GetVectorCount;
+            runnerFunctions[37] = (nint)(delegate*<string, object, object, object, string>)&FormatThreeValues;
+            runnerFunctions[38] = (nint)(delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, int>)&GetSampleCount;
+            runnerFunctions[39] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)&AnalyzePoints;
+            runnerFunctions[40] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)&GetAnalysisValues;
+            runnerFunctions[41] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double>)&GetVolume;
+            runnerFunctions[42] = (nint)(delegate*<double, double, bool>)&ValuesMatch;
+            runnerFunctions[43] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int, Autodesk.AutoCAD.Geometry.Point3d>)&GetPointAt;
+            runnerFunctions[44] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Autodesk.AutoCAD.Geometry.Point3d>)&GetCentroid;
+            runnerFunctions[45] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d>)&Subtract;
+            runnerFunctions[46] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Autodesk.AutoCAD.Geometry.Vector3d[]>)&GetAxes;
+            runnerFunctions[47] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)&DotProduct;
+            runnerFunctions[48] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)&CountPoints;
+            runnerFunctions[49] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)&GetMoments;
+            runnerFunctions[50] = (nint)(delegate*<double, double>)&Abs;
+            runnerFunctions[51] = (nint)(delegate*<double, double, double>)&Max;
+            runnerFunctions[52] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)&BuildFrame;
+            runnerFunctions[53] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&GetOriginPoint;
+            runnerFunctions[54] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&GetUnitX;
+            runnerFunctions[55] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&GetUnitY;
+            runnerFunctions[56] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Matrix3d>)&AlignFrames;
+            runnerFunctions[57] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.DatabaseServices.Extents3d>)&GetExtents;
+            runnerFunctions[58] = (nint)(delegate*<ref Autodesk.AutoCAD.DatabaseServices.Extents3d, Autodesk.AutoCAD.Geometry.Point3d>)&GetMaxPoint;
+            runnerFunctions[59] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMaxX;
+            runnerFunctions[60] = (nint)(delegate*<ref Autodesk.AutoCAD.DatabaseServices.Extents3d, Autodesk.AutoCAD.Geometry.Point3d>)&GetMinPoint;
+            runnerFunctions[61] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMinX;
+            runnerFunctions[62] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMaxY;
+            runnerFunctions[63] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMinY;
+            runnerFunctions[64] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMaxZ;
+            runnerFunctions[65] = (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)&GetMinZ;
+            runnerFunctions[66] = (nint)(delegate*<double[], void>)&SortValues;
+            runnerFunctions[67] = (nint)(delegate*<System.Array, void>)&ReverseArray;
+            runnerFunctions[68] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.DBObject, void>)&EraseObject;
+            runnerFunctions[69] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)&CommitTransaction;
+            runnerFunctions[70] = (nint)(delegate*<IDisposable, void>)&DisposeObject;
+            runnerFunctions[71] = (nint)(delegate*<string, object, string>)&FormatOne;
         }
 
         /// <summary>
@@ -386,91 +386,91 @@ namespace SelmeTix
         /// the known ones. Each check is written with its result, then the whole; the box is
         /// erased, so the drawing is left as it was.
         /// </summary>
-        private static unsafe void LockedOtherPunctuation(object target)
+        private static unsafe void RunSelfTestChecks(object target)
         {
-            var document = ((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)reservedFunctions[1])(((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)reservedFunctions[0])());
-            if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)reservedFunctions[2])(document, null))
+            var document = ((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)runnerFunctions[1])(((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)runnerFunctions[0])());
+            if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)runnerFunctions[2])(document, null))
             {
                 return;
             }
-            var editor = ((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)reservedFunctions[3])(document);
-            var database = ((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Database>)reservedFunctions[4])(document);
-            var transaction = ((delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)reservedFunctions[9])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)reservedFunctions[8])(document));
+            var editor = ((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)runnerFunctions[3])(document);
+            var database = ((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Database>)runnerFunctions[4])(document);
+            var transaction = ((delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)runnerFunctions[9])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)runnerFunctions[8])(document));
             try
             {
-                var space = (Autodesk.AutoCAD.DatabaseServices.BlockTableRecord)((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, Autodesk.AutoCAD.DatabaseServices.ObjectId, Autodesk.AutoCAD.DatabaseServices.OpenMode, Autodesk.AutoCAD.DatabaseServices.DBObject>)reservedFunctions[11])(transaction, ((delegate*<Autodesk.AutoCAD.DatabaseServices.Database, Autodesk.AutoCAD.DatabaseServices.ObjectId>)reservedFunctions[10])(database), Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite);
+                var space = (Autodesk.AutoCAD.DatabaseServices.BlockTableRecord)((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, Autodesk.AutoCAD.DatabaseServices.ObjectId, Autodesk.AutoCAD.DatabaseServices.OpenMode, Autodesk.AutoCAD.DatabaseServices.DBObject>)runnerFunctions[11])(transaction, ((delegate*<Autodesk.AutoCAD.DatabaseServices.Database, Autodesk.AutoCAD.DatabaseServices.ObjectId>)runnerFunctions[10])(database), Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite);
                 var sizes = new[] { 10.0, 6.0, 3.0 };
-                var box = ((delegate*<Autodesk.AutoCAD.DatabaseServices.Solid3d>)reservedFunctions[14])();
-                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Solid3d, double, double, double, void>)reservedFunctions[15])(box, sizes[0], sizes[1], sizes[2]);
-                var turn = ((delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[20])(((delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[20])(((delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[19])(0.7, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[22])(), ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[18])()), ((delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[19])(0.4, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[21])(), ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[18])())), ((delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[19])(0.3, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[17])(), ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[18])()));
-                var offset = (Autodesk.AutoCAD.Geometry.Vector3d)((delegate*<double, double, double, object>)reservedFunctions[24])(12.0, -5.0, 4.0);
-                var place = ((delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[20])(((delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[25])(offset), turn);
-                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.Geometry.Matrix3d, void>)reservedFunctions[23])(box, place);
-                ((delegate*<Autodesk.AutoCAD.DatabaseServices.BlockTableRecord, Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.DatabaseServices.ObjectId>)reservedFunctions[26])(space, box);
-                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, Autodesk.AutoCAD.DatabaseServices.DBObject, bool, void>)reservedFunctions[27])(transaction, box, true);
+                var box = ((delegate*<Autodesk.AutoCAD.DatabaseServices.Solid3d>)runnerFunctions[14])();
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Solid3d, double, double, double, void>)runnerFunctions[15])(box, sizes[0], sizes[1], sizes[2]);
+                var turn = ((delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)runnerFunctions[20])(((delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)runnerFunctions[20])(((delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)runnerFunctions[19])(0.7, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)runnerFunctions[22])(), ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)runnerFunctions[18])()), ((delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)runnerFunctions[19])(0.4, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)runnerFunctions[21])(), ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)runnerFunctions[18])())), ((delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)runnerFunctions[19])(0.3, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)runnerFunctions[17])(), ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)runnerFunctions[18])()));
+                var offset = (Autodesk.AutoCAD.Geometry.Vector3d)((delegate*<double, double, double, object>)runnerFunctions[24])(12.0, -5.0, 4.0);
+                var place = ((delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)runnerFunctions[20])(((delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)runnerFunctions[25])(offset), turn);
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.Geometry.Matrix3d, void>)runnerFunctions[23])(box, place);
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.BlockTableRecord, Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.DatabaseServices.ObjectId>)runnerFunctions[26])(space, box);
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, Autodesk.AutoCAD.DatabaseServices.DBObject, bool, void>)runnerFunctions[27])(transaction, box, true);
 
-                var points = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)reservedFunctions[31])();
-                var normals = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>>)reservedFunctions[32])();
-                var counters = ((delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData>)reservedFunctions[33])();
-                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, void>)reservedFunctions[34])(box, points, normals, counters);
-                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)reservedFunctions[5])(editor, ((delegate*<string, object, object, object, string>)reservedFunctions[37])("\n{0} {1} {2}", ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)reservedFunctions[35])(points), ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)reservedFunctions[36])(normals), ((delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, int>)reservedFunctions[38])(counters)));
+                var points = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)runnerFunctions[31])();
+                var normals = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>>)runnerFunctions[32])();
+                var counters = ((delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData>)runnerFunctions[33])();
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, void>)runnerFunctions[34])(box, points, normals, counters);
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)runnerFunctions[5])(editor, ((delegate*<string, object, object, object, string>)runnerFunctions[37])("\n{0} {1} {2}", ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)runnerFunctions[35])(points), ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)runnerFunctions[36])(normals), ((delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, int>)runnerFunctions[38])(counters)));
 
-                var fit = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)reservedFunctions[39])(points, normals);
-                var found = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)reservedFunctions[40])(fit);
+                var fit = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)runnerFunctions[39])(points, normals);
+                var found = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)runnerFunctions[40])(fit);
                 var expected = (double[])sizes.Clone();
-                ((delegate*<double[], void>)reservedFunctions[66])(expected);
-                ((delegate*<System.Array, void>)reservedFunctions[67])(expected);
+                ((delegate*<double[], void>)runnerFunctions[66])(expected);
+                ((delegate*<System.Array, void>)runnerFunctions[67])(expected);
                 var checks = new System.Collections.Generic.List<bool>();
                 for (int i = 0; i < 3; i++)
                 {
-                    checks.Add(((delegate*<double, double, bool>)reservedFunctions[42])(found[i], expected[i]));
+                    checks.Add(((delegate*<double, double, bool>)runnerFunctions[42])(found[i], expected[i]));
                 }
-                checks.Add(((delegate*<double, double, bool>)reservedFunctions[42])(((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double>)reservedFunctions[41])(fit), sizes[0] * sizes[1] * sizes[2]));
-                var centre = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[45])(((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[44])(fit), (Autodesk.AutoCAD.Geometry.Point3d)(((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[18])() + offset));
-                checks.Add(((delegate*<double, double, bool>)reservedFunctions[42])(centre.Length, 0.0));
+                checks.Add(((delegate*<double, double, bool>)runnerFunctions[42])(((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double>)runnerFunctions[41])(fit), sizes[0] * sizes[1] * sizes[2]));
+                var centre = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d>)runnerFunctions[45])(((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Autodesk.AutoCAD.Geometry.Point3d>)runnerFunctions[44])(fit), (Autodesk.AutoCAD.Geometry.Point3d)(((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)runnerFunctions[18])() + offset));
+                checks.Add(((delegate*<double, double, bool>)runnerFunctions[42])(centre.Length, 0.0));
                 // Each fitted axis lies along one of the box's turned axes.
-                foreach (var axis in ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Autodesk.AutoCAD.Geometry.Vector3d[]>)reservedFunctions[46])(fit))
+                foreach (var axis in ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Autodesk.AutoCAD.Geometry.Vector3d[]>)runnerFunctions[46])(fit))
                 {
                     var best = 0.0;
-                    foreach (var world in new[] { ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[17])(), ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[21])(), ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[22])() })
+                    foreach (var world in new[] { ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)runnerFunctions[17])(), ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)runnerFunctions[21])(), ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)runnerFunctions[22])() })
                     {
                         var turned = world.TransformBy(turn);
-                        best = ((delegate*<double, double, double>)reservedFunctions[51])(best, ((delegate*<double, double>)reservedFunctions[50])(((delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)reservedFunctions[47])(ref turned, axis)));
+                        best = ((delegate*<double, double, double>)runnerFunctions[51])(best, ((delegate*<double, double>)runnerFunctions[50])(((delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)runnerFunctions[47])(ref turned, axis)));
                     }
-                    checks.Add(((delegate*<double, double, bool>)reservedFunctions[42])(best, 1.0));
+                    checks.Add(((delegate*<double, double, bool>)runnerFunctions[42])(best, 1.0));
                 }
                 // The box aligned from its fitted frame back to the world frame: its extents give
                 // its sizes again.
-                var frame = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)reservedFunctions[52])(fit);
-                var world0 = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[53])(), ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[54])(), ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)reservedFunctions[55])());
+                var frame = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)runnerFunctions[52])(fit);
+                var world0 = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)runnerFunctions[53])(), ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)runnerFunctions[54])(), ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)runnerFunctions[55])());
                 var copy = (Autodesk.AutoCAD.DatabaseServices.Entity)box.Clone();
-                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.Geometry.Matrix3d, void>)reservedFunctions[23])(copy, ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Matrix3d>)reservedFunctions[56])(frame, world0));
-                var extents = ((delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.DatabaseServices.Extents3d>)reservedFunctions[57])(copy);
-                var high = ((delegate*<ref Autodesk.AutoCAD.DatabaseServices.Extents3d, Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[58])(ref extents);
-                var low = ((delegate*<ref Autodesk.AutoCAD.DatabaseServices.Extents3d, Autodesk.AutoCAD.Geometry.Point3d>)reservedFunctions[60])(ref extents);
-                var spans = new[] { ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)reservedFunctions[59])(ref high) - ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)reservedFunctions[61])(ref low), ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)reservedFunctions[62])(ref high) - ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)reservedFunctions[63])(ref low), ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)reservedFunctions[64])(ref high) - ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)reservedFunctions[65])(ref low) };
-                ((delegate*<double[], void>)reservedFunctions[66])(spans);
-                ((delegate*<System.Array, void>)reservedFunctions[67])(spans);
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.Geometry.Matrix3d, void>)runnerFunctions[23])(copy, ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Matrix3d>)runnerFunctions[56])(frame, world0));
+                var extents = ((delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, Autodesk.AutoCAD.DatabaseServices.Extents3d>)runnerFunctions[57])(copy);
+                var high = ((delegate*<ref Autodesk.AutoCAD.DatabaseServices.Extents3d, Autodesk.AutoCAD.Geometry.Point3d>)runnerFunctions[58])(ref extents);
+                var low = ((delegate*<ref Autodesk.AutoCAD.DatabaseServices.Extents3d, Autodesk.AutoCAD.Geometry.Point3d>)runnerFunctions[60])(ref extents);
+                var spans = new[] { ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)runnerFunctions[59])(ref high) - ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)runnerFunctions[61])(ref low), ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)runnerFunctions[62])(ref high) - ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)runnerFunctions[63])(ref low), ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)runnerFunctions[64])(ref high) - ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, double>)runnerFunctions[65])(ref low) };
+                ((delegate*<double[], void>)runnerFunctions[66])(spans);
+                ((delegate*<System.Array, void>)runnerFunctions[67])(spans);
                 for (int i = 0; i < 3; i++)
                 {
-                    checks.Add(((delegate*<double, double, bool>)reservedFunctions[42])(spans[i], expected[i]));
+                    checks.Add(((delegate*<double, double, bool>)runnerFunctions[42])(spans[i], expected[i]));
                 }
-                var moments = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)reservedFunctions[49])(fit);
+                var moments = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)runnerFunctions[49])(fit);
                 for (int i = 0; i < checks.Count; i++)
                 {
-                    ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)reservedFunctions[5])(editor, ((delegate*<string, object, object, string>)reservedFunctions[29])("\n{0} {1}", i + 1, checks[i]));
+                    ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)runnerFunctions[5])(editor, ((delegate*<string, object, object, string>)runnerFunctions[29])("\n{0} {1}", i + 1, checks[i]));
                 }
-                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)reservedFunctions[5])(editor, ((delegate*<string, object, string>)reservedFunctions[71])("\n{0}", checks.TrueForAll(c => c) && moments.Length == 3 && ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)reservedFunctions[48])(points) > 0));
-                ((delegate*<Autodesk.AutoCAD.DatabaseServices.DBObject, void>)reservedFunctions[68])(box);
-                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)reservedFunctions[69])(transaction);
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)runnerFunctions[5])(editor, ((delegate*<string, object, string>)runnerFunctions[71])("\n{0}", checks.TrueForAll(c => c) && moments.Length == 3 && ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)runnerFunctions[48])(points) > 0));
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.DBObject, void>)runnerFunctions[68])(box);
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)runnerFunctions[69])(transaction);
             }
             catch (System.Exception error)
             {
-                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)reservedFunctions[5])(editor, ((delegate*<string, string, string>)reservedFunctions[13])("\n", ((delegate*<Exception, string>)reservedFunctions[28])(error)));
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)runnerFunctions[5])(editor, ((delegate*<string, string, string>)runnerFunctions[13])("\n", ((delegate*<Exception, string>)runnerFunctions[28])(error)));
             }
             finally
             {
-                ((delegate*<IDisposable, void>)reservedFunctions[70])(transaction);
+                ((delegate*<IDisposable, void>)runnerFunctions[70])(transaction);
             }
         }
     }
