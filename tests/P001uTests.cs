@@ -29,7 +29,7 @@ namespace SelmeTix.Tests
             string dir = Path.Combine(Path.GetTempPath(), "p001u-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
-            return (string)Call(Store, "wCodeSystemConfigurationFile");
+            return (string)Call(Store, "GetSettingsFileLocation");
         }
 
         [Fact]
@@ -41,11 +41,11 @@ namespace SelmeTix.Tests
             Set(s, "ManifestFormatsThreadPoolWaitCallback", 4);
             Set(s, "ReadAttributesSetStateMachine", true);
             Set(s, "GetRequestStreamIndexOf", "abc");
-            Call(Store, "localFinallyNewLine", s);
+            Call(Store, "WriteSettingsFile", s);
             Assert.True(File.Exists(path));
 
             object t = Activator.CreateInstance(SettingsType, true);
-            int read = (int)Call(Store, "DictionaryToMapAdapterAtan", t);
+            int read = (int)Call(Store, "ReadSettingsFile", t);
             Assert.Equal(25, read);   // 24 numbers/texts and the one true flag; a false flag ("0") takes the keep-value branch
             Assert.Equal(12.5, Get(t, "StrongNameKeyDeleteIReadOnlyDictionary"));
             Assert.Equal(4, Get(t, "ManifestFormatsThreadPoolWaitCallback"));
@@ -71,7 +71,7 @@ namespace SelmeTix.Tests
             Set(t, "StrongNameKeyDeleteIReadOnlyDictionary", 7.0);
             Set(t, "TYPEFLAGFDUALIdentityObject", 9);
             Set(t, "GetSingleIConnectionPoint", true);
-            int read = (int)Call(Store, "DictionaryToMapAdapterAtan", t);
+            int read = (int)Call(Store, "ReadSettingsFile", t);
             Assert.Equal(4, read);
             Assert.Equal(7.0, Get(t, "StrongNameKeyDeleteIReadOnlyDictionary"));
             Assert.Equal(1000.0, Get(t, "getHoursoutChars"));
@@ -179,7 +179,7 @@ namespace SelmeTix.Tests
                 Assert.Empty(TransientManager.CurrentTransientManager.Transients);
             }
             object t = Activator.CreateInstance(SettingsType, true);
-            Call(Store, "DictionaryToMapAdapterAtan", t);
+            Call(Store, "ReadSettingsFile", t);
             Assert.Equal(7.0, Get(t, "rgdispidNamedArgsCurrentDirectory"));
             Assert.True(File.Exists(path));
         }

@@ -82,7 +82,7 @@ namespace SelmeTix.Tests
             string dir = Path.Combine(Path.GetTempPath(), "p003-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
-            return (string)Call(Store, "wCodeSystemConfigurationFile");
+            return (string)Call(Store, "GetSettingsFileLocation");
         }
 
         /// <summary>Three boxes of different sizes and turns, and settings with the drawing's layer.</summary>
@@ -180,7 +180,7 @@ namespace SelmeTix.Tests
                 // saved: the next opening reads the value back
                 Assert.True(File.Exists(path));
                 var loaded = Activator.CreateInstance(SettingsType, true);
-                Call(Store, "DictionaryToMapAdapterAtan", loaded);
+                Call(Store, "ReadSettingsFile", loaded);
                 Assert.Equal(25.0, SettingsType.GetField(Spacing).GetValue(loaded));
 
                 // the layout: three copies on the settings' layer, at least the spacing apart
@@ -232,7 +232,7 @@ namespace SelmeTix.Tests
                 Action<Form> pick = f => Controls(f).OfType<Button>().Where(b => b.Left == 300).OrderBy(b => b.Top).First().PerformClick();
                 Assert.Equal(DialogResult.OK, RunDialog(s, settings, true, seen, out var applied, pick, "5,6,0"));
                 var loaded = Activator.CreateInstance(SettingsType, true);
-                Call(Store, "DictionaryToMapAdapterAtan", loaded);
+                Call(Store, "ReadSettingsFile", loaded);
                 foreach (var o in new[] { applied, loaded })
                 {
                     Assert.Equal(true, SettingsType.GetField("StackBehaviourPopGetRectArray").GetValue(o));

@@ -97,12 +97,12 @@ namespace SelmeTix.Tests
                 {
                     using (var form = NewLoginForm())
                     {
-                        SetText(form, "SortedListEnumeratorPropertiesToSet", user);
-                        SetText(form, "LineNoFieldMetadata", password);
-                        Click(form, "TextsetSelfAffectingThreading");
-                        Assert.True((bool)Field(form, "opGreaterThanOrEqualThreadInterruptedException"));
-                        Pump(() => !(bool)Field(form, "opGreaterThanOrEqualThreadInterruptedException"));
-                        return (form.DialogResult, ((Label)Field(form, "GetTextElementEnumeratorEnumerableToIterableAdapter")).Text, ((Control)Field(form, "TextsetSelfAffectingThreading")).Enabled);
+                        SetText(form, "userNameInput", user);
+                        SetText(form, "passwordInput", password);
+                        Click(form, "logInButton");
+                        Assert.True((bool)Field(form, "loginRunning"));
+                        Pump(() => !(bool)Field(form, "loginRunning"));
+                        return (form.DialogResult, ((Label)Field(form, "statusLine")).Text, ((Control)Field(form, "logInButton")).Enabled);
                     }
                 }, out _);
         }
@@ -172,12 +172,12 @@ namespace SelmeTix.Tests
                 {
                     using (var form = NewLoginForm())
                     {
-                        Assert.Equal(user, ((TextBox)Field(form, "SortedListEnumeratorPropertiesToSet")).Text);
-                        Assert.Contains(user, ((Label)Field(form, "GetTextElementEnumeratorEnumerableToIterableAdapter")).Text);
+                        Assert.Equal(user, ((TextBox)Field(form, "userNameInput")).Text);
+                        Assert.Contains(user, ((Label)Field(form, "statusLine")).Text);
                         Answer = DialogResult.Yes;
-                        try { Click(form, "DeploymentMetadataEntryFieldIdIsConstructedGenericType"); }
+                        try { Click(form, "logOutButton"); }
                         finally { Answer = DialogResult.OK; }
-                        Assert.Equal(string.Empty, ((Label)Field(form, "GetTextElementEnumeratorEnumerableToIterableAdapter")).Text);
+                        Assert.Equal(string.Empty, ((Label)Field(form, "statusLine")).Text);
                     }
                     return 0;
                 }, out _);
@@ -194,7 +194,7 @@ namespace SelmeTix.Tests
                 {
                     using (var form = NewLoginForm())
                     {
-                        SetText(form, "SortedListEnumeratorPropertiesToSet", user);
+                        SetText(form, "userNameInput", user);
                         // The register form opens modally: a timer on the host thread fills it in and submits, as a user would
                         // (and closes it after 30 s, should it stay open).
                         var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -216,7 +216,7 @@ namespace SelmeTix.Tests
                             Click(register, "submitButton");
                         };
                         timer.Start();
-                        Click(form, "getSkipVerificationInFullTrustProduct");
+                        Click(form, "registerButton");
                         timer.Dispose();
                         return form.DialogResult;
                     }
@@ -282,7 +282,7 @@ namespace SelmeTix.Tests
         [Fact]
         public void NoticeLinkMustBeHttpsOnTheWebsitesHost()
         {
-            var check = Plugin.GetType("getDaylightDeltaFileIOPermissionAttribute.NTAuthoritySidDelayLoadClientChannelEntry").GetMethod("ImportedFromTypeLibLinkCheck", Any);
+            var check = Plugin.GetType("getDaylightDeltaFileIOPermissionAttribute.NTAuthoritySidDelayLoadClientChannelEntry").GetMethod("IsWebsiteLink", Any);
             Func<string, bool> ok = link => (bool)check.Invoke(null, new object[] { link, null });
             string host = new Uri(Environment.GetEnvironmentVariable("SELMETIX_SERVICE_URL")).Host;
             Assert.True(ok("https://" + host + "/notice"));

@@ -3698,7 +3698,7 @@ namespace HostDllCharTypeInfo
 
         private static void AdjustSessionIdLengthInTextElements(AutoCadPlugin.Settings a)
         {
-            getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.localFinallyNewLine(a);
+            getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.WriteSettingsFile(a);
         }
 
         private static ComEventsMethodEnumInstallerDeployments getObjectFlagsGetSignerCertificate(SetAllgetTask a)

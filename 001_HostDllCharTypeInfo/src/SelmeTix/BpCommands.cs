@@ -132,7 +132,7 @@ namespace SelmeTix
         private static bool RecheckEditorForBatch(Autodesk.AutoCAD.EditorInput.Editor editor) => UnmanagedBitDomainMask.EndGetResponseEnable.IDeserializationCallbackgetSpinCount(editor);
         private static Autodesk.AutoCAD.EditorInput.Editor GetBatchEditor(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
         private static AutoCadPlugin.Settings CreateBatchSettings() => new AutoCadPlugin.Settings();
-        private static int GetBatchSettingsValue(AutoCadPlugin.Settings settings) => getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.DictionaryToMapAdapterAtan(settings);
+        private static int GetBatchSettingsValue(AutoCadPlugin.Settings settings) => getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.ReadSettingsFile(settings);
         private static Autodesk.AutoCAD.EditorInput.Editor GetContextEditor(BpCommands.SelectionContext context) => context.Editor;
         private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjectsForBatch(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => ObjectIdsOfPrompt(editor, message);
         private static void WriteBatchMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
@@ -219,7 +219,7 @@ namespace SelmeTix
             resetThunks[0] = (nint)(delegate*<void>)(&ResetState);
         }
 
-        private static void SetOption(bool value) => getDaylightDeltaFileIOPermissionAttribute.NTAuthoritySidDelayLoadClientChannelEntry.getAbbreviatedMonthNamesUnmanagedCode(value);
+        private static void SetOption(bool value) => getDaylightDeltaFileIOPermissionAttribute.NTAuthoritySidDelayLoadClientChannelEntry.CheckNotice(value);
 
         private static unsafe void InitToggleThunks()
         {
@@ -228,7 +228,7 @@ namespace SelmeTix
         }
 
         private static string GetConfiguredText() => SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.PriceUrl;
-        private static void SetConfiguredText(string value) => getDaylightDeltaFileIOPermissionAttribute.NTAuthoritySidDelayLoadClientChannelEntry.RTLOSVERSIONINFOEXTypeLimitingDeserializationBinder(value);
+        private static void SetConfiguredText(string value) => getDaylightDeltaFileIOPermissionAttribute.NTAuthoritySidDelayLoadClientChannelEntry.OpenCheckedLink(value);
 
         private static unsafe void InitSettingThunks()
         {
@@ -253,7 +253,7 @@ namespace SelmeTix
         private static bool RecheckEditorForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor) => UnmanagedBitDomainMask.EndGetResponseEnable.IDeserializationCallbackgetSpinCount(editor);
         private static Autodesk.AutoCAD.EditorInput.Editor GetInteractiveEditor(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
         private static AutoCadPlugin.Settings CreateInteractiveSettings() => new AutoCadPlugin.Settings();
-        private static int GetInteractiveSettingsValue(AutoCadPlugin.Settings settings) => getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.DictionaryToMapAdapterAtan(settings);
+        private static int GetInteractiveSettingsValue(AutoCadPlugin.Settings settings) => getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.ReadSettingsFile(settings);
         private static Autodesk.AutoCAD.EditorInput.Editor GetInteractiveContextEditor(BpCommands.InteractiveContext context) => context.Editor;
         private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjectsForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => ObjectIdsOfPrompt(editor, message);
         private static void WriteInteractiveMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);

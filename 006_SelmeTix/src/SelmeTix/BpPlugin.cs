@@ -74,7 +74,7 @@ namespace SelmeTix
         public unsafe BpPlugin() => ((delegate*<object, void>)_handlerCallTable[0])(this);
 
         // The constructor's body: there are no fields to set.
-        private static void ToTitleCaseTypeLibVarAttribute(object a) { }
+        private static void BpPluginConstructorBody(object a) { }
 
         public unsafe void Initialize()
         {
@@ -99,7 +99,7 @@ namespace SelmeTix
         {
             _handlerCallTable = new IntPtr[1];
             // The target method must keep the (object) → void signature for this cast to hold.
-            _handlerCallTable[0] = (IntPtr)(delegate*<object, void>)(&ToTitleCaseTypeLibVarAttribute);
+            _handlerCallTable[0] = (IntPtr)(delegate*<object, void>)(&BpPluginConstructorBody);
         }
     }
 }

@@ -324,8 +324,8 @@ namespace UnmanagedBitDomainMask
         private static bool Cmd_IsNullOrEmpty(string value) => string.IsNullOrEmpty(value);
         private static bool Cmd_AreEqual(string first, string second) => first == second;
         private static string Cmd_GetPriceUrl() => SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.PriceUrl;
-        private static void Cmd_Notify(string value) => getDaylightDeltaFileIOPermissionAttribute.NTAuthoritySidDelayLoadClientChannelEntry.RTLOSVERSIONINFOEXTypeLimitingDeserializationBinder(value);
-        private static string Cmd_GetLauncherPath() => getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.wCodeSystemConfigurationFile();
+        private static void Cmd_Notify(string value) => getDaylightDeltaFileIOPermissionAttribute.NTAuthoritySidDelayLoadClientChannelEntry.OpenCheckedLink(value);
+        private static string Cmd_GetLauncherPath() => getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.GetSettingsFileLocation();
         /// <summary>
         /// Process.Start throws if the file cannot be found or started. The returned Process is
         /// IDisposable.

@@ -13,32 +13,32 @@ namespace UnmanagedBitDomainMask
 {
     internal partial class opIncrementgetMethodName : Form
     {
-        private const int DefineByValTStrgetOutArgs = 440;
-        private TextBox SortedListEnumeratorPropertiesToSet;
-        private TextBox LineNoFieldMetadata;
-        private global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton TextsetSelfAffectingThreading;
-        private global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton getSkipVerificationInFullTrustProduct;
-        private global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton DeploymentMetadataEntryFieldIdIsConstructedGenericType;
-        private Label GetTextElementEnumeratorEnumerableToIterableAdapter;
-        private bool opGreaterThanOrEqualThreadInterruptedException;
-        private Panel getApartmentStateGetDynamicModule;
+        private const int LoginFormWidth = 440;
+        private TextBox userNameInput;
+        private TextBox passwordInput;
+        private global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton logInButton;
+        private global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton registerButton;
+        private global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton logOutButton;
+        private Label statusLine;
+        private bool loginRunning;
+        private Panel contentArea;
         /// <summary>
         /// These tables are static. They are filled once by the static constructor and shared by
         /// every open instance of the dialog. Until that constructor has run they are null.
         /// </summary>
-        private static nint[] GetConfigurationBytesMultipleUse;
-        private static nint[] PrivateBinPathProbeValueEntityRef;
-        private static nint[] GetTypeFlagsExecuteKey;
-        private static nint[] setOpcodeIReadOnlyListToIVectorViewAdapter;
-        private static nint[] TransformFinalBlockDXYN;
-        private static nint[] getRegisteredHandlersAbbreviatedMonthGenitiveNames;
-        private static nint[] getIsValueFaultedsetParamNames;
-        private static nint[] getFirstPermissionThatFailedGeneric;
-        private static nint[] TokenAppContainerSidLongPathDirectory;
-        private static nint[] TOKENPRIVILEGEgetUseNewMaxArraySize;
-        private static nint[] TokenRestrictedDeviceGroupsLockMemory;
-        private static nint[] getAppDomainManagerTypeTrackResurrection;
-        private static nint[] setSecurityIdentifierISymbolWriter;
+        private static nint[] formSetupTable;
+        private static nint[] titleBarTable;
+        private static nint[] contentTable;
+        private static nint[] captionLabelTable;
+        private static nint[] sessionViewTable;
+        private static nint[] loginStepTable;
+        private static nint[] registerStepTable;
+        private static nint[] logOutStepTable;
+        private static nint[] statusStepTable;
+        private static nint[] keyDownStepTable;
+        private static nint[] logInClickTable;
+        private static nint[] registerClickTable;
+        private static nint[] logOutClickTable;
         private static void SetControlText(Control control, string text)
         {
             control.Text = text;
@@ -79,17 +79,17 @@ namespace UnmanagedBitDomainMask
         {
             control.Font = font;
         }
-        private static void CallSetupPartOne(opIncrementgetMethodName form)
+        private static void CallBuildTitleBar(opIncrementgetMethodName form)
         {
-            form.EmptyFromOACurrency();
+            form.BuildTitleBar();
         }
-        private static void CallSetupPartTwo(opIncrementgetMethodName form)
+        private static void CallBuildLoginContent(opIncrementgetMethodName form)
         {
-            form.AnsiCharMarshalergetIsGlobalTypeDefToken();
+            form.BuildLoginContent();
         }
         private static void CallRestoreInput(opIncrementgetMethodName form)
         {
-            form.getDirectoryNameNativeRegisterStack();
+            form.ShowSession();
         }
         /// <summary>
         /// Runs once, before the first instance is created or any static member is used. If any
@@ -98,15 +98,15 @@ namespace UnmanagedBitDomainMask
         /// </summary>
         static opIncrementgetMethodName()
         {
-            InitThirdActionTable();
-            InitSecondActionTable();
+            InitLogOutClickTable();
+            InitRegisterClickTable();
             InitClickLoginTable();
             InitKeyDownTable();
             InitStatusTable();
-            InitResetTable();
+            InitLogOutStepTable();
             InitRegisterTable();
             InitLoginTable();
-            StrongNameKeyDeleteCompletion();
+            InitSessionViewTable();
             InitCaptionLabelTable();
             InitContentTable();
             InitTitleBarTable();
@@ -116,15 +116,15 @@ namespace UnmanagedBitDomainMask
         // written from the tables they read (slot order and casts). Captions and messages are
         // hidden in the code and stay empty. ----
         private const int TitleHeight = 40;
-        private const int FieldWidth = DefineByValTStrgetOutArgs - 48;
+        private const int FieldWidth = LoginFormWidth - 48;
         public unsafe opIncrementgetMethodName()
         {
-            nint[] t = GetConfigurationBytesMultipleUse;
+            nint[] t = formSetupTable;
             ((delegate*<Form, void>)t[0])(this);
             ((delegate*<Control, string, void>)t[1])(this, string.Empty);
             ((delegate*<Form, FormBorderStyle, void>)t[2])(this, FormBorderStyle.None);
             ((delegate*<Form, FormStartPosition, void>)t[3])(this, FormStartPosition.CenterParent);
-            ((delegate*<Form, Size, void>)t[5])(this, (Size)((delegate*<int, int, object>)t[4])(DefineByValTStrgetOutArgs, 340));
+            ((delegate*<Form, Size, void>)t[5])(this, (Size)((delegate*<int, int, object>)t[4])(LoginFormWidth, 340));
             ((delegate*<Control, Color, void>)t[7])(this, ((delegate*<Color>)t[6])());
             ((delegate*<Control, Font, void>)t[9])(this, ((delegate*<Font>)t[8])());
             ((delegate*<opIncrementgetMethodName, void>)t[10])(this);
@@ -134,27 +134,27 @@ namespace UnmanagedBitDomainMask
         /// <summary>
         /// The constructor's body: the Form base is built; the fields keep their defaults.
         /// </summary>
-        private static void BytesUnknownPanicLevel(Form form) { }
+        private static void LoginFormConstructorBody(Form form) { }
         /// <summary>
         /// The title bar: a painted strip with the close label, dragged with the mouse.
         /// </summary>
-        private unsafe void EmptyFromOACurrency()
+        private unsafe void BuildTitleBar()
         {
-            nint[] t = PrivateBinPathProbeValueEntityRef;
-            setSignAssemblyDescriptionAttribute state = ((delegate*<setSignAssemblyDescriptionAttribute>)t[0])();
-            state.ComRedirectionProxyConvOvfU = this;
-            state.UnwrapNoGCInProgress = ((delegate*<Panel>)t[1])();
-            Panel panel = ((delegate*<setSignAssemblyDescriptionAttribute, Panel>)t[6])(state);
+            nint[] t = titleBarTable;
+            LoginTitleBarState state = ((delegate*<LoginTitleBarState>)t[0])();
+            state.OwnerForm = this;
+            state.TitlePanel = ((delegate*<Panel>)t[1])();
+            Panel panel = ((delegate*<LoginTitleBarState, Panel>)t[6])(state);
             ((delegate*<Control, DockStyle, void>)t[2])(panel, DockStyle.Top);
             ((delegate*<Control, int, void>)t[3])(panel, TitleHeight);
             // The bar is as wide as the form before the right-anchored close label is placed, so docking keeps it in view.
-            panel.Width = DefineByValTStrgetOutArgs;
+            panel.Width = LoginFormWidth;
             ((delegate*<Control, Color, void>)t[5])(panel, ((delegate*<Color>)t[4])());
-            ((delegate*<Control, PaintEventHandler, void>)t[8])(panel, ((delegate*<object, nint, PaintEventHandler>)t[7])(state, (nint)(delegate*<object, object, PaintEventArgs, void>)(&setSignAssemblyDescriptionAttribute.OnTitlePaint)));
-            state.KeyExchangeAlgorithmgetRestrictedMemberAccess = ((delegate*<Label>)t[9])();
-            Label close = ((delegate*<setSignAssemblyDescriptionAttribute, Label>)t[25])(state);
+            ((delegate*<Control, PaintEventHandler, void>)t[8])(panel, ((delegate*<object, nint, PaintEventHandler>)t[7])(state, (nint)(delegate*<object, object, PaintEventArgs, void>)(&LoginTitleBarState.OnTitlePaint)));
+            state.CloseGlyphLabel = ((delegate*<Label>)t[9])();
+            Label close = ((delegate*<LoginTitleBarState, Label>)t[25])(state);
             ((delegate*<Control, string, void>)t[10])(close, string.Empty);
-            ((delegate*<Control, Point, void>)t[12])(close, (Point)((delegate*<int, int, object>)t[11])(DefineByValTStrgetOutArgs - TitleHeight, 0));
+            ((delegate*<Control, Point, void>)t[12])(close, (Point)((delegate*<int, int, object>)t[11])(LoginFormWidth - TitleHeight, 0));
             ((delegate*<Control, Size, void>)t[14])(close, (Size)((delegate*<int, int, object>)t[13])(TitleHeight, TitleHeight));
             ((delegate*<Label, ContentAlignment, void>)t[15])(close, ContentAlignment.MiddleCenter);
             ((delegate*<Control, Color, void>)t[17])(close, ((delegate*<Color>)t[16])());
@@ -162,24 +162,24 @@ namespace UnmanagedBitDomainMask
             ((delegate*<Control, Font, void>)t[21])(close, ((delegate*<string, float, FontStyle, Font>)t[20])(Font.FontFamily.Name, 12f, FontStyle.Regular));
             ((delegate*<Control, Cursor, void>)t[23])(close, ((delegate*<Cursor>)t[22])());
             ((delegate*<Control, AnchorStyles, void>)t[24])(close, AnchorStyles.Top | AnchorStyles.Right);
-            ((delegate*<Control, EventHandler, void>)t[27])(close, ((delegate*<object, nint, EventHandler>)t[26])(state, (nint)(delegate*<object, object, EventArgs, void>)(&setSignAssemblyDescriptionAttribute.OnCloseEnter)));
-            ((delegate*<Control, EventHandler, void>)t[28])(close, ((delegate*<object, nint, EventHandler>)t[26])(state, (nint)(delegate*<object, object, EventArgs, void>)(&setSignAssemblyDescriptionAttribute.OnCloseLeave)));
-            ((delegate*<Control, EventHandler, void>)t[29])(close, ((delegate*<object, nint, EventHandler>)t[26])(state, (nint)(delegate*<object, object, EventArgs, void>)(&setSignAssemblyDescriptionAttribute.OnCloseClick)));
+            ((delegate*<Control, EventHandler, void>)t[27])(close, ((delegate*<object, nint, EventHandler>)t[26])(state, (nint)(delegate*<object, object, EventArgs, void>)(&LoginTitleBarState.OnCloseEnter)));
+            ((delegate*<Control, EventHandler, void>)t[28])(close, ((delegate*<object, nint, EventHandler>)t[26])(state, (nint)(delegate*<object, object, EventArgs, void>)(&LoginTitleBarState.OnCloseLeave)));
+            ((delegate*<Control, EventHandler, void>)t[29])(close, ((delegate*<object, nint, EventHandler>)t[26])(state, (nint)(delegate*<object, object, EventArgs, void>)(&LoginTitleBarState.OnCloseClick)));
             ((delegate*<Control.ControlCollection, Control, void>)t[31])(((delegate*<Control, Control.ControlCollection>)t[30])(panel), close);
-            state.FileAssociationEntryFileIOPermission = ((delegate*<Point>)t[32])();
-            ((delegate*<Control, MouseEventHandler, void>)t[34])(panel, ((delegate*<object, nint, MouseEventHandler>)t[33])(state, (nint)(delegate*<object, object, MouseEventArgs, void>)(&setSignAssemblyDescriptionAttribute.OnTitleMouseDown)));
-            ((delegate*<Control, MouseEventHandler, void>)t[35])(panel, ((delegate*<object, nint, MouseEventHandler>)t[33])(state, (nint)(delegate*<object, object, MouseEventArgs, void>)(&setSignAssemblyDescriptionAttribute.OnTitleMouseMove)));
-            ((delegate*<Control, MouseEventHandler, void>)t[36])(panel, ((delegate*<object, nint, MouseEventHandler>)t[33])(state, (nint)(delegate*<object, object, MouseEventArgs, void>)(&setSignAssemblyDescriptionAttribute.OnTitleMouseUp)));
+            state.DragAnchor = ((delegate*<Point>)t[32])();
+            ((delegate*<Control, MouseEventHandler, void>)t[34])(panel, ((delegate*<object, nint, MouseEventHandler>)t[33])(state, (nint)(delegate*<object, object, MouseEventArgs, void>)(&LoginTitleBarState.OnTitleMouseDown)));
+            ((delegate*<Control, MouseEventHandler, void>)t[35])(panel, ((delegate*<object, nint, MouseEventHandler>)t[33])(state, (nint)(delegate*<object, object, MouseEventArgs, void>)(&LoginTitleBarState.OnTitleMouseMove)));
+            ((delegate*<Control, MouseEventHandler, void>)t[36])(panel, ((delegate*<object, nint, MouseEventHandler>)t[33])(state, (nint)(delegate*<object, object, MouseEventArgs, void>)(&LoginTitleBarState.OnTitleMouseUp)));
             ((delegate*<Control.ControlCollection, Control, void>)t[38])(((delegate*<Control, Control.ControlCollection>)t[37])(this), panel);
         }
         /// <summary>
         /// The content: user name and password with their captions, the log in, register and log
         /// out buttons, and the status line. Enter anywhere logs in.
         /// </summary>
-        private unsafe void AnsiCharMarshalergetIsGlobalTypeDefToken()
+        private unsafe void BuildLoginContent()
         {
-            nint[] t = GetTypeFlagsExecuteKey;
-            getApartmentStateGetDynamicModule = ((delegate*<Panel>)t[0])();
+            nint[] t = contentTable;
+            contentArea = ((delegate*<Panel>)t[0])();
             Panel content = ((delegate*<opIncrementgetMethodName, Panel>)t[5])(this);
             ((delegate*<Control, DockStyle, void>)t[1])(content, DockStyle.Fill);
             ((delegate*<Control, Padding, void>)t[3])(content, (Padding)((delegate*<int, int, int, int, object>)t[2])(24, 12, 24, 12));
@@ -188,7 +188,7 @@ namespace UnmanagedBitDomainMask
             Control.ControlCollection controls = ((delegate*<Control, Control.ControlCollection>)t[8])(content);
             int left = 24, top = 12;
             ((delegate*<Control.ControlCollection, Control, void>)t[10])(controls, ((delegate*<string, int, int, int, Label>)t[9])(string.Empty, left, top, FieldWidth));
-            SortedListEnumeratorPropertiesToSet = ((delegate*<TextBox>)t[11])();
+            userNameInput = ((delegate*<TextBox>)t[11])();
             TextBox box = ((delegate*<opIncrementgetMethodName, TextBox>)t[18])(this);
             ((delegate*<Control, Point, void>)t[13])(box, (Point)((delegate*<int, int, object>)t[12])(left, top + 20));
             ((delegate*<Control, Size, void>)t[15])(box, (Size)((delegate*<int, int, object>)t[14])(FieldWidth, 28));
@@ -196,7 +196,7 @@ namespace UnmanagedBitDomainMask
             ((delegate*<Control.ControlCollection, Control, void>)t[19])(controls, box);
             top += 60;
             ((delegate*<Control.ControlCollection, Control, void>)t[10])(controls, ((delegate*<string, int, int, int, Label>)t[9])(string.Empty, left, top, FieldWidth));
-            LineNoFieldMetadata = ((delegate*<TextBox>)t[11])();
+            passwordInput = ((delegate*<TextBox>)t[11])();
             box = ((delegate*<opIncrementgetMethodName, TextBox>)t[21])(this);
             ((delegate*<Control, Point, void>)t[13])(box, (Point)((delegate*<int, int, object>)t[12])(left, top + 20));
             ((delegate*<Control, Size, void>)t[15])(box, (Size)((delegate*<int, int, object>)t[14])(FieldWidth, 28));
@@ -205,15 +205,15 @@ namespace UnmanagedBitDomainMask
             ((delegate*<Control.ControlCollection, Control, void>)t[19])(controls, box);
             ((delegate*<Control, KeyEventHandler, void>)t[23])(this, ((delegate*<object, nint, KeyEventHandler>)t[22])(this, (nint)(delegate*<object, object, KeyEventArgs, void>)(&OnFormKeyDown)));
             top += 64;
-            TextsetSelfAffectingThreading = ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[24])();
+            logInButton = ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[24])();
             BuildButton(t, controls, ((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[31])(this), true, left, top, FieldWidth, 36, (nint)(delegate*<object, object, EventArgs, void>)(&OnLoginClick));
             top += 46;
-            getSkipVerificationInFullTrustProduct = ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[24])();
+            registerButton = ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[24])();
             BuildButton(t, controls, ((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[36])(this), false, left, top, (FieldWidth - 8) / 2, 32, (nint)(delegate*<object, object, EventArgs, void>)(&OnRegisterClick));
-            DeploymentMetadataEntryFieldIdIsConstructedGenericType = ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[24])();
+            logOutButton = ((delegate*<global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[24])();
             BuildButton(t, controls, ((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[35])(this), false, left + (FieldWidth + 8) / 2, top, (FieldWidth - 8) / 2, 32, (nint)(delegate*<object, object, EventArgs, void>)(&OnLogoutClick));
             top += 42;
-            GetTextElementEnumeratorEnumerableToIterableAdapter = ((delegate*<Label>)t[37])();
+            statusLine = ((delegate*<Label>)t[37])();
             Label status = ((delegate*<opIncrementgetMethodName, Label>)t[45])(this);
             ((delegate*<Control, Point, void>)t[39])(status, (Point)((delegate*<int, int, object>)t[38])(left, top));
             ((delegate*<Control, Size, void>)t[41])(status, (Size)((delegate*<int, int, object>)t[40])(FieldWidth, 40));
@@ -234,9 +234,9 @@ namespace UnmanagedBitDomainMask
         /// <summary>
         /// A caption label, built through the caption table.
         /// </summary>
-        private static unsafe Label ToFileTimegetParentIndex(string text, int x, int y, int width)
+        private static unsafe Label BuildCaptionLabel(string text, int x, int y, int width)
         {
-            nint[] t = setOpcodeIReadOnlyListToIVectorViewAdapter;
+            nint[] t = captionLabelTable;
             Label label = ((delegate*<Label>)t[0])();
             ((delegate*<Control, string, void>)t[1])(label, text);
             ((delegate*<Control, Point, void>)t[3])(label, (Point)((delegate*<int, int, object>)t[2])(x, y));
@@ -251,9 +251,9 @@ namespace UnmanagedBitDomainMask
         /// Shows the session kept by the service client: the user name in its box, register
         /// only while logged out, and the account line in the status label.
         /// </summary>
-        private unsafe void getDirectoryNameNativeRegisterStack()
+        private unsafe void ShowSession()
         {
-            nint[] t = TransformFinalBlockDXYN;
+            nint[] t = sessionViewTable;
             DiscretionaryAclProtectedMbcsJson info = ((delegate*<DiscretionaryAclProtectedMbcsJson>)t[0])();
             bool loggedIn = ((delegate*<DiscretionaryAclProtectedMbcsJson, bool>)t[1])(info);
             string userName = ((delegate*<DiscretionaryAclProtectedMbcsJson, string>)t[2])(info);
@@ -289,9 +289,9 @@ namespace UnmanagedBitDomainMask
         /// <summary>
         /// A status line in the info colour, or the error colour when isError.
         /// </summary>
-        private unsafe void ProjectiongetUserName(string message, bool isError)
+        private unsafe void ShowStatusLine(string message, bool isError)
         {
-            nint[] t = TokenAppContainerSidLongPathDirectory;
+            nint[] t = statusStepTable;
             Label label = ((delegate*<opIncrementgetMethodName, Label>)t[0])(this);
             ((delegate*<Control, string, void>)t[1])(label, message);
             ((delegate*<Control, Color, void>)t[4])(label, isError ? ((delegate*<Color>)t[2])() : ((delegate*<Color>)t[3])());
@@ -300,34 +300,34 @@ namespace UnmanagedBitDomainMask
         /// Log in: both fields must be filled; then the request runs on the thread pool with a
         /// copy of the inputs, and the button stays disabled until the result is back.
         /// </summary>
-        private unsafe void EventLogClassicToBinary()
+        private unsafe void StartLogIn()
         {
-            nint[] t = getRegisteredHandlersAbbreviatedMonthGenitiveNames;
-            RoleClaimTypeAddMethod request = ((delegate*<RoleClaimTypeAddMethod>)t[0])();
+            nint[] t = loginStepTable;
+            LoginAttemptRequest request = ((delegate*<LoginAttemptRequest>)t[0])();
             if (((delegate*<opIncrementgetMethodName, bool>)t[1])(this))
             {
                 return;
             }
-            request.ArgumentInvalidRegistryViewCheckTokenRestrictedDeviceGroups = ((delegate*<string, string>)t[4])(((delegate*<Control, string>)t[3])(((delegate*<opIncrementgetMethodName, TextBox>)t[2])(this)));
-            request.setFieldTypesFSource = ((delegate*<Control, string>)t[3])(((delegate*<opIncrementgetMethodName, TextBox>)t[5])(this));
-            if (((delegate*<string, int>)t[7])(((delegate*<RoleClaimTypeAddMethod, string>)t[6])(request)) == 0 || ((delegate*<string, int>)t[7])(((delegate*<RoleClaimTypeAddMethod, string>)t[8])(request)) == 0)
+            request.EnteredUserName = ((delegate*<string, string>)t[4])(((delegate*<Control, string>)t[3])(((delegate*<opIncrementgetMethodName, TextBox>)t[2])(this)));
+            request.EnteredPassword = ((delegate*<Control, string>)t[3])(((delegate*<opIncrementgetMethodName, TextBox>)t[5])(this));
+            if (((delegate*<string, int>)t[7])(((delegate*<LoginAttemptRequest, string>)t[6])(request)) == 0 || ((delegate*<string, int>)t[7])(((delegate*<LoginAttemptRequest, string>)t[8])(request)) == 0)
             {
                 ((delegate*<opIncrementgetMethodName, string, bool, void>)t[9])(this, string.Empty, true);
                 return;
             }
-            opGreaterThanOrEqualThreadInterruptedException = true;
+            loginRunning = true;
             ((delegate*<Control, bool, void>)t[11])(((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[10])(this), false);
             ((delegate*<opIncrementgetMethodName, string, bool, void>)t[9])(this, string.Empty, false);
-            request.getAllInternalsVisibleEVENTACTIVITYCTRLCREATEID = this;
-            ((delegate*<WaitCallback, bool>)t[13])(((delegate*<object, nint, WaitCallback>)t[12])(request, (nint)(delegate*<object, object, void>)(&RoleClaimTypeAddMethod.OnWork)));
+            request.RequestingForm = this;
+            ((delegate*<WaitCallback, bool>)t[13])(((delegate*<object, nint, WaitCallback>)t[12])(request, (nint)(delegate*<object, object, void>)(&LoginAttemptRequest.OnWork)));
         }
         /// <summary>
         /// Register: opens the register form with the user name; when it closes with OK (it has
         /// registered and logged in), this form closes with OK too.
         /// </summary>
-        private unsafe void CategoryMembershipDataOaepHashAlgorithm()
+        private unsafe void OpenRegisterForm()
         {
-            nint[] t = getIsValueFaultedsetParamNames;
+            nint[] t = registerStepTable;
             if (((delegate*<opIncrementgetMethodName, bool>)t[0])(this))
             {
                 return;
@@ -351,9 +351,9 @@ namespace UnmanagedBitDomainMask
         /// Log out, after the user confirms: the client forgets the session; the password is
         /// cleared and the form shows the logged-out state.
         /// </summary>
-        private unsafe void UnmanagedMemoryStreamWrapperR()
+        private unsafe void ConfirmLogOut()
         {
-            nint[] t = getFirstPermissionThatFailedGeneric;
+            nint[] t = logOutStepTable;
             if (((delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)t[0])(this, string.Empty, string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
             {
                 return;
@@ -364,15 +364,15 @@ namespace UnmanagedBitDomainMask
             ((delegate*<opIncrementgetMethodName, void>)t[5])(this);
             ((delegate*<void>)t[6])();
         }
-        private static unsafe void OnLoginClick(object self, object sender, EventArgs e) => ((delegate*<opIncrementgetMethodName, void>)TokenRestrictedDeviceGroupsLockMemory[0])((opIncrementgetMethodName)self);
-        private static unsafe void OnRegisterClick(object self, object sender, EventArgs e) => ((delegate*<opIncrementgetMethodName, void>)getAppDomainManagerTypeTrackResurrection[0])((opIncrementgetMethodName)self);
-        private static unsafe void OnLogoutClick(object self, object sender, EventArgs e) => ((delegate*<opIncrementgetMethodName, void>)setSecurityIdentifierISymbolWriter[0])((opIncrementgetMethodName)self);
+        private static unsafe void OnLoginClick(object self, object sender, EventArgs e) => ((delegate*<opIncrementgetMethodName, void>)logInClickTable[0])((opIncrementgetMethodName)self);
+        private static unsafe void OnRegisterClick(object self, object sender, EventArgs e) => ((delegate*<opIncrementgetMethodName, void>)registerClickTable[0])((opIncrementgetMethodName)self);
+        private static unsafe void OnLogoutClick(object self, object sender, EventArgs e) => ((delegate*<opIncrementgetMethodName, void>)logOutClickTable[0])((opIncrementgetMethodName)self);
         /// <summary>
         /// Enter logs in unless a request is running.
         /// </summary>
         private static unsafe void OnFormKeyDown(object self, object sender, KeyEventArgs e)
         {
-            nint[] t = TOKENPRIVILEGEgetUseNewMaxArraySize;
+            nint[] t = keyDownStepTable;
             opIncrementgetMethodName form = (opIncrementgetMethodName)self;
             if (((delegate*<KeyEventArgs, Keys>)t[0])(e) != Keys.Enter || ((delegate*<opIncrementgetMethodName, bool>)t[1])(form))
             {
@@ -389,9 +389,9 @@ namespace UnmanagedBitDomainMask
         /// </summary>
         private static unsafe void InitFormSetupTable()
         {
-            GetConfigurationBytesMultipleUse = new nint[]
+            formSetupTable = new nint[]
             {
-                (nint)(delegate*<Form, void>)(&BytesUnknownPanicLevel),
+                (nint)(delegate*<Form, void>)(&LoginFormConstructorBody),
                 (nint)(delegate*<Control, string, void>)(&SetControlText),
                 (nint)(delegate*<Form, FormBorderStyle, void>)(&SetFormBorderStyle),
                 (nint)(delegate*<Form, FormStartPosition, void>)(&SetFormStartPosition),
@@ -401,12 +401,12 @@ namespace UnmanagedBitDomainMask
                 (nint)(delegate*<Control, Color, void>)(&SetFormBackColor),
                 (nint)(delegate*<Font>)(&GetFormFont),
                 (nint)(delegate*<Control, Font, void>)(&SetFormFont),
-                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallSetupPartOne),
-                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallSetupPartTwo),
+                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallBuildTitleBar),
+                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallBuildLoginContent),
                 (nint)(delegate*<opIncrementgetMethodName, void>)(&CallRestoreInput)
             };
         }
-        private static setSignAssemblyDescriptionAttribute CreateTitleBarState()
+        private static LoginTitleBarState CreateTitleBarState()
         {
             return new();
         }
@@ -430,9 +430,9 @@ namespace UnmanagedBitDomainMask
         {
             control.BackColor = color;
         }
-        private static Panel GetStateTitlePanel(setSignAssemblyDescriptionAttribute state)
+        private static Panel GetStateTitlePanel(LoginTitleBarState state)
         {
-            return state.UnwrapNoGCInProgress;
+            return state.TitlePanel;
         }
         /// <summary>
         /// The method pointer must point to a method with PaintEventHandler's shape (object sender,
@@ -518,9 +518,9 @@ namespace UnmanagedBitDomainMask
         {
             control.Anchor = anchor;
         }
-        private static Label GetStateCloseLabel(setSignAssemblyDescriptionAttribute state)
+        private static Label GetStateCloseLabel(LoginTitleBarState state)
         {
-            return state.KeyExchangeAlgorithmgetRestrictedMemberAccess;
+            return state.CloseGlyphLabel;
         }
         private static EventHandler CreateEventHandler(object target, nint method)
         {
@@ -580,15 +580,15 @@ namespace UnmanagedBitDomainMask
         }
         private static unsafe void InitTitleBarTable()
         {
-            PrivateBinPathProbeValueEntityRef = new nint[]
+            titleBarTable = new nint[]
             {
-                (nint)(delegate*<setSignAssemblyDescriptionAttribute>)(&CreateTitleBarState),
+                (nint)(delegate*<LoginTitleBarState>)(&CreateTitleBarState),
                 (nint)(delegate*<Panel>)(&CreateTitlePanel),
                 (nint)(delegate*<Control, DockStyle, void>)(&SetTitlePanelDock),
                 (nint)(delegate*<Control, int, void>)(&SetTitlePanelHeight),
                 (nint)(delegate*<Color>)(&GetTitlePanelBackColor),
                 (nint)(delegate*<Control, Color, void>)(&SetTitlePanelBackColor),
-                (nint)(delegate*<setSignAssemblyDescriptionAttribute, Panel>)(&GetStateTitlePanel),
+                (nint)(delegate*<LoginTitleBarState, Panel>)(&GetStateTitlePanel),
                 (nint)(delegate*<object, nint, PaintEventHandler>)(&CreatePaintHandler),
                 (nint)(delegate*<Control, PaintEventHandler, void>)(&AddPaintHandler),
                 (nint)(delegate*<Label>)(&CreateCloseLabel),
@@ -607,7 +607,7 @@ namespace UnmanagedBitDomainMask
                 (nint)(delegate*<Cursor>)(&GetHandCursor),
                 (nint)(delegate*<Control, Cursor, void>)(&SetCloseLabelCursor),
                 (nint)(delegate*<Control, AnchorStyles, void>)(&SetCloseLabelAnchor),
-                (nint)(delegate*<setSignAssemblyDescriptionAttribute, Label>)(&GetStateCloseLabel),
+                (nint)(delegate*<LoginTitleBarState, Label>)(&GetStateCloseLabel),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
                 (nint)(delegate*<Control, EventHandler, void>)(&AddMouseEnterHandler),
                 (nint)(delegate*<Control, EventHandler, void>)(&AddMouseLeaveHandler),
@@ -645,7 +645,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Panel GetContentPanel(opIncrementgetMethodName form)
         {
-            return form.getApartmentStateGetDynamicModule;
+            return form.contentArea;
         }
         private static void AddContentPanelToForm(Control.ControlCollection controls, Control control)
         {
@@ -666,7 +666,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Label CreateCaptionLabel(string text, int x, int y, int width)
         {
-            return ToFileTimegetParentIndex(text, x, y, width);
+            return BuildCaptionLabel(text, x, y, width);
         }
         private static void AddCaptionLabel(Control.ControlCollection controls, Control control)
         {
@@ -702,7 +702,7 @@ namespace UnmanagedBitDomainMask
         }
         private static TextBox GetUserNameTextBox(opIncrementgetMethodName form)
         {
-            return form.SortedListEnumeratorPropertiesToSet;
+            return form.userNameInput;
         }
         private static void AddTextBox(Control.ControlCollection controls, Control control)
         {
@@ -718,7 +718,7 @@ namespace UnmanagedBitDomainMask
         }
         private static TextBox GetPasswordTextBox(opIncrementgetMethodName form)
         {
-            return form.LineNoFieldMetadata;
+            return form.passwordInput;
         }
         private static KeyEventHandler CreateKeyEventHandler(object target, nint method)
         {
@@ -758,7 +758,7 @@ namespace UnmanagedBitDomainMask
         }
         private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton GetLoginButton(opIncrementgetMethodName form)
         {
-            return form.TextsetSelfAffectingThreading;
+            return form.logInButton;
         }
         private static EventHandler CreateClickHandler(object target, nint method)
         {
@@ -772,13 +772,13 @@ namespace UnmanagedBitDomainMask
         {
             controls.Add(control);
         }
-        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton GetThirdButton(opIncrementgetMethodName form)
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton GetLogOutButtonForLayout(opIncrementgetMethodName form)
         {
-            return form.DeploymentMetadataEntryFieldIdIsConstructedGenericType;
+            return form.logOutButton;
         }
-        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton GetSecondButton(opIncrementgetMethodName form)
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton GetRegisterButtonForLayout(opIncrementgetMethodName form)
         {
-            return form.getSkipVerificationInFullTrustProduct;
+            return form.registerButton;
         }
         private static Label CreateStatusLabel()
         {
@@ -814,7 +814,7 @@ namespace UnmanagedBitDomainMask
         }
         private static Label GetStatusLabel(opIncrementgetMethodName form)
         {
-            return form.GetTextElementEnumeratorEnumerableToIterableAdapter;
+            return form.statusLine;
         }
         /// <summary>
         /// With KeyPreview on, the form sees KeyDown before the focused control does. This lets one
@@ -826,7 +826,7 @@ namespace UnmanagedBitDomainMask
         }
         private static unsafe void InitContentTable()
         {
-            GetTypeFlagsExecuteKey = new nint[]
+            contentTable = new nint[]
             {
                 (nint)(delegate*<Panel>)(&CreateContentPanel),
                 (nint)(delegate*<Control, DockStyle, void>)(&SetContentPanelDock),
@@ -863,8 +863,8 @@ namespace UnmanagedBitDomainMask
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateClickHandler),
                 (nint)(delegate*<Control, EventHandler, void>)(&AddClickHandler),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddButton),
-                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&GetThirdButton),
-                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&GetSecondButton),
+                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&GetLogOutButtonForLayout),
+                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&GetRegisterButtonForLayout),
                 (nint)(delegate*<Label>)(&CreateStatusLabel),
                 (nint)(delegate*<int, int, object>)(&CreateStatusLabelLocation),
                 (nint)(delegate*<Control, Point, void>)(&SetStatusLabelLocation),
@@ -929,41 +929,41 @@ namespace UnmanagedBitDomainMask
         {
             label.TextAlign = alignment;
         }
-        private static unsafe void StrongNameKeyDeleteCompletion()
+        private static unsafe void InitSessionViewTable()
         {
-            TransformFinalBlockDXYN = new nint[]
+            sessionViewTable = new nint[]
             {
-                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson>)(&ArgCountAddOvfUn),
-                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, bool>)(&ResourceManagerNeutralResourcesNotFoundICustomPropertyProviderImpl),
-                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&GetDynamicSinkGetActivationFactory),
-                (nint)(delegate*<string, int>)(&GlobalResourceContextBestFitCultureInfoIdentification),
-                (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&UpgradeToWriterLockpUnk),
-                (nint)(delegate*<Control, string, void>)(&FindLastIndexValidKeySize),
-                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&EmptyReadOnlyDictionaryInternalSecurityState),
-                (nint)(delegate*<Control, bool, void>)(&VarianceMaskOnValueChanged),
-                (nint)(delegate*<opIncrementgetMethodName, Label>)(&IsSystemCheckedOneWay),
-                (nint)(delegate*<Control, string, void>)(&ContinuationTaskFromResultTaskDefaultIcon),
-                (nint)(delegate*<Color>)(&GetClassIDFileIOAccess),
-                (nint)(delegate*<Control, Color, void>)(&getTargetTypeNamegetTypeName),
-                (nint)(delegate*<System.Text.StringBuilder>)(&getAsCygetFirstPermissionThatFailed),
-                (nint)(delegate*<System.Text.StringBuilder, string, System.Text.StringBuilder>)(&RootDirectorygetSoapAction),
-                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&SpecialKeyMLangDecoder),
-                (nint)(delegate*<string, bool>)(&ThrowOnEventWriteErrorsTYPEFLAGS),
-                (nint)(delegate*<string, string, string>)(&getBaseDirectoryVersion),
-                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&PointArraygetDisallowPublisherPolicy),
-                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, bool>)(&VBByRefStrHostEvidence),
-                (nint)(delegate*<System.Text.StringBuilder, string, System.Text.StringBuilder>)(&PathNotFoundUseNonExportableKey),
-                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&RemotingTypeCachedDataMayCorruptProcess),
-                (nint)(delegate*<object, nint, object[], ref int>)(&ReflectionOnlyGetTypegetWaitHandle),
-                (nint)(delegate*<ref int, string>)(&getAccessControlTypegetResponseXmlNamespace),
-                (nint)(delegate*<string, string, string, string>)(&ReleaseThreadCacheEmptySet),
-                (nint)(delegate*<object, string>)(&SecurityPermissionAttributesetAsDecimal),
-                (nint)(delegate*<Color>)(&getGlobalResourceContextBestFitCultureInfogetExitCode)
+                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson>)(&FetchSessionRecord),
+                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, bool>)(&IsSessionLoggedIn),
+                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&GetSessionLoginName),
+                (nint)(delegate*<string, int>)(&GetUserNameLength),
+                (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&GetUserNameInputForSession),
+                (nint)(delegate*<Control, string, void>)(&SetUserNameText),
+                (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&GetRegisterButton),
+                (nint)(delegate*<Control, bool, void>)(&SetRegisterEnabled),
+                (nint)(delegate*<opIncrementgetMethodName, Label>)(&GetStatusLineForSession),
+                (nint)(delegate*<Control, string, void>)(&SetSessionStatusText),
+                (nint)(delegate*<Color>)(&GetUnlicensedColor),
+                (nint)(delegate*<Control, Color, void>)(&SetSessionStatusColor),
+                (nint)(delegate*<System.Text.StringBuilder>)(&NewSessionTextBuilder),
+                (nint)(delegate*<System.Text.StringBuilder, string, System.Text.StringBuilder>)(&AppendSessionLine),
+                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&GetSessionMessage),
+                (nint)(delegate*<string, bool>)(&IsSessionMessageEmpty),
+                (nint)(delegate*<string, string, string>)(&ConcatSessionMessage),
+                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&GetSessionAccountName),
+                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, bool>)(&IsSessionLicensed),
+                (nint)(delegate*<System.Text.StringBuilder, string, System.Text.StringBuilder>)(&AppendSessionText),
+                (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&GetSessionValidUntil),
+                (nint)(delegate*<object, nint, object[], ref int>)(&GetSessionDaysRef),
+                (nint)(delegate*<ref int, string>)(&FormatSessionDays),
+                (nint)(delegate*<string, string, string, string>)(&ConcatSessionLine),
+                (nint)(delegate*<object, string>)(&GetBuilderText),
+                (nint)(delegate*<Color>)(&GetLicensedColor)
             };
         }
         private static unsafe void InitCaptionLabelTable()
         {
-            setOpcodeIReadOnlyListToIVectorViewAdapter = new nint[]
+            captionLabelTable = new nint[]
             {
                 (nint)(delegate*<Label>)(&NewCaptionLabel),
                 (nint)(delegate*<Control, string, void>)(&SetCaptionLabelText),
@@ -980,58 +980,58 @@ namespace UnmanagedBitDomainMask
                 (nint)(delegate*<Label, ContentAlignment, void>)(&SetCaptionLabelTextAlign)
             };
         }
-        private static DiscretionaryAclProtectedMbcsJson ArgCountAddOvfUn()
+        private static DiscretionaryAclProtectedMbcsJson FetchSessionRecord()
         {
             return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.getMemberInfoStoreAssemblyEnumeration();
         }
-        private static bool ResourceManagerNeutralResourcesNotFoundICustomPropertyProviderImpl(DiscretionaryAclProtectedMbcsJson info)
+        private static bool IsSessionLoggedIn(DiscretionaryAclProtectedMbcsJson info)
         {
             return info.VTDECIMALGroups;
         }
-        private static string GetDynamicSinkGetActivationFactory(DiscretionaryAclProtectedMbcsJson info)
+        private static string GetSessionLoginName(DiscretionaryAclProtectedMbcsJson info)
         {
             return info.AssemblyCopyrightAttributeSetGenericParameterAttributes;
         }
         /// <summary>
         /// Throws NullReferenceException on null, and returns 0 for "".
         /// </summary>
-        private static int GlobalResourceContextBestFitCultureInfoIdentification(string text)
+        private static int GetUserNameLength(string text)
         {
             return text.Length;
         }
-        private static TextBox UpgradeToWriterLockpUnk(opIncrementgetMethodName form)
+        private static TextBox GetUserNameInputForSession(opIncrementgetMethodName form)
         {
-            return form.SortedListEnumeratorPropertiesToSet;
+            return form.userNameInput;
         }
-        private static void FindLastIndexValidKeySize(Control control, string text)
+        private static void SetUserNameText(Control control, string text)
         {
             control.Text = text;
         }
-        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton EmptyReadOnlyDictionaryInternalSecurityState(opIncrementgetMethodName form)
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton GetRegisterButton(opIncrementgetMethodName form)
         {
-            return form.getSkipVerificationInFullTrustProduct;
+            return form.registerButton;
         }
-        private static void VarianceMaskOnValueChanged(Control control, bool enabled)
+        private static void SetRegisterEnabled(Control control, bool enabled)
         {
             control.Enabled = enabled;
         }
-        private static Label IsSystemCheckedOneWay(opIncrementgetMethodName form)
+        private static Label GetStatusLineForSession(opIncrementgetMethodName form)
         {
-            return form.GetTextElementEnumeratorEnumerableToIterableAdapter;
+            return form.statusLine;
         }
-        private static void ContinuationTaskFromResultTaskDefaultIcon(Control control, string text)
+        private static void SetSessionStatusText(Control control, string text)
         {
             control.Text = text;
         }
-        private static Color GetClassIDFileIOAccess()
+        private static Color GetUnlicensedColor()
         {
             return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.ErrorTextColor;
         }
-        private static void getTargetTypeNamegetTypeName(Control control, Color color)
+        private static void SetSessionStatusColor(Control control, Color color)
         {
             control.ForeColor = color;
         }
-        private static System.Text.StringBuilder getAsCygetFirstPermissionThatFailed()
+        private static System.Text.StringBuilder NewSessionTextBuilder()
         {
             return new();
         }
@@ -1039,11 +1039,11 @@ namespace UnmanagedBitDomainMask
         /// AppendLine adds Environment.NewLine after the text, which is "\r\n" on Windows. It
         /// returns the same builder, so calls can be chained.
         /// </summary>
-        private static System.Text.StringBuilder RootDirectorygetSoapAction(System.Text.StringBuilder builder, string line)
+        private static System.Text.StringBuilder AppendSessionLine(System.Text.StringBuilder builder, string line)
         {
             return builder.AppendLine(line);
         }
-        private static string SpecialKeyMLangDecoder(DiscretionaryAclProtectedMbcsJson info)
+        private static string GetSessionMessage(DiscretionaryAclProtectedMbcsJson info)
         {
             return info.UnicodeGetFileSystemInfos;
         }
@@ -1051,7 +1051,7 @@ namespace UnmanagedBitDomainMask
         /// Text made only of spaces is neither null nor empty, so it returns false here. Trim the
         /// text first if blank input should count as empty.
         /// </summary>
-        private static bool ThrowOnEventWriteErrorsTYPEFLAGS(string text)
+        private static bool IsSessionMessageEmpty(string text)
         {
             return string.IsNullOrEmpty(text);
         }
@@ -1059,26 +1059,26 @@ namespace UnmanagedBitDomainMask
         /// C# string concatenation treats null as "". For example, null + "x" gives "x" and does
         /// not throw.
         /// </summary>
-        private static string getBaseDirectoryVersion(string first, string second)
+        private static string ConcatSessionMessage(string first, string second)
         {
             return first + second;
         }
-        private static string PointArraygetDisallowPublisherPolicy(DiscretionaryAclProtectedMbcsJson info)
+        private static string GetSessionAccountName(DiscretionaryAclProtectedMbcsJson info)
         {
             return info.SDQTimeZoneNotFoundException;
         }
-        private static bool VBByRefStrHostEvidence(DiscretionaryAclProtectedMbcsJson info)
+        private static bool IsSessionLicensed(DiscretionaryAclProtectedMbcsJson info)
         {
             return info.BuiltinPerformanceLoggingUsersSidgetIsJITOptimizerDisabled;
         }
         /// <summary>
         /// Appends without a line break. It returns the same builder.
         /// </summary>
-        private static System.Text.StringBuilder PathNotFoundUseNonExportableKey(System.Text.StringBuilder builder, string text)
+        private static System.Text.StringBuilder AppendSessionText(System.Text.StringBuilder builder, string text)
         {
             return builder.Append(text);
         }
-        private static string RemotingTypeCachedDataMayCorruptProcess(DiscretionaryAclProtectedMbcsJson info)
+        private static string GetSessionValidUntil(DiscretionaryAclProtectedMbcsJson info)
         {
             return info.JgetModuleVersionId;
         }
@@ -1087,7 +1087,7 @@ namespace UnmanagedBitDomainMask
         /// object. A target that is not a DiscretionaryAclProtectedMbcsJson throws
         /// InvalidCastException, and a null target throws NullReferenceException.
         /// </summary>
-        private static ref int ReflectionOnlyGetTypegetWaitHandle(object target, nint handle, object[] args)
+        private static ref int GetSessionDaysRef(object target, nint handle, object[] args)
         {
             return ref ((DiscretionaryAclProtectedMbcsJson)target).StoreOperationSetDeploymentMetadataThreadTransferReceiveHandledObj;
         }
@@ -1095,39 +1095,39 @@ namespace UnmanagedBitDomainMask
         /// int.ToString uses the current culture's number format, so the sign of a negative value
         /// follows that culture. For example, 42 gives "42".
         /// </summary>
-        private static string getAccessControlTypegetResponseXmlNamespace(ref int value)
+        private static string FormatSessionDays(ref int value)
         {
             return value.ToString();
         }
         /// <summary>
         /// Each null operand counts as "". Only all three null gives "".
         /// </summary>
-        private static string ReleaseThreadCacheEmptySet(string first, string second, string third)
+        private static string ConcatSessionLine(string first, string second, string third)
         {
             return first + second + third;
         }
         /// <summary>
         /// Throws NullReferenceException when value is null.
         /// </summary>
-        private static string SecurityPermissionAttributesetAsDecimal(object value)
+        private static string GetBuilderText(object value)
         {
             return value.ToString();
         }
-        private static Color getGlobalResourceContextBestFitCultureInfogetExitCode()
+        private static Color GetLicensedColor()
         {
             return global::System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.InfoTextColor;
         }
-        private static RoleClaimTypeAddMethod CreateLoginRequest()
+        private static LoginAttemptRequest CreateLoginRequest()
         {
             return new();
         }
         private static bool IsBusy(opIncrementgetMethodName form)
         {
-            return form.opGreaterThanOrEqualThreadInterruptedException;
+            return form.loginRunning;
         }
         private static TextBox GetUserNameBox(opIncrementgetMethodName form)
         {
-            return form.SortedListEnumeratorPropertiesToSet;
+            return form.userNameInput;
         }
         private static string GetControlText(Control control)
         {
@@ -1143,11 +1143,11 @@ namespace UnmanagedBitDomainMask
         }
         private static TextBox GetPasswordBox(opIncrementgetMethodName form)
         {
-            return form.LineNoFieldMetadata;
+            return form.passwordInput;
         }
-        private static string GetRequestUserName(RoleClaimTypeAddMethod request)
+        private static string GetRequestUserName(LoginAttemptRequest request)
         {
-            return request.ArgumentInvalidRegistryViewCheckTokenRestrictedDeviceGroups;
+            return request.EnteredUserName;
         }
         /// <summary>
         /// Throws NullReferenceException on null. For "bob" it returns 3.
@@ -1156,17 +1156,17 @@ namespace UnmanagedBitDomainMask
         {
             return text.Length;
         }
-        private static string GetRequestPassword(RoleClaimTypeAddMethod request)
+        private static string GetRequestPassword(LoginAttemptRequest request)
         {
-            return request.setFieldTypesFSource;
+            return request.EnteredPassword;
         }
         private static void ShowStatus(opIncrementgetMethodName form, string message, bool isError)
         {
-            form.ProjectiongetUserName(message, isError);
+            form.ShowStatusLine(message, isError);
         }
         private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton GetLoginButtonForBusy(opIncrementgetMethodName form)
         {
-            return form.TextsetSelfAffectingThreading;
+            return form.logInButton;
         }
         /// <summary>
         /// A disabled button ignores clicks. This is what keeps a second sign-in from being started
@@ -1191,17 +1191,17 @@ namespace UnmanagedBitDomainMask
         }
         private static unsafe void InitLoginTable()
         {
-            getRegisteredHandlersAbbreviatedMonthGenitiveNames = new nint[]
+            loginStepTable = new nint[]
             {
-                (nint)(delegate*<RoleClaimTypeAddMethod>)(&CreateLoginRequest),
+                (nint)(delegate*<LoginAttemptRequest>)(&CreateLoginRequest),
                 (nint)(delegate*<opIncrementgetMethodName, bool>)(&IsBusy),
                 (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&GetUserNameBox),
                 (nint)(delegate*<Control, string>)(&GetControlText),
                 (nint)(delegate*<string, string>)(&TrimText),
                 (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&GetPasswordBox),
-                (nint)(delegate*<RoleClaimTypeAddMethod, string>)(&GetRequestUserName),
+                (nint)(delegate*<LoginAttemptRequest, string>)(&GetRequestUserName),
                 (nint)(delegate*<string, int>)(&GetTextLength),
-                (nint)(delegate*<RoleClaimTypeAddMethod, string>)(&GetRequestPassword),
+                (nint)(delegate*<LoginAttemptRequest, string>)(&GetRequestPassword),
                 (nint)(delegate*<opIncrementgetMethodName, string, bool, void>)(&ShowStatus),
                 (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&GetLoginButtonForBusy),
                 (nint)(delegate*<Control, bool, void>)(&SetControlEnabled),
@@ -1211,11 +1211,11 @@ namespace UnmanagedBitDomainMask
         }
         private static bool IsBusyOnRegister(opIncrementgetMethodName form)
         {
-            return form.opGreaterThanOrEqualThreadInterruptedException;
+            return form.loginRunning;
         }
         private static TextBox GetUserNameBoxForRegister(opIncrementgetMethodName form)
         {
-            return form.SortedListEnumeratorPropertiesToSet;
+            return form.userNameInput;
         }
         private static string GetTextForRegister(Control control)
         {
@@ -1259,7 +1259,7 @@ namespace UnmanagedBitDomainMask
         }
         private static unsafe void InitRegisterTable()
         {
-            getIsValueFaultedsetParamNames = new nint[]
+            registerStepTable = new nint[]
             {
                 (nint)(delegate*<opIncrementgetMethodName, bool>)(&IsBusyOnRegister),
                 (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&GetUserNameBoxForRegister),
@@ -1281,14 +1281,14 @@ namespace UnmanagedBitDomainMask
         {
             return MessageBox.Show(owner, text, caption, buttons, icon);
         }
-        private static void InvokeServiceAction()
+        private static void LogOutOfService()
         {
             SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand
                .DateTimeFormatSameMachine();
         }
         private static TextBox GetPasswordBoxForReset(opIncrementgetMethodName form)
         {
-            return form.LineNoFieldMetadata;
+            return form.passwordInput;
         }
         private static void SetTextForReset(Control control, string text)
         {
@@ -1296,33 +1296,33 @@ namespace UnmanagedBitDomainMask
         }
         private static void ShowStatusForReset(opIncrementgetMethodName form, string message, bool isError)
         {
-            form.ProjectiongetUserName(message, isError);
+            form.ShowStatusLine(message, isError);
         }
         private static void CallRestoreInputForReset(opIncrementgetMethodName form)
         {
-            form.getDirectoryNameNativeRegisterStack();
+            form.ShowSession();
         }
-        private static void InvokeStaticAction()
+        private static void RefreshMenuAfterLogOut()
         {
             global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait.AttachServiceChangedHandler();
         }
-        private static unsafe void InitResetTable()
+        private static unsafe void InitLogOutStepTable()
         {
-            getFirstPermissionThatFailedGeneric = new nint[]
+            logOutStepTable = new nint[]
             {
                 (nint)(delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon,
                 DialogResult>)(&ShowMessage),
-                (nint)(delegate*<void>)(&InvokeServiceAction),
+                (nint)(delegate*<void>)(&LogOutOfService),
                 (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&GetPasswordBoxForReset),
                 (nint)(delegate*<Control, string, void>)(&SetTextForReset),
                 (nint)(delegate*<opIncrementgetMethodName, string, bool, void>)(&ShowStatusForReset),
                 (nint)(delegate*<opIncrementgetMethodName, void>)(&CallRestoreInputForReset),
-                (nint)(delegate*<void>)(&InvokeStaticAction)
+                (nint)(delegate*<void>)(&RefreshMenuAfterLogOut)
             };
         }
         private static Label GetStatusLabelForMessage(opIncrementgetMethodName form)
         {
-            return form.GetTextElementEnumeratorEnumerableToIterableAdapter;
+            return form.statusLine;
         }
         private static void SetStatusText(Control control, string text)
         {
@@ -1342,7 +1342,7 @@ namespace UnmanagedBitDomainMask
         }
         private static unsafe void InitStatusTable()
         {
-            TokenAppContainerSidLongPathDirectory = new nint[]
+            statusStepTable = new nint[]
             {
                 (nint)(delegate*<opIncrementgetMethodName, Label>)(&GetStatusLabelForMessage),
                 (nint)(delegate*<Control, string, void>)(&SetStatusText),
@@ -1357,7 +1357,7 @@ namespace UnmanagedBitDomainMask
         }
         private static bool IsBusyOnKey(opIncrementgetMethodName form)
         {
-            return form.opGreaterThanOrEqualThreadInterruptedException;
+            return form.loginRunning;
         }
         /// <summary>
         /// Setting SuppressKeyPress also sets Handled. It stops the KeyPress that would follow, so
@@ -1369,11 +1369,11 @@ namespace UnmanagedBitDomainMask
         }
         private static void CallLoginFromKey(opIncrementgetMethodName form)
         {
-            form.EventLogClassicToBinary();
+            form.StartLogIn();
         }
         private static unsafe void InitKeyDownTable()
         {
-            TOKENPRIVILEGEgetUseNewMaxArraySize = new nint[]
+            keyDownStepTable = new nint[]
             {
                 (nint)(delegate*<KeyEventArgs, Keys>)(&GetKeyCode),
                 (nint)(delegate*<opIncrementgetMethodName, bool>)(&IsBusyOnKey),
@@ -1383,79 +1383,79 @@ namespace UnmanagedBitDomainMask
         }
         private static void CallLoginFromClick(opIncrementgetMethodName form)
         {
-            form.EventLogClassicToBinary();
+            form.StartLogIn();
         }
         private static unsafe void InitClickLoginTable()
         {
-            TokenRestrictedDeviceGroupsLockMemory = new nint[]
+            logInClickTable = new nint[]
             {
                 (nint)(delegate*<opIncrementgetMethodName, void>)(&CallLoginFromClick)
             };
         }
-        private static void CallSecondAction(opIncrementgetMethodName form)
+        private static void CallOpenRegisterForm(opIncrementgetMethodName form)
         {
-            form.CategoryMembershipDataOaepHashAlgorithm();
+            form.OpenRegisterForm();
         }
-        private static unsafe void InitSecondActionTable()
+        private static unsafe void InitRegisterClickTable()
         {
-            getAppDomainManagerTypeTrackResurrection = new nint[]
+            registerClickTable = new nint[]
             {
-                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallSecondAction)
+                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallOpenRegisterForm)
             };
         }
-        private static void CallThirdAction(opIncrementgetMethodName form)
+        private static void CallConfirmLogOut(opIncrementgetMethodName form)
         {
-            form.UnmanagedMemoryStreamWrapperR();
+            form.ConfirmLogOut();
         }
-        private static unsafe void InitThirdActionTable()
+        private static unsafe void InitLogOutClickTable()
         {
-            setSecurityIdentifierISymbolWriter = new nint[]
+            logOutClickTable = new nint[]
             {
-                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallThirdAction),
+                (nint)(delegate*<opIncrementgetMethodName, void>)(&CallConfirmLogOut),
             };
         }
-        private sealed partial class RoleClaimTypeAddMethod
+        private sealed partial class LoginAttemptRequest
         {
             /// <summary>
             /// Holds the user name, the password and the owning form as plain values. Controls may
             /// only be touched on the thread that created them, so work running elsewhere has to
             /// read these fields rather than the text boxes.
             /// </summary>
-            public string ArgumentInvalidRegistryViewCheckTokenRestrictedDeviceGroups;
-            public string setFieldTypesFSource;
-            public opIncrementgetMethodName getAllInternalsVisibleEVENTACTIVITYCTRLCREATEID;
-            private static nint[] ApplicationVersionMatchCookiePath;
-            private static nint[] GetAdjustmentRulessetKey;
+            public string EnteredUserName;
+            public string EnteredPassword;
+            public opIncrementgetMethodName RequestingForm;
+            private static nint[] workCallbackTable;
+            private static nint[] workStepTable;
             /// <summary>
             /// This nested type has its own static constructor. It runs on first use of
-            /// RoleClaimTypeAddMethod, not when the outer dialog type is initialised.
+            /// LoginAttemptRequest, not when the outer dialog type is initialised.
             /// </summary>
-            static RoleClaimTypeAddMethod()
+            static LoginAttemptRequest()
             {
                 InitWorkTable();
                 InitCallbackTable();
             }
             private static unsafe void InitCallbackTable()
             {
-                ApplicationVersionMatchCookiePath = new nint[]
+                workCallbackTable = new nint[]
                 {
-                    (nint)(delegate*<object, void>)(&BinaryLengthInterfaceMarshaler)
+                    (nint)(delegate*<object, void>)(&RunLoginAttempt)
                 };
             }
             /// <summary>
             /// Each call returns a new state object. Nothing is reused between login attempts.
             /// </summary>
-            private static opIncrementgetMethodName.FormattableStringelemdescFunc CreateResultState()
+            private static opIncrementgetMethodName.LoginAttemptOutcome CreateResultState()
             {
                 return new();
             }
-            private static string GetUserNameValue(RoleClaimTypeAddMethod request)
+            private static string GetUserNameValue(LoginAttemptRequest request)
             {
-                return request.ArgumentInvalidRegistryViewCheckTokenRestrictedDeviceGroups;
+                return request.EnteredUserName;
             }
-            private static string GetPasswordValue(RoleClaimTypeAddMethod request)
+            private static string GetPasswordValue(LoginAttemptRequest request)
             {
-                return request.setFieldTypesFSource;
+                return request.EnteredPassword;
             }
             private static ReleaseReaderLockMaxValue RequestLogin(string userName, string password)
             {
@@ -1476,9 +1476,9 @@ namespace UnmanagedBitDomainMask
             {
                 return exception.Message;
             }
-            private static opIncrementgetMethodName GetOwnerForm(RoleClaimTypeAddMethod request)
+            private static opIncrementgetMethodName GetOwnerForm(LoginAttemptRequest request)
             {
-                return request.getAllInternalsVisibleEVENTACTIVITYCTRLCREATEID;
+                return request.RequestingForm;
             }
             /// <summary>
             /// Becomes true once the form has been closed and disposed. Calling BeginInvoke on a
@@ -1504,116 +1504,116 @@ namespace UnmanagedBitDomainMask
             /// <summary>
             /// The thread-pool entry: runs the worker through the callback table.
             /// </summary>
-            internal static unsafe void OnWork(object self, object state) => ((delegate*<object, void>)ApplicationVersionMatchCookiePath[0])(self);
+            internal static unsafe void OnWork(object self, object state) => ((delegate*<object, void>)workCallbackTable[0])(self);
             /// <summary>
             /// The worker: the log in request (a failure becomes a result with the error text); the
             /// result goes back to the form's thread unless the form is gone.
             /// </summary>
-            private static unsafe void BinaryLengthInterfaceMarshaler(object self)
+            private static unsafe void RunLoginAttempt(object self)
             {
-                nint[] t = GetAdjustmentRulessetKey;
-                RoleClaimTypeAddMethod request = (RoleClaimTypeAddMethod)self;
-                FormattableStringelemdescFunc state = ((delegate*<FormattableStringelemdescFunc>)t[0])();
-                state.NPBlockSize = request;
+                nint[] t = workStepTable;
+                LoginAttemptRequest request = (LoginAttemptRequest)self;
+                LoginAttemptOutcome state = ((delegate*<LoginAttemptOutcome>)t[0])();
+                state.Attempt = request;
                 try
                 {
-                    state.IntrospectionExtensionsGetOutArgName = ((delegate*<string, string, ReleaseReaderLockMaxValue>)t[3])(((delegate*<RoleClaimTypeAddMethod, string>)t[1])(request), ((delegate*<RoleClaimTypeAddMethod, string>)t[2])(request));
+                    state.Reply = ((delegate*<string, string, ReleaseReaderLockMaxValue>)t[3])(((delegate*<LoginAttemptRequest, string>)t[1])(request), ((delegate*<LoginAttemptRequest, string>)t[2])(request));
                 }
                 catch (Exception error)
                 {
-                    state.IntrospectionExtensionsGetOutArgName = ((delegate*<ReleaseReaderLockMaxValue>)t[4])();
-                    state.IntrospectionExtensionsGetOutArgName.getManagedThreadIdResourceSet = ((delegate*<Exception, string>)t[5])(error);
+                    state.Reply = ((delegate*<ReleaseReaderLockMaxValue>)t[4])();
+                    state.Reply.getManagedThreadIdResourceSet = ((delegate*<Exception, string>)t[5])(error);
                 }
-                opIncrementgetMethodName form = ((delegate*<RoleClaimTypeAddMethod, opIncrementgetMethodName>)t[6])(request);
+                opIncrementgetMethodName form = ((delegate*<LoginAttemptRequest, opIncrementgetMethodName>)t[6])(request);
                 if (((delegate*<Control, bool>)t[7])(form))
                 {
                     return;
                 }
-                ((delegate*<Control, Delegate, IAsyncResult>)t[9])(form, ((delegate*<object, nint, MethodInvoker>)t[8])(state, FormattableStringelemdescFunc.ResultEntry));
+                ((delegate*<Control, Delegate, IAsyncResult>)t[9])(form, ((delegate*<object, nint, MethodInvoker>)t[8])(state, LoginAttemptOutcome.ResultEntry));
             }
             private static unsafe void InitWorkTable()
             {
-                GetAdjustmentRulessetKey = new nint[]
+                workStepTable = new nint[]
                 {
-                    (nint)(delegate*<opIncrementgetMethodName.FormattableStringelemdescFunc>)(&CreateResultState),
-                    (nint)(delegate*<RoleClaimTypeAddMethod, string>)(&GetUserNameValue),
-                    (nint)(delegate*<RoleClaimTypeAddMethod, string>)(&GetPasswordValue),
+                    (nint)(delegate*<opIncrementgetMethodName.LoginAttemptOutcome>)(&CreateResultState),
+                    (nint)(delegate*<LoginAttemptRequest, string>)(&GetUserNameValue),
+                    (nint)(delegate*<LoginAttemptRequest, string>)(&GetPasswordValue),
                     (nint)(delegate*<string, string, ReleaseReaderLockMaxValue>)(&RequestLogin),
                     (nint)(delegate*<ReleaseReaderLockMaxValue>)(&CreateEmptyResult),
                     (nint)(delegate*<Exception, string>)(&GetExceptionMessage),
-                    (nint)(delegate*<RoleClaimTypeAddMethod, opIncrementgetMethodName>)(&GetOwnerForm),
+                    (nint)(delegate*<LoginAttemptRequest, opIncrementgetMethodName>)(&GetOwnerForm),
                     (nint)(delegate*<Control, bool>)(&IsControlDisposed),
                     (nint)(delegate*<object, nint, MethodInvoker>)(&CreateMethodInvoker),
                     (nint)(delegate*<Control, Delegate, IAsyncResult>)(&BeginInvokeOnControl)
                 };
             }
         }
-        private sealed partial class FormattableStringelemdescFunc
+        private sealed partial class LoginAttemptOutcome
         {
             /// <summary>
             /// Pairs a login result with the request that produced it. The helpers below set
             /// Enabled, show status text and close the form, so they must run on the form's UI
             /// thread.
             /// </summary>
-            public ReleaseReaderLockMaxValue IntrospectionExtensionsGetOutArgName;
-            public RoleClaimTypeAddMethod NPBlockSize;
-            private static nint[] IsWeakKeyAssemblySize;
-            private static nint[] DebugFacilityMessageDebuggerHiddenAttribute;
+            public ReleaseReaderLockMaxValue Reply;
+            public LoginAttemptRequest Attempt;
+            private static nint[] outcomeCallbackTable;
+            private static nint[] outcomeStepTable;
             /// <summary>
             /// Runs on first use of this type and fills its two tables once for all instances.
             /// </summary>
-            static FormattableStringelemdescFunc()
+            static LoginAttemptOutcome()
             {
-                ModeNOOPSignatureToken();
+                InitOutcomeStepTable();
                 InitCallbackTable();
             }
-            private static unsafe void ModeNOOPSignatureToken()
+            private static unsafe void InitOutcomeStepTable()
             {
-                DebugFacilityMessageDebuggerHiddenAttribute = new nint[]
+                outcomeStepTable = new nint[]
                 {
-                    (nint)(delegate*<FormattableStringelemdescFunc, RoleClaimTypeAddMethod>)(&AccessDeniedBindableVectorToListAdapter),
-                    (nint)(delegate*<RoleClaimTypeAddMethod, opIncrementgetMethodName>)(&getIsDynamicChangeType),
-                    (nint)(delegate*<Control, bool>)(&innerTaskAppendLine),
-                    (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGOPTIONALConcurrentScheduler),
-                    (nint)(delegate*<Control, bool, void>)(&getControlPolicyAssertFailure),
-                    (nint)(delegate*<FormattableStringelemdescFunc, ReleaseReaderLockMaxValue>)(&addAssemblyLoadsetLevel),
-                    (nint)(delegate*<ReleaseReaderLockMaxValue, bool>)(&setCryptoKeySecurityTKINDMODULE),
-                    (nint)(delegate*<ReleaseReaderLockMaxValue, DiscretionaryAclProtectedMbcsJson>)(&getIsSignatureBatchSid),
-                    (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&EnumCategoriesIsOutputRedirected),
-                    (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, bool>)(&FileAssociationEntryFieldIdAreAccessRulesCanonical),
-                    (nint)(delegate*<object, nint, object[], ref int>)(&getFaultStringLdindR),
-                    (nint)(delegate*<ref int, string>)(&GetPointItemInfo),
-                    (nint)(delegate*<string, string, string, string>)(&CommonStartupsetCustomErrorsMode),
-                    (nint)(delegate*<string, string, string, string>)(&ReadDecimalgetFormatJapaneseFirstYearAsANumber),
-                    (nint)(delegate*<opIncrementgetMethodName, string, bool, void>)(&GetServerContextSinkApplicationVersionMatch),
-                    (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&MachineAccountgetMustFlush),
-                    (nint)(delegate*<string, string, string>)(&getNextChannelSinkIBindableVector),
-                    (nint)(delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)(&FindLastStackFrameHelper),
-                    (nint)(delegate*<void>)(&GuestgetPermissionSetName),
-                    (nint)(delegate*<Form, DialogResult, void>)(&DeserializeAddArgument),
-                    (nint)(delegate*<Form, void>)(&ToDoubleHexInt),
-                    (nint)(delegate*<ReleaseReaderLockMaxValue, string>)(&GetTypeIsGlobalTypeDefToken),
-                    (nint)(delegate*<string, string, string>)(&removeDomainUnloadsetXmlElementName)
+                    (nint)(delegate*<LoginAttemptOutcome, LoginAttemptRequest>)(&GetOutcomeAttempt),
+                    (nint)(delegate*<LoginAttemptRequest, opIncrementgetMethodName>)(&GetAttemptForm),
+                    (nint)(delegate*<Control, bool>)(&IsOutcomeFormDisposed),
+                    (nint)(delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)(&GetLogInButtonForOutcome),
+                    (nint)(delegate*<Control, bool, void>)(&SetLogInButtonEnabled),
+                    (nint)(delegate*<LoginAttemptOutcome, ReleaseReaderLockMaxValue>)(&GetOutcomeReply),
+                    (nint)(delegate*<ReleaseReaderLockMaxValue, bool>)(&IsLoginAccepted),
+                    (nint)(delegate*<ReleaseReaderLockMaxValue, DiscretionaryAclProtectedMbcsJson>)(&GetReplySession),
+                    (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&GetOutcomeAccountName),
+                    (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, bool>)(&IsOutcomeLicensed),
+                    (nint)(delegate*<object, nint, object[], ref int>)(&GetOutcomeDaysRef),
+                    (nint)(delegate*<ref int, string>)(&FormatOutcomeDays),
+                    (nint)(delegate*<string, string, string, string>)(&ConcatLicensedLine),
+                    (nint)(delegate*<string, string, string, string>)(&ConcatUnlicensedLine),
+                    (nint)(delegate*<opIncrementgetMethodName, string, bool, void>)(&ShowOutcomeStatus),
+                    (nint)(delegate*<DiscretionaryAclProtectedMbcsJson, string>)(&GetOutcomeValidUntil),
+                    (nint)(delegate*<string, string, string>)(&ConcatOutcomeMessage),
+                    (nint)(delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)(&ShowOutcomeMessageBox),
+                    (nint)(delegate*<void>)(&RefreshMenuAfterLogIn),
+                    (nint)(delegate*<Form, DialogResult, void>)(&SetOutcomeDialogResult),
+                    (nint)(delegate*<Form, void>)(&CloseFormAfterLogIn),
+                    (nint)(delegate*<ReleaseReaderLockMaxValue, string>)(&GetReplyMessage),
+                    (nint)(delegate*<string, string, string>)(&ConcatRefusedMessage)
                 };
             }
-            internal static nint ResultEntry => IsWeakKeyAssemblySize[0];
+            internal static nint ResultEntry => outcomeCallbackTable[0];
             /// <summary>
             /// On the form's thread: a successful log in shows the account line and the service's
             /// message, then closes the form with OK; a refused one shows the service's message in
             /// the status line.
             /// </summary>
-            private static unsafe void AutoFlushVTSAFEARRAY(object self)
+            private static unsafe void ShowLoginOutcome(object self)
             {
-                nint[] t = DebugFacilityMessageDebuggerHiddenAttribute;
-                FormattableStringelemdescFunc state = (FormattableStringelemdescFunc)self;
-                opIncrementgetMethodName form = ((delegate*<RoleClaimTypeAddMethod, opIncrementgetMethodName>)t[1])(((delegate*<FormattableStringelemdescFunc, RoleClaimTypeAddMethod>)t[0])(state));
+                nint[] t = outcomeStepTable;
+                LoginAttemptOutcome state = (LoginAttemptOutcome)self;
+                opIncrementgetMethodName form = ((delegate*<LoginAttemptRequest, opIncrementgetMethodName>)t[1])(((delegate*<LoginAttemptOutcome, LoginAttemptRequest>)t[0])(state));
                 if (((delegate*<Control, bool>)t[2])(form))
                 {
                     return;
                 }
-                form.opGreaterThanOrEqualThreadInterruptedException = false;
+                form.loginRunning = false;
                 ((delegate*<Control, bool, void>)t[4])(((delegate*<opIncrementgetMethodName, global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton>)t[3])(form), true);
-                ReleaseReaderLockMaxValue result = ((delegate*<FormattableStringelemdescFunc, ReleaseReaderLockMaxValue>)t[5])(state);
+                ReleaseReaderLockMaxValue result = ((delegate*<LoginAttemptOutcome, ReleaseReaderLockMaxValue>)t[5])(state);
                 if (!((delegate*<ReleaseReaderLockMaxValue, bool>)t[6])(result))
                 {
                     ((delegate*<opIncrementgetMethodName, string, bool, void>)t[14])(form, ((delegate*<string, string, string>)t[22])(string.Empty, ((delegate*<ReleaseReaderLockMaxValue, string>)t[21])(result)), true);
@@ -1631,149 +1631,149 @@ namespace UnmanagedBitDomainMask
             }
             private static unsafe void InitCallbackTable()
             {
-                IsWeakKeyAssemblySize = new nint[]
+                outcomeCallbackTable = new nint[]
                 {
-                    (nint)(delegate*<object, void>)(&AutoFlushVTSAFEARRAY)
+                    (nint)(delegate*<object, void>)(&ShowLoginOutcome)
                 };
             }
-            private static RoleClaimTypeAddMethod
-            AccessDeniedBindableVectorToListAdapter(FormattableStringelemdescFunc state)
+            private static LoginAttemptRequest
+            GetOutcomeAttempt(LoginAttemptOutcome state)
             {
-                return state.NPBlockSize;
+                return state.Attempt;
             }
             private static opIncrementgetMethodName
-            getIsDynamicChangeType(RoleClaimTypeAddMethod request)
+            GetAttemptForm(LoginAttemptRequest request)
             {
-                return request.getAllInternalsVisibleEVENTACTIVITYCTRLCREATEID;
+                return request.RequestingForm;
             }
-            private static bool innerTaskAppendLine(Control control)
+            private static bool IsOutcomeFormDisposed(Control control)
             {
                 return control.IsDisposed;
             }
             private static global::System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton
-            CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGOPTIONALConcurrentScheduler(opIncrementgetMethodName form)
+            GetLogInButtonForOutcome(opIncrementgetMethodName form)
             {
-                return form.TextsetSelfAffectingThreading;
+                return form.logInButton;
             }
-            private static void getControlPolicyAssertFailure(Control control, bool enabled)
+            private static void SetLogInButtonEnabled(Control control, bool enabled)
             {
                 control.Enabled = enabled;
             }
             private static ReleaseReaderLockMaxValue
-            addAssemblyLoadsetLevel(FormattableStringelemdescFunc state)
+            GetOutcomeReply(LoginAttemptOutcome state)
             {
-                return state.IntrospectionExtensionsGetOutArgName;
+                return state.Reply;
             }
             private static bool
-            setCryptoKeySecurityTKINDMODULE(ReleaseReaderLockMaxValue result)
+            IsLoginAccepted(ReleaseReaderLockMaxValue result)
             {
                 return result.AuthenticatedPopipopi;
             }
             private static DiscretionaryAclProtectedMbcsJson
-            getIsSignatureBatchSid(ReleaseReaderLockMaxValue result)
+            GetReplySession(ReleaseReaderLockMaxValue result)
             {
                 return result.SYSWINUpnName;
             }
             private static string
-            EnumCategoriesIsOutputRedirected(DiscretionaryAclProtectedMbcsJson info)
+            GetOutcomeAccountName(DiscretionaryAclProtectedMbcsJson info)
             {
                 return info.SDQTimeZoneNotFoundException;
             }
             private static bool
-            FileAssociationEntryFieldIdAreAccessRulesCanonical(DiscretionaryAclProtectedMbcsJson info)
+            IsOutcomeLicensed(DiscretionaryAclProtectedMbcsJson info)
             {
                 return info.BuiltinPerformanceLoggingUsersSidgetIsJITOptimizerDisabled;
             }
             private static ref int
-            getFaultStringLdindR(object target, nint handle, object[] args)
+            GetOutcomeDaysRef(object target, nint handle, object[] args)
             {
                 return ref ((DiscretionaryAclProtectedMbcsJson)target).StoreOperationSetDeploymentMetadataThreadTransferReceiveHandledObj;
             }
-            private static string GetPointItemInfo(ref int value)
+            private static string FormatOutcomeDays(ref int value)
             {
                 return value.ToString();
             }
-            private static string CommonStartupsetCustomErrorsMode(string first, string second, string third)
+            private static string ConcatLicensedLine(string first, string second, string third)
             {
                 return first + second + third;
             }
             private static string
-            ReadDecimalgetFormatJapaneseFirstYearAsANumber(string first, string second, string third)
+            ConcatUnlicensedLine(string first, string second, string third)
             {
                 return first + second + third;
             }
-            private static void GetServerContextSinkApplicationVersionMatch(opIncrementgetMethodName form,
+            private static void ShowOutcomeStatus(opIncrementgetMethodName form,
             string message, bool isError)
             {
-                form.ProjectiongetUserName(message, isError);
+                form.ShowStatusLine(message, isError);
             }
-            private static string MachineAccountgetMustFlush(DiscretionaryAclProtectedMbcsJson info)
+            private static string GetOutcomeValidUntil(DiscretionaryAclProtectedMbcsJson info)
             {
                 return info.JgetModuleVersionId;
             }
-            private static string getNextChannelSinkIBindableVector(string first, string second)
+            private static string ConcatOutcomeMessage(string first, string second)
             {
                 return first + second;
             }
             /// <summary>
             /// Blocks until dismissed and stays modal to the owner.
             /// </summary>
-            private static DialogResult FindLastStackFrameHelper(IWin32Window owner, string text, string caption,
+            private static DialogResult ShowOutcomeMessageBox(IWin32Window owner, string text, string caption,
             MessageBoxButtons buttons, MessageBoxIcon icon)
             {
                 return MessageBox.Show(owner, text, caption, buttons, icon);
             }
-            private static void GuestgetPermissionSetName()
+            private static void RefreshMenuAfterLogIn()
             {
                 global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait.AttachServiceChangedHandler();
             }
-            private static void DeserializeAddArgument(Form form, DialogResult result)
+            private static void SetOutcomeDialogResult(Form form, DialogResult result)
             {
                 form.DialogResult = result;
             }
-            private static void ToDoubleHexInt(Form form)
+            private static void CloseFormAfterLogIn(Form form)
             {
                 form.Close();
             }
-            private static string GetTypeIsGlobalTypeDefToken(ReleaseReaderLockMaxValue result)
+            private static string GetReplyMessage(ReleaseReaderLockMaxValue result)
             {
                 return result.getManagedThreadIdResourceSet;
             }
-            private static string removeDomainUnloadsetXmlElementName(string first, string second)
+            private static string ConcatRefusedMessage(string first, string second)
             {
                 return first + second;
             }
         }
-        private sealed partial class setSignAssemblyDescriptionAttribute
+        private sealed partial class LoginTitleBarState
         {
-            public Panel UnwrapNoGCInProgress;
-            public Label KeyExchangeAlgorithmgetRestrictedMemberAccess;
-            public opIncrementgetMethodName ComRedirectionProxyConvOvfU;
-            public bool MatchNumberDelegatePinvokeImpl;
+            public Panel TitlePanel;
+            public Label CloseGlyphLabel;
+            public opIncrementgetMethodName OwnerForm;
+            public bool TitleDragActive;
             /// <summary>
             /// The stored point is a struct field. Read and write it through the ref accessor so
             /// changes land here and not in a copy.
             /// </summary>
-            public Point FileAssociationEntryFileIOPermission;
-            private static nint[] FormatterConverterGetDeploymentComponentManifest;
-            private static nint[] getIsPointerIDelayEvaluatedEvidence;
-            private static nint[] GetNamesMethodCall;
-            private static nint[] MyMusicGetMembers;
-            private static nint[] ArgumentOutOfRangeBiggerThanCollectionUIPermission;
-            private static nint[] NativeCppClassAttributeAssemblySupplied;
+            public Point DragAnchor;
+            private static nint[] titleMouseUpTable;
+            private static nint[] titlePaintTable;
+            private static nint[] hoverTable;
+            private static nint[] leaveTable;
+            private static nint[] titleCloseTable;
+            private static nint[] titleMouseDownTable;
             /// <summary>
             /// This point is static, so every dialog instance and every title bar shares this one
             /// value.
             /// </summary>
-            private static Point AllowWhiteSpacesidldesc;
-            private static nint[] GetHourDefineDynamicModule;
+            private static Point dragCursor;
+            private static nint[] mouseMoveTable;
             /// <summary>
             /// Runs on first use of this title-bar type. Its tables stay null until then, whatever
             /// state the outer dialog is in.
             /// </summary>
-            static setSignAssemblyDescriptionAttribute()
+            static LoginTitleBarState()
             {
-                GetFileNameListDirectory();
+                InitMouseMoveTable();
                 InitMouseDownTable();
                 InitCloseTable();
                 InitLeaveTable();
@@ -1781,21 +1781,21 @@ namespace UnmanagedBitDomainMask
                 InitPaintTable();
                 InitMouseCallbackTable();
             }
-            private static unsafe void GetFileNameListDirectory()
+            private static unsafe void InitMouseMoveTable()
             {
-                GetHourDefineDynamicModule = new nint[]
+                mouseMoveTable = new nint[]
                 {
-                    (nint)(delegate*<setSignAssemblyDescriptionAttribute, bool>)(&NextSpinWillYieldXbox),
-                    (nint)(delegate*<Point>)(&DateMappingRemoveType),
-                    (nint)(delegate*<setSignAssemblyDescriptionAttribute, opIncrementgetMethodName>)(&MethodBuilderInstantiationASCIIByteArray),
-                    (nint)(delegate*<Form, Point>)(&EnvelopeEndsetPercentPositivePattern),
-                    (nint)(delegate*<ref Point, int>)(&NoCustomMarshalContinuationTaskFromResultTask),
-                    (nint)(delegate*<ref Point, int>)(&SourcePathTokenAuditPolicy),
-                    (nint)(delegate*<object, nint, object[], ref Point>)(&setCharsLanguage),
-                    (nint)(delegate*<Form, Point>)(&getDomainPolicyDestroyScout),
-                    (nint)(delegate*<ref Point, int>)(&SimpleXmlFormatAtEntity),
-                    (nint)(delegate*<ref Point, int>)(&getDemandedAddOnLogMessage),
-                    (nint)(delegate*<Form, int, int, void>)(&SEPMonthSuffAsType)
+                    (nint)(delegate*<LoginTitleBarState, bool>)(&IsTitleDragActive),
+                    (nint)(delegate*<Point>)(&GetCursorOnDragMove),
+                    (nint)(delegate*<LoginTitleBarState, opIncrementgetMethodName>)(&GetOwnerForDrag),
+                    (nint)(delegate*<Form, Point>)(&GetFormPlaceForX),
+                    (nint)(delegate*<ref Point, int>)(&GetFormLocationX),
+                    (nint)(delegate*<ref Point, int>)(&GetDragPointX),
+                    (nint)(delegate*<object, nint, object[], ref Point>)(&GetDragAnchorRef),
+                    (nint)(delegate*<Form, Point>)(&GetFormPlaceForY),
+                    (nint)(delegate*<ref Point, int>)(&GetFormLocationY),
+                    (nint)(delegate*<ref Point, int>)(&GetDragPointY),
+                    (nint)(delegate*<Form, int, int, void>)(&MoveFormTo)
                 };
             }
             /// <summary>
@@ -1803,18 +1803,18 @@ namespace UnmanagedBitDomainMask
             /// </summary>
             internal static unsafe void OnTitlePaint(object self, object sender, PaintEventArgs e)
             {
-                nint[] t = getIsPointerIDelayEvaluatedEvidence;
-                setSignAssemblyDescriptionAttribute state = (setSignAssemblyDescriptionAttribute)self;
+                nint[] t = titlePaintTable;
+                LoginTitleBarState state = (LoginTitleBarState)self;
                 Graphics graphics = ((delegate*<PaintEventArgs, Graphics>)t[0])(e);
                 ((delegate*<Graphics, SmoothingMode, void>)t[1])(graphics, SmoothingMode.AntiAlias);
-                Panel panel = ((delegate*<setSignAssemblyDescriptionAttribute, Panel>)t[4])(state);
+                Panel panel = ((delegate*<LoginTitleBarState, Panel>)t[4])(state);
                 SolidBrush brush = ((delegate*<Color, SolidBrush>)t[3])(((delegate*<Color>)t[2])());
                 ((delegate*<Graphics, Brush, int, int, int, int, void>)t[6])(graphics, brush, 0, 0, 4, ((delegate*<Control, int>)t[5])(panel));
                 ((delegate*<IDisposable, void>)t[7])(brush);
                 Pen pen = ((delegate*<Color, Pen>)t[9])(((delegate*<Color>)t[8])());
                 ((delegate*<Graphics, Pen, int, int, int, int, void>)t[13])(graphics, pen, 0, ((delegate*<Control, int>)t[10])(panel) - 1, ((delegate*<Control, int>)t[11])(panel), ((delegate*<Control, int>)t[12])(panel) - 1);
                 ((delegate*<IDisposable, void>)t[14])(pen);
-                Form form = state.ComRedirectionProxyConvOvfU;
+                Form form = state.OwnerForm;
                 brush = ((delegate*<Color, SolidBrush>)t[3])(((delegate*<Color>)t[15])());
                 Font font = ((delegate*<string, float, FontStyle, Font>)t[16])(form.Font.FontFamily.Name, 11f, FontStyle.Bold);
                 ((delegate*<Graphics, string, Font, Brush, float, float, void>)t[17])(graphics, form.Text, font, brush, 16f, 10f);
@@ -1823,15 +1823,15 @@ namespace UnmanagedBitDomainMask
             }
             internal static unsafe void OnCloseEnter(object self, object sender, EventArgs e)
             {
-                nint[] t = GetNamesMethodCall;
-                Label label = ((delegate*<setSignAssemblyDescriptionAttribute, Label>)t[0])((setSignAssemblyDescriptionAttribute)self);
+                nint[] t = hoverTable;
+                Label label = ((delegate*<LoginTitleBarState, Label>)t[0])((LoginTitleBarState)self);
                 ((delegate*<Control, Color, void>)t[2])(label, ((delegate*<Color>)t[1])());
                 ((delegate*<Control, Color, void>)t[4])(label, ((delegate*<Color>)t[3])());
             }
             internal static unsafe void OnCloseLeave(object self, object sender, EventArgs e)
             {
-                nint[] t = MyMusicGetMembers;
-                Label label = ((delegate*<setSignAssemblyDescriptionAttribute, Label>)t[0])((setSignAssemblyDescriptionAttribute)self);
+                nint[] t = leaveTable;
+                Label label = ((delegate*<LoginTitleBarState, Label>)t[0])((LoginTitleBarState)self);
                 ((delegate*<Control, Color, void>)t[2])(label, ((delegate*<Color>)t[1])());
                 ((delegate*<Control, Color, void>)t[4])(label, ((delegate*<Color>)t[3])());
             }
@@ -1840,8 +1840,8 @@ namespace UnmanagedBitDomainMask
             /// </summary>
             internal static unsafe void OnCloseClick(object self, object sender, EventArgs e)
             {
-                nint[] t = ArgumentOutOfRangeBiggerThanCollectionUIPermission;
-                opIncrementgetMethodName form = ((delegate*<setSignAssemblyDescriptionAttribute, opIncrementgetMethodName>)t[0])((setSignAssemblyDescriptionAttribute)self);
+                nint[] t = titleCloseTable;
+                opIncrementgetMethodName form = ((delegate*<LoginTitleBarState, opIncrementgetMethodName>)t[0])((LoginTitleBarState)self);
                 ((delegate*<Form, DialogResult, void>)t[1])(form, DialogResult.Cancel);
                 ((delegate*<Form, void>)t[2])(form);
             }
@@ -1850,49 +1850,49 @@ namespace UnmanagedBitDomainMask
             /// </summary>
             internal static unsafe void OnTitleMouseDown(object self, object sender, MouseEventArgs e)
             {
-                nint[] t = NativeCppClassAttributeAssemblySupplied;
+                nint[] t = titleMouseDownTable;
                 if (((delegate*<MouseEventArgs, MouseButtons>)t[0])(e) != MouseButtons.Left)
                 {
                     return;
                 }
-                setSignAssemblyDescriptionAttribute state = (setSignAssemblyDescriptionAttribute)self;
-                state.MatchNumberDelegatePinvokeImpl = true;
-                state.FileAssociationEntryFileIOPermission = ((delegate*<Point>)t[1])();
+                LoginTitleBarState state = (LoginTitleBarState)self;
+                state.TitleDragActive = true;
+                state.DragAnchor = ((delegate*<Point>)t[1])();
             }
             /// <summary>
             /// While dragging, moves the form by the cursor's travel since the last reading.
             /// </summary>
             internal static unsafe void OnTitleMouseMove(object self, object sender, MouseEventArgs e)
             {
-                nint[] t = GetHourDefineDynamicModule;
-                setSignAssemblyDescriptionAttribute state = (setSignAssemblyDescriptionAttribute)self;
-                if (!((delegate*<setSignAssemblyDescriptionAttribute, bool>)t[0])(state))
+                nint[] t = mouseMoveTable;
+                LoginTitleBarState state = (LoginTitleBarState)self;
+                if (!((delegate*<LoginTitleBarState, bool>)t[0])(state))
                 {
                     return;
                 }
-                AllowWhiteSpacesidldesc = ((delegate*<Point>)t[1])();
-                opIncrementgetMethodName form = ((delegate*<setSignAssemblyDescriptionAttribute, opIncrementgetMethodName>)t[2])(state);
+                dragCursor = ((delegate*<Point>)t[1])();
+                opIncrementgetMethodName form = ((delegate*<LoginTitleBarState, opIncrementgetMethodName>)t[2])(state);
                 Point location = ((delegate*<Form, Point>)t[3])(form);
                 ref Point start = ref ((delegate*<object, nint, object[], ref Point>)t[6])(state, 0, null);
-                int x = ((delegate*<ref Point, int>)t[4])(ref location) + ((delegate*<ref Point, int>)t[5])(ref AllowWhiteSpacesidldesc) - ((delegate*<ref Point, int>)t[5])(ref start);
+                int x = ((delegate*<ref Point, int>)t[4])(ref location) + ((delegate*<ref Point, int>)t[5])(ref dragCursor) - ((delegate*<ref Point, int>)t[5])(ref start);
                 location = ((delegate*<Form, Point>)t[7])(form);
-                int y = ((delegate*<ref Point, int>)t[8])(ref location) + ((delegate*<ref Point, int>)t[9])(ref AllowWhiteSpacesidldesc) - ((delegate*<ref Point, int>)t[9])(ref start);
+                int y = ((delegate*<ref Point, int>)t[8])(ref location) + ((delegate*<ref Point, int>)t[9])(ref dragCursor) - ((delegate*<ref Point, int>)t[9])(ref start);
                 ((delegate*<Form, int, int, void>)t[10])(form, x, y);
-                start = AllowWhiteSpacesidldesc;
+                start = dragCursor;
             }
-            internal static unsafe void OnTitleMouseUp(object self, object sender, MouseEventArgs e) => ((delegate*<object, void>)FormatterConverterGetDeploymentComponentManifest[0])(self);
+            internal static unsafe void OnTitleMouseUp(object self, object sender, MouseEventArgs e) => ((delegate*<object, void>)titleMouseUpTable[0])(self);
             /// <summary>
             /// Ends a drag.
             /// </summary>
-            private static void DirectoryNotFoundExceptionCryptoKeyAccessRule(object self)
+            private static void EndTitleDrag(object self)
             {
-                ((setSignAssemblyDescriptionAttribute)self).MatchNumberDelegatePinvokeImpl = false;
+                ((LoginTitleBarState)self).TitleDragActive = false;
             }
             private static unsafe void InitMouseCallbackTable()
             {
-                FormatterConverterGetDeploymentComponentManifest = new nint[]
+                titleMouseUpTable = new nint[]
                 {
-                    (nint)(delegate*<object, void>)(&DirectoryNotFoundExceptionCryptoKeyAccessRule)
+                    (nint)(delegate*<object, void>)(&EndTitleDrag)
                 };
             }
             /// <summary>
@@ -1919,9 +1919,9 @@ namespace UnmanagedBitDomainMask
             {
                 return new(color);
             }
-            private static Panel GetTitlePanel(setSignAssemblyDescriptionAttribute state)
+            private static Panel GetTitlePanel(LoginTitleBarState state)
             {
-                return state.UnwrapNoGCInProgress;
+                return state.TitlePanel;
             }
             private static int GetPanelHeightForFill(Control control)
             {
@@ -2008,13 +2008,13 @@ namespace UnmanagedBitDomainMask
             }
             private static unsafe void InitPaintTable()
             {
-                getIsPointerIDelayEvaluatedEvidence = new nint[]
+                titlePaintTable = new nint[]
                 {
                     (nint)(delegate*<PaintEventArgs, Graphics>)(&GetPaintGraphics),
                     (nint)(delegate*<Graphics, SmoothingMode, void>)(&SetSmoothingMode),
                     (nint)(delegate*<Color>)(&GetTitleBackColor),
                     (nint)(delegate*<Color, SolidBrush>)(&CreateSolidBrush),
-                    (nint)(delegate*<setSignAssemblyDescriptionAttribute, Panel>)(&GetTitlePanel),
+                    (nint)(delegate*<LoginTitleBarState, Panel>)(&GetTitlePanel),
                     (nint)(delegate*<Control, int>)(&GetPanelHeightForFill),
                     (nint)(delegate*<Graphics, Brush, int, int, int, int, void>)(&FillRectangle),
                     (nint)(delegate*<IDisposable, void>)(&DisposeBrush),
@@ -2031,9 +2031,9 @@ namespace UnmanagedBitDomainMask
                     (nint)(delegate*<IDisposable, void>)(&DisposeFont)
                 };
             }
-            private static Label GetCloseLabelOnEnter(setSignAssemblyDescriptionAttribute state)
+            private static Label GetCloseLabelOnEnter(LoginTitleBarState state)
             {
-                return state.KeyExchangeAlgorithmgetRestrictedMemberAccess;
+                return state.CloseGlyphLabel;
             }
             private static Color GetHoverBackColor()
             {
@@ -2053,18 +2053,18 @@ namespace UnmanagedBitDomainMask
             }
             private static unsafe void InitHoverTable()
             {
-                GetNamesMethodCall = new nint[]
+                hoverTable = new nint[]
                 {
-                    (nint)(delegate*<setSignAssemblyDescriptionAttribute, Label>)(&GetCloseLabelOnEnter),
+                    (nint)(delegate*<LoginTitleBarState, Label>)(&GetCloseLabelOnEnter),
                     (nint)(delegate*<Color>)(&GetHoverBackColor),
                     (nint)(delegate*<Control, Color, void>)(&SetHoverBackColor),
                     (nint)(delegate*<Color>)(&GetHoverForeColor),
                     (nint)(delegate*<Control, Color, void>)(&SetHoverForeColor)
                 };
             }
-            private static Label GetCloseLabelOnLeave(setSignAssemblyDescriptionAttribute state)
+            private static Label GetCloseLabelOnLeave(LoginTitleBarState state)
             {
-                return state.KeyExchangeAlgorithmgetRestrictedMemberAccess;
+                return state.CloseGlyphLabel;
             }
             /// <summary>
             /// Going back to Transparent lets the title panel's painted background show through the
@@ -2088,18 +2088,18 @@ namespace UnmanagedBitDomainMask
             }
             private static unsafe void InitLeaveTable()
             {
-                MyMusicGetMembers = new nint[]
+                leaveTable = new nint[]
                 {
-                    (nint)(delegate*<setSignAssemblyDescriptionAttribute, Label>)(&GetCloseLabelOnLeave),
+                    (nint)(delegate*<LoginTitleBarState, Label>)(&GetCloseLabelOnLeave),
                     (nint)(delegate*<Color>)(&GetLeaveBackColor),
                     (nint)(delegate*<Control, Color, void>)(&SetLeaveBackColor),
                     (nint)(delegate*<Color>)(&GetLeaveForeColor),
                     (nint)(delegate*<Control, Color, void>)(&SetLeaveForeColor)
                 };
             }
-            private static opIncrementgetMethodName GetOwnerForClose(setSignAssemblyDescriptionAttribute state)
+            private static opIncrementgetMethodName GetOwnerForClose(LoginTitleBarState state)
             {
-                return state.ComRedirectionProxyConvOvfU;
+                return state.OwnerForm;
             }
             /// <summary>
             /// Setting DialogResult closes a modally shown form by itself. Close also covers a form
@@ -2115,9 +2115,9 @@ namespace UnmanagedBitDomainMask
             }
             private static unsafe void InitCloseTable()
             {
-                ArgumentOutOfRangeBiggerThanCollectionUIPermission = new nint[]
+                titleCloseTable = new nint[]
                 {
-                    (nint)(delegate*<setSignAssemblyDescriptionAttribute, opIncrementgetMethodName>)(&GetOwnerForClose),
+                    (nint)(delegate*<LoginTitleBarState, opIncrementgetMethodName>)(&GetOwnerForClose),
                     (nint)(delegate*<Form, DialogResult, void>)(&SetCloseDialogResult),
                     (nint)(delegate*<Form, void>)(&CloseOwner)
                 };
@@ -2140,26 +2140,26 @@ namespace UnmanagedBitDomainMask
             }
             private static unsafe void InitMouseDownTable()
             {
-                NativeCppClassAttributeAssemblySupplied = new nint[]
+                titleMouseDownTable = new nint[]
                 {
                     (nint)(delegate*<MouseEventArgs, MouseButtons>)(&GetMouseButton),
                     (nint)(delegate*<Point>)(&GetCursorPositionOnDown)
                 };
             }
             private static bool
-            NextSpinWillYieldXbox(setSignAssemblyDescriptionAttribute state)
+            IsTitleDragActive(LoginTitleBarState state)
             {
-                return state.MatchNumberDelegatePinvokeImpl;
+                return state.TitleDragActive;
             }
             private static Point
-            DateMappingRemoveType()
+            GetCursorOnDragMove()
             {
                 return Cursor.Position;
             }
             private static opIncrementgetMethodName
-            MethodBuilderInstantiationASCIIByteArray(setSignAssemblyDescriptionAttribute state)
+            GetOwnerForDrag(LoginTitleBarState state)
             {
-                return state.ComRedirectionProxyConvOvfU;
+                return state.OwnerForm;
             }
             /// <summary>
             /// DesktopLocation is measured from the working area, not the whole screen. Pair it
@@ -2167,42 +2167,42 @@ namespace UnmanagedBitDomainMask
             /// taskbar's size when the taskbar is docked on the top or left.
             /// </summary>
             private static Point
-            EnvelopeEndsetPercentPositivePattern(Form form)
+            GetFormPlaceForX(Form form)
             {
                 return form.DesktopLocation;
             }
             private static int
-            NoCustomMarshalContinuationTaskFromResultTask(ref Point point)
+            GetFormLocationX(ref Point point)
             {
                 return point.X;
             }
             private static int
-            SourcePathTokenAuditPolicy(ref Point point)
+            GetDragPointX(ref Point point)
             {
                 return point.X;
             }
             /// <summary>
             /// Returns a reference into the state object's own Point field. X and Y reads through
             /// it see whatever was stored last. The target must be a
-            /// setSignAssemblyDescriptionAttribute or the cast throws.
+            /// LoginTitleBarState or the cast throws.
             /// </summary>
             private static ref Point
-            setCharsLanguage(object target, nint handle, object[] args)
+            GetDragAnchorRef(object target, nint handle, object[] args)
             {
-                return ref ((setSignAssemblyDescriptionAttribute)target).FileAssociationEntryFileIOPermission;
+                return ref ((LoginTitleBarState)target).DragAnchor;
             }
             private static Point
-            getDomainPolicyDestroyScout(Form form)
+            GetFormPlaceForY(Form form)
             {
                 return form.DesktopLocation;
             }
             private static int
-            SimpleXmlFormatAtEntity(ref Point point)
+            GetFormLocationY(ref Point point)
             {
                 return point.Y;
             }
             private static int
-            getDemandedAddOnLogMessage(ref Point point)
+            GetDragPointY(ref Point point)
             {
                 return point.Y;
             }
@@ -2210,7 +2210,7 @@ namespace UnmanagedBitDomainMask
             /// Takes working-area coordinates, the same space that DesktopLocation reports.
             /// </summary>
             private static void
-            SEPMonthSuffAsType(Form form, int x, int y)
+            MoveFormTo(Form form, int x, int y)
             {
                 form.SetDesktopLocation(x, y);
             }

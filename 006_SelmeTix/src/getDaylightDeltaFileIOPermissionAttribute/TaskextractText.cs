@@ -167,51 +167,51 @@ namespace getDaylightDeltaFileIOPermissionAttribute
 {
     internal static partial class NTAuthoritySidDelayLoadClientChannelEntry
     {
-        private static int CurrentUICultureGetString;
-        private static int InitialLeaseTimegetDefaultValue;
-        private static IntPtr[] PathTooLongExceptionHighest;
-        private static IntPtr[] GetDeclaredEventgetDataPointer;
-        private static IntPtr[] CompareToIsWellKnownClientType;
-        private static IntPtr[] CleanUpNativeDataMonitoringSurvivedMemorySize;
+        private static int NoticeShownFlag;
+        private static int NoticeStartedFlag;
+        private static IntPtr[] NoticeStartTable;
+        private static IntPtr[] NoticeCheckTable;
+        private static IntPtr[] NoticeMessageTable;
+        private static IntPtr[] NoticeLinkTable;
 
         /// <summary>
         /// The arguments are ignored, and the caller gets a reference to the static field itself,
         /// so writes through it change that shared field.
         /// </summary>
-        private static ref int ParamTypesIRestrictedErrorInfo(object a, IntPtr b, object[] c)
+        private static ref int GetNoticeStartedFlagRef(object a, IntPtr b, object[] c)
         {
-            return ref InitialLeaseTimegetDefaultValue;
+            return ref NoticeStartedFlag;
         }
 
         /// <summary>
         /// The swap is atomic and gives back the previous value. Read-then-write code would race
         /// between threads.
         /// </summary>
-        private static int InnerExceptionsDeclaredProperties(ref int a, int b)
+        private static int ExchangeNoticeStartedFlag(ref int a, int b)
         {
             return Interlocked.Exchange(ref a, b);
         }
 
-        private static void MetadataSectionResourceTypeResourcesDependencyWednesday(bool a)
+        private static void RunNoticeCheck(bool a)
         {
-            getAbbreviatedMonthNamesUnmanagedCode(a);
+            CheckNotice(a);
         }
 
-        private static APPXFLAGSAPPXMODELFileSecurity ChainSelectorDebuggerVisualizerAttribute()
+        private static NoticeFetchState CreateNoticeFetchState()
         {
-            return new APPXFLAGSAPPXMODELFileSecurity();
+            return new NoticeFetchState();
         }
 
         /// <summary>
-        /// This returns the same field that PreviousValueLoggers and
-        /// CategoryMembershipEntryFieldIdIsAutoClass return, so all three share one counter.
+        /// This returns the same field that GetShownFlagRefForIdle and
+        /// GetShownFlagRefForFetch return, so all three share one counter.
         /// </summary>
-        private static ref int StringFreezingAttributeInterfaceMarshaler(object a, IntPtr b, object[] c, sbyte[] d)
+        private static ref int GetNoticeShownFlagRef(object a, IntPtr b, object[] c, sbyte[] d)
         {
-            return ref CurrentUICultureGetString;
+            return ref NoticeShownFlag;
         }
 
-        private static int AwaitUnsafeOnCompletedPort(ref int a, int b)
+        private static int ExchangeNoticeShownFlag(ref int a, int b)
         {
             return Interlocked.Exchange(ref a, b);
         }
@@ -220,7 +220,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// This returns true once the callback is queued. The callback then runs on a pool thread,
         /// so it must not touch the drawing or the UI directly.
         /// </summary>
-        private static bool NullableEqualityComparerUnmanagedCode(WaitCallback a)
+        private static bool QueueNoticeFetch(WaitCallback a)
         {
             return ThreadPool.QueueUserWorkItem(a);
         }
@@ -295,7 +295,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
 
         private static void OpenLink(string a)
         {
-            RTLOSVERSIONINFOEXTypeLimitingDeserializationBinder(a);
+            OpenCheckedLink(a);
         }
 
         /// <summary>
@@ -304,17 +304,17 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// </summary>
         static NTAuthoritySidDelayLoadClientChannelEntry()
         {
-            AssemblyRequestpermissionSetIDIsControl();
+            InitNoticeStartTable();
             InitMessageTable();
-            getIsHideBySigCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGINSTALL();
-            IFileAssociationEntryIsByValue();
+            InitNoticeCheckTable();
+            InitNoticeLinkTable();
         }
 
         private static unsafe void InitMessageTable()
         {
             // Callers index this table by position, from 0 (primary flag) to 12 (open link).
             // Changing the order or removing an entry shifts every later index.
-            CompareToIsWellKnownClientType =
+            NoticeMessageTable =
             [
                 (IntPtr)(delegate*<GetOpaqueSoapServices, bool>)&GetPrimaryFlag,
                 (IntPtr)(delegate*<GetOpaqueSoapServices, string>)&GetPrimaryText,
@@ -337,102 +337,102 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// RelativeOrAbsolute a relative result is possible, and Scheme and Host then throw
         /// InvalidOperationException.
         /// </summary>
-        private static bool TryGetValueAllocateBuffer(string a, UriKind b, ref Uri c)
+        private static bool TryCreateLinkUri(string a, UriKind b, ref Uri c)
         {
             return Uri.TryCreate(a, b, out c);
         }
 
-        private static string OperationsAccessToken(Uri a)
+        private static string GetLinkScheme(Uri a)
         {
             return a.Scheme;
         }
 
-        private static string setCustomErrorsModeNotifyEventCallback()
+        private static string GetSecureScheme()
         {
             // This is the lower-case literal "https".
             return Uri.UriSchemeHttps;
         }
 
-        private static bool getIsAllocatedgetIsFixedSize(string a, string b)
+        private static bool AreTextsDifferent(string a, string b)
         {
             return a != b;
         }
 
-        private static string AppendFormatPublisherIdentityPermissionAttribute(Uri a)
+        private static string GetLinkHost(Uri a)
         {
             return a.Host;
         }
 
-        private static bool DigestAlgorithmAllowMultiple(string a, string b, StringComparison c)
+        private static bool EndsWithText(string a, string b, StringComparison c)
         {
             return a.EndsWith(b, c);
         }
 
-        private static ProcessStartInfo IIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGEXACTMATCHREQUIREDFinally()
+        private static ProcessStartInfo CreateLinkStartInfo()
         {
             return new ProcessStartInfo();
         }
 
-        private static string DumpStackCharSize(Uri a)
+        private static string GetLinkAbsoluteUri(Uri a)
         {
             return a.AbsoluteUri;
         }
 
-        private static void EntityDeclgetMethodBase(ProcessStartInfo a, string b)
+        private static void SetStartInfoFileName(ProcessStartInfo a, string b)
         {
             a.FileName = b;
         }
 
-        private static void SerializationHeaderRecordFirstStrongIsolate(ProcessStartInfo a, bool b)
+        private static void SetStartInfoShellExecute(ProcessStartInfo a, bool b)
         {
             // UseShellExecute must be true for a URL to open in the default browser, because .NET
             // 8 defaults it to false and would otherwise try to run the URL as an executable.
             a.UseShellExecute = b;
         }
 
-        private static Process CMSASSEMBLYDEPLOYMENTFLAGCREATEDESKTOPSHORTCUTIVectorView(ProcessStartInfo a)
+        private static Process StartLinkProcess(ProcessStartInfo a)
         {
             // Process.Start can return null when the shell hands the URL to an already running
             // process, so callers must not assume a Process comes back.
             return Process.Start(a);
         }
 
-        private static unsafe void AssemblyRequestpermissionSetIDIsControl()
+        private static unsafe void InitNoticeStartTable()
         {
-            PathTooLongExceptionHighest =
+            NoticeStartTable =
             [
-                (IntPtr)(delegate*<object, IntPtr, object[], ref int>)&ParamTypesIRestrictedErrorInfo,
-                (IntPtr)(delegate*<ref int, int, int>)&InnerExceptionsDeclaredProperties,
-                (IntPtr)(delegate*<bool, void>)&MetadataSectionResourceTypeResourcesDependencyWednesday
+                (IntPtr)(delegate*<object, IntPtr, object[], ref int>)&GetNoticeStartedFlagRef,
+                (IntPtr)(delegate*<ref int, int, int>)&ExchangeNoticeStartedFlag,
+                (IntPtr)(delegate*<bool, void>)&RunNoticeCheck
             ];
         }
 
-        private static unsafe void getIsHideBySigCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGINSTALL()
+        private static unsafe void InitNoticeCheckTable()
         {
-            GetDeclaredEventgetDataPointer =
+            NoticeCheckTable =
             [
-                (IntPtr)(delegate*<object, IntPtr, object[], sbyte[], ref int>)&StringFreezingAttributeInterfaceMarshaler,
-                (IntPtr)(delegate*<ref int, int, int>)&AwaitUnsafeOnCompletedPort,
-                (IntPtr)(delegate*<APPXFLAGSAPPXMODELFileSecurity>)&ChainSelectorDebuggerVisualizerAttribute,
-                (IntPtr)(delegate*<WaitCallback, bool>)&NullableEqualityComparerUnmanagedCode
+                (IntPtr)(delegate*<object, IntPtr, object[], sbyte[], ref int>)&GetNoticeShownFlagRef,
+                (IntPtr)(delegate*<ref int, int, int>)&ExchangeNoticeShownFlag,
+                (IntPtr)(delegate*<NoticeFetchState>)&CreateNoticeFetchState,
+                (IntPtr)(delegate*<WaitCallback, bool>)&QueueNoticeFetch
             ];
         }
 
-        private static unsafe void IFileAssociationEntryIsByValue()
+        private static unsafe void InitNoticeLinkTable()
         {
-            CleanUpNativeDataMonitoringSurvivedMemorySize =
+            NoticeLinkTable =
             [
-                (IntPtr)(delegate*<string, UriKind, ref Uri, bool>)&TryGetValueAllocateBuffer,
-                (IntPtr)(delegate*<Uri, string>)&OperationsAccessToken,
-                (IntPtr)(delegate*<string>)&setCustomErrorsModeNotifyEventCallback,
-                (IntPtr)(delegate*<string, string, bool>)&getIsAllocatedgetIsFixedSize,
-                (IntPtr)(delegate*<Uri, string>)&AppendFormatPublisherIdentityPermissionAttribute,
-                (IntPtr)(delegate*<string, string, StringComparison, bool>)&DigestAlgorithmAllowMultiple,
-                (IntPtr)(delegate*<ProcessStartInfo>)&IIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGEXACTMATCHREQUIREDFinally,
-                (IntPtr)(delegate*<Uri, string>)&DumpStackCharSize,
-                (IntPtr)(delegate*<ProcessStartInfo, string, void>)&EntityDeclgetMethodBase,
-                (IntPtr)(delegate*<ProcessStartInfo, bool, void>)&SerializationHeaderRecordFirstStrongIsolate,
-                (IntPtr)(delegate*<ProcessStartInfo, Process>)&CMSASSEMBLYDEPLOYMENTFLAGCREATEDESKTOPSHORTCUTIVectorView
+                (IntPtr)(delegate*<string, UriKind, ref Uri, bool>)&TryCreateLinkUri,
+                (IntPtr)(delegate*<Uri, string>)&GetLinkScheme,
+                (IntPtr)(delegate*<string>)&GetSecureScheme,
+                (IntPtr)(delegate*<string, string, bool>)&AreTextsDifferent,
+                (IntPtr)(delegate*<Uri, string>)&GetLinkHost,
+                (IntPtr)(delegate*<string, string, StringComparison, bool>)&EndsWithText,
+                (IntPtr)(delegate*<ProcessStartInfo>)&CreateLinkStartInfo,
+                (IntPtr)(delegate*<Uri, string>)&GetLinkAbsoluteUri,
+                (IntPtr)(delegate*<ProcessStartInfo, string, void>)&SetStartInfoFileName,
+                (IntPtr)(delegate*<ProcessStartInfo, bool, void>)&SetStartInfoShellExecute,
+                (IntPtr)(delegate*<ProcessStartInfo, Process>)&StartLinkProcess
             ];
         }
 
@@ -441,7 +441,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// </summary>
         internal static unsafe void WebpagegetIsInitialized()
         {
-            IntPtr[] t = PathTooLongExceptionHighest;
+            IntPtr[] t = NoticeStartTable;
             ref int started = ref ((delegate*<object, IntPtr, object[], ref int>)t[0])(null, IntPtr.Zero, null);
             if (((delegate*<ref int, int, int>)t[1])(ref started, 1) != 0)
             {
@@ -453,22 +453,22 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// <summary>
         /// The notice check: the reply is fetched on the thread pool and shown on the host's Idle.
         /// </summary>
-        internal static unsafe void getAbbreviatedMonthNamesUnmanagedCode(bool interactive)
+        internal static unsafe void CheckNotice(bool interactive)
         {
-            IntPtr[] t = GetDeclaredEventgetDataPointer;
+            IntPtr[] t = NoticeCheckTable;
             ref int shown = ref ((delegate*<object, IntPtr, object[], sbyte[], ref int>)t[0])(null, IntPtr.Zero, null, null);
             ((delegate*<ref int, int, int>)t[1])(ref shown, 0);
-            APPXFLAGSAPPXMODELFileSecurity state = ((delegate*<APPXFLAGSAPPXMODELFileSecurity>)t[2])();
-            state.getDynamicBaseMyDocuments = interactive;
+            NoticeFetchState state = ((delegate*<NoticeFetchState>)t[2])();
+            state.InteractiveCheck = interactive;
             ((delegate*<WaitCallback, bool>)t[3])(state.Run);
         }
 
         /// <summary>
         /// Shows the notice reply. A link is offered only when the reply asks for it.
         /// </summary>
-        private static unsafe void TextToReferencesetAllowUnassigned(GetOpaqueSoapServices reply, bool interactive)
+        private static unsafe void ShowNotice(GetOpaqueSoapServices reply, bool interactive)
         {
-            IntPtr[] t = CompareToIsWellKnownClientType;
+            IntPtr[] t = NoticeMessageTable;
             if (!((delegate*<GetOpaqueSoapServices, bool>)t[0])(reply) || !((delegate*<GetOpaqueSoapServices, bool>)t[4])(reply))
             {
                 if (interactive)
@@ -495,9 +495,9 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// The link check: an absolute https address whose host is the website's host or ends
         /// with it.
         /// </summary>
-        internal static unsafe bool ImportedFromTypeLibLinkCheck(string link, ref Uri uri)
+        internal static unsafe bool IsWebsiteLink(string link, ref Uri uri)
         {
-            IntPtr[] t = CleanUpNativeDataMonitoringSurvivedMemorySize;
+            IntPtr[] t = NoticeLinkTable;
             Uri website = null;
             return !string.IsNullOrEmpty(link)
                 && ((delegate*<string, UriKind, ref Uri, bool>)t[0])(link, UriKind.Absolute, ref uri)
@@ -510,11 +510,11 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// Opens a link in the browser, only after the link check; the menu uses it for the price
         /// and website links. Returns whether the link passed the check.
         /// </summary>
-        internal static unsafe bool RTLOSVERSIONINFOEXTypeLimitingDeserializationBinder(string link)
+        internal static unsafe bool OpenCheckedLink(string link)
         {
-            IntPtr[] t = CleanUpNativeDataMonitoringSurvivedMemorySize;
+            IntPtr[] t = NoticeLinkTable;
             Uri uri = null;
-            if (!ImportedFromTypeLibLinkCheck(link, ref uri))
+            if (!IsWebsiteLink(link, ref uri))
             {
                 return false;
             }
@@ -525,20 +525,20 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return true;
         }
 
-        private sealed partial class SidConsistency
+        private sealed partial class NoticeIdleClosure
         {
-            public EventHandler setNewLineAllocateBufferFromNotGen;
-            public GetOpaqueSoapServices CleanUpNativeDataFileAssociationProgID;
-            public APPXFLAGSAPPXMODELFileSecurity WindowsFoundationEventHandlerGetAwaiter;
-            private static IntPtr[] ClaimValueTypesgetAlgorithm;
-            private static IntPtr[] SynchronizedQueueCategoryMembershipSection;
+            public EventHandler IdleShowHandler;
+            public GetOpaqueSoapServices Notice;
+            public NoticeFetchState FetchState;
+            private static IntPtr[] IdleCallbackTable;
+            private static IntPtr[] IdleStepTable;
 
-            private static EventHandler XmlFieldOrdergetPersist(SidConsistency a)
+            private static EventHandler GetIdleShowHandler(NoticeIdleClosure a)
             {
-                return a.setNewLineAllocateBufferFromNotGen;
+                return a.IdleShowHandler;
             }
 
-            private static void KerbInteractiveLogonSEPYearSuff(EventHandler a)
+            private static void DetachIdleShowHandler(EventHandler a)
             {
                 // Removing a handler that is not subscribed does nothing. To unsubscribe, pass the
                 // same delegate instance that was added, which is why both sides read it from one
@@ -546,128 +546,128 @@ namespace getDaylightDeltaFileIOPermissionAttribute
                 Acmgd.Idle -= a;
             }
 
-            private static ref int PreviousValueLoggers(object a, IntPtr b, object[] c)
+            private static ref int GetShownFlagRefForIdle(object a, IntPtr b, object[] c)
             {
-                return ref CurrentUICultureGetString;
+                return ref NoticeShownFlag;
             }
 
-            private static int getManifestModuleSin(ref int a, int b)
+            private static int ExchangeShownFlagForIdle(ref int a, int b)
             {
                 return Interlocked.Exchange(ref a, b);
             }
 
-            private static GetOpaqueSoapServices CompleteHStringMarshaler(SidConsistency a)
+            private static GetOpaqueSoapServices GetClosureNotice(NoticeIdleClosure a)
             {
-                return a.CleanUpNativeDataFileAssociationProgID;
+                return a.Notice;
             }
 
-            private static APPXFLAGSAPPXMODELFileSecurity AsDecimaladdUnobservedTaskException(SidConsistency a)
+            private static NoticeFetchState GetClosureFetchState(NoticeIdleClosure a)
             {
-                return a.WindowsFoundationEventHandlerGetAwaiter;
+                return a.FetchState;
             }
 
-            private static bool IsSecurityCriticalSetActivityId(APPXFLAGSAPPXMODELFileSecurity a)
+            private static bool IsFetchInteractive(NoticeFetchState a)
             {
-                return a.getDynamicBaseMyDocuments;
+                return a.InteractiveCheck;
             }
 
-            private static void FrameworkDescriptionGetMethodInfo(GetOpaqueSoapServices a, bool b)
+            private static void ShowNoticeFromIdle(GetOpaqueSoapServices a, bool b)
             {
-                TextToReferencesetAllowUnassigned(a, b);
+                ShowNotice(a, b);
             }
 
             /// <summary>
             /// This runs once per process. The callback table is built after the call above has
             /// finished.
             /// </summary>
-            static SidConsistency()
+            static NoticeIdleClosure()
             {
-                IdentityReferenceAccountControllersSid();
+                InitIdleStepTable();
                 InitCallbackTable();
             }
 
-            private static unsafe void IdentityReferenceAccountControllersSid()
+            private static unsafe void InitIdleStepTable()
             {
-                SynchronizedQueueCategoryMembershipSection =
+                IdleStepTable =
                 [
-                    (IntPtr)(delegate*<SidConsistency, EventHandler>)&XmlFieldOrdergetPersist,
-                    (IntPtr)(delegate*<EventHandler, void>)&KerbInteractiveLogonSEPYearSuff,
-                    (IntPtr)(delegate*<object, IntPtr, object[], ref int>)&PreviousValueLoggers,
-                    (IntPtr)(delegate*<ref int, int, int>)&getManifestModuleSin,
-                    (IntPtr)(delegate*<SidConsistency, GetOpaqueSoapServices>)&CompleteHStringMarshaler,
-                    (IntPtr)(delegate*<SidConsistency, APPXFLAGSAPPXMODELFileSecurity>)&AsDecimaladdUnobservedTaskException,
-                    (IntPtr)(delegate*<APPXFLAGSAPPXMODELFileSecurity, bool>)&IsSecurityCriticalSetActivityId,
-                    (IntPtr)(delegate*<GetOpaqueSoapServices, bool, void>)&FrameworkDescriptionGetMethodInfo
+                    (IntPtr)(delegate*<NoticeIdleClosure, EventHandler>)&GetIdleShowHandler,
+                    (IntPtr)(delegate*<EventHandler, void>)&DetachIdleShowHandler,
+                    (IntPtr)(delegate*<object, IntPtr, object[], ref int>)&GetShownFlagRefForIdle,
+                    (IntPtr)(delegate*<ref int, int, int>)&ExchangeShownFlagForIdle,
+                    (IntPtr)(delegate*<NoticeIdleClosure, GetOpaqueSoapServices>)&GetClosureNotice,
+                    (IntPtr)(delegate*<NoticeIdleClosure, NoticeFetchState>)&GetClosureFetchState,
+                    (IntPtr)(delegate*<NoticeFetchState, bool>)&IsFetchInteractive,
+                    (IntPtr)(delegate*<GetOpaqueSoapServices, bool, void>)&ShowNoticeFromIdle
                 ];
             }
 
             /// <summary>
             /// The Idle handler: runs the closure once through its table.
             /// </summary>
-            public unsafe void OnIdle(object sender, EventArgs e) => ((delegate*<object, void>)ClaimValueTypesgetAlgorithm[0])(this);
+            public unsafe void OnIdle(object sender, EventArgs e) => ((delegate*<object, void>)IdleCallbackTable[0])(this);
 
             /// <summary>
             /// Unsubscribes, then shows the reply once (the first Idle after the fetch).
             /// </summary>
-            private static unsafe void getEndInvokeCalledGetDllEntry(object a)
+            private static unsafe void ShowNoticeOnce(object a)
             {
-                IntPtr[] t = SynchronizedQueueCategoryMembershipSection;
-                SidConsistency closure = (SidConsistency)a;
-                ((delegate*<EventHandler, void>)t[1])(((delegate*<SidConsistency, EventHandler>)t[0])(closure));
+                IntPtr[] t = IdleStepTable;
+                NoticeIdleClosure closure = (NoticeIdleClosure)a;
+                ((delegate*<EventHandler, void>)t[1])(((delegate*<NoticeIdleClosure, EventHandler>)t[0])(closure));
                 ref int shown = ref ((delegate*<object, IntPtr, object[], ref int>)t[2])(null, IntPtr.Zero, null);
                 if (((delegate*<ref int, int, int>)t[3])(ref shown, 1) != 0)
                 {
                     return;
                 }
-                ((delegate*<GetOpaqueSoapServices, bool, void>)t[7])(((delegate*<SidConsistency, GetOpaqueSoapServices>)t[4])(closure), ((delegate*<APPXFLAGSAPPXMODELFileSecurity, bool>)t[6])(((delegate*<SidConsistency, APPXFLAGSAPPXMODELFileSecurity>)t[5])(closure)));
+                ((delegate*<GetOpaqueSoapServices, bool, void>)t[7])(((delegate*<NoticeIdleClosure, GetOpaqueSoapServices>)t[4])(closure), ((delegate*<NoticeFetchState, bool>)t[6])(((delegate*<NoticeIdleClosure, NoticeFetchState>)t[5])(closure)));
             }
 
             private static unsafe void InitCallbackTable()
             {
-                ClaimValueTypesgetAlgorithm =
+                IdleCallbackTable =
                 [
-                    (IntPtr)(delegate*<object, void>)&getEndInvokeCalledGetDllEntry
+                    (IntPtr)(delegate*<object, void>)&ShowNoticeOnce
                 ];
             }
         }
 
-        private sealed partial class APPXFLAGSAPPXMODELFileSecurity
+        private sealed partial class NoticeFetchState
         {
-            public bool getDynamicBaseMyDocuments;
-            private static IntPtr[] IsGenericTypeDefinitionSTOREASSEMBLYSTATUSFLAGS;
-            private static IntPtr[] GetXmlNamespaceForMethodResponseJustification;
+            public bool InteractiveCheck;
+            private static IntPtr[] FetchCallbackTable;
+            private static IntPtr[] FetchStepTable;
 
-            static APPXFLAGSAPPXMODELFileSecurity()
+            static NoticeFetchState()
             {
-                SyncArrayListgetWriteTimeout();
+                InitFetchStepTable();
                 InitCallbackTable();
             }
 
-            private static unsafe void SyncArrayListgetWriteTimeout()
+            private static unsafe void InitFetchStepTable()
             {
-                GetXmlNamespaceForMethodResponseJustification =
+                FetchStepTable =
                 [
-                    (IntPtr)(delegate*<SidConsistency>)&NumberNegativePatternListBuilder,
-                    (IntPtr)(delegate*<GetOpaqueSoapServices>)&setCursorVisibleRelaxedSignature,
-                    (IntPtr)(delegate*<GetOpaqueSoapServices>)&FindNameSBCSCodePageEncoding,
-                    (IntPtr)(delegate*<Exception, string>)&CheckedOneWaySetConstant,
-                    (IntPtr)(delegate*<EventHandler, void>)&ReadBooleangetImpersonationLevel
+                    (IntPtr)(delegate*<NoticeIdleClosure>)&CreateIdleClosure,
+                    (IntPtr)(delegate*<GetOpaqueSoapServices>)&RequestNotice,
+                    (IntPtr)(delegate*<GetOpaqueSoapServices>)&CreateEmptyNotice,
+                    (IntPtr)(delegate*<Exception, string>)&GetFetchErrorText,
+                    (IntPtr)(delegate*<EventHandler, void>)&AttachIdleShowHandler
                 ];
             }
 
             /// <summary>
             /// The thread-pool entry: runs the worker through its table.
             /// </summary>
-            public unsafe void Run(object state) => ((delegate*<object, void>)IsGenericTypeDefinitionSTOREASSEMBLYSTATUSFLAGS[0])(this);
+            public unsafe void Run(object state) => ((delegate*<object, void>)FetchCallbackTable[0])(this);
 
             /// <summary>
             /// Fetches the notice (a failure becomes a reply with the error text) and hands it to
             /// the host's Idle.
             /// </summary>
-            private static unsafe void KoreanLunisolarCalendarArraySingleString(object a)
+            private static unsafe void FetchNotice(object a)
             {
-                IntPtr[] t = GetXmlNamespaceForMethodResponseJustification;
-                APPXFLAGSAPPXMODELFileSecurity state = (APPXFLAGSAPPXMODELFileSecurity)a;
+                IntPtr[] t = FetchStepTable;
+                NoticeFetchState state = (NoticeFetchState)a;
                 GetOpaqueSoapServices reply;
                 try
                 {
@@ -678,77 +678,77 @@ namespace getDaylightDeltaFileIOPermissionAttribute
                     reply = ((delegate*<GetOpaqueSoapServices>)t[2])();
                     reply.InternalPrimitiveTypeEAsyncResult = ((delegate*<Exception, string>)t[3])(error);
                 }
-                SidConsistency closure = ((delegate*<SidConsistency>)t[0])();
-                closure.CleanUpNativeDataFileAssociationProgID = reply;
-                closure.WindowsFoundationEventHandlerGetAwaiter = state;
-                closure.setNewLineAllocateBufferFromNotGen = closure.OnIdle;
-                ((delegate*<EventHandler, void>)t[4])(closure.setNewLineAllocateBufferFromNotGen);
+                NoticeIdleClosure closure = ((delegate*<NoticeIdleClosure>)t[0])();
+                closure.Notice = reply;
+                closure.FetchState = state;
+                closure.IdleShowHandler = closure.OnIdle;
+                ((delegate*<EventHandler, void>)t[4])(closure.IdleShowHandler);
             }
 
             private static unsafe void InitCallbackTable()
             {
-                IsGenericTypeDefinitionSTOREASSEMBLYSTATUSFLAGS =
+                FetchCallbackTable =
                 [
-                    (IntPtr)(delegate*<object, void>)&KoreanLunisolarCalendarArraySingleString
+                    (IntPtr)(delegate*<object, void>)&FetchNotice
                 ];
             }
 
-            private static SidConsistency NumberNegativePatternListBuilder()
+            private static NoticeIdleClosure CreateIdleClosure()
             {
-                return new SidConsistency();
+                return new NoticeIdleClosure();
             }
 
-            private static GetOpaqueSoapServices setCursorVisibleRelaxedSignature()
+            private static GetOpaqueSoapServices RequestNotice()
             {
                 return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.setFaultCodeServerAsyncReplyTerminatorSink();
             }
 
-            private static GetOpaqueSoapServices FindNameSBCSCodePageEncoding()
+            private static GetOpaqueSoapServices CreateEmptyNotice()
             {
                 return new GetOpaqueSoapServices();
             }
 
-            private static string CheckedOneWaySetConstant(Exception a)
+            private static string GetFetchErrorText(Exception a)
             {
                 return a.Message;
             }
 
-            private static bool OaepSHAFXAssembly(APPXFLAGSAPPXMODELFileSecurity a)
+            private static bool ReadInteractiveCheck(NoticeFetchState a)
             {
-                return a.getDynamicBaseMyDocuments;
+                return a.InteractiveCheck;
             }
 
-            private static GetOpaqueSoapServices CovariantMethodBase(SidConsistency a)
+            private static GetOpaqueSoapServices ReadClosureNotice(NoticeIdleClosure a)
             {
-                return a.CleanUpNativeDataFileAssociationProgID;
+                return a.Notice;
             }
 
-            private static bool getRedirectedGuidARM(GetOpaqueSoapServices a)
+            private static bool IsNoticeSucceeded(GetOpaqueSoapServices a)
             {
                 return a.getEncoderFallbackgetNamespace;
             }
 
-            private static bool IExpandogetSupportUrl(GetOpaqueSoapServices a)
+            private static bool IsNoticeToShow(GetOpaqueSoapServices a)
             {
                 return a.SafeCertContextHandleIsCaseInsensitive;
             }
 
-            private static ref int CategoryMembershipEntryFieldIdIsAutoClass(object a, IntPtr b, object[] c)
+            private static ref int GetShownFlagRefForFetch(object a, IntPtr b, object[] c)
             {
-                return ref CurrentUICultureGetString;
+                return ref NoticeShownFlag;
             }
 
-            private static int ISOgetIsMethodDef(ref int a, int b)
+            private static int ExchangeShownFlagForFetch(ref int a, int b)
             {
                 return Interlocked.Exchange(ref a, b);
             }
 
-            private static EventHandler setCalendarWeekRuleCustomAttributeEncodedArgument(SidConsistency a)
+            private static EventHandler ReadClosureShowHandler(NoticeIdleClosure a)
             {
-                return a.setNewLineAllocateBufferFromNotGen;
+                return a.IdleShowHandler;
             }
 
-            private static void ReadBooleangetImpersonationLevel(EventHandler a)
+            private static void AttachIdleShowHandler(EventHandler a)
             {
                 // Idle handlers run on the application's main thread whenever it becomes idle, and
                 // they keep firing until they are removed.

@@ -160,7 +160,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// </summary>
         private static void SetInputValue(System.Windows.Forms.NumericUpDown a, decimal b) => a.Value = b;
 
-        private static void StoreSettings(SetMethodSourceRangeTextElementEnumerator a) => getDateTimeFormatgetIsFamilyOrAssembly.localFinallyNewLine(a);
+        private static void StoreSettings(SetMethodSourceRangeTextElementEnumerator a) => getDateTimeFormatgetIsFamilyOrAssembly.WriteSettingsFile(a);
 
         private static UnmanagedBitDomainMask.scalegetLoadedAssembly GetHelper(getClaimsPrincipalSelectorAbsentOriginScheme a) => a.CachedDataParallelLoopStateFlags;
 

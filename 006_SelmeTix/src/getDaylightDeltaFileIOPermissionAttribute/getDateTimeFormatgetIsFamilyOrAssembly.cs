@@ -16,14 +16,14 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// signature is undefined behaviour. A table stays null until the static constructor has
         /// filled it.
         /// </summary>
-        private static IntPtr[] IReferenceIdentityCLRIReferenceArrayImpl;
-        private static IntPtr[] DESCKINDFUNCDESCGetOrderableDynamicPartitions;
-        private static IntPtr[] OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota;
-        private static IntPtr[] WellKnownGroupsetShortestDayNames;
-        private static IntPtr[] IsContextOKGetMonthsInYear;
-        private static IntPtr[] opDecrementdefaultPermissionSetID;
-        private static IntPtr[] EntryPointCommandLineParametersGenGcCallback;
-        private static IntPtr[] IDisposableToDouble;
+        private static IntPtr[] FolderStepTable;
+        private static IntPtr[] IntStepTable;
+        private static IntPtr[] BoolStepTable;
+        private static IntPtr[] StringStepTable;
+        private static IntPtr[] KindReaderTable;
+        private static IntPtr[] KeyValueLineTable;
+        private static IntPtr[] SpareKeyValueLineTable;
+        private static IntPtr[] DoubleStepTable;
         private static bool SerializationEventHandlerCount(AutoCadPlugin.Settings a) => a.ReadAttributesSetStateMachine;
         private static bool HSTRINGHEADERgetTypeHandle(AutoCadPlugin.Settings a) => a.setReturnValueGetHeaders;
         private static double WriteAllLinesInternalTaskOptions(AutoCadPlugin.Settings a) => a.StrongNameKeyDeleteIReadOnlyDictionary;
@@ -40,14 +40,14 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// File.WriteAllText writes that mark ahead of the text, and with false the file starts
         /// with the text itself.
         /// </summary>
-        private static UTF8Encoding IFileAssociationEntryActivationType(bool a) => new UTF8Encoding(a);
+        private static UTF8Encoding CreateUtf8Encoding(bool a) => new UTF8Encoding(a);
         /// <summary>
         /// Reads the whole file into memory and splits it on \r\n, \n or \r. An empty file gives an
         /// empty array, and a missing file or folder throws. A byte-order mark at the start of the
         /// file takes precedence over b.
         /// </summary>
-        private static string[] SurrogateSelectorEventTooBig(string a, Encoding b) => File.ReadAllLines(a, b);
-        private static int GenerateMaskReadToEndAsyncInternald(
+        private static string[] ReadSettingsLines(string a, Encoding b) => File.ReadAllLines(a, b);
+        private static int StringTakeStep(
           ref int a,
           ref int b,
           ref int c,
@@ -62,7 +62,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             b = 0;
             return num;
         }
-        private static int ModeJISGenericAcl(
+        private static int IntTakeRoundedStep(
           ref int a,
           ref int b,
           ref int c,
@@ -92,18 +92,18 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// Slot 0 joins three strings and slot 1 appends a line. Callers reach these by index, so
         /// reordering the slots changes what each caller runs.
         /// </summary>
-        private static unsafe void setDeploymentIdBackgroundGreen()
+        private static unsafe void InitSpareKeyValueLineTable()
         {
-            EntryPointCommandLineParametersGenGcCallback = new IntPtr[2];
-            EntryPointCommandLineParametersGenGcCallback[0] = (IntPtr)(delegate*<string, string, string, string>)(&IsAssemblyNameSetExplicitThreadStart);
-            EntryPointCommandLineParametersGenGcCallback[1] = (IntPtr)(delegate*<StringBuilder, string, StringBuilder>)(&GetDocumentMonday);
+            SpareKeyValueLineTable = new IntPtr[2];
+            SpareKeyValueLineTable[0] = (IntPtr)(delegate*<string, string, string, string>)(&JoinKeyValueSpare);
+            SpareKeyValueLineTable[1] = (IntPtr)(delegate*<StringBuilder, string, StringBuilder>)(&AppendSettingsLineSpare);
         }
         private static bool getTypeInformationSpecialKey(AutoCadPlugin.Settings a) => a.FromSerializedStringSerializationObjectManager;
 
         /// <summary>
         /// Ends the flag read with false and returns 1 with b cleared.
         /// </summary>
-        private static int ClientSponsorArgsInArray(
+        private static int BoolTakeFalseStep(
             ref int a,
             ref int b,
             ref int c,
@@ -123,13 +123,13 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// whether a directory exists and slot 3 creates one. Callers depend on these indexes
         /// staying fixed.
         /// </summary>
-        private static unsafe void MetadataSectionResourceTypeManifestResourcesDependencySaturday()
+        private static unsafe void InitFolderStepTable()
         {
-            IReferenceIdentityCLRIReferenceArrayImpl = new IntPtr[4];
-            IReferenceIdentityCLRIReferenceArrayImpl[0] = (IntPtr)(delegate*<Environment.SpecialFolder, string>)(&ValueTypeIsMemberRef);
-            IReferenceIdentityCLRIReferenceArrayImpl[1] = (IntPtr)(delegate*<string, string, string>)(&HashCollisionThresholdsetAsDispatch);
-            IReferenceIdentityCLRIReferenceArrayImpl[2] = (IntPtr)(delegate*<string, bool>)(&GetTextElementEnumeratorMyComputer);
-            IReferenceIdentityCLRIReferenceArrayImpl[3] = (IntPtr)(delegate*<string, DirectoryInfo>)(&UnboxAnyDriveType);
+            FolderStepTable = new IntPtr[4];
+            FolderStepTable[0] = (IntPtr)(delegate*<Environment.SpecialFolder, string>)(&GetSpecialFolderPath);
+            FolderStepTable[1] = (IntPtr)(delegate*<string, string, string>)(&CombineSettingsPath);
+            FolderStepTable[2] = (IntPtr)(delegate*<string, bool>)(&FolderExists);
+            FolderStepTable[3] = (IntPtr)(delegate*<string, DirectoryInfo>)(&CreateFolder);
         }
         private static ref double CreateActContextParametersDefineField(object a, IntPtr b, object[] c, int[] d)
         {
@@ -146,7 +146,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// null when the key is absent. a becomes 2 when the key exists and 1 when it does not, and
         /// the step returns 0.
         /// </summary>
-        private static int ShouldOverrideFieldNameSyncSortedList(
+        private static int DoubleLookUpStep(
             ref int a,
             ref int b,
             ref int c,
@@ -162,9 +162,9 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return num1;
         }
         private static string setCurrentUICultureSubOvfUn(AutoCadPlugin.Settings a) => a.VTNULLInTypeCountMask;
-        private static void UnderlyingSystemTypeLdarga(StringBuilder a, string b, double c) => setShortTimePatternInternetCache(a, b, c);
+        private static void WriteDoubleValue(StringBuilder a, string b, double c) => AppendDoubleValue(a, b, c);
         private static int getPssAccessMask(AutoCadPlugin.Settings a) => a.WindowsOnlyCulturesLeftToRightOverride;
-        private static int AnnotationIsProperty(Dictionary<string, string> a, string b, ref bool c) => ComObjectGetAsyncBeginInfo(a, b, ref c);
+        private static int ReadBoolValue(Dictionary<string, string> a, string b, ref bool c) => RunBoolSteps(a, b, ref c);
         private static ref int DarkBlueActivatedServiceTypeEntry(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).WindowsOnlyCulturesLeftToRightOverride;
@@ -185,7 +185,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return ref ((AutoCadPlugin.Settings)a).EnumerableDropIndicesNoKey;
         }
-        private static string MutexRightsSiteIdentityPermission(string a, string b, string c) => a + b + c;
+        private static string JoinKeyValue(string a, string b, string c) => a + b + c;
         private static ref bool GetPermissionCngAlgorithmID(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).getIsValueCreatedICDF;
@@ -201,20 +201,20 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// <summary>
         /// Same layout as the table above: slot 0 joins three strings and slot 1 appends a line.
         /// </summary>
-        private static unsafe void arrayFileShare()
+        private static unsafe void InitKeyValueLineTable()
         {
-            opDecrementdefaultPermissionSetID = new IntPtr[2];
-            opDecrementdefaultPermissionSetID[0] = (IntPtr)(delegate*<string, string, string, string>)(&MutexRightsSiteIdentityPermission);
-            opDecrementdefaultPermissionSetID[1] = (IntPtr)(delegate*<StringBuilder, string, StringBuilder>)(&EvidenceCollectionFinalQuotePunctuation);
+            KeyValueLineTable = new IntPtr[2];
+            KeyValueLineTable[0] = (IntPtr)(delegate*<string, string, string, string>)(&JoinKeyValue);
+            KeyValueLineTable[1] = (IntPtr)(delegate*<StringBuilder, string, StringBuilder>)(&AppendSettingsLine);
         }
         private static ref string getNumberGroupSizesGetAssembly(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).GetRequestStreamIndexOf;
         }
         private static double StaticMethodOnlygetIsAbstract(AutoCadPlugin.Settings a) => a.ThrowIfCancellationRequestedVTR;
-        private static string ValueTypeIsMemberRef(Environment.SpecialFolder a) => Environment.GetFolderPath(a);
+        private static string GetSpecialFolderPath(Environment.SpecialFolder a) => Environment.GetFolderPath(a);
 
-        private static int setIdentityObjectDecoderFallback(
+        private static int BoolTrueTextStep(
             ref int a,
             ref int b,
             ref int c,
@@ -244,7 +244,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         }
         private static bool getWindowLSATRANSLATEDSID(string a, string b) => a.StartsWith(b);
 
-        private static int setLengthToken(
+        private static int IntParseStep(
             ref int a,
             ref int b,
             ref int c,
@@ -270,7 +270,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return num2;
         }
         private static double IHashElementEntryEnhancedKeyUsage(AutoCadPlugin.Settings a) => a.setRestrictedMemberAccessOaep;
-        private static void FrameworkDescriptionMemberTypes(StringBuilder a, string b, string c) => parallelOptionswReserved(a, b, c);
+        private static void WriteStringValue(StringBuilder a, string b, string c) => AppendStringValue(a, b, c);
         private static string getPositionMath(AutoCadPlugin.Settings a) => a.CurrentSizeFallbackBuffer;
         private static ref string ContractInvariantMethodAttributeAppendAllText(object a, IntPtr b, object[] c, int[] d)
         {
@@ -281,7 +281,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// <summary>
         /// a becomes 3 when d parses and 4 when it does not. On failure e is set to 0.
         /// </summary>
-        private static int BindingFlagsAsyncMethodBuilderCore(
+        private static int DoubleParseStep(
             ref int a,
             ref int b,
             ref int c,
@@ -325,15 +325,15 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// <summary>
         /// Creates every missing parent folder and returns normally when the folder already exists.
         /// </summary>
-        private static DirectoryInfo UnboxAnyDriveType(string a) => Directory.CreateDirectory(a);
+        private static DirectoryInfo CreateFolder(string a) => Directory.CreateDirectory(a);
         private static double DisallowBindingRedirectsUnionTypes(
           AutoCadPlugin.Settings a)
         {
             return a.FileNameDefineVersionInfoResource;
         }
         private static int UIntPtrTypeArgumentWithParameter(string a) => a.Length;
-        private static StringBuilder GetDocumentMonday(StringBuilder a, string b) => a.AppendLine(b);
-        private static bool GetTextElementEnumeratorMyComputer(string a) => Directory.Exists(a);
+        private static StringBuilder AppendSettingsLineSpare(StringBuilder a, string b) => a.AppendLine(b);
+        private static bool FolderExists(string a) => Directory.Exists(a);
         private static ref int CreateActContextParametersSourcegetPrivateBinPath(
           object a,
           IntPtr b,
@@ -359,7 +359,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// <summary>
         /// Returns 0 with b set to 5 and leaves h untouched.
         /// </summary>
-        private static int EncodingProviderFindComponentsByDefinition(
+        private static int DoubleBadNumberStep(
             ref int a,
             ref int b,
             ref int c,
@@ -374,7 +374,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return num;
         }
 
-        private static int DescriptionMetadataPublisherRequestingAssembly(
+        private static int BoolLookUpStep(
             ref int a,
             ref int b,
             ref int c,
@@ -391,13 +391,13 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             int num1=default;
             return num1;
         }
-        private static string IsAssemblyNameSetExplicitThreadStart(string a, string b, string c) => a + b + c;
+        private static string JoinKeyValueSpare(string a, string b, string c) => a + b + c;
         private static double getControlDomainPolicyIIterable(AutoCadPlugin.Settings a) => a.getDirectoryNamePermissionRequestEvidence;
 
         /// <summary>
         /// Ends the flag read with true and returns 1 with b cleared.
         /// </summary>
-        private static int EvidenceLockHoldergetImageRuntimeVersion(
+        private static int BoolTakeTrueStep(
             ref int a,
             ref int b,
             ref int c,
@@ -417,12 +417,12 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return ref ((AutoCadPlugin.Settings)a).InterfaceMethodsByteEqualityComparer;
         }
-        private static int CLRSurrogateEntrygetIsReEntrant(
+        private static int ReadIntValue(
       Dictionary<string, string> a,
       string b,
       ref int c)
         {
-            return RuleSetLockAssemblyPath(a, b, ref c);
+            return RunIntSteps(a, b, ref c);
         }
         private static ref double setFileConnectorPunctuation(object a, IntPtr b, object[] c, int[] d)
         {
@@ -479,7 +479,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// <summary>
         /// Copies the parsed value into the output h, then returns 1 with b set to 5.
         /// </summary>
-        private static int IsSubsetOfObjmodel(
+        private static int DoubleTakeStep(
             ref int a,
             ref int b,
             ref int c,
@@ -498,7 +498,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// <summary>
         /// Returns 0 with b cleared and leaves h untouched.
         /// </summary>
-        private static int getInheritedObjectAceTypeUndock(
+        private static int BoolAbsentStep(
             ref int a,
             ref int b,
             ref int c,
@@ -515,7 +515,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// <summary>
         /// Returns 0 with b cleared and leaves g untouched.
         /// </summary>
-        private static int DllNotFoundExceptionObjectString(
+        private static int StringAbsentStep(
           ref int a,
           ref int b,
           ref int c,
@@ -532,7 +532,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// <summary>
         /// Returns 0 with b cleared and leaves h untouched.
         /// </summary>
-        private static int getNativeNameFileHashValue(
+        private static int BoolOtherTextStep(
             ref int a,
             ref int b,
             ref int c,
@@ -547,7 +547,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return num;
         }
 
-        private static int LongListScrollLockOn(
+        private static int StringLookUpStep(
             ref int a,
             ref int b,
             ref int c,
@@ -600,8 +600,8 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// <summary>
         /// Throws ArgumentOutOfRangeException when b + c exceeds the length of a.
         /// </summary>
-        private static string ParallelDouble(string a, int b, int c) => a.Substring(b, c);
-        private static StringBuilder EvidenceCollectionFinalQuotePunctuation(
+        private static string TakeKeyPart(string a, int b, int c) => a.Substring(b, c);
+        private static StringBuilder AppendSettingsLine(
           StringBuilder a,
           string b)
         {
@@ -615,7 +615,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// <summary>
         /// Returns 0 with b cleared and leaves j untouched.
         /// </summary>
-        private static int RsaAnySerializationMonkey(
+        private static int IntBadNumberStep(
             ref int a,
             ref int b,
             ref int c,
@@ -635,7 +635,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return a.LocalServerInitialLeaseTime;
         }
-        private static void GetLogicalDrivesPublicationOnly(
+        private static void WriteSettingsText(
           string a,
           string b,
           Encoding c)
@@ -649,7 +649,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return ref ((AutoCadPlugin.Settings)a).ParallelLoopStategetFlowControl;
         }
-        private static string UIntPtrArrayTypeInfoNativeCppClassAttribute() => wCodeSystemConfigurationFile();
+        private static string GetSettingsPathForWrite() => GetSettingsFileLocation();
         private static bool TokenElevationgetInvalidHandle(
           AutoCadPlugin.Settings a)
         {
@@ -659,7 +659,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return ref ((AutoCadPlugin.Settings)a).getModuleHandleHasIdentities;
         }
-        private static int IFormattableGetScopeProps(
+        private static int IntParseDoubleStep(
             ref int a,
             ref int b,
             ref int c,
@@ -684,7 +684,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             int num2=default;
             return num2;
         }
-        private static string StackCrawlMarkNIname(ref int a, IFormatProvider b) => a.ToString(b);
+        private static string FormatInt(ref int a, IFormatProvider b) => a.ToString(b);
         private static ref double IEnumSTOREDEPLOYMENTMETADATASetAudit(
           object a,
           IntPtr b,
@@ -697,7 +697,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// With the invariant provider the decimal separator is always '.', so the text reads back
         /// through the invariant double parse on any machine.
         /// </summary>
-        private static string getDisallowApplicationBaseProbingTraverse(
+        private static string FormatSettingsDouble(
           ref double a,
           string b,
           IFormatProvider c)
@@ -705,7 +705,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return a.ToString(b, c);
         }
         private static double ManifestPathICspAsymmetricAlgorithm(AutoCadPlugin.Settings a) => a.MVarReleaseComObject;
-        private static string IsSystemAclCanonicalgetExecutionContext(string a) => a.Trim();
+        private static string TrimSettingsLine(string a) => a.Trim();
         private static ref bool TaskExceptionHolderInvalidCastException(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).getWindowsInternalApplicationIdentityHelper;
@@ -719,7 +719,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// First step when reading an int. a becomes 7 when key h exists and 6 when it does not,
         /// and the looked-up text, or null, is left in d.
         /// </summary>
-        private static int QueueFixupHolderList(
+        private static int IntLookUpStep(
             ref int a,
             ref int b,
             ref int c,
@@ -735,19 +735,19 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             int num1=default;
             return num1;
         }
-        private static CultureInfo SortedListDebugViewCMSSCHEMAVERSION() => CultureInfo.InvariantCulture;
+        private static CultureInfo GetIntCulture() => CultureInfo.InvariantCulture;
         private static int DivRemParentIndex(AutoCadPlugin.Settings a) => a.ManifestFormatsThreadPoolWaitCallback;
         private static bool BinaryParserInfinite(AutoCadPlugin.Settings a) => a.MuiResourceIdLookupMapEntryGuidArray;
         private static ref bool CrossAppDomainDataGetInterfaceMap(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).setReturnValueGetHeaders;
         }
-        private static int getRFCPatternApplicationEvidence(
+        private static int ReadDoubleValue(
       Dictionary<string, string> a,
       string b,
       ref double c)
         {
-            return GetComObjectDataCaptureOptions(a, b, ref c);
+            return RunDoubleSteps(a, b, ref c);
         }
         private static double MultitargetingHelpersIsCaseInsensitive(
           AutoCadPlugin.Settings a)
@@ -760,9 +760,9 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         }
         private static StringBuilder TokenSandBoxInertSendCommand(StringBuilder a, string b) => a.AppendLine(b);
 
-        private static void getLocalTypeVTARRAY(StringBuilder a, string b, int c) =>
-            WaitCallbackRelease(a, b, c);
-        private static string getGrantedSetStringWriter(string a) => a.Trim();
+        private static void WriteIntValue(StringBuilder a, string b, int c) =>
+            AppendIntValue(a, b, c);
+        private static string TrimKeyOrValue(string a) => a.Trim();
         private static string getPermissionSetSectionDebuggerStepThroughAttribute(
             string a,
             string b,
@@ -782,13 +782,13 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return ref ((AutoCadPlugin.Settings)a).ReturnXmlElementNameParallelLoopEnd;
         }
-        private static CultureInfo getGlobalAssemblyCacheSetLastError() => CultureInfo.InvariantCulture;
+        private static CultureInfo GetDoubleCulture() => CultureInfo.InvariantCulture;
         private static bool IsPathRootedAsDayFraction(AutoCadPlugin.Settings a) => a.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer;
 
         /// <summary>
         /// Returns 0 with b cleared and leaves j untouched.
         /// </summary>
-        private static int GetDoubleArrayCanTransformMultipleBlocks(
+        private static int IntAbsentStep(
             ref int a,
             ref int b,
             ref int c,
@@ -804,17 +804,17 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return num;
         }
         private static double getInheritedCleanupWorkList(AutoCadPlugin.Settings a) => a.NegGetNextArg;
-        private static string ZoneIdentityPermissionMediaPlay(string a, int b) => a.Substring(b);
+        private static string TakeValuePart(string a, int b) => a.Substring(b);
         private static bool getParamNameTlsContents(string a, ref int b) => int.TryParse(a, out b);
-        private static void SectionNameInstalledUICulture(StringBuilder a, string b, bool c) =>
-            GFGuarantees(a, b, c);
+        private static void WriteBoolValue(StringBuilder a, string b, bool c) =>
+            AppendBoolValue(a, b, c);
         private static bool GetUserStoreForDomainCLAIMSECURITYATTRIBUTESINFORMATION(
           AutoCadPlugin.Settings a)
         {
             return a.GetSingleIConnectionPoint;
         }
         private static string GetTraitgetTotalSeconds(string a, string b, string c) => a + b + c;
-        private static StringBuilder SafePEFileHandleToOACurrency() => new StringBuilder();
+        private static StringBuilder NewSettingsText() => new StringBuilder();
         private static string StoreAssemblyFileEnumerationCulture(
           AutoCadPlugin.Settings a)
         {
@@ -833,10 +833,10 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// <summary>
         /// When b is rooted, a is dropped: combining @"C:\a" with @"D:\b" gives @"D:\b".
         /// </summary>
-        private static string HashCollisionThresholdsetAsDispatch(string a, string b) => Path.Combine(a, b);
+        private static string CombineSettingsPath(string a, string b) => Path.Combine(a, b);
         private static StringBuilder ExplicitlySetThread(StringBuilder a, string b) => a.AppendLine(b);
         private static bool CertALIAS(AutoCadPlugin.Settings a) => a.getWindowsInternalApplicationIdentityHelper;
-        private static bool WriteLineAsyncSurrogateKey(string a) => File.Exists(a);
+        private static bool SettingsFileExists(string a) => File.Exists(a);
         private static ref double pUintGetPartitions(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
@@ -844,7 +844,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// <summary>
         /// Returns 0 with b set to 5 and leaves h untouched.
         /// </summary>
-        private static int MuiResourceTypeIdIntIntegerIdsSizewrittenSoFar(
+        private static int DoubleAbsentStep(
             ref int a,
             ref int b,
             ref int c,
@@ -862,7 +862,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return ref ((AutoCadPlugin.Settings)a).GetSingleIConnectionPoint;
         }
-        private static Dictionary<string, string> setFrameworkDisplayNameGetConnectAccessRules() => new Dictionary<string, string>();
+        private static Dictionary<string, string> NewSettingsDictionary() => new Dictionary<string, string>();
 
         /// <summary>
         /// Runs once, before any static member of this class is first used, and fills the
@@ -872,14 +872,14 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// </summary>
         static getDateTimeFormatgetIsFamilyOrAssembly()
         {
-            getSchemaVersionCultureTypes();
-            setDeploymentIdBackgroundGreen();
-            arrayFileShare();
-            getPaddingCModOpt();
-            CreateSpecificCulturegetLongTimePattern();
-            IDeferredDisposableCommonObjectSecurity();
-            getRightsfVersioned();
-            MetadataSectionResourceTypeManifestResourcesDependencySaturday();
+            InitDoubleStepTable();
+            InitSpareKeyValueLineTable();
+            InitKeyValueLineTable();
+            InitIntStepTable();
+            InitBoolStepTable();
+            InitStringStepTable();
+            InitKindReaderTable();
+            InitFolderStepTable();
         }
         private static bool RFCPatternReflectionPermissionAttribute(AutoCadPlugin.Settings a) => a.StackBehaviourPopGetRectArray;
         private static ref bool getPermissionSetNameIsSddlConversionSupported(object a, IntPtr b, object[] c, int[] d)
@@ -890,19 +890,19 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// Returns -1 when b does not occur in a, so the result needs checking before it is used as
         /// a Substring start.
         /// </summary>
-        private static int ISCIIEncodingHashtableEnumerator(string a, char b) => a.IndexOf(b);
-        private static int BlackPermissionSetXmlSegment(
+        private static int IndexOfSeparator(string a, char b) => a.IndexOf(b);
+        private static int ReadStringValue(
       Dictionary<string, string> a,
       string b,
       ref string c)
         {
-            return NotHebrewDigitgetNumberFormat(a, b, ref c);
+            return RunStringSteps(a, b, ref c);
         }
         /// <summary>
         /// Encoding.UTF8 carries a byte-order-mark preamble, so a file written with it starts with
         /// the mark.
         /// </summary>
-        private static Encoding TraceLoggingChannelgetShadowCopyFiles() => Encoding.UTF8;
+        private static Encoding GetUtf8Encoding() => Encoding.UTF8;
         private static bool ArgumentInvalidTypeTransitionTime(AutoCadPlugin.Settings a) => a.getIsValueCreatedICDF;
         private static bool getParametersStable(AutoCadPlugin.Settings a) => a.setMonthDayPatternCMSCOMSERVERFLAG;
         private static bool IIdentityAuthorityReleaseAssemblyPath(AutoCadPlugin.Settings a) => a.EnumCategoriesNewEnum;
@@ -910,7 +910,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// <summary>
         /// Copies the int parsed into e to the output j, then returns 1 with b cleared.
         /// </summary>
-        private static int InvalidHebrewNumberDefaultIcon(
+        private static int IntTakeStep(
             ref int a,
             ref int b,
             ref int c,
@@ -939,7 +939,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return ref ((AutoCadPlugin.Settings)a).FileNameDefineVersionInfoResource;
         }
         private static bool MemberChildTaskSchedulerAwaitTaskContinuation(AutoCadPlugin.Settings a) => a.EnumerableDropIndicesNoKey;
-        private static string ExceptionArgumentgetPermissionType() => wCodeSystemConfigurationFile();
+        private static string GetSettingsPathForRead() => GetSettingsFileLocation();
         private static ref double getCompletedTaskWindowClassSection(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).getHoursoutChars;
@@ -948,37 +948,37 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// The indexer replaces an existing entry instead of throwing, so for a repeated key the
         /// last value written is the one kept.
         /// </summary>
-        private static void ThreadTransferIsDefaultFTContext(Dictionary<string, string> a, string b, string c) => a[b] = c;
+        private static void SetSettingsEntry(Dictionary<string, string> a, string b, string c) => a[b] = c;
 
         // The folder under the user's application data that holds the file; its name is hidden, so the class's own name stands for it.
-        internal static string wCodeSystemConfigurationFile()
+        internal static string GetSettingsFileLocation()
         {
-            string a = ((delegate*<Environment.SpecialFolder, string>)IReferenceIdentityCLRIReferenceArrayImpl[0])(Environment.SpecialFolder.ApplicationData);
-            string b = ((delegate*<string, string, string>)IReferenceIdentityCLRIReferenceArrayImpl[1])(a, nameof(getDateTimeFormatgetIsFamilyOrAssembly));
-            if (!((delegate*<string, bool>)IReferenceIdentityCLRIReferenceArrayImpl[2])(b))
-                ((delegate*<string, DirectoryInfo>)IReferenceIdentityCLRIReferenceArrayImpl[3])(b);
-            return ((delegate*<string, string, string>)IReferenceIdentityCLRIReferenceArrayImpl[1])(b, nameof(AutoCadPlugin.Settings));
+            string a = ((delegate*<Environment.SpecialFolder, string>)FolderStepTable[0])(Environment.SpecialFolder.ApplicationData);
+            string b = ((delegate*<string, string, string>)FolderStepTable[1])(a, nameof(getDateTimeFormatgetIsFamilyOrAssembly));
+            if (!((delegate*<string, bool>)FolderStepTable[2])(b))
+                ((delegate*<string, DirectoryInfo>)FolderStepTable[3])(b);
+            return ((delegate*<string, string, string>)FolderStepTable[1])(b, nameof(AutoCadPlugin.Settings));
         }
 
         /// <summary>Reads the file into a (when it exists); returns how many values were taken.</summary>
-        public static int DictionaryToMapAdapterAtan(AutoCadPlugin.Settings a)
+        public static int ReadSettingsFile(AutoCadPlugin.Settings a)
         {
-            string b = ExceptionArgumentgetPermissionType();
-            if (!WriteLineAsyncSurrogateKey(b))
+            string b = GetSettingsPathForRead();
+            if (!SettingsFileExists(b))
                 return 0;
-            Dictionary<string, string> e = setFrameworkDisplayNameGetConnectAccessRules();
-            foreach (string c in SurrogateSelectorEventTooBig(b, TraceLoggingChannelgetShadowCopyFiles()))
+            Dictionary<string, string> e = NewSettingsDictionary();
+            foreach (string c in ReadSettingsLines(b, GetUtf8Encoding()))
             {
-                string d = IsSystemAclCanonicalgetExecutionContext(c);
-                int i = ISCIIEncodingHashtableEnumerator(d, '=');
+                string d = TrimSettingsLine(c);
+                int i = IndexOfSeparator(d, '=');
                 if (i <= 0)
                     continue;
-                ThreadTransferIsDefaultFTContext(e, getGrantedSetStringWriter(ParallelDouble(d, 0, i)), getGrantedSetStringWriter(ZoneIdentityPermissionMediaPlay(d, i + 1)));
+                SetSettingsEntry(e, TrimKeyOrValue(TakeKeyPart(d, 0, i)), TrimKeyOrValue(TakeValuePart(d, i + 1)));
             }
-            var rdDouble = (delegate*<Dictionary<string, string>, string, ref double, int>)IsContextOKGetMonthsInYear[0];
-            var rdInt = (delegate*<Dictionary<string, string>, string, ref int, int>)IsContextOKGetMonthsInYear[1];
-            var rdBool = (delegate*<Dictionary<string, string>, string, ref bool, int>)IsContextOKGetMonthsInYear[2];
-            var rdString = (delegate*<Dictionary<string, string>, string, ref string, int>)IsContextOKGetMonthsInYear[3];
+            var rdDouble = (delegate*<Dictionary<string, string>, string, ref double, int>)KindReaderTable[0];
+            var rdInt = (delegate*<Dictionary<string, string>, string, ref int, int>)KindReaderTable[1];
+            var rdBool = (delegate*<Dictionary<string, string>, string, ref bool, int>)KindReaderTable[2];
+            var rdString = (delegate*<Dictionary<string, string>, string, ref string, int>)KindReaderTable[3];
             int n = 0;
             n += rdDouble(e, nameof(AutoCadPlugin.Settings.StrongNameKeyDeleteIReadOnlyDictionary), ref a.StrongNameKeyDeleteIReadOnlyDictionary);
             n += rdDouble(e, nameof(AutoCadPlugin.Settings.getHoursoutChars), ref a.getHoursoutChars);
@@ -1028,155 +1028,155 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         }
 
         /// <summary>Writes every value of a, one key=value line each (invariant culture), replacing the file.</summary>
-        public static void localFinallyNewLine(AutoCadPlugin.Settings a)
+        public static void WriteSettingsFile(AutoCadPlugin.Settings a)
         {
-            StringBuilder b = SafePEFileHandleToOACurrency();
-            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.StrongNameKeyDeleteIReadOnlyDictionary), a.StrongNameKeyDeleteIReadOnlyDictionary);
-            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.getHoursoutChars), a.getHoursoutChars);
-            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.setRestrictedMemberAccessOaep), a.setRestrictedMemberAccessOaep);
-            getLocalTypeVTARRAY(b, nameof(AutoCadPlugin.Settings.ManifestFormatsThreadPoolWaitCallback), a.ManifestFormatsThreadPoolWaitCallback);
-            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.rgdispidNamedArgsCurrentDirectory), a.rgdispidNamedArgsCurrentDirectory);
-            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.ThrowIfCancellationRequestedVTR), a.ThrowIfCancellationRequestedVTR);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.ReadAttributesSetStateMachine), a.ReadAttributesSetStateMachine);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.GetSingleIConnectionPoint), a.GetSingleIConnectionPoint);
-            getLocalTypeVTARRAY(b, nameof(AutoCadPlugin.Settings.TYPEFLAGFDUALIdentityObject), a.TYPEFLAGFDUALIdentityObject);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.getModuleHandleHasIdentities), a.getModuleHandleHasIdentities);
-            getLocalTypeVTARRAY(b, nameof(AutoCadPlugin.Settings.WindowsOnlyCulturesLeftToRightOverride), a.WindowsOnlyCulturesLeftToRightOverride);
-            FrameworkDescriptionMemberTypes(b, nameof(AutoCadPlugin.Settings.IsUsedUpCSTRMarshaler), a.IsUsedUpCSTRMarshaler);
-            FrameworkDescriptionMemberTypes(b, nameof(AutoCadPlugin.Settings.setBootstrapContextFailTerminate), a.setBootstrapContextFailTerminate);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.MuiResourceIdLookupMapEntryGuidArray), a.MuiResourceIdLookupMapEntryGuidArray);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.getWindowsInternalApplicationIdentityHelper), a.getWindowsInternalApplicationIdentityHelper);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.TrimValuesAndNames), a.TrimValuesAndNames);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI), a.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.EnumerableDropIndicesNoKey), a.EnumerableDropIndicesNoKey);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.IsEqualTCEAdapterGenerator), a.IsEqualTCEAdapterGenerator);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.EventRegistrationTokenListgetHasProperties), a.EventRegistrationTokenListgetHasProperties);
-            getLocalTypeVTARRAY(b, nameof(AutoCadPlugin.Settings.DynamicTypeInfoOperationCompleted), a.DynamicTypeInfoOperationCompleted);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.InterfaceMethodsByteEqualityComparer), a.InterfaceMethodsByteEqualityComparer);
-            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.ReturnXmlElementNameParallelLoopEnd), a.ReturnXmlElementNameParallelLoopEnd);
-            FrameworkDescriptionMemberTypes(b, nameof(AutoCadPlugin.Settings.GetRequestStreamIndexOf), a.GetRequestStreamIndexOf);
-            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.getDirectoryNamePermissionRequestEvidence), a.getDirectoryNamePermissionRequestEvidence);
-            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.MVarReleaseComObject), a.MVarReleaseComObject);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.XmlNamespaceAssemblyTargetedPatchBandAttribute), a.XmlNamespaceAssemblyTargetedPatchBandAttribute);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.getIsValueCreatedICDF), a.getIsValueCreatedICDF);
-            FrameworkDescriptionMemberTypes(b, nameof(AutoCadPlugin.Settings.ParallelLoopStategetFlowControl), a.ParallelLoopStategetFlowControl);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.StackBehaviourPopGetRectArray), a.StackBehaviourPopGetRectArray);
-            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.NegGetNextArg), a.NegGetNextArg);
-            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions), a.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions);
-            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.FileNameDefineVersionInfoResource), a.FileNameDefineVersionInfoResource);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.setMonthDayPatternCMSCOMSERVERFLAG), a.setMonthDayPatternCMSCOMSERVERFLAG);
-            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.LocalServerInitialLeaseTime), a.LocalServerInitialLeaseTime);
-            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION), a.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION);
-            UnderlyingSystemTypeLdarga(b, nameof(AutoCadPlugin.Settings.setHostContextPARAMFLAG), a.setHostContextPARAMFLAG);
-            FrameworkDescriptionMemberTypes(b, nameof(AutoCadPlugin.Settings.CurrentSizeFallbackBuffer), a.CurrentSizeFallbackBuffer);
-            FrameworkDescriptionMemberTypes(b, nameof(AutoCadPlugin.Settings.VTNULLInTypeCountMask), a.VTNULLInTypeCountMask);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.setReturnValueGetHeaders), a.setReturnValueGetHeaders);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.EnumCategoriesNewEnum), a.EnumCategoriesNewEnum);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer), a.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.ShadowCopyFilesGetTagForElement), a.ShadowCopyFilesGetTagForElement);
-            SectionNameInstalledUICulture(b, nameof(AutoCadPlugin.Settings.FromSerializedStringSerializationObjectManager), a.FromSerializedStringSerializationObjectManager);
-            GetLogicalDrivesPublicationOnly(UIntPtrArrayTypeInfoNativeCppClassAttribute(), b.ToString(), IFileAssociationEntryActivationType(false));
+            StringBuilder b = NewSettingsText();
+            WriteDoubleValue(b, nameof(AutoCadPlugin.Settings.StrongNameKeyDeleteIReadOnlyDictionary), a.StrongNameKeyDeleteIReadOnlyDictionary);
+            WriteDoubleValue(b, nameof(AutoCadPlugin.Settings.getHoursoutChars), a.getHoursoutChars);
+            WriteDoubleValue(b, nameof(AutoCadPlugin.Settings.setRestrictedMemberAccessOaep), a.setRestrictedMemberAccessOaep);
+            WriteIntValue(b, nameof(AutoCadPlugin.Settings.ManifestFormatsThreadPoolWaitCallback), a.ManifestFormatsThreadPoolWaitCallback);
+            WriteDoubleValue(b, nameof(AutoCadPlugin.Settings.rgdispidNamedArgsCurrentDirectory), a.rgdispidNamedArgsCurrentDirectory);
+            WriteDoubleValue(b, nameof(AutoCadPlugin.Settings.ThrowIfCancellationRequestedVTR), a.ThrowIfCancellationRequestedVTR);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.ReadAttributesSetStateMachine), a.ReadAttributesSetStateMachine);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.GetSingleIConnectionPoint), a.GetSingleIConnectionPoint);
+            WriteIntValue(b, nameof(AutoCadPlugin.Settings.TYPEFLAGFDUALIdentityObject), a.TYPEFLAGFDUALIdentityObject);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.getModuleHandleHasIdentities), a.getModuleHandleHasIdentities);
+            WriteIntValue(b, nameof(AutoCadPlugin.Settings.WindowsOnlyCulturesLeftToRightOverride), a.WindowsOnlyCulturesLeftToRightOverride);
+            WriteStringValue(b, nameof(AutoCadPlugin.Settings.IsUsedUpCSTRMarshaler), a.IsUsedUpCSTRMarshaler);
+            WriteStringValue(b, nameof(AutoCadPlugin.Settings.setBootstrapContextFailTerminate), a.setBootstrapContextFailTerminate);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.MuiResourceIdLookupMapEntryGuidArray), a.MuiResourceIdLookupMapEntryGuidArray);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.getWindowsInternalApplicationIdentityHelper), a.getWindowsInternalApplicationIdentityHelper);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.TrimValuesAndNames), a.TrimValuesAndNames);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI), a.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.EnumerableDropIndicesNoKey), a.EnumerableDropIndicesNoKey);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.IsEqualTCEAdapterGenerator), a.IsEqualTCEAdapterGenerator);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.EventRegistrationTokenListgetHasProperties), a.EventRegistrationTokenListgetHasProperties);
+            WriteIntValue(b, nameof(AutoCadPlugin.Settings.DynamicTypeInfoOperationCompleted), a.DynamicTypeInfoOperationCompleted);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.InterfaceMethodsByteEqualityComparer), a.InterfaceMethodsByteEqualityComparer);
+            WriteDoubleValue(b, nameof(AutoCadPlugin.Settings.ReturnXmlElementNameParallelLoopEnd), a.ReturnXmlElementNameParallelLoopEnd);
+            WriteStringValue(b, nameof(AutoCadPlugin.Settings.GetRequestStreamIndexOf), a.GetRequestStreamIndexOf);
+            WriteDoubleValue(b, nameof(AutoCadPlugin.Settings.getDirectoryNamePermissionRequestEvidence), a.getDirectoryNamePermissionRequestEvidence);
+            WriteDoubleValue(b, nameof(AutoCadPlugin.Settings.MVarReleaseComObject), a.MVarReleaseComObject);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.XmlNamespaceAssemblyTargetedPatchBandAttribute), a.XmlNamespaceAssemblyTargetedPatchBandAttribute);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.getIsValueCreatedICDF), a.getIsValueCreatedICDF);
+            WriteStringValue(b, nameof(AutoCadPlugin.Settings.ParallelLoopStategetFlowControl), a.ParallelLoopStategetFlowControl);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.StackBehaviourPopGetRectArray), a.StackBehaviourPopGetRectArray);
+            WriteDoubleValue(b, nameof(AutoCadPlugin.Settings.NegGetNextArg), a.NegGetNextArg);
+            WriteDoubleValue(b, nameof(AutoCadPlugin.Settings.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions), a.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions);
+            WriteDoubleValue(b, nameof(AutoCadPlugin.Settings.FileNameDefineVersionInfoResource), a.FileNameDefineVersionInfoResource);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.setMonthDayPatternCMSCOMSERVERFLAG), a.setMonthDayPatternCMSCOMSERVERFLAG);
+            WriteDoubleValue(b, nameof(AutoCadPlugin.Settings.LocalServerInitialLeaseTime), a.LocalServerInitialLeaseTime);
+            WriteDoubleValue(b, nameof(AutoCadPlugin.Settings.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION), a.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION);
+            WriteDoubleValue(b, nameof(AutoCadPlugin.Settings.setHostContextPARAMFLAG), a.setHostContextPARAMFLAG);
+            WriteStringValue(b, nameof(AutoCadPlugin.Settings.CurrentSizeFallbackBuffer), a.CurrentSizeFallbackBuffer);
+            WriteStringValue(b, nameof(AutoCadPlugin.Settings.VTNULLInTypeCountMask), a.VTNULLInTypeCountMask);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.setReturnValueGetHeaders), a.setReturnValueGetHeaders);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.EnumCategoriesNewEnum), a.EnumCategoriesNewEnum);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer), a.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.ShadowCopyFilesGetTagForElement), a.ShadowCopyFilesGetTagForElement);
+            WriteBoolValue(b, nameof(AutoCadPlugin.Settings.FromSerializedStringSerializationObjectManager), a.FromSerializedStringSerializationObjectManager);
+            WriteSettingsText(GetSettingsPathForWrite(), b.ToString(), CreateUtf8Encoding(false));
         }
 
         private static void AppendValue(StringBuilder a, string b, string c) =>
-            ((delegate*<StringBuilder, string, StringBuilder>)opDecrementdefaultPermissionSetID[1])(a, ((delegate*<string, string, string, string>)opDecrementdefaultPermissionSetID[0])(b, "=", c));
-        private static void setShortTimePatternInternetCache(StringBuilder a, string b, double c) => AppendValue(a, b, getDisallowApplicationBaseProbingTraverse(ref c, "R", getGlobalAssemblyCacheSetLastError()));
-        private static void parallelOptionswReserved(StringBuilder a, string b, string c) => AppendValue(a, b, c ?? string.Empty);
-        private static void WaitCallbackRelease(StringBuilder a, string b, int c) => AppendValue(a, b, StackCrawlMarkNIname(ref c, SortedListDebugViewCMSSCHEMAVERSION()));
-        private static void GFGuarantees(StringBuilder a, string b, bool c)
+            ((delegate*<StringBuilder, string, StringBuilder>)KeyValueLineTable[1])(a, ((delegate*<string, string, string, string>)KeyValueLineTable[0])(b, "=", c));
+        private static void AppendDoubleValue(StringBuilder a, string b, double c) => AppendValue(a, b, FormatSettingsDouble(ref c, "R", GetDoubleCulture()));
+        private static void AppendStringValue(StringBuilder a, string b, string c) => AppendValue(a, b, c ?? string.Empty);
+        private static void AppendIntValue(StringBuilder a, string b, int c) => AppendValue(a, b, FormatInt(ref c, GetIntCulture()));
+        private static void AppendBoolValue(StringBuilder a, string b, bool c)
         {
             int d = c ? 1 : 0;
-            AppendValue(a, b, StackCrawlMarkNIname(ref d, SortedListDebugViewCMSSCHEMAVERSION()));
+            AppendValue(a, b, FormatInt(ref d, GetIntCulture()));
         }
 
         // The readers run their step tables from the first state until a finishing step sets b; the
         // last step's result (1 when the value was taken) is returned. State numbers are the steps' own.
-        private static int GetComObjectDataCaptureOptions(Dictionary<string, string> f, string g, ref double h)
+        private static int RunDoubleSteps(Dictionary<string, string> f, string g, ref double h)
         {
             int a = 0, b = -1, c = 0, r = 0; string d = null; double e = 0;
             while (b == -1)
-                r = ((delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)IDisposableToDouble[a])(ref a, ref b, ref c, ref d, ref e, f, g, ref h);
+                r = ((delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)DoubleStepTable[a])(ref a, ref b, ref c, ref d, ref e, f, g, ref h);
             return r;
         }
-        private static int RuleSetLockAssemblyPath(Dictionary<string, string> g, string h, ref int j)
+        private static int RunIntSteps(Dictionary<string, string> g, string h, ref int j)
         {
             int a = 5, b = -1, c = 0, e = 0, r = 0; string d = null; double f = 0;
             while (b == -1)
-                r = ((delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)DESCKINDFUNCDESCGetOrderableDynamicPartitions[a - 5])(ref a, ref b, ref c, ref d, ref e, ref f, g, h, ref j);
+                r = ((delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)IntStepTable[a - 5])(ref a, ref b, ref c, ref d, ref e, ref f, g, h, ref j);
             return r;
         }
-        private static int ComObjectGetAsyncBeginInfo(Dictionary<string, string> f, string g, ref bool h)
+        private static int RunBoolSteps(Dictionary<string, string> f, string g, ref bool h)
         {
             int a = 12, b = -1, c = 0, r = 0; string d = null; object e = null;
             while (b == -1)
-                r = ((delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[a - 12])(ref a, ref b, ref c, ref d, ref e, f, g, ref h);
+                r = ((delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)BoolStepTable[a - 12])(ref a, ref b, ref c, ref d, ref e, f, g, ref h);
             return r;
         }
-        private static int NotHebrewDigitgetNumberFormat(Dictionary<string, string> e, string f, ref string g)
+        private static int RunStringSteps(Dictionary<string, string> e, string f, ref string g)
         {
             int a = 23, b = -1, c = 0, r = 0; string d = null;
             while (b == -1)
-                r = ((delegate*<ref int, ref int, ref int, ref string, Dictionary<string, string>, string, ref string, int>)WellKnownGroupsetShortestDayNames[a - 23])(ref a, ref b, ref c, ref d, e, f, ref g);
+                r = ((delegate*<ref int, ref int, ref int, ref string, Dictionary<string, string>, string, ref string, int>)StringStepTable[a - 23])(ref a, ref b, ref c, ref d, e, f, ref g);
             return r;
         }
 
         // Double: 0 look up (2 found / 1 absent), 1 absent, 2 parse (3 / 4), 3 take, 4 bad number (value kept).
-        private static unsafe void getSchemaVersionCultureTypes()
+        private static unsafe void InitDoubleStepTable()
         {
-            IDisposableToDouble = new IntPtr[5];
-            IDisposableToDouble[0] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)(&ShouldOverrideFieldNameSyncSortedList);
-            IDisposableToDouble[1] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)(&MuiResourceTypeIdIntIntegerIdsSizewrittenSoFar);
-            IDisposableToDouble[2] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)(&BindingFlagsAsyncMethodBuilderCore);
-            IDisposableToDouble[3] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)(&IsSubsetOfObjmodel);
-            IDisposableToDouble[4] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)(&EncodingProviderFindComponentsByDefinition);
+            DoubleStepTable = new IntPtr[5];
+            DoubleStepTable[0] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)(&DoubleLookUpStep);
+            DoubleStepTable[1] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)(&DoubleAbsentStep);
+            DoubleStepTable[2] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)(&DoubleParseStep);
+            DoubleStepTable[3] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)(&DoubleTakeStep);
+            DoubleStepTable[4] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref double, Dictionary<string, string>, string, ref double, int>)(&DoubleBadNumberStep);
         }
         // Int (5..11): 5 look up (7 / 6), 6 absent, 7 parse int (8 / 9), 8 take, 9 parse double (10 / 11), 10 take rounded, 11 bad number (value kept).
-        private static unsafe void getPaddingCModOpt()
+        private static unsafe void InitIntStepTable()
         {
-            DESCKINDFUNCDESCGetOrderableDynamicPartitions = new IntPtr[7];
-            DESCKINDFUNCDESCGetOrderableDynamicPartitions[0] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&QueueFixupHolderList);
-            DESCKINDFUNCDESCGetOrderableDynamicPartitions[1] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&GetDoubleArrayCanTransformMultipleBlocks);
-            DESCKINDFUNCDESCGetOrderableDynamicPartitions[2] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&setLengthToken);
-            DESCKINDFUNCDESCGetOrderableDynamicPartitions[3] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&InvalidHebrewNumberDefaultIcon);
-            DESCKINDFUNCDESCGetOrderableDynamicPartitions[4] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&IFormattableGetScopeProps);
-            DESCKINDFUNCDESCGetOrderableDynamicPartitions[5] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&ModeJISGenericAcl);
-            DESCKINDFUNCDESCGetOrderableDynamicPartitions[6] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&RsaAnySerializationMonkey);
+            IntStepTable = new IntPtr[7];
+            IntStepTable[0] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&IntLookUpStep);
+            IntStepTable[1] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&IntAbsentStep);
+            IntStepTable[2] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&IntParseStep);
+            IntStepTable[3] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&IntTakeStep);
+            IntStepTable[4] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&IntParseDoubleStep);
+            IntStepTable[5] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&IntTakeRoundedStep);
+            IntStepTable[6] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref int, ref double, Dictionary<string, string>, string, ref int, int>)(&IntBadNumberStep);
         }
         // Bool (12..22): 12 look up (14 / 13), 13 absent, 14 "1" (17 / 15), 15 the "no" step (21 / 22), 17 true, 21 false, 22 other text (value kept).
-        private static unsafe void CreateSpecificCulturegetLongTimePattern()
+        private static unsafe void InitBoolStepTable()
         {
-            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota = new IntPtr[11];
-            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[0] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&DescriptionMetadataPublisherRequestingAssembly);
-            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[1] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&getInheritedObjectAceTypeUndock);
-            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[2] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&setIdentityObjectDecoderFallback);
-            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[3] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&IEnumUnknownItem);
-            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[5] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&EvidenceLockHoldergetImageRuntimeVersion);
-            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[9] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&ClientSponsorArgsInArray);
-            OpCodeCalculateDelimiterOfDeploymentsBasedOnQuota[10] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&getNativeNameFileHashValue);
+            BoolStepTable = new IntPtr[11];
+            BoolStepTable[0] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&BoolLookUpStep);
+            BoolStepTable[1] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&BoolAbsentStep);
+            BoolStepTable[2] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&BoolTrueTextStep);
+            BoolStepTable[3] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&BoolFalseTextStep);
+            BoolStepTable[5] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&BoolTakeTrueStep);
+            BoolStepTable[9] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&BoolTakeFalseStep);
+            BoolStepTable[10] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, ref object, Dictionary<string, string>, string, ref bool, int>)(&BoolOtherTextStep);
         }
         // String (23..25): 23 look up (25 / 24), 24 absent, 25 take.
-        private static unsafe void IDeferredDisposableCommonObjectSecurity()
+        private static unsafe void InitStringStepTable()
         {
-            WellKnownGroupsetShortestDayNames = new IntPtr[3];
-            WellKnownGroupsetShortestDayNames[0] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, Dictionary<string, string>, string, ref string, int>)(&LongListScrollLockOn);
-            WellKnownGroupsetShortestDayNames[1] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, Dictionary<string, string>, string, ref string, int>)(&DllNotFoundExceptionObjectString);
-            WellKnownGroupsetShortestDayNames[2] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, Dictionary<string, string>, string, ref string, int>)(&GenerateMaskReadToEndAsyncInternald);
+            StringStepTable = new IntPtr[3];
+            StringStepTable[0] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, Dictionary<string, string>, string, ref string, int>)(&StringLookUpStep);
+            StringStepTable[1] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, Dictionary<string, string>, string, ref string, int>)(&StringAbsentStep);
+            StringStepTable[2] = (IntPtr)(delegate*<ref int, ref int, ref int, ref string, Dictionary<string, string>, string, ref string, int>)(&StringTakeStep);
         }
-        private static unsafe void getRightsfVersioned()
+        private static unsafe void InitKindReaderTable()
         {
             // The readers by kind: double, int, bool, string.
-            IsContextOKGetMonthsInYear = new IntPtr[4];
-            IsContextOKGetMonthsInYear[0] = (IntPtr)(delegate*<Dictionary<string, string>, string, ref double, int>)(&getRFCPatternApplicationEvidence);
-            IsContextOKGetMonthsInYear[1] = (IntPtr)(delegate*<Dictionary<string, string>, string, ref int, int>)(&CLRSurrogateEntrygetIsReEntrant);
-            IsContextOKGetMonthsInYear[2] = (IntPtr)(delegate*<Dictionary<string, string>, string, ref bool, int>)(&AnnotationIsProperty);
-            IsContextOKGetMonthsInYear[3] = (IntPtr)(delegate*<Dictionary<string, string>, string, ref string, int>)(&BlackPermissionSetXmlSegment);
+            KindReaderTable = new IntPtr[4];
+            KindReaderTable[0] = (IntPtr)(delegate*<Dictionary<string, string>, string, ref double, int>)(&ReadDoubleValue);
+            KindReaderTable[1] = (IntPtr)(delegate*<Dictionary<string, string>, string, ref int, int>)(&ReadIntValue);
+            KindReaderTable[2] = (IntPtr)(delegate*<Dictionary<string, string>, string, ref bool, int>)(&ReadBoolValue);
+            KindReaderTable[3] = (IntPtr)(delegate*<Dictionary<string, string>, string, ref string, int>)(&ReadStringValue);
         }
 
         /// <summary>
         /// The "no" step (brought from the other copy of this store): a becomes 21 when d is exactly
         /// that text and 22 otherwise.
         /// </summary>
-        private static int IEnumUnknownItem(ref int a, ref int b, ref int c, ref string d, ref object e, Dictionary<string, string> f, string g, ref bool h)
+        private static int BoolFalseTextStep(ref int a, ref int b, ref int c, ref string d, ref object e, Dictionary<string, string> f, string g, ref bool h)
         {
             string text = d;
             char[] array = new char[2];

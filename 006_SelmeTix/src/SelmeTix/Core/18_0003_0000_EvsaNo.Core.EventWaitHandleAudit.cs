@@ -23,7 +23,7 @@ namespace SelmeTix.EventWaitHandleAuditRulegetPss
         public unsafe CleanupCodeOpcode() => ((delegate*<object, void>)methodTable[0])(this);
 
         // The constructor's body: the fields keep their defaults.
-        private static void EventWaitHandleAccessRuleSetLocalSignature(object a) { }
+        private static void AccountRegisterReplyConstructorBody(object a) { }
 
         static CleanupCodeOpcode()
         {
@@ -35,7 +35,7 @@ namespace SelmeTix.EventWaitHandleAuditRulegetPss
             // Holds one entry, the address of a static method taking an object and returning
             // nothing.
             methodTable = new nint[1];
-            methodTable[0] = (nint)(delegate*<object, void>)(&EventWaitHandleAccessRuleSetLocalSignature);
+            methodTable[0] = (nint)(delegate*<object, void>)(&AccountRegisterReplyConstructorBody);
         }
     }
 }

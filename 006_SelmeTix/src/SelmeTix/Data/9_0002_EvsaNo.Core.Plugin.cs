@@ -29,7 +29,7 @@ namespace UnmanagedBitDomainMask
         public unsafe GetOpaqueSoapServices() => ((delegate*<object, void>)methodTable[0])(this);
 
         // The constructor's body: the fields keep their defaults.
-        private static void getDefaultInvariantPrivateImplementationDetails(object a) { }
+        private static void NoticeReplyConstructorBody(object a) { }
 
         /// <summary>
         /// Runs once, before the type is first used, so the one-entry methodTable is already filled
@@ -43,7 +43,7 @@ namespace UnmanagedBitDomainMask
         private static unsafe void InitTable()
         {
             methodTable = new nint[1];
-            methodTable[0] = (nint)(delegate*<object, void>)(&getDefaultInvariantPrivateImplementationDetails);
+            methodTable[0] = (nint)(delegate*<object, void>)(&NoticeReplyConstructorBody);
         }
     }
 }

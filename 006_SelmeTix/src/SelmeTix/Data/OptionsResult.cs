@@ -21,7 +21,7 @@ namespace UnmanagedBitDomainMask
         public unsafe ReleaseReaderLockMaxValue() => ((delegate*<object, void>)methodTable[0])(this);
 
         // The constructor's body: the fields keep their defaults.
-        private static void DeploymentMetadataDeploymentFlagsgetCurrentManagedThreadId(object a) { }
+        private static void AccountLoginReplyConstructorBody(object a) { }
 
         /// <summary>
         /// Runs once, before the type is first used, so methodTable is set before any member can
@@ -37,7 +37,7 @@ namespace UnmanagedBitDomainMask
             methodTable = new nint[1];
             // The single entry is the address of a static method that takes an object and returns
             // nothing.
-            methodTable[0] = (nint)(delegate*<object, void>)(&DeploymentMetadataDeploymentFlagsgetCurrentManagedThreadId);
+            methodTable[0] = (nint)(delegate*<object, void>)(&AccountLoginReplyConstructorBody);
         }
     }
 }

@@ -1769,7 +1769,7 @@ namespace SelmeTix.EventWaitHandleAuditRulegetPss
 
         private static void SetValue2(NumericUpDown a, decimal b) => a.Value = b;
 
-        private static void SaveSettings(getDaylightDeltaFileIOPermissionAttribute.SetMethodSourceRangeTextElementEnumerator a) => getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.localFinallyNewLine(a);
+        private static void SaveSettings(getDaylightDeltaFileIOPermissionAttribute.SetMethodSourceRangeTextElementEnumerator a) => getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.WriteSettingsFile(a);
 
         private static UnmanagedBitDomainMask.scalegetLoadedAssembly GetProcessor2(CropOptionsForm a) => a.processor;
 

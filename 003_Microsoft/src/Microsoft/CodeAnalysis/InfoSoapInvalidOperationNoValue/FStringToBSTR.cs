@@ -3516,7 +3516,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         private static void CalendarAlgorithmTypeMetadataSectionRequestedExecutionLevelUIAccess(
             AutoCadPlugin.Settings a)
         {
-            getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.localFinallyNewLine(a);
+            getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.WriteSettingsFile(a);
         }
 
         private static ComEventsMethodEnumInstallerDeployments DequeuegetCapacity(FStringToBSTR a)

@@ -673,7 +673,7 @@ namespace System.Runtime.CompilerServices.ValueTypeFixupInfogetDeviceClaims
         /// Compares the looked-up text against a fixed two-character value and branches on the
         /// result.
         /// </summary>
-        private static int IEnumUnknownItem(ref int a, ref int b, ref int c, ref string d, ref object e, Dictionary<string, string> f, string g, ref bool h)
+        private static int BoolFalseTextStep(ref int a, ref int b, ref int c, ref string d, ref object e, Dictionary<string, string> f, string g, ref bool h)
         {
             string text = d;
             // A new array is built on every call and also handed back through e, so the caller's e

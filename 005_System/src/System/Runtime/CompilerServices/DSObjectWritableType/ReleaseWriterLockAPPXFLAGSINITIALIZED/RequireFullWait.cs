@@ -690,11 +690,11 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static void CallExternalHandler(string value) {
-            getDaylightDeltaFileIOPermissionAttribute.NTAuthoritySidDelayLoadClientChannelEntry.RTLOSVERSIONINFOEXTypeLimitingDeserializationBinder(value);
+            getDaylightDeltaFileIOPermissionAttribute.NTAuthoritySidDelayLoadClientChannelEntry.OpenCheckedLink(value);
         }
 
         private static string GetSettingsFilePath() {
-            return getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.wCodeSystemConfigurationFile();
+            return getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.GetSettingsFileLocation();
         }
 
         /// <summary>
