@@ -20,10 +20,10 @@ namespace SelmeTix.Tests
         static void Set(object o, string f, object v) => o.GetType().GetField(f).SetValue(o, v);
 
         static readonly Type Geometry = T("HostDllCharTypeInfo.GeometryHelper");
-        static readonly Type Sampler = T("HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo");
-        static readonly Type Collector = T("SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator");
-        static readonly Type Grid = T("HostDllCharTypeInfo.GetMethodWriteThrough");
-        static readonly Type Context = T("TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters");
+        static readonly Type Sampler = T("HostDllCharTypeInfo.EntitySampler");
+        static readonly Type Collector = T("SelmeTix.PardortaRexvokeCollectFromClientContext.ItemCollector");
+        static readonly Type Grid = T("HostDllCharTypeInfo.GridLayout");
+        static readonly Type Context = T("TokenizerFreeBufferNull.DocumentScope");
         static readonly Type Settings = T("AutoCadPlugin.Settings");
 
         static Solid3d Box(double x, double y, double z, Matrix3d place)
@@ -43,13 +43,13 @@ namespace SelmeTix.Tests
             var box = Box(10, 4, 2, place);
             var points = new List<Point3d>();
             var normals = new List<Vector3d>();
-            var counters = Activator.CreateInstance(Sampler.GetNestedType("getLoaderOptimizationResWriterData", BindingFlags.NonPublic), true);
-            Call(Sampler, "DeriveBytesgetResponseXmlNamespace", box, points, normals, counters);
+            var counters = Activator.CreateInstance(Sampler.GetNestedType("SampleCounters", BindingFlags.NonPublic), true);
+            Call(Sampler, "CollectEntityFromTop", box, points, normals, counters);
             Assert.NotEmpty(points);
             Assert.Equal(6, normals.Count);   // one per region face of the box
 
-            var fit = Call(Geometry, "ISymbolNamespaceTimeZone", points, normals);
-            var sizes = (double[])fit.GetType().GetMethod("OperationCanceledExceptionMETHODSTOSKIP").Invoke(fit, null);
+            var fit = Call(Geometry, "FitSampledItem", points, normals);
+            var sizes = (double[])fit.GetType().GetMethod("GetValuesDescending").Invoke(fit, null);
             Assert.Equal(10, sizes[0], 6);
             Assert.Equal(4, sizes[1], 6);
             Assert.Equal(2, sizes[2], 6);
@@ -68,7 +68,7 @@ namespace SelmeTix.Tests
             var points = new[] { (0.0, 0.0), (6, 0), (6, 2), (0, 2), (3, 1), (1, 0.5), (5.5, 1.5) }
                 .Select(p => new Point2d(10 + p.Item1 * c - p.Item2 * s, 20 + p.Item1 * s + p.Item2 * c)).ToList();
             var args = new object[] { points, 0.0, Point2d.Origin, 0.0, 0.0, 0.0 };
-            var ok = (bool)Geometry.GetMethod("DumpStackGenerateDefinitionKey").Invoke(null, args);
+            var ok = (bool)Geometry.GetMethod("FindMinAreaRectangle").Invoke(null, args);
             Assert.True(ok);
             Assert.Equal(12, (double)args[1], 9);
             Assert.Equal(new[] { 2.0, 6.0 }, new[] { (double)args[4], (double)args[5] }.Select(v => Math.Round(v, 9)).OrderBy(v => v));
@@ -82,21 +82,21 @@ namespace SelmeTix.Tests
         {
             // Fewer than three points: the bounds of the points, no turn.
             var args = new object[] { new List<Point2d> { new Point2d(3, 1), new Point2d(7, 4) }, 0.0, Point2d.Origin, 0.0, 0.0, 0.0 };
-            Assert.True((bool)Geometry.GetMethod("DumpStackGenerateDefinitionKey").Invoke(null, args));
+            Assert.True((bool)Geometry.GetMethod("FindMinAreaRectangle").Invoke(null, args));
             Assert.Equal(12, (double)args[1], 9);
             Assert.Equal(0, (double)args[3]);
             // No points at all: the rectangle search fails.
             args = new object[] { new List<Point2d>(), 0.0, Point2d.Origin, 0.0, 0.0, 0.0 };
-            Assert.False((bool)Geometry.GetMethod("DumpStackGenerateDefinitionKey").Invoke(null, args));
+            Assert.False((bool)Geometry.GetMethod("FindMinAreaRectangle").Invoke(null, args));
 
             using (var host = new HostSession("SelmeTix.dll"))
             using (var tr = host.Document.Database.TransactionManager.StartTransaction())
             {
                 var scope = Activator.CreateInstance(Context, host.Document, tr);
-                var items = (System.Collections.IList)Call(Collector, "ClassSemanticsMaskGeoId", scope, new ObjectId[0]);
+                var items = (System.Collections.IList)Call(Collector, "CollectWorkItems", scope, new ObjectId[0]);
                 Assert.Empty(items);
-                var plan = Call(Grid, "UnstartedIReferenceAppId", items, Activator.CreateInstance(Settings, true), null, null, null, null);
-                Assert.False((bool)Get(plan, "SoapTypeTokenDefaultDacl"));
+                var plan = Call(Grid, "BuildGridLayout", items, Activator.CreateInstance(Settings, true), null, null, null, null);
+                Assert.False((bool)Get(plan, "HasLayout"));
             }
         }
 
@@ -105,7 +105,7 @@ namespace SelmeTix.Tests
         {
             // Cells seeded with a minimum size still widen to their items: widths 5 and 0.5, heights 2 and 4, minimum 1.
             var grid = new object[] { 2, 2, new List<double> { 5, 0.5 }, new List<double> { 2, 4 }, 1.0, 0, null, null, null, null };
-            Call(Grid, "AssemblyReferenceDependentAssemblyResourceFallbackCultureMinimum", grid);
+            Call(Grid, "ComputeCellSizes", grid);
             Assert.Equal(new[] { 5.0, 1.0 }, (double[])grid[6]);
             Assert.Equal(new[] { 4.0 }, (double[])grid[7]);
 
@@ -127,14 +127,14 @@ namespace SelmeTix.Tests
                 {
                     var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(db), OpenMode.ForRead);
                     var ids = ms.Cast<ObjectId>().ToArray();
-                    items = (System.Collections.IList)Call(Collector, "ClassSemanticsMaskGeoId", Activator.CreateInstance(Context, host.Document, tr), ids);
+                    items = (System.Collections.IList)Call(Collector, "CollectWorkItems", Activator.CreateInstance(Context, host.Document, tr), ids);
                     tr.Commit();
                 }
                 Assert.Equal(3, items.Count);
                 // The run/apply entry as the host's idle dispatcher runs it with the shared settings and items.
-                var shared = T("HostDllCharTypeInfo.BufferHeightAnalytic");
-                shared.GetField("RSAOAEPKeyExchangeFormatterRegistryHive").SetValue(null, settings);
-                shared.GetField("DataMisalignedExceptiongetWantsToListen").SetValue(null, items);
+                var shared = T("HostDllCharTypeInfo.SharedStatics");
+                shared.GetField("CurrentSettings").SetValue(null, settings);
+                shared.GetField("CurrentItems").SetValue(null, items);
                 Call(T("HostDllCharTypeInfo.HostCallTable"), "SourceExceptionOrdinalIgnoreCase");
                 var summary = host.Run().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Trim()).ToList();
                 Assert.Contains(summary, l => l.StartsWith("3 "));                     // three cells laid out

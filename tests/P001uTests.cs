@@ -81,8 +81,8 @@ namespace SelmeTix.Tests
             Assert.Equal(false, Get(t, "GetSingleIConnectionPoint"));
         }
             static readonly Type Panel = Plugin.GetType("HostDllCharTypeInfo.SetAllgetTask", false);
-        static readonly Type Context = Plugin.GetType("TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters", true);
-        static readonly Type Collector = Plugin.GetType("SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator", true);
+        static readonly Type Context = Plugin.GetType("TokenizerFreeBufferNull.DocumentScope", true);
+        static readonly Type Collector = Plugin.GetType("SelmeTix.PardortaRexvokeCollectFromClientContext.ItemCollector", true);
         static T Field<T>(object o, string f) => (T)o.GetType().GetField(f, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
 
         static IList CollectModelSpace(Autodesk.AutoCAD.ApplicationServices.Document doc)
@@ -90,7 +90,7 @@ namespace SelmeTix.Tests
             using (var tr = doc.Database.TransactionManager.StartTransaction())
             {
                 var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(doc.Database), OpenMode.ForRead);
-                var items = (IList)Call(Collector, "ClassSemanticsMaskGeoId", Activator.CreateInstance(Context, doc, tr), ms.Cast<ObjectId>().ToArray());
+                var items = (IList)Call(Collector, "CollectWorkItems", Activator.CreateInstance(Context, doc, tr), ms.Cast<ObjectId>().ToArray());
                 tr.Commit();
                 return items;
             }

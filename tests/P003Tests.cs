@@ -70,7 +70,7 @@ namespace SelmeTix.Tests
         static readonly Type SettingsType = T("AutoCadPlugin.Settings");
         static readonly Type Store = T("getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly");
         static readonly Type Dialog = T("Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR");
-        static readonly Type Context = T("TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters");
+        static readonly Type Context = T("TokenizerFreeBufferNull.DocumentScope");
         static object Call(Type t, string name, params object[] args) =>
             t.GetMethod(name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, args);
         static object Field(object o, string f) =>
@@ -135,8 +135,8 @@ namespace SelmeTix.Tests
                         kept = Field(dialog, "ISerializableDelegateSerializationHolder");
                         using (var tr = db.TransactionManager.StartTransaction())
                         {
-                            var plan = Call(T("HostDllCharTypeInfo.GetMethodWriteThrough"), "UnstartedIReferenceAppId", items, kept, null, null, null, null);
-                            Call(T("HostDllCharTypeInfo.SetPublicKeyQuery"), "getIsHeldGetTypedObjectForIUnknown", Activator.CreateInstance(Context, doc, tr), items, kept, plan);
+                            var plan = Call(T("HostDllCharTypeInfo.GridLayout"), "BuildGridLayout", items, kept, null, null, null, null);
+                            Call(T("HostDllCharTypeInfo.LayoutDrawer"), "DrawLayout", Activator.CreateInstance(Context, doc, tr), items, kept, plan);
                             tr.Commit();
                         }
                     }
@@ -157,7 +157,7 @@ namespace SelmeTix.Tests
             {
                 var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(db), OpenMode.ForRead);
                 var scope = Activator.CreateInstance(Context, doc, tr);
-                var items = (IList)Call(T("SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator"), "ClassSemanticsMaskGeoId", scope, ms.Cast<ObjectId>().ToArray());
+                var items = (IList)Call(T("SelmeTix.PardortaRexvokeCollectFromClientContext.ItemCollector"), "CollectWorkItems", scope, ms.Cast<ObjectId>().ToArray());
                 tr.Commit();
                 return items;
             }

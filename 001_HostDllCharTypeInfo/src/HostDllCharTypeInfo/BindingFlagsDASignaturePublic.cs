@@ -2,39 +2,39 @@ namespace HostDllCharTypeInfo
 {
     using TokenizerFreeBufferNull;
     using SelmeTix.PardortaRexvokeCollectFromClientContext;
-    using POLICYSETDEFAULTQUOTALIMITSGetObjectData = SelmeTix.GenPt3dCollection.PrincipalAxes;
+    using FitAxes = SelmeTix.GenPt3dCollection.PrincipalAxes;
 
-    internal partial class BitArrayEnumeratorSimpleHeaders
+    internal partial class LayoutCell
     {
-        public double NoZoneResolveMethod;
+        public double LayoutCellY;
 
-        public double RepeatFileIOPermissionAttribute;
+        public double LayoutCellHeight;
 
-        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame FUNCFLAGFREQUESTEDITSpinWait;
+        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame CellFrame;
 
-        public int LastIndexOftdescAlias;
+        public int CellItemIndex;
 
-        public double MarshalNativeToManagedGREGORIANXLITENGLISH;
+        public double LayoutCellX;
 
-        public double GetRegisteredWellKnownClientTypesModeIncompleteEscape;
+        public double CellColumn;
 
-        public int opAdditionTRACEPROVIDERINSTANCEINFO;
+        public int CellNumber;
 
         public double DefaultBindergetIsGlobalTypeDefToken;
 
-        public double DoubleQuoteCategoryMembershipDataEntry;
+        public double LayoutCellWidth;
 
-        public double IDisposableToIClosableAdapterDynamicTypeInfo;
+        public double CellRow;
 
         /// <summary>
         /// Matrix3d is a struct, so this field starts as all zeros, not identity. Set it before
         /// using it as a transform.
         /// </summary>
-        public Autodesk.AutoCAD.Geometry.Matrix3d ProviderNameCLRIReferenceArrayImpl;
+        public Autodesk.AutoCAD.Geometry.Matrix3d CellTransform;
 
         public double BootstrapConextCryptAcquireContextFlags;
 
-        public double ListSeparatorgetPMDesignator;
+        public double LayoutCellDepth;
 
         /// <summary>
         /// This single-entry table holds a method taking an object and returning nothing. It must
@@ -45,7 +45,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// Runs once before the type is first used, so the table is ready for any caller.
         /// </summary>
-        public unsafe BitArrayEnumeratorSimpleHeaders()
+        public unsafe LayoutCell()
         {
             ((delegate*<object, void>)RequestOptionalDictionaryKeyEnumerator[0])(this);
         }
@@ -57,7 +57,7 @@ namespace HostDllCharTypeInfo
         {
         }
 
-        static BitArrayEnumeratorSimpleHeaders()
+        static LayoutCell()
         {
             getCatchTypeJULIAN();
         }
@@ -71,7 +71,7 @@ namespace HostDllCharTypeInfo
         }
     }
 
-    internal partial class CompareUrlsLocalActivator
+    internal partial class LayoutSeries
     {
         public int GetLocalValueWaitOrTimerCallback;
         public bool UCOMIReflectSoapOption;
@@ -88,7 +88,7 @@ namespace HostDllCharTypeInfo
 
         private static nint[] ReadOnlyDictionaryHelpersdwCookie;
 
-        public unsafe CompareUrlsLocalActivator()
+        public unsafe LayoutSeries()
         {
             ((delegate*<object, void>)ReadOnlyDictionaryHelpersdwCookie[0])(this);
         }
@@ -100,7 +100,7 @@ namespace HostDllCharTypeInfo
         {
         }
 
-        static CompareUrlsLocalActivator()
+        static LayoutSeries()
         {
             CMSASSEMBLYDEPLOYMENTFLAGCREATEDESKTOPSHORTCUTManaged();
         }
@@ -114,29 +114,29 @@ namespace HostDllCharTypeInfo
         }
     }
 
-    internal partial class setCreationTimeVARFLAGFNONBROWSABLE
+    internal partial class LayoutPlan
     {
         /// <summary>
         /// Null until assigned. The factory below supplies an empty list.
         /// </summary>
-        public System.Collections.Generic.List<BitArrayEnumeratorSimpleHeaders> LeaveLimitExceeded;
+        public System.Collections.Generic.List<LayoutCell> PlanCells;
 
-        public bool SoapTypeTokenDefaultDacl;
+        public bool HasLayout;
 
-        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame MuiResourceIdLookupMapCountArgumentOutOfRangeNeedNonNegNum;
+        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame AllItemsFrame;
 
-        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetAddMethodgetEnforceLegacyJapaneseDateParsing;
+        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame OutlineSizeFrame;
 
-        public CompareUrlsLocalActivator FinalizationHelperMissingSatelliteAssemblyException;
+        public LayoutSeries PlanSeries;
 
         public bool TTTMkrefany;
 
         /// <summary>
         /// As a struct this starts at (0, 0, 0), the same value the factory below returns.
         /// </summary>
-        public Autodesk.AutoCAD.Geometry.Point3d PardortaRexvokeGetFieldOffset;
+        public Autodesk.AutoCAD.Geometry.Point3d LayoutOrigin;
 
-        public double OperationsNullable;
+        public double CoveredArea;
 
         public string EventHandlerStringBuilderUnicode;
 
@@ -147,37 +147,37 @@ namespace HostDllCharTypeInfo
 
         public Autodesk.AutoCAD.Geometry.Point3d ForegroundIntensityNotifyEventCallback;
 
-        public POLICYSETDEFAULTQUOTALIMITSGetObjectData GetEraNameForm;
+        public FitAxes GetEraNameForm;
 
         public int[] getIsSynchronizedSetHandled;
 
-        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame ISTOREENUMASSEMBLIESFLAGSGetKeyList;
+        public RalneZa_Template_NoNetLoad.Geometry.LocalFrame LayoutFrame;
 
-        private static nint[] GetMachineStoreForDomainLength;
+        private static nint[] PlanDefaultsTable;
 
-        public unsafe setCreationTimeVARFLAGFNONBROWSABLE()
+        public unsafe LayoutPlan()
         {
-            ((delegate*<object, void>)GetMachineStoreForDomainLength[5])(this);
+            ((delegate*<object, void>)PlanDefaultsTable[5])(this);
         }
 
         /// <summary>
         /// The constructor body: the three frames start as the world frame, the points at the
         /// origin, the lists empty and the series new (slots 0 to 4).
         /// </summary>
-        private static unsafe void DSASignatureDeformatterSpecialConstraintMask(object a)
+        private static unsafe void InitializePlan(object a)
         {
-            var state = (setCreationTimeVARFLAGFNONBROWSABLE)a;
-            state.MuiResourceIdLookupMapCountArgumentOutOfRangeNeedNonNegNum = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)GetMachineStoreForDomainLength[0])();
-            state.GetAddMethodgetEnforceLegacyJapaneseDateParsing = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)GetMachineStoreForDomainLength[0])();
-            state.ISTOREENUMASSEMBLIESFLAGSGetKeyList = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)GetMachineStoreForDomainLength[0])();
-            state.PardortaRexvokeGetFieldOffset = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)GetMachineStoreForDomainLength[1])();
-            state.ForegroundIntensityNotifyEventCallback = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)GetMachineStoreForDomainLength[1])();
-            state.getInvalidCultureNameAceEnumerator = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)GetMachineStoreForDomainLength[2])();
-            state.LeaveLimitExceeded = ((delegate*<System.Collections.Generic.List<BitArrayEnumeratorSimpleHeaders>>)GetMachineStoreForDomainLength[3])();
-            state.FinalizationHelperMissingSatelliteAssemblyException = ((delegate*<CompareUrlsLocalActivator>)GetMachineStoreForDomainLength[4])();
+            var state = (LayoutPlan)a;
+            state.AllItemsFrame = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)PlanDefaultsTable[0])();
+            state.OutlineSizeFrame = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)PlanDefaultsTable[0])();
+            state.LayoutFrame = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)PlanDefaultsTable[0])();
+            state.LayoutOrigin = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)PlanDefaultsTable[1])();
+            state.ForegroundIntensityNotifyEventCallback = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)PlanDefaultsTable[1])();
+            state.getInvalidCultureNameAceEnumerator = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)PlanDefaultsTable[2])();
+            state.PlanCells = ((delegate*<System.Collections.Generic.List<LayoutCell>>)PlanDefaultsTable[3])();
+            state.PlanSeries = ((delegate*<LayoutSeries>)PlanDefaultsTable[4])();
         }
 
-        static setCreationTimeVARFLAGFNONBROWSABLE()
+        static LayoutPlan()
         {
             GetFullPathgetExceptionObject();
         }
@@ -197,30 +197,30 @@ namespace HostDllCharTypeInfo
             return new System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>();
         }
 
-        private static System.Collections.Generic.List<BitArrayEnumeratorSimpleHeaders> SelectgetCanSeek()
+        private static System.Collections.Generic.List<LayoutCell> SelectgetCanSeek()
         {
-            return new System.Collections.Generic.List<BitArrayEnumeratorSimpleHeaders>();
+            return new System.Collections.Generic.List<LayoutCell>();
         }
 
-        private static CompareUrlsLocalActivator FileObjectBatch()
+        private static LayoutSeries FileObjectBatch()
         {
             // The new instance has null arrays, zero ints and false flags until its fields are
             // set.
-            return new CompareUrlsLocalActivator();
+            return new LayoutSeries();
         }
 
         private static unsafe void GetFullPathgetExceptionObject()
         {
             // Callers read entries by position, so this order must match theirs. Each entry must
             // be cast back to its listed delegate* type.
-            GetMachineStoreForDomainLength = new nint[]
+            PlanDefaultsTable = new nint[]
             {
                 (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)&getEvidenceObjectgetIV,
                 (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&KeyStoreStreamWrapper,
                 (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)&getURILUNARETOKOR,
-                (nint)(delegate*<System.Collections.Generic.List<BitArrayEnumeratorSimpleHeaders>>)&SelectgetCanSeek,
-                (nint)(delegate*<CompareUrlsLocalActivator>)&FileObjectBatch,
-                (nint)(delegate*<object, void>)&DSASignatureDeformatterSpecialConstraintMask,
+                (nint)(delegate*<System.Collections.Generic.List<LayoutCell>>)&SelectgetCanSeek,
+                (nint)(delegate*<LayoutSeries>)&FileObjectBatch,
+                (nint)(delegate*<object, void>)&InitializePlan,
             };
         }
     }

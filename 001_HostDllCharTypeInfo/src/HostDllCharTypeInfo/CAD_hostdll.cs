@@ -89,13 +89,13 @@ namespace HostDllCharTypeInfo
         }
         private static AutoCadPlugin.Settings GetCurrentSettings()
         {
-            return BufferHeightAnalytic.RSAOAEPKeyExchangeFormatterRegistryHive;
+            return SharedStatics.CurrentSettings;
         }
-        private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> GetCurrentItems()
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> GetCurrentItems()
         {
-            return BufferHeightAnalytic.DataMisalignedExceptiongetWantsToListen;
+            return SharedStatics.CurrentItems;
         }
-        private static void RunCommand(Editor editor, AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        private static void RunCommand(Editor editor, AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.LayoutWorkItem> items)
         {
             SelmeTix.BpCommands.RunLayout(editor, settings, items);
         }
@@ -103,7 +103,7 @@ namespace HostDllCharTypeInfo
         /// Forwards to the same method as RunCommand. It still fills its own slot, which keeps the
         /// later indexes fixed.
         /// </summary>
-        private static void RunCommandAlternate(Editor editor, AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        private static void RunCommandAlternate(Editor editor, AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.LayoutWorkItem> items)
         {
             SelmeTix.BpCommands.RunLayout(editor, settings, items);
         }
@@ -111,7 +111,7 @@ namespace HostDllCharTypeInfo
         {
             // The order of these entries is the contract. Inserting, removing or reordering one
             // shifts every index after it.
-            documentTable = [(nint) (delegate*<bool>)(&GetSecondaryFlag), (nint) (delegate*<object, nint, EventHandler>)(&CreateDetachHandler), (nint) (delegate*<EventHandler, void>)(&DetachIdleHandler), (nint) (delegate*<DocumentCollection>)(&GetDocumentManager), (nint) (delegate*<DocumentCollection, Document>)(&GetActiveDocument), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<Document, Editor>)(&GetEditor), (nint) (delegate*<AutoCadPlugin.Settings>)(&GetCurrentSettings), (nint) (delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&GetCurrentItems), (nint) (delegate*<Editor, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunCommand), (nint) (delegate*<Editor, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunCommandAlternate)];
+            documentTable = [(nint) (delegate*<bool>)(&GetSecondaryFlag), (nint) (delegate*<object, nint, EventHandler>)(&CreateDetachHandler), (nint) (delegate*<EventHandler, void>)(&DetachIdleHandler), (nint) (delegate*<DocumentCollection>)(&GetDocumentManager), (nint) (delegate*<DocumentCollection, Document>)(&GetActiveDocument), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<Document, Editor>)(&GetEditor), (nint) (delegate*<AutoCadPlugin.Settings>)(&GetCurrentSettings), (nint) (delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&GetCurrentItems), (nint) (delegate*<Editor, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)(&RunCommand), (nint) (delegate*<Editor, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)(&RunCommandAlternate)];
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace HostDllCharTypeInfo
                     return;
                 }
                 var editor = ((delegate*<Document, Editor>)documentTable[6])(document);
-                ((delegate*<Editor, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)documentTable[9])(editor, ((delegate*<AutoCadPlugin.Settings>)documentTable[7])(), ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)documentTable[8])());
+                ((delegate*<Editor, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)documentTable[9])(editor, ((delegate*<AutoCadPlugin.Settings>)documentTable[7])(), ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>>)documentTable[8])());
             }
             finally
             {
@@ -221,7 +221,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         {
             window.Size = size;
         }
-        private static HostDllCharTypeInfo.SetAllgetTask CreatePaletteTask(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        private static HostDllCharTypeInfo.SetAllgetTask CreatePaletteTask(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.LayoutWorkItem> items)
         {
             return new HostDllCharTypeInfo.SetAllgetTask(settings, items);
         }
@@ -229,7 +229,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         {
             return paletteSet.Add(name, control);
         }
-        private static void RunPaletteTask(HostDllCharTypeInfo.SetAllgetTask task, AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        private static void RunPaletteTask(HostDllCharTypeInfo.SetAllgetTask task, AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.LayoutWorkItem> items)
         {
             task.UpdateSettingsAndItems(settings, items);
         }
@@ -252,7 +252,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         private static unsafe void BuildCallTable()
         {
             // Fourteen entries. Callers reach each one by its position, so reordering breaks them.
-            callTable = [(nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet>)(&GetPalette), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask>)(&GetPaletteTask), (nint) (delegate*<System.Windows.Forms.Control, bool>)(&IsControlDisposed), (nint) (delegate*<string, PaletteSet>)(&CreatePaletteSet), (nint) (delegate*<PaletteSet, PaletteSetStyles, void>)(&SetPaletteStyle), (nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet, DockSides, void>)(&SetPaletteDock), (nint) (delegate*<int, int, object>)(&CreateSize), (nint) (delegate*<Window, System.Drawing.Size, void>)(&SetWindowSize), (nint) (delegate*<AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.SetAllgetTask>)(&CreatePaletteTask), (nint) (delegate*<PaletteSet, string, System.Windows.Forms.Control, Autodesk.AutoCAD.Windows.Palette>)(&AddPalette), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&RunPaletteTask), (nint) (delegate*<Window, bool, void>)(&SetWindowVisible), (nint) (delegate*<PaletteSet, int, void>)(&ActivatePalette)];
+            callTable = [(nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet>)(&GetPalette), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask>)(&GetPaletteTask), (nint) (delegate*<System.Windows.Forms.Control, bool>)(&IsControlDisposed), (nint) (delegate*<string, PaletteSet>)(&CreatePaletteSet), (nint) (delegate*<PaletteSet, PaletteSetStyles, void>)(&SetPaletteStyle), (nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet, DockSides, void>)(&SetPaletteDock), (nint) (delegate*<int, int, object>)(&CreateSize), (nint) (delegate*<Window, System.Drawing.Size, void>)(&SetWindowSize), (nint) (delegate*<AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.LayoutWorkItem>, HostDllCharTypeInfo.SetAllgetTask>)(&CreatePaletteTask), (nint) (delegate*<PaletteSet, string, System.Windows.Forms.Control, Autodesk.AutoCAD.Windows.Palette>)(&AddPalette), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)(&RunPaletteTask), (nint) (delegate*<Window, bool, void>)(&SetWindowVisible), (nint) (delegate*<PaletteSet, int, void>)(&ActivatePalette)];
         }
 
         /// <summary>
@@ -262,7 +262,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         /// and its panel activated. The panel's pickers use the pick helpers of BpCommands, so the
         /// pick callbacks are not kept here.
         /// </summary>
-        internal static unsafe void SoapIdrefsIDynamicProperty(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, Func<Autodesk.AutoCAD.Geometry.Point3d?> pickPoint, Func<List<Autodesk.AutoCAD.Geometry.Point3d>> pickPoints, Func<Autodesk.AutoCAD.DatabaseServices.ObjectId?> pickEntity, Func<Autodesk.AutoCAD.Geometry.Point3d?> pickCorner, Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]> selectObjects)
+        internal static unsafe void SoapIdrefsIDynamicProperty(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.LayoutWorkItem> items, Func<Autodesk.AutoCAD.Geometry.Point3d?> pickPoint, Func<List<Autodesk.AutoCAD.Geometry.Point3d>> pickPoints, Func<Autodesk.AutoCAD.DatabaseServices.ObjectId?> pickEntity, Func<Autodesk.AutoCAD.Geometry.Point3d?> pickCorner, Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]> selectObjects)
         {
             var set = ((delegate*<PaletteSet>)callTable[0])();
             var task = ((delegate*<HostDllCharTypeInfo.SetAllgetTask>)callTable[2])();
@@ -272,7 +272,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
                 ((delegate*<PaletteSet, PaletteSetStyles, void>)callTable[5])(set, PaletteSetStyles.ShowCloseButton | PaletteSetStyles.ShowAutoHideButton);
                 ((delegate*<PaletteSet, DockSides, void>)callTable[6])(set, DockSides.Left);
                 ((delegate*<Window, System.Drawing.Size, void>)callTable[8])(set, (System.Drawing.Size)((delegate*<int, int, object>)callTable[7])(320, 640));
-                task = ((delegate*<AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, HostDllCharTypeInfo.SetAllgetTask>)callTable[9])(settings, items);
+                task = ((delegate*<AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.LayoutWorkItem>, HostDllCharTypeInfo.SetAllgetTask>)callTable[9])(settings, items);
                 ((delegate*<PaletteSet, string, System.Windows.Forms.Control, Palette>)callTable[10])(set, nameof(PaletteCallTable), task);
                 palette = set;
                 paletteTask = task;
@@ -281,7 +281,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
             }
             else
             {
-                ((delegate*<HostDllCharTypeInfo.SetAllgetTask, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)callTable[11])(task, settings, items);
+                ((delegate*<HostDllCharTypeInfo.SetAllgetTask, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)callTable[11])(task, settings, items);
             }
             ((delegate*<Window, bool, void>)callTable[12])(set, true);
             ((delegate*<PaletteSet, int, void>)callTable[13])(set, 0);

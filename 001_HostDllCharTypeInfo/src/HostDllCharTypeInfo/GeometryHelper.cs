@@ -268,7 +268,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorAlpha(Autodesk.AutoCAD.Geometry.Vector3d vector) {
-            return setAsDispatchsetDefaultRequestSet(vector);
+            return SafeNormalize(vector);
         }
 
         private static object BoxVectorBeta(double x, double y, double z) {
@@ -481,7 +481,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Matrix3d AlignBetweenSystems(RalneZa_Template_NoNetLoad.Geometry.LocalFrame from, RalneZa_Template_NoNetLoad.Geometry.LocalFrame to) {
-            return PushrefNamespaceResolverForIntrospection(from, to);
+            return FrameToFrameMatrix(from, to);
         }
 
         private static bool UpdateMinX(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
@@ -802,7 +802,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorBeta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
-            return setAsDispatchsetDefaultRequestSet(vector);
+            return SafeNormalize(vector);
         }
 
         private static void CheckConverged(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
@@ -831,7 +831,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorGamma(Autodesk.AutoCAD.Geometry.Vector3d vector) {
-            return setAsDispatchsetDefaultRequestSet(vector);
+            return SafeNormalize(vector);
         }
 
         private static double Point3dZBeta(ref Autodesk.AutoCAD.Geometry.Point3d point) {
@@ -878,7 +878,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorDelta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
-            return setAsDispatchsetDefaultRequestSet(vector);
+            return SafeNormalize(vector);
         }
 
         private static void AddVectorAlpha(List<Autodesk.AutoCAD.Geometry.Vector3d> list, Autodesk.AutoCAD.Geometry.Vector3d vector) {
@@ -903,7 +903,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorEpsilon(Autodesk.AutoCAD.Geometry.Vector3d vector) {
-            return setAsDispatchsetDefaultRequestSet(vector);
+            return SafeNormalize(vector);
         }
 
         private static bool CheckMinV(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
@@ -919,7 +919,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorZeta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
-            return setAsDispatchsetDefaultRequestSet(vector);
+            return SafeNormalize(vector);
         }
 
         private static void AddPointAlpha(List<Autodesk.AutoCAD.Geometry.Point3d> list, Autodesk.AutoCAD.Geometry.Point3d point) {
@@ -1012,7 +1012,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorEta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
-            return setAsDispatchsetDefaultRequestSet(vector);
+            return SafeNormalize(vector);
         }
 
         private static void AccumulateCovariance(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
@@ -1122,7 +1122,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorTheta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
-            return setAsDispatchsetDefaultRequestSet(vector);
+            return SafeNormalize(vector);
         }
 
         private static void InitializeFit(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
@@ -1307,7 +1307,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorIota(Autodesk.AutoCAD.Geometry.Vector3d vector) {
-            return setAsDispatchsetDefaultRequestSet(vector);
+            return SafeNormalize(vector);
         }
 
         private static void ResetSums(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
@@ -1390,7 +1390,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Matrix3d SystemMatrixAlpha(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
-            return LdlocSoapIdrefs(system);
+            return WorldToFrameMatrix(system);
         }
 
         private static Autodesk.AutoCAD.Geometry.Matrix3d SystemMatrixBeta(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
@@ -1704,7 +1704,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static SelmeTix.GenPt3dCollection.PrincipalAxes BuildResult(List<Autodesk.AutoCAD.Geometry.Point3d> points) {
-            return PrintComposedOfAllPrivateMethods(points);
+            return FitPointSet(points);
         }
 
         private static List<Autodesk.AutoCAD.Geometry.Point3d> SelectPoints(List<Autodesk.AutoCAD.Geometry.Point3d> points, int count) {
@@ -1736,7 +1736,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorKappa(Autodesk.AutoCAD.Geometry.Vector3d vector) {
-            return setAsDispatchsetDefaultRequestSet(vector);
+            return SafeNormalize(vector);
         }
 
         private static double VectorLengthIota(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
@@ -1817,7 +1817,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static bool FindRectangle(List<Autodesk.AutoCAD.Geometry.Point2d> points, ref double area, ref Autodesk.AutoCAD.Geometry.Point2d center, ref double angle, ref double width, ref double height) {
-            return DumpStackGenerateDefinitionKey(points, out area, out center, out angle, out width, out height);
+            return FindMinAreaRectangle(points, out area, out center, out angle, out width, out height);
         }
 
         /// <summary>
@@ -1903,7 +1903,7 @@ namespace HostDllCharTypeInfo {
             var slot = order[2 - axisIndex];
             spareIndex = slot;
             axis = new Autodesk.AutoCAD.Geometry.Vector3d(vectors[0, spareIndex], vectors[1, spareIndex], vectors[2, spareIndex]);
-            axes[axisIndex] = setAsDispatchsetDefaultRequestSet(axis);
+            axes[axisIndex] = SafeNormalize(axis);
             var next = axisIndex + 1;
             axisIndex = next;
             state = 71;
@@ -2072,7 +2072,7 @@ namespace HostDllCharTypeInfo {
         /// <summary>
         /// The vector divided by its length. A vector no longer than Tolerance is returned as it is.
         /// </summary>
-        public static unsafe Autodesk.AutoCAD.Geometry.Vector3d setAsDispatchsetDefaultRequestSet(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+        public static unsafe Autodesk.AutoCAD.Geometry.Vector3d SafeNormalize(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             var length = ((delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, double>)helperCallsGamma[0])(ref vector);
             if (length <= Tolerance) {
                 return vector;
@@ -2143,7 +2143,7 @@ namespace HostDllCharTypeInfo {
         /// until a finishing step sets exitCode 37. Leaving the bounds loop (exitCode 41) runs its
         /// finally step, state 16, which sets exitCode 38 and goes on at resumeState.
         /// </summary>
-        public static unsafe bool DumpStackGenerateDefinitionKey(List<Autodesk.AutoCAD.Geometry.Point2d> points, out double area, out Autodesk.AutoCAD.Geometry.Point2d center, out double angle, out double width, out double height) {
+        public static unsafe bool FindMinAreaRectangle(List<Autodesk.AutoCAD.Geometry.Point2d> points, out double area, out Autodesk.AutoCAD.Geometry.Point2d center, out double angle, out double width, out double height) {
             int state = 0, exitCode = -1, resumeState = 0, hullCount = 0, edgeIndex = 0, vertexIndex = 0;
             double minX = 0, maxX = 0, minY = 0, maxY = 0, bestArea = 0, edgeX = 0, edgeY = 0, edgeLength = 0, dirX = 0, dirY = 0, minU = 0, maxU = 0, minV = 0, maxV = 0, projU = 0, projV = 0, rectWidth = 0, rectHeight = 0, rectArea = 0, midU = 0, midV = 0;
             double resultArea = 0, resultAngle = 0, resultWidth = 0, resultHeight = 0;
@@ -2218,7 +2218,7 @@ namespace HostDllCharTypeInfo {
         /// in the plane of the first two axes turns those two, then the extents along the three
         /// axes give Values and the middle of the box gives Centroid.
         /// </summary>
-        public static unsafe SelmeTix.GenPt3dCollection.PrincipalAxes PrintComposedOfAllPrivateMethods(List<Autodesk.AutoCAD.Geometry.Point3d> points) {
+        public static unsafe SelmeTix.GenPt3dCollection.PrincipalAxes FitPointSet(List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             var result = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes>)helperCallsLambda[0])();
             Autodesk.AutoCAD.Geometry.Point3d center = default;
             Autodesk.AutoCAD.Geometry.Vector3d[] axes = null;
@@ -2270,36 +2270,36 @@ namespace HostDllCharTypeInfo {
         /// <summary>
         /// The fit of a sampled item. The normals are not needed by the fit.
         /// </summary>
-        public static unsafe SelmeTix.GenPt3dCollection.PrincipalAxes ISymbolNamespaceTimeZone(List<Autodesk.AutoCAD.Geometry.Point3d> points, List<Autodesk.AutoCAD.Geometry.Vector3d> normals) {
+        public static unsafe SelmeTix.GenPt3dCollection.PrincipalAxes FitSampledItem(List<Autodesk.AutoCAD.Geometry.Point3d> points, List<Autodesk.AutoCAD.Geometry.Vector3d> normals) {
             return ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)helperCallsMu[0])(points);
         }
 
         /// <summary>
         /// The matrix that carries the world frame onto the frame (its axes normalised).
         /// </summary>
-        public static unsafe Autodesk.AutoCAD.Geometry.Matrix3d LdlocSoapIdrefs(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
-            return PushrefNamespaceResolverForIntrospection(((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)coordinateSystemCalls[0])(), system);
+        public static unsafe Autodesk.AutoCAD.Geometry.Matrix3d WorldToFrameMatrix(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+            return FrameToFrameMatrix(((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)coordinateSystemCalls[0])(), system);
         }
 
         /// <summary>
         /// The inverse: carries the frame back onto the world frame.
         /// </summary>
         public static unsafe Autodesk.AutoCAD.Geometry.Matrix3d AppDomainManagerTypegetTargetScheduler(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
-            var matrix = LdlocSoapIdrefs(system);
+            var matrix = WorldToFrameMatrix(system);
             return ((delegate*<ref Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)helperCallsZeta[0])(ref matrix);
         }
 
         /// <summary>
         /// The matrix that carries the first frame onto the second.
         /// </summary>
-        public static unsafe Autodesk.AutoCAD.Geometry.Matrix3d PushrefNamespaceResolverForIntrospection(RalneZa_Template_NoNetLoad.Geometry.LocalFrame from, RalneZa_Template_NoNetLoad.Geometry.LocalFrame to) {
+        public static unsafe Autodesk.AutoCAD.Geometry.Matrix3d FrameToFrameMatrix(RalneZa_Template_NoNetLoad.Geometry.LocalFrame from, RalneZa_Template_NoNetLoad.Geometry.LocalFrame to) {
             var origin = (delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Point3d>)helperCallsEpsilon[0];
             var x = (delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsEpsilon[1];
             var y = (delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsEpsilon[2];
             var z = (delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsEpsilon[3];
             return ((delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)helperCallsEpsilon[8])(
-                origin(from), setAsDispatchsetDefaultRequestSet(x(from)), setAsDispatchsetDefaultRequestSet(y(from)), setAsDispatchsetDefaultRequestSet(z(ref from)),
-                origin(to), setAsDispatchsetDefaultRequestSet(x(to)), setAsDispatchsetDefaultRequestSet(y(to)), setAsDispatchsetDefaultRequestSet(z(ref to)));
+                origin(from), SafeNormalize(x(from)), SafeNormalize(y(from)), SafeNormalize(z(ref from)),
+                origin(to), SafeNormalize(x(to)), SafeNormalize(y(to)), SafeNormalize(z(ref to)));
         }
 
         /// <summary>
@@ -2327,7 +2327,7 @@ namespace HostDllCharTypeInfo {
             if (result.Length <= Tolerance) {
                 result = cross(ref vector, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsPi[2])());
             }
-            return setAsDispatchsetDefaultRequestSet(result);
+            return SafeNormalize(result);
         }
 
         private static unsafe Autodesk.AutoCAD.Geometry.Matrix3d RightAltPressedWeakTrackResurrection(double angle, Autodesk.AutoCAD.Geometry.Vector3d axis) {

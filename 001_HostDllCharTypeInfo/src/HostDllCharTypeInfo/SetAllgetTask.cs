@@ -20,8 +20,8 @@ namespace HostDllCharTypeInfo
         /// are assigned from outside the panel, so a read may still see null.
         /// </summary>
         public AutoCadPlugin.Settings PanelSettings;
-        public List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> PanelItems;
-        public setCreationTimeVARFLAGFNONBROWSABLE PreviewLayoutState;
+        public List<TokenizerFreeBufferNull.LayoutWorkItem> PanelItems;
+        public LayoutPlan PreviewLayoutState;
         /// <summary>
         /// The pick callbacks return nullable values. A caller tests HasValue before reading Value,
         /// which throws InvalidOperationException when empty. Invoking a delegate field that was
@@ -32,7 +32,7 @@ namespace HostDllCharTypeInfo
         public Func<ObjectId?> EntityPicker;
         public Func<Point3d?> CornerPicker;
         public Func<ObjectId[]> SelectionPicker;
-        private ComEventsMethodEnumInstallerDeployments previewSession;
+        private LayoutPreview previewSession;
         /// <summary>
         /// A Windows Forms timer raises Tick on the UI thread, so a Tick handler may touch controls
         /// without Invoke. For the same reason a slow handler holds up the whole panel.
@@ -242,7 +242,7 @@ namespace HostDllCharTypeInfo
             return a.firstSizeBox;
         }
 
-        private static int AssemblyReferenceFlagsToTicks(CompareUrlsLocalActivator a)
+        private static int AssemblyReferenceFlagsToTicks(LayoutSeries a)
         {
             return a.TokenAuditPolicygetHashValue;
         }
@@ -865,11 +865,11 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<SetAllgetTask, CheckBox>)(&CurrencyPositivePatternMajor),
                 (nint)(delegate*<SetAllgetTask, CheckBox>)(&DriveNotFoundExceptiongetImplementedInterfaces),
                 (nint)(delegate*<SetAllgetTask, CheckBox>)(&TargetFrameworkNameParseConfigFile),
-                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&DsaKeyValueInheritable),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&BuiltinAdministratorsSidBeginThreadAffinity),
+                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&DsaKeyValueInheritable),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&BuiltinAdministratorsSidBeginThreadAffinity),
                 (nint)(delegate*<SetAllgetTask, ComboBox>)(&NewLineAssemblyProductAttribute),
                 (nint)(delegate*<ListControl, int>)(&GetHashToMatchOpenRemoteBaseKey),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&PostalCodegetStructuralEqualityComparer),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&PostalCodegetStructuralEqualityComparer),
                 (nint)(delegate*<CheckBox, bool>)(&TextElementEnumeratorFrameworkEventSource),
                 (nint)(delegate*<Control, bool, void>)(&SystemThreadingTasksFutureDebugViewThaiBuddhistCalendar)
             };
@@ -880,7 +880,7 @@ namespace HostDllCharTypeInfo
             return a.trackNumberBox;
         }
 
-        private static void GenericWriteFUNCFLAGFHIDDEN(ComEventsMethodEnumInstallerDeployments a)
+        private static void GenericWriteFUNCFLAGFHIDDEN(LayoutPreview a)
         {
             a.TargetInvocationExceptionDBCSCodePageEncoding();
         }
@@ -1092,7 +1092,7 @@ namespace HostDllCharTypeInfo
             };
         }
 
-        private static void FileObjectsetCustomErrorsMode(ComEventsMethodEnumInstallerDeployments a, Document b, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> c, AutoCadPlugin.Settings d, setCreationTimeVARFLAGFNONBROWSABLE e)
+        private static void FileObjectsetCustomErrorsMode(LayoutPreview a, Document b, List<TokenizerFreeBufferNull.LayoutWorkItem> c, AutoCadPlugin.Settings d, LayoutPlan e)
         {
             a.getMethodBaseTokenPrivileges(b, c, d, e);
         }
@@ -1171,9 +1171,9 @@ namespace HostDllCharTypeInfo
             return new Padding(a);
         }
 
-        private static bool IRuntimeEvidenceFactorySubOvfUn(setCreationTimeVARFLAGFNONBROWSABLE a)
+        private static bool IRuntimeEvidenceFactorySubOvfUn(LayoutPlan a)
         {
-            return a.SoapTypeTokenDefaultDacl;
+            return a.HasLayout;
         }
 
         private static Control.ControlCollection WindowsRuntimeMetadataFirstPermissionThatFailed(Control a)
@@ -1273,7 +1273,7 @@ namespace HostDllCharTypeInfo
         /// The index must be 0 to Count - 1, or the List indexer throws
         /// ArgumentOutOfRangeException.
         /// </summary>
-        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX BuiltinAdministratorsSidBeginThreadAffinity(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem BuiltinAdministratorsSidBeginThreadAffinity(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
@@ -1317,7 +1317,7 @@ namespace HostDllCharTypeInfo
             return a.NegGetNextArg;
         }
 
-        private static int VTSTREAMEDOBJECTSTOREASSEMBLY(CompareUrlsLocalActivator a)
+        private static int VTSTREAMEDOBJECTSTOREASSEMBLY(LayoutSeries a)
         {
             return a.GetLocalValueWaitOrTimerCallback;
         }
@@ -1395,7 +1395,7 @@ namespace HostDllCharTypeInfo
             return a.fineStepValueBox;
         }
 
-        private static int PostalCodegetStructuralEqualityComparer(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a)
+        private static int PostalCodegetStructuralEqualityComparer(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
         {
             return a.Count;
         }
@@ -1449,7 +1449,7 @@ namespace HostDllCharTypeInfo
 
         private unsafe static void InitRefreshSlots()
         {
-            refreshSlots = new nint[4] { (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&IntTypeInfoCancellationPending), (nint)(delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)(&GetArrayMethodScrollLockOn), (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&CopyToAsyncRect), (nint)(delegate*<SetAllgetTask, void>)(&IFileAssociationEntryIsErrorRedirected) };
+            refreshSlots = new nint[4] { (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&IntTypeInfoCancellationPending), (nint)(delegate*<SetAllgetTask, LayoutPreview>)(&GetArrayMethodScrollLockOn), (nint)(delegate*<LayoutPreview, void>)(&CopyToAsyncRect), (nint)(delegate*<SetAllgetTask, void>)(&IFileAssociationEntryIsErrorRedirected) };
         }
 
         private static void removeFirstChanceExceptionAssemblySupplied(Control a, int b)
@@ -1547,7 +1547,7 @@ namespace HostDllCharTypeInfo
             return a.Text;
         }
 
-        private static ComEventsMethodEnumInstallerDeployments getIsBrowserDisplayEmbedAll(SetAllgetTask a)
+        private static LayoutPreview getIsBrowserDisplayEmbedAll(SetAllgetTask a)
         {
             return a.previewSession;
         }
@@ -1770,7 +1770,7 @@ namespace HostDllCharTypeInfo
             a.Add(b);
         }
 
-        private static int TimerCallbacksetString(List<BitArrayEnumeratorSimpleHeaders> a)
+        private static int TimerCallbacksetString(List<LayoutCell> a)
         {
             return a.Count;
         }
@@ -1834,7 +1834,7 @@ namespace HostDllCharTypeInfo
             a.Top = b;
         }
 
-        private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> DsaKeyValueInheritable(SetAllgetTask a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> DsaKeyValueInheritable(SetAllgetTask a)
         {
             return a.PanelItems;
         }
@@ -1893,7 +1893,7 @@ namespace HostDllCharTypeInfo
         {
             constructorSlots = new nint[10]
             {
-                (nint)(delegate*<ComEventsMethodEnumInstallerDeployments>)(&setUseAttributePercentDecimalSeparator),
+                (nint)(delegate*<LayoutPreview>)(&setUseAttributePercentDecimalSeparator),
                 (nint)(delegate*<UserControl, void>)(&BaseConstructorStep),
                 (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&getKeySizeGetInteropFieldTypeAndNameFromXmlAttribute),
                 (nint)(delegate*<Timer>)(&AccessInteropXmlElementEntry),
@@ -1931,7 +1931,7 @@ namespace HostDllCharTypeInfo
             a.Dock = b;
         }
 
-        private static string UrlJAPAN(setCreationTimeVARFLAGFNONBROWSABLE a)
+        private static string UrlJAPAN(LayoutPlan a)
         {
             return a.EventHandlerStringBuilderUnicode;
         }
@@ -1989,9 +1989,9 @@ namespace HostDllCharTypeInfo
             a.Add(b, c, d);
         }
 
-        private static CompareUrlsLocalActivator KoreanCalendarEphemerisCorrectionAlgorithmMap(setCreationTimeVARFLAGFNONBROWSABLE a)
+        private static LayoutSeries KoreanCalendarEphemerisCorrectionAlgorithmMap(LayoutPlan a)
         {
-            return a.FinalizationHelperMissingSatelliteAssemblyException;
+            return a.PlanSeries;
         }
 
         private static void SAKAAddKeyword(Control a, DockStyle b)
@@ -1999,7 +1999,7 @@ namespace HostDllCharTypeInfo
             a.Dock = b;
         }
 
-        private static string ResolveSystemPolicygetHasValue(ComEventsMethodEnumInstallerDeployments a)
+        private static string ResolveSystemPolicygetHasValue(LayoutPreview a)
         {
             return a.GetElementTypeGC;
         }
@@ -2352,9 +2352,9 @@ namespace HostDllCharTypeInfo
             };
         }
 
-        private static ComEventsMethodEnumInstallerDeployments setUseAttributePercentDecimalSeparator()
+        private static LayoutPreview setUseAttributePercentDecimalSeparator()
         {
-            return new ComEventsMethodEnumInstallerDeployments();
+            return new LayoutPreview();
         }
 
         private static NumericUpDown MuiResourceTypeIdIntIntegerIdsSizegetNamedPermissionSets(SetAllgetTask a, double b, double c, int d, double e)
@@ -2520,7 +2520,7 @@ namespace HostDllCharTypeInfo
             a.Padding = b;
         }
 
-        private static ComEventsMethodEnumInstallerDeployments GetArrayMethodScrollLockOn(SetAllgetTask a)
+        private static LayoutPreview GetArrayMethodScrollLockOn(SetAllgetTask a)
         {
             return a.previewSession;
         }
@@ -2571,7 +2571,7 @@ namespace HostDllCharTypeInfo
             return Color.FromArgb(a, b, c);
         }
 
-        private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> EntryPointIdentityAccessControlSections(SetAllgetTask a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> EntryPointIdentityAccessControlSections(SetAllgetTask a)
         {
             return a.PanelItems;
         }
@@ -2711,7 +2711,7 @@ namespace HostDllCharTypeInfo
             return a.CreateOptionsGroup(b);
         }
 
-        private static void CopyToAsyncRect(ComEventsMethodEnumInstallerDeployments a)
+        private static void CopyToAsyncRect(LayoutPreview a)
         {
             a.TargetInvocationExceptionDBCSCodePageEncoding();
         }
@@ -2750,9 +2750,9 @@ namespace HostDllCharTypeInfo
             };
         }
 
-        private static double getAbbreviatedMonthGenitiveNamesAppDomainEvidenceFactory(setCreationTimeVARFLAGFNONBROWSABLE a)
+        private static double getAbbreviatedMonthGenitiveNamesAppDomainEvidenceFactory(LayoutPlan a)
         {
-            return a.OperationsNullable;
+            return a.CoveredArea;
         }
 
         private static void RsaSignNTAccount(Control a, DockStyle b)
@@ -2785,9 +2785,9 @@ namespace HostDllCharTypeInfo
             return a.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSCancellationCallbackInfo();
         }
 
-        private static List<BitArrayEnumeratorSimpleHeaders> ClaimsIdentitygetFileSystemRights(setCreationTimeVARFLAGFNONBROWSABLE a)
+        private static List<LayoutCell> ClaimsIdentitygetFileSystemRights(LayoutPlan a)
         {
-            return a.LeaveLimitExceeded;
+            return a.PlanCells;
         }
 
         private static string getLargestWindowWidthDMNd(string a, string b, string c)
@@ -2845,9 +2845,9 @@ namespace HostDllCharTypeInfo
             return a.seventhSwitchCheck;
         }
 
-        private static setCreationTimeVARFLAGFNONBROWSABLE setAllLocalFilesCookiePath(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, AutoCadPlugin.Settings b, Point3d? c, Point3d? d, Vector3d? e, Vector3d? f)
+        private static LayoutPlan setAllLocalFilesCookiePath(List<TokenizerFreeBufferNull.LayoutWorkItem> a, AutoCadPlugin.Settings b, Point3d? c, Point3d? d, Vector3d? e, Vector3d? f)
         {
-            return GetMethodWriteThrough.UnstartedIReferenceAppId(a, b, c, d, e, f);
+            return GridLayout.BuildGridLayout(a, b, c, d, e, f);
         }
 
         private static Control.ControlCollection CCMkeysImportParameters(Control a)
@@ -2958,7 +2958,7 @@ namespace HostDllCharTypeInfo
 
         private static string LdcRgetPaths(List<Point3d> a)
         {
-            return GetMethodWriteThrough.BeginGetResponseT(a);
+            return GridLayout.FormatPointList(a);
         }
 
         private static void ConvertAssemblyToTypeLibNumAmpm(SetAllgetTask a)
@@ -3159,7 +3159,7 @@ namespace HostDllCharTypeInfo
 
         private static List<Point3d> ResourceManagerControlDYN(string a)
         {
-            return GetMethodWriteThrough.ExceptionInArrayMessageEnum(a);
+            return GridLayout.ParsePointText(a);
         }
 
         private static int getKeyExchangeAlgorithmgetCurrentThreadActivityId(List<Point3d> a)
@@ -3249,19 +3249,19 @@ namespace HostDllCharTypeInfo
             return a.Add(b);
         }
 
-        private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> IAssemblyReferenceDependentAssemblyEntryDeleteDirectory(SetAllgetTask a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> IAssemblyReferenceDependentAssemblyEntryDeleteDirectory(SetAllgetTask a)
         {
             return a.PanelItems;
         }
 
-        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX SetDeploymentMetadataEnumerableTypeInfo(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem SetDeploymentMetadataEnumerableTypeInfo(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static ObjectId[] ResolveFieldMethodCallMessageWrapper(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a)
+        private static ObjectId[] ResolveFieldMethodCallMessageWrapper(TokenizerFreeBufferNull.LayoutWorkItem a)
         {
-            return a.syskindNameSpaceExtractor;
+            return a.ItemEntityIds;
         }
 
         private static bool getCultureNameDarkGreen(HashSet<string> a, string b)
@@ -3269,27 +3269,27 @@ namespace HostDllCharTypeInfo
             return a.Contains(b);
         }
 
-        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX IRuntimeEvidenceFactoryIIDIEnumSTOREASSEMBLY(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem IRuntimeEvidenceFactoryIIDIEnumSTOREASSEMBLY(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX AssemblyTitleAttributeCallConvThiscall(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem AssemblyTitleAttributeCallConvThiscall(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX getDeviceClaimsdRegistry(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem getDeviceClaimsdRegistry(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static int TimeZoneUtcCHARINFO(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a)
+        private static int TimeZoneUtcCHARINFO(TokenizerFreeBufferNull.LayoutWorkItem a)
         {
-            return a.ExportedTypeFlowActivityIfNeeded;
+            return a.FaceNumber;
         }
 
-        private static int UnhandledExceptionEventHandlerGetUInt(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a)
+        private static int UnhandledExceptionEventHandlerGetUInt(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
         {
             return a.Count;
         }
@@ -3319,22 +3319,22 @@ namespace HostDllCharTypeInfo
             a.getIsNestedPrivateStartMenu();
         }
 
-        private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> IDelayEvaluatedEvidenceMutex(SetAllgetTask a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> IDelayEvaluatedEvidenceMutex(SetAllgetTask a)
         {
             return a.PanelItems;
         }
 
-        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX SkipSecurityChecksgetDependentOSData(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem SkipSecurityChecksgetDependentOSData(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static int SetPermissionSiteIdentityPermissionAttribute(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a)
+        private static int SetPermissionSiteIdentityPermissionAttribute(TokenizerFreeBufferNull.LayoutWorkItem a)
         {
-            return a.ExportedTypeFlowActivityIfNeeded;
+            return a.FaceNumber;
         }
 
-        private static int CreateDomainSimpleEventTypes(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a)
+        private static int CreateDomainSimpleEventTypes(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
         {
             return a.Count;
         }
@@ -3358,27 +3358,27 @@ namespace HostDllCharTypeInfo
         {
             numbersSlots = new nint[7]
             {
-                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&IDelayEvaluatedEvidenceMutex),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&SkipSecurityChecksgetDependentOSData),
-                (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, int>)(&SetPermissionSiteIdentityPermissionAttribute),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CreateDomainSimpleEventTypes),
+                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&IDelayEvaluatedEvidenceMutex),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&SkipSecurityChecksgetDependentOSData),
+                (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, int>)(&SetPermissionSiteIdentityPermissionAttribute),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&CreateDomainSimpleEventTypes),
                 (nint)(delegate*<SetAllgetTask, Label>)(&IsInterfaceIsWriterLockHeld),
                 (nint)(delegate*<Control, string, void>)(&InternalImplNoPrincipal),
                 (nint)(delegate*<SetAllgetTask, void>)(&RegisterObjectParamFixedBufferAttribute)
             };
         }
 
-        private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> LegacyBehaviorAllInternalsVisible(SetAllgetTask a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> LegacyBehaviorAllInternalsVisible(SetAllgetTask a)
         {
             return a.PanelItems;
         }
 
-        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX TrackResurrectiongetKeyContainerName(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem TrackResurrectiongetKeyContainerName(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static int getParameterCheckId(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a)
+        private static int getParameterCheckId(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
         {
             return a.Count;
         }
@@ -3402,9 +3402,9 @@ namespace HostDllCharTypeInfo
         {
             countSlots = new nint[6]
             {
-                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&LegacyBehaviorAllInternalsVisible),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&TrackResurrectiongetKeyContainerName),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&getParameterCheckId),
+                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&LegacyBehaviorAllInternalsVisible),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&TrackResurrectiongetKeyContainerName),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&getParameterCheckId),
                 (nint)(delegate*<SetAllgetTask, Label>)(&ObjectAuditRuleNonUniqueAuthority),
                 (nint)(delegate*<Control, string, void>)(&EndNoGCRegionStatusgetMemberInfo),
                 (nint)(delegate*<SetAllgetTask, void>)(&getPartialTrustVisibilityLevelThreadStartException)
@@ -3433,7 +3433,7 @@ namespace HostDllCharTypeInfo
 
         private static List<string> getCOMRedirectionSectionFromBinary(string a)
         {
-            return WSTRBufferMarshalerProgressStatics.SectionNameRenewalTime(a);
+            return ItemOrdering.SectionNameRenewalTime(a);
         }
 
         private static Handle CategoryMembershipDataEntryFieldIdServerSecurity(ref ObjectId a)
@@ -3553,17 +3553,17 @@ namespace HostDllCharTypeInfo
             return new AutoCadPlugin.Settings();
         }
 
-        private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> DangerousGetRawExecutionContextsetNamespace(SetAllgetTask a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> DangerousGetRawExecutionContextsetNamespace(SetAllgetTask a)
         {
             return a.PanelItems;
         }
 
-        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX PinnableBufferCacheConverter(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem PinnableBufferCacheConverter(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static int getPersistgetUserClaimsd(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a)
+        private static int getPersistgetUserClaimsd(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
         {
             return a.Count;
         }
@@ -3583,9 +3583,9 @@ namespace HostDllCharTypeInfo
             resetSlots = new nint[6]
             {
                 (nint)(delegate*<AutoCadPlugin.Settings>)(&ExtendedNormalizationFormsSite),
-                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&DangerousGetRawExecutionContextsetNamespace),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&PinnableBufferCacheConverter),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&getPersistgetUserClaimsd),
+                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&DangerousGetRawExecutionContextsetNamespace),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&PinnableBufferCacheConverter),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&getPersistgetUserClaimsd),
                 (nint)(delegate*<SetAllgetTask, void>)(&IClosableFindMethod),
                 (nint)(delegate*<SetAllgetTask, void>)(&NumUTCTimeMarkResetColor)
             };
@@ -3666,14 +3666,14 @@ namespace HostDllCharTypeInfo
             return a.ReturnXmlElementNameParallelLoopEnd;
         }
 
-        private static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> PARAMFLAGFOPTIsSoapActionValidForMethodBase(SetAllgetTask a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> PARAMFLAGFOPTIsSoapActionValidForMethodBase(SetAllgetTask a)
         {
             return a.PanelItems;
         }
 
-        private static double EXCEPINFOServerChannelSinkStack(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a)
+        private static double EXCEPINFOServerChannelSinkStack(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
         {
-            return GetMethodWriteThrough.IWinRTClassActivatorsetAssemblyName(a);
+            return GridLayout.SumItemFirstSizes(a);
         }
 
         private static NumericUpDown getLogicalCallContextPowerUser(SetAllgetTask a)
@@ -3701,17 +3701,17 @@ namespace HostDllCharTypeInfo
             getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.WriteSettingsFile(a);
         }
 
-        private static ComEventsMethodEnumInstallerDeployments getObjectFlagsGetSignerCertificate(SetAllgetTask a)
+        private static LayoutPreview getObjectFlagsGetSignerCertificate(SetAllgetTask a)
         {
             return a.previewSession;
         }
 
-        private static void QueryValuesExecutionContext(ComEventsMethodEnumInstallerDeployments a)
+        private static void QueryValuesExecutionContext(LayoutPreview a)
         {
             a.TargetInvocationExceptionDBCSCodePageEncoding();
         }
 
-        private static setCreationTimeVARFLAGFNONBROWSABLE WinNativeUniversalTime(SetAllgetTask a)
+        private static LayoutPlan WinNativeUniversalTime(SetAllgetTask a)
         {
             return a.PreviewLayoutState;
         }
@@ -3739,28 +3739,28 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)(&IsAnonymousCustomAce),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&getMemberNameProcessingExclusiveTask),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ProcessorArchitectureAMDKerbProxyLogon),
-                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&PARAMFLAGFOPTIsSoapActionValidForMethodBase),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, double>)(&EXCEPINFOServerChannelSinkStack),
+                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&PARAMFLAGFOPTIsSoapActionValidForMethodBase),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, double>)(&EXCEPINFOServerChannelSinkStack),
                 (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&getLogicalCallContextPowerUser),
                 (nint)(delegate*<double, double, double, double>)(&DXNNgetSynchronization),
                 (nint)(delegate*<double, decimal>)(&BooleanArrayFromBaseString),
                 (nint)(delegate*<NumericUpDown, decimal, void>)(&CurrentDirectoryExpired),
                 (nint)(delegate*<AutoCadPlugin.Settings, void>)(&AdjustSessionIdLengthInTextElements),
-                (nint)(delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)(&getObjectFlagsGetSignerCertificate),
-                (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&QueryValuesExecutionContext),
-                (nint)(delegate*<SetAllgetTask, setCreationTimeVARFLAGFNONBROWSABLE>)(&WinNativeUniversalTime),
+                (nint)(delegate*<SetAllgetTask, LayoutPreview>)(&getObjectFlagsGetSignerCertificate),
+                (nint)(delegate*<LayoutPreview, void>)(&QueryValuesExecutionContext),
+                (nint)(delegate*<SetAllgetTask, LayoutPlan>)(&WinNativeUniversalTime),
                 (nint)(delegate*<void>)(&DateTimeTokenBlt),
                 (nint)(delegate*<SetAllgetTask, Label>)(&GacIdentityPermissionCallingConvention),
                 (nint)(delegate*<Control, string, void>)(&BackgroundColorsetSignedFile)
             };
         }
 
-        private static ComEventsMethodEnumInstallerDeployments syskindgetThrowExceptionIfDisposedCancellationTokenSource(SetAllgetTask a)
+        private static LayoutPreview syskindgetThrowExceptionIfDisposedCancellationTokenSource(SetAllgetTask a)
         {
             return a.previewSession;
         }
 
-        private static void ApartmentStatesetPermitOnlySetInstance(ComEventsMethodEnumInstallerDeployments a)
+        private static void ApartmentStatesetPermitOnlySetInstance(LayoutPreview a)
         {
             a.Dispose();
         }
@@ -3786,8 +3786,8 @@ namespace HostDllCharTypeInfo
         {
             disposeSlots = new nint[5]
             {
-                (nint)(delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)(&syskindgetThrowExceptionIfDisposedCancellationTokenSource),
-                (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&ApartmentStatesetPermitOnlySetInstance),
+                (nint)(delegate*<SetAllgetTask, LayoutPreview>)(&syskindgetThrowExceptionIfDisposedCancellationTokenSource),
+                (nint)(delegate*<LayoutPreview, void>)(&ApartmentStatesetPermitOnlySetInstance),
                 (nint)(delegate*<SetAllgetTask, Timer>)(&SegmentStateReflectionOnlyGetAssemblies),
                 (nint)(delegate*<Component, void>)(&OEMCodePageMayCorruptInstance),
                 (nint)(delegate*<SetAllgetTask, bool, void>)(&DisposeControl)
@@ -4068,10 +4068,10 @@ namespace HostDllCharTypeInfo
         /// session, the copy, the refresh timer and its Tick, the layout, then the values shown.
         /// The pickers ask through the pick helpers of BpCommands on the active document.
         /// </summary>
-        public unsafe SetAllgetTask(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        public unsafe SetAllgetTask(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.LayoutWorkItem> items)
         {
             nint[] t = constructorSlots;
-            previewSession = ((delegate*<ComEventsMethodEnumInstallerDeployments>)t[0])();
+            previewSession = ((delegate*<LayoutPreview>)t[0])();
             ((delegate*<UserControl, void>)t[1])(this);
             PanelSettings = ((delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)t[2])(settings);
             PanelItems = items;
@@ -4098,12 +4098,12 @@ namespace HostDllCharTypeInfo
         /// Takes new settings and items (a copy of the settings), clears the preview and shows the
         /// values again (refresh slots).
         /// </summary>
-        public unsafe void UpdateSettingsAndItems(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        public unsafe void UpdateSettingsAndItems(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.LayoutWorkItem> items)
         {
             nint[] t = refreshSlots;
             PanelSettings = ((delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)t[0])(settings);
             PanelItems = items;
-            ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[2])(((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[1])(this));
+            ((delegate*<LayoutPreview, void>)t[2])(((delegate*<SetAllgetTask, LayoutPreview>)t[1])(this));
             ((delegate*<SetAllgetTask, void>)t[3])(this);
         }
 
@@ -4116,7 +4116,7 @@ namespace HostDllCharTypeInfo
             if (disposing)
             {
                 if (previewSession != null)
-                    ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[1])(((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[0])(this));
+                    ((delegate*<LayoutPreview, void>)t[1])(((delegate*<SetAllgetTask, LayoutPreview>)t[0])(this));
                 if (previewTimer != null)
                     ((delegate*<Component, void>)t[3])(((delegate*<SetAllgetTask, Timer>)t[2])(this));
             }
@@ -4634,12 +4634,12 @@ namespace HostDllCharTypeInfo
             s.ShadowCopyFilesGetTagForElement = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[32])(this));
             s.FromSerializedStringSerializationObjectManager = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[33])(this));
             // The item choice is open only when there are items to choose.
-            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[34])(this);
-            int count = items == null ? 0 : ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)t[38])(items);
+            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[34])(this);
+            int count = items == null ? 0 : ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)t[38])(items);
             ComboBox itemChoice = ((delegate*<SetAllgetTask, ComboBox>)t[36])(this);
             int chosen = ((delegate*<ListControl, int>)t[37])(itemChoice);
             if (chosen >= 0 && chosen < count)
-                ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)t[35])(items, chosen);
+                ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)t[35])(items, chosen);
             ((delegate*<Control, bool, void>)t[40])(itemChoice, count > 0);
             ((delegate*<Control, bool, void>)t[40])(((delegate*<SetAllgetTask, NumericUpDown>)t[19])(this), !((delegate*<CheckBox, bool>)t[39])(((delegate*<SetAllgetTask, CheckBox>)t[18])(this)));
         }
@@ -4673,7 +4673,7 @@ namespace HostDllCharTypeInfo
             {
                 AutoCadPlugin.Settings s = ((delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)t[1])(((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[0])(this));
                 ((delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)t[2])(this, s);
-                var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[3])(this);
+                var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[3])(this);
                 previewBasePoint = null;
                 Point3d? reference = null;
                 if (((delegate*<AutoCadPlugin.Settings, bool>)t[4])(s))
@@ -4681,37 +4681,37 @@ namespace HostDllCharTypeInfo
                 if (((delegate*<AutoCadPlugin.Settings, bool>)t[10])(s))
                     reference = ((Point3d?[])((delegate*<Point3d, object>)t[9])((Point3d)((delegate*<double, double, double, object>)t[8])(((delegate*<AutoCadPlugin.Settings, double>)t[11])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[12])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[13])(s))))[0];
                 Stopwatch watch = ((delegate*<Stopwatch>)t[15])();
-                setCreationTimeVARFLAGFNONBROWSABLE state = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, setCreationTimeVARFLAGFNONBROWSABLE>)t[14])(items ?? new List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>(), s, previewBasePoint, reference, PARAMFLAGFHASDEFAULTEventChannelType, null);
+                LayoutPlan state = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, LayoutPlan>)t[14])(items ?? new List<TokenizerFreeBufferNull.LayoutWorkItem>(), s, previewBasePoint, reference, PARAMFLAGFHASDEFAULTEventChannelType, null);
                 PreviewLayoutState = state;
-                ComEventsMethodEnumInstallerDeployments preview = ((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[19])(this);
+                LayoutPreview preview = ((delegate*<SetAllgetTask, LayoutPreview>)t[19])(this);
                 Document document = ((delegate*<DocumentCollection, Document>)t[17])(((delegate*<DocumentCollection>)t[16])());
                 if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)t[18])(document, null))
                 {
-                    ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[39])(preview);
+                    ((delegate*<LayoutPreview, void>)t[39])(preview);
                     return;
                 }
-                ((delegate*<ComEventsMethodEnumInstallerDeployments, Document, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, setCreationTimeVARFLAGFNONBROWSABLE, void>)t[20])(preview, document, items, s, state);
+                ((delegate*<LayoutPreview, Document, List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, LayoutPlan, void>)t[20])(preview, document, items, s, state);
                 ((delegate*<Stopwatch, void>)t[29])(watch);
                 long elapsed = ((delegate*<Stopwatch, long>)t[30])(watch);
                 string text;
-                if (!((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, bool>)t[21])(state))
+                if (!((delegate*<LayoutPlan, bool>)t[21])(state))
                 {
-                    text = ((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, string>)t[22])(state) ?? string.Empty;
+                    text = ((delegate*<LayoutPlan, string>)t[22])(state) ?? string.Empty;
                 }
                 else
                 {
-                    CompareUrlsLocalActivator series = ((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, CompareUrlsLocalActivator>)t[25])(state);
+                    LayoutSeries series = ((delegate*<LayoutPlan, LayoutSeries>)t[25])(state);
                     // The status texts are the code's own and hidden, so the values stand alone.
                     text = ((delegate*<string, object[], string>)t[31])("{0} {1} {2} {3} {4}", new object[]
                     {
-                        ((delegate*<List<BitArrayEnumeratorSimpleHeaders>, int>)t[24])(((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, List<BitArrayEnumeratorSimpleHeaders>>)t[23])(state)),
-                        series == null ? 0 : ((delegate*<CompareUrlsLocalActivator, int>)t[26])(series),
-                        series == null ? 0 : ((delegate*<CompareUrlsLocalActivator, int>)t[27])(series),
-                        ((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, double>)t[28])(state),
+                        ((delegate*<List<LayoutCell>, int>)t[24])(((delegate*<LayoutPlan, List<LayoutCell>>)t[23])(state)),
+                        series == null ? 0 : ((delegate*<LayoutSeries, int>)t[26])(series),
+                        series == null ? 0 : ((delegate*<LayoutSeries, int>)t[27])(series),
+                        ((delegate*<LayoutPlan, double>)t[28])(state),
                         elapsed
                     });
                 }
-                string failure = ((delegate*<ComEventsMethodEnumInstallerDeployments, string>)t[34])(preview);
+                string failure = ((delegate*<LayoutPreview, string>)t[34])(preview);
                 if (!((delegate*<string, bool>)t[38])(failure))
                     text = ((delegate*<string, string, string, string>)t[36])(text, " ", failure);
                 ((delegate*<Control, string, void>)t[33])(status, text);
@@ -4834,8 +4834,8 @@ namespace HostDllCharTypeInfo
             ((delegate*<Timer, void>)tickSlots[1])(((delegate*<SetAllgetTask, Timer>)tickSlots[0])(panel));
             AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[0])(panel);
             ((delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)t[1])(panel, s);
-            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[4])(panel);
-            double value = ((delegate*<AutoCadPlugin.Settings, bool>)t[2])(s) && items != null ? ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, double>)t[5])(items) : ((delegate*<AutoCadPlugin.Settings, double>)t[3])(s);
+            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[4])(panel);
+            double value = ((delegate*<AutoCadPlugin.Settings, bool>)t[2])(s) && items != null ? ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, double>)t[5])(items) : ((delegate*<AutoCadPlugin.Settings, double>)t[3])(s);
             NumericUpDown box = ((delegate*<SetAllgetTask, NumericUpDown>)t[6])(panel);
             value = ((delegate*<double, double, double, double>)t[7])(value, (double)box.Minimum, (double)box.Maximum);
             panel.showingValues = true;
@@ -4843,10 +4843,10 @@ namespace HostDllCharTypeInfo
             panel.showingValues = false;
             s.ReturnXmlElementNameParallelLoopEnd = value;
             ((delegate*<AutoCadPlugin.Settings, void>)t[10])(s);
-            ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[12])(((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[11])(panel));
-            BufferHeightAnalytic.RSAOAEPKeyExchangeFormatterRegistryHive = s;
-            BufferHeightAnalytic.DataMisalignedExceptiongetWantsToListen = items;
-            BufferHeightAnalytic.rootsetDisallowCodeDownload = ((delegate*<SetAllgetTask, setCreationTimeVARFLAGFNONBROWSABLE>)t[13])(panel);
+            ((delegate*<LayoutPreview, void>)t[12])(((delegate*<SetAllgetTask, LayoutPreview>)t[11])(panel));
+            SharedStatics.CurrentSettings = s;
+            SharedStatics.CurrentItems = items;
+            SharedStatics.CurrentLayout = ((delegate*<SetAllgetTask, LayoutPlan>)t[13])(panel);
             ((delegate*<void>)t[14])();
             ((delegate*<Control, string, void>)t[16])(((delegate*<SetAllgetTask, Label>)t[15])(panel), string.Empty);
             ClosePalette(panel);
@@ -4861,7 +4861,7 @@ namespace HostDllCharTypeInfo
             nint[] t = refreshSlots;
             var panel = (SetAllgetTask)self;
             ((delegate*<Timer, void>)tickSlots[1])(((delegate*<SetAllgetTask, Timer>)tickSlots[0])(panel));
-            ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[2])(((delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)t[1])(panel));
+            ((delegate*<LayoutPreview, void>)t[2])(((delegate*<SetAllgetTask, LayoutPreview>)t[1])(panel));
             ClosePalette(panel);
         }
 
@@ -4884,9 +4884,9 @@ namespace HostDllCharTypeInfo
             nint[] t = resetSlots;
             var panel = (SetAllgetTask)self;
             panel.PanelSettings = ((delegate*<AutoCadPlugin.Settings>)t[0])();
-            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[1])(panel);
-            if (items != null && ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)t[3])(items) > 0)
-                ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)t[2])(items, 0);
+            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[1])(panel);
+            if (items != null && ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)t[3])(items) > 0)
+                ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)t[2])(items, 0);
             ((delegate*<SetAllgetTask, void>)t[4])(panel);
             ((delegate*<SetAllgetTask, void>)t[5])(panel);
         }
@@ -4996,18 +4996,18 @@ namespace HostDllCharTypeInfo
                 selectionHandle = ((delegate*<ref ObjectId, Handle>)t[3])(ref picked);
                 ((delegate*<HashSet<string>, string, bool>)t[5])(handles, ((delegate*<ref Handle, string>)t[4])(ref selectionHandle));
             }
-            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[6])(panel);
+            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[6])(panel);
             int found = 0;
             string numbers = string.Empty;
-            for (int i = 0; items != null && i < ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)t[14])(items); i++)
+            for (int i = 0; items != null && i < ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)t[14])(items); i++)
             {
-                foreach (ObjectId id in ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)t[8])(((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)t[7])(items, i)))
+                foreach (ObjectId id in ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)t[8])(((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)t[7])(items, i)))
                 {
                     ObjectId held = id;
                     selectionHandle = ((delegate*<ref ObjectId, Handle>)t[3])(ref held);
                     if (((delegate*<HashSet<string>, string, bool>)t[9])(handles, ((delegate*<ref Handle, string>)t[4])(ref selectionHandle)))
                     {
-                        int number = ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, int>)t[13])(((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)t[10])(items, i));
+                        int number = ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, int>)t[13])(((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)t[10])(items, i));
                         numbers = ((delegate*<string, string, string, string>)t[17])(numbers, " ", ((delegate*<ref int, string>)t[16])(ref number));
                         found++;
                         break;
@@ -5073,10 +5073,10 @@ namespace HostDllCharTypeInfo
         {
             nint[] t = numbersSlots;
             var panel = (SetAllgetTask)self;
-            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[0])(panel);
+            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[0])(panel);
             string text = string.Empty;
-            for (int i = 0; items != null && i < ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)t[3])(items); i++)
-                text += ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, int>)t[2])(((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)t[1])(items, i)) + " ";
+            for (int i = 0; items != null && i < ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)t[3])(items); i++)
+                text += ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, int>)t[2])(((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)t[1])(items, i)) + " ";
             ((delegate*<Control, string, void>)t[5])(((delegate*<SetAllgetTask, Label>)t[4])(panel), text);
             ((delegate*<SetAllgetTask, void>)t[6])(panel);
         }
@@ -5088,8 +5088,8 @@ namespace HostDllCharTypeInfo
         {
             nint[] t = countSlots;
             var panel = (SetAllgetTask)self;
-            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)t[0])(panel);
-            int count = items == null ? 0 : ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)t[2])(items);
+            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[0])(panel);
+            int count = items == null ? 0 : ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)t[2])(items);
             ((delegate*<Control, string, void>)t[4])(((delegate*<SetAllgetTask, Label>)t[3])(panel), count.ToString(System.Globalization.CultureInfo.InvariantCulture));
             ((delegate*<SetAllgetTask, void>)t[5])(panel);
         }
@@ -5175,7 +5175,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&LPUTFStrLdvirtftn),
                 (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&CallElementSubstringEquals),
                 (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)(&OPTILResolveMatchingCodeGroups),
-                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&EntryPointIdentityAccessControlSections),
+                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&EntryPointIdentityAccessControlSections),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&IsAliveCapacity),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&IEnumSTORECATEGORYSUBCATEGORYEnumSubcategoriesFlags),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&setActionUnhandledExceptionEventHandler),
@@ -5186,32 +5186,32 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&DefaultThreadCurrentUICultureResolveAsmEvent),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&CodebaseDeleteSubKeyTree),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&infoMyPictures),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, setCreationTimeVARFLAGFNONBROWSABLE>)(&setAllLocalFilesCookiePath),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, LayoutPlan>)(&setAllLocalFilesCookiePath),
                 (nint)(delegate*<Stopwatch>)(&LicenseFileValueSite),
                 (nint)(delegate*<DocumentCollection>)(&DefaultCharSetAttributeCheckValueReadPermission),
                 (nint)(delegate*<DocumentCollection, Document>)(&BinaryCrossAppDomainStringFileWritableType),
                 (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&PositionPointerELEMDESC),
-                (nint)(delegate*<SetAllgetTask, ComEventsMethodEnumInstallerDeployments>)(&getIsBrowserDisplayEmbedAll),
-                (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, Document, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, setCreationTimeVARFLAGFNONBROWSABLE, void>)(&FileObjectsetCustomErrorsMode),
-                (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, bool>)(&IRuntimeEvidenceFactorySubOvfUn),
-                (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, string>)(&UrlJAPAN),
-                (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, List<BitArrayEnumeratorSimpleHeaders>>)(&ClaimsIdentitygetFileSystemRights),
-                (nint)(delegate*<List<BitArrayEnumeratorSimpleHeaders>, int>)(&TimerCallbacksetString),
-                (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, CompareUrlsLocalActivator>)(&KoreanCalendarEphemerisCorrectionAlgorithmMap),
-                (nint)(delegate*<CompareUrlsLocalActivator, int>)(&AssemblyReferenceFlagsToTicks),
-                (nint)(delegate*<CompareUrlsLocalActivator, int>)(&VTSTREAMEDOBJECTSTOREASSEMBLY),
-                (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, double>)(&getAbbreviatedMonthGenitiveNamesAppDomainEvidenceFactory),
+                (nint)(delegate*<SetAllgetTask, LayoutPreview>)(&getIsBrowserDisplayEmbedAll),
+                (nint)(delegate*<LayoutPreview, Document, List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, LayoutPlan, void>)(&FileObjectsetCustomErrorsMode),
+                (nint)(delegate*<LayoutPlan, bool>)(&IRuntimeEvidenceFactorySubOvfUn),
+                (nint)(delegate*<LayoutPlan, string>)(&UrlJAPAN),
+                (nint)(delegate*<LayoutPlan, List<LayoutCell>>)(&ClaimsIdentitygetFileSystemRights),
+                (nint)(delegate*<List<LayoutCell>, int>)(&TimerCallbacksetString),
+                (nint)(delegate*<LayoutPlan, LayoutSeries>)(&KoreanCalendarEphemerisCorrectionAlgorithmMap),
+                (nint)(delegate*<LayoutSeries, int>)(&AssemblyReferenceFlagsToTicks),
+                (nint)(delegate*<LayoutSeries, int>)(&VTSTREAMEDOBJECTSTOREASSEMBLY),
+                (nint)(delegate*<LayoutPlan, double>)(&getAbbreviatedMonthGenitiveNamesAppDomainEvidenceFactory),
                 (nint)(delegate*<Stopwatch, void>)(&getDeclaredFieldsgetIsTypeSpec),
                 (nint)(delegate*<Stopwatch, long>)(&ITokenReaderIDLFLAG),
                 (nint)(delegate*<string, object[], string>)(&ContextPropertiesXmlIgnoreMemberAttribute),
                 (nint)(delegate*<SetAllgetTask, Label>)(&ProcessorFallbackListValidgetReadTimeout),
                 (nint)(delegate*<Control, string, void>)(&PKCSgetPss),
-                (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, string>)(&ResolveSystemPolicygetHasValue),
+                (nint)(delegate*<LayoutPreview, string>)(&ResolveSystemPolicygetHasValue),
                 (nint)(delegate*<Exception, string>)(&ConsoleColorgetEndInvokeCalled),
                 (nint)(delegate*<string, string, string, string>)(&getLargestWindowWidthDMNd),
                 (nint)(delegate*<string, string, string>)(&ValueCollectiongetIsFamilyAndAssembly),
                 (nint)(delegate*<string, bool>)(&LoadPolicyLevelFromFileConsoleColor),
-                (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&GenericWriteFUNCFLAGFHIDDEN),
+                (nint)(delegate*<LayoutPreview, void>)(&GenericWriteFUNCFLAGFHIDDEN),
                 (nint)(delegate*<SetAllgetTask, bool>)(&opAdditionTextToDefinition)
             };
         }
@@ -5229,15 +5229,15 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<ref ObjectId, Handle>)(&RegisteredWaitHandleSafeForceLibrarySemantics),
                 (nint)(delegate*<ref Handle, string>)(&ReleaseLockControlPrincipal),
                 (nint)(delegate*<HashSet<string>, string, bool>)(&GBEncodingSynchronousAsyncResult),
-                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&IAssemblyReferenceDependentAssemblyEntryDeleteDirectory),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&SetDeploymentMetadataEnumerableTypeInfo),
-                (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)(&ResolveFieldMethodCallMessageWrapper),
+                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&IAssemblyReferenceDependentAssemblyEntryDeleteDirectory),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&SetDeploymentMetadataEnumerableTypeInfo),
+                (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)(&ResolveFieldMethodCallMessageWrapper),
                 (nint)(delegate*<HashSet<string>, string, bool>)(&getCultureNameDarkGreen),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&IRuntimeEvidenceFactoryIIDIEnumSTOREASSEMBLY),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&AssemblyTitleAttributeCallConvThiscall),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&getDeviceClaimsdRegistry),
-                (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, int>)(&TimeZoneUtcCHARINFO),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&UnhandledExceptionEventHandlerGetUInt),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&IRuntimeEvidenceFactoryIIDIEnumSTOREASSEMBLY),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&AssemblyTitleAttributeCallConvThiscall),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&getDeviceClaimsdRegistry),
+                (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, int>)(&TimeZoneUtcCHARINFO),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&UnhandledExceptionEventHandlerGetUInt),
                 (nint)(delegate*<SetAllgetTask, Label>)(&SafeProcessHandlegetFirstDayOfWeek),
                 (nint)(delegate*<ref int, string>)(&TrustedCredentialManagerAccessFusion),
                 (nint)(delegate*<string, string, string, string>)(&addDesignerNamespaceResolveNULLCUSTOM),

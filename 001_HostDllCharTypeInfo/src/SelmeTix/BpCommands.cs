@@ -136,11 +136,11 @@ namespace SelmeTix
         private static Autodesk.AutoCAD.EditorInput.Editor GetContextEditor(BpCommands.SelectionContext context) => context.Editor;
         private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjectsForBatch(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => ObjectIdsOfPrompt(editor, message);
         private static void WriteBatchMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
-        private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CreateItemList() => new System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>();
+        private static System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> CreateItemList() => new System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>();
         private static Autodesk.AutoCAD.ApplicationServices.TransactionManager GetTransactionManagerForBatch(Autodesk.AutoCAD.ApplicationServices.Document document) => document.TransactionManager;
         private static Autodesk.AutoCAD.DatabaseServices.Transaction StartBatchTransaction(Autodesk.AutoCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
-        private static TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters CreateBatchScope(Autodesk.AutoCAD.ApplicationServices.Document document, Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters(document, transaction);
-        private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CollectBatchItems(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters scope, Autodesk.AutoCAD.DatabaseServices.ObjectId[] ids) => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.ClassSemanticsMaskGeoId(scope, ids);
+        private static TokenizerFreeBufferNull.DocumentScope CreateBatchScope(Autodesk.AutoCAD.ApplicationServices.Document document, Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.DocumentScope(document, transaction);
+        private static System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> CollectBatchItems(TokenizerFreeBufferNull.DocumentScope scope, Autodesk.AutoCAD.DatabaseServices.ObjectId[] ids) => SelmeTix.PardortaRexvokeCollectFromClientContext.ItemCollector.CollectWorkItems(scope, ids);
         /// <summary>
         /// Commit ends the transaction and keeps its changes. Objects opened through it must not be
         /// used afterwards.
@@ -149,12 +149,12 @@ namespace SelmeTix
         private static void DisposeBatchResource(System.IDisposable resource) => resource.Dispose();
         private static string GetBatchErrorMessage(System.Exception ex) => ex.Message;
         private static string ConcatBatchText(string left, string right) => left + right;
-        private static int CountBatchItems(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
+        private static int CountBatchItems(System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items) => items.Count;
         /// <summary>
         /// The five callbacks are handed over without being invoked. Any prompting happens only
         /// when the callee calls them, so prompts interleave with the callee's own work.
         /// </summary>
-        private static void RunBatch(AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickPoint, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>> pickPoints, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>> pickEntity, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickCorner, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]> selectObjects) => SelmeTix.PardortaRexvokeCollectFromClientContext.PaletteCallTable.SoapIdrefsIDynamicProperty(settings, items, pickPoint, pickPoints, pickEntity, pickCorner, selectObjects);
+        private static void RunBatch(AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickPoint, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>> pickPoints, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>> pickEntity, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickCorner, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]> selectObjects) => SelmeTix.PardortaRexvokeCollectFromClientContext.PaletteCallTable.SoapIdrefsIDynamicProperty(settings, items, pickPoint, pickPoints, pickEntity, pickCorner, selectObjects);
 
         /// <summary>
         /// Slots 0 to 21 line up with slots 0 to 21 of the interactive table by role. Slots 0 and
@@ -178,17 +178,17 @@ namespace SelmeTix
             batchThunks[10] = (nint)(delegate*<BpCommands.SelectionContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetContextEditor);
             batchThunks[11] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, Autodesk.AutoCAD.DatabaseServices.ObjectId[]>)(&SelectObjectsForBatch);
             batchThunks[12] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)(&WriteBatchMessage);
-            batchThunks[13] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&CreateItemList);
+            batchThunks[13] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&CreateItemList);
             batchThunks[14] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)(&GetTransactionManagerForBatch);
             batchThunks[15] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)(&StartBatchTransaction);
-            batchThunks[16] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)(&CreateBatchScope);
-            batchThunks[17] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Autodesk.AutoCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&CollectBatchItems);
+            batchThunks[16] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.DocumentScope>)(&CreateBatchScope);
+            batchThunks[17] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Autodesk.AutoCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&CollectBatchItems);
             batchThunks[18] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)(&CommitBatchTransaction);
             batchThunks[19] = (nint)(delegate*<System.IDisposable, void>)(&DisposeBatchResource);
             batchThunks[20] = (nint)(delegate*<System.Exception, string>)(&GetBatchErrorMessage);
             batchThunks[21] = (nint)(delegate*<string, string, string>)(&ConcatBatchText);
-            batchThunks[22] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountBatchItems);
-            batchThunks[28] = (nint)(delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]>, void>)(&RunBatch);
+            batchThunks[22] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&CountBatchItems);
+            batchThunks[28] = (nint)(delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]>, void>)(&RunBatch);
         }
 
         private static UnmanagedBitDomainMask.opIncrementgetMethodName CreateMainDialog() => new UnmanagedBitDomainMask.opIncrementgetMethodName();
@@ -257,11 +257,11 @@ namespace SelmeTix
         private static Autodesk.AutoCAD.EditorInput.Editor GetInteractiveContextEditor(BpCommands.InteractiveContext context) => context.Editor;
         private static Autodesk.AutoCAD.DatabaseServices.ObjectId[] SelectObjectsForInteractive(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => ObjectIdsOfPrompt(editor, message);
         private static void WriteInteractiveMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
-        private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CreateInteractiveItemList() => new System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>();
+        private static System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> CreateInteractiveItemList() => new System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>();
         private static Autodesk.AutoCAD.ApplicationServices.TransactionManager GetTransactionManagerForInteractive(Autodesk.AutoCAD.ApplicationServices.Document document) => document.TransactionManager;
         private static Autodesk.AutoCAD.DatabaseServices.Transaction StartInteractiveTransaction(Autodesk.AutoCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
-        private static TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters CreateInteractiveScope(Autodesk.AutoCAD.ApplicationServices.Document document, Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters(document, transaction);
-        private static System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> CollectInteractiveItems(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters scope, Autodesk.AutoCAD.DatabaseServices.ObjectId[] ids) => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.ClassSemanticsMaskGeoId(scope, ids);
+        private static TokenizerFreeBufferNull.DocumentScope CreateInteractiveScope(Autodesk.AutoCAD.ApplicationServices.Document document, Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.DocumentScope(document, transaction);
+        private static System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> CollectInteractiveItems(TokenizerFreeBufferNull.DocumentScope scope, Autodesk.AutoCAD.DatabaseServices.ObjectId[] ids) => SelmeTix.PardortaRexvokeCollectFromClientContext.ItemCollector.CollectWorkItems(scope, ids);
         private static void CommitInteractiveTransaction(Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => transaction.Commit();
         private static void DisposeInteractiveResource(System.IDisposable resource) => resource.Dispose();
         private static string GetInteractiveErrorMessage(System.Exception ex) => ex.Message;
@@ -269,25 +269,25 @@ namespace SelmeTix
         /// <summary>
         /// The limit is read fresh on each call, so a changed value is seen by the next call.
         /// </summary>
-        private static int GetItemLimit() => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.EventTagsDefineLPArray;
+        private static int GetItemLimit() => SelmeTix.PardortaRexvokeCollectFromClientContext.ItemCollector.CollectStartDepth;
         /// <summary>
         /// arg0 is typed object, so this always binds to string.Format(string, object). An array
         /// passed here does not spread over {0}, {1}; it fills {0} with the array's type name. A
         /// format that uses {1} or higher throws FormatException.
         /// </summary>
         private static string FormatInteractiveText(string format, object arg0) => string.Format(format, arg0);
-        private static int CountInteractiveItems(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
-        private static int CountRemainingItems(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
+        private static int CountInteractiveItems(System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items) => items.Count;
+        private static int CountRemainingItems(System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items) => items.Count;
         private static string FormatInteractivePair(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
-        private static void ShowItemList(Autodesk.AutoCAD.EditorInput.Editor editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => WriteItemList(editor, items);
-        private static Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR CreateItemDialog(AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => new Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR(settings, items);
+        private static void ShowItemList(Autodesk.AutoCAD.EditorInput.Editor editor, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items) => WriteItemList(editor, items);
+        private static Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR CreateItemDialog(AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items) => new Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR(settings, items);
         /// <summary>
         /// Same modal display as ShowDialog. The form stays alive after it closes, so its settings
         /// can still be read afterwards.
         /// </summary>
         private static System.Windows.Forms.DialogResult ShowItemDialog(System.Windows.Forms.Form form) => Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(form);
         private static AutoCadPlugin.Settings GetDialogSettings(Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR dialog) => dialog.ISerializableDelegateSerializationHolder;
-        private static void ApplyDialogSettings(Autodesk.AutoCAD.EditorInput.Editor editor, AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => RunLayout(editor, settings, items);
+        private static void ApplyDialogSettings(Autodesk.AutoCAD.EditorInput.Editor editor, AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items) => RunLayout(editor, settings, items);
 
         private static unsafe void InitInteractiveThunks()
         {
@@ -307,25 +307,25 @@ namespace SelmeTix
             interactiveThunks[10] = (nint)(delegate*<BpCommands.InteractiveContext, Autodesk.AutoCAD.EditorInput.Editor>)(&GetInteractiveContextEditor);
             interactiveThunks[11] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, Autodesk.AutoCAD.DatabaseServices.ObjectId[]>)(&SelectObjectsForInteractive);
             interactiveThunks[12] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)(&WriteInteractiveMessage);
-            interactiveThunks[13] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&CreateInteractiveItemList);
+            interactiveThunks[13] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&CreateInteractiveItemList);
             interactiveThunks[14] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)(&GetTransactionManagerForInteractive);
             interactiveThunks[15] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)(&StartInteractiveTransaction);
-            interactiveThunks[16] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)(&CreateInteractiveScope);
-            interactiveThunks[17] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Autodesk.AutoCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)(&CollectInteractiveItems);
+            interactiveThunks[16] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.DocumentScope>)(&CreateInteractiveScope);
+            interactiveThunks[17] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Autodesk.AutoCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&CollectInteractiveItems);
             interactiveThunks[18] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)(&CommitInteractiveTransaction);
             interactiveThunks[19] = (nint)(delegate*<System.IDisposable, void>)(&DisposeInteractiveResource);
             interactiveThunks[20] = (nint)(delegate*<System.Exception, string>)(&GetInteractiveErrorMessage);
             interactiveThunks[21] = (nint)(delegate*<string, string, string>)(&ConcatInteractiveText);
             interactiveThunks[22] = (nint)(delegate*<int>)(&GetItemLimit);
             interactiveThunks[23] = (nint)(delegate*<string, object, string>)(&FormatInteractiveText);
-            interactiveThunks[24] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountInteractiveItems);
-            interactiveThunks[25] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountRemainingItems);
+            interactiveThunks[24] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&CountInteractiveItems);
+            interactiveThunks[25] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&CountRemainingItems);
             interactiveThunks[26] = (nint)(delegate*<string, object, object, string>)(&FormatInteractivePair);
-            interactiveThunks[27] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&ShowItemList);
-            interactiveThunks[28] = (nint)(delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR>)(&CreateItemDialog);
+            interactiveThunks[27] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)(&ShowItemList);
+            interactiveThunks[28] = (nint)(delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR>)(&CreateItemDialog);
             interactiveThunks[33] = (nint)(delegate*<System.Windows.Forms.Form, System.Windows.Forms.DialogResult>)(&ShowItemDialog);
             interactiveThunks[34] = (nint)(delegate*<Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR, AutoCadPlugin.Settings>)(&GetDialogSettings);
-            interactiveThunks[35] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)(&ApplyDialogSettings);
+            interactiveThunks[35] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)(&ApplyDialogSettings);
         }
 
         private static Autodesk.AutoCAD.ApplicationServices.DocumentCollection GetDocumentManagerForCalculation() => Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
@@ -338,7 +338,7 @@ namespace SelmeTix
         private static double GetFirstValue(AutoCadPlugin.Settings settings) => settings.ReturnXmlElementNameParallelLoopEnd;
         private static Autodesk.AutoCAD.ApplicationServices.TransactionManager GetTransactionManagerForCalculation(Autodesk.AutoCAD.ApplicationServices.Document document) => document.TransactionManager;
         private static Autodesk.AutoCAD.DatabaseServices.Transaction StartCalculationTransaction(Autodesk.AutoCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
-        private static TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters CreateCalculationScope(Autodesk.AutoCAD.ApplicationServices.Document document, Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters(document, transaction);
+        private static TokenizerFreeBufferNull.DocumentScope CreateCalculationScope(Autodesk.AutoCAD.ApplicationServices.Document document, Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.DocumentScope(document, transaction);
         private static bool GetSecondFlag(AutoCadPlugin.Settings settings) => settings.StackBehaviourPopGetRectArray;
         private static double GetSecondValue(AutoCadPlugin.Settings settings) => settings.NegGetNextArg;
         private static double GetThirdValue(AutoCadPlugin.Settings settings) => settings.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
@@ -383,7 +383,7 @@ namespace SelmeTix
         /// end of (4,6,0) give (3,4,0), whose length is 5.
         /// </summary>
         private static Autodesk.AutoCAD.Geometry.Vector3d Subtract(Autodesk.AutoCAD.Geometry.Point3d left, Autodesk.AutoCAD.Geometry.Point3d right) => left - right;
-        private static Autodesk.AutoCAD.Geometry.Vector3d NormalizeVector(Autodesk.AutoCAD.Geometry.Vector3d vector) => HostDllCharTypeInfo.GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
+        private static Autodesk.AutoCAD.Geometry.Vector3d NormalizeVector(Autodesk.AutoCAD.Geometry.Vector3d vector) => HostDllCharTypeInfo.GeometryHelper.SafeNormalize(vector);
         /// <summary>
         /// Same one-element holder as WrapPoint, for a Vector3d. Cast back to
         /// Nullable&lt;Vector3d&gt;[] to read it.
@@ -393,9 +393,9 @@ namespace SelmeTix
         /// <summary>
         /// The four geometry arguments are Nullable, so each may reach the callee without a value.
         /// </summary>
-        private static HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE Calculate(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, AutoCadPlugin.Settings settings, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> basePoint, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> point, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> direction, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> offset) => HostDllCharTypeInfo.GetMethodWriteThrough.UnstartedIReferenceAppId(items, settings, basePoint, point, direction, offset);
-        private static bool IsResultValid(HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => result.SoapTypeTokenDefaultDacl;
-        private static string GetResultMessage(HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => result.EventHandlerStringBuilderUnicode;
+        private static HostDllCharTypeInfo.LayoutPlan Calculate(System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items, AutoCadPlugin.Settings settings, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> basePoint, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> point, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> direction, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> offset) => HostDllCharTypeInfo.GridLayout.BuildGridLayout(items, settings, basePoint, point, direction, offset);
+        private static bool IsResultValid(HostDllCharTypeInfo.LayoutPlan result) => result.HasLayout;
+        private static string GetResultMessage(HostDllCharTypeInfo.LayoutPlan result) => result.EventHandlerStringBuilderUnicode;
         private static string ConcatResultText(string left, string right) => left + right;
         private static void WriteResultMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
         /// <summary>
@@ -408,7 +408,7 @@ namespace SelmeTix
         /// this returns.
         /// </summary>
         private static System.Diagnostics.Stopwatch StartStopwatch() => System.Diagnostics.Stopwatch.StartNew();
-        private static TokenizerFreeBufferNull.GetMinuteITuple ApplyResult(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters scope, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, AutoCadPlugin.Settings settings, HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => HostDllCharTypeInfo.SetPublicKeyQuery.getIsHeldGetTypedObjectForIUnknown(scope, items, settings, result);
+        private static TokenizerFreeBufferNull.DrawingSummary ApplyResult(TokenizerFreeBufferNull.DocumentScope scope, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items, AutoCadPlugin.Settings settings, HostDllCharTypeInfo.LayoutPlan result) => HostDllCharTypeInfo.LayoutDrawer.DrawLayout(scope, items, settings, result);
         private static void StopStopwatch(System.Diagnostics.Stopwatch stopwatch) => stopwatch.Stop();
         private static void CommitCalculationTransaction(Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => transaction.Commit();
         /// <summary>
@@ -416,11 +416,11 @@ namespace SelmeTix
         /// state. On a large drawing this adds noticeably to the command's run time.
         /// </summary>
         private static void Regenerate(Autodesk.AutoCAD.EditorInput.Editor editor) => editor.Regen();
-        private static System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> GetResultRows(HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => result.LeaveLimitExceeded;
-        private static int CountResultRows(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows) => rows.Count;
-        private static int CountRows(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows) => rows.Count;
-        private static int GetRowLimit(AutoCadPlugin.Settings settings, int count) => HostDllCharTypeInfo.GetMethodWriteThrough.IKeyValuePairBuild(settings, count);
-        private static double GetResultTotal(HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE result) => result.OperationsNullable;
+        private static System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell> GetResultRows(HostDllCharTypeInfo.LayoutPlan result) => result.PlanCells;
+        private static int CountResultRows(System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell> rows) => rows.Count;
+        private static int CountRows(System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell> rows) => rows.Count;
+        private static int GetRowLimit(AutoCadPlugin.Settings settings, int count) => HostDllCharTypeInfo.GridLayout.ComputeColumnCount(settings, count);
+        private static double GetResultTotal(HostDllCharTypeInfo.LayoutPlan result) => result.CoveredArea;
         /// <summary>
         /// Elapsed read while the stopwatch runs gives the time so far. After Stop it stays fixed.
         /// </summary>
@@ -435,34 +435,34 @@ namespace SelmeTix
         /// ArgumentNullException, while null elements inside it print as empty text.
         /// </summary>
         private static string FormatArgs(string format, object[] args) => string.Format(format, args);
-        private static int GetProcessedCount(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.CultureNameGetNextAssembly;
+        private static int GetProcessedCount(TokenizerFreeBufferNull.DrawingSummary summary) => summary.DrawnLineCount;
         private static string FormatOne(string format, object arg0) => string.Format(format, arg0);
-        private static int GetCreatedCount(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.DeclaringTypegetInheritanceFlags;
-        private static int GetUpdatedCount(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.WaitOneBreak;
-        private static int GetSkippedCount(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.getLegalBlockSizesHasElementType;
-        private static int GetFailedCount(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.FormKDExtractNameSpace;
-        private static string GetSummaryText(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.getSafeWaitHandletypekind;
+        private static int GetCreatedCount(TokenizerFreeBufferNull.DrawingSummary summary) => summary.CopiedEntityCount;
+        private static int GetUpdatedCount(TokenizerFreeBufferNull.DrawingSummary summary) => summary.DrawnOutlineCount;
+        private static int GetSkippedCount(TokenizerFreeBufferNull.DrawingSummary summary) => summary.DrawnDimensionCount;
+        private static int GetFailedCount(TokenizerFreeBufferNull.DrawingSummary summary) => summary.DrawnLabelCount;
+        private static string GetSummaryText(TokenizerFreeBufferNull.DrawingSummary summary) => summary.SummaryText;
         /// <summary>
         /// rows[index] throws ArgumentOutOfRangeException for an index below 0 or at or above
         /// Count.
         /// </summary>
-        private static HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders GetRow(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows, int index) => rows[index];
-        private static double GetRowValue(HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders row) => row.RepeatFileIOPermissionAttribute;
+        private static HostDllCharTypeInfo.LayoutCell GetRow(System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell> rows, int index) => rows[index];
+        private static double GetRowValue(HostDllCharTypeInfo.LayoutCell row) => row.LayoutCellHeight;
         private static double Abs(double value) => System.Math.Abs(value);
         /// <summary>
         /// Math.Max returns NaN when either argument is NaN, so a single NaN carries through a
         /// running maximum built with it. Max(Abs(-3.5), 2.0) gives 3.5.
         /// </summary>
         private static double Max(double left, double right) => System.Math.Max(left, right);
-        private static double GetRowFirstValue(HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders row) => row.BootstrapConextCryptAcquireContextFlags;
-        private static double GetRowSecondValue(HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders row) => row.DefaultBindergetIsGlobalTypeDefToken;
-        private static int CountRowsForSummary(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows) => rows.Count;
-        private static int GetWarningCount(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.EndOffsetPolicyException;
+        private static double GetRowFirstValue(HostDllCharTypeInfo.LayoutCell row) => row.BootstrapConextCryptAcquireContextFlags;
+        private static double GetRowSecondValue(HostDllCharTypeInfo.LayoutCell row) => row.DefaultBindergetIsGlobalTypeDefToken;
+        private static int CountRowsForSummary(System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell> rows) => rows.Count;
+        private static int GetWarningCount(TokenizerFreeBufferNull.DrawingSummary summary) => summary.SkippedEntityCount;
         private static string FormatSingle(string format, object arg0) => string.Format(format, arg0);
-        private static HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders GetRowAt(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows, int index) => rows[index];
-        private static HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders GetRowByIndex(System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders> rows, int index) => rows[index];
+        private static HostDllCharTypeInfo.LayoutCell GetRowAt(System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell> rows, int index) => rows[index];
+        private static HostDllCharTypeInfo.LayoutCell GetRowByIndex(System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell> rows, int index) => rows[index];
         private static string FormatThree(string format, object arg0, object arg1, object arg2) => string.Format(format, arg0, arg1, arg2);
-        private static int GetErrorCount(TokenizerFreeBufferNull.GetMinuteITuple summary) => summary.DoAsyncCallCreated;
+        private static int GetErrorCount(TokenizerFreeBufferNull.DrawingSummary summary) => summary.CreatedGroupCount;
         /// <summary>
         /// Returns a reference to the field inside the summary object, not a copy, so assigning
         /// through the returned ref changes that summary. The cast throws InvalidCastException when
@@ -470,20 +470,20 @@ namespace SelmeTix
         /// </summary>
         private static ref Autodesk.AutoCAD.DatabaseServices.ObjectId GetResultObjectIdRef(object summary, nint index, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
         {
-            return ref ((TokenizerFreeBufferNull.GetMinuteITuple)summary).MAJORVERSIONgetForegroundColor;
+            return ref ((TokenizerFreeBufferNull.DrawingSummary)summary).SummaryGroupId;
         }
         private static bool IsNullIdRef(ref Autodesk.AutoCAD.DatabaseServices.ObjectId id) => id.IsNull;
         private static string FormatTwo(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
         private static string GetSettingsName(AutoCadPlugin.Settings settings) => settings.ParallelLoopStategetFlowControl;
-        private static string ConvertSettingsText(string text) => HostDllCharTypeInfo.SetPublicKeyQuery.ResourceTypeCodeWindowsSubAuthority(text);
+        private static string ConvertSettingsText(string text) => HostDllCharTypeInfo.LayoutDrawer.ResourceTypeCodeWindowsSubAuthority(text);
         /// <summary>
-        /// Like GetResultObjectIdRef, the returned ref aliases OperationsNullable on the result
+        /// Like GetResultObjectIdRef, the returned ref aliases CoveredArea on the result
         /// object itself. Formatting through it reads the live value, and a write through it
         /// changes the result that other code still holds.
         /// </summary>
         private static ref double GetResultTotalRef(object result, nint index, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
         {
-            return ref ((HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE)result).OperationsNullable;
+            return ref ((HostDllCharTypeInfo.LayoutPlan)result).CoveredArea;
         }
         /// <summary>
         /// Formats with the current thread culture, so the decimal separator follows the user's
@@ -626,7 +626,7 @@ namespace SelmeTix
         /// to read it.
         /// </summary>
         private static object WrapObjectId(Autodesk.AutoCAD.DatabaseServices.ObjectId id) => new System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>[] { new System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>(id) };
-        private static int CountItems(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
+        private static int CountItems(System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items) => items.Count;
         /// <summary>
         /// Used for clamping. Min(12, 5) gives 5, so a count above the limit is cut down to the
         /// limit.
@@ -635,21 +635,21 @@ namespace SelmeTix
         /// <summary>
         /// items[index] throws ArgumentOutOfRangeException outside 0 to Count - 1.
         /// </summary>
-        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX GetItem(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, int index) => items[index];
-        private static HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData GetItemInfo(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.TokenAccessInformationgetTag;
-        private static int GetItemKind(HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData info) => info.setAssemblyFormatPrivateUse;
-        private static int CountItemsForList(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
-        private static int CountItemsForSummary(System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items) => items.Count;
+        private static TokenizerFreeBufferNull.LayoutWorkItem GetItem(System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items, int index) => items[index];
+        private static HostDllCharTypeInfo.EntitySampler.SampleCounters GetItemInfo(TokenizerFreeBufferNull.LayoutWorkItem item) => item.SampleCounts;
+        private static int GetItemKind(HostDllCharTypeInfo.EntitySampler.SampleCounters info) => info.ExtentsFallbackSampleCount;
+        private static int CountItemsForList(System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items) => items.Count;
+        private static int CountItemsForSummary(System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items) => items.Count;
         private static string IndexToString(ref int value) => value.ToString();
         private static string ConcatItemText(string first, string second, string third) => first + second + third;
         private static void WriteItemMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
-        private static SelmeTix.GenPt3dCollection.PrincipalAxes GetItemData(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.TypeFormatHardwareDevice(item);
-        private static double[] GetItemValues(SelmeTix.GenPt3dCollection.PrincipalAxes data) => data.OperationCanceledExceptionMETHODSTOSKIP();
+        private static SelmeTix.GenPt3dCollection.PrincipalAxes GetItemData(TokenizerFreeBufferNull.LayoutWorkItem item) => SelmeTix.PardortaRexvokeCollectFromClientContext.ItemCollector.GetOrBuildFit(item);
+        private static double[] GetItemValues(SelmeTix.GenPt3dCollection.PrincipalAxes data) => data.GetValuesDescending();
         private static string FormatItemThree(string format, object arg0, object arg1, object arg2) => string.Format(format, arg0, arg1, arg2);
-        private static string GetItemName(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.InternalAssemblyBuilderFControl;
-        private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> GetItemPoints(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.InlineVaropGreaterThan;
+        private static string GetItemName(TokenizerFreeBufferNull.LayoutWorkItem item) => item.ItemName;
+        private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> GetItemPoints(TokenizerFreeBufferNull.LayoutWorkItem item) => item.SamplePoints;
         private static int CountItemPoints(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> points) => points.Count;
-        private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d> GetItemVectors(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.AsyncProcessResponseExecutionContext;
+        private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d> GetItemVectors(TokenizerFreeBufferNull.LayoutWorkItem item) => item.SampleNormals;
         private static int CountItemVectors(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d> vectors) => vectors.Count;
         private static string FormatItemArgs(string format, object[] args) => string.Format(format, args);
         private static Autodesk.AutoCAD.ApplicationServices.DocumentCollection GetDocumentManagerForMessage() => Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
@@ -767,23 +767,23 @@ namespace SelmeTix
         private static unsafe void InitReportThunks()
         {
             reportThunks = new nint[19];
-            reportThunks[0] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountItems);
+            reportThunks[0] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&CountItems);
             reportThunks[1] = (nint)(delegate*<int, int, int>)(&Min);
-            reportThunks[2] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&GetItem);
-            reportThunks[3] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData>)(&GetItemInfo);
-            reportThunks[4] = (nint)(delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, int>)(&GetItemKind);
-            reportThunks[5] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountItemsForList);
-            reportThunks[6] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountItemsForSummary);
+            reportThunks[2] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetItem);
+            reportThunks[3] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, HostDllCharTypeInfo.EntitySampler.SampleCounters>)(&GetItemInfo);
+            reportThunks[4] = (nint)(delegate*<HostDllCharTypeInfo.EntitySampler.SampleCounters, int>)(&GetItemKind);
+            reportThunks[5] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&CountItemsForList);
+            reportThunks[6] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&CountItemsForSummary);
             reportThunks[7] = (nint)(delegate*<ref int, string>)(&IndexToString);
             reportThunks[8] = (nint)(delegate*<string, string, string, string>)(&ConcatItemText);
             reportThunks[9] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)(&WriteItemMessage);
-            reportThunks[10] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, SelmeTix.GenPt3dCollection.PrincipalAxes>)(&GetItemData);
+            reportThunks[10] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, SelmeTix.GenPt3dCollection.PrincipalAxes>)(&GetItemData);
             reportThunks[11] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)(&GetItemValues);
             reportThunks[12] = (nint)(delegate*<string, object, object, object, string>)(&FormatItemThree);
-            reportThunks[13] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, string>)(&GetItemName);
-            reportThunks[14] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)(&GetItemPoints);
+            reportThunks[13] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, string>)(&GetItemName);
+            reportThunks[14] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)(&GetItemPoints);
             reportThunks[15] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)(&CountItemPoints);
-            reportThunks[16] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>>)(&GetItemVectors);
+            reportThunks[16] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>>)(&GetItemVectors);
             reportThunks[17] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)(&CountItemVectors);
             reportThunks[18] = (nint)(delegate*<string, object[], string>)(&FormatItemArgs);
         }
@@ -804,7 +804,7 @@ namespace SelmeTix
             calculationThunks[7] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetFirstValue);
             calculationThunks[8] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)(&GetTransactionManagerForCalculation);
             calculationThunks[9] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)(&StartCalculationTransaction);
-            calculationThunks[10] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)(&CreateCalculationScope);
+            calculationThunks[10] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.DocumentScope>)(&CreateCalculationScope);
             calculationThunks[11] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSecondFlag);
             calculationThunks[12] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetSecondValue);
             calculationThunks[13] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetThirdValue);
@@ -828,45 +828,45 @@ namespace SelmeTix
             calculationThunks[31] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)(&NormalizeVector);
             calculationThunks[32] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, object>)(&WrapVector);
             calculationThunks[33] = (nint)(delegate*<ref System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>, bool>)(&HasValue);
-            calculationThunks[34] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE>)(&Calculate);
-            calculationThunks[35] = (nint)(delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, bool>)(&IsResultValid);
-            calculationThunks[36] = (nint)(delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, string>)(&GetResultMessage);
+            calculationThunks[34] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.LayoutPlan>)(&Calculate);
+            calculationThunks[35] = (nint)(delegate*<HostDllCharTypeInfo.LayoutPlan, bool>)(&IsResultValid);
+            calculationThunks[36] = (nint)(delegate*<HostDllCharTypeInfo.LayoutPlan, string>)(&GetResultMessage);
             calculationThunks[37] = (nint)(delegate*<string, string, string>)(&ConcatResultText);
             calculationThunks[38] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)(&WriteResultMessage);
             calculationThunks[39] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)(&AbortTransaction);
             calculationThunks[40] = (nint)(delegate*<System.Diagnostics.Stopwatch>)(&StartStopwatch);
-            calculationThunks[41] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, TokenizerFreeBufferNull.GetMinuteITuple>)(&ApplyResult);
+            calculationThunks[41] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, HostDllCharTypeInfo.LayoutPlan, TokenizerFreeBufferNull.DrawingSummary>)(&ApplyResult);
             calculationThunks[42] = (nint)(delegate*<System.Diagnostics.Stopwatch, void>)(&StopStopwatch);
             calculationThunks[43] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)(&CommitCalculationTransaction);
             calculationThunks[44] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, void>)(&Regenerate);
-            calculationThunks[45] = (nint)(delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>>)(&GetResultRows);
-            calculationThunks[46] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int>)(&CountResultRows);
-            calculationThunks[47] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int>)(&CountRows);
+            calculationThunks[45] = (nint)(delegate*<HostDllCharTypeInfo.LayoutPlan, System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell>>)(&GetResultRows);
+            calculationThunks[46] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell>, int>)(&CountResultRows);
+            calculationThunks[47] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell>, int>)(&CountRows);
             calculationThunks[48] = (nint)(delegate*<AutoCadPlugin.Settings, int, int>)(&GetRowLimit);
-            calculationThunks[49] = (nint)(delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, double>)(&GetResultTotal);
+            calculationThunks[49] = (nint)(delegate*<HostDllCharTypeInfo.LayoutPlan, double>)(&GetResultTotal);
             calculationThunks[50] = (nint)(delegate*<System.Diagnostics.Stopwatch, System.TimeSpan>)(&GetElapsed);
             calculationThunks[51] = (nint)(delegate*<ref System.TimeSpan, double>)(&GetTotalSeconds);
             calculationThunks[52] = (nint)(delegate*<string, object[], string>)(&FormatArgs);
-            calculationThunks[53] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetProcessedCount);
+            calculationThunks[53] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetProcessedCount);
             calculationThunks[54] = (nint)(delegate*<string, object, string>)(&FormatOne);
-            calculationThunks[55] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetCreatedCount);
-            calculationThunks[56] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetUpdatedCount);
-            calculationThunks[57] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetSkippedCount);
-            calculationThunks[58] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetFailedCount);
-            calculationThunks[59] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, string>)(&GetSummaryText);
-            calculationThunks[60] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int, HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>)(&GetRow);
-            calculationThunks[61] = (nint)(delegate*<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders, double>)(&GetRowValue);
+            calculationThunks[55] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetCreatedCount);
+            calculationThunks[56] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetUpdatedCount);
+            calculationThunks[57] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetSkippedCount);
+            calculationThunks[58] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetFailedCount);
+            calculationThunks[59] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, string>)(&GetSummaryText);
+            calculationThunks[60] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell>, int, HostDllCharTypeInfo.LayoutCell>)(&GetRow);
+            calculationThunks[61] = (nint)(delegate*<HostDllCharTypeInfo.LayoutCell, double>)(&GetRowValue);
             calculationThunks[62] = (nint)(delegate*<double, double>)(&Abs);
             calculationThunks[63] = (nint)(delegate*<double, double, double>)(&Max);
-            calculationThunks[64] = (nint)(delegate*<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders, double>)(&GetRowFirstValue);
-            calculationThunks[65] = (nint)(delegate*<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders, double>)(&GetRowSecondValue);
-            calculationThunks[66] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int>)(&CountRowsForSummary);
-            calculationThunks[67] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetWarningCount);
+            calculationThunks[64] = (nint)(delegate*<HostDllCharTypeInfo.LayoutCell, double>)(&GetRowFirstValue);
+            calculationThunks[65] = (nint)(delegate*<HostDllCharTypeInfo.LayoutCell, double>)(&GetRowSecondValue);
+            calculationThunks[66] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell>, int>)(&CountRowsForSummary);
+            calculationThunks[67] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetWarningCount);
             calculationThunks[68] = (nint)(delegate*<string, object, string>)(&FormatSingle);
-            calculationThunks[69] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int, HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>)(&GetRowAt);
-            calculationThunks[70] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int, HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>)(&GetRowByIndex);
+            calculationThunks[69] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell>, int, HostDllCharTypeInfo.LayoutCell>)(&GetRowAt);
+            calculationThunks[70] = (nint)(delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell>, int, HostDllCharTypeInfo.LayoutCell>)(&GetRowByIndex);
             calculationThunks[71] = (nint)(delegate*<string, object, object, object, string>)(&FormatThree);
-            calculationThunks[72] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetErrorCount);
+            calculationThunks[72] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetErrorCount);
             calculationThunks[73] = (nint)(delegate*<object, nint, object[], sbyte[], int[], double[], ref Autodesk.AutoCAD.DatabaseServices.ObjectId>)(&GetResultObjectIdRef);
             calculationThunks[74] = (nint)(delegate*<ref Autodesk.AutoCAD.DatabaseServices.ObjectId, bool>)(&IsNullIdRef);
             calculationThunks[75] = (nint)(delegate*<string, object, object, string>)(&FormatTwo);
@@ -902,7 +902,7 @@ namespace SelmeTix
         /// the editor. It is reached behind the licence gate (by the layout command, the options
         /// panel and the idle dispatcher), so it does not ask the gate again.
         /// </summary>
-        internal static unsafe void RunLayout(Autodesk.AutoCAD.EditorInput.Editor editor, AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        internal static unsafe void RunLayout(Autodesk.AutoCAD.EditorInput.Editor editor, AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items)
         {
             var document = ((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection, Autodesk.AutoCAD.ApplicationServices.Document>)calculationThunks[1])(((delegate*<Autodesk.AutoCAD.ApplicationServices.DocumentCollection>)calculationThunks[0])());
             if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)calculationThunks[2])(document, null))
@@ -912,7 +912,7 @@ namespace SelmeTix
             var transaction = ((delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)calculationThunks[9])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)calculationThunks[8])(document));
             try
             {
-                var scope = ((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)calculationThunks[10])(document, transaction);
+                var scope = ((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.DocumentScope>)calculationThunks[10])(document, transaction);
                 System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> basePoint = null;
                 System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> point = null;
                 System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> direction = null;
@@ -946,29 +946,29 @@ namespace SelmeTix
                         }
                     }
                 }
-                var plan = ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE>)calculationThunks[34])(items, settings, basePoint, point, direction, offset);
-                if (!((delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, bool>)calculationThunks[35])(plan))
+                var plan = ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.LayoutPlan>)calculationThunks[34])(items, settings, basePoint, point, direction, offset);
+                if (!((delegate*<HostDllCharTypeInfo.LayoutPlan, bool>)calculationThunks[35])(plan))
                 {
-                    ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string>)calculationThunks[37])("\n", ((delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, string>)calculationThunks[36])(plan)));
+                    ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string>)calculationThunks[37])("\n", ((delegate*<HostDllCharTypeInfo.LayoutPlan, string>)calculationThunks[36])(plan)));
                     ((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)calculationThunks[39])(transaction);
                     return;
                 }
                 var stopwatch = ((delegate*<System.Diagnostics.Stopwatch>)calculationThunks[40])();
-                var summary = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, TokenizerFreeBufferNull.GetMinuteITuple>)calculationThunks[41])(scope, items, settings, plan);
+                var summary = ((delegate*<TokenizerFreeBufferNull.DocumentScope, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, HostDllCharTypeInfo.LayoutPlan, TokenizerFreeBufferNull.DrawingSummary>)calculationThunks[41])(scope, items, settings, plan);
                 ((delegate*<System.Diagnostics.Stopwatch, void>)calculationThunks[42])(stopwatch);
                 ((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)calculationThunks[43])(transaction);
                 ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, void>)calculationThunks[44])(editor);
                 // The summary: the texts are the code's own and hidden, so the values stand alone.
-                var rows = ((delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>>)calculationThunks[45])(plan);
+                var rows = ((delegate*<HostDllCharTypeInfo.LayoutPlan, System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell>>)calculationThunks[45])(plan);
                 var elapsed = ((delegate*<System.Diagnostics.Stopwatch, System.TimeSpan>)calculationThunks[50])(stopwatch);
-                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string>)calculationThunks[37])("\n", ((delegate*<string, object[], string>)calculationThunks[52])("{0} {1} {2} {3}", new object[] { ((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int>)calculationThunks[46])(rows), ((delegate*<AutoCadPlugin.Settings, int, int>)calculationThunks[48])(settings, ((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int>)calculationThunks[47])(rows)), ((delegate*<ref System.TimeSpan, double>)calculationThunks[51])(ref elapsed), ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, string>)calculationThunks[59])(summary) })));
-                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string>)calculationThunks[37])("\n", ((delegate*<string, object[], string>)calculationThunks[52])("{0} {1} {2} {3} {4} {5} {6}", new object[] { ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)calculationThunks[53])(summary), ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)calculationThunks[55])(summary), ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)calculationThunks[56])(summary), ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)calculationThunks[57])(summary), ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)calculationThunks[58])(summary), ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)calculationThunks[67])(summary), ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)calculationThunks[72])(summary) })));
-                for (int i = 0; i < ((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int>)calculationThunks[66])(rows); i++)
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string>)calculationThunks[37])("\n", ((delegate*<string, object[], string>)calculationThunks[52])("{0} {1} {2} {3}", new object[] { ((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell>, int>)calculationThunks[46])(rows), ((delegate*<AutoCadPlugin.Settings, int, int>)calculationThunks[48])(settings, ((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell>, int>)calculationThunks[47])(rows)), ((delegate*<ref System.TimeSpan, double>)calculationThunks[51])(ref elapsed), ((delegate*<TokenizerFreeBufferNull.DrawingSummary, string>)calculationThunks[59])(summary) })));
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string>)calculationThunks[37])("\n", ((delegate*<string, object[], string>)calculationThunks[52])("{0} {1} {2} {3} {4} {5} {6}", new object[] { ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)calculationThunks[53])(summary), ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)calculationThunks[55])(summary), ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)calculationThunks[56])(summary), ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)calculationThunks[57])(summary), ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)calculationThunks[58])(summary), ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)calculationThunks[67])(summary), ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)calculationThunks[72])(summary) })));
+                for (int i = 0; i < ((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell>, int>)calculationThunks[66])(rows); i++)
                 {
-                    var row = ((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int, HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>)calculationThunks[69])(rows, i);
-                    ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string>)calculationThunks[37])("\n", ((delegate*<string, object, object, object, string>)calculationThunks[71])("{0} {1} {2}", ((delegate*<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders, double>)calculationThunks[64])(row), ((delegate*<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders, double>)calculationThunks[65])(((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int, HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>)calculationThunks[70])(rows, i)), ((delegate*<double, double>)calculationThunks[62])(((delegate*<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders, double>)calculationThunks[61])(((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>, int, HostDllCharTypeInfo.BitArrayEnumeratorSimpleHeaders>)calculationThunks[60])(rows, i))))));
+                    var row = ((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell>, int, HostDllCharTypeInfo.LayoutCell>)calculationThunks[69])(rows, i);
+                    ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string>)calculationThunks[37])("\n", ((delegate*<string, object, object, object, string>)calculationThunks[71])("{0} {1} {2}", ((delegate*<HostDllCharTypeInfo.LayoutCell, double>)calculationThunks[64])(row), ((delegate*<HostDllCharTypeInfo.LayoutCell, double>)calculationThunks[65])(((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell>, int, HostDllCharTypeInfo.LayoutCell>)calculationThunks[70])(rows, i)), ((delegate*<double, double>)calculationThunks[62])(((delegate*<HostDllCharTypeInfo.LayoutCell, double>)calculationThunks[61])(((delegate*<System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell>, int, HostDllCharTypeInfo.LayoutCell>)calculationThunks[60])(rows, i))))));
                 }
-                var total = ((delegate*<HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE, double>)calculationThunks[49])(plan);
+                var total = ((delegate*<HostDllCharTypeInfo.LayoutPlan, double>)calculationThunks[49])(plan);
                 ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)calculationThunks[38])(editor, ((delegate*<string, string, string, string>)calculationThunks[80])("\n", ((delegate*<ref double, string, string>)calculationThunks[79])(ref ((delegate*<object, nint, object[], sbyte[], int[], double[], ref double>)calculationThunks[78])(plan, 0, null, null, null, null), null), ((delegate*<string, object, string>)calculationThunks[68])(" {0}", ((delegate*<double, double, double>)calculationThunks[63])(total, 0.0))));
                 ref var groupId = ref ((delegate*<object, nint, object[], sbyte[], int[], double[], ref Autodesk.AutoCAD.DatabaseServices.ObjectId>)calculationThunks[73])(summary, 0, null, null, null, null);
                 if (!((delegate*<ref Autodesk.AutoCAD.DatabaseServices.ObjectId, bool>)calculationThunks[74])(ref groupId))
@@ -1038,19 +1038,19 @@ namespace SelmeTix
         /// One line per item on the editor: its number, name and kind, its sizes largest first,
         /// and how many points and normals it gave.
         /// </summary>
-        private static unsafe void WriteItemList(Autodesk.AutoCAD.EditorInput.Editor editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        private static unsafe void WriteItemList(Autodesk.AutoCAD.EditorInput.Editor editor, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items)
         {
-            int count = ((delegate*<int, int, int>)reportThunks[1])(((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)reportThunks[0])(items), ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)reportThunks[5])(items));
+            int count = ((delegate*<int, int, int>)reportThunks[1])(((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)reportThunks[0])(items), ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)reportThunks[5])(items));
             for (int i = 0; i < count; i++)
             {
-                var item = ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)reportThunks[2])(items, i);
-                var values = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)reportThunks[11])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, SelmeTix.GenPt3dCollection.PrincipalAxes>)reportThunks[10])(item));
+                var item = ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)reportThunks[2])(items, i);
+                var values = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)reportThunks[11])(((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, SelmeTix.GenPt3dCollection.PrincipalAxes>)reportThunks[10])(item));
                 var number = i + 1;
                 var sizes = ((delegate*<string, object, object, object, string>)reportThunks[12])("{0} {1} {2}", values.Length > 0 ? values[0] : 0.0, values.Length > 1 ? values[1] : 0.0, values.Length > 2 ? values[2] : 0.0);
-                var line = ((delegate*<string, object[], string>)reportThunks[18])("{0} {1} {2} {3} {4}", new object[] { ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, string>)reportThunks[13])(item), ((delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, int>)reportThunks[4])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData>)reportThunks[3])(item)), sizes, ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)reportThunks[15])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)reportThunks[14])(item)), ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)reportThunks[17])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>>)reportThunks[16])(item)) });
+                var line = ((delegate*<string, object[], string>)reportThunks[18])("{0} {1} {2} {3} {4}", new object[] { ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, string>)reportThunks[13])(item), ((delegate*<HostDllCharTypeInfo.EntitySampler.SampleCounters, int>)reportThunks[4])(((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, HostDllCharTypeInfo.EntitySampler.SampleCounters>)reportThunks[3])(item)), sizes, ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)reportThunks[15])(((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)reportThunks[14])(item)), ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)reportThunks[17])(((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>>)reportThunks[16])(item)) });
                 ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)reportThunks[9])(editor, ((delegate*<string, string, string, string>)reportThunks[8])("\n", ((delegate*<ref int, string>)reportThunks[7])(ref number), " " + line));
             }
-            ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)reportThunks[9])(editor, ((delegate*<string, string, string, string>)reportThunks[8])("\n", ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)reportThunks[6])(items).ToString(), string.Empty));
+            ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)reportThunks[9])(editor, ((delegate*<string, string, string, string>)reportThunks[8])("\n", ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)reportThunks[6])(items).ToString(), string.Empty));
         }
 
         private static void CommandsConstructorBody(object target)
@@ -1083,11 +1083,11 @@ namespace SelmeTix
             {
                 return;
             }
-            var items = ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)batchThunks[13])();
+            var items = ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>>)batchThunks[13])();
             var transaction = ((delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)batchThunks[15])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)batchThunks[14])(document));
             try
             {
-                items = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Autodesk.AutoCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)batchThunks[17])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)batchThunks[16])(document, transaction), ids);
+                items = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Autodesk.AutoCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>>)batchThunks[17])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.DocumentScope>)batchThunks[16])(document, transaction), ids);
                 ((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)batchThunks[18])(transaction);
             }
             catch (System.Exception error)
@@ -1099,12 +1099,12 @@ namespace SelmeTix
             {
                 ((delegate*<System.IDisposable, void>)batchThunks[19])(transaction);
             }
-            if (((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)batchThunks[22])(items) == 0)
+            if (((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)batchThunks[22])(items) == 0)
             {
                 return;
             }
             var pickEditor = ((delegate*<BpCommands.SelectionContext, Autodesk.AutoCAD.EditorInput.Editor>)batchThunks[10])(context);
-            ((delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]>, void>)batchThunks[28])(settings, items,
+            ((delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>>, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>>, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]>, void>)batchThunks[28])(settings, items,
                 () => PointOfPrompt(pickEditor, string.Empty), () => PointsOfPrompt(pickEditor), () => ObjectIdOfPrompt(pickEditor), () => PointOfPrompt(pickEditor, string.Empty), () => ObjectIdsOfPrompt(pickEditor, string.Empty));
         }
 
@@ -1135,11 +1135,11 @@ namespace SelmeTix
             {
                 return;
             }
-            var items = ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)interactiveThunks[13])();
+            var items = ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>>)interactiveThunks[13])();
             var transaction = ((delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)interactiveThunks[15])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)interactiveThunks[14])(document));
             try
             {
-                items = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Autodesk.AutoCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)interactiveThunks[17])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)interactiveThunks[16])(document, transaction), ids);
+                items = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Autodesk.AutoCAD.DatabaseServices.ObjectId[], System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>>)interactiveThunks[17])(((delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.DocumentScope>)interactiveThunks[16])(document, transaction), ids);
                 ((delegate*<Autodesk.AutoCAD.DatabaseServices.Transaction, void>)interactiveThunks[18])(transaction);
             }
             catch (System.Exception error)
@@ -1153,17 +1153,17 @@ namespace SelmeTix
             }
             // The item limit, when one is set, cuts the list down.
             var limit = ((delegate*<int>)interactiveThunks[22])();
-            if (limit > 0 && ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)interactiveThunks[24])(items) > limit)
+            if (limit > 0 && ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)interactiveThunks[24])(items) > limit)
             {
-                items.RemoveRange(limit, ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)interactiveThunks[25])(items) - limit);
+                items.RemoveRange(limit, ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)interactiveThunks[25])(items) - limit);
             }
-            ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)interactiveThunks[12])(editor, ((delegate*<string, object, string>)interactiveThunks[23])("\n{0}", ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)interactiveThunks[24])(items)));
-            if (((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)interactiveThunks[24])(items) == 0)
+            ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)interactiveThunks[12])(editor, ((delegate*<string, object, string>)interactiveThunks[23])("\n{0}", ((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)interactiveThunks[24])(items)));
+            if (((delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)interactiveThunks[24])(items) == 0)
             {
                 return;
             }
-            ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)interactiveThunks[27])(editor, items);
-            var dialog = ((delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR>)interactiveThunks[28])(settings, items);
+            ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)interactiveThunks[27])(editor, items);
+            var dialog = ((delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR>)interactiveThunks[28])(settings, items);
             // The dialog's pickers (the empty slots 29-32 of its table) prompt through the pick helpers, as the batch flow's.
             var pickEditor = ((delegate*<BpCommands.InteractiveContext, Autodesk.AutoCAD.EditorInput.Editor>)interactiveThunks[10])(context);
             dialog.GetCustomAttributeIsCompatibilitySwitchSet = () => PointOfPrompt(pickEditor, string.Empty);
@@ -1173,7 +1173,7 @@ namespace SelmeTix
             dialog.DuplicateIdentityOptiongetData = () => ObjectIdsOfPrompt(pickEditor, string.Empty);
             if (((delegate*<System.Windows.Forms.Form, System.Windows.Forms.DialogResult>)interactiveThunks[33])(dialog) == System.Windows.Forms.DialogResult.OK)
             {
-                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, void>)interactiveThunks[35])(editor, ((delegate*<Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR, AutoCadPlugin.Settings>)interactiveThunks[34])(dialog), items);
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)interactiveThunks[35])(editor, ((delegate*<Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR, AutoCadPlugin.Settings>)interactiveThunks[34])(dialog), items);
             }
             dialog.Dispose();
         }

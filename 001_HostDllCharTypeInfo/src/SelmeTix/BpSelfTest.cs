@@ -132,12 +132,12 @@ namespace SelmeTix
             return fkx;
         }
 
-        private static HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData CreateSampleData()
+        private static HostDllCharTypeInfo.EntitySampler.SampleCounters CreateSampleData()
         {
-            HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData ot = new HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData();
+            HostDllCharTypeInfo.EntitySampler.SampleCounters ot = new HostDllCharTypeInfo.EntitySampler.SampleCounters();
             return ot;
         }
-        private static void SampleEntity(Autodesk.AutoCAD.DatabaseServices.Entity a, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> b, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d> c, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData d) => HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.DeriveBytesgetResponseXmlNamespace(a, b, c, d);
+        private static void SampleEntity(Autodesk.AutoCAD.DatabaseServices.Entity a, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> b, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d> c, HostDllCharTypeInfo.EntitySampler.SampleCounters d) => HostDllCharTypeInfo.EntitySampler.CollectEntityFromTop(a, b, c, d);
 
         private static int GetPointCount(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> a) => a.Count;
 
@@ -145,11 +145,11 @@ namespace SelmeTix
 
         private static string FormatThreeValues(string a, object b, object c, object d) => string.Format(a, b, c, d);
 
-        private static int GetSampleCount(HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData a) => a.setAssemblyFormatPrivateUse;
+        private static int GetSampleCount(HostDllCharTypeInfo.EntitySampler.SampleCounters a) => a.ExtentsFallbackSampleCount;
 
-        private static SelmeTix.GenPt3dCollection.PrincipalAxes AnalyzePoints(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> a, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d> b) => HostDllCharTypeInfo.GeometryHelper.ISymbolNamespaceTimeZone(a, b);
+        private static SelmeTix.GenPt3dCollection.PrincipalAxes AnalyzePoints(System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> a, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d> b) => HostDllCharTypeInfo.GeometryHelper.FitSampledItem(a, b);
 
-        private static double[] GetAnalysisValues(SelmeTix.GenPt3dCollection.PrincipalAxes a) => a.OperationCanceledExceptionMETHODSTOSKIP();
+        private static double[] GetAnalysisValues(SelmeTix.GenPt3dCollection.PrincipalAxes a) => a.GetValuesDescending();
 
         private static double GetVolume(SelmeTix.GenPt3dCollection.PrincipalAxes a) => a.Volume;
 
@@ -193,7 +193,7 @@ namespace SelmeTix
         /// </summary>
         private static double Max(double a, double b) => Math.Max(a, b);
 
-        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame BuildFrame(SelmeTix.GenPt3dCollection.PrincipalAxes a) => HostDllCharTypeInfo.GetMethodWriteThrough.ServerExceptionStructLayoutAttribute(a);
+        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame BuildFrame(SelmeTix.GenPt3dCollection.PrincipalAxes a) => HostDllCharTypeInfo.GridLayout.OutlineFrame(a);
 
         private static Autodesk.AutoCAD.Geometry.Point3d GetOriginPoint() => Autodesk.AutoCAD.Geometry.Point3d.Origin;
 
@@ -201,7 +201,7 @@ namespace SelmeTix
 
         private static Autodesk.AutoCAD.Geometry.Vector3d GetUnitY() => Autodesk.AutoCAD.Geometry.Vector3d.YAxis;
 
-        private static Autodesk.AutoCAD.Geometry.Matrix3d AlignFrames(RalneZa_Template_NoNetLoad.Geometry.LocalFrame a, RalneZa_Template_NoNetLoad.Geometry.LocalFrame b) => HostDllCharTypeInfo.GeometryHelper.PushrefNamespaceResolverForIntrospection(a, b);
+        private static Autodesk.AutoCAD.Geometry.Matrix3d AlignFrames(RalneZa_Template_NoNetLoad.Geometry.LocalFrame a, RalneZa_Template_NoNetLoad.Geometry.LocalFrame b) => HostDllCharTypeInfo.GeometryHelper.FrameToFrameMatrix(a, b);
 
         private static Autodesk.AutoCAD.DatabaseServices.Extents3d GetExtents(Autodesk.AutoCAD.DatabaseServices.Entity a) => a.GeometricExtents;
 
@@ -319,12 +319,12 @@ namespace SelmeTix
             runnerFunctions[30] = (nint)(delegate*<string, object[], string>)&FormatArgs;
             runnerFunctions[31] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)&CreatePointList;
             runnerFunctions[32] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>>)&CreateVectorList;
-            runnerFunctions[33] = (nint)(delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData>)&CreateSampleData;
-            runnerFunctions[34] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, void>)&SampleEntity;
+            runnerFunctions[33] = (nint)(delegate*<HostDllCharTypeInfo.EntitySampler.SampleCounters>)&CreateSampleData;
+            runnerFunctions[34] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.EntitySampler.SampleCounters, void>)&SampleEntity;
             runnerFunctions[35] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)&GetPointCount;
             runnerFunctions[36] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)&GetVectorCount;
             runnerFunctions[37] = (nint)(delegate*<string, object, object, object, string>)&FormatThreeValues;
-            runnerFunctions[38] = (nint)(delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, int>)&GetSampleCount;
+            runnerFunctions[38] = (nint)(delegate*<HostDllCharTypeInfo.EntitySampler.SampleCounters, int>)&GetSampleCount;
             runnerFunctions[39] = (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)&AnalyzePoints;
             runnerFunctions[40] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)&GetAnalysisValues;
             runnerFunctions[41] = (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double>)&GetVolume;
@@ -411,9 +411,9 @@ namespace SelmeTix
 
                 var points = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)runnerFunctions[31])();
                 var normals = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>>)runnerFunctions[32])();
-                var counters = ((delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData>)runnerFunctions[33])();
-                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, void>)runnerFunctions[34])(box, points, normals, counters);
-                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)runnerFunctions[5])(editor, ((delegate*<string, object, object, object, string>)runnerFunctions[37])("\n{0} {1} {2}", ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)runnerFunctions[35])(points), ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)runnerFunctions[36])(normals), ((delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, int>)runnerFunctions[38])(counters)));
+                var counters = ((delegate*<HostDllCharTypeInfo.EntitySampler.SampleCounters>)runnerFunctions[33])();
+                ((delegate*<Autodesk.AutoCAD.DatabaseServices.Entity, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, HostDllCharTypeInfo.EntitySampler.SampleCounters, void>)runnerFunctions[34])(box, points, normals, counters);
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, string, void>)runnerFunctions[5])(editor, ((delegate*<string, object, object, object, string>)runnerFunctions[37])("\n{0} {1} {2}", ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, int>)runnerFunctions[35])(points), ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)runnerFunctions[36])(normals), ((delegate*<HostDllCharTypeInfo.EntitySampler.SampleCounters, int>)runnerFunctions[38])(counters)));
 
                 var fit = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>, System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Vector3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)runnerFunctions[39])(points, normals);
                 var found = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, double[]>)runnerFunctions[40])(fit);

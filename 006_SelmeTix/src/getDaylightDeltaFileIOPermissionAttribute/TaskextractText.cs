@@ -809,8 +809,8 @@ namespace getDaylightDeltaFileIOPermissionAttribute
     internal static class setMessageArabicNumber
     {
         public static AutoCadPlugin.Settings CollectFromServerContextLdargS;
-        public static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> KeyContainerNameGetLocalValue;
-        public static HostDllCharTypeInfo.setCreationTimeVARFLAGFNONBROWSABLE GetILOffsetManaged;
+        public static List<TokenizerFreeBufferNull.LayoutWorkItem> KeyContainerNameGetLocalValue;
+        public static HostDllCharTypeInfo.LayoutPlan GetILOffsetManaged;
     }
 }
 #endif

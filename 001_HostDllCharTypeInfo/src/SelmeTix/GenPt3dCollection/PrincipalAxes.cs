@@ -71,14 +71,14 @@ namespace SelmeTix.GenPt3dCollection {
             defaultsTable[1] = (IntPtr)(delegate* managed<Vector3d>)&DefaultXAxis;
             defaultsTable[2] = (IntPtr)(delegate* managed<Vector3d>)&DefaultYAxis;
             defaultsTable[3] = (IntPtr)(delegate* managed<Vector3d>)&DefaultZAxis;
-            defaultsTable[4] = (IntPtr)(delegate* managed<object, void>)&BindToMethodTryGet;
+            defaultsTable[4] = (IntPtr)(delegate* managed<object, void>)&InitializeCentroid;
         }
 
         /// <summary>
         /// The values largest first, read through the sort table: the holder's array, sorted
         /// ascending, then reversed in place.
         /// </summary>
-        public unsafe double[] OperationCanceledExceptionMETHODSTOSKIP() {
+        public unsafe double[] GetValuesDescending() {
             var values = ((delegate* managed<PrincipalAxes, double[]>)sortTable[0])(this);
             ((delegate* managed<double[], void>)sortTable[1])(values);
             ((delegate* managed<Array, void>)sortTable[2])(values);
@@ -87,7 +87,7 @@ namespace SelmeTix.GenPt3dCollection {
         /// <summary>
         /// The index of the axis with the smallest value: the thickness direction of a flat item.
         /// </summary>
-        public unsafe int JitHelpersgetExceptionState() {
+        public unsafe int ThinnestAxisIndex() {
             var values = ((delegate* managed<PrincipalAxes, double[]>)primaryTable[0])(this);
             var index = 0;
             for (var k = 1; k < values.Length; k++) {
@@ -116,7 +116,7 @@ namespace SelmeTix.GenPt3dCollection {
         /// <summary>
         /// Starts the holder at the default centroid; Axes and Values stay null.
         /// </summary>
-        private static unsafe void BindToMethodTryGet(object target) {
+        private static unsafe void InitializeCentroid(object target) {
             ((PrincipalAxes)target).Centroid = ((delegate* managed<Point3d>)defaultsTable[0])();
         }
         private static IntPtr[] primaryTable;

@@ -23,10 +23,10 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         /// Works on a copy of the settings, so Cancel leaves the caller's settings as they were;
         /// after OK the creator reads the applied copy from ISerializableDelegateSerializationHolder.
         /// </summary>
-        public unsafe FStringToBSTR(AutoCadPlugin.Settings settings, List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+        public unsafe FStringToBSTR(AutoCadPlugin.Settings settings, List<LayoutWorkItem> items)
         {
             IntPtr[] t = InstalledBeginExceptionBlock;
-            POLICYCREATESECRETSByteArrayTypeInfo = ((delegate*<ComEventsMethodEnumInstallerDeployments>)t[0])();
+            POLICYCREATESECRETSByteArrayTypeInfo = ((delegate*<LayoutPreview>)t[0])();
             ((delegate*<Form, void>)t[1])(this);
             ISerializableDelegateSerializationHolder = ((delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)t[2])(settings);
             FinalizeHijriAdjustment = items;
@@ -61,7 +61,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             IntPtr[] r = RegisteredChannelslastCultureName;
             ((delegate*<Timer, void>)r[1])(((delegate*<FStringToBSTR, Timer>)r[0])(this));
             IntPtr[] t = EraTokengetFusionLog;
-            ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[1])(((delegate*<FStringToBSTR, ComEventsMethodEnumInstallerDeployments>)t[0])(this));
+            ((delegate*<LayoutPreview, void>)t[1])(((delegate*<FStringToBSTR, LayoutPreview>)t[0])(this));
             ((delegate*<Form, FormClosedEventArgs, void>)t[2])(this, e);
         }
 
@@ -449,12 +449,12 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             b.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer = isChecked(((delegate*<FStringToBSTR, CheckBox>)t[31])(this));
             b.ShadowCopyFilesGetTagForElement = isChecked(((delegate*<FStringToBSTR, CheckBox>)t[32])(this));
             b.FromSerializedStringSerializationObjectManager = isChecked(((delegate*<FStringToBSTR, CheckBox>)t[33])(this));
-            List<getMaxDegreeOfParallelismCommonProgramFilesX> items = ((delegate*<FStringToBSTR, List<getMaxDegreeOfParallelismCommonProgramFilesX>>)t[34])(this);
-            int count = ((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int>)t[38])(items);
+            List<LayoutWorkItem> items = ((delegate*<FStringToBSTR, List<LayoutWorkItem>>)t[34])(this);
+            int count = ((delegate*<List<LayoutWorkItem>, int>)t[38])(items);
             ComboBox itemBox = ((delegate*<FStringToBSTR, ComboBox>)t[36])(this);
             int selected = ((delegate*<ListControl, int>)t[37])(itemBox);
             if (selected >= 0 && selected < count)
-                ((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int, getMaxDegreeOfParallelismCommonProgramFilesX>)t[35])(items, selected);
+                ((delegate*<List<LayoutWorkItem>, int, LayoutWorkItem>)t[35])(items, selected);
             ((delegate*<Control, bool, void>)t[40])(itemBox, count > 0 && !((delegate*<CheckBox, bool>)t[39])(((delegate*<FStringToBSTR, CheckBox>)t[13])(this)));
         }
 
@@ -497,35 +497,35 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 if (((delegate*<AutoCadPlugin.Settings, bool>)t[12])(s))
                     second = ((Point3d?[])((delegate*<Point3d, object>)t[16])((Point3d)((delegate*<double, double, double, object>)t[11])(
                         ((delegate*<AutoCadPlugin.Settings, double>)t[13])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[14])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[15])(s))))[0];
-                List<getMaxDegreeOfParallelismCommonProgramFilesX> items = ((delegate*<FStringToBSTR, List<getMaxDegreeOfParallelismCommonProgramFilesX>>)t[17])(this);
+                List<LayoutWorkItem> items = ((delegate*<FStringToBSTR, List<LayoutWorkItem>>)t[17])(this);
                 Stopwatch watch = ((delegate*<Stopwatch>)t[18])();
-                CanceledAllowHexSpecifier = ((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, setCreationTimeVARFLAGFNONBROWSABLE>)t[19])(
+                CanceledAllowHexSpecifier = ((delegate*<List<LayoutWorkItem>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, LayoutPlan>)t[19])(
                     items, s, IgnoreSymbolStoreSequencePointsIRestrictedErrorInfo, second, getEventSectionliveSessionList, null);
-                ComEventsMethodEnumInstallerDeployments session = ((delegate*<FStringToBSTR, ComEventsMethodEnumInstallerDeployments>)t[20])(this);
-                ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[21])(session);
-                ((delegate*<ComEventsMethodEnumInstallerDeployments, Document, List<getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, setCreationTimeVARFLAGFNONBROWSABLE, void>)t[22])(
+                LayoutPreview session = ((delegate*<FStringToBSTR, LayoutPreview>)t[20])(this);
+                ((delegate*<LayoutPreview, void>)t[21])(session);
+                ((delegate*<LayoutPreview, Document, List<LayoutWorkItem>, AutoCadPlugin.Settings, LayoutPlan, void>)t[22])(
                     session, document, items, s, CanceledAllowHexSpecifier);
                 ((delegate*<Stopwatch, void>)t[23])(watch);
                 long elapsed = ((delegate*<Stopwatch, long>)t[24])(watch);
-                setCreationTimeVARFLAGFNONBROWSABLE job = CanceledAllowHexSpecifier;
+                LayoutPlan job = CanceledAllowHexSpecifier;
                 string text;
-                if (!((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, bool>)t[25])(job))
+                if (!((delegate*<LayoutPlan, bool>)t[25])(job))
                 {
-                    text = ((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, string>)t[26])(job);
+                    text = ((delegate*<LayoutPlan, string>)t[26])(job);
                 }
                 else
                 {
-                    CompareUrlsLocalActivator series = ((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, CompareUrlsLocalActivator>)t[28])(job);
-                    List<BitArrayEnumeratorSimpleHeaders> placed = ((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, List<BitArrayEnumeratorSimpleHeaders>>)t[31])(job);
+                    LayoutSeries series = ((delegate*<LayoutPlan, LayoutSeries>)t[28])(job);
+                    List<LayoutCell> placed = ((delegate*<LayoutPlan, List<LayoutCell>>)t[31])(job);
                     text = ((delegate*<string, object[], string>)t[35])("{0} {1} {2} {3}", new object[]
                     {
-                        placed == null ? 0 : ((delegate*<List<BitArrayEnumeratorSimpleHeaders>, int>)t[32])(placed),
-                        series == null ? 0 : ((delegate*<CompareUrlsLocalActivator, int>)t[29])(series),
-                        series == null ? 0 : ((delegate*<CompareUrlsLocalActivator, int>)t[30])(series),
-                        ((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, double>)t[27])(job),
+                        placed == null ? 0 : ((delegate*<List<LayoutCell>, int>)t[32])(placed),
+                        series == null ? 0 : ((delegate*<LayoutSeries, int>)t[29])(series),
+                        series == null ? 0 : ((delegate*<LayoutSeries, int>)t[30])(series),
+                        ((delegate*<LayoutPlan, double>)t[27])(job),
                     });
                 }
-                string detail = ((delegate*<ComEventsMethodEnumInstallerDeployments, string>)t[33])(session);
+                string detail = ((delegate*<LayoutPreview, string>)t[33])(session);
                 if (!((delegate*<string, bool>)t[34])(detail))
                     text = ((delegate*<string, string, string, string>)t[37])(text, " ", detail);
                 ((delegate*<Control, string, void>)t[39])(status, ((delegate*<string, string, string>)t[36])(text, " " + elapsed));
@@ -648,14 +648,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             ((delegate*<FStringToBSTR, AutoCadPlugin.Settings, void>)t[1])(form, s);
             if (((delegate*<AutoCadPlugin.Settings, bool>)t[2])(s) && ((delegate*<AutoCadPlugin.Settings, double>)t[3])(s) <= 0)
             {
-                double measured = ((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, double>)t[5])(((delegate*<FStringToBSTR, List<getMaxDegreeOfParallelismCommonProgramFilesX>>)t[4])(form));
+                double measured = ((delegate*<List<LayoutWorkItem>, double>)t[5])(((delegate*<FStringToBSTR, List<LayoutWorkItem>>)t[4])(form));
                 s.ReturnXmlElementNameParallelLoopEnd = ((delegate*<double, double, double, double>)t[7])(measured, 0, 100000);
                 form.setFaultStringIsUdtReturn = true;
                 ((delegate*<NumericUpDown, decimal, void>)t[9])(((delegate*<FStringToBSTR, NumericUpDown>)t[6])(form), ((delegate*<double, decimal>)t[8])(s.ReturnXmlElementNameParallelLoopEnd));
                 form.setFaultStringIsUdtReturn = false;
             }
             ((delegate*<AutoCadPlugin.Settings, void>)t[10])(s);
-            ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[12])(((delegate*<FStringToBSTR, ComEventsMethodEnumInstallerDeployments>)t[11])(form));
+            ((delegate*<LayoutPreview, void>)t[12])(((delegate*<FStringToBSTR, LayoutPreview>)t[11])(form));
             ((delegate*<Form, DialogResult, void>)t[13])(form, DialogResult.OK);
             ((delegate*<Form, void>)t[14])(form);
         }
@@ -757,12 +757,12 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 IDLFLAGFLCIDSecurityDocumentElement = ((delegate*<ref ObjectId, Handle>)t[3])(ref each);
                 ((delegate*<HashSet<string>, string, bool>)t[5])(picked, ((delegate*<ref Handle, string>)t[4])(ref IDLFLAGFLCIDSecurityDocumentElement));
             }
-            List<getMaxDegreeOfParallelismCommonProgramFilesX> items = ((delegate*<FStringToBSTR, List<getMaxDegreeOfParallelismCommonProgramFilesX>>)t[6])(form);
-            int count = ((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int>)t[13])(items);
+            List<LayoutWorkItem> items = ((delegate*<FStringToBSTR, List<LayoutWorkItem>>)t[6])(form);
+            int count = ((delegate*<List<LayoutWorkItem>, int>)t[13])(items);
             int matched = 0;
             for (int i = 0; i < count; i++)
             {
-                ObjectId[] itemIds = ((delegate*<getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)t[8])(((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int, getMaxDegreeOfParallelismCommonProgramFilesX>)t[7])(items, i));
+                ObjectId[] itemIds = ((delegate*<LayoutWorkItem, ObjectId[]>)t[8])(((delegate*<List<LayoutWorkItem>, int, LayoutWorkItem>)t[7])(items, i));
                 if (itemIds == null)
                     continue;
                 foreach (ObjectId id in itemIds)
@@ -834,23 +834,23 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             workStealingQueueResetConnectAccess[14] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&CLRSurrogateEntryIgnoreVisibility);
             workStealingQueueResetConnectAccess[15] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&ResourceSetTypeEntry);
             workStealingQueueResetConnectAccess[16] = (IntPtr)(delegate*<Point3d, object>)(&getDemandedResourcesJava);
-            workStealingQueueResetConnectAccess[17] = (IntPtr)(delegate*<FStringToBSTR, List<getMaxDegreeOfParallelismCommonProgramFilesX>>)(&NoRootDirectoryITuple);
+            workStealingQueueResetConnectAccess[17] = (IntPtr)(delegate*<FStringToBSTR, List<LayoutWorkItem>>)(&NoRootDirectoryITuple);
             workStealingQueueResetConnectAccess[18] = (IntPtr)(delegate*<Stopwatch>)(&EVENTACTIVITYCTRLCREATEIDsetPercentNegativePattern);
-            workStealingQueueResetConnectAccess[19] = (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, setCreationTimeVARFLAGFNONBROWSABLE>)(&CrossContextDelegategetStringSection);
-            workStealingQueueResetConnectAccess[20] = (IntPtr)(delegate*<FStringToBSTR, ComEventsMethodEnumInstallerDeployments>)(&ReleaseAssemblyPathwVarFlags);
-            workStealingQueueResetConnectAccess[21] = (IntPtr)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&opSubtractiongetEncodingName);
-            workStealingQueueResetConnectAccess[22] = (IntPtr)(delegate*<ComEventsMethodEnumInstallerDeployments, Document, List<getMaxDegreeOfParallelismCommonProgramFilesX>, AutoCadPlugin.Settings, setCreationTimeVARFLAGFNONBROWSABLE, void>)(&XmlFieldOrderOptiongetRuntimeImageVersion);
+            workStealingQueueResetConnectAccess[19] = (IntPtr)(delegate*<List<LayoutWorkItem>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, LayoutPlan>)(&CrossContextDelegategetStringSection);
+            workStealingQueueResetConnectAccess[20] = (IntPtr)(delegate*<FStringToBSTR, LayoutPreview>)(&ReleaseAssemblyPathwVarFlags);
+            workStealingQueueResetConnectAccess[21] = (IntPtr)(delegate*<LayoutPreview, void>)(&opSubtractiongetEncodingName);
+            workStealingQueueResetConnectAccess[22] = (IntPtr)(delegate*<LayoutPreview, Document, List<LayoutWorkItem>, AutoCadPlugin.Settings, LayoutPlan, void>)(&XmlFieldOrderOptiongetRuntimeImageVersion);
             workStealingQueueResetConnectAccess[23] = (IntPtr)(delegate*<Stopwatch, void>)(&AndHaveDate);
             workStealingQueueResetConnectAccess[24] = (IntPtr)(delegate*<Stopwatch, long>)(&ToXmlTokenizerStringBlock);
-            workStealingQueueResetConnectAccess[25] = (IntPtr)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, bool>)(&ReadBytesSystemAcl);
-            workStealingQueueResetConnectAccess[26] = (IntPtr)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, string>)(&LdelemRefFUNCFLAGFDEFAULTBIND);
-            workStealingQueueResetConnectAccess[27] = (IntPtr)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, double>)(&AceQualifierGenerateAssemblyEvidence);
-            workStealingQueueResetConnectAccess[28] = (IntPtr)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, CompareUrlsLocalActivator>)(&IUnknownOtherSymbol);
-            workStealingQueueResetConnectAccess[29] = (IntPtr)(delegate*<CompareUrlsLocalActivator, int>)(&EnclosingMarkParallelLoopBegin);
-            workStealingQueueResetConnectAccess[30] = (IntPtr)(delegate*<CompareUrlsLocalActivator, int>)(&AlreadyInProgressDigestAuthenticationSid);
-            workStealingQueueResetConnectAccess[31] = (IntPtr)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, List<BitArrayEnumeratorSimpleHeaders>>)(&TaskWaitBeginTrackingServices);
-            workStealingQueueResetConnectAccess[32] = (IntPtr)(delegate*<List<BitArrayEnumeratorSimpleHeaders>, int>)(&ManualResetgetPropagationFlags);
-            workStealingQueueResetConnectAccess[33] = (IntPtr)(delegate*<ComEventsMethodEnumInstallerDeployments, string>)(&getFormatterAlgorithmSessionMask);
+            workStealingQueueResetConnectAccess[25] = (IntPtr)(delegate*<LayoutPlan, bool>)(&ReadBytesSystemAcl);
+            workStealingQueueResetConnectAccess[26] = (IntPtr)(delegate*<LayoutPlan, string>)(&LdelemRefFUNCFLAGFDEFAULTBIND);
+            workStealingQueueResetConnectAccess[27] = (IntPtr)(delegate*<LayoutPlan, double>)(&AceQualifierGenerateAssemblyEvidence);
+            workStealingQueueResetConnectAccess[28] = (IntPtr)(delegate*<LayoutPlan, LayoutSeries>)(&IUnknownOtherSymbol);
+            workStealingQueueResetConnectAccess[29] = (IntPtr)(delegate*<LayoutSeries, int>)(&EnclosingMarkParallelLoopBegin);
+            workStealingQueueResetConnectAccess[30] = (IntPtr)(delegate*<LayoutSeries, int>)(&AlreadyInProgressDigestAuthenticationSid);
+            workStealingQueueResetConnectAccess[31] = (IntPtr)(delegate*<LayoutPlan, List<LayoutCell>>)(&TaskWaitBeginTrackingServices);
+            workStealingQueueResetConnectAccess[32] = (IntPtr)(delegate*<List<LayoutCell>, int>)(&ManualResetgetPropagationFlags);
+            workStealingQueueResetConnectAccess[33] = (IntPtr)(delegate*<LayoutPreview, string>)(&getFormatterAlgorithmSessionMask);
             workStealingQueueResetConnectAccess[34] = (IntPtr)(delegate*<string, bool>)(&FUNCFLAGFUSESGETLASTERRORToDecimal);
             workStealingQueueResetConnectAccess[35] = (IntPtr)(delegate*<string, object[], string>)(&TypeLimitingDeserializationBinderIComparer);
             workStealingQueueResetConnectAccess[36] = (IntPtr)(delegate*<string, string, string>)(&getIsAutoClassExpiration);
@@ -945,14 +945,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             CheckSubKeyWritePermissiongetAbbreviatedMonthNames[3] = (IntPtr)(delegate*<ref ObjectId, Handle>)(&getNoAsyncCurrentCulturePERSIAN);
             CheckSubKeyWritePermissiongetAbbreviatedMonthNames[4] = (IntPtr)(delegate*<ref Handle, string>)(&IConnectionPointgetUserMessage);
             CheckSubKeyWritePermissiongetAbbreviatedMonthNames[5] = (IntPtr)(delegate*<HashSet<string>, string, bool>)(&NonSpacingMarkNodeKeyValueEnumerator);
-            CheckSubKeyWritePermissiongetAbbreviatedMonthNames[6] = (IntPtr)(delegate*<FStringToBSTR, List<getMaxDegreeOfParallelismCommonProgramFilesX>>)(&RegistryIsLcid);
-            CheckSubKeyWritePermissiongetAbbreviatedMonthNames[7] = (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int, getMaxDegreeOfParallelismCommonProgramFilesX>)(&WindowsPrincipalLoaderAllocator);
-            CheckSubKeyWritePermissiongetAbbreviatedMonthNames[8] = (IntPtr)(delegate*<getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)(&AddMethodValue);
+            CheckSubKeyWritePermissiongetAbbreviatedMonthNames[6] = (IntPtr)(delegate*<FStringToBSTR, List<LayoutWorkItem>>)(&RegistryIsLcid);
+            CheckSubKeyWritePermissiongetAbbreviatedMonthNames[7] = (IntPtr)(delegate*<List<LayoutWorkItem>, int, LayoutWorkItem>)(&WindowsPrincipalLoaderAllocator);
+            CheckSubKeyWritePermissiongetAbbreviatedMonthNames[8] = (IntPtr)(delegate*<LayoutWorkItem, ObjectId[]>)(&AddMethodValue);
             CheckSubKeyWritePermissiongetAbbreviatedMonthNames[9] = (IntPtr)(delegate*<HashSet<string>, string, bool>)(&InvalidOperationCannotRemoveFromStackOrQueueIncludeInstalled);
-            CheckSubKeyWritePermissiongetAbbreviatedMonthNames[10] = (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int, getMaxDegreeOfParallelismCommonProgramFilesX>)(&AsIntTotalSeconds);
-            CheckSubKeyWritePermissiongetAbbreviatedMonthNames[11] = (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int, getMaxDegreeOfParallelismCommonProgramFilesX>)(&SelectPropertycVars);
-            CheckSubKeyWritePermissiongetAbbreviatedMonthNames[12] = (IntPtr)(delegate*<getMaxDegreeOfParallelismCommonProgramFilesX, int>)(&AllocgetSetting);
-            CheckSubKeyWritePermissiongetAbbreviatedMonthNames[13] = (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CreateQualifiedNameIsInteropXmlElement);
+            CheckSubKeyWritePermissiongetAbbreviatedMonthNames[10] = (IntPtr)(delegate*<List<LayoutWorkItem>, int, LayoutWorkItem>)(&AsIntTotalSeconds);
+            CheckSubKeyWritePermissiongetAbbreviatedMonthNames[11] = (IntPtr)(delegate*<List<LayoutWorkItem>, int, LayoutWorkItem>)(&SelectPropertycVars);
+            CheckSubKeyWritePermissiongetAbbreviatedMonthNames[12] = (IntPtr)(delegate*<LayoutWorkItem, int>)(&AllocgetSetting);
+            CheckSubKeyWritePermissiongetAbbreviatedMonthNames[13] = (IntPtr)(delegate*<List<LayoutWorkItem>, int>)(&CreateQualifiedNameIsInteropXmlElement);
             CheckSubKeyWritePermissiongetAbbreviatedMonthNames[14] = (IntPtr)(delegate*<FStringToBSTR, Label>)(&NameInfoSchedulerPair);
             CheckSubKeyWritePermissiongetAbbreviatedMonthNames[15] = (IntPtr)(delegate*<ref int, string>)(&StateOrProvinceGetGuid);
             CheckSubKeyWritePermissiongetAbbreviatedMonthNames[16] = (IntPtr)(delegate*<ref int, string>)(&StateOrProvinceGetGuid);

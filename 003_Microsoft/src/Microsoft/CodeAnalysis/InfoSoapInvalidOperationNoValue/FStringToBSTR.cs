@@ -21,9 +21,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         public AutoCadPlugin.Settings
             ISerializableDelegateSerializationHolder;
 
-        public List<getMaxDegreeOfParallelismCommonProgramFilesX> FinalizeHijriAdjustment;
+        public List<LayoutWorkItem> FinalizeHijriAdjustment;
 
-        public setCreationTimeVARFLAGFNONBROWSABLE CanceledAllowHexSpecifier;
+        public LayoutPlan CanceledAllowHexSpecifier;
 
         /// <summary>
         /// Callbacks assigned from outside the form. The nullable results may come back empty, and
@@ -42,7 +42,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         /// <summary>
         /// Created by WebpagePi and disposed through getLongLengthAccountDomainSid.
         /// </summary>
-        private ComEventsMethodEnumInstallerDeployments POLICYCREATESECRETSByteArrayTypeInfo;
+        private LayoutPreview POLICYCREATESECRETSByteArrayTypeInfo;
 
         private Timer getDenySetInstancesetDecoderFallback;
 
@@ -424,16 +424,16 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.FlatStyle = b;
         }
 
-        private static ComEventsMethodEnumInstallerDeployments WebpagePi()
+        private static LayoutPreview WebpagePi()
         {
-            return new ComEventsMethodEnumInstallerDeployments();
+            return new LayoutPreview();
         }
 
 
-        private static void XmlFieldOrderOptiongetRuntimeImageVersion(ComEventsMethodEnumInstallerDeployments a, Document b,
-            List<getMaxDegreeOfParallelismCommonProgramFilesX> c,
+        private static void XmlFieldOrderOptiongetRuntimeImageVersion(LayoutPreview a, Document b,
+            List<LayoutWorkItem> c,
             AutoCadPlugin.Settings d,
-            setCreationTimeVARFLAGFNONBROWSABLE e)
+            LayoutPlan e)
         {
             a.getMethodBaseTokenPrivileges(b, c, d, e);
         }
@@ -631,11 +631,11 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.SelectedIndex = b;
         }
 
-        private static setCreationTimeVARFLAGFNONBROWSABLE CrossContextDelegategetStringSection(List<getMaxDegreeOfParallelismCommonProgramFilesX> a,
+        private static LayoutPlan CrossContextDelegategetStringSection(List<LayoutWorkItem> a,
             AutoCadPlugin.Settings b, Point3d? c,
             Point3d? d, Vector3d? e, Vector3d? f)
         {
-            return GetMethodWriteThrough.UnstartedIReferenceAppId(a, b, c, d, e, f);
+            return GridLayout.BuildGridLayout(a, b, c, d, e, f);
         }
 
         private static Label ArrayDecodeHexString(FStringToBSTR a, string b, int c, int d, int e)
@@ -948,7 +948,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.LocalServerInitialLeaseTime;
         }
 
-        private static int getWindowWidthIsReadOnlyAttribute(List<getMaxDegreeOfParallelismCommonProgramFilesX> a)
+        private static int getWindowWidthIsReadOnlyAttribute(List<LayoutWorkItem> a)
         {
             return a.Count;
         }
@@ -1013,7 +1013,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.MVarReleaseComObject;
         }
 
-        private static string getFormatterAlgorithmSessionMask(ComEventsMethodEnumInstallerDeployments a)
+        private static string getFormatterAlgorithmSessionMask(LayoutPreview a)
         {
             return a.GetElementTypeGC;
         }
@@ -1038,9 +1038,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.setReturnValueGetHeaders;
         }
 
-        private static double AceQualifierGenerateAssemblyEvidence(setCreationTimeVARFLAGFNONBROWSABLE a)
+        private static double AceQualifierGenerateAssemblyEvidence(LayoutPlan a)
         {
-            return a.OperationsNullable;
+            return a.CoveredArea;
         }
 
         private static double
@@ -1490,8 +1490,8 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return new Font(a, b);
         }
 
-        private static getMaxDegreeOfParallelismCommonProgramFilesX SegmentSetDynamicBase(
-            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static LayoutWorkItem SegmentSetDynamicBase(
+            List<LayoutWorkItem> a, int b)
         {
             // Throws ArgumentOutOfRangeException when the index is negative or not below Count.
             return a[b];
@@ -1507,9 +1507,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Text = b;
         }
 
-        private static bool ReadBytesSystemAcl(setCreationTimeVARFLAGFNONBROWSABLE a)
+        private static bool ReadBytesSystemAcl(LayoutPlan a)
         {
-            return a.SoapTypeTokenDefaultDacl;
+            return a.HasLayout;
         }
 
         private static NumericUpDown IContributeDynamicSinkSecurityBindingRedirects(FStringToBSTR a)
@@ -1530,11 +1530,11 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static unsafe void TargetedPatchingOptOutAttributeIsNewContextOK()
         {
-            // Table of ten pointers. It holds create the ComEventsMethodEnumInstallerDeployments, a form action, a settings
+            // Table of ten pointers. It holds create the LayoutPreview, a form action, a settings
             // step, create and fetch the Timer, set Interval, build and attach the Tick handler,
             // and two more form actions.
             InstalledBeginExceptionBlock = new IntPtr[10];
-            InstalledBeginExceptionBlock[0] = (IntPtr)(delegate*<ComEventsMethodEnumInstallerDeployments>)(&WebpagePi);
+            InstalledBeginExceptionBlock[0] = (IntPtr)(delegate*<LayoutPreview>)(&WebpagePi);
             InstalledBeginExceptionBlock[1] = (IntPtr)(delegate*<Form, void>) (&AppIdAuthorityExternalException);
             InstalledBeginExceptionBlock[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings,
                     AutoCadPlugin.Settings>)
@@ -1742,7 +1742,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.AssemblyKeyNameAttributeListDictionaryInternal;
         }
 
-        private static string LdelemRefFUNCFLAGFDEFAULTBIND(setCreationTimeVARFLAGFNONBROWSABLE a)
+        private static string LdelemRefFUNCFLAGFDEFAULTBIND(LayoutPlan a)
         {
             return a.EventHandlerStringBuilderUnicode;
         }
@@ -1784,9 +1784,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.ElapsedMilliseconds;
         }
 
-        private static CompareUrlsLocalActivator IUnknownOtherSymbol(setCreationTimeVARFLAGFNONBROWSABLE a)
+        private static LayoutSeries IUnknownOtherSymbol(LayoutPlan a)
         {
-            return a.FinalizationHelperMissingSatelliteAssemblyException;
+            return a.PlanSeries;
         }
 
         private static bool RegistryValueKindBindingFlags(
@@ -1813,7 +1813,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.BackColor = b;
         }
 
-        private static ComEventsMethodEnumInstallerDeployments ReleaseAssemblyPathwVarFlags(FStringToBSTR a)
+        private static LayoutPreview ReleaseAssemblyPathwVarFlags(FStringToBSTR a)
         {
             return a.POLICYCREATESECRETSByteArrayTypeInfo;
         }
@@ -1924,7 +1924,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Add(b);
         }
 
-        private static List<getMaxDegreeOfParallelismCommonProgramFilesX> DesktopDirectorysetOpcode(FStringToBSTR a)
+        private static List<LayoutWorkItem> DesktopDirectorysetOpcode(FStringToBSTR a)
         {
             return a.FinalizeHijriAdjustment;
         }
@@ -1940,7 +1940,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.SelectedIndexChanged += b;
         }
 
-        private static void opSubtractiongetEncodingName(ComEventsMethodEnumInstallerDeployments a)
+        private static void opSubtractiongetEncodingName(LayoutPreview a)
         {
             a.TargetInvocationExceptionDBCSCodePageEncoding();
         }
@@ -2056,7 +2056,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return Color.FromArgb(a, b, c);
         }
 
-        private static int EnclosingMarkParallelLoopBegin(CompareUrlsLocalActivator a)
+        private static int EnclosingMarkParallelLoopBegin(LayoutSeries a)
         {
             return a.GetLocalValueWaitOrTimerCallback;
         }
@@ -2209,7 +2209,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static int ManualResetgetPropagationFlags(
-            List<BitArrayEnumeratorSimpleHeaders> a)
+            List<LayoutCell> a)
         {
             return a.Count;
         }
@@ -2255,7 +2255,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 (IntPtr)(delegate*<Control, int, void>) (&GetAttributeIDynamicMessageSink);
         }
 
-        private static int AlreadyInProgressDigestAuthenticationSid(CompareUrlsLocalActivator a)
+        private static int AlreadyInProgressDigestAuthenticationSid(LayoutSeries a)
         {
             return a.TokenAuditPolicygetHashValue;
         }
@@ -2290,10 +2290,10 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Height = b;
         }
 
-        private static List<BitArrayEnumeratorSimpleHeaders>
-            TaskWaitBeginTrackingServices(setCreationTimeVARFLAGFNONBROWSABLE a)
+        private static List<LayoutCell>
+            TaskWaitBeginTrackingServices(LayoutPlan a)
         {
-            return a.LeaveLimitExceeded;
+            return a.PlanCells;
         }
 
         private static double FoundYearPatternFlagIDefinitionIdentity(double a, double b, double c)
@@ -2336,7 +2336,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return (EventHandler)Activator.CreateInstance(typeof(EventHandler), a, (IntPtr)b);
         }
 
-        private static List<getMaxDegreeOfParallelismCommonProgramFilesX> NoRootDirectoryITuple(FStringToBSTR a)
+        private static List<LayoutWorkItem> NoRootDirectoryITuple(FStringToBSTR a)
         {
             return a.FinalizeHijriAdjustment;
         }
@@ -2506,15 +2506,15 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[33] =
                 (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&varkindgetImageRuntimeVersion);
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[34] =
-                (IntPtr)(delegate*<FStringToBSTR, List<getMaxDegreeOfParallelismCommonProgramFilesX>>) (&DesktopDirectorysetOpcode);
+                (IntPtr)(delegate*<FStringToBSTR, List<LayoutWorkItem>>) (&DesktopDirectorysetOpcode);
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[35] = (IntPtr)(delegate*<
-                List<getMaxDegreeOfParallelismCommonProgramFilesX>, int, getMaxDegreeOfParallelismCommonProgramFilesX>) (&SegmentSetDynamicBase);
+                List<LayoutWorkItem>, int, LayoutWorkItem>) (&SegmentSetDynamicBase);
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[36] =
                 (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&ChainSelectorIsDBNull);
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[37] =
                 (IntPtr)(delegate*<ListControl, int>) (&getElementCountSETDEFAULTVALUES);
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[38] =
-                (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int>) (&getWindowWidthIsReadOnlyAttribute);
+                (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&getWindowWidthIsReadOnlyAttribute);
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[39] = (IntPtr)
                 (delegate*<CheckBox, bool>) (&AssemblyReferenceDependentAssemblyDescriptionAllocateBufferCreatingNewBuffers);
             SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[40] =
@@ -2755,7 +2755,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static string SurrogateHashtableSetAt(List<Point3d> a)
         {
-            return GetMethodWriteThrough.BeginGetResponseT(a);
+            return GridLayout.FormatPointList(a);
         }
 
         private static void RevertAllUseArchivableKey(FStringToBSTR a)
@@ -2976,7 +2976,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         {
             // Builds the point list from the text given; the format is whatever
             // setXmlNameSpaceSTOREASSEMBLYFILE accepts.
-            return GetMethodWriteThrough.ExceptionInArrayMessageEnum(a);
+            return GridLayout.ParsePointText(a);
         }
 
         private static int GetAbbreviatedEraNameAny(List<Point3d> a)
@@ -3064,20 +3064,20 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Add(b);
         }
 
-        private static List<getMaxDegreeOfParallelismCommonProgramFilesX> RegistryIsLcid(FStringToBSTR a)
+        private static List<LayoutWorkItem> RegistryIsLcid(FStringToBSTR a)
         {
             return a.FinalizeHijriAdjustment;
         }
 
-        private static getMaxDegreeOfParallelismCommonProgramFilesX WindowsPrincipalLoaderAllocator(
-            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static LayoutWorkItem WindowsPrincipalLoaderAllocator(
+            List<LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static ObjectId[] AddMethodValue(getMaxDegreeOfParallelismCommonProgramFilesX a)
+        private static ObjectId[] AddMethodValue(LayoutWorkItem a)
         {
-            return a.syskindNameSpaceExtractor;
+            return a.ItemEntityIds;
         }
 
         private static bool InvalidOperationCannotRemoveFromStackOrQueueIncludeInstalled(HashSet<string> a, string b)
@@ -3086,30 +3086,30 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Contains(b);
         }
 
-        private static getMaxDegreeOfParallelismCommonProgramFilesX AsIntTotalSeconds(
-            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static LayoutWorkItem AsIntTotalSeconds(
+            List<LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static getMaxDegreeOfParallelismCommonProgramFilesX SelectPropertycVars(
-            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static LayoutWorkItem SelectPropertycVars(
+            List<LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static getMaxDegreeOfParallelismCommonProgramFilesX FullTrustZoneTrustedEnableEvents(
-            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static LayoutWorkItem FullTrustZoneTrustedEnableEvents(
+            List<LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static int AllocgetSetting(getMaxDegreeOfParallelismCommonProgramFilesX a)
+        private static int AllocgetSetting(LayoutWorkItem a)
         {
-            return a.ExportedTypeFlowActivityIfNeeded;
+            return a.FaceNumber;
         }
 
-        private static int CreateQualifiedNameIsInteropXmlElement(List<getMaxDegreeOfParallelismCommonProgramFilesX> a)
+        private static int CreateQualifiedNameIsInteropXmlElement(List<LayoutWorkItem> a)
         {
             return a.Count;
         }
@@ -3139,23 +3139,23 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.getChannelURIgetUtcTicks();
         }
 
-        private static List<getMaxDegreeOfParallelismCommonProgramFilesX> TransactIsFamilyAndAssembly(FStringToBSTR a)
+        private static List<LayoutWorkItem> TransactIsFamilyAndAssembly(FStringToBSTR a)
         {
             return a.FinalizeHijriAdjustment;
         }
 
-        private static getMaxDegreeOfParallelismCommonProgramFilesX VisibleOnlyIsMulticast(
-            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static LayoutWorkItem VisibleOnlyIsMulticast(
+            List<LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static int UIPermissionProcessingMode(getMaxDegreeOfParallelismCommonProgramFilesX a)
+        private static int UIPermissionProcessingMode(LayoutWorkItem a)
         {
-            return a.ExportedTypeFlowActivityIfNeeded;
+            return a.FaceNumber;
         }
 
-        private static int IsMulticastPrimarySid(List<getMaxDegreeOfParallelismCommonProgramFilesX> a)
+        private static int IsMulticastPrimarySid(List<LayoutWorkItem> a)
         {
             return a.Count;
         }
@@ -3183,14 +3183,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // below the count from slot 3.
             TasksSetActivityIdsGetDaysInYear = new IntPtr[7];
             TasksSetActivityIdsGetDaysInYear[0] = (IntPtr)(delegate*<FStringToBSTR,
-                List<getMaxDegreeOfParallelismCommonProgramFilesX>>) (&TransactIsFamilyAndAssembly);
-            TasksSetActivityIdsGetDaysInYear[1] = (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int,
-                    getMaxDegreeOfParallelismCommonProgramFilesX>)
+                List<LayoutWorkItem>>) (&TransactIsFamilyAndAssembly);
+            TasksSetActivityIdsGetDaysInYear[1] = (IntPtr)(delegate*<List<LayoutWorkItem>, int,
+                    LayoutWorkItem>)
                 &VisibleOnlyIsMulticast;
             TasksSetActivityIdsGetDaysInYear[2] =
-                (IntPtr)(delegate*<getMaxDegreeOfParallelismCommonProgramFilesX, int>) (&UIPermissionProcessingMode);
+                (IntPtr)(delegate*<LayoutWorkItem, int>) (&UIPermissionProcessingMode);
             TasksSetActivityIdsGetDaysInYear[3] =
-                (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int>) (&IsMulticastPrimarySid);
+                (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&IsMulticastPrimarySid);
             TasksSetActivityIdsGetDaysInYear[4] =
                 (IntPtr)(delegate*<FStringToBSTR, Label>) (&forkJoinContextIDFastCall);
             TasksSetActivityIdsGetDaysInYear[5] = (IntPtr)(delegate*<Control, string, void>)
@@ -3199,18 +3199,18 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 (IntPtr)(delegate*<FStringToBSTR, void>) (&addDomainUnloadMath);
         }
 
-        private static List<getMaxDegreeOfParallelismCommonProgramFilesX> TYPEFLAGFPROXYFileImportPath(FStringToBSTR a)
+        private static List<LayoutWorkItem> TYPEFLAGFPROXYFileImportPath(FStringToBSTR a)
         {
             return a.FinalizeHijriAdjustment;
         }
 
-        private static getMaxDegreeOfParallelismCommonProgramFilesX setAsIntTraverse(
-            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static LayoutWorkItem setAsIntTraverse(
+            List<LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static int IncreaseQuotaSerializedStreamHeader(List<getMaxDegreeOfParallelismCommonProgramFilesX> a)
+        private static int IncreaseQuotaSerializedStreamHeader(List<LayoutWorkItem> a)
         {
             return a.Count;
         }
@@ -3237,12 +3237,12 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // the count.
             getSpecialKeyLoaderInformation = new IntPtr[6];
             getSpecialKeyLoaderInformation[0] =
-                (IntPtr)(delegate*<FStringToBSTR, List<getMaxDegreeOfParallelismCommonProgramFilesX>>) (&TYPEFLAGFPROXYFileImportPath);
-            getSpecialKeyLoaderInformation[1] = (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int,
-                    getMaxDegreeOfParallelismCommonProgramFilesX>)
+                (IntPtr)(delegate*<FStringToBSTR, List<LayoutWorkItem>>) (&TYPEFLAGFPROXYFileImportPath);
+            getSpecialKeyLoaderInformation[1] = (IntPtr)(delegate*<List<LayoutWorkItem>, int,
+                    LayoutWorkItem>)
                 &setAsIntTraverse;
             getSpecialKeyLoaderInformation[2] =
-                (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int>) (&IncreaseQuotaSerializedStreamHeader);
+                (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&IncreaseQuotaSerializedStreamHeader);
             getSpecialKeyLoaderInformation[3] =
                 (IntPtr)(delegate*<FStringToBSTR, Label>) (&ConfigNodeSubTypelpfuncdesc);
             getSpecialKeyLoaderInformation[4] = (IntPtr)(delegate*<Control, string, void>)
@@ -3277,7 +3277,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         {
             // The text passed in is split by getFilterVTARRAY; an empty or null string is passed
             // through unchanged.
-            return WSTRBufferMarshalerProgressStatics.SectionNameRenewalTime(a);
+            return ItemOrdering.SectionNameRenewalTime(a);
         }
 
         private static Handle GetSurrogateForCyclicalReferencegetAppend(ref ObjectId a)
@@ -3405,19 +3405,19 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return new AutoCadPlugin.Settings();
         }
 
-        private static List<getMaxDegreeOfParallelismCommonProgramFilesX> UriMarshalerTaskSchedulerException(FStringToBSTR a)
+        private static List<LayoutWorkItem> UriMarshalerTaskSchedulerException(FStringToBSTR a)
         {
             return a.FinalizeHijriAdjustment;
         }
 
-        private static getMaxDegreeOfParallelismCommonProgramFilesX setUseAttributeUCOMIReflect(
-            List<getMaxDegreeOfParallelismCommonProgramFilesX> a, int b)
+        private static LayoutWorkItem setUseAttributeUCOMIReflect(
+            List<LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
         private static int ISTOREENUMFILESFLAGINCLUDEINSTALLEDFILESgetTextInfo(
-            List<getMaxDegreeOfParallelismCommonProgramFilesX> a)
+            List<LayoutWorkItem> a)
         {
             return a.Count;
         }
@@ -3440,12 +3440,12 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             HashtableDebugViewExceptionMessage = new IntPtr[6];
             HashtableDebugViewExceptionMessage[0] = (IntPtr)(delegate*<AutoCadPlugin.Settings>) (&setModeSystemAlarmObject);
             HashtableDebugViewExceptionMessage[1] = (IntPtr)(delegate*<FStringToBSTR,
-                List<getMaxDegreeOfParallelismCommonProgramFilesX>>) (&UriMarshalerTaskSchedulerException);
-            HashtableDebugViewExceptionMessage[2] = (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int,
-                    getMaxDegreeOfParallelismCommonProgramFilesX>)
+                List<LayoutWorkItem>>) (&UriMarshalerTaskSchedulerException);
+            HashtableDebugViewExceptionMessage[2] = (IntPtr)(delegate*<List<LayoutWorkItem>, int,
+                    LayoutWorkItem>)
                 &setUseAttributeUCOMIReflect;
             HashtableDebugViewExceptionMessage[3] =
-                (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, int>) (&ISTOREENUMFILESFLAGINCLUDEINSTALLEDFILESgetTextInfo);
+                (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&ISTOREENUMFILESFLAGINCLUDEINSTALLEDFILESgetTextInfo);
             HashtableDebugViewExceptionMessage[4] =
                 (IntPtr)(delegate*<FStringToBSTR, void>) (&CreateEncryptorGetEntryAssembly);
             HashtableDebugViewExceptionMessage[5] =
@@ -3477,15 +3477,15 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.ReturnXmlElementNameParallelLoopEnd;
         }
 
-        private static List<getMaxDegreeOfParallelismCommonProgramFilesX> getBytesUnknownsetFrameworkDisplayName(
+        private static List<LayoutWorkItem> getBytesUnknownsetFrameworkDisplayName(
             FStringToBSTR a)
         {
             return a.FinalizeHijriAdjustment;
         }
 
-        private static double ConfigIdIServerFormatterSinkProvider(List<getMaxDegreeOfParallelismCommonProgramFilesX> a)
+        private static double ConfigIdIServerFormatterSinkProvider(List<LayoutWorkItem> a)
         {
-            return GetMethodWriteThrough.IWinRTClassActivatorsetAssemblyName(a);
+            return GridLayout.SumItemFirstSizes(a);
         }
 
         private static NumericUpDown SaveSetRemoveOnMethod(FStringToBSTR a)
@@ -3519,12 +3519,12 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.WriteSettingsFile(a);
         }
 
-        private static ComEventsMethodEnumInstallerDeployments DequeuegetCapacity(FStringToBSTR a)
+        private static LayoutPreview DequeuegetCapacity(FStringToBSTR a)
         {
             return a.POLICYCREATESECRETSByteArrayTypeInfo;
         }
 
-        private static void FreeNativeOverlappedFullTrustZoneIntranet(ComEventsMethodEnumInstallerDeployments a)
+        private static void FreeNativeOverlappedFullTrustZoneIntranet(LayoutPreview a)
         {
             a.TargetInvocationExceptionDBCSCodePageEncoding();
         }
@@ -3545,7 +3545,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             ThreadPoolBoundHandleExceptionHandlingClause()
         {
             // Fifteen slots covering settings, the list, a computed double written to a spin box,
-            // the ComEventsMethodEnumInstallerDeployments, and closing. Slot 13 sets DialogResult and slot 14 closes. The result
+            // the LayoutPreview, and closing. Slot 13 sets DialogResult and slot 14 closes. The result
             // must be assigned before Close, because closing a modal form whose result is still
             // None turns it into Cancel.
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments = new IntPtr[15];
@@ -3558,9 +3558,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 (IntPtr)(delegate*<AutoCadPlugin.Settings
                     , double>) (&getPathssetAllFiles);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[4] = (IntPtr)(delegate*<FStringToBSTR,
-                List<getMaxDegreeOfParallelismCommonProgramFilesX>>) (&getBytesUnknownsetFrameworkDisplayName);
+                List<LayoutWorkItem>>) (&getBytesUnknownsetFrameworkDisplayName);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[5] =
-                (IntPtr)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, double>) (&ConfigIdIServerFormatterSinkProvider);
+                (IntPtr)(delegate*<List<LayoutWorkItem>, double>) (&ConfigIdIServerFormatterSinkProvider);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[6] =
                 (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&SaveSetRemoveOnMethod);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[7] =
@@ -3574,23 +3574,23 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                     AutoCadPlugin.Settings, void>) (&
                     CalendarAlgorithmTypeMetadataSectionRequestedExecutionLevelUIAccess);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[11] =
-                (IntPtr)(delegate*<FStringToBSTR, ComEventsMethodEnumInstallerDeployments>) (&DequeuegetCapacity);
+                (IntPtr)(delegate*<FStringToBSTR, LayoutPreview>) (&DequeuegetCapacity);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[12] =
-                (IntPtr)(delegate*<ComEventsMethodEnumInstallerDeployments, void>) (&FreeNativeOverlappedFullTrustZoneIntranet);
+                (IntPtr)(delegate*<LayoutPreview, void>) (&FreeNativeOverlappedFullTrustZoneIntranet);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[13] =
                 (IntPtr)(delegate*<Form, DialogResult, void>) (&CCMPWPASCALTwoLetterISOLanguageName);
             TwoLetterISOLanguageNamesetAppDomainInitializerArguments[14] =
                 (IntPtr)(delegate*<Form, void>) (&NotOnCanceledUTFTokens);
         }
 
-        private static ComEventsMethodEnumInstallerDeployments UCOMIRunningObjectTableTemporary(FStringToBSTR a)
+        private static LayoutPreview UCOMIRunningObjectTableTemporary(FStringToBSTR a)
         {
             return a.POLICYCREATESECRETSByteArrayTypeInfo;
         }
 
-        private static void getLongLengthAccountDomainSid(ComEventsMethodEnumInstallerDeployments a)
+        private static void getLongLengthAccountDomainSid(LayoutPreview a)
         {
-            // After Dispose the ComEventsMethodEnumInstallerDeployments must not be used again by this form.
+            // After Dispose the LayoutPreview must not be used again by this form.
             a.Dispose();
         }
 
@@ -3616,12 +3616,12 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         private static unsafe void
             XorResolveRef()
         {
-            // Three slots: fetch the ComEventsMethodEnumInstallerDeployments, dispose it, and forward the closed event.
+            // Three slots: fetch the LayoutPreview, dispose it, and forward the closed event.
             EraTokengetFusionLog = new IntPtr[3];
             EraTokengetFusionLog[0] =
-                (IntPtr)(delegate*<FStringToBSTR, ComEventsMethodEnumInstallerDeployments>) (&UCOMIRunningObjectTableTemporary);
+                (IntPtr)(delegate*<FStringToBSTR, LayoutPreview>) (&UCOMIRunningObjectTableTemporary);
             EraTokengetFusionLog[1] =
-                (IntPtr)(delegate*<ComEventsMethodEnumInstallerDeployments, void>) (&getLongLengthAccountDomainSid);
+                (IntPtr)(delegate*<LayoutPreview, void>) (&getLongLengthAccountDomainSid);
             EraTokengetFusionLog[2] = (IntPtr)(delegate*<Form, FormClosedEventArgs, void>)
                 &GenericComparergetIsNotSerialized;
         }

@@ -8,13 +8,13 @@ using Autodesk.AutoCAD.Geometry;
 using Exception = System.Exception;
 using Math = System.Math;
 using SelmeTix;
-using POLICYSETDEFAULTQUOTALIMITSGetObjectData = SelmeTix.GenPt3dCollection.PrincipalAxes;
+using FitAxes = SelmeTix.GenPt3dCollection.PrincipalAxes;
 using LocalFrame = RalneZa_Template_NoNetLoad.Geometry.LocalFrame;
-using getMaxDegreeOfParallelismCommonProgramFilesX = TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX;
+using LayoutWorkItem = TokenizerFreeBufferNull.LayoutWorkItem;
 
 namespace HostDllCharTypeInfo
 {
-	internal static partial class GetMethodWriteThrough
+	internal static partial class GridLayout
 	{
 		private static Vector3d savedVectorA;
 		
@@ -64,13 +64,13 @@ namespace HostDllCharTypeInfo
 			 ref Int32 nextState,  ref Int32 loopState, ref Int32 spare, 
 			 ref List<Point3d> points,  ref Int32 pointItemIndex, 
 			 ref Int32 centerItemIndex, 
-			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 ref FitAxes outline, 
 			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
-			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+			 List<LayoutWorkItem> items)
 		{
 			// This adds the same point GetOutlineCenter1 reads, taken from each item's outline, so
 			// each item contributes exactly one point.
-			points.Add(items[centerItemIndex].getAddressFieldArgumentWithParameter.Centroid);
+			points.Add(items[centerItemIndex].AxesFit.Centroid);
 			Int32 nextIndex = centerItemIndex + 1;
 			centerItemIndex = nextIndex;
 			// More items give state 9 to add the next point. When done, state 11 checks whether
@@ -79,7 +79,7 @@ namespace HostDllCharTypeInfo
 			nextState = state; return default;
 		}
 		
-		private static Point3d GetOutlineCenter1(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
+		private static Point3d GetOutlineCenter1(FitAxes outline)
 		{ return outline.Centroid; }
 		
 		private static StringBuilder AppendText(StringBuilder builder, String text)
@@ -102,7 +102,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -139,7 +139,7 @@ namespace HostDllCharTypeInfo
 			// call.
 			xAxis = Vector3d.XAxis;
 			yAxis = Vector3d.YAxis;
-			Vector3d unit = GeometryHelper.setAsDispatchsetDefaultRequestSet(direction);
+			Vector3d unit = GeometryHelper.SafeNormalize(direction);
 			normal = unit;
 			// The arithmetic yields 42 when the normal is shorter than 1E-09 or its length is NaN,
 			// since the negated >= test is true for NaN. A usable normal yields 43.
@@ -221,7 +221,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -263,7 +263,7 @@ namespace HostDllCharTypeInfo
 		/// These calls fill the helper tables. The runtime runs this constructor before any static
 		/// member of the class is first used, so every table is filled before it can be read.
 		/// </summary>
-		static GetMethodWriteThrough()
+		static GridLayout()
 		{
 			IsSealedgetEBCDICCodePage();
 			InitItemExtentHelpers();
@@ -295,7 +295,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -331,7 +331,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -441,7 +441,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -481,7 +481,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -504,9 +504,9 @@ namespace HostDllCharTypeInfo
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
-			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 ref FitAxes outline, 
 			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
-			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+			 List<LayoutWorkItem> items)
 		{
 			Int32 first = 0;
 			centerItemIndex = first;
@@ -530,7 +530,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -553,9 +553,9 @@ namespace HostDllCharTypeInfo
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
-			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 ref FitAxes outline, 
 			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
-			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+			 List<LayoutWorkItem> items)
 		{
 			Int32 first = 0;
 			pointItemIndex = first;
@@ -578,9 +578,9 @@ namespace HostDllCharTypeInfo
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
-			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 ref FitAxes outline, 
 			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
-			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+			 List<LayoutWorkItem> items)
 		{
 			// No gathered points give state 12, the exit that returns false. Any points give 13,
 			// which builds the outline.
@@ -631,7 +631,7 @@ namespace HostDllCharTypeInfo
 		{
 			// These defaults are written before the hint is tried. If no projected hint results,
 			// the flow ends with the normalized primaryAxis and a false flag.
-			bestX = GeometryHelper.setAsDispatchsetDefaultRequestSet(primaryAxis);
+			bestX = GeometryHelper.SafeNormalize(primaryAxis);
 			bestY = GeometryHelper.ProcessorArchitectureModuleBuilder(referenceAxis, bestX);
 			bestFlag = false;
 			Vector3d? hint = MulOvfUnListToVectorAdapter(normalHint, referenceAxis);
@@ -665,20 +665,20 @@ namespace HostDllCharTypeInfo
 		private static Double DotOf2(Vector3d first, Vector3d second)
 		{ return GeometryHelper.getUtcDateTimeMuiResourceTypeIdIntStringIds(first, second); }
 		
-		private static Int32 GetDefaultEdgeIndex(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
-		{ return outline.JitHelpersgetExceptionState(); }
+		private static Int32 GetDefaultEdgeIndex(FitAxes outline)
+		{ return outline.ThinnestAxisIndex(); }
 		
 		private static unsafe void InitOutlineHelpers()
 		{
 			// Seven fixed slots. Slot 6 returns Object because CreateFrame boxes the frame, so a
 			// reader has to unbox it.
 			outlineHelperTable = new nint[7];
-			outlineHelperTable[0] = (nint)(delegate*<POLICYSETDEFAULTQUOTALIMITSGetObjectData, Int32>)(&GetDefaultEdgeIndex);
-			outlineHelperTable[1] = (nint)(delegate*<POLICYSETDEFAULTQUOTALIMITSGetObjectData, Vector3d[]>)(&GetOutlineEdges);
+			outlineHelperTable[0] = (nint)(delegate*<FitAxes, Int32>)(&GetDefaultEdgeIndex);
+			outlineHelperTable[1] = (nint)(delegate*<FitAxes, Vector3d[]>)(&GetOutlineEdges);
 			outlineHelperTable[2] = (nint)(delegate*<Vector3d, Vector3d, Vector3d>)(&CrossOf);
 			outlineHelperTable[3] = (nint)(delegate*<Vector3d, Vector3d, Double>)(&DotOf1);
 			outlineHelperTable[4] = (nint)(delegate*<Vector3d, Vector3d>)(&NegateVector);
-			outlineHelperTable[5] = (nint)(delegate*<POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d>)(&GetOutlineCenter1);
+			outlineHelperTable[5] = (nint)(delegate*<FitAxes, Point3d>)(&GetOutlineCenter1);
 			outlineHelperTable[6] = (nint)(delegate*<Point3d, Vector3d, Vector3d, Object>)(&CreateFrame);
 		}
 		
@@ -690,7 +690,7 @@ namespace HostDllCharTypeInfo
 			 ref Double[] sizes, 
 			 ref Double width, 
 			 ref Double height, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 ref Point3d insertPoint)
 		{
 			Double second = sizes[1];
@@ -745,9 +745,9 @@ namespace HostDllCharTypeInfo
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
-			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 ref FitAxes outline, 
 			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
-			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+			 List<LayoutWorkItem> items)
 		{
 			// The defaults are set first so that the false result leaves outline null and frame at
 			// world XY for the caller.
@@ -783,7 +783,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -824,7 +824,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -853,9 +853,9 @@ namespace HostDllCharTypeInfo
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
-			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 ref FitAxes outline, 
 			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
-			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+			 List<LayoutWorkItem> items)
 		{
 			// Continues at 9 while centerItemIndex is below items.Count, otherwise goes to 11.
 			Int32 state = (centerItemIndex < items.Count? 1 : 0) * -2 + 11;
@@ -953,7 +953,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -1069,9 +1069,9 @@ namespace HostDllCharTypeInfo
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
-			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 ref FitAxes outline, 
 			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
-			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+			 List<LayoutWorkItem> items)
 		{
 			// More items give 5, which adds the next item's points. When done, the next state is
 			// 7.
@@ -1108,9 +1108,9 @@ namespace HostDllCharTypeInfo
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
-			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 ref FitAxes outline, 
 			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
-			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+			 List<LayoutWorkItem> items)
 		{
 			Boolean found = false;
 			loopState = 0; return found;
@@ -1121,12 +1121,12 @@ namespace HostDllCharTypeInfo
 			 ref Double[] sizes, 
 			 ref Double width, 
 			 ref Double height, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 ref Point3d insertPoint)
 		{
 			// sizes[0] is read without a length check, so the outline must supply at least one
 			// size. An empty array throws an IndexOutOfRangeException.
-			Double[] outlineSizes = outline.OperationCanceledExceptionMETHODSTOSKIP();
+			Double[] outlineSizes = outline.GetValuesDescending();
 			sizes = outlineSizes;
 			Double first = sizes[0];
 			width = first;
@@ -1196,7 +1196,7 @@ namespace HostDllCharTypeInfo
 		{ return CultureInfo.InvariantCulture; }
 		
 		private static List<Point3d> ParsePoints(String text)
-		{ return ExceptionInArrayMessageEnum(text); }
+		{ return ParsePointText(text); }
 		
 		private static void GridTestRowOffset(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
@@ -1234,7 +1234,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -1361,7 +1361,7 @@ namespace HostDllCharTypeInfo
 			nextState = state;
 		}
 		
-		private static Point3d GetOutlineCenter2(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
+		private static Point3d GetOutlineCenter2(FitAxes outline)
 		{ return outline.Centroid; }
 		
 		private static void AxisTestIndex(
@@ -1400,7 +1400,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -1423,7 +1423,7 @@ namespace HostDllCharTypeInfo
 			loopState = 0; return frame;
 		}
 		
-		private static Vector3d[] GetOutlineEdges(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
+		private static Vector3d[] GetOutlineEdges(FitAxes outline)
 		{ return outline.Axes; }
 		
 		private static String[] SplitTextWithOptions(String text, Char[] separators, StringSplitOptions options)
@@ -1453,7 +1453,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -1496,7 +1496,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -1568,7 +1568,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -1602,13 +1602,13 @@ namespace HostDllCharTypeInfo
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
-			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 ref FitAxes outline, 
 			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
-			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+			 List<LayoutWorkItem> items)
 		{
 			// AddRange adds every point of the item, so the total is the sum of all item point
 			// counts. Items with 2, 3 and 4 points give 9.
-			points.AddRange(items[pointItemIndex].InlineVaropGreaterThan);
+			points.AddRange(items[pointItemIndex].SamplePoints);
 			Int32 nextIndex = pointItemIndex + 1;
 			pointItemIndex = nextIndex;
 			Int32 state = (pointItemIndex < items.Count? 1 : 0) * -2 + 7;
@@ -1619,9 +1619,9 @@ namespace HostDllCharTypeInfo
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
-			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 ref FitAxes outline, 
 			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
-			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+			 List<LayoutWorkItem> items)
 		{
 			// This jumps straight to the emptiness check at 11, so both gathering loops end in the
 			// same place.
@@ -1760,7 +1760,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -1822,7 +1822,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -1832,7 +1832,7 @@ namespace HostDllCharTypeInfo
 		{
 			// This is the same index GetDefaultEdgeIndex returns. It must fall within the
 			// outline's edge array, because it is used to index the array at once.
-			Int32 chosen = outline.JitHelpersgetExceptionState();
+			Int32 chosen = outline.ThinnestAxisIndex();
 			edgeIndex = chosen;
 			Vector3d direction = outline.Axes[edgeIndex];
 			edgeDirection = direction;
@@ -1851,7 +1851,7 @@ namespace HostDllCharTypeInfo
 			 ref Double[] sizes, 
 			 ref Double width, 
 			 ref Double height, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 ref Point3d insertPoint)
 		{
 			Double first = sizes[0];
@@ -1888,14 +1888,14 @@ namespace HostDllCharTypeInfo
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
 			 ref List<Point3d> points, 
 			 ref Int32 pointItemIndex, ref Int32 centerItemIndex, 
-			 ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 ref FitAxes outline, 
 			 ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, 
-			 List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+			 List<LayoutWorkItem> items)
 		{
 			// The frame is derived from the outline just built, so the outline must be assigned
 			// first. The vector list passed in is empty.
-			outline = GeometryHelper.ISymbolNamespaceTimeZone(points, new List<Vector3d>());
-			frame = ServerExceptionStructLayoutAttribute(outline);
+			outline = GeometryHelper.FitSampledItem(points, new List<Vector3d>());
+			frame = OutlineFrame(outline);
 			Boolean found = true;
 			loopState = 0; return found;
 		}
@@ -1930,7 +1930,7 @@ namespace HostDllCharTypeInfo
 		{ return points.Count; }
 		
 		private static Vector3d Normalize1(Vector3d vector)
-		{ return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector); }
+		{ return GeometryHelper.SafeNormalize(vector); }
 		
 		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeTakeFirst(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
@@ -1949,7 +1949,7 @@ namespace HostDllCharTypeInfo
 			 ref Vector3d frameY, 
 			 ref Boolean frameFlag, 
 			 Int32 requestedEdge, 
-			 POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, 
+			 FitAxes outline, 
 			 Point3d referencePoint, 
 			 Boolean hasReference, 
 			 ref Boolean flipped, 
@@ -1979,7 +1979,7 @@ namespace HostDllCharTypeInfo
 			 ref Boolean bestFlag, 
 			 Vector3d? normalHint, Vector3d secondaryAxis)
 		{
-			Vector3d unit = GeometryHelper.setAsDispatchsetDefaultRequestSet(candidates[candidateIndex]);
+			Vector3d unit = GeometryHelper.SafeNormalize(candidates[candidateIndex]);
 			candidate = unit;
 			// A candidate whose normalized length is below 1E-09 goes to state 20. It is never
 			// scored and cannot become bestX.
@@ -2100,22 +2100,22 @@ namespace HostDllCharTypeInfo
 			spacingHelperTable[2] = (nint)(delegate*<List<Double>, Int32>)(&CountNumbers);
 		}
 		
-		private static setCreationTimeVARFLAGFNONBROWSABLE CreateResult()
-		{ return new setCreationTimeVARFLAGFNONBROWSABLE(); }
+		private static LayoutPlan CreateResult()
+		{ return new LayoutPlan(); }
 		
-		private static Int32 CountItems1(List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+		private static Int32 CountItems1(List<LayoutWorkItem> items)
 		{ return items.Count; }
 		
-		private static getMaxDegreeOfParallelismCommonProgramFilesX ItemAt1(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, Int32 index)
+		private static LayoutWorkItem ItemAt1(List<LayoutWorkItem> items, Int32 index)
 		{ return items[index]; }
 		
-		private static POLICYSETDEFAULTQUOTALIMITSGetObjectData BuildItemOutline(getMaxDegreeOfParallelismCommonProgramFilesX item)
-		{ return SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.TypeFormatHardwareDevice(item); }
+		private static FitAxes BuildItemOutline(LayoutWorkItem item)
+		{ return SelmeTix.PardortaRexvokeCollectFromClientContext.ItemCollector.GetOrBuildFit(item); }
 		
-		private static Int32 CountItems2(List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+		private static Int32 CountItems2(List<LayoutWorkItem> items)
 		{ return items.Count; }
 		
-		private static Boolean TryCollectFrame(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
+		private static Boolean TryCollectFrame(List<LayoutWorkItem> items, ref FitAxes outline, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
 		{ return startIndexInlineBrTarget(items, out outline, out frame); }
 		
 		private static Boolean HasPointValue(ref Point3d? value)
@@ -2124,7 +2124,7 @@ namespace HostDllCharTypeInfo
 		private static Point3d GetPointValue(ref Point3d? value)
 		{ return value.Value; }
 		
-		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetOutlineFrame(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, ref Point3d point)
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetOutlineFrame(FitAxes outline, ref Point3d point)
 		{ return CurrentUICulturePriority(outline, out point); }
 		
 		private static Vector3d GetXAxis()
@@ -2144,31 +2144,31 @@ namespace HostDllCharTypeInfo
 			target = new Vector3d?(value);
 		}
 		
-		private static List<Point3d> GetOutlinePoints(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, AutoCadPlugin.Settings options)
+		private static List<Point3d> GetOutlinePoints(FitAxes outline, AutoCadPlugin.Settings options)
 		{ return LoopKeyExchangeAlgorithm(outline, options); }
 		
 		private static Int32 CountPoints8(List<Point3d> points)
 		{ return points.Count; }
 		
-		private static POLICYSETDEFAULTQUOTALIMITSGetObjectData GetItemOutline(getMaxDegreeOfParallelismCommonProgramFilesX item)
-		{ return item.getAddressFieldArgumentWithParameter; }
+		private static FitAxes GetItemOutline(LayoutWorkItem item)
+		{ return item.AxesFit; }
 		
 		private static Boolean GetOptionFlag3(AutoCadPlugin.Settings options)
 		{ return options.GetSingleIConnectionPoint; }
 		
-		private static Int32 GetItemNumber1(getMaxDegreeOfParallelismCommonProgramFilesX item)
-		{ return item.ExportedTypeFlowActivityIfNeeded; }
+		private static Int32 GetItemNumber1(LayoutWorkItem item)
+		{ return item.FaceNumber; }
 		
 		private static Point3d PointAt7(List<Point3d> points, Int32 index)
 		{ return points[index]; }
 		
-		private static Point3d GetOutlineCenter3(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
+		private static Point3d GetOutlineCenter3(FitAxes outline)
 		{ return outline.Centroid; }
 		
 		private static Point3d ResolvePoint(Point3d point, List<Point3d> points)
 		{ return IMPLTYPEFLAGFDEFAULTVTABLEDirectoryInfoResultHandler(point, points); }
 		
-		private static Double[] GetEdgeLengths(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
+		private static Double[] GetEdgeLengths(FitAxes outline)
 		{ return outline.Values; }
 		
 		/// <summary>
@@ -2178,23 +2178,23 @@ namespace HostDllCharTypeInfo
 		private static void SortByKeys(Double[] keys, Int32[] values)
 		{ Array.Sort(keys, values); }
 		
-		private static Int32 GetItemNumber2(getMaxDegreeOfParallelismCommonProgramFilesX item)
+		private static Int32 GetItemNumber2(LayoutWorkItem item)
 		{ return item.getXmlTypeNamespaceFromBaseString; }
 		
-		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame BuildEdgeFrame(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, Point3d referencePoint, Boolean hasReference, Vector3d? normalHint, Int32 edgeIndex, ref Vector3d direction, ref Boolean flipped, ref Boolean flag)
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame BuildEdgeFrame(FitAxes outline, Point3d referencePoint, Boolean hasReference, Vector3d? normalHint, Int32 edgeIndex, ref Vector3d direction, ref Boolean flipped, ref Boolean flag)
 		{ return GetReturnValueGetNativeVariantForObject(outline, referencePoint, hasReference, normalHint, edgeIndex, out direction, out flipped, out flag); }
 		
-		private static Int32[] ComputeOrder(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, AutoCadPlugin.Settings options, Point3d? point, Vector3d? firstAxis, Vector3d? secondAxis)
-		{ return WSTRBufferMarshalerProgressStatics.TypeNameParserDayOfWeek(items, frame, options, point, firstAxis, secondAxis); }
+		private static Int32[] ComputeOrder(List<LayoutWorkItem> items, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, AutoCadPlugin.Settings options, Point3d? point, Vector3d? firstAxis, Vector3d? secondAxis)
+		{ return ItemOrdering.ComputeItemOrder(items, frame, options, point, firstAxis, secondAxis); }
 		
-		private static List<BitArrayEnumeratorSimpleHeaders> NewCellList()
-		{ return new List<BitArrayEnumeratorSimpleHeaders>(); }
+		private static List<LayoutCell> NewCellList()
+		{ return new List<LayoutCell>(); }
 		
 		private static List<Double> NewNumberList()
 		{ return new List<Double>(); }
 		
-		private static Double GetItemValue1(getMaxDegreeOfParallelismCommonProgramFilesX item)
-		{ return item.SupportsInterfaceIPermissionSetEntry; }
+		private static Double GetItemValue1(LayoutWorkItem item)
+		{ return item.ItemWidth; }
 		
 		private static Double GetOptionValue4(AutoCadPlugin.Settings options)
 		{ return options.StrongNameKeyDeleteIReadOnlyDictionary; }
@@ -2208,14 +2208,14 @@ namespace HostDllCharTypeInfo
 		private static void AddNumber(List<Double> numbers, Double value)
 		{ numbers.Add(value); }
 		
-		private static Double GetItemValue2(getMaxDegreeOfParallelismCommonProgramFilesX item)
-		{ return item.GenericFieldInfoDateTimeResult; }
+		private static Double GetItemValue2(LayoutWorkItem item)
+		{ return item.ItemDepth; }
 		
 		private static Double GetOptionValue6(AutoCadPlugin.Settings options)
 		{ return options.setRestrictedMemberAccessOaep; }
 		
 		private static Int32 ResolveColumnCount(AutoCadPlugin.Settings options, Int32 itemCount)
-		{ return IKeyValuePairBuild(options, itemCount); }
+		{ return ComputeColumnCount(options, itemCount); }
 		
 		private static Double ResolveSpacing(AutoCadPlugin.Settings options, List<Double> widths, List<Double> heights)
 		{ return FormatJapaneseFirstYearAsANumbergetChannelName(options, widths, heights); }
@@ -2226,7 +2226,7 @@ namespace HostDllCharTypeInfo
 			 ref Double[] rowHeights, ref Double[] columnOffsets, 
 			 ref Double[] rowOffsets)
 		{
-			AssemblyReferenceDependentAssemblyResourceFallbackCultureMinimum(itemCount, columns, widths, heights, minSize, out rows, out columnWidths, out rowHeights, out columnOffsets, out rowOffsets);}
+			ComputeCellSizes(itemCount, columns, widths, heights, minSize, out rows, out columnWidths, out rowHeights, out columnOffsets, out rowOffsets);}
 		
 		private static Point3d FramePoint1(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Double x, Double y)
 		{ return frame.PointAt(x, y); }
@@ -2237,26 +2237,26 @@ namespace HostDllCharTypeInfo
 		private static Double NumberAt2(List<Double> numbers, Int32 index)
 		{ return numbers[index]; }
 		
-		private static Double GetItemValue3(getMaxDegreeOfParallelismCommonProgramFilesX item)
-		{ return item.DBCSCodePageEncodingDXNNN; }
+		private static Double GetItemValue3(LayoutWorkItem item)
+		{ return item.ItemHeight; }
 		
 		private static Point3d FramePoint2(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Double x, Double y, Double z)
 		{ return frame.PointAt(x, y, z); }
 		
-		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetItemFrame(getMaxDegreeOfParallelismCommonProgramFilesX item)
-		{ return item.IDictionaryEnumeratorGetBinaryForm; }
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetItemFrame(LayoutWorkItem item)
+		{ return item.ItemFaceFrame; }
 		
 		private static Matrix3d FrameToFrame(RalneZa_Template_NoNetLoad.Geometry.LocalFrame from, RalneZa_Template_NoNetLoad.Geometry.LocalFrame to)
-		{ return GeometryHelper.PushrefNamespaceResolverForIntrospection(from, to); }
+		{ return GeometryHelper.FrameToFrameMatrix(from, to); }
 		
 		private static Vector3d GetFrameNormal(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
 		{ return frame.Z; }
 		
 		private static Vector3d Normalize2(Vector3d vector)
-		{ return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector); }
+		{ return GeometryHelper.SafeNormalize(vector); }
 		
-		private static List<Point3d> GetItemPoints(getMaxDegreeOfParallelismCommonProgramFilesX item)
-		{ return item.InlineVaropGreaterThan; }
+		private static List<Point3d> GetItemPoints(LayoutWorkItem item)
+		{ return item.SamplePoints; }
 		
 		private static Point3d TransformPoint(ref Point3d point, Matrix3d transform)
 		{ return point.TransformBy(transform); }
@@ -2273,38 +2273,38 @@ namespace HostDllCharTypeInfo
 		private static Int32 CountPoints9(List<Point3d> points)
 		{ return points.Count; }
 		
-		private static BitArrayEnumeratorSimpleHeaders NewCell()
-		{ return new BitArrayEnumeratorSimpleHeaders(); }
+		private static LayoutCell NewCell()
+		{ return new LayoutCell(); }
 		
 		private static Int32 GetOptionCount2(AutoCadPlugin.Settings options)
 		{ return options.WindowsOnlyCulturesLeftToRightOverride; }
 		
-		private static void AddCell(List<BitArrayEnumeratorSimpleHeaders> cells, BitArrayEnumeratorSimpleHeaders cell)
+		private static void AddCell(List<LayoutCell> cells, LayoutCell cell)
 		{ cells.Add(cell); }
 		
-		private static Int32 CountCells(List<BitArrayEnumeratorSimpleHeaders> cells)
+		private static Int32 CountCells(List<LayoutCell> cells)
 		{ return cells.Count; }
 		
-		private static BitArrayEnumeratorSimpleHeaders CellAt1(List<BitArrayEnumeratorSimpleHeaders> cells, Int32 index)
+		private static LayoutCell CellAt1(List<LayoutCell> cells, Int32 index)
 		{ return cells[index]; }
 		
-		private static Double GetCellValue1(BitArrayEnumeratorSimpleHeaders cell)
-		{ return cell.DoubleQuoteCategoryMembershipDataEntry; }
+		private static Double GetCellValue1(LayoutCell cell)
+		{ return cell.LayoutCellWidth; }
 		
-		private static BitArrayEnumeratorSimpleHeaders CellAt2(List<BitArrayEnumeratorSimpleHeaders> cells, Int32 index)
+		private static LayoutCell CellAt2(List<LayoutCell> cells, Int32 index)
 		{ return cells[index]; }
 		
-		private static Double GetCellValue2(BitArrayEnumeratorSimpleHeaders cell)
-		{ return cell.ListSeparatorgetPMDesignator; }
+		private static Double GetCellValue2(LayoutCell cell)
+		{ return cell.LayoutCellDepth; }
 		
 		private static Double MinOf1(Double first, Double second)
 		{ return Math.Min(first, second); }
 		
-		private static Double GetCellValue3(BitArrayEnumeratorSimpleHeaders cell)
-		{ return cell.MarshalNativeToManagedGREGORIANXLITENGLISH; }
+		private static Double GetCellValue3(LayoutCell cell)
+		{ return cell.LayoutCellX; }
 		
-		private static Double GetCellValue4(BitArrayEnumeratorSimpleHeaders cell)
-		{ return cell.NoZoneResolveMethod; }
+		private static Double GetCellValue4(LayoutCell cell)
+		{ return cell.LayoutCellY; }
 		
 		private static Double MaxOf2(Double first, Double second)
 		{ return Math.Max(first, second); }
@@ -2315,26 +2315,26 @@ namespace HostDllCharTypeInfo
 		private static Double GetOptionValue7(AutoCadPlugin.Settings options)
 		{ return options.ReturnXmlElementNameParallelLoopEnd; }
 		
-		private static CompareUrlsLocalActivator CreateHelper()
-		{ return new CompareUrlsLocalActivator(); }
+		private static LayoutSeries CreateHelper()
+		{ return new LayoutSeries(); }
 		
 		private static Point3d PointAt8(List<Point3d> points, Int32 index)
 		{ return points[index]; }
 		
-		private static getMaxDegreeOfParallelismCommonProgramFilesX ItemAt2(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, Int32 index)
+		private static LayoutWorkItem ItemAt2(List<LayoutWorkItem> items, Int32 index)
 		{ return items[index]; }
 		
-		private static Double GetItemValue4(getMaxDegreeOfParallelismCommonProgramFilesX item)
-		{ return item.SupportsInterfaceIPermissionSetEntry; }
+		private static Double GetItemValue4(LayoutWorkItem item)
+		{ return item.ItemWidth; }
 		
 		private static Double Absolute2(Double value)
 		{ return Math.Abs(value); }
 		
-		private static getMaxDegreeOfParallelismCommonProgramFilesX ItemAt3(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, Int32 index)
+		private static LayoutWorkItem ItemAt3(List<LayoutWorkItem> items, Int32 index)
 		{ return items[index]; }
 		
-		private static Double GetItemValue5(getMaxDegreeOfParallelismCommonProgramFilesX item)
-		{ return item.GenericFieldInfoDateTimeResult; }
+		private static Double GetItemValue5(LayoutWorkItem item)
+		{ return item.ItemDepth; }
 		
 		private static Double Absolute3(Double value)
 		{ return Math.Abs(value); }
@@ -2342,7 +2342,7 @@ namespace HostDllCharTypeInfo
 		private static Double MinOf2(Double first, Double second)
 		{ return Math.Min(first, second); }
 		
-		private static Int32 CountItems3(List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+		private static Int32 CountItems3(List<LayoutWorkItem> items)
 		{ return items.Count; }
 		
 		private static unsafe void InitItemExtentHelpers()
@@ -2350,14 +2350,14 @@ namespace HostDllCharTypeInfo
 			// Slots 0 to 2 and 3 to 5 are two parallel item, value and absolute-value triples.
 			// Slot 6 combines values with Math.Min, and slot 7 gives the item count.
 			itemExtentHelperTable = new nint[8];
-			itemExtentHelperTable[0] = (nint)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, Int32, getMaxDegreeOfParallelismCommonProgramFilesX>)(&ItemAt2);
-			itemExtentHelperTable[1] = (nint)(delegate*<getMaxDegreeOfParallelismCommonProgramFilesX, Double>)(&GetItemValue4);
+			itemExtentHelperTable[0] = (nint)(delegate*<List<LayoutWorkItem>, Int32, LayoutWorkItem>)(&ItemAt2);
+			itemExtentHelperTable[1] = (nint)(delegate*<LayoutWorkItem, Double>)(&GetItemValue4);
 			itemExtentHelperTable[2] = (nint)(delegate*<Double, Double>)(&Absolute2);
-			itemExtentHelperTable[3] = (nint)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, Int32, getMaxDegreeOfParallelismCommonProgramFilesX>)(&ItemAt3);
-			itemExtentHelperTable[4] = (nint)(delegate*<getMaxDegreeOfParallelismCommonProgramFilesX, Double>)(&GetItemValue5);
+			itemExtentHelperTable[3] = (nint)(delegate*<List<LayoutWorkItem>, Int32, LayoutWorkItem>)(&ItemAt3);
+			itemExtentHelperTable[4] = (nint)(delegate*<LayoutWorkItem, Double>)(&GetItemValue5);
 			itemExtentHelperTable[5] = (nint)(delegate*<Double, Double>)(&Absolute3);
 			itemExtentHelperTable[6] = (nint)(delegate*<Double, Double, Double>)(&MinOf2);
-			itemExtentHelperTable[7] = (nint)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, Int32>)(&CountItems3);
+			itemExtentHelperTable[7] = (nint)(delegate*<List<LayoutWorkItem>, Int32>)(&CountItems3);
 		}
 
 		/// <summary>
@@ -2366,9 +2366,9 @@ namespace HostDllCharTypeInfo
 		private static unsafe void IsSealedgetEBCDICCodePage()
 		{
 			helperTableA = new nint[3];
-			helperTableA[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&SizeRead);
-			helperTableA[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&SizeUseFirst);
-			helperTableA[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&SizeUseSecond);
+			helperTableA[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, FitAxes, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&SizeRead);
+			helperTableA[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, FitAxes, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&SizeUseFirst);
+			helperTableA[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, FitAxes, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&SizeUseSecond);
 		}
 
 		/// <summary>
@@ -2377,17 +2377,17 @@ namespace HostDllCharTypeInfo
 		private static unsafe void RuntimeMethodHandleInternalSafeFileHandle()
 		{
 			helperTableB = new nint[11];
-			helperTableB[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectInit);
-			helperTableB[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectStartPoints);
-			helperTableB[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectAddPoints);
-			helperTableB[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectTestPoints);
-			helperTableB[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectSkipToEnd);
-			helperTableB[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectStartCenters);
-			helperTableB[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectAddCenter);
-			helperTableB[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectTestCenter);
-			helperTableB[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectCheckEmpty);
-			helperTableB[9] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectFail);
-			helperTableB[10] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)(&CollectBuildFrame);
+			helperTableB[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectInit);
+			helperTableB[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectStartPoints);
+			helperTableB[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectAddPoints);
+			helperTableB[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectTestPoints);
+			helperTableB[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectSkipToEnd);
+			helperTableB[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectStartCenters);
+			helperTableB[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectAddCenter);
+			helperTableB[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectTestCenter);
+			helperTableB[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectCheckEmpty);
+			helperTableB[9] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectFail);
+			helperTableB[10] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectBuildFrame);
 		}
 
 		/// <summary>
@@ -2413,24 +2413,24 @@ namespace HostDllCharTypeInfo
 		private static unsafe void FormKCDisallowUnassignedSearchData()
 		{
 			helperTableD = new nint[18];
-			helperTableD[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckNegative);
-			helperTableD[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckRange);
-			helperTableD[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeStartLongest);
-			helperTableD[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeStartRequested);
-			helperTableD[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckSame);
-			helperTableD[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckFirst);
-			helperTableD[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeTakeFirst);
-			helperTableD[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeTakeSecond);
-			helperTableD[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeSkipIndex);
-			helperTableD[9] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeLoopTest);
-			helperTableD[10] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeOrientPair);
-			helperTableD[11] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeReverseSecond);
-			helperTableD[12] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeTestFacing);
-			helperTableD[13] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeKeepFacing);
-			helperTableD[14] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeInvertFacing);
-			helperTableD[15] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeOriginForward);
-			helperTableD[16] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeOriginBackward);
-			helperTableD[17] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeFinishFrame);
+			helperTableD[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckNegative);
+			helperTableD[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckRange);
+			helperTableD[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeStartLongest);
+			helperTableD[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeStartRequested);
+			helperTableD[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckSame);
+			helperTableD[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckFirst);
+			helperTableD[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeTakeFirst);
+			helperTableD[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeTakeSecond);
+			helperTableD[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeSkipIndex);
+			helperTableD[9] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeLoopTest);
+			helperTableD[10] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeOrientPair);
+			helperTableD[11] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeReverseSecond);
+			helperTableD[12] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeTestFacing);
+			helperTableD[13] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeKeepFacing);
+			helperTableD[14] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeInvertFacing);
+			helperTableD[15] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeOriginForward);
+			helperTableD[16] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeOriginBackward);
+			helperTableD[17] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeFinishFrame);
 		}
 
 		/// <summary>
@@ -2488,7 +2488,7 @@ namespace HostDllCharTypeInfo
 		private static unsafe void LowLatencygetTrackResurrection()
 		{
 			helperTableG = new nint[3];
-			helperTableG[0] = (nint)(delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, AutoCadPlugin.Settings, Point3d?, Vector3d?, Vector3d?, Int32[]>)(&ComputeOrder);
+			helperTableG[0] = (nint)(delegate*<List<LayoutWorkItem>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, AutoCadPlugin.Settings, Point3d?, Vector3d?, Vector3d?, Int32[]>)(&ComputeOrder);
 			helperTableG[1] = (nint)(delegate*<Int32, Int32, List<Double>, List<Double>, Double, ref Int32, ref Double[], ref Double[], ref Double[], ref Double[], void>)(&ComputeGrid);
 			helperTableG[2] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)(&FrameToFrame);
 		}
@@ -2497,7 +2497,7 @@ namespace HostDllCharTypeInfo
 		/// Runs the steps of one machine of this class from a start state until a step sets
 		/// loopState; each table slot k holds state offset + k.
 		/// </summary>
-		private static unsafe RalneZa_Template_NoNetLoad.Geometry.LocalFrame CurrentUICulturePriority(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, out Point3d point)
+		private static unsafe RalneZa_Template_NoNetLoad.Geometry.LocalFrame CurrentUICulturePriority(FitAxes outline, out Point3d point)
 		{
 			Int32 nextState = 0, loopState = -1, spare = 0;
 			Double[] sizes = null;
@@ -2506,7 +2506,7 @@ namespace HostDllCharTypeInfo
 			RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame = default;
 			while (loopState < 0)
 			{
-				frame = ((delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)helperTableA[nextState])(ref nextState, ref loopState, ref spare, ref sizes, ref width, ref height, outline, ref insertPoint);
+				frame = ((delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, FitAxes, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)helperTableA[nextState])(ref nextState, ref loopState, ref spare, ref sizes, ref width, ref height, outline, ref insertPoint);
 			}
 			point = insertPoint;
 			return frame;
@@ -2516,7 +2516,7 @@ namespace HostDllCharTypeInfo
 		/// The outline and frame of all items together (states 3 to 13): every point of up to
 		/// three items, otherwise one centre per item. False without points.
 		/// </summary>
-		private static unsafe Boolean startIndexInlineBrTarget(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, out POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, out RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
+		private static unsafe Boolean startIndexInlineBrTarget(List<LayoutWorkItem> items, out FitAxes outline, out RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
 		{
 			Int32 nextState = 3, loopState = -1, spare = 0, pointItemIndex = 0, centerItemIndex = 0;
 			List<Point3d> points = null;
@@ -2525,7 +2525,7 @@ namespace HostDllCharTypeInfo
 			Boolean found = false;
 			while (loopState < 0)
 			{
-				found = ((delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref POLICYSETDEFAULTQUOTALIMITSGetObjectData, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<getMaxDegreeOfParallelismCommonProgramFilesX>, Boolean>)helperTableB[nextState - 3])(ref nextState, ref loopState, ref spare, ref points, ref pointItemIndex, ref centerItemIndex, ref outline, ref frame, items);
+				found = ((delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)helperTableB[nextState - 3])(ref nextState, ref loopState, ref spare, ref points, ref pointItemIndex, ref centerItemIndex, ref outline, ref frame, items);
 			}
 			return found;
 		}
@@ -2557,7 +2557,7 @@ namespace HostDllCharTypeInfo
 		/// the outline's thinnest) is the face normal, turned by the reference point when there is
 		/// one; the origin is the face centre.
 		/// </summary>
-		private static unsafe RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetReturnValueGetNativeVariantForObject(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, Point3d referencePoint, Boolean hasReference, Vector3d? normalHint, Int32 requestedEdge, out Vector3d direction, out Boolean flipped, out Boolean flag)
+		private static unsafe RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetReturnValueGetNativeVariantForObject(FitAxes outline, Point3d referencePoint, Boolean hasReference, Vector3d? normalHint, Int32 requestedEdge, out Vector3d direction, out Boolean flipped, out Boolean flag)
 		{
 			Int32 nextState = 23, loopState = -1, spare = 0, edgeIndex = 0, firstIndex = 0, secondIndex = 0, scanIndex = 0;
 			Vector3d edgeDirection = default, firstEdge = default, secondEdge = default, edgeNormal = default, toCenter = default, xDirection = default, frameX = default, frameY = default, resultDirection = default;
@@ -2567,7 +2567,7 @@ namespace HostDllCharTypeInfo
 			RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame = default;
 			while (loopState < 0)
 			{
-				frame = ((delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)helperTableD[nextState - 23])(ref nextState, ref loopState, ref spare, ref edgeIndex, ref edgeDirection, ref firstIndex, ref secondIndex, ref scanIndex, ref firstEdge, ref secondEdge, ref edgeNormal, ref center, ref toCenter, ref facesAway, ref flip, ref halfLength, ref origin, ref xDirection, ref frameX, ref frameY, ref frameFlag, requestedEdge, outline, referencePoint, hasReference, ref wasFlipped, normalHint, ref resultFlag, ref resultDirection);
+				frame = ((delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)helperTableD[nextState - 23])(ref nextState, ref loopState, ref spare, ref edgeIndex, ref edgeDirection, ref firstIndex, ref secondIndex, ref scanIndex, ref firstEdge, ref secondEdge, ref edgeNormal, ref center, ref toCenter, ref facesAway, ref flip, ref halfLength, ref origin, ref xDirection, ref frameX, ref frameY, ref frameFlag, requestedEdge, outline, referencePoint, hasReference, ref wasFlipped, normalHint, ref resultFlag, ref resultDirection);
 			}
 			direction = resultDirection;
 			flipped = wasFlipped;
@@ -2579,7 +2579,7 @@ namespace HostDllCharTypeInfo
 		/// Two axes square to a direction (states 41 to 47): the frame's X, else its Y, put into
 		/// the plane square to the direction. False when neither gives one, with world X and Y.
 		/// </summary>
-		internal static unsafe Boolean getSignedFileCriticalFinalizerObject(Vector3d direction, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, out Vector3d firstAxis, out Vector3d secondAxis)
+		internal static unsafe Boolean PerpendicularAxes(Vector3d direction, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, out Vector3d firstAxis, out Vector3d secondAxis)
 		{
 			Int32 nextState = 41, loopState = -1, spare = 0;
 			Vector3d normal = default, xAxis = default, yAxis = default;
@@ -2598,7 +2598,7 @@ namespace HostDllCharTypeInfo
 		/// Column widths, row heights and their offsets for the items in reading order (states 48
 		/// to 73).
 		/// </summary>
-		private static unsafe void AssemblyReferenceDependentAssemblyResourceFallbackCultureMinimum(Int32 itemCount, Int32 columnCount, List<Double> widths, List<Double> heights, Double minSize, out Int32 rowCount, out Double[] columnWidths, out Double[] rowHeights, out Double[] columnOffsets, out Double[] rowOffsets)
+		private static unsafe void ComputeCellSizes(Int32 itemCount, Int32 columnCount, List<Double> widths, List<Double> heights, Double minSize, out Int32 rowCount, out Double[] columnWidths, out Double[] rowHeights, out Double[] columnOffsets, out Double[] rowOffsets)
 		{
 			Int32 nextState = 48, loopState = -1, spare = 0, columnFill = 0, rowFill = 0, itemIndex = 0, column = 0, row = 0, columnIndex = 0, rowIndex = 0, columns = columnCount, rows = 0;
 			Double offset = 0;
@@ -2637,10 +2637,10 @@ namespace HostDllCharTypeInfo
 		/// The frame of an outline: origin at its centre, normal along its thinnest axis, X along
 		/// the next axis, Y the normal crossed with X (outline slots 0 to 6).
 		/// </summary>
-		internal static unsafe RalneZa_Template_NoNetLoad.Geometry.LocalFrame ServerExceptionStructLayoutAttribute(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline)
+		internal static unsafe RalneZa_Template_NoNetLoad.Geometry.LocalFrame OutlineFrame(FitAxes outline)
 		{
-			Int32 index = ((delegate*<POLICYSETDEFAULTQUOTALIMITSGetObjectData, Int32>)outlineHelperTable[0])(outline);
-			Vector3d[] edges = ((delegate*<POLICYSETDEFAULTQUOTALIMITSGetObjectData, Vector3d[]>)outlineHelperTable[1])(outline);
+			Int32 index = ((delegate*<FitAxes, Int32>)outlineHelperTable[0])(outline);
+			Vector3d[] edges = ((delegate*<FitAxes, Vector3d[]>)outlineHelperTable[1])(outline);
 			Vector3d normal = edges[index];
 			if (((delegate*<Vector3d, Vector3d, Double>)outlineHelperTable[3])(normal, Vector3d.ZAxis) < 0.0)
 			{
@@ -2648,7 +2648,7 @@ namespace HostDllCharTypeInfo
 			}
 			Vector3d xAxis = edges[(index + 1) % 3];
 			Vector3d yAxis = ((delegate*<Vector3d, Vector3d, Vector3d>)outlineHelperTable[2])(normal, xAxis);
-			return (RalneZa_Template_NoNetLoad.Geometry.LocalFrame)((delegate*<Point3d, Vector3d, Vector3d, Object>)outlineHelperTable[6])(((delegate*<POLICYSETDEFAULTQUOTALIMITSGetObjectData, Point3d>)outlineHelperTable[5])(outline), xAxis, yAxis);
+			return (RalneZa_Template_NoNetLoad.Geometry.LocalFrame)((delegate*<Point3d, Vector3d, Vector3d, Object>)outlineHelperTable[6])(((delegate*<FitAxes, Point3d>)outlineHelperTable[5])(outline), xAxis, yAxis);
 		}
 
 		/// <summary>
@@ -2663,7 +2663,7 @@ namespace HostDllCharTypeInfo
 		/// The column count: the option's count, or the rounded-up square root of the item count
 		/// when it is below 1; at least 1.
 		/// </summary>
-		internal static unsafe Int32 IKeyValuePairBuild(AutoCadPlugin.Settings options, Int32 itemCount)
+		internal static unsafe Int32 ComputeColumnCount(AutoCadPlugin.Settings options, Int32 itemCount)
 		{
 			Int32 columns = ((delegate*<AutoCadPlugin.Settings, Int32>)gridSizeHelperTable[0])(options);
 			if (columns < 1)
@@ -2690,7 +2690,7 @@ namespace HostDllCharTypeInfo
 		/// Points written as x,y[,z] separated by semicolons (invariant culture); parts that do not
 		/// parse are left out.
 		/// </summary>
-		internal static List<Point3d> ExceptionInArrayMessageEnum(String text)
+		internal static List<Point3d> ParsePointText(String text)
 		{
 			List<Point3d> points = NewPointList();
 			if (IsTextEmpty(text))
@@ -2715,10 +2715,10 @@ namespace HostDllCharTypeInfo
 		}
 
 		/// <summary>
-		/// The points as the text ExceptionInArrayMessageEnum reads: x,y,z each, separated by
+		/// The points as the text ParsePointText reads: x,y,z each, separated by
 		/// semicolons (invariant culture, round-trip format).
 		/// </summary>
-		internal static String BeginGetResponseT(List<Point3d> points)
+		internal static String FormatPointList(List<Point3d> points)
 		{
 			StringBuilder builder = NewBuilder();
 			for (Int32 i = 0; i < CountPoints3(points); i++)
@@ -2741,7 +2741,7 @@ namespace HostDllCharTypeInfo
 		/// <summary>
 		/// The sum of the items' first sizes (as the last layout set them), each taken positive.
 		/// </summary>
-		internal static Double IWinRTClassActivatorsetAssemblyName(List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+		internal static Double SumItemFirstSizes(List<LayoutWorkItem> items)
 		{
 			Double sum = 0.0;
 			for (Int32 i = 0; i < CountItems2(items); i++)
@@ -2754,7 +2754,7 @@ namespace HostDllCharTypeInfo
 		/// <summary>
 		/// The reference points of the options' text.
 		/// </summary>
-		private static List<Point3d> LoopKeyExchangeAlgorithm(POLICYSETDEFAULTQUOTALIMITSGetObjectData outline, AutoCadPlugin.Settings options)
+		private static List<Point3d> LoopKeyExchangeAlgorithm(FitAxes outline, AutoCadPlugin.Settings options)
 		{
 			return ParsePoints(GetOptionText(options));
 		}
@@ -2785,25 +2785,25 @@ namespace HostDllCharTypeInfo
 		/// directions (the frame of all items when none are given), each item turned and lifted
 		/// onto the layout plane. Not valid without items or with an item of no size.
 		/// </summary>
-		internal static unsafe setCreationTimeVARFLAGFNONBROWSABLE UnstartedIReferenceAppId(List<getMaxDegreeOfParallelismCommonProgramFilesX> items, AutoCadPlugin.Settings options, Point3d? basePoint, Point3d? point, Vector3d? direction, Vector3d? offset)
+		internal static unsafe LayoutPlan BuildGridLayout(List<LayoutWorkItem> items, AutoCadPlugin.Settings options, Point3d? basePoint, Point3d? point, Vector3d? direction, Vector3d? offset)
 		{
-			setCreationTimeVARFLAGFNONBROWSABLE result = CreateResult();
+			LayoutPlan result = CreateResult();
 			Int32 count = CountItems1(items);
 			if (count == 0)
 			{
-				result.SoapTypeTokenDefaultDacl = false;
+				result.HasLayout = false;
 				return result;
 			}
 			for (Int32 i = 0; i < count; i++)
 			{
-				getMaxDegreeOfParallelismCommonProgramFilesX item = ItemAt1(items, i);
-				item.getAddressFieldArgumentWithParameter = BuildItemOutline(item);
+				LayoutWorkItem item = ItemAt1(items, i);
+				item.AxesFit = BuildItemOutline(item);
 			}
-			POLICYSETDEFAULTQUOTALIMITSGetObjectData allOutline = null;
+			FitAxes allOutline = null;
 			RalneZa_Template_NoNetLoad.Geometry.LocalFrame allFrame = RalneZa_Template_NoNetLoad.Geometry.LocalFrame.WorldXY;
 			if (!TryCollectFrame(items, ref allOutline, ref allFrame))
 			{
-				result.SoapTypeTokenDefaultDacl = false;
+				result.HasLayout = false;
 				return result;
 			}
 			result.GetEraNameForm = allOutline;
@@ -2838,17 +2838,17 @@ namespace HostDllCharTypeInfo
 				SetVectorValue(ref secondHint, secondAxis);
 			}
 			RalneZa_Template_NoNetLoad.Geometry.LocalFrame layout = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(origin, firstAxis, secondAxis);
-			result.ISTOREENUMASSEMBLIESFLAGSGetKeyList = layout;
-			result.MuiResourceIdLookupMapCountArgumentOutOfRangeNeedNonNegNum = allFrame;
-			result.GetAddMethodgetEnforceLegacyJapaneseDateParsing = sizeFrame;
-			result.PardortaRexvokeGetFieldOffset = origin;
+			result.LayoutFrame = layout;
+			result.AllItemsFrame = allFrame;
+			result.OutlineSizeFrame = sizeFrame;
+			result.LayoutOrigin = origin;
 			// Each item on its face: the face frame and its width, depth and height.
 			List<Point3d> references = GetOutlinePoints(allOutline, options);
 			Boolean useReference = HasPointValue(ref point) || CountPoints8(references) > 0;
 			for (Int32 i = 0; i < count; i++)
 			{
-				getMaxDegreeOfParallelismCommonProgramFilesX item = ItemAt1(items, i);
-				POLICYSETDEFAULTQUOTALIMITSGetObjectData outline = GetItemOutline(item);
+				LayoutWorkItem item = ItemAt1(items, i);
+				FitAxes outline = GetItemOutline(item);
 				Point3d reference = HasPointValue(ref point) ? GetPointValue(ref point) : GetOutlineCenter3(allOutline);
 				reference = ResolvePoint(reference, references);
 				// The item's own face number in face mode, otherwise its largest face (thinnest axis).
@@ -2860,27 +2860,27 @@ namespace HostDllCharTypeInfo
 				Int32 faceIndex = face >= 0 && face <= 2 ? face : GetDefaultEdgeIndex(outline);
 				Int32 firstIndex = faceIndex == 0 ? 1 : 0;
 				Int32 secondIndex = faceIndex == 2 ? 1 : 2;
-				item.IDictionaryEnumeratorGetBinaryForm = itemFrame;
-				item.SupportsInterfaceIPermissionSetEntry = alongSecond ? lengths[secondIndex] : lengths[firstIndex];
-				item.GenericFieldInfoDateTimeResult = alongSecond ? lengths[firstIndex] : lengths[secondIndex];
-				item.DBCSCodePageEncodingDXNNN = lengths[faceIndex];
-				item.getLatencyModeRestrictedMemberAccess = itemDirection;
-				item.AnonymousSidGetAccessRules = flipped;
+				item.ItemFaceFrame = itemFrame;
+				item.ItemWidth = alongSecond ? lengths[secondIndex] : lengths[firstIndex];
+				item.ItemDepth = alongSecond ? lengths[firstIndex] : lengths[secondIndex];
+				item.ItemHeight = lengths[faceIndex];
+				item.ItemDirection = itemDirection;
+				item.IsFlipped = flipped;
 			}
 			if (ItemExtent(items) <= 1E-09)
 			{
 				// An item of no size: nothing to lay out.
-				result.SoapTypeTokenDefaultDacl = false;
+				result.HasLayout = false;
 				return result;
 			}
-			Int32[] order = ((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, AutoCadPlugin.Settings, Point3d?, Vector3d?, Vector3d?, Int32[]>)helperTableG[0])(items, layout, options, point, firstHint, secondHint);
+			Int32[] order = ((delegate*<List<LayoutWorkItem>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, AutoCadPlugin.Settings, Point3d?, Vector3d?, Vector3d?, Int32[]>)helperTableG[0])(items, layout, options, point, firstHint, secondHint);
 			result.getIsSynchronizedSetHandled = order;
 			// Cell sizes: the item sizes with the options' margins, in layout order.
 			List<Double> widths = NewNumberList();
 			List<Double> heights = NewNumberList();
 			foreach (Int32 index in order)
 			{
-				getMaxDegreeOfParallelismCommonProgramFilesX item = ItemAt1(items, index);
+				LayoutWorkItem item = ItemAt1(items, index);
 				AddNumber(widths, MaxOf1(GetItemValue1(item) + GetOptionValue4(options), 0.0));
 				AddNumber(heights, MaxOf1(GetItemValue2(item) + GetOptionValue5(options), 0.0));
 			}
@@ -2897,12 +2897,12 @@ namespace HostDllCharTypeInfo
 			((delegate*<Int32, Int32, List<Double>, List<Double>, Double, ref Int32, ref Double[], ref Double[], ref Double[], ref Double[], void>)helperTableG[1])(count, columns, widths, heights, minSize, ref rows, ref columnWidths, ref rowHeights, ref columnOffsets, ref rowOffsets);
 			// Cells: rows run along the first axis, one row after the other along the second.
 			List<Double> lifts = NewNumberList();
-			List<BitArrayEnumeratorSimpleHeaders> cells = NewCellList();
+			List<LayoutCell> cells = NewCellList();
 			Double gap = GetOptionValue1(options);
 			for (Int32 slot = 0; slot < count; slot++)
 			{
 				Int32 index = order[slot];
-				getMaxDegreeOfParallelismCommonProgramFilesX item = ItemAt1(items, index);
+				LayoutWorkItem item = ItemAt1(items, index);
 				Int32 column = slot % columns;
 				Int32 row = slot / columns;
 				Double width = GetItemValue1(item);
@@ -2930,20 +2930,20 @@ namespace HostDllCharTypeInfo
 				target = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(FramePoint2(ref layout, x + width / 2.0, y + depth / 2.0, gap - lowest), GetFrameFirstAxis(layout), GetFrameSecondAxis(layout));
 				transform = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)helperTableG[2])(itemFrame, target);
 				AddNumber(lifts, gap - lowest);
-				BitArrayEnumeratorSimpleHeaders cell = NewCell();
-				cell.LastIndexOftdescAlias = index;
-				cell.opAdditionTRACEPROVIDERINSTANCEINFO = slot + GetOptionCount2(options);
-				cell.FUNCFLAGFREQUESTEDITSpinWait = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(FramePoint2(ref layout, x, y, gap), GetFrameFirstAxis(layout), GetFrameSecondAxis(layout));
-				cell.MarshalNativeToManagedGREGORIANXLITENGLISH = x;
-				cell.NoZoneResolveMethod = y;
-				cell.DoubleQuoteCategoryMembershipDataEntry = width;
-				cell.ListSeparatorgetPMDesignator = depth;
-				cell.RepeatFileIOPermissionAttribute = height;
-				cell.GetRegisteredWellKnownClientTypesModeIncompleteEscape = column;
-				cell.IDisposableToIClosableAdapterDynamicTypeInfo = row;
+				LayoutCell cell = NewCell();
+				cell.CellItemIndex = index;
+				cell.CellNumber = slot + GetOptionCount2(options);
+				cell.CellFrame = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(FramePoint2(ref layout, x, y, gap), GetFrameFirstAxis(layout), GetFrameSecondAxis(layout));
+				cell.LayoutCellX = x;
+				cell.LayoutCellY = y;
+				cell.LayoutCellWidth = width;
+				cell.LayoutCellDepth = depth;
+				cell.LayoutCellHeight = height;
+				cell.CellColumn = column;
+				cell.CellRow = row;
 				cell.BootstrapConextCryptAcquireContextFlags = width;
 				cell.DefaultBindergetIsGlobalTypeDefToken = depth;
-				cell.ProviderNameCLRIReferenceArrayImpl = transform;
+				cell.CellTransform = transform;
 				AddCell(cells, cell);
 			}
 			// The extent of the layout and what it covers.
@@ -2955,13 +2955,13 @@ namespace HostDllCharTypeInfo
 				maxX = MaxOf2(maxX, GetCellValue3(CellAt2(cells, i)) + GetCellValue1(CellAt2(cells, i)));
 				maxY = MaxOf2(maxY, GetCellValue4(CellAt2(cells, i)) + GetCellValue2(CellAt2(cells, i)));
 			}
-			result.LeaveLimitExceeded = cells;
-			result.OperationsNullable = (maxX - minX) * (maxY - minY);
+			result.PlanCells = cells;
+			result.CoveredArea = (maxX - minX) * (maxY - minY);
 			result.TTTMkrefany = GetOptionFlag4(options);
 			result.ForegroundIntensityNotifyEventCallback = FramePoint1(ref layout, maxX, maxY);
 			result.getInvalidCultureNameAceEnumerator.Add(FramePoint1(ref layout, minX, minY));
 			result.getInvalidCultureNameAceEnumerator.Add(FramePoint1(ref layout, maxX, maxY));
-			CompareUrlsLocalActivator series = CreateHelper();
+			LayoutSeries series = CreateHelper();
 			series.GetLocalValueWaitOrTimerCallback = columns;
 			series.TokenAuditPolicygetHashValue = rows;
 			series.NotContentIndexedSegment = count;
@@ -2971,8 +2971,8 @@ namespace HostDllCharTypeInfo
 			series.SymLanguageVendorEnumInstallerDeploymentProperties = rowOffsets;
 			series.AddClaimgetThrowExceptionIfDisposedCancellationTokenSource = spacing;
 			series.UCOMIReflectSoapOption = GetOptionFlag4(options) && GetOptionValue7(options) > 0.0;
-			result.FinalizationHelperMissingSatelliteAssemblyException = series;
-			result.SoapTypeTokenDefaultDacl = true;
+			result.PlanSeries = series;
+			result.HasLayout = true;
 			return result;
 		}
 
@@ -2980,13 +2980,13 @@ namespace HostDllCharTypeInfo
 		/// The smallest item size through the item extent slots: the smaller absolute value of
 		/// each item's two sizes, the least of them.
 		/// </summary>
-		private static unsafe Double ItemExtent(List<getMaxDegreeOfParallelismCommonProgramFilesX> items)
+		private static unsafe Double ItemExtent(List<LayoutWorkItem> items)
 		{
 			Double smallest = Double.MaxValue;
-			for (Int32 i = 0; i < ((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, Int32>)itemExtentHelperTable[7])(items); i++)
+			for (Int32 i = 0; i < ((delegate*<List<LayoutWorkItem>, Int32>)itemExtentHelperTable[7])(items); i++)
 			{
-				Double first = ((delegate*<Double, Double>)itemExtentHelperTable[2])(((delegate*<getMaxDegreeOfParallelismCommonProgramFilesX, Double>)itemExtentHelperTable[1])(((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, Int32, getMaxDegreeOfParallelismCommonProgramFilesX>)itemExtentHelperTable[0])(items, i)));
-				Double second = ((delegate*<Double, Double>)itemExtentHelperTable[5])(((delegate*<getMaxDegreeOfParallelismCommonProgramFilesX, Double>)itemExtentHelperTable[4])(((delegate*<List<getMaxDegreeOfParallelismCommonProgramFilesX>, Int32, getMaxDegreeOfParallelismCommonProgramFilesX>)itemExtentHelperTable[3])(items, i)));
+				Double first = ((delegate*<Double, Double>)itemExtentHelperTable[2])(((delegate*<LayoutWorkItem, Double>)itemExtentHelperTable[1])(((delegate*<List<LayoutWorkItem>, Int32, LayoutWorkItem>)itemExtentHelperTable[0])(items, i)));
+				Double second = ((delegate*<Double, Double>)itemExtentHelperTable[5])(((delegate*<LayoutWorkItem, Double>)itemExtentHelperTable[4])(((delegate*<List<LayoutWorkItem>, Int32, LayoutWorkItem>)itemExtentHelperTable[3])(items, i)));
 				smallest = ((delegate*<Double, Double, Double>)itemExtentHelperTable[6])(smallest, ((delegate*<Double, Double, Double>)itemExtentHelperTable[6])(first, second));
 			}
 			return smallest;

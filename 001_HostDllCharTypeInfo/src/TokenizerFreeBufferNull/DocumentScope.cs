@@ -3,7 +3,7 @@ using Autodesk.AutoCAD.DatabaseServices;
 
 namespace TokenizerFreeBufferNull;
 
-internal partial class MuiResourceTypeIdIntEntryFilters
+internal partial class DocumentScope
 {
     /// <summary>
     /// Two function pointer slots that InitDocumentCallTable fills. Slot 0 takes an object and slot
@@ -15,37 +15,37 @@ internal partial class MuiResourceTypeIdIntEntryFilters
 
     private static Database GetDatabase(Document a) => a.Database;
 
-    public Document ExecuteCodeWithGuaranteedCleanupgetStripAfterObfuscation;
+    public Document HostDocument;
 
-    public Database getAddressFieldEndfilter;
+    public Database HostDatabase;
 
-    public Transaction MinorRevisionTemplate;
+    public Transaction HostTransaction;
 
     /// <summary>
     /// The model space block table record of the document's database, set by the constructor.
     /// </summary>
     public ObjectId ModelSpace;
 
-    public unsafe MuiResourceTypeIdIntEntryFilters(Document document, Transaction transaction)
+    public unsafe DocumentScope(Document document, Transaction transaction)
     {
-        ExecuteCodeWithGuaranteedCleanupgetStripAfterObfuscation = document;
-        MinorRevisionTemplate = transaction;
-        getAddressFieldEndfilter = ((delegate*<Document, Database>)documentCallTable[1])(document);
+        HostDocument = document;
+        HostTransaction = transaction;
+        HostDatabase = ((delegate*<Document, Database>)documentCallTable[1])(document);
         ((delegate*<object, void>)documentCallTable[0])(this);
     }
 
     /// <summary>
     /// The rest of the constructor: ModelSpace from the context's database (database slots 0 and 1).
     /// </summary>
-    private static unsafe void SurrogateSelectorDeserializationEventHandler(object target)
+    private static unsafe void InitializeModelSpace(object target)
     {
-        var context = (MuiResourceTypeIdIntEntryFilters)target;
-        context.ModelSpace = ((delegate*<Database, ObjectId>)databaseCallTable[1])(((delegate*<MuiResourceTypeIdIntEntryFilters, Database>)databaseCallTable[0])(context));
+        var context = (DocumentScope)target;
+        context.ModelSpace = ((delegate*<Database, ObjectId>)databaseCallTable[1])(((delegate*<DocumentScope, Database>)databaseCallTable[0])(context));
     }
     private static Database GetContextDatabase(
-        MuiResourceTypeIdIntEntryFilters a)
+        DocumentScope a)
     {
-        return a.getAddressFieldEndfilter;
+        return a.HostDatabase;
     }
 
     /// <summary>
@@ -59,7 +59,7 @@ internal partial class MuiResourceTypeIdIntEntryFilters
     /// The static constructor fills both tables once, before the class is first used, so no caller
     /// can see an empty slot.
     /// </summary>
-    static MuiResourceTypeIdIntEntryFilters()
+    static DocumentScope()
     {
         InitDatabaseCallTable();
         InitDocumentCallTable();
@@ -68,14 +68,14 @@ internal partial class MuiResourceTypeIdIntEntryFilters
     private static unsafe void InitDocumentCallTable()
     {
         documentCallTable = new nint[2];
-        documentCallTable[0] = (nint)(delegate*<object, void>)&SurrogateSelectorDeserializationEventHandler;
+        documentCallTable[0] = (nint)(delegate*<object, void>)&InitializeModelSpace;
         documentCallTable[1] = (nint)(delegate*<Document, Database>)&GetDatabase;
     }
 
     private static unsafe void InitDatabaseCallTable()
     {
         databaseCallTable = new nint[2];
-        databaseCallTable[0] = (nint)(delegate*<MuiResourceTypeIdIntEntryFilters, Database>)&GetContextDatabase;
+        databaseCallTable[0] = (nint)(delegate*<DocumentScope, Database>)&GetContextDatabase;
         databaseCallTable[1] = (nint)(delegate*<Database, ObjectId>)&GetModelSpaceId;
     }
 }

@@ -10,7 +10,7 @@ using Core = Autodesk.AutoCAD.ApplicationServices.Core;
 
 namespace HostDllCharTypeInfo
 {
-    partial class ComEventsMethodEnumInstallerDeployments : IDisposable
+    partial class LayoutPreview : IDisposable
     {
         /// <summary>
         /// readonly fixes only the reference. The list contents grow through the add slot and are
@@ -40,7 +40,7 @@ namespace HostDllCharTypeInfo
         /// function addresses. Every slot must be set before anything reads a table, and a call
         /// that throws here makes the type unusable for the rest of the process.
         /// </summary>
-        static ComEventsMethodEnumInstallerDeployments()
+        static LayoutPreview()
         {
             getIsReEntrantIsLcid();
             bodyWithStateAndIndexgetPerMilleSymbol();
@@ -81,9 +81,9 @@ namespace HostDllCharTypeInfo
         /// Gives static table entries access to the instance's drawable list. The entry at 113
         /// returns the same list.
         /// </summary>
-        static List<Drawable> COREPATHTOOLONGgetLargeObjectHeapCompactionMode(ComEventsMethodEnumInstallerDeployments owner) => owner.TraceOperationBegingetServicePackMajor;
+        static List<Drawable> COREPATHTOOLONGgetLargeObjectHeapCompactionMode(LayoutPreview owner) => owner.TraceOperationBegingetServicePackMajor;
 
-        static IntegerCollection getIsMethodDefArgRegSetMismatchedKind(ComEventsMethodEnumInstallerDeployments owner) => owner.CreateReferencegetDeviceClaims;
+        static IntegerCollection getIsMethodDefArgRegSetMismatchedKind(LayoutPreview owner) => owner.CreateReferencegetDeviceClaims;
 
         /// <summary>
         /// Pass the IntegerCollection that was used when the drawable was added, or the erase may
@@ -101,16 +101,16 @@ namespace HostDllCharTypeInfo
             GuidAttributeCustomAttributes = new nint[14];
 
             GuidAttributeCustomAttributes[0] = (nint)(delegate*<TransientManager>)(&PermissionSetXmlSegmentAdministrator);
-            GuidAttributeCustomAttributes[1] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, List<Drawable>>)(&COREPATHTOOLONGgetLargeObjectHeapCompactionMode);
+            GuidAttributeCustomAttributes[1] = (nint)(delegate*<LayoutPreview, List<Drawable>>)(&COREPATHTOOLONGgetLargeObjectHeapCompactionMode);
             GuidAttributeCustomAttributes[2] = (nint)(delegate*<List<Drawable>, int, Drawable>)(&GetGlobalVariablesMinimum);
-            GuidAttributeCustomAttributes[3] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, IntegerCollection>)(&getIsMethodDefArgRegSetMismatchedKind);
+            GuidAttributeCustomAttributes[3] = (nint)(delegate*<LayoutPreview, IntegerCollection>)(&getIsMethodDefArgRegSetMismatchedKind);
             GuidAttributeCustomAttributes[4] = (nint)(delegate*<TransientManager, Drawable, IntegerCollection, bool>)(&CMSSECTIONIDPERMISSIONSETSECTIONSymDocumentType);
             GuidAttributeCustomAttributes[5] = (nint)(delegate*<List<Drawable>, int, Drawable>)(&CMSASSEMBLYREFERENCEFLAGCULTUREWILDCARDEDUnix);
             GuidAttributeCustomAttributes[6] = (nint)(delegate*<DisposableWrapper, void>)(&DeploymentFlagsIsolatedStorageScope);
             GuidAttributeCustomAttributes[7] = (nint)(delegate*<List<Drawable>, int>)(&RunningFirstTimesetBackgroundColor);
             GuidAttributeCustomAttributes[8] = (nint)(delegate*<List<Drawable>, void>)(&VTFILETIMEClaimsIdentity);
-            GuidAttributeCustomAttributes[9] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&WindowsAccountTypeMuiResourceIdLookupMapEntry);
-            GuidAttributeCustomAttributes[10] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, Transaction>)(&ServicePackWriterSeqNum);
+            GuidAttributeCustomAttributes[9] = (nint)(delegate*<LayoutPreview, void>)(&WindowsAccountTypeMuiResourceIdLookupMapEntry);
+            GuidAttributeCustomAttributes[10] = (nint)(delegate*<LayoutPreview, Transaction>)(&ServicePackWriterSeqNum);
             GuidAttributeCustomAttributes[11] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&RequiresIndexOf);
             GuidAttributeCustomAttributes[12] = (nint)(delegate*<Transaction, void>)(&GenerateRsaKeyExchange);
             GuidAttributeCustomAttributes[13] = (nint)(delegate*<DisposableWrapper, void>)(&MemberChildConvertTimeFromUtc);
@@ -128,9 +128,9 @@ namespace HostDllCharTypeInfo
         /// </summary>
         static void VTFILETIMEClaimsIdentity(List<Drawable> drawables) => drawables.Clear();
 
-        static void WindowsAccountTypeMuiResourceIdLookupMapEntry(ComEventsMethodEnumInstallerDeployments owner) => owner.IArraySortHelperWriteAsync();
+        static void WindowsAccountTypeMuiResourceIdLookupMapEntry(LayoutPreview owner) => owner.IArraySortHelperWriteAsync();
 
-        static Transaction ServicePackWriterSeqNum(ComEventsMethodEnumInstallerDeployments owner) => owner.NoneTruncate;
+        static Transaction ServicePackWriterSeqNum(LayoutPreview owner) => owner.NoneTruncate;
 
         /// <summary>
         /// Uses the == and != operators declared on DisposableWrapper rather than object identity.
@@ -152,7 +152,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         static bool GetStringComparerScheduler(TransientManager manager, Drawable drawable, TransientDrawingMode mode, int subDrawingMode, IntegerCollection viewports) => manager.AddTransient(drawable, mode, subDrawingMode, viewports);
 
-        static List<Drawable> TasksFlowActivityIdsgetOrder(ComEventsMethodEnumInstallerDeployments owner) => owner.TraceOperationBegingetServicePackMajor;
+        static List<Drawable> TasksFlowActivityIdsgetOrder(LayoutPreview owner) => owner.TraceOperationBegingetServicePackMajor;
 
         static string BinaryTypeEnumIsNetFxTimeSpanLegacyFormatMode(System.Exception exception) => exception.Message;
 
@@ -163,16 +163,16 @@ namespace HostDllCharTypeInfo
             SystemLazyDebugViewGetUpperBound = new nint[6];
 
             SystemLazyDebugViewGetUpperBound[0] = (nint)(delegate*<TransientManager>)(&getExistsMarshalNativeToManaged);
-            SystemLazyDebugViewGetUpperBound[1] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, IntegerCollection>)(&LdfldLocalActivator);
+            SystemLazyDebugViewGetUpperBound[1] = (nint)(delegate*<LayoutPreview, IntegerCollection>)(&LdfldLocalActivator);
             SystemLazyDebugViewGetUpperBound[2] = (nint)(delegate*<TransientManager, Drawable, TransientDrawingMode, int, IntegerCollection, bool>)(&GetStringComparerScheduler);
-            SystemLazyDebugViewGetUpperBound[3] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, List<Drawable>>)(&TasksFlowActivityIdsgetOrder);
+            SystemLazyDebugViewGetUpperBound[3] = (nint)(delegate*<LayoutPreview, List<Drawable>>)(&TasksFlowActivityIdsgetOrder);
             SystemLazyDebugViewGetUpperBound[4] = (nint)(delegate*<List<Drawable>, Drawable, void>)(&BlockFeedbackSize);
             SystemLazyDebugViewGetUpperBound[5] = (nint)(delegate*<System.Exception, string>)(&BinaryTypeEnumIsNetFxTimeSpanLegacyFormatMode);
         }
 
         static TransientManager getExistsMarshalNativeToManaged() => TransientManager.CurrentTransientManager;
 
-        static IntegerCollection LdfldLocalActivator(ComEventsMethodEnumInstallerDeployments owner) => owner.CreateReferencegetDeviceClaims;
+        static IntegerCollection LdfldLocalActivator(LayoutPreview owner) => owner.CreateReferencegetDeviceClaims;
 
         static Line getEncodingNameTimerQueue(Point3d start, Point3d end) => new Line(start, end);
 
@@ -222,17 +222,17 @@ namespace HostDllCharTypeInfo
 
         static nint[] CertFileInitblk;
 
-        unsafe static void getCurrentlyExecutingTaskCountHopToThreadPoolAwaitable(ComEventsMethodEnumInstallerDeployments owner) => owner.TargetInvocationExceptionDBCSCodePageEncoding();
+        unsafe static void getCurrentlyExecutingTaskCountHopToThreadPoolAwaitable(LayoutPreview owner) => owner.TargetInvocationExceptionDBCSCodePageEncoding();
 
         unsafe static void RootCreateDomain()
         {
             CertFileInitblk = new nint[1];
-            CertFileInitblk[0] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&getCurrentlyExecutingTaskCountHopToThreadPoolAwaitable);
+            CertFileInitblk[0] = (nint)(delegate*<LayoutPreview, void>)(&getCurrentlyExecutingTaskCountHopToThreadPoolAwaitable);
         }
 
         static nint[] StrongNameTokenFromAssemblyAceQualifier;
 
-        static Document setObjectAceFlagsIsSecurityTransparent(ComEventsMethodEnumInstallerDeployments owner) => owner.DoubleToIntBitsDescriptionMetadataErrorReportUrl;
+        static Document setObjectAceFlagsIsSecurityTransparent(LayoutPreview owner) => owner.DoubleToIntBitsDescriptionMetadataErrorReportUrl;
 
         static bool MetadataSectionSchemaVersionResolve(DisposableWrapper left, DisposableWrapper right) => left == right;
 
@@ -257,7 +257,7 @@ namespace HostDllCharTypeInfo
         {
             StrongNameTokenFromAssemblyAceQualifier = new nint[7];
 
-            StrongNameTokenFromAssemblyAceQualifier[0] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, Document>)(&setObjectAceFlagsIsSecurityTransparent);
+            StrongNameTokenFromAssemblyAceQualifier[0] = (nint)(delegate*<LayoutPreview, Document>)(&setObjectAceFlagsIsSecurityTransparent);
             StrongNameTokenFromAssemblyAceQualifier[1] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&MetadataSectionSchemaVersionResolve);
             StrongNameTokenFromAssemblyAceQualifier[2] = (nint)(delegate*<DocumentCollection>)(&ConcurrentSchedulerFlushAsync);
             StrongNameTokenFromAssemblyAceQualifier[3] = (nint)(delegate*<DocumentCollection, Document>)(&MaxCharCountgetIsPrimitive);
@@ -270,13 +270,13 @@ namespace HostDllCharTypeInfo
 
         static nint[] ToUnixTimeMillisecondsFileAssociationSection;
 
-        static void IsLastFrameFromForeignExceptionStackTraceGetObjectValue(ComEventsMethodEnumInstallerDeployments owner) => owner.TargetInvocationExceptionDBCSCodePageEncoding();
+        static void IsLastFrameFromForeignExceptionStackTraceGetObjectValue(LayoutPreview owner) => owner.TargetInvocationExceptionDBCSCodePageEncoding();
 
         static bool ArgumentInvalidTypeSpecifyKind(AutoCadPlugin.Settings options) => options.setReturnValueGetHeaders;
 
-        static bool JULIANIndex(setCreationTimeVARFLAGFNONBROWSABLE settings) => settings.SoapTypeTokenDefaultDacl;
+        static bool JULIANIndex(LayoutPlan settings) => settings.HasLayout;
 
-        static TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters UsingNamespaceGetFault(Document document, Transaction transaction) => new TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters(document, transaction);
+        static TokenizerFreeBufferNull.DocumentScope UsingNamespaceGetFault(Document document, Transaction transaction) => new TokenizerFreeBufferNull.DocumentScope(document, transaction);
 
         /// <summary>
         /// The returned manager derives from the database transaction manager, so it can be passed
@@ -290,44 +290,44 @@ namespace HostDllCharTypeInfo
         /// </summary>
         static Transaction SavePolicyCCSTDCALL(Autodesk.AutoCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
 
-        static Transaction BindReferenceToAssemblyIdentityPfx(ComEventsMethodEnumInstallerDeployments owner) => owner.NoneTruncate;
+        static Transaction BindReferenceToAssemblyIdentityPfx(LayoutPreview owner) => owner.NoneTruncate;
 
-        static double ConvOvfUUnsetInheritedObjectAceType(setCreationTimeVARFLAGFNONBROWSABLE settings) => settings.OperationsNullable;
+        static double ConvOvfUUnsetInheritedObjectAceType(LayoutPlan settings) => settings.CoveredArea;
 
         static bool IsThreadOwnerTrackingEnabledRTDynamicMethod(AutoCadPlugin.Settings options) => options.FromSerializedStringSerializationObjectManager;
 
-        static List<BitArrayEnumeratorSimpleHeaders> GetHashCodeAtIdref(setCreationTimeVARFLAGFNONBROWSABLE settings) => settings.LeaveLimitExceeded;
+        static List<LayoutCell> GetHashCodeAtIdref(LayoutPlan settings) => settings.PlanCells;
 
         /// <summary>
         /// An index outside 0 to Count - 1 throws ArgumentOutOfRangeException. The same holds at
         /// 71, 93 and 253.
         /// </summary>
-        static BitArrayEnumeratorSimpleHeaders ValuesAndNamesContinuationTaskFromResultTask(List<BitArrayEnumeratorSimpleHeaders> items, int index) => items[index];
+        static LayoutCell ValuesAndNamesContinuationTaskFromResultTask(List<LayoutCell> items, int index) => items[index];
 
-        static RalneZa_Template_NoNetLoad.Geometry.LocalFrame AsIAddOvfUn(BitArrayEnumeratorSimpleHeaders item) => item.FUNCFLAGFREQUESTEDITSpinWait;
+        static RalneZa_Template_NoNetLoad.Geometry.LocalFrame AsIAddOvfUn(LayoutCell item) => item.CellFrame;
 
-        static double VARFLAGFIMMEDIATEBINDByte(BitArrayEnumeratorSimpleHeaders item) => item.DoubleQuoteCategoryMembershipDataEntry;
+        static double VARFLAGFIMMEDIATEBINDByte(LayoutCell item) => item.LayoutCellWidth;
 
-        static double getSubscriptionIdTryGetBuffer(BitArrayEnumeratorSimpleHeaders item) => item.ListSeparatorgetPMDesignator;
+        static double getSubscriptionIdTryGetBuffer(LayoutCell item) => item.LayoutCellDepth;
 
-        static Point3d[] getDefaultThreadCurrentUICultureEmbedAll(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double first, double second, double third) => SetPublicKeyQuery.SetGroupFreeHGlobal(frame, first, second, third);
+        static Point3d[] getDefaultThreadCurrentUICultureEmbedAll(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double first, double second, double third) => LayoutDrawer.SetGroupFreeHGlobal(frame, first, second, third);
 
         /// <summary>
         /// Takes the colour as short, while the other colour setters take int.
         /// </summary>
         static Polyline3d IClientChannelSinkStackGroups(Point3d[] points, short colorIndex) => getHasCurrentsetApplicationEvidence(points, colorIndex);
 
-        static void AccessTokenVARFLAGFDISPLAYBIND(ComEventsMethodEnumInstallerDeployments owner, Drawable drawable) => owner.RegistryKeygetIsCallback(drawable);
+        static void AccessTokenVARFLAGFDISPLAYBIND(LayoutPreview owner, Drawable drawable) => owner.RegistryKeygetIsCallback(drawable);
 
-        static int getSupportsDaylightSavingTimeRed(List<BitArrayEnumeratorSimpleHeaders> items) => items.Count;
+        static int getSupportsDaylightSavingTimeRed(List<LayoutCell> items) => items.Count;
 
         static bool CreateFloatingDateRuleGenericMethod(AutoCadPlugin.Settings options) => options.EnumCategoriesNewEnum;
 
-        static int HashValueSizegetAccess(BitArrayEnumeratorSimpleHeaders item) => item.LastIndexOftdescAlias;
+        static int HashValueSizegetAccess(LayoutCell item) => item.CellItemIndex;
 
-        static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX WindowsSubAuthoritysetHashValue(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, int index) => items[index];
+        static TokenizerFreeBufferNull.LayoutWorkItem WindowsSubAuthoritysetHashValue(List<TokenizerFreeBufferNull.LayoutWorkItem> items, int index) => items[index];
 
-        static ObjectId[] fAnonymousTypeGetString(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.syskindNameSpaceExtractor;
+        static ObjectId[] fAnonymousTypeGetString(TokenizerFreeBufferNull.LayoutWorkItem item) => item.ItemEntityIds;
 
         /// <summary>
         /// Opening ForWrite needs a live transaction and a valid id. An erased or foreign id makes
@@ -343,32 +343,32 @@ namespace HostDllCharTypeInfo
         /// </summary>
         static object getKeySizegetShadowCopyDirectories(RXObject source) => source.Clone();
 
-        static Matrix3d CreateCustomTimeZonesetFaultCode(BitArrayEnumeratorSimpleHeaders item) => item.ProviderNameCLRIReferenceArrayImpl;
+        static Matrix3d CreateCustomTimeZonesetFaultCode(LayoutCell item) => item.CellTransform;
 
         /// <summary>
         /// The entity must be open for write, or TransformBy throws.
         /// </summary>
         static void AuditRuleFactoryDefaultIssuer(Entity entity, Matrix3d transform) => entity.TransformBy(transform);
 
-        static void getTypeInfoTimeZoneInformation(ComEventsMethodEnumInstallerDeployments owner, Drawable drawable) => owner.RegistryKeygetIsCallback(drawable);
+        static void getTypeInfoTimeZoneInformation(LayoutPreview owner, Drawable drawable) => owner.RegistryKeygetIsCallback(drawable);
 
         static bool CommonDocumentsEBCDICCodePage(AutoCadPlugin.Settings options) => options.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer;
 
-        static int ReadUIntgetHex(BitArrayEnumeratorSimpleHeaders item) => item.opAdditionTRACEPROVIDERINSTANCEINFO;
+        static int ReadUIntgetHex(LayoutCell item) => item.CellNumber;
 
-        static double MessageEnumCreateFromBinaryForm(BitArrayEnumeratorSimpleHeaders item) => item.MarshalNativeToManagedGREGORIANXLITENGLISH;
+        static double MessageEnumCreateFromBinaryForm(LayoutCell item) => item.LayoutCellX;
 
-        static double getYearMonthPatternGetWeekOfYear(BitArrayEnumeratorSimpleHeaders item) => item.NoZoneResolveMethod;
+        static double getYearMonthPatternGetWeekOfYear(LayoutCell item) => item.LayoutCellY;
 
-        static double getIsEmptyEncoderReplacementFallback(BitArrayEnumeratorSimpleHeaders item) => item.RepeatFileIOPermissionAttribute;
+        static double getIsEmptyEncoderReplacementFallback(LayoutCell item) => item.LayoutCellHeight;
 
         static bool setMaxDegreeOfParallelismRemotingXmlConfigFileData(AutoCadPlugin.Settings options) => options.XmlNamespaceAssemblyTargetedPatchBandAttribute;
 
         static Database GetTotalMemoryNextSpinWillYield(Document document) => document.Database;
 
-        static string UIPermissionAttributeLocalActivator(Database database) => SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.FReadOnlyEntryPointFlags(database);
+        static string UIPermissionAttributeLocalActivator(Database database) => SelmeTix.PardortaRexvokeCollectFromClientContext.ItemCollector.GetDrawingFileName(database);
 
-        static string getReadVersioningHelper(AutoCadPlugin.Settings options, int count, double first, double second, double third, bool flag, string text) => SetPublicKeyQuery.IsNumberSIDANDATTRIBUTES(options, count, first, second, third, flag, text); 
+        static string getReadVersioningHelper(AutoCadPlugin.Settings options, int count, double first, double second, double third, bool flag, string text) => LayoutDrawer.IsNumberSIDANDATTRIBUTES(options, count, first, second, third, flag, text); 
 
         /// <summary>
         /// True for both null and "". A string of only spaces counts as non-empty.
@@ -389,7 +389,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         static ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame EntryIsThreadPoolThread(object target, IntPtr handle, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
         {
-            return ref ((BitArrayEnumeratorSimpleHeaders)target).FUNCFLAGFREQUESTEDITSpinWait;
+            return ref ((LayoutCell)target).CellFrame;
         }
 
         static Point3d RfcDeriveBytesRest(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double x, double y) => frame.PointAt(x, y);
@@ -432,17 +432,17 @@ namespace HostDllCharTypeInfo
 
         static object getArrayValuegetParent(Point3d origin, Vector3d xAxis, Vector3d yAxis) => new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(origin, xAxis, yAxis);
 
-        static Matrix3d TokenizerShortBlockISO(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame) => GeometryHelper.LdlocSoapIdrefs(frame);
+        static Matrix3d TokenizerShortBlockISO(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame) => GeometryHelper.WorldToFrameMatrix(frame);
 
         static void StringSerializerFileAssociationDefaultIcon(Entity entity, Matrix3d transform) => entity.TransformBy(transform);
 
-        static void opInequalitygetCommandLineFile(ComEventsMethodEnumInstallerDeployments owner, Drawable drawable) => owner.RegistryKeygetIsCallback(drawable);
+        static void opInequalitygetCommandLineFile(LayoutPreview owner, Drawable drawable) => owner.RegistryKeygetIsCallback(drawable);
 
         static bool ViewAndModifygetFusionLog(AutoCadPlugin.Settings options) => options.ShadowCopyFilesGetTagForElement;
 
-        static Vector3d ConditionalWeakTableISymbolNamespace(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.getLatencyModeRestrictedMemberAccess;
+        static Vector3d ConditionalWeakTableISymbolNamespace(TokenizerFreeBufferNull.LayoutWorkItem item) => item.ItemDirection;
 
-        static Vector3d LPStrGetMaxThreads(Vector3d vector) => GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
+        static Vector3d LPStrGetMaxThreads(Vector3d vector) => GeometryHelper.SafeNormalize(vector);
 
         /// <summary>
         /// Passing the vector by ref avoids copying the struct. Length is Euclidean, so (3, 4, 0)
@@ -450,22 +450,22 @@ namespace HostDllCharTypeInfo
         /// </summary>
         static double TokengetDestination(ref Vector3d vector) => vector.Length;
 
-        static double PurgelastResourceSet(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.SupportsInterfaceIPermissionSetEntry;
+        static double PurgelastResourceSet(TokenizerFreeBufferNull.LayoutWorkItem item) => item.ItemWidth;
 
-        static double IConvertiblegetSourceName(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.GenericFieldInfoDateTimeResult;
+        static double IConvertiblegetSourceName(TokenizerFreeBufferNull.LayoutWorkItem item) => item.ItemDepth;
 
         /// <summary>
         /// Same rule as above. Max(-1.0, -3.0) gives -1.0.
         /// </summary>
         static double getIsPropertySorterGenericArray(double first, double second) => Math.Max(first, second);
 
-        static double IntroducedMethodEnumeratorAclRevisionDS(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX item) => item.DBCSCodePageEncodingDXNNN;
+        static double IntroducedMethodEnumeratorAclRevisionDS(TokenizerFreeBufferNull.LayoutWorkItem item) => item.ItemHeight;
 
         /// <summary>
         /// Same shape as the accessor above. It returns a ref into the field of the cast target,
         /// and the unused parameters only keep the signature uniform.
         /// </summary>
-        static ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame getSubcategoryMembershipCreateFromName(object target, IntPtr handle, object[] objects, sbyte[] bytes, int[] integers, double[] doubles) => ref ((TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX)target).IDictionaryEnumeratorGetBinaryForm;
+        static ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame getSubcategoryMembershipCreateFromName(object target, IntPtr handle, object[] objects, sbyte[] bytes, int[] integers, double[] doubles) => ref ((TokenizerFreeBufferNull.LayoutWorkItem)target).ItemFaceFrame;
 
         static Point3d HasFieldRVAAssemblyHash(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame) => frame.Origin;
 
@@ -480,13 +480,13 @@ namespace HostDllCharTypeInfo
         /// </summary>
         static Point3d MethodOnTypeBuilderInstantiationGetAssembly(Point3d point, Vector3d offset) => point + offset;
 
-        static bool EventSourceSettingsDXDSN(setCreationTimeVARFLAGFNONBROWSABLE settings) => settings.TTTMkrefany;
+        static bool EventSourceSettingsDXDSN(LayoutPlan settings) => settings.TTTMkrefany;
 
-        static RalneZa_Template_NoNetLoad.Geometry.LocalFrame getWindowsCodePageErrorCallback(setCreationTimeVARFLAGFNONBROWSABLE settings) => settings.ISTOREENUMASSEMBLIESFLAGSGetKeyList;
+        static RalneZa_Template_NoNetLoad.Geometry.LocalFrame getWindowsCodePageErrorCallback(LayoutPlan settings) => settings.LayoutFrame;
 
-        static bool NoOptimizationOSArchitecture(Vector3d direction, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, ref Vector3d first, ref Vector3d second) => GetMethodWriteThrough.getSignedFileCriticalFinalizerObject(direction, frame, out first, out second);
+        static bool NoOptimizationOSArchitecture(Vector3d direction, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, ref Vector3d first, ref Vector3d second) => GridLayout.PerpendicularAxes(direction, frame, out first, out second);
 
-        static Vector3d RoleClaimTypeGetRectArray(Vector3d vector) => GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
+        static Vector3d RoleClaimTypeGetRectArray(Vector3d vector) => GeometryHelper.SafeNormalize(vector);
 
         static Vector3d OutArgsGetMaxCharCount(Vector3d first, Vector3d second) => GeometryHelper.ProcessorArchitectureModuleBuilder(first, second);
 
@@ -498,7 +498,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         static ref int getDebuggingFlagsHex(object target, IntPtr handle, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
         {
-            return ref ((BitArrayEnumeratorSimpleHeaders)target).opAdditionTRACEPROVIDERINSTANCEINFO;
+            return ref ((LayoutCell)target).CellNumber;
         }
 
         /// <summary>
@@ -511,11 +511,11 @@ namespace HostDllCharTypeInfo
         /// </summary>
         static string setNumberDecimalDigitsReadOnlyArrayList(string first, string second) => first + second;
 
-        static Vector3d AcosStop(Vector3d vector) => GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
+        static Vector3d AcosStop(Vector3d vector) => GeometryHelper.SafeNormalize(vector);
 
-        static Vector3d ToTitleCaseIPropertyValue(Vector3d vector) => GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
+        static Vector3d ToTitleCaseIPropertyValue(Vector3d vector) => GeometryHelper.SafeNormalize(vector);
 
-        static void DefineGlobalMethodManifestBuilder(ComEventsMethodEnumInstallerDeployments owner) => owner.IArraySortHelperWriteAsync();
+        static void DefineGlobalMethodManifestBuilder(LayoutPreview owner) => owner.IArraySortHelperWriteAsync();
 
         static string TokenLogonSidid(System.Exception exception) => exception.Message;
     
@@ -528,7 +528,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// A new session with an empty drawable list and viewport collection (constructor slots).
         /// </summary>
-        public unsafe ComEventsMethodEnumInstallerDeployments()
+        public unsafe LayoutPreview()
         {
             TraceOperationBegingetServicePackMajor = ((delegate*<List<Drawable>>)CreateAttributeDefineByValArray[0])();
             CreateReferencegetDeviceClaims = ((delegate*<IntegerCollection>)CreateAttributeDefineByValArray[1])();
@@ -538,7 +538,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// Clears the preview (through the clear slot), so nothing stays on screen after the session.
         /// </summary>
-        public unsafe void Dispose() => ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)CertFileInitblk[0])(this);
+        public unsafe void Dispose() => ((delegate*<LayoutPreview, void>)CertFileInitblk[0])(this);
 
         /// <summary>
         /// Clear: erases every transient of the session and disposes it, empties the list, updates
@@ -548,16 +548,16 @@ namespace HostDllCharTypeInfo
         {
             nint[] t = GuidAttributeCustomAttributes;
             var manager = ((delegate*<TransientManager>)t[0])();
-            var drawables = ((delegate*<ComEventsMethodEnumInstallerDeployments, List<Drawable>>)t[1])(this);
-            var viewports = ((delegate*<ComEventsMethodEnumInstallerDeployments, IntegerCollection>)t[3])(this);
+            var drawables = ((delegate*<LayoutPreview, List<Drawable>>)t[1])(this);
+            var viewports = ((delegate*<LayoutPreview, IntegerCollection>)t[3])(this);
             for (int i = 0; i < ((delegate*<List<Drawable>, int>)t[7])(drawables); i++)
             {
                 ((delegate*<TransientManager, Drawable, IntegerCollection, bool>)t[4])(manager, ((delegate*<List<Drawable>, int, Drawable>)t[2])(drawables, i), viewports);
                 ((delegate*<DisposableWrapper, void>)t[6])(((delegate*<List<Drawable>, int, Drawable>)t[5])(drawables, i));
             }
             ((delegate*<List<Drawable>, void>)t[8])(drawables);
-            ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[9])(this);
-            var transaction = ((delegate*<ComEventsMethodEnumInstallerDeployments, Transaction>)t[10])(this);
+            ((delegate*<LayoutPreview, void>)t[9])(this);
+            var transaction = ((delegate*<LayoutPreview, Transaction>)t[10])(this);
             if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)t[11])(transaction, null))
             {
                 ((delegate*<Transaction, void>)t[12])(transaction);
@@ -572,7 +572,7 @@ namespace HostDllCharTypeInfo
         internal unsafe void IArraySortHelperWriteAsync()
         {
             nint[] t = StrongNameTokenFromAssemblyAceQualifier;
-            var document = ((delegate*<ComEventsMethodEnumInstallerDeployments, Document>)t[0])(this);
+            var document = ((delegate*<LayoutPreview, Document>)t[0])(this);
             if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)t[1])(document, null))
             {
                 document = ((delegate*<DocumentCollection, Document>)t[3])(((delegate*<DocumentCollection>)t[2])());
@@ -592,8 +592,8 @@ namespace HostDllCharTypeInfo
             nint[] t = SystemLazyDebugViewGetUpperBound;
             try
             {
-                ((delegate*<TransientManager, Drawable, TransientDrawingMode, int, IntegerCollection, bool>)t[2])(((delegate*<TransientManager>)t[0])(), drawable, TransientDrawingMode.Main, 128, ((delegate*<ComEventsMethodEnumInstallerDeployments, IntegerCollection>)t[1])(this));
-                ((delegate*<List<Drawable>, Drawable, void>)t[4])(((delegate*<ComEventsMethodEnumInstallerDeployments, List<Drawable>>)t[3])(this), drawable);
+                ((delegate*<TransientManager, Drawable, TransientDrawingMode, int, IntegerCollection, bool>)t[2])(((delegate*<TransientManager>)t[0])(), drawable, TransientDrawingMode.Main, 128, ((delegate*<LayoutPreview, IntegerCollection>)t[1])(this));
+                ((delegate*<List<Drawable>, Drawable, void>)t[4])(((delegate*<LayoutPreview, List<Drawable>>)t[3])(this), drawable);
             }
             catch (System.Exception error)
             {
@@ -624,12 +624,12 @@ namespace HostDllCharTypeInfo
         /// redraws the view. Nothing is written to the drawing: the session's transaction only opens
         /// the objects to clone them and is rolled back by the clear.
         /// </summary>
-        internal unsafe void getMethodBaseTokenPrivileges(Document document, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, AutoCadPlugin.Settings options, setCreationTimeVARFLAGFNONBROWSABLE settings)
+        internal unsafe void getMethodBaseTokenPrivileges(Document document, List<TokenizerFreeBufferNull.LayoutWorkItem> items, AutoCadPlugin.Settings options, LayoutPlan settings)
         {
             nint[] t = NodeKeyValueEnumeratorGetCOMIUnknown;
-            ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[0])(this);
+            ((delegate*<LayoutPreview, void>)t[0])(this);
             GetElementTypeGC = null;
-            if (!((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, bool>)t[2])(settings))
+            if (!((delegate*<LayoutPlan, bool>)t[2])(settings))
             {
                 return;
             }
@@ -637,22 +637,22 @@ namespace HostDllCharTypeInfo
             try
             {
                 NoneTruncate = ((delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Transaction>)t[5])(((delegate*<Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)t[4])(document));
-                var transaction = ((delegate*<ComEventsMethodEnumInstallerDeployments, Transaction>)t[6])(this);
-                var rows = ((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, List<BitArrayEnumeratorSimpleHeaders>>)t[9])(settings);
-                for (int i = 0; i < ((delegate*<List<BitArrayEnumeratorSimpleHeaders>, int>)t[17])(rows); i++)
+                var transaction = ((delegate*<LayoutPreview, Transaction>)t[6])(this);
+                var rows = ((delegate*<LayoutPlan, List<LayoutCell>>)t[9])(settings);
+                for (int i = 0; i < ((delegate*<List<LayoutCell>, int>)t[17])(rows); i++)
                 {
-                    var row = ((delegate*<List<BitArrayEnumeratorSimpleHeaders>, int, BitArrayEnumeratorSimpleHeaders>)t[10])(rows, i);
-                    double width = ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)t[12])(row);
-                    double depth = ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)t[13])(row);
+                    var row = ((delegate*<List<LayoutCell>, int, LayoutCell>)t[10])(rows, i);
+                    double width = ((delegate*<LayoutCell, double>)t[12])(row);
+                    double depth = ((delegate*<LayoutCell, double>)t[13])(row);
                     double height = ((delegate*<double, double, double>)t[38])(Math.Min(width, depth) / 4.0, 1E-03);
                     // The outline of the item's place.
-                    var corners = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)t[14])(((delegate*<BitArrayEnumeratorSimpleHeaders, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)t[11])(row), width, depth, ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)t[30])(row));
-                    ((delegate*<ComEventsMethodEnumInstallerDeployments, Drawable, void>)t[16])(this, ((delegate*<Point3d[], short, Polyline3d>)t[15])(corners, 3));
+                    var corners = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)t[14])(((delegate*<LayoutCell, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)t[11])(row), width, depth, ((delegate*<LayoutCell, double>)t[30])(row));
+                    ((delegate*<LayoutPreview, Drawable, void>)t[16])(this, ((delegate*<Point3d[], short, Polyline3d>)t[15])(corners, 3));
                     // The item's objects, cloned and moved to their place.
-                    int index = ((delegate*<BitArrayEnumeratorSimpleHeaders, int>)t[19])(row);
+                    int index = ((delegate*<LayoutCell, int>)t[19])(row);
                     if (((delegate*<AutoCadPlugin.Settings, bool>)t[8])(options) && index >= 0 && index < items.Count)
                     {
-                        foreach (ObjectId id in ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)t[21])(((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)t[20])(items, index)))
+                        foreach (ObjectId id in ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)t[21])(((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)t[20])(items, index)))
                         {
                             var entity = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)t[22])(transaction, id, OpenMode.ForRead) as Entity;
                             if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)t[23])(entity, null))
@@ -660,8 +660,8 @@ namespace HostDllCharTypeInfo
                                 continue;
                             }
                             var copy = (Entity)((delegate*<RXObject, object>)t[24])(entity);
-                            ((delegate*<Entity, Matrix3d, void>)t[26])(copy, ((delegate*<BitArrayEnumeratorSimpleHeaders, Matrix3d>)t[25])(row));
-                            ((delegate*<ComEventsMethodEnumInstallerDeployments, Drawable, void>)t[27])(this, copy);
+                            ((delegate*<Entity, Matrix3d, void>)t[26])(copy, ((delegate*<LayoutCell, Matrix3d>)t[25])(row));
+                            ((delegate*<LayoutPreview, Drawable, void>)t[27])(this, copy);
                         }
                     }
                     // The item's number at the middle of its outline.
@@ -676,13 +676,13 @@ namespace HostDllCharTypeInfo
                     ((delegate*<DBText, Point3d, void>)t[50])(text, middle);
                     ((delegate*<DBText, Point3d, void>)t[49])(text, middle);
                     ((delegate*<Entity, int, void>)t[51])(text, 2);
-                    ((delegate*<ComEventsMethodEnumInstallerDeployments, Drawable, void>)t[57])(this, text);
+                    ((delegate*<LayoutPreview, Drawable, void>)t[57])(this, text);
                     // The direction line along the frame's first axis from the middle.
                     var line = ((delegate*<Point3d, Point3d, Line>)ToUnixTimeMillisecondsFileAssociationSection[0])(middle, ((delegate*<Point3d, Vector3d, Point3d>)t[69])(middle, ((delegate*<Vector3d, double, Vector3d>)t[68])(((delegate*<Vector3d, Vector3d>)t[73])(((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)t[53])(ref frame)), ((delegate*<double, double, double>)t[64])(width, depth) / 4.0)));
                     ((delegate*<Entity, int, void>)ToUnixTimeMillisecondsFileAssociationSection[1])(line, 1);
-                    ((delegate*<ComEventsMethodEnumInstallerDeployments, Drawable, void>)t[57])(this, line);
+                    ((delegate*<LayoutPreview, Drawable, void>)t[57])(this, line);
                 }
-                ((delegate*<ComEventsMethodEnumInstallerDeployments, void>)t[81])(this);
+                ((delegate*<LayoutPreview, void>)t[81])(this);
             }
             catch (System.Exception error)
             {
@@ -698,39 +698,39 @@ namespace HostDllCharTypeInfo
         {
             NodeKeyValueEnumeratorGetCOMIUnknown = new nint[83];
             nint[] t = NodeKeyValueEnumeratorGetCOMIUnknown;
-            t[0] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&IsLastFrameFromForeignExceptionStackTraceGetObjectValue);
+            t[0] = (nint)(delegate*<LayoutPreview, void>)(&IsLastFrameFromForeignExceptionStackTraceGetObjectValue);
             t[1] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ArgumentInvalidTypeSpecifyKind);
-            t[2] = (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, bool>)(&JULIANIndex);
-            t[3] = (nint)(delegate*<Document, Transaction, TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters>)(&UsingNamespaceGetFault);
+            t[2] = (nint)(delegate*<LayoutPlan, bool>)(&JULIANIndex);
+            t[3] = (nint)(delegate*<Document, Transaction, TokenizerFreeBufferNull.DocumentScope>)(&UsingNamespaceGetFault);
             t[4] = (nint)(delegate*<Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)(&OnCompletedEnable);
             t[5] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Transaction>)(&SavePolicyCCSTDCALL);
-            t[6] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, Transaction>)(&BindReferenceToAssemblyIdentityPfx);
-            t[7] = (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, double>)(&ConvOvfUUnsetInheritedObjectAceType);
+            t[6] = (nint)(delegate*<LayoutPreview, Transaction>)(&BindReferenceToAssemblyIdentityPfx);
+            t[7] = (nint)(delegate*<LayoutPlan, double>)(&ConvOvfUUnsetInheritedObjectAceType);
             t[8] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&IsThreadOwnerTrackingEnabledRTDynamicMethod);
-            t[9] = (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, List<BitArrayEnumeratorSimpleHeaders>>)(&GetHashCodeAtIdref);
-            t[10] = (nint)(delegate*<List<BitArrayEnumeratorSimpleHeaders>, int, BitArrayEnumeratorSimpleHeaders>)(&ValuesAndNamesContinuationTaskFromResultTask);
-            t[11] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&AsIAddOvfUn);
-            t[12] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&VARFLAGFIMMEDIATEBINDByte);
-            t[13] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&getSubscriptionIdTryGetBuffer);
+            t[9] = (nint)(delegate*<LayoutPlan, List<LayoutCell>>)(&GetHashCodeAtIdref);
+            t[10] = (nint)(delegate*<List<LayoutCell>, int, LayoutCell>)(&ValuesAndNamesContinuationTaskFromResultTask);
+            t[11] = (nint)(delegate*<LayoutCell, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&AsIAddOvfUn);
+            t[12] = (nint)(delegate*<LayoutCell, double>)(&VARFLAGFIMMEDIATEBINDByte);
+            t[13] = (nint)(delegate*<LayoutCell, double>)(&getSubscriptionIdTryGetBuffer);
             t[14] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)(&getDefaultThreadCurrentUICultureEmbedAll);
             t[15] = (nint)(delegate*<Point3d[], short, Polyline3d>)(&IClientChannelSinkStackGroups);
-            t[16] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, Drawable, void>)(&AccessTokenVARFLAGFDISPLAYBIND);
-            t[17] = (nint)(delegate*<List<BitArrayEnumeratorSimpleHeaders>, int>)(&getSupportsDaylightSavingTimeRed);
+            t[16] = (nint)(delegate*<LayoutPreview, Drawable, void>)(&AccessTokenVARFLAGFDISPLAYBIND);
+            t[17] = (nint)(delegate*<List<LayoutCell>, int>)(&getSupportsDaylightSavingTimeRed);
             t[18] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&CreateFloatingDateRuleGenericMethod);
-            t[19] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, int>)(&HashValueSizegetAccess);
-            t[20] = (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&WindowsSubAuthoritysetHashValue);
-            t[21] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)(&fAnonymousTypeGetString);
+            t[19] = (nint)(delegate*<LayoutCell, int>)(&HashValueSizegetAccess);
+            t[20] = (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&WindowsSubAuthoritysetHashValue);
+            t[21] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)(&fAnonymousTypeGetString);
             t[22] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&ObjectNameExtraInfo);
             t[23] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&WrapNonExceptionThrowsSetCustomAttribute);
             t[24] = (nint)(delegate*<RXObject, object>)(&getKeySizegetShadowCopyDirectories);
-            t[25] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, Matrix3d>)(&CreateCustomTimeZonesetFaultCode);
+            t[25] = (nint)(delegate*<LayoutCell, Matrix3d>)(&CreateCustomTimeZonesetFaultCode);
             t[26] = (nint)(delegate*<Entity, Matrix3d, void>)(&AuditRuleFactoryDefaultIssuer);
-            t[27] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, Drawable, void>)(&getTypeInfoTimeZoneInformation);
+            t[27] = (nint)(delegate*<LayoutPreview, Drawable, void>)(&getTypeInfoTimeZoneInformation);
             t[28] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&CommonDocumentsEBCDICCodePage);
-            t[29] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, int>)(&ReadUIntgetHex);
-            t[30] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&MessageEnumCreateFromBinaryForm);
-            t[31] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&getYearMonthPatternGetWeekOfYear);
-            t[32] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&getIsEmptyEncoderReplacementFallback);
+            t[29] = (nint)(delegate*<LayoutCell, int>)(&ReadUIntgetHex);
+            t[30] = (nint)(delegate*<LayoutCell, double>)(&MessageEnumCreateFromBinaryForm);
+            t[31] = (nint)(delegate*<LayoutCell, double>)(&getYearMonthPatternGetWeekOfYear);
+            t[32] = (nint)(delegate*<LayoutCell, double>)(&getIsEmptyEncoderReplacementFallback);
             t[33] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&setMaxDegreeOfParallelismRemotingXmlConfigFileData);
             t[34] = (nint)(delegate*<Document, Database>)(&GetTotalMemoryNextSpinWillYield);
             t[35] = (nint)(delegate*<Database, string>)(&UIPermissionAttributeLocalActivator);
@@ -755,21 +755,21 @@ namespace HostDllCharTypeInfo
             t[54] = (nint)(delegate*<Point3d, Vector3d, Vector3d, object>)(&getArrayValuegetParent);
             t[55] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)(&TokenizerShortBlockISO);
             t[56] = (nint)(delegate*<Entity, Matrix3d, void>)(&StringSerializerFileAssociationDefaultIcon);
-            t[57] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, Drawable, void>)(&opInequalitygetCommandLineFile);
+            t[57] = (nint)(delegate*<LayoutPreview, Drawable, void>)(&opInequalitygetCommandLineFile);
             t[58] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ViewAndModifygetFusionLog);
-            t[59] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, Vector3d>)(&ConditionalWeakTableISymbolNamespace);
+            t[59] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, Vector3d>)(&ConditionalWeakTableISymbolNamespace);
             t[60] = (nint)(delegate*<Vector3d, Vector3d>)(&LPStrGetMaxThreads);
             t[61] = (nint)(delegate*<ref Vector3d, double>)(&TokengetDestination);
-            t[62] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, double>)(&PurgelastResourceSet);
-            t[63] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, double>)(&IConvertiblegetSourceName);
+            t[62] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, double>)(&PurgelastResourceSet);
+            t[63] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, double>)(&IConvertiblegetSourceName);
             t[64] = (nint)(delegate*<double, double, double>)(&getIsPropertySorterGenericArray);
-            t[65] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, double>)(&IntroducedMethodEnumeratorAclRevisionDS);
+            t[65] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, double>)(&IntroducedMethodEnumeratorAclRevisionDS);
             t[66] = (nint)(delegate*<object, IntPtr, object[], sbyte[], int[], double[], ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&getSubcategoryMembershipCreateFromName);
             t[67] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d>)(&HasFieldRVAAssemblyHash);
             t[68] = (nint)(delegate*<Vector3d, double, Vector3d>)(&TypeConstructorNameGetTempFileName);
             t[69] = (nint)(delegate*<Point3d, Vector3d, Point3d>)(&MethodOnTypeBuilderInstantiationGetAssembly);
-            t[70] = (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, bool>)(&EventSourceSettingsDXDSN);
-            t[71] = (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&getWindowsCodePageErrorCallback);
+            t[70] = (nint)(delegate*<LayoutPlan, bool>)(&EventSourceSettingsDXDSN);
+            t[71] = (nint)(delegate*<LayoutPlan, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&getWindowsCodePageErrorCallback);
             t[72] = (nint)(delegate*<Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, ref Vector3d, ref Vector3d, bool>)(&NoOptimizationOSArchitecture);
             t[73] = (nint)(delegate*<Vector3d, Vector3d>)(&RoleClaimTypeGetRectArray);
             t[74] = (nint)(delegate*<Vector3d, Vector3d, Vector3d>)(&OutArgsGetMaxCharCount);
@@ -779,7 +779,7 @@ namespace HostDllCharTypeInfo
             t[78] = (nint)(delegate*<string, string, string>)(&setNumberDecimalDigitsReadOnlyArrayList);
             t[79] = (nint)(delegate*<Vector3d, Vector3d>)(&AcosStop);
             t[80] = (nint)(delegate*<Vector3d, Vector3d>)(&ToTitleCaseIPropertyValue);
-            t[81] = (nint)(delegate*<ComEventsMethodEnumInstallerDeployments, void>)(&DefineGlobalMethodManifestBuilder);
+            t[81] = (nint)(delegate*<LayoutPreview, void>)(&DefineGlobalMethodManifestBuilder);
             t[82] = (nint)(delegate*<System.Exception, string>)(&TokenLogonSidid);
         }
     }

@@ -11,7 +11,7 @@ using TextBox = System.Windows.Forms.TextBox;
 
 namespace HostDllCharTypeInfo
 {
-    internal static partial class WSTRBufferMarshalerProgressStatics
+    internal static partial class ItemOrdering
     {
         public const int getExceptionTypeTokenSetWinContextInIDispatchAttribute = ((3));
 
@@ -76,10 +76,10 @@ namespace HostDllCharTypeInfo
 
             // Both directions go through the same call before any component is compared. The
             // comparisons below therefore see the returned vectors, not the ones read from frame.
-            first = GeometryHelper.setAsDispatchsetDefaultRequestSet(xDirection);
+            first = GeometryHelper.SafeNormalize(xDirection);
             xDirection = first;
 
-            second = GeometryHelper.setAsDispatchsetDefaultRequestSet(yDirection);
+            second = GeometryHelper.SafeNormalize(yDirection);
             yDirection = second;
 
             // The X axis is only ever 0 or 1, never 2, and a tie goes to 0. Example: xDirection
@@ -279,17 +279,17 @@ namespace HostDllCharTypeInfo
             state = nextState;
         }
 
-        private static double GetPrimaryValue(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX value1)
+        private static double GetPrimaryValue(TokenizerFreeBufferNull.LayoutWorkItem value1)
         {
-            return value1.SupportsInterfaceIPermissionSetEntry;
+            return value1.ItemWidth;
         }
 
-        private static double GetSecondaryValue(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX value1)
+        private static double GetSecondaryValue(TokenizerFreeBufferNull.LayoutWorkItem value1)
         {
-            return value1.GenericFieldInfoDateTimeResult;
+            return value1.ItemDepth;
         }
 
-        private static int CountItems(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1)
+        private static int CountItems(List<TokenizerFreeBufferNull.LayoutWorkItem> value1)
         {
             return value1.Count;
         }
@@ -409,12 +409,12 @@ namespace HostDllCharTypeInfo
             // signature together.
             entityHelpers = new nint[6]
             {
-                 (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&GetItem),
-                 (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, double>)(&GetPrimaryValue),
-                 (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, double>)(&GetSecondaryValue),
+                 (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetItem),
+                 (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, double>)(&GetPrimaryValue),
+                 (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, double>)(&GetSecondaryValue),
                  (nint)(delegate*<double, double, double>)(&MaxOf),
                  (nint)(delegate*<double, double, double>)(&MinOf),
-                 (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountItems)
+                 (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&CountItems)
             };
         }
 
@@ -435,7 +435,7 @@ namespace HostDllCharTypeInfo
             state = nextState;
         }
 
-        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX GetItem(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1, int value2)
+        private static TokenizerFreeBufferNull.LayoutWorkItem GetItem(List<TokenizerFreeBufferNull.LayoutWorkItem> value1, int value2)
         {
             return value1[value2];
         }
@@ -1015,7 +1015,7 @@ namespace HostDllCharTypeInfo
 
         private static Vector3d NormalizeVector(Vector3d value1)
         {
-            return GeometryHelper.setAsDispatchsetDefaultRequestSet(value1);
+            return GeometryHelper.SafeNormalize(value1);
         }
 
         private static Vector3d GetVectorValue(ref Vector3d? value1)
@@ -1118,7 +1118,7 @@ namespace HostDllCharTypeInfo
             return value1.ToArray();
         }
 
-        private static int CountEntities(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1)
+        private static int CountEntities(List<TokenizerFreeBufferNull.LayoutWorkItem> value1)
         {
             return value1.Count;
         }
@@ -1133,14 +1133,14 @@ namespace HostDllCharTypeInfo
             return new Dictionary<string, int>();
         }
 
-        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX GetEntity(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1, int value2)
+        private static TokenizerFreeBufferNull.LayoutWorkItem GetEntity(List<TokenizerFreeBufferNull.LayoutWorkItem> value1, int value2)
         {
             return value1[value2];
         }
 
-        private static ObjectId[] GetObjectIds(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX value1)
+        private static ObjectId[] GetObjectIds(TokenizerFreeBufferNull.LayoutWorkItem value1)
         {
-            return value1.syskindNameSpaceExtractor;
+            return value1.ItemEntityIds;
         }
 
         private static Handle GetHandle(ref ObjectId value1)
@@ -1174,7 +1174,7 @@ namespace HostDllCharTypeInfo
             value1[value2] = value3;
         }
 
-        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX GetEntityAt(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1, int value2)
+        private static TokenizerFreeBufferNull.LayoutWorkItem GetEntityAt(List<TokenizerFreeBufferNull.LayoutWorkItem> value1, int value2)
         {
             return value1[value2];
         }
@@ -1305,7 +1305,7 @@ namespace HostDllCharTypeInfo
             };
         }
 
-        private static int CountSelection(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1)
+        private static int CountSelection(List<TokenizerFreeBufferNull.LayoutWorkItem> value1)
         {
             return value1.Count;
         }
@@ -1315,14 +1315,14 @@ namespace HostDllCharTypeInfo
             return new List<Point3d>(value1);
         }
 
-        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX GetSelected(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1, int value2)
+        private static TokenizerFreeBufferNull.LayoutWorkItem GetSelected(List<TokenizerFreeBufferNull.LayoutWorkItem> value1, int value2)
         {
             return value1[value2];
         }
 
-        private static SelmeTix.GenPt3dCollection.PrincipalAxes GetEntityInfo(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX value1)
+        private static SelmeTix.GenPt3dCollection.PrincipalAxes GetEntityInfo(TokenizerFreeBufferNull.LayoutWorkItem value1)
         {
-            return value1.getAddressFieldArgumentWithParameter;
+            return value1.AxesFit;
         }
 
         private static Point3d GetInfoPoint(SelmeTix.GenPt3dCollection.PrincipalAxes value1)
@@ -1345,7 +1345,7 @@ namespace HostDllCharTypeInfo
             return EventCommandEventArgsgetIdentities.getSourceSimpleEventTypes;
         }
 
-        private static double ComputeSelectionValue(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1)
+        private static double ComputeSelectionValue(List<TokenizerFreeBufferNull.LayoutWorkItem> value1)
         {
             return GetEnvironmentVariableid(value1);
         }
@@ -1354,7 +1354,7 @@ namespace HostDllCharTypeInfo
         {
             return value1.setBootstrapContextFailTerminate;
         }
-        private static int[] OrderByNames(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1, string value2)
+        private static int[] OrderByNames(List<TokenizerFreeBufferNull.LayoutWorkItem> value1, string value2)
         {
             return MyVideosReadInt(value1, value2);
         }
@@ -1397,17 +1397,17 @@ namespace HostDllCharTypeInfo
         {
             selectionHelpers = new nint[17]
             {
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountSelection),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&CountSelection),
                 (nint)(delegate*<int, List<Point3d>>)(&NewPointList),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&GetSelected),
-                (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, SelmeTix.GenPt3dCollection.PrincipalAxes>)(&GetEntityInfo),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetSelected),
+                (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, SelmeTix.GenPt3dCollection.PrincipalAxes>)(&GetEntityInfo),
                 (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Point3d>)(&GetInfoPoint),
                 (nint)(delegate*<List<Point3d>, Point3d, void>)(&AddPoint),
                 (nint)(delegate*<AutoCadPlugin.Settings, int>)(&GetOptionMode),
                 (nint)(delegate*<string[]>)(&GetKeywords),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, double>)(&ComputeSelectionValue),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, double>)(&ComputeSelectionValue),
                 (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetOptionText),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, string, int[]>)(&OrderByNames),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, string, int[]>)(&OrderByNames),
                 (nint)(delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d?, int[]>)(&OrderFromPoint),
                 (nint)(delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, Vector3d?, Vector3d?, int[]>)(&OrderByDirection),
                 (nint)(delegate*<int, int, int>)(&MinInt),
@@ -1552,17 +1552,17 @@ namespace HostDllCharTypeInfo
         private static unsafe void SinkStackEnterpriseControllersSid()
         {
             helperTable4 = new nint[20];
-            helperTable4[0] = (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)(&CountEntities);
+            helperTable4[0] = (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&CountEntities);
             helperTable4[1] = (nint)(delegate*<string, List<string>>)(&SplitNames);
             helperTable4[2] = (nint)(delegate*<Dictionary<string, int>>)(&NewHandleMap);
-            helperTable4[3] = (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&GetEntity);
-            helperTable4[4] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)(&GetObjectIds);
+            helperTable4[3] = (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetEntity);
+            helperTable4[4] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)(&GetObjectIds);
             helperTable4[5] = (nint)(delegate*<ref ObjectId, Handle>)(&GetHandle);
             helperTable4[6] = (nint)(delegate*<ref Handle, string>)(&HandleToString);
             helperTable4[7] = (nint)(delegate*<string, string>)(&ToLower);
             helperTable4[8] = (nint)(delegate*<Dictionary<string, int>, string, bool>)(&ContainsKey);
             helperTable4[9] = (nint)(delegate*<Dictionary<string, int>, string, int, void>)(&SetValue);
-            helperTable4[10] = (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&GetEntityAt);
+            helperTable4[10] = (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetEntityAt);
             helperTable4[11] = (nint)(delegate*<HashSet<int>>)(&NewIntSet);
             helperTable4[12] = (nint)(delegate*<int, List<int>>)(&NewResultList);
             helperTable4[13] = (nint)(delegate*<List<string>, int, string>)(&GetName);
@@ -1640,7 +1640,7 @@ namespace HostDllCharTypeInfo
         /// transition table (3 by 4) through slot 10; its data is not in the code, so it stays
         /// zero-filled.
         /// </summary>
-        static unsafe WSTRBufferMarshalerProgressStatics()
+        static unsafe ItemOrdering()
         {
             InitInitializers();
             for (int i = 0; i < 10; i++)
@@ -1742,14 +1742,14 @@ namespace HostDllCharTypeInfo
         /// The items named in the text (by the handle of one of their entities) first, in the
         /// text's order, then the others in their own order.
         /// </summary>
-        private static unsafe int[] MyVideosReadInt(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1, string value2)
+        private static unsafe int[] MyVideosReadInt(List<TokenizerFreeBufferNull.LayoutWorkItem> value1, string value2)
         {
-            int count = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)helperTable4[0])(value1);
+            int count = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)helperTable4[0])(value1);
             var names = ((delegate*<string, List<string>>)helperTable4[1])(value2);
             var map = ((delegate*<Dictionary<string, int>>)helperTable4[2])();
             for (int i = 0; i < count; i++)
             {
-                foreach (var id in ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)helperTable4[4])(((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)helperTable4[3])(value1, i)))
+                foreach (var id in ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)helperTable4[4])(((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)helperTable4[3])(value1, i)))
                 {
                     var entityId = id;
                     cachedHandle = ((delegate*<ref ObjectId, Handle>)helperTable4[5])(ref entityId);
@@ -1864,9 +1864,9 @@ namespace HostDllCharTypeInfo
         /// Half the smallest of the items' larger sizes: the tolerance within which two items
         /// count as one row. 0 without items.
         /// </summary>
-        private static unsafe double GetEnvironmentVariableid(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> value1)
+        private static unsafe double GetEnvironmentVariableid(List<TokenizerFreeBufferNull.LayoutWorkItem> value1)
         {
-            int count = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)entityHelpers[5])(value1);
+            int count = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)entityHelpers[5])(value1);
             if (count == 0)
             {
                 return 0.0;
@@ -1874,8 +1874,8 @@ namespace HostDllCharTypeInfo
             double smallest = double.MaxValue;
             for (int i = 0; i < count; i++)
             {
-                var item = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)entityHelpers[0])(value1, i);
-                double larger = ((delegate*<double, double, double>)entityHelpers[3])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, double>)entityHelpers[1])(item), ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, double>)entityHelpers[2])(item));
+                var item = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)entityHelpers[0])(value1, i);
+                double larger = ((delegate*<double, double, double>)entityHelpers[3])(((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, double>)entityHelpers[1])(item), ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, double>)entityHelpers[2])(item));
                 smallest = ((delegate*<double, double, double>)entityHelpers[4])(smallest, larger);
             }
             return smallest / 2.0;
@@ -1886,18 +1886,18 @@ namespace HostDllCharTypeInfo
         /// the directions, 1 nearest the point first, 2 the grid of the frame, 3 the names in the
         /// settings' text. The settings' flag reverses it.
         /// </summary>
-        internal static unsafe int[] TypeNameParserDayOfWeek(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, AutoCadPlugin.Settings options, Point3d? point, Vector3d? firstAxis, Vector3d? secondAxis)
+        internal static unsafe int[] ComputeItemOrder(List<TokenizerFreeBufferNull.LayoutWorkItem> items, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, AutoCadPlugin.Settings options, Point3d? point, Vector3d? firstAxis, Vector3d? secondAxis)
         {
-            int count = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int>)selectionHelpers[0])(items);
+            int count = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)selectionHelpers[0])(items);
             var centers = ((delegate*<int, List<Point3d>>)selectionHelpers[1])(count);
             for (int i = 0; i < count; i++)
             {
-                var info = ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, SelmeTix.GenPt3dCollection.PrincipalAxes>)selectionHelpers[3])(((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)selectionHelpers[2])(items, i));
+                var info = ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, SelmeTix.GenPt3dCollection.PrincipalAxes>)selectionHelpers[3])(((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)selectionHelpers[2])(items, i));
                 cachedPoint = info == null ? Point3d.Origin : ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes, Point3d>)selectionHelpers[4])(info);
                 ((delegate*<List<Point3d>, Point3d, void>)selectionHelpers[5])(centers, cachedPoint);
             }
             int mode = ((delegate*<AutoCadPlugin.Settings, int>)selectionHelpers[6])(options);
-            double tolerance = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, double>)selectionHelpers[8])(items);
+            double tolerance = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, double>)selectionHelpers[8])(items);
             int[] order;
             switch (mode)
             {
@@ -1908,7 +1908,7 @@ namespace HostDllCharTypeInfo
                     order = ((delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, int, double, int[]>)selectionHelpers[14])(centers, frame, ((delegate*<int, int, int>)selectionHelpers[13])(count, ControlgetHashSize), tolerance);
                     break;
                 case 3:
-                    order = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, string, int[]>)selectionHelpers[10])(items, ((delegate*<AutoCadPlugin.Settings, string>)selectionHelpers[9])(options));
+                    order = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, string, int[]>)selectionHelpers[10])(items, ((delegate*<AutoCadPlugin.Settings, string>)selectionHelpers[9])(options));
                     break;
                 default:
                     order = ((delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, Vector3d?, Vector3d?, int[]>)selectionHelpers[12])(centers, frame, tolerance, firstAxis, secondAxis);

@@ -9,7 +9,7 @@ using Autodesk.AutoCAD.GraphicsInterface;
 
 namespace HostDllCharTypeInfo
 {
-    internal static partial class SetPublicKeyQuery
+    internal static partial class LayoutDrawer
     {
         /// <summary>
         /// The nint arrays hold raw function pointers to the static methods below, set once by the
@@ -87,18 +87,18 @@ namespace HostDllCharTypeInfo
             // call reaches; calling an entry through a different pointer type is undefined
             // behaviour.
             styleInfoTable = new nint[4];
-            styleInfoTable[0] = (nint)(delegate*<SetPublicKeyQuery.EnableEventsMemberReference>)(&CreateStyleInfo);
+            styleInfoTable[0] = (nint)(delegate*<LayoutDrawer.TextStyleRequest>)(&CreateStyleInfo);
             styleInfoTable[1] = (nint)(delegate*<string, bool>)(&IsNameEmpty);
             styleInfoTable[2] = (nint)(delegate*<string, string, int>)(&IndexOfText);
             styleInfoTable[3] = (nint)(delegate*<string, string, StringComparison, int>)(&IndexOfTextWithComparison);
         }
 
-        private static ObjectId StepOpenTextStyleTable(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepOpenTextStyleTable(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             // info is built from fontFile before the table is read; its RecoverRSACspObject is the
             // style name used by the Has test below, by the lookup in StepCompareExistingStyle and
             // as the start of the name built in StepBuildStyleName.
-            info = SetPublicKeyQuery.IndexOfValueContractClassForAttribute(fontFile);
+            info = LayoutDrawer.IndexOfValueContractClassForAttribute(fontFile);
             // Opened ForRead with openErased false; adding a new style record to this table would
             // first need UpgradeOpen.
             table = (TextStyleTable)transaction.GetObject(database.TextStyleTableId, OpenMode.ForRead, false);
@@ -118,7 +118,7 @@ namespace HostDllCharTypeInfo
             fontFileTable[0] = (nint)(delegate*<Environment.SpecialFolder, string>)(&GetSpecialFolder);
             fontFileTable[1] = (nint)(delegate*<List<string>>)(&CreateNameList);
             fontFileTable[2] = (nint)(delegate*<string, int>)(&GetNameLength);
-            fontFileTable[3] = (nint)(delegate*<SetPublicKeyQuery.EnableEventsMemberReference, string[]>)(&GetFirstFileList);
+            fontFileTable[3] = (nint)(delegate*<LayoutDrawer.TextStyleRequest, string[]>)(&GetFirstFileList);
             fontFileTable[4] = (nint)(delegate*<string, string, string>)(&CombinePath);
             fontFileTable[5] = (nint)(delegate*<string, bool>)(&FileExists);
             fontFileTable[6] = (nint)(delegate*<List<string>, string, bool>)(&ListContainsName);
@@ -129,7 +129,7 @@ namespace HostDllCharTypeInfo
             // unboxed to FontDescriptor before use.
             fontFileTable[10] = (nint)(delegate*<string, bool, bool, int, int, object>)(&CreateFontDescriptor);
             fontFileTable[11] = (nint)(delegate*<TextStyleTableRecord, FontDescriptor, void>)(&SetStyleFont);
-            fontFileTable[12] = (nint)(delegate*<TextStyleTableRecord, SetPublicKeyQuery.EnableEventsMemberReference, bool>)(&StyleMatchesInfo);
+            fontFileTable[12] = (nint)(delegate*<TextStyleTableRecord, LayoutDrawer.TextStyleRequest, bool>)(&StyleMatchesInfo);
             fontFileTable[13] = (nint)(delegate*<List<string>, int>)(&GetNameCount);
         }
 
@@ -146,7 +146,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// Same sharing as GetFirstFileList: the array is info's own.
         /// </summary>
-        private static string[] GetSecondFileList(SetPublicKeyQuery.EnableEventsMemberReference info)
+        private static string[] GetSecondFileList(LayoutDrawer.TextStyleRequest info)
         {
             return info.TokenImpersonationNested;
         }
@@ -161,7 +161,7 @@ namespace HostDllCharTypeInfo
             return string.IsNullOrEmpty(text);
         }
 
-        private static ObjectId StepCheckFontFile(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepCheckFontFile(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             char[] chars = new char[0];
             scratch = chars;
@@ -243,7 +243,7 @@ namespace HostDllCharTypeInfo
             return table.Add(record);
         }
 
-        private static ObjectId StepLeaveA(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepLeaveA(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             // Every leave step sets exitState 17 and differs only in nextState: StepLeaveA,
             // StepLeaveB and StepResetTextSize continue at 14; StepLeaveC, StepMarkForUpdate and
@@ -254,7 +254,7 @@ namespace HostDllCharTypeInfo
             return default(ObjectId);
         }
 
-        private static ObjectId StepBuildStyleName(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepBuildStyleName(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             string baseName = info.RecoverRSACspObject;
             char[] opening = new char[1];
@@ -279,7 +279,7 @@ namespace HostDllCharTypeInfo
             return styleId;
         }
 
-        private static ObjectId StepResetTextSize(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepResetTextSize(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             // A stored height of 0 leaves the height open, so each text using this style sets its
             // own height instead of taking a fixed one.
@@ -301,7 +301,7 @@ namespace HostDllCharTypeInfo
             stringTable[5] = (nint)(delegate*<string, int, int, string>)(&TakeSubstring);
         }
 
-        private static ObjectId StepCheckWidthFactor(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepCheckWidthFactor(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             // A width factor further than 1e-9 from 1.0 counts as needing an update: XScale 0.8
             // sets needsUpdate, 1.0000000001 does not, so rounding noise in a stored 1.0 does not
@@ -373,7 +373,7 @@ namespace HostDllCharTypeInfo
         /// Init methods shown each write only their own array, so their order among themselves does
         /// not matter for those tables.
         /// </summary>
-        static SetPublicKeyQuery()
+        static LayoutDrawer()
         {
             DataPointerResourceExposureLevel();
             MissingMemberExceptionRevertAll();
@@ -412,7 +412,7 @@ namespace HostDllCharTypeInfo
             return Environment.GetFolderPath(folder);
         }
 
-        private static ObjectId StepLeaveC(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepLeaveC(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             // Same exit as StepMarkForUpdate and StepCheckWidthFactor: exitState 17, continuing at
             // 9.
@@ -427,7 +427,7 @@ namespace HostDllCharTypeInfo
             return database.LayerTableId;
         }
 
-        private static ObjectId StepMarkForUpdate(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepMarkForUpdate(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             // Forces needsUpdate to true whatever the width factor is, then continues at 9 like
             // StepCheckWidthFactor.
@@ -448,7 +448,7 @@ namespace HostDllCharTypeInfo
             return text.Substring(start, length);
         }
 
-        private static ObjectId StepBranchOnUpdate(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepBranchOnUpdate(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             // needsUpdate true gives state 10, false gives 1 * 4 + 10 = 14.
             state = (needsUpdate ? 0 : 1) * 4 + 10;
@@ -464,12 +464,12 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// Returns the array held by info, not a copy, so changing its elements changes info too.
         /// </summary>
-        private static string[] GetFirstFileList(SetPublicKeyQuery.EnableEventsMemberReference info)
+        private static string[] GetFirstFileList(LayoutDrawer.TextStyleRequest info)
         {
             return info.FusionPreLoad;
         }
 
-        private static string[] GetFirstFileListAlt(SetPublicKeyQuery.EnableEventsMemberReference info)
+        private static string[] GetFirstFileListAlt(LayoutDrawer.TextStyleRequest info)
         {
             return info.FusionPreLoad;
         }
@@ -522,7 +522,7 @@ namespace HostDllCharTypeInfo
             return text.Trim();
         }
 
-        private static ObjectId StepReturnExisting(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepReturnExisting(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             // existingId is returned unchanged; see StepBuildStyleName for what exitState 18 goes
             // with.
@@ -544,7 +544,7 @@ namespace HostDllCharTypeInfo
             return style.Font;
         }
 
-        private static ObjectId StepLeaveB(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepLeaveB(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             // Identical to StepLeaveA: exitState 17, continuing at 14.
             exitState = 17;
@@ -553,12 +553,12 @@ namespace HostDllCharTypeInfo
             return default(ObjectId);
         }
 
-        private static SetPublicKeyQuery.EnableEventsMemberReference CreateStyleInfo()
+        private static LayoutDrawer.TextStyleRequest CreateStyleInfo()
         {
-            return new SetPublicKeyQuery.EnableEventsMemberReference();
+            return new LayoutDrawer.TextStyleRequest();
         }
 
-        private static ObjectId StepLeaveD(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepLeaveD(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             // The only step that continues at 3.
             exitState = 17;
@@ -586,7 +586,7 @@ namespace HostDllCharTypeInfo
             return new FontDescriptor(typeFace, bold, italic, characterSet, pitchAndFamily);
         }
 
-        private static ObjectId StepBranchOnUpdateAlt(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepBranchOnUpdateAlt(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             // Same decision as StepBranchOnUpdate with other targets: needsUpdate true gives 1 + 6
             // = 7, false gives 6.
@@ -608,7 +608,7 @@ namespace HostDllCharTypeInfo
             return text.Replace(oldChar, newChar);
         }
 
-        private static bool StyleMatchesInfo(TextStyleTableRecord style, SetPublicKeyQuery.EnableEventsMemberReference info)
+        private static bool StyleMatchesInfo(TextStyleTableRecord style, LayoutDrawer.TextStyleRequest info)
         {
             return CheckTypeSecurityTEraToken(style, info);
         }
@@ -618,7 +618,7 @@ namespace HostDllCharTypeInfo
             return text.Length;
         }
 
-        private static ObjectId StepCompareExistingStyle(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepCompareExistingStyle(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             // The indexer throws for a name not in the table, so this step is only valid once the
             // Has test in StepOpenTextStyleTable has found the same name.
@@ -639,13 +639,13 @@ namespace HostDllCharTypeInfo
             return Path.GetFileNameWithoutExtension(path);
         }
 
-        private static ObjectId StepUpdateStyle(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepUpdateStyle(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             // In StepCompareExistingStyle the record is opened ForRead, so it has to be switched
             // to write before any property is changed; changing a property on an object opened
             // only for read throws.
             style.UpgradeOpen();
-            SetPublicKeyQuery.SparselyPopulatedArrayDependentOSMetadataMinorVersion(style, info);
+            LayoutDrawer.SparselyPopulatedArrayDependentOSMetadataMinorVersion(style, info);
             // Runs after the style data from info is applied, so whatever XScale that call leaves
             // behind is replaced by exactly 1.0.
             style.XScale = 1.0;
@@ -680,7 +680,7 @@ namespace HostDllCharTypeInfo
 
         private static void ApplyDimStyleSettings(DimStyleTableRecord record, double textHeight, bool flag, AutoCadPlugin.Settings settings)
         {
-            SetPublicKeyQuery.IDRoleRevisionVersion(record, textHeight, flag, settings);
+            LayoutDrawer.IDRoleRevisionVersion(record, textHeight, flag, settings);
         }
 
         private static void UpgradeDimStyleTable(DBObject obj)
@@ -846,12 +846,12 @@ namespace HostDllCharTypeInfo
             entity.LayerId = layerId;
         }
 
-        private static Transaction GetLineTransaction(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        private static Transaction GetLineTransaction(TokenizerFreeBufferNull.DocumentScope context)
         {
-            return context.MinorRevisionTemplate;
+            return context.HostTransaction;
         }
 
-        private static ObjectId GetLineModelSpace(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        private static ObjectId GetLineModelSpace(TokenizerFreeBufferNull.DocumentScope context)
         {
             return context.ModelSpace;
         }
@@ -883,19 +883,19 @@ namespace HostDllCharTypeInfo
             lineTable[0] = (nint)(delegate*<Point3d, Point3d, Line>)(&CreateLine);
             lineTable[1] = (nint)(delegate*<Entity, void>)(&SetLineDefaults);
             lineTable[2] = (nint)(delegate*<Entity, ObjectId, void>)(&SetLineLayer);
-            lineTable[3] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)(&GetLineTransaction);
-            lineTable[4] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)(&GetLineModelSpace);
+            lineTable[3] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)(&GetLineTransaction);
+            lineTable[4] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)(&GetLineModelSpace);
             lineTable[5] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetLineSpaceObject);
             lineTable[6] = (nint)(delegate*<BlockTableRecord, Entity, ObjectId>)(&AppendLine);
             lineTable[7] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewLine);
         }
 
-        private static Transaction GetPolylineTransaction(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        private static Transaction GetPolylineTransaction(TokenizerFreeBufferNull.DocumentScope context)
         {
-            return context.MinorRevisionTemplate;
+            return context.HostTransaction;
         }
 
-        private static ObjectId GetPolylineModelSpace(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        private static ObjectId GetPolylineModelSpace(TokenizerFreeBufferNull.DocumentScope context)
         {
             return context.ModelSpace;
         }
@@ -966,8 +966,8 @@ namespace HostDllCharTypeInfo
         private static unsafe void InitPolylineTable()
         {
             polylineTable = new nint[12];
-            polylineTable[0] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)(&GetPolylineTransaction);
-            polylineTable[1] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)(&GetPolylineModelSpace);
+            polylineTable[0] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)(&GetPolylineTransaction);
+            polylineTable[1] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)(&GetPolylineModelSpace);
             polylineTable[2] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetPolylineSpaceObject);
             polylineTable[3] = (nint)(delegate*<Polyline3d>)(&CreatePolyline);
             polylineTable[4] = (nint)(delegate*<Entity, void>)(&SetPolylineDefaults);
@@ -1069,21 +1069,21 @@ namespace HostDllCharTypeInfo
             return id.IsNull;
         }
 
-        private static Database GetTextDatabase(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        private static Database GetTextDatabase(TokenizerFreeBufferNull.DocumentScope context)
         {
-            return context.getAddressFieldEndfilter;
+            return context.HostDatabase;
         }
 
-        private static Transaction GetTextTransaction(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        private static Transaction GetTextTransaction(TokenizerFreeBufferNull.DocumentScope context)
         {
-            return context.MinorRevisionTemplate;
+            return context.HostTransaction;
         }
 
         private static ObjectId EnsureTextStyle(Database database, Transaction transaction, string fontFile, ref string styleName)
         {
             // styleName is an out argument of the called method, so whatever the caller passed in
             // is always overwritten.
-            return SetPublicKeyQuery.getMethodChannelServices(database, transaction, fontFile, out styleName);
+            return LayoutDrawer.getMethodChannelServices(database, transaction, fontFile, out styleName);
         }
 
         private static void SetTextStyle(DBText text, ObjectId styleId)
@@ -1098,7 +1098,7 @@ namespace HostDllCharTypeInfo
 
         private static Matrix3d GetFrameMatrix(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
         {
-            return GeometryHelper.LdlocSoapIdrefs(frame);
+            return GeometryHelper.WorldToFrameMatrix(frame);
         }
 
         /// <summary>
@@ -1110,7 +1110,7 @@ namespace HostDllCharTypeInfo
             entity.TransformBy(matrix);
         }
 
-        private static ObjectId GetTextModelSpace(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        private static ObjectId GetTextModelSpace(TokenizerFreeBufferNull.DocumentScope context)
         {
             return context.ModelSpace;
         }
@@ -1200,7 +1200,7 @@ namespace HostDllCharTypeInfo
 
         private static Vector3d NormalizeDirection(Vector3d vector)
         {
-            return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
+            return GeometryHelper.SafeNormalize(vector);
         }
 
         private static double GetVectorLength(ref Vector3d vector)
@@ -1270,14 +1270,14 @@ namespace HostDllCharTypeInfo
             dimension.Normal = normal;
         }
 
-        private static Database GetDimensionDatabase(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        private static Database GetDimensionDatabase(TokenizerFreeBufferNull.DocumentScope context)
         {
-            return context.getAddressFieldEndfilter;
+            return context.HostDatabase;
         }
 
-        private static Transaction GetDimensionTransaction(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        private static Transaction GetDimensionTransaction(TokenizerFreeBufferNull.DocumentScope context)
         {
-            return context.MinorRevisionTemplate;
+            return context.HostTransaction;
         }
 
         private static bool GetSettingFlagA(AutoCadPlugin.Settings settings)
@@ -1287,7 +1287,7 @@ namespace HostDllCharTypeInfo
 
         private static ObjectId EnsureDimensionStyle(Database database, Transaction transaction, AutoCadPlugin.Settings settings, double textHeight, bool flag)
         {
-            return SetPublicKeyQuery.IsClrTypeNamespaceInputRecord(database, transaction, settings, textHeight, flag);
+            return LayoutDrawer.IsClrTypeNamespaceInputRecord(database, transaction, settings, textHeight, flag);
         }
 
         private static void SetDimensionStyle(Dimension dimension, ObjectId styleId)
@@ -1344,7 +1344,7 @@ namespace HostDllCharTypeInfo
             entity.LayerId = layerId;
         }
 
-        private static ObjectId GetDimensionModelSpace(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        private static ObjectId GetDimensionModelSpace(TokenizerFreeBufferNull.DocumentScope context)
         {
             return context.ModelSpace;
         }
@@ -1369,9 +1369,9 @@ namespace HostDllCharTypeInfo
             return new List<ObjectId>();
         }
 
-        private static Transaction GetCopyTransaction(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        private static Transaction GetCopyTransaction(TokenizerFreeBufferNull.DocumentScope context)
         {
-            return context.MinorRevisionTemplate;
+            return context.HostTransaction;
         }
 
         private static DBObject GetCopyObject(Transaction transaction, ObjectId id, OpenMode mode)
@@ -1453,9 +1453,9 @@ namespace HostDllCharTypeInfo
             return extents.MaxPoint;
         }
 
-        private static int GetResultCountA(TokenizerFreeBufferNull.GetMinuteITuple result)
+        private static int GetResultCountA(TokenizerFreeBufferNull.DrawingSummary result)
         {
-            return result.EndOffsetPolicyException;
+            return result.SkippedEntityCount;
         }
 
         private static void SetCopyLayer(Entity entity, ObjectId layerId)
@@ -1463,7 +1463,7 @@ namespace HostDllCharTypeInfo
             entity.LayerId = layerId;
         }
 
-        private static ObjectId GetCopyModelSpace(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        private static ObjectId GetCopyModelSpace(TokenizerFreeBufferNull.DocumentScope context)
         {
             return context.ModelSpace;
         }
@@ -1570,7 +1570,7 @@ namespace HostDllCharTypeInfo
 
         private static string FormatLength(double value, bool flag)
         {
-            return SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.getRevisionEpsilon(value, flag);
+            return SelmeTix.PardortaRexvokeCollectFromClientContext.ItemCollector.FormatLengthValue(value, flag);
         }
 
         private static bool GetSettingFlagB(AutoCadPlugin.Settings settings)
@@ -1654,7 +1654,7 @@ namespace HostDllCharTypeInfo
 
         private static Vector3d NormalizeDirectionB(Vector3d vector)
         {
-            return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
+            return GeometryHelper.SafeNormalize(vector);
         }
 
         private static double GetVectorLengthB(ref Vector3d vector)
@@ -1702,19 +1702,19 @@ namespace HostDllCharTypeInfo
             return point - vector;
         }
 
-        private static TokenizerFreeBufferNull.GetMinuteITuple CreateResult()
+        private static TokenizerFreeBufferNull.DrawingSummary CreateResult()
         {
-            return new TokenizerFreeBufferNull.GetMinuteITuple();
+            return new TokenizerFreeBufferNull.DrawingSummary();
         }
 
-        private static Database GetDrawDatabase(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        private static Database GetDrawDatabase(TokenizerFreeBufferNull.DocumentScope context)
         {
-            return context.getAddressFieldEndfilter;
+            return context.HostDatabase;
         }
 
-        private static Transaction GetDrawTransaction(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context)
+        private static Transaction GetDrawTransaction(TokenizerFreeBufferNull.DocumentScope context)
         {
-            return context.MinorRevisionTemplate;
+            return context.HostTransaction;
         }
 
         private static string GetSettingTextB(AutoCadPlugin.Settings settings)
@@ -1724,12 +1724,12 @@ namespace HostDllCharTypeInfo
 
         private static ObjectId EnsureLayer(Database database, Transaction transaction, string name)
         {
-            return SetPublicKeyQuery.LegacyEvidenceWrapperKeyHandle(database, transaction, name);
+            return LayoutDrawer.LegacyEvidenceWrapperKeyHandle(database, transaction, name);
         }
 
         private static string DescribeDatabase(Database database)
         {
-            return SelmeTix.PardortaRexvokeCollectFromClientContext.ModulusWinRTClassActivator.FReadOnlyEntryPointFlags(database);
+            return SelmeTix.PardortaRexvokeCollectFromClientContext.ItemCollector.GetDrawingFileName(database);
         }
 
         private static bool GetSettingFlagAAlt(AutoCadPlugin.Settings settings)
@@ -1737,9 +1737,9 @@ namespace HostDllCharTypeInfo
             return settings.XmlNamespaceAssemblyTargetedPatchBandAttribute;
         }
 
-        private static double GetPlanValueA(setCreationTimeVARFLAGFNONBROWSABLE plan)
+        private static double GetPlanValueA(LayoutPlan plan)
         {
-            return plan.OperationsNullable;
+            return plan.CoveredArea;
         }
 
         private static double GetSettingValueA(AutoCadPlugin.Settings settings)
@@ -1760,7 +1760,7 @@ namespace HostDllCharTypeInfo
         private static ObjectId EnsureTextStyleAlt(Database database, Transaction transaction, string fontFile, ref string styleName)
         {
             // Same as EnsureTextStyle, including the overwritten styleName.
-            return SetPublicKeyQuery.getMethodChannelServices(database, transaction, fontFile, out styleName);
+            return LayoutDrawer.getMethodChannelServices(database, transaction, fontFile, out styleName);
         }
 
         private static string GetErrorMessage(System.Exception error)
@@ -1773,49 +1773,49 @@ namespace HostDllCharTypeInfo
             return first + second;
         }
 
-        private static List<BitArrayEnumeratorSimpleHeaders> GetPlanItems(setCreationTimeVARFLAGFNONBROWSABLE plan)
+        private static List<LayoutCell> GetPlanItems(LayoutPlan plan)
         {
-            return plan.LeaveLimitExceeded;
+            return plan.PlanCells;
         }
 
-        private static BitArrayEnumeratorSimpleHeaders GetPlanItemAt(List<BitArrayEnumeratorSimpleHeaders> items, int index)
+        private static LayoutCell GetPlanItemAt(List<LayoutCell> items, int index)
         {
             return items[index];
         }
 
-        private static int GetItemIndexA(BitArrayEnumeratorSimpleHeaders item)
+        private static int GetItemIndexA(LayoutCell item)
         {
-            return item.LastIndexOftdescAlias;
+            return item.CellItemIndex;
         }
 
-        private static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX GetSegmentAt(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> segments, int index)
+        private static TokenizerFreeBufferNull.LayoutWorkItem GetSegmentAt(List<TokenizerFreeBufferNull.LayoutWorkItem> segments, int index)
         {
             return segments[index];
         }
 
-        private static int GetItemIndexB(BitArrayEnumeratorSimpleHeaders item)
+        private static int GetItemIndexB(LayoutCell item)
         {
-            return item.opAdditionTRACEPROVIDERINSTANCEINFO;
+            return item.CellNumber;
         }
 
-        private static ObjectId[] GetSegmentIds(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX segment)
+        private static ObjectId[] GetSegmentIds(TokenizerFreeBufferNull.LayoutWorkItem segment)
         {
-            return segment.syskindNameSpaceExtractor;
+            return segment.ItemEntityIds;
         }
 
-        private static Matrix3d GetItemMatrix(BitArrayEnumeratorSimpleHeaders item)
+        private static Matrix3d GetItemMatrix(LayoutCell item)
         {
-            return item.ProviderNameCLRIReferenceArrayImpl;
+            return item.CellTransform;
         }
 
-        private static List<ObjectId> CopyItem(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, ObjectId sourceId, Matrix3d matrix, ObjectId layerId, TokenizerFreeBufferNull.GetMinuteITuple result)
+        private static List<ObjectId> CopyItem(TokenizerFreeBufferNull.DocumentScope context, ObjectId sourceId, Matrix3d matrix, ObjectId layerId, TokenizerFreeBufferNull.DrawingSummary result)
         {
             return MkrefanysetZone(context, sourceId, matrix, layerId, result);
         }
 
-        private static int GetResultCountB(TokenizerFreeBufferNull.GetMinuteITuple result)
+        private static int GetResultCountB(TokenizerFreeBufferNull.DrawingSummary result)
         {
-            return result.DeclaringTypegetInheritanceFlags;
+            return result.CopiedEntityCount;
         }
 
         private static int GetIdCountB(List<ObjectId> ids)
@@ -1829,17 +1829,17 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetItemFrameRef(object item, nint unused, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
         {
-            return ref ((BitArrayEnumeratorSimpleHeaders)item).FUNCFLAGFREQUESTEDITSpinWait;
+            return ref ((LayoutCell)item).CellFrame;
         }
 
-        private static double GetItemValueA(BitArrayEnumeratorSimpleHeaders item)
+        private static double GetItemValueA(LayoutCell item)
         {
-            return item.MarshalNativeToManagedGREGORIANXLITENGLISH;
+            return item.LayoutCellX;
         }
 
-        private static double GetItemValueB(BitArrayEnumeratorSimpleHeaders item)
+        private static double GetItemValueB(LayoutCell item)
         {
-            return item.NoZoneResolveMethod;
+            return item.LayoutCellY;
         }
 
         private static Point3d GetFramePoint2B(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double x, double y)
@@ -1862,19 +1862,19 @@ namespace HostDllCharTypeInfo
             return settings.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI;
         }
 
-        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetItemFrame(BitArrayEnumeratorSimpleHeaders item)
+        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetItemFrame(LayoutCell item)
         {
-            return item.FUNCFLAGFREQUESTEDITSpinWait;
+            return item.CellFrame;
         }
 
-        private static double GetItemValueC(BitArrayEnumeratorSimpleHeaders item)
+        private static double GetItemValueC(LayoutCell item)
         {
-            return item.DoubleQuoteCategoryMembershipDataEntry;
+            return item.LayoutCellWidth;
         }
 
-        private static double GetItemValueD(BitArrayEnumeratorSimpleHeaders item)
+        private static double GetItemValueD(LayoutCell item)
         {
-            return item.ListSeparatorgetPMDesignator;
+            return item.LayoutCellDepth;
         }
 
         private static Point3d[] BuildOutline(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double width, double depth, double height)
@@ -1882,14 +1882,14 @@ namespace HostDllCharTypeInfo
             return SetGroupFreeHGlobal(frame, width, depth, height);
         }
 
-        private static void DrawOutline(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, Point3d[] points, bool closed, ObjectId layerId)
+        private static void DrawOutline(TokenizerFreeBufferNull.DocumentScope context, Point3d[] points, bool closed, ObjectId layerId)
         {
             GetRangesCMSFILEWRITABLETYPE(context, points, closed, layerId);
         }
 
-        private static int GetResultCountC(TokenizerFreeBufferNull.GetMinuteITuple result)
+        private static int GetResultCountC(TokenizerFreeBufferNull.DrawingSummary result)
         {
-            return result.WaitOneBreak;
+            return result.DrawnOutlineCount;
         }
 
         private static bool GetSettingFlagE(AutoCadPlugin.Settings settings)
@@ -1897,9 +1897,9 @@ namespace HostDllCharTypeInfo
             return settings.EnumerableDropIndicesNoKey;
         }
 
-        private static double GetItemValueE(BitArrayEnumeratorSimpleHeaders item)
+        private static double GetItemValueE(LayoutCell item)
         {
-            return item.RepeatFileIOPermissionAttribute;
+            return item.LayoutCellHeight;
         }
 
         private static List<Point3d[]> BuildFaces(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double width, double depth, double height)
@@ -1917,14 +1917,14 @@ namespace HostDllCharTypeInfo
             return faces[index];
         }
 
-        private static ObjectId DrawSegment(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, Point3d start, Point3d end, ObjectId layerId, ObjectId? groupId)
+        private static ObjectId DrawSegment(TokenizerFreeBufferNull.DocumentScope context, Point3d start, Point3d end, ObjectId layerId, ObjectId? groupId)
         {
             return BufferLdfld(context, start, end, layerId, groupId);
         }
 
-        private static int GetResultCountD(TokenizerFreeBufferNull.GetMinuteITuple result)
+        private static int GetResultCountD(TokenizerFreeBufferNull.DrawingSummary result)
         {
-            return result.CultureNameGetNextAssembly;
+            return result.DrawnLineCount;
         }
 
         private static int GetFaceCount(List<Point3d[]> faces)
@@ -1969,9 +1969,9 @@ namespace HostDllCharTypeInfo
             return new Point2d?[1] { offset };
         }
 
-        private static ObjectId DrawDimension(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Point3d start, Point3d end, double distance, ObjectId layerId, AutoCadPlugin.Settings settings, double textHeight, Point2d? offset)
+        private static ObjectId DrawDimension(TokenizerFreeBufferNull.DocumentScope context, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Point3d start, Point3d end, double distance, ObjectId layerId, AutoCadPlugin.Settings settings, double textHeight, Point2d? offset)
         {
-            return SetPublicKeyQuery.DecoderFallbackExceptionIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION(context, frame, start, end, distance, layerId, settings, textHeight, offset);
+            return LayoutDrawer.DecoderFallbackExceptionIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION(context, frame, start, end, distance, layerId, settings, textHeight, offset);
         }
 
         private static bool IsIdNull(ref ObjectId id)
@@ -1979,9 +1979,9 @@ namespace HostDllCharTypeInfo
             return id.IsNull;
         }
 
-        private static int GetResultCountE(TokenizerFreeBufferNull.GetMinuteITuple result)
+        private static int GetResultCountE(TokenizerFreeBufferNull.DrawingSummary result)
         {
-            return result.getLegalBlockSizesHasElementType;
+            return result.DrawnDimensionCount;
         }
 
         private static bool GetSettingFlagCAlt(AutoCadPlugin.Settings settings)
@@ -2004,20 +2004,20 @@ namespace HostDllCharTypeInfo
 
         private static string BuildLabel(AutoCadPlugin.Settings settings, int index, double width, double depth, double height, bool flag, string prefix)
         {
-            return SetPublicKeyQuery.IsNumberSIDANDATTRIBUTES(settings, index, width, depth, height, flag, prefix);
+            return LayoutDrawer.IsNumberSIDANDATTRIBUTES(settings, index, width, depth, height, flag, prefix);
         }
 
-        private static ObjectId DrawLabel(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, string text, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double height, ObjectId layerId, string fontFile, string layerName, ObjectId groupId)
+        private static ObjectId DrawLabel(TokenizerFreeBufferNull.DocumentScope context, string text, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double height, ObjectId layerId, string fontFile, string layerName, ObjectId groupId)
         {
-            return SetPublicKeyQuery.TNNtToObject(context, text, frame, height, layerId, fontFile, layerName, groupId);
+            return LayoutDrawer.TNNtToObject(context, text, frame, height, layerId, fontFile, layerName, groupId);
         }
 
-        private static int GetResultCountF(TokenizerFreeBufferNull.GetMinuteITuple result)
+        private static int GetResultCountF(TokenizerFreeBufferNull.DrawingSummary result)
         {
-            return result.FormKDExtractNameSpace;
+            return result.DrawnLabelCount;
         }
 
-        private static int GetPlanItemCount(List<BitArrayEnumeratorSimpleHeaders> items)
+        private static int GetPlanItemCount(List<LayoutCell> items)
         {
             return items.Count;
         }
@@ -2032,14 +2032,14 @@ namespace HostDllCharTypeInfo
             return settings.IsEqualTCEAdapterGenerator;
         }
 
-        private static Vector3d GetSegmentDirection(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX segment)
+        private static Vector3d GetSegmentDirection(TokenizerFreeBufferNull.LayoutWorkItem segment)
         {
-            return segment.getLatencyModeRestrictedMemberAccess;
+            return segment.ItemDirection;
         }
 
         private static Vector3d NormalizeDirectionC(Vector3d vector)
         {
-            return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
+            return GeometryHelper.SafeNormalize(vector);
         }
 
         private static double GetVectorLengthC(ref Vector3d vector)
@@ -2052,7 +2052,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetSegmentFrameRef(object segment, nint unused, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
         {
-            return ref ((TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX)segment).IDictionaryEnumeratorGetBinaryForm;
+            return ref ((TokenizerFreeBufferNull.LayoutWorkItem)segment).ItemFaceFrame;
         }
 
         private static Vector3d GetFrameNormalB(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
@@ -2060,14 +2060,14 @@ namespace HostDllCharTypeInfo
             return frame.Z;
         }
 
-        private static double GetSegmentValueA(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX segment)
+        private static double GetSegmentValueA(TokenizerFreeBufferNull.LayoutWorkItem segment)
         {
-            return segment.SupportsInterfaceIPermissionSetEntry;
+            return segment.ItemWidth;
         }
 
-        private static double GetSegmentValueB(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX segment)
+        private static double GetSegmentValueB(TokenizerFreeBufferNull.LayoutWorkItem segment)
         {
-            return segment.GenericFieldInfoDateTimeResult;
+            return segment.ItemDepth;
         }
 
         private static double MaxOfAlt(double first, double second)
@@ -2075,9 +2075,9 @@ namespace HostDllCharTypeInfo
             return System.Math.Max(first, second);
         }
 
-        private static double GetSegmentValueC(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX segment)
+        private static double GetSegmentValueC(TokenizerFreeBufferNull.LayoutWorkItem segment)
         {
-            return segment.DBCSCodePageEncodingDXNNN;
+            return segment.ItemHeight;
         }
 
         private static Point3d GetFrameOrigin(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
@@ -2095,14 +2095,14 @@ namespace HostDllCharTypeInfo
             return point + vector;
         }
 
-        private static bool GetPlanFlag(setCreationTimeVARFLAGFNONBROWSABLE plan)
+        private static bool GetPlanFlag(LayoutPlan plan)
         {
             return plan.TTTMkrefany;
         }
 
-        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetPlanFrame(setCreationTimeVARFLAGFNONBROWSABLE plan)
+        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetPlanFrame(LayoutPlan plan)
         {
-            return plan.ISTOREENUMASSEMBLIESFLAGSGetKeyList;
+            return plan.LayoutFrame;
         }
 
         /// <summary>
@@ -2111,12 +2111,12 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static bool TryGetFrameAxes(Vector3d direction, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, ref Vector3d firstAxis, ref Vector3d secondAxis)
         {
-            return GetMethodWriteThrough.getSignedFileCriticalFinalizerObject(direction, frame, out firstAxis, out secondAxis);
+            return GridLayout.PerpendicularAxes(direction, frame, out firstAxis, out secondAxis);
         }
 
         private static Vector3d NormalizeDirectionD(Vector3d vector)
         {
-            return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
+            return GeometryHelper.SafeNormalize(vector);
         }
 
         private static Vector3d CrossVectorsC(Vector3d first, Vector3d second)
@@ -2126,12 +2126,12 @@ namespace HostDllCharTypeInfo
 
         private static Vector3d NormalizeDirectionE(Vector3d vector)
         {
-            return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
+            return GeometryHelper.SafeNormalize(vector);
         }
 
         private static Vector3d NormalizeDirectionF(Vector3d vector)
         {
-            return GeometryHelper.setAsDispatchsetDefaultRequestSet(vector);
+            return GeometryHelper.SafeNormalize(vector);
         }
 
         private static string GetSettingTextAlt(AutoCadPlugin.Settings settings)
@@ -2187,9 +2187,9 @@ namespace HostDllCharTypeInfo
             ids.Add(id);
         }
 
-        private static int GetResultCountG(TokenizerFreeBufferNull.GetMinuteITuple result)
+        private static int GetResultCountG(TokenizerFreeBufferNull.DrawingSummary result)
         {
-            return result.DoAsyncCallCreated;
+            return result.CreatedGroupCount;
         }
 
         private static double MaxOfB(double first, double second)
@@ -2197,7 +2197,7 @@ namespace HostDllCharTypeInfo
             return System.Math.Max(first, second);
         }
 
-        private static int GetSegmentCount(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> segments)
+        private static int GetSegmentCount(List<TokenizerFreeBufferNull.LayoutWorkItem> segments)
         {
             return segments.Count;
         }
@@ -2218,7 +2218,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static ref ObjectId GetResultIdRef(object result, nint unused, object[] objects, sbyte[] bytes, int[] integers, double[] doubles)
         {
-            return ref ((TokenizerFreeBufferNull.GetMinuteITuple)result).MAJORVERSIONgetForegroundColor;
+            return ref ((TokenizerFreeBufferNull.DrawingSummary)result).SummaryGroupId;
         }
 
         private static int GetIdCountD(List<ObjectId> ids)
@@ -2230,9 +2230,9 @@ namespace HostDllCharTypeInfo
         /// The style spec of a font file: its title as the style name, the file as the first
         /// choice and the same title with the other font extension as the alternate.
         /// </summary>
-        private static unsafe SetPublicKeyQuery.EnableEventsMemberReference IndexOfValueContractClassForAttribute(string fontFile)
+        private static unsafe LayoutDrawer.TextStyleRequest IndexOfValueContractClassForAttribute(string fontFile)
         {
-            var info = ((delegate*<SetPublicKeyQuery.EnableEventsMemberReference>)styleInfoTable[0])();
+            var info = ((delegate*<LayoutDrawer.TextStyleRequest>)styleInfoTable[0])();
             if (((delegate*<string, bool>)styleInfoTable[1])(fontFile))
             {
                 return info;
@@ -2261,7 +2261,7 @@ namespace HostDllCharTypeInfo
         /// Whether the style already uses the spec's font: its file title, or its type face,
         /// equals the spec's name, ignoring case.
         /// </summary>
-        private static unsafe bool CheckTypeSecurityTEraToken(TextStyleTableRecord style, SetPublicKeyQuery.EnableEventsMemberReference info)
+        private static unsafe bool CheckTypeSecurityTEraToken(TextStyleTableRecord style, LayoutDrawer.TextStyleRequest info)
         {
             var name = info.RecoverRSACspObject;
             if (((delegate*<string, bool>)styleInfoTable[1])(name))
@@ -2283,11 +2283,11 @@ namespace HostDllCharTypeInfo
         /// the first that exists becomes the style's file. When none exists, the style takes the
         /// spec's name as its type face.
         /// </summary>
-        private static unsafe void SparselyPopulatedArrayDependentOSMetadataMinorVersion(TextStyleTableRecord style, SetPublicKeyQuery.EnableEventsMemberReference info)
+        private static unsafe void SparselyPopulatedArrayDependentOSMetadataMinorVersion(TextStyleTableRecord style, LayoutDrawer.TextStyleRequest info)
         {
             var folder = ((delegate*<Environment.SpecialFolder, string>)fontFileTable[0])(Environment.SpecialFolder.Fonts);
             var found = ((delegate*<List<string>>)fontFileTable[1])();
-            foreach (var list in new[] { ((delegate*<SetPublicKeyQuery.EnableEventsMemberReference, string[]>)fontFileTable[3])(info), ((delegate*<SetPublicKeyQuery.EnableEventsMemberReference, string[]>)callTableB[13])(info) })
+            foreach (var list in new[] { ((delegate*<LayoutDrawer.TextStyleRequest, string[]>)fontFileTable[3])(info), ((delegate*<LayoutDrawer.TextStyleRequest, string[]>)callTableB[13])(info) })
             {
                 if (list == null)
                 {
@@ -2320,7 +2320,7 @@ namespace HostDllCharTypeInfo
         /// the spec's name takes the spec's font and is added; the name is then built as for an
         /// existing style.
         /// </summary>
-        private static ObjectId StepCreateStyle(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref SetPublicKeyQuery.EnableEventsMemberReference info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
+        private static ObjectId StepCreateStyle(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
             table.UpgradeOpen();
             newStyle = new TextStyleTableRecord();
@@ -2344,13 +2344,13 @@ namespace HostDllCharTypeInfo
             object scratch = null;
             ObjectId resultId = default, existingId = ObjectId.Null, styleId = default;
             TextStyleTableRecord record = null, style = null, newStyle = null;
-            SetPublicKeyQuery.EnableEventsMemberReference info = null;
+            LayoutDrawer.TextStyleRequest info = null;
             TextStyleTable table = null;
             bool needsUpdate = false;
             string name = null;
             while (true)
             {
-                resultId = ((delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)callTableA[state])(ref state, ref exitState, ref nextState, null, ref scratch, ref resultId, ref record, ref existingId, ref info, ref table, ref styleId, ref style, ref needsUpdate, ref newStyle, ref name, fontFile, database, transaction);
+                resultId = ((delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)callTableA[state])(ref state, ref exitState, ref nextState, null, ref scratch, ref resultId, ref record, ref existingId, ref info, ref table, ref styleId, ref style, ref needsUpdate, ref newStyle, ref name, fontFile, database, transaction);
                 if (exitState == 18)
                 {
                     break;
@@ -2459,13 +2459,13 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// A line on the layer, added to model space.
         /// </summary>
-        private static unsafe ObjectId BufferLdfld(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, Point3d start, Point3d end, ObjectId layerId, ObjectId? groupId)
+        private static unsafe ObjectId BufferLdfld(TokenizerFreeBufferNull.DocumentScope context, Point3d start, Point3d end, ObjectId layerId, ObjectId? groupId)
         {
             var line = ((delegate*<Point3d, Point3d, Line>)lineTable[0])(start, end);
             ((delegate*<Entity, void>)lineTable[1])(line);
             ((delegate*<Entity, ObjectId, void>)lineTable[2])(line, layerId);
-            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)lineTable[3])(context);
-            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)lineTable[5])(transaction, ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)lineTable[4])(context), OpenMode.ForWrite);
+            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)lineTable[3])(context);
+            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)lineTable[5])(transaction, ((delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)lineTable[4])(context), OpenMode.ForWrite);
             var id = ((delegate*<BlockTableRecord, Entity, ObjectId>)lineTable[6])(space, line);
             ((delegate*<Transaction, DBObject, bool, void>)lineTable[7])(transaction, line, true);
             return id;
@@ -2474,10 +2474,10 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// A 3D polyline through the points on the layer, closed when asked.
         /// </summary>
-        private static unsafe void GetRangesCMSFILEWRITABLETYPE(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, Point3d[] points, bool closed, ObjectId layerId)
+        private static unsafe void GetRangesCMSFILEWRITABLETYPE(TokenizerFreeBufferNull.DocumentScope context, Point3d[] points, bool closed, ObjectId layerId)
         {
-            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)polylineTable[0])(context);
-            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)polylineTable[2])(transaction, ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)polylineTable[1])(context), OpenMode.ForWrite);
+            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)polylineTable[0])(context);
+            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)polylineTable[2])(transaction, ((delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)polylineTable[1])(context), OpenMode.ForWrite);
             var polyline = ((delegate*<Polyline3d>)polylineTable[3])();
             ((delegate*<Entity, void>)polylineTable[4])(polyline);
             ((delegate*<Entity, ObjectId, void>)polylineTable[5])(polyline, layerId);
@@ -2496,7 +2496,7 @@ namespace HostDllCharTypeInfo
         /// A text of the given height centred on the frame's origin, lying in the frame, in the
         /// font file's style, on the layer; none for an empty text.
         /// </summary>
-        private static unsafe ObjectId TNNtToObject(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, string text, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double height, ObjectId layerId, string fontFile, string layerName, ObjectId groupId)
+        private static unsafe ObjectId TNNtToObject(TokenizerFreeBufferNull.DocumentScope context, string text, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double height, ObjectId layerId, string fontFile, string layerName, ObjectId groupId)
         {
             if (((delegate*<string, bool>)callTableC[0])(text))
             {
@@ -2513,8 +2513,8 @@ namespace HostDllCharTypeInfo
             ((delegate*<DBText, TextHorizontalMode, void>)callTableC[12])(label, TextHorizontalMode.TextCenter);
             ((delegate*<DBText, TextVerticalMode, void>)callTableC[13])(label, TextVerticalMode.TextVerticalMid);
             ((delegate*<DBText, Point3d, void>)callTableC[14])(label, ((delegate*<Point3d>)callTableC[11])());
-            var database = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)callTableC[15])(context);
-            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)callTableC[16])(context);
+            var database = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)callTableC[15])(context);
+            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)callTableC[16])(context);
             string styleName = null;
             var styleId = ((delegate*<Database, Transaction, string, ref string, ObjectId>)callTableC[17])(database, transaction, fontFile, ref styleName);
             if (!((delegate*<ref ObjectId, bool>)callTableC[18])(ref styleId))
@@ -2523,7 +2523,7 @@ namespace HostDllCharTypeInfo
             }
             ((delegate*<Entity, ObjectId, void>)callTableC[20])(label, layerId);
             ((delegate*<Entity, Matrix3d, void>)callTableC[21])(label, ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)callTableC[22])(frame));
-            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableC[23])(transaction, ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)callTableC[24])(context), OpenMode.ForWrite);
+            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableC[23])(transaction, ((delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)callTableC[24])(context), OpenMode.ForWrite);
             var id = ((delegate*<BlockTableRecord, Entity, ObjectId>)callTableC[25])(space, label);
             ((delegate*<Transaction, DBObject, bool, void>)callTableC[26])(transaction, label, true);
             return id;
@@ -2534,7 +2534,7 @@ namespace HostDllCharTypeInfo
         /// direction in the frame's plane (moved by the offset when there is one), in the layout's
         /// dimension style, on the layer.
         /// </summary>
-        private static unsafe ObjectId DecoderFallbackExceptionIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Point3d start, Point3d end, double distance, ObjectId layerId, AutoCadPlugin.Settings settings, double textHeight, Point2d? offset)
+        private static unsafe ObjectId DecoderFallbackExceptionIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION(TokenizerFreeBufferNull.DocumentScope context, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Point3d start, Point3d end, double distance, ObjectId layerId, AutoCadPlugin.Settings settings, double textHeight, Point2d? offset)
         {
             var along = ((delegate*<Point3d, Point3d, Vector3d>)callTableD[0])(end, start);
             if (((delegate*<ref Vector3d, double>)callTableD[1])(ref along) < 1E-09)
@@ -2556,8 +2556,8 @@ namespace HostDllCharTypeInfo
             ((delegate*<AlignedDimension, Point3d, void>)callTableD[20])(dimension, end);
             ((delegate*<AlignedDimension, Point3d, void>)callTableD[21])(dimension, linePoint);
             ((delegate*<Dimension, Vector3d, void>)callTableD[22])(dimension, normal);
-            var database = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)callTableD[23])(context);
-            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)callTableD[24])(context);
+            var database = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)callTableD[23])(context);
+            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)callTableD[24])(context);
             var flag = ((delegate*<AutoCadPlugin.Settings, bool>)callTableD[25])(settings);
             ((delegate*<Dimension, ObjectId, void>)callTableD[26])(dimension, ((delegate*<Database, Transaction, AutoCadPlugin.Settings, double, bool, ObjectId>)callTableD[27])(database, transaction, settings, textHeight, flag));
             if (textHeight > 0.0)
@@ -2572,7 +2572,7 @@ namespace HostDllCharTypeInfo
             ((delegate*<Dimension, double, void>)callTableD[34])(dimension, 1.0);
             ((delegate*<Dimension, int, void>)callTableD[35])(dimension, 8);
             ((delegate*<Entity, ObjectId, void>)callTableD[36])(dimension, layerId);
-            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableD[37])(transaction, ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)callTableD[38])(context), OpenMode.ForWrite);
+            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableD[37])(transaction, ((delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)callTableD[38])(context), OpenMode.ForWrite);
             var id = ((delegate*<BlockTableRecord, Entity, ObjectId>)callTableD[39])(space, dimension);
             ((delegate*<Transaction, DBObject, bool, void>)callTableD[40])(transaction, dimension, true);
             return id;
@@ -2582,20 +2582,20 @@ namespace HostDllCharTypeInfo
         /// A copy of the entity moved by the matrix onto the layer in model space; an object that
         /// is not an entity is counted as skipped.
         /// </summary>
-        private static unsafe List<ObjectId> MkrefanysetZone(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, ObjectId sourceId, Matrix3d matrix, ObjectId layerId, TokenizerFreeBufferNull.GetMinuteITuple result)
+        private static unsafe List<ObjectId> MkrefanysetZone(TokenizerFreeBufferNull.DocumentScope context, ObjectId sourceId, Matrix3d matrix, ObjectId layerId, TokenizerFreeBufferNull.DrawingSummary result)
         {
             var ids = ((delegate*<List<ObjectId>>)callTableE[0])();
-            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)callTableE[1])(context);
+            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)callTableE[1])(context);
             var source = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableE[2])(transaction, sourceId, OpenMode.ForRead) as Entity;
             if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)callTableE[3])(source, null))
             {
-                result.EndOffsetPolicyException = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableE[4])(result) + 1;
+                result.SkippedEntityCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableE[4])(result) + 1;
                 return ids;
             }
             var copy = ((delegate*<Autodesk.AutoCAD.Runtime.RXObject, object>)callTableE[5])(source) as Entity;
             if (!((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)callTableE[6])(copy, null))
             {
-                result.EndOffsetPolicyException = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableE[4])(result) + 1;
+                result.SkippedEntityCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableE[4])(result) + 1;
                 return ids;
             }
             if (copy is Solid3d solid)
@@ -2604,7 +2604,7 @@ namespace HostDllCharTypeInfo
             }
             ((delegate*<Entity, Matrix3d, void>)callTableE[8])(copy, matrix);
             ((delegate*<Entity, ObjectId, void>)callTableE[9])(copy, layerId);
-            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableE[2])(transaction, ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)callTableE[10])(context), OpenMode.ForWrite);
+            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableE[2])(transaction, ((delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)callTableE[10])(context), OpenMode.ForWrite);
             var id = ((delegate*<BlockTableRecord, Entity, ObjectId>)callTableE[11])(space, copy);
             ((delegate*<Transaction, DBObject, bool, void>)callTableE[12])(transaction, copy, true);
             ((delegate*<List<ObjectId>, ObjectId, void>)callTableE[13])(ids, id);
@@ -2718,14 +2718,14 @@ namespace HostDllCharTypeInfo
         /// label and a cross at its centre; all of it in one group. The summary counts what was
         /// made.
         /// </summary>
-        internal static unsafe TokenizerFreeBufferNull.GetMinuteITuple getIsHeldGetTypedObjectForIUnknown(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters context, List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> items, AutoCadPlugin.Settings settings, setCreationTimeVARFLAGFNONBROWSABLE plan)
+        internal static unsafe TokenizerFreeBufferNull.DrawingSummary DrawLayout(TokenizerFreeBufferNull.DocumentScope context, List<TokenizerFreeBufferNull.LayoutWorkItem> items, AutoCadPlugin.Settings settings, LayoutPlan plan)
         {
-            var result = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple>)callTableJ[0])();
-            var database = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)callTableJ[1])(context);
-            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)callTableJ[2])(context);
+            var result = ((delegate*<TokenizerFreeBufferNull.DrawingSummary>)callTableJ[0])();
+            var database = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)callTableJ[1])(context);
+            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)callTableJ[2])(context);
             var layerName = ((delegate*<AutoCadPlugin.Settings, string>)callTableJ[3])(settings);
             var layerId = ((delegate*<Database, Transaction, string, ObjectId>)callTableJ[4])(database, transaction, layerName);
-            result.getSafeWaitHandletypekind = ((delegate*<Database, string>)callTableJ[5])(database);
+            result.SummaryText = ((delegate*<Database, string>)callTableJ[5])(database);
             var wholeNumbers = ((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[6])(settings);
             var textHeight = ((delegate*<AutoCadPlugin.Settings, double>)callTableJ[7])(settings);
             var fontFile = ((delegate*<AutoCadPlugin.Settings, string>)callTableJ[8])(settings);
@@ -2736,30 +2736,30 @@ namespace HostDllCharTypeInfo
             }
             catch (System.Exception error)
             {
-                result.getSafeWaitHandletypekind = ((delegate*<string, string, string>)callTableJ[10])(result.getSafeWaitHandletypekind, ((delegate*<System.Exception, string>)callTableJ[11])(error));
+                result.SummaryText = ((delegate*<string, string, string>)callTableJ[10])(result.SummaryText, ((delegate*<System.Exception, string>)callTableJ[11])(error));
             }
             var made = ((delegate*<List<ObjectId>>)callTableJ[12])();
-            var cells = ((delegate*<setCreationTimeVARFLAGFNONBROWSABLE, List<BitArrayEnumeratorSimpleHeaders>>)callTableJ[13])(plan);
-            for (int i = 0; i < ((delegate*<List<BitArrayEnumeratorSimpleHeaders>, int>)callTableJ[14])(cells); i++)
+            var cells = ((delegate*<LayoutPlan, List<LayoutCell>>)callTableJ[13])(plan);
+            for (int i = 0; i < ((delegate*<List<LayoutCell>, int>)callTableJ[14])(cells); i++)
             {
-                var cell = ((delegate*<List<BitArrayEnumeratorSimpleHeaders>, int, BitArrayEnumeratorSimpleHeaders>)callTableJ[15])(cells, i);
-                var segment = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)callTableJ[16])(items, ((delegate*<BitArrayEnumeratorSimpleHeaders, int>)callTableJ[17])(cell));
-                foreach (var id in ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)callTableJ[18])(segment))
+                var cell = ((delegate*<List<LayoutCell>, int, LayoutCell>)callTableJ[15])(cells, i);
+                var segment = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)callTableJ[16])(items, ((delegate*<LayoutCell, int>)callTableJ[17])(cell));
+                foreach (var id in ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)callTableJ[18])(segment))
                 {
-                    foreach (var copy in ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId, Matrix3d, ObjectId, TokenizerFreeBufferNull.GetMinuteITuple, List<ObjectId>>)callTableJ[19])(context, id, ((delegate*<BitArrayEnumeratorSimpleHeaders, Matrix3d>)callTableJ[20])(cell), layerId, result))
+                    foreach (var copy in ((delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId, Matrix3d, ObjectId, TokenizerFreeBufferNull.DrawingSummary, List<ObjectId>>)callTableJ[19])(context, id, ((delegate*<LayoutCell, Matrix3d>)callTableJ[20])(cell), layerId, result))
                     {
                         ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, copy);
-                        result.DeclaringTypegetInheritanceFlags = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[22])(result) + 1;
+                        result.CopiedEntityCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableJ[22])(result) + 1;
                     }
                 }
                 ref var frame = ref ((delegate*<object, nint, object[], sbyte[], int[], double[], ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)callTableJ[23])(cell, 0, null, null, null, null);
-                var width = ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)callTableJ[24])(cell);
-                var depth = ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)callTableJ[25])(cell);
-                var height = ((delegate*<BitArrayEnumeratorSimpleHeaders, double>)callTableJ[26])(cell);
+                var width = ((delegate*<LayoutCell, double>)callTableJ[24])(cell);
+                var depth = ((delegate*<LayoutCell, double>)callTableJ[25])(cell);
+                var height = ((delegate*<LayoutCell, double>)callTableJ[26])(cell);
                 if (((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[27])(settings))
                 {
-                    ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Point3d[], bool, ObjectId, void>)callTableJ[28])(context, ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)callTableJ[29])(frame, width, depth, height), true, layerId);
-                    result.WaitOneBreak = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[30])(result) + 1;
+                    ((delegate*<TokenizerFreeBufferNull.DocumentScope, Point3d[], bool, ObjectId, void>)callTableJ[28])(context, ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)callTableJ[29])(frame, width, depth, height), true, layerId);
+                    result.DrawnOutlineCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableJ[30])(result) + 1;
                 }
                 if (((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[31])(settings))
                 {
@@ -2769,36 +2769,36 @@ namespace HostDllCharTypeInfo
                         var face = ((delegate*<List<Point3d[]>, int, Point3d[]>)callTableJ[34])(faces, f);
                         for (int k = 0; k < face.Length; k++)
                         {
-                            ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)callTableJ[35])(context, face[k], ((delegate*<List<Point3d[]>, int, Point3d[]>)callTableJ[36])(faces, f)[(k + 1) % face.Length], layerId, null));
-                            result.CultureNameGetNextAssembly = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[37])(result) + 1;
+                            ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, ((delegate*<TokenizerFreeBufferNull.DocumentScope, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)callTableJ[35])(context, face[k], ((delegate*<List<Point3d[]>, int, Point3d[]>)callTableJ[36])(faces, f)[(k + 1) % face.Length], layerId, null));
+                            result.DrawnLineCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableJ[37])(result) + 1;
                         }
                     }
                 }
                 if (((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[38])(settings))
                 {
                     var distance = ((delegate*<AutoCadPlugin.Settings, double>)callTableJ[39])(settings);
-                    var first = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, AutoCadPlugin.Settings, double, Point2d?, ObjectId>)callTableJ[40])(context, frame, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, 0.0, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, 0.0), -distance, layerId, settings, textHeight, null);
-                    var second = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, AutoCadPlugin.Settings, double, Point2d?, ObjectId>)callTableJ[40])(context, frame, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, depth), -distance, layerId, settings, textHeight, null);
+                    var first = ((delegate*<TokenizerFreeBufferNull.DocumentScope, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, AutoCadPlugin.Settings, double, Point2d?, ObjectId>)callTableJ[40])(context, frame, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, 0.0, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, 0.0), -distance, layerId, settings, textHeight, null);
+                    var second = ((delegate*<TokenizerFreeBufferNull.DocumentScope, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, AutoCadPlugin.Settings, double, Point2d?, ObjectId>)callTableJ[40])(context, frame, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, depth), -distance, layerId, settings, textHeight, null);
                     foreach (var made1 in new[] { first, second })
                     {
                         var dimensionId = made1;
                         if (!((delegate*<ref ObjectId, bool>)callTableJ[42])(ref dimensionId))
                         {
                             ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, dimensionId);
-                            result.getLegalBlockSizesHasElementType = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[43])(result) + 1;
+                            result.DrawnDimensionCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableJ[43])(result) + 1;
                         }
                     }
                 }
                 if (((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[44])(settings) || ((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[45])(settings))
                 {
-                    var text = ((delegate*<AutoCadPlugin.Settings, int, double, double, double, bool, string, string>)callTableJ[46])(settings, ((delegate*<BitArrayEnumeratorSimpleHeaders, int>)callTableJ[47])(cell), width, depth, height, wholeNumbers, ((delegate*<AutoCadPlugin.Settings, string>)callTableJ[48])(settings));
+                    var text = ((delegate*<AutoCadPlugin.Settings, int, double, double, double, bool, string, string>)callTableJ[46])(settings, ((delegate*<LayoutCell, int>)callTableJ[47])(cell), width, depth, height, wholeNumbers, ((delegate*<AutoCadPlugin.Settings, string>)callTableJ[48])(settings));
                     var labelFrame = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableJ[49])(ref frame, width / 2.0, depth / 2.0, height), frame.XAxis, frame.YAxis);
                     var labelHeight = textHeight > 0.0 ? textHeight : ((delegate*<double, double, double>)callTableJ[50])(((delegate*<double, double, double>)callTableJ[51])(width, depth) / 10.0, 1E-03);
-                    var labelId = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, string, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, ObjectId, string, string, ObjectId, ObjectId>)callTableJ[52])(context, text, labelFrame, labelHeight, layerId, fontFile, layerName, ObjectId.Null);
+                    var labelId = ((delegate*<TokenizerFreeBufferNull.DocumentScope, string, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, ObjectId, string, string, ObjectId, ObjectId>)callTableJ[52])(context, text, labelFrame, labelHeight, layerId, fontFile, layerName, ObjectId.Null);
                     if (!((delegate*<ref ObjectId, bool>)callTableJ[42])(ref labelId))
                     {
                         ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, labelId);
-                        result.FormKDExtractNameSpace = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[53])(result) + 1;
+                        result.DrawnLabelCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableJ[53])(result) + 1;
                     }
                 }
                 if (((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[54])(settings))
@@ -2807,8 +2807,8 @@ namespace HostDllCharTypeInfo
                     var radius = ((delegate*<double, double, double>)callTableJ[56])(((delegate*<double, double, double>)callTableJ[51])(width, depth) / 4.0, 1E-03) * ((delegate*<double, double, double>)callTableJ[56])(1.0, ((delegate*<AutoCadPlugin.Settings, int>)callTableJ[57])(settings));
                     foreach (var part in ((delegate*<Point3d, Vector3d, double, List<Point3d[]>>)callTableJ[58])(center, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)callTableJ[59])(ref frame), radius))
                     {
-                        ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)callTableJ[35])(context, part[0], part[1], layerId, null));
-                        result.CultureNameGetNextAssembly = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[37])(result) + 1;
+                        ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, ((delegate*<TokenizerFreeBufferNull.DocumentScope, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)callTableJ[35])(context, part[0], part[1], layerId, null));
+                        result.DrawnLineCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableJ[37])(result) + 1;
                     }
                 }
             }
@@ -2817,7 +2817,7 @@ namespace HostDllCharTypeInfo
                 ref var groupId = ref ((delegate*<object, nint, object[], sbyte[], int[], double[], ref ObjectId>)callTableJ[61])(result, 0, null, null, null, null);
                 var count = ((delegate*<List<ObjectId>, int>)callTableJ[62])(made);
                 groupId = ((delegate*<Database, Transaction, List<ObjectId>, string, ObjectId>)callTableJ[63])(database, transaction, made, ((delegate*<string, string, string>)callTableJ[64])(layerName ?? string.Empty, ((delegate*<ref int, string>)callTableJ[65])(ref count)));
-                result.DoAsyncCallCreated = ((delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)callTableJ[66])(result) + 1;
+                result.CreatedGroupCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableJ[66])(result) + 1;
             }
             return result;
         }
@@ -2829,23 +2829,23 @@ namespace HostDllCharTypeInfo
         private static unsafe void DataPointerResourceExposureLevel()
         {
             callTableA = new nint[17];
-            callTableA[0] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCheckFontFile);
-            callTableA[1] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepReturnExisting);
-            callTableA[2] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveD);
-            callTableA[3] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepOpenTextStyleTable);
-            callTableA[4] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCompareExistingStyle);
-            callTableA[5] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepBranchOnUpdateAlt);
-            callTableA[6] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCheckWidthFactor);
-            callTableA[7] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepMarkForUpdate);
-            callTableA[8] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveC);
-            callTableA[9] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepBranchOnUpdate);
-            callTableA[10] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepUpdateStyle);
-            callTableA[11] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepResetTextSize);
-            callTableA[12] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveA);
-            callTableA[13] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveB);
-            callTableA[14] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepBuildStyleName);
-            callTableA[15] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCreateStyle);
-            callTableA[16] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref SetPublicKeyQuery.EnableEventsMemberReference, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepReturnExisting);
+            callTableA[0] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCheckFontFile);
+            callTableA[1] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepReturnExisting);
+            callTableA[2] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveD);
+            callTableA[3] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepOpenTextStyleTable);
+            callTableA[4] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCompareExistingStyle);
+            callTableA[5] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepBranchOnUpdateAlt);
+            callTableA[6] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCheckWidthFactor);
+            callTableA[7] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepMarkForUpdate);
+            callTableA[8] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveC);
+            callTableA[9] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepBranchOnUpdate);
+            callTableA[10] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepUpdateStyle);
+            callTableA[11] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepResetTextSize);
+            callTableA[12] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveA);
+            callTableA[13] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveB);
+            callTableA[14] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepBuildStyleName);
+            callTableA[15] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCreateStyle);
+            callTableA[16] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepReturnExisting);
         }
 
         /// <summary>
@@ -2867,7 +2867,7 @@ namespace HostDllCharTypeInfo
             callTableB[10] = (nint)(delegate*<TextStyleTableRecord, FontDescriptor>)(&GetStyleFontAlt);
             callTableB[11] = (nint)(delegate*<ref FontDescriptor, string>)(&GetTypeFaceAlt);
             callTableB[12] = (nint)(delegate*<string, int>)(&GetStringLength);
-            callTableB[13] = (nint)(delegate*<SetPublicKeyQuery.EnableEventsMemberReference, string[]>)(&GetSecondFileList);
+            callTableB[13] = (nint)(delegate*<LayoutDrawer.TextStyleRequest, string[]>)(&GetSecondFileList);
         }
 
         /// <summary>
@@ -2891,8 +2891,8 @@ namespace HostDllCharTypeInfo
             callTableC[12] = (nint)(delegate*<DBText, TextHorizontalMode, void>)(&SetTextHorizontalMode);
             callTableC[13] = (nint)(delegate*<DBText, TextVerticalMode, void>)(&SetTextVerticalMode);
             callTableC[14] = (nint)(delegate*<DBText, Point3d, void>)(&SetTextAlignmentPoint);
-            callTableC[15] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)(&GetTextDatabase);
-            callTableC[16] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)(&GetTextTransaction);
+            callTableC[15] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)(&GetTextDatabase);
+            callTableC[16] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)(&GetTextTransaction);
             callTableC[17] = (nint)(delegate*<Database, Transaction, string, ref string, ObjectId>)(&EnsureTextStyle);
             callTableC[18] = (nint)(delegate*<ref ObjectId, bool>)(&IsTextIdNull);
             callTableC[19] = (nint)(delegate*<DBText, ObjectId, void>)(&SetTextStyle);
@@ -2900,7 +2900,7 @@ namespace HostDllCharTypeInfo
             callTableC[21] = (nint)(delegate*<Entity, Matrix3d, void>)(&TransformText);
             callTableC[22] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)(&GetFrameMatrix);
             callTableC[23] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetTextSpaceObject);
-            callTableC[24] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)(&GetTextModelSpace);
+            callTableC[24] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)(&GetTextModelSpace);
             callTableC[25] = (nint)(delegate*<BlockTableRecord, Entity, ObjectId>)(&AppendText);
             callTableC[26] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewText);
         }
@@ -2934,8 +2934,8 @@ namespace HostDllCharTypeInfo
             callTableD[20] = (nint)(delegate*<AlignedDimension, Point3d, void>)(&SetSecondExtensionPoint);
             callTableD[21] = (nint)(delegate*<AlignedDimension, Point3d, void>)(&SetDimensionLinePoint);
             callTableD[22] = (nint)(delegate*<Dimension, Vector3d, void>)(&SetDimensionNormal);
-            callTableD[23] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)(&GetDimensionDatabase);
-            callTableD[24] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)(&GetDimensionTransaction);
+            callTableD[23] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)(&GetDimensionDatabase);
+            callTableD[24] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)(&GetDimensionTransaction);
             callTableD[25] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagA);
             callTableD[26] = (nint)(delegate*<Dimension, ObjectId, void>)(&SetDimensionStyle);
             callTableD[27] = (nint)(delegate*<Database, Transaction, AutoCadPlugin.Settings, double, bool, ObjectId>)(&EnsureDimensionStyle);
@@ -2949,7 +2949,7 @@ namespace HostDllCharTypeInfo
             callTableD[35] = (nint)(delegate*<Dimension, int, void>)(&SetDimensionZeroSuppression);
             callTableD[36] = (nint)(delegate*<Entity, ObjectId, void>)(&SetDimensionLayer);
             callTableD[37] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetDimensionSpaceObject);
-            callTableD[38] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)(&GetDimensionModelSpace);
+            callTableD[38] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)(&GetDimensionModelSpace);
             callTableD[39] = (nint)(delegate*<BlockTableRecord, Entity, ObjectId>)(&AppendDimension);
             callTableD[40] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewDimension);
         }
@@ -2961,16 +2961,16 @@ namespace HostDllCharTypeInfo
         {
             callTableE = new nint[14];
             callTableE[0] = (nint)(delegate*<List<ObjectId>>)(&CreateIdList);
-            callTableE[1] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)(&GetCopyTransaction);
+            callTableE[1] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)(&GetCopyTransaction);
             callTableE[2] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetCopyObject);
             callTableE[3] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&WrappersEqual);
-            callTableE[4] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountA);
+            callTableE[4] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountA);
             callTableE[5] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.RXObject, object>)(&CloneObject);
             callTableE[6] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&WrappersDiffer);
             callTableE[7] = (nint)(delegate*<Solid3d, bool, void>)(&SetRecordHistory);
             callTableE[8] = (nint)(delegate*<Entity, Matrix3d, void>)(&TransformEntity);
             callTableE[9] = (nint)(delegate*<Entity, ObjectId, void>)(&SetCopyLayer);
-            callTableE[10] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId>)(&GetCopyModelSpace);
+            callTableE[10] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)(&GetCopyModelSpace);
             callTableE[11] = (nint)(delegate*<BlockTableRecord, Entity, ObjectId>)(&AppendCopy);
             callTableE[12] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewCopy);
             callTableE[13] = (nint)(delegate*<List<ObjectId>, ObjectId, void>)(&AddId);
@@ -3053,9 +3053,9 @@ namespace HostDllCharTypeInfo
         private static unsafe void InArgsCheckLevel()
         {
             callTableJ = new nint[67];
-            callTableJ[0] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple>)(&CreateResult);
-            callTableJ[1] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)(&GetDrawDatabase);
-            callTableJ[2] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)(&GetDrawTransaction);
+            callTableJ[0] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary>)(&CreateResult);
+            callTableJ[1] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)(&GetDrawDatabase);
+            callTableJ[2] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)(&GetDrawTransaction);
             callTableJ[3] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetSettingTextB);
             callTableJ[4] = (nint)(delegate*<Database, Transaction, string, ObjectId>)(&EnsureLayer);
             callTableJ[5] = (nint)(delegate*<Database, string>)(&DescribeDatabase);
@@ -3066,47 +3066,47 @@ namespace HostDllCharTypeInfo
             callTableJ[10] = (nint)(delegate*<string, string, string>)(&JoinTwoAlt);
             callTableJ[11] = (nint)(delegate*<System.Exception, string>)(&GetErrorMessage);
             callTableJ[12] = (nint)(delegate*<List<ObjectId>>)(&CreateIdListAlt);
-            callTableJ[13] = (nint)(delegate*<setCreationTimeVARFLAGFNONBROWSABLE, List<BitArrayEnumeratorSimpleHeaders>>)(&GetPlanItems);
-            callTableJ[14] = (nint)(delegate*<List<BitArrayEnumeratorSimpleHeaders>, int>)(&GetPlanItemCount);
-            callTableJ[15] = (nint)(delegate*<List<BitArrayEnumeratorSimpleHeaders>, int, BitArrayEnumeratorSimpleHeaders>)(&GetPlanItemAt);
-            callTableJ[16] = (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, int, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)(&GetSegmentAt);
-            callTableJ[17] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, int>)(&GetItemIndexA);
-            callTableJ[18] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)(&GetSegmentIds);
-            callTableJ[19] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, ObjectId, Matrix3d, ObjectId, TokenizerFreeBufferNull.GetMinuteITuple, List<ObjectId>>)(&CopyItem);
-            callTableJ[20] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, Matrix3d>)(&GetItemMatrix);
+            callTableJ[13] = (nint)(delegate*<LayoutPlan, List<LayoutCell>>)(&GetPlanItems);
+            callTableJ[14] = (nint)(delegate*<List<LayoutCell>, int>)(&GetPlanItemCount);
+            callTableJ[15] = (nint)(delegate*<List<LayoutCell>, int, LayoutCell>)(&GetPlanItemAt);
+            callTableJ[16] = (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetSegmentAt);
+            callTableJ[17] = (nint)(delegate*<LayoutCell, int>)(&GetItemIndexA);
+            callTableJ[18] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)(&GetSegmentIds);
+            callTableJ[19] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId, Matrix3d, ObjectId, TokenizerFreeBufferNull.DrawingSummary, List<ObjectId>>)(&CopyItem);
+            callTableJ[20] = (nint)(delegate*<LayoutCell, Matrix3d>)(&GetItemMatrix);
             callTableJ[21] = (nint)(delegate*<List<ObjectId>, ObjectId, void>)(&AddIdAlt);
-            callTableJ[22] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountB);
+            callTableJ[22] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountB);
             callTableJ[23] = (nint)(delegate*<object, nint, object[], sbyte[], int[], double[], ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&GetItemFrameRef);
-            callTableJ[24] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&GetItemValueC);
-            callTableJ[25] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&GetItemValueD);
-            callTableJ[26] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, double>)(&GetItemValueE);
+            callTableJ[24] = (nint)(delegate*<LayoutCell, double>)(&GetItemValueC);
+            callTableJ[25] = (nint)(delegate*<LayoutCell, double>)(&GetItemValueD);
+            callTableJ[26] = (nint)(delegate*<LayoutCell, double>)(&GetItemValueE);
             callTableJ[27] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagD);
-            callTableJ[28] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Point3d[], bool, ObjectId, void>)(&DrawOutline);
+            callTableJ[28] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Point3d[], bool, ObjectId, void>)(&DrawOutline);
             callTableJ[29] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)(&BuildOutline);
-            callTableJ[30] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountC);
+            callTableJ[30] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountC);
             callTableJ[31] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagE);
             callTableJ[32] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, List<Point3d[]>>)(&BuildFaces);
             callTableJ[33] = (nint)(delegate*<List<Point3d[]>, int>)(&GetFaceCount);
             callTableJ[34] = (nint)(delegate*<List<Point3d[]>, int, Point3d[]>)(&GetFaceAt);
-            callTableJ[35] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)(&DrawSegment);
+            callTableJ[35] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)(&DrawSegment);
             callTableJ[36] = (nint)(delegate*<List<Point3d[]>, int, Point3d[]>)(&GetFaceAtAlt);
-            callTableJ[37] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountD);
+            callTableJ[37] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountD);
             callTableJ[38] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagF);
             callTableJ[39] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetSettingValueB);
-            callTableJ[40] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, AutoCadPlugin.Settings, double, Point2d?, ObjectId>)(&DrawDimension);
+            callTableJ[40] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, AutoCadPlugin.Settings, double, Point2d?, ObjectId>)(&DrawDimension);
             callTableJ[41] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)(&GetFramePoint2C);
             callTableJ[42] = (nint)(delegate*<ref ObjectId, bool>)(&IsIdNull);
-            callTableJ[43] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountE);
+            callTableJ[43] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountE);
             callTableJ[44] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagCAlt);
             callTableJ[45] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagBAlt);
             callTableJ[46] = (nint)(delegate*<AutoCadPlugin.Settings, int, double, double, double, bool, string, string>)(&BuildLabel);
-            callTableJ[47] = (nint)(delegate*<BitArrayEnumeratorSimpleHeaders, int>)(&GetItemIndexB);
+            callTableJ[47] = (nint)(delegate*<LayoutCell, int>)(&GetItemIndexB);
             callTableJ[48] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetSettingTextAlt);
             callTableJ[49] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3C);
             callTableJ[50] = (nint)(delegate*<double, double, double>)(&MaxOf);
             callTableJ[51] = (nint)(delegate*<double, double, double>)(&MinOf);
-            callTableJ[52] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, string, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, ObjectId, string, string, ObjectId, ObjectId>)(&DrawLabel);
-            callTableJ[53] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountF);
+            callTableJ[52] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, string, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, ObjectId, string, string, ObjectId, ObjectId>)(&DrawLabel);
+            callTableJ[53] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountF);
             callTableJ[54] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagH);
             callTableJ[55] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3D);
             callTableJ[56] = (nint)(delegate*<double, double, double>)(&MaxOfB);
@@ -3119,7 +3119,7 @@ namespace HostDllCharTypeInfo
             callTableJ[63] = (nint)(delegate*<Database, Transaction, List<ObjectId>, string, ObjectId>)(&GroupIds);
             callTableJ[64] = (nint)(delegate*<string, string, string>)(&JoinTwoB);
             callTableJ[65] = (nint)(delegate*<ref int, string>)(&IntToTextAlt);
-            callTableJ[66] = (nint)(delegate*<TokenizerFreeBufferNull.GetMinuteITuple, int>)(&GetResultCountG);
+            callTableJ[66] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountG);
         }
 
         /// <summary>
@@ -3138,7 +3138,7 @@ namespace HostDllCharTypeInfo
             callTableL = new nint[0];
         }
 
-        private sealed partial class EnableEventsMemberReference
+        private sealed partial class TextStyleRequest
         {
             /// <summary>
             /// RecoverRSACspObject is the text style name tested and looked up in the style table
@@ -3155,7 +3155,7 @@ namespace HostDllCharTypeInfo
             /// Runs before the first use of this nested class, separately from the outer static
             /// constructor.
             /// </summary>
-            public unsafe EnableEventsMemberReference()
+            public unsafe TextStyleRequest()
             {
                 ((delegate*<object, void>)callTable[0])(this);
             }
@@ -3165,13 +3165,13 @@ namespace HostDllCharTypeInfo
             /// </summary>
             private static void HasValueGetFolderPath(object target)
             {
-                var info = (EnableEventsMemberReference)target;
+                var info = (TextStyleRequest)target;
                 info.RecoverRSACspObject = string.Empty;
                 info.FusionPreLoad = new string[0];
                 info.TokenImpersonationNested = new string[0];
             }
 
-            static EnableEventsMemberReference()
+            static TextStyleRequest()
             {
                 InitCallTable();
             }

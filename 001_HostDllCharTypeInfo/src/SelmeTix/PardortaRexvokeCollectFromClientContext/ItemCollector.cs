@@ -3,17 +3,17 @@ using System.Collections.Generic;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Runtime;
-using POLICYSETDEFAULTQUOTALIMITSGetObjectData = SelmeTix.GenPt3dCollection.PrincipalAxes;
+using FitAxes = SelmeTix.GenPt3dCollection.PrincipalAxes;
 
 namespace SelmeTix.PardortaRexvokeCollectFromClientContext
 {
-    internal static partial class ModulusWinRTClassActivator
+    internal static partial class ItemCollector
     {
 
-        public static int EventTagsDefineLPArray;
+        public static int CollectStartDepth;
         static DBDictionaryEntry currentDictionaryEntry;
         static Handle currentHandle;
-        static IntPtr[] helperTable1;
+        static IntPtr[] groupMapTable;
         static ObjectId currentObjectId;
         static IntPtr[] blockEntityHelpers;
         static ObjectId currentEntityId;
@@ -57,14 +57,14 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         /// unusable for the rest of the process, and every later access raises
         /// TypeInitializationException.
         /// </summary>
-        static ModulusWinRTClassActivator()
+        static ItemCollector()
         {
-            SpinUntilCultureAwareComparer();
+            InitGroupMapTable();
             InitPathDataHelpers();
             InitGeometryHelpers();
-            getEndMutexCleanupInfo();
+            InitCollectItemsTable();
             InitBlockEntityHelpers();
-            LevelArgRegSetStrArrNull();
+            InitItemTable();
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         static BlockTableRecordEnumerator GetRecordEnumerator(BlockTableRecord a) => a.GetEnumerator();
         static ObjectId GetCurrentRecordId(BlockTableRecordEnumerator a) => a.Current;
         static bool BlockWrappersDiffer(DisposableWrapper a, DisposableWrapper b) => a != b;
-        static bool CheckBlockEntity(Entity a, Transaction b, int c) => SurnamePrivilegeName(a, b, c);
+        static bool CheckBlockEntity(Entity a, Transaction b, int c) => GivesGeometry(a, b, c);
         static bool MoveNextRecord(BlockTableRecordEnumerator a) => a.MoveNext();
         static void DisposeBlockObject(IDisposable a) => a.Dispose();
 
@@ -104,7 +104,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
             blockEntityHelpers[9] = (nint)(delegate*<BlockTableRecordEnumerator, bool>)&MoveNextRecord;
             blockEntityHelpers[10] = (nint)(delegate*<IDisposable, void>)&DisposeBlockObject;
         }
-        static List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> NewPathList() => new List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>(); static TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX NewPathItem() => new TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX(); static Database GetContextDatabase(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters a) => a.getAddressFieldEndfilter; static Transaction GetContextTransaction(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters a) => a.MinorRevisionTemplate; static Dictionary<string, List<ObjectId>> CollectGroups(Database a, Transaction b) => FileLoadExceptionRTSpecialName(a, b); static HashSet<string> NewKeySet() => new HashSet<string>();
+        static List<TokenizerFreeBufferNull.LayoutWorkItem> NewPathList() => new List<TokenizerFreeBufferNull.LayoutWorkItem>(); static TokenizerFreeBufferNull.LayoutWorkItem NewPathItem() => new TokenizerFreeBufferNull.LayoutWorkItem(); static Database GetContextDatabase(TokenizerFreeBufferNull.DocumentScope a) => a.HostDatabase; static Transaction GetContextTransaction(TokenizerFreeBufferNull.DocumentScope a) => a.HostTransaction; static Dictionary<string, List<ObjectId>> CollectGroups(Database a, Transaction b) => BuildGroupMemberMap(a, b); static HashSet<string> NewKeySet() => new HashSet<string>();
         /// <summary>
         /// IsNull and IsErased let an id be filtered out before it reaches Transaction.GetObject.
         /// </summary>
@@ -123,11 +123,11 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         /// Reads the public static field at call time. Any value written to it elsewhere after
         /// start-up is what this returns.
         /// </summary>
-        static int GetSharedValue() => EventTagsDefineLPArray;
+        static int GetCollectStartDepth() => CollectStartDepth;
         static bool MemberListContains(List<ObjectId> a, ObjectId b) => a.Contains(b);
         static DBObject OpenEntity(Transaction a, ObjectId b, OpenMode c) => a.GetObject(b, c);
         static bool EntityWrappersEqual(DisposableWrapper a, DisposableWrapper b) => a == b;
-        static bool CheckEntity(Entity a, Transaction b, int c) => SurnamePrivilegeName(a, b, c);
+        static bool CheckEntity(Entity a, Transaction b, int c) => GivesGeometry(a, b, c);
         static void AddEntityId(List<ObjectId> a, ObjectId b) => a.Add(b);
         /// <summary>
         /// MoveNextId and DisposeIdEnumerator take the enumerator by ref because
@@ -143,7 +143,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         static ObjectId[] ToIdArray(List<ObjectId> a) => a.ToArray();
         static int CountMembers(List<ObjectId> a) => a.Count;
 
-        static bool GetPathFlag(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a) => a.ContextAttributesIsInherited;
+        static bool GetPathFlag(TokenizerFreeBufferNull.LayoutWorkItem a) => a.IsGroup;
         /// <summary>
         /// The + operator treats a null string as empty, so a null argument does not throw here.
         /// </summary>
@@ -151,20 +151,20 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         static int CountEntityIds(List<ObjectId> a) => a.Count;
         static string IntToString(ref int a) => a.ToString();
         static string Concat3(string a, string b, string c) => a + b + c;
-        static void ProcessPathItem(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters a, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX b) => CLAIMSECURITYATTRIBUTEVSerializedStreamHeaderEnd(a, b); static List<Point3d> GetPathPoints(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a) => a.InlineVaropGreaterThan;
+        static void ProcessPathItem(TokenizerFreeBufferNull.DocumentScope a, TokenizerFreeBufferNull.LayoutWorkItem b) => ResampleAndFitItem(a, b); static List<Point3d> GetPathPoints(TokenizerFreeBufferNull.LayoutWorkItem a) => a.SamplePoints;
         static int CountPoints(List<Point3d> a) => a.Count;
-        static void AddPathItem(List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> a, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX b) => a.Add(b);
-        static List<Point3d> GetItemPoints(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a) => a.InlineVaropGreaterThan;
+        static void AddPathItem(List<TokenizerFreeBufferNull.LayoutWorkItem> a, TokenizerFreeBufferNull.LayoutWorkItem b) => a.Add(b);
+        static List<Point3d> GetItemPoints(TokenizerFreeBufferNull.LayoutWorkItem a) => a.SamplePoints;
         /// <summary>
         /// Clear empties the list but keeps its allocated capacity.
         /// </summary>
         static void ClearPoints(List<Point3d> a) => a.Clear();
-        static List<Vector3d> GetItemVectors(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a) => a.AsyncProcessResponseExecutionContext;
+        static List<Vector3d> GetItemVectors(TokenizerFreeBufferNull.LayoutWorkItem a) => a.SampleNormals;
         static void ClearVectors(List<Vector3d> a) => a.Clear();
-        static HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData GetItemData(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a) => a.TokenAccessInformationgetTag;
-        static void ResetItemData(HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData a) => a.AnonymousFixupHolderList(); static Transaction GetItemTransaction(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters a) => a.MinorRevisionTemplate; static ObjectId[] GetItemEntityIds(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a) => a.syskindNameSpaceExtractor; static DBObject OpenItemEntity(Transaction a, ObjectId b, OpenMode c) => a.GetObject(b, c);
+        static HostDllCharTypeInfo.EntitySampler.SampleCounters GetItemData(TokenizerFreeBufferNull.LayoutWorkItem a) => a.SampleCounts;
+        static void ResetItemData(HostDllCharTypeInfo.EntitySampler.SampleCounters a) => a.ResetCounts(); static Transaction GetItemTransaction(TokenizerFreeBufferNull.DocumentScope a) => a.HostTransaction; static ObjectId[] GetItemEntityIds(TokenizerFreeBufferNull.LayoutWorkItem a) => a.ItemEntityIds; static DBObject OpenItemEntity(Transaction a, ObjectId b, OpenMode c) => a.GetObject(b, c);
         static bool ItemWrappersEqual(DisposableWrapper a, DisposableWrapper b) => a == b;
-        static void ApplyItemGeometry(Entity a, List<Point3d> b, List<Vector3d> c, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData d) => HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.DeriveBytesgetResponseXmlNamespace(a, b, c, d);
+        static void ApplyItemGeometry(Entity a, List<Point3d> b, List<Vector3d> c, HostDllCharTypeInfo.EntitySampler.SampleCounters d) => HostDllCharTypeInfo.EntitySampler.CollectEntityFromTop(a, b, c, d);
 
 
         static unsafe void InitGeometryHelpers()
@@ -172,19 +172,19 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
             // This table follows the same rule as the block helpers: eleven fixed slots, each read
             // back by index under the signature it was stored with.
             geometryHelpers = new IntPtr[11];
-            geometryHelpers[0] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Point3d>>)&GetItemPoints;
+            geometryHelpers[0] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, List<Point3d>>)&GetItemPoints;
             geometryHelpers[1] = (nint)(delegate*<List<Point3d>, void>)&ClearPoints;
-            geometryHelpers[2] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Vector3d>>)&GetItemVectors;
+            geometryHelpers[2] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, List<Vector3d>>)&GetItemVectors;
             geometryHelpers[3] = (nint)(delegate*<List<Vector3d>, void>)&ClearVectors;
-            geometryHelpers[4] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData>)&GetItemData;
-            geometryHelpers[5] = (nint)(delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, void>)&ResetItemData;
-            geometryHelpers[6] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)&GetItemTransaction;
-            geometryHelpers[7] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)&GetItemEntityIds;
+            geometryHelpers[4] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, HostDllCharTypeInfo.EntitySampler.SampleCounters>)&GetItemData;
+            geometryHelpers[5] = (nint)(delegate*<HostDllCharTypeInfo.EntitySampler.SampleCounters, void>)&ResetItemData;
+            geometryHelpers[6] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)&GetItemTransaction;
+            geometryHelpers[7] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)&GetItemEntityIds;
             geometryHelpers[8] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)&OpenItemEntity;
             geometryHelpers[9] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)&ItemWrappersEqual;
-            geometryHelpers[10] = (nint)(delegate*<Entity, List<Point3d>, List<Vector3d>, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, void>)&ApplyItemGeometry;
+            geometryHelpers[10] = (nint)(delegate*<Entity, List<Point3d>, List<Vector3d>, HostDllCharTypeInfo.EntitySampler.SampleCounters, void>)&ApplyItemGeometry;
         }
-        static POLICYSETDEFAULTQUOTALIMITSGetObjectData GetPathResult(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a) => a.getAddressFieldArgumentWithParameter; static List<Point3d> GetResultPoints(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a) => a.InlineVaropGreaterThan; static List<Vector3d> GetResultVectors(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a) => a.AsyncProcessResponseExecutionContext; static POLICYSETDEFAULTQUOTALIMITSGetObjectData BuildPathResult(List<Point3d> a, List<Vector3d> b) => HostDllCharTypeInfo.GeometryHelper.ISymbolNamespaceTimeZone(a, b);
+        static FitAxes GetPathResult(TokenizerFreeBufferNull.LayoutWorkItem a) => a.AxesFit; static List<Point3d> GetResultPoints(TokenizerFreeBufferNull.LayoutWorkItem a) => a.SamplePoints; static List<Vector3d> GetResultVectors(TokenizerFreeBufferNull.LayoutWorkItem a) => a.SampleNormals; static FitAxes BuildPathResult(List<Point3d> a, List<Vector3d> b) => HostDllCharTypeInfo.GeometryHelper.FitSampledItem(a, b);
 
 
         static unsafe void InitPathDataHelpers()
@@ -192,10 +192,10 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
             // Slots 0 and 3 both yield a result object. Slot 0 reads it from the item; slot 3
             // builds it from a point list and a vector list.
             pathDataHelpers = new IntPtr[4];
-            pathDataHelpers[0] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, POLICYSETDEFAULTQUOTALIMITSGetObjectData>)&GetPathResult;
-            pathDataHelpers[1] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Point3d>>)&GetResultPoints;
-            pathDataHelpers[2] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Vector3d>>)&GetResultVectors;
-            pathDataHelpers[3] = (nint)(delegate*<List<Point3d>, List<Vector3d>, POLICYSETDEFAULTQUOTALIMITSGetObjectData>)&BuildPathResult;
+            pathDataHelpers[0] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, FitAxes>)&GetPathResult;
+            pathDataHelpers[1] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, List<Point3d>>)&GetResultPoints;
+            pathDataHelpers[2] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, List<Vector3d>>)&GetResultVectors;
+            pathDataHelpers[3] = (nint)(delegate*<List<Point3d>, List<Vector3d>, FitAxes>)&BuildPathResult;
         }
         /// <summary>
         /// Math.Round with a MidpointRounding and no digit count rounds to a whole number: 2.5
@@ -205,39 +205,39 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         /// </summary>
         static double RoundValue(double a, MidpointRounding b) => Math.Round(a, b); static string FormatValue(ref double a, string b) => a.ToString(b);
 
-        static unsafe void SpinUntilCultureAwareComparer()
+        static unsafe void InitGroupMapTable()
         {
             // The group map: each member handle of each group names the ids of its whole group.
-            helperTable1 = new IntPtr[19];
-            helperTable1[0] = (nint)(delegate*<Dictionary<string, List<ObjectId>>>)&NewGroupMap;
-            helperTable1[1] = (nint)(delegate*<DBObjectCollection>)&NewObjectCollection;
-            helperTable1[2] = (nint)(delegate*<Database, ObjectId>)&GetGroupDictionaryId;
-            helperTable1[3] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)&OpenObject;
-            helperTable1[4] = (nint)(delegate*<DBDictionary, DbDictionaryEnumerator>)&GetDictionaryEnumerator;
-            helperTable1[5] = (nint)(delegate*<DbDictionaryEnumerator, DBDictionaryEntry>)&GetCurrentEntry;
-            helperTable1[6] = (nint)(delegate*<ref DBDictionaryEntry, ObjectId>)&GetEntryValue;
-            helperTable1[7] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)&AreSame;
-            helperTable1[8] = (nint)(delegate*<Group, ObjectId[]>)&GetGroupEntityIds;
-            helperTable1[9] = (nint)(delegate*<ref ObjectId, Handle>)&GetHandle;
-            helperTable1[10] = (nint)(delegate*<ref Handle, string>)&HandleToString;
-            helperTable1[11] = (nint)(delegate*<Dictionary<string, List<ObjectId>>, string, bool>)&MapContainsKey;
-            helperTable1[12] = (nint)(delegate*<List<ObjectId>>)&NewIdList;
-            helperTable1[13] = (nint)(delegate*<Dictionary<string, List<ObjectId>>, string, List<ObjectId>, void>)&SetMapEntry;
-            helperTable1[14] = (nint)(delegate*<Dictionary<string, List<ObjectId>>, string, List<ObjectId>>)&GetMapEntry;
-            helperTable1[15] = (nint)(delegate*<List<ObjectId>, ObjectId, bool>)&ListContainsId;
-            helperTable1[16] = (nint)(delegate*<List<ObjectId>, ObjectId, void>)&AddId;
-            helperTable1[17] = (nint)(delegate*<DbDictionaryEnumerator, bool>)&MoveNextEntry;
-            helperTable1[18] = (nint)(delegate*<IDisposable, void>)&DisposeObject;
+            groupMapTable = new IntPtr[19];
+            groupMapTable[0] = (nint)(delegate*<Dictionary<string, List<ObjectId>>>)&NewGroupMap;
+            groupMapTable[1] = (nint)(delegate*<DBObjectCollection>)&NewObjectCollection;
+            groupMapTable[2] = (nint)(delegate*<Database, ObjectId>)&GetGroupDictionaryId;
+            groupMapTable[3] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)&OpenObject;
+            groupMapTable[4] = (nint)(delegate*<DBDictionary, DbDictionaryEnumerator>)&GetDictionaryEnumerator;
+            groupMapTable[5] = (nint)(delegate*<DbDictionaryEnumerator, DBDictionaryEntry>)&GetCurrentEntry;
+            groupMapTable[6] = (nint)(delegate*<ref DBDictionaryEntry, ObjectId>)&GetEntryValue;
+            groupMapTable[7] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)&AreSame;
+            groupMapTable[8] = (nint)(delegate*<Group, ObjectId[]>)&GetGroupEntityIds;
+            groupMapTable[9] = (nint)(delegate*<ref ObjectId, Handle>)&GetHandle;
+            groupMapTable[10] = (nint)(delegate*<ref Handle, string>)&HandleToString;
+            groupMapTable[11] = (nint)(delegate*<Dictionary<string, List<ObjectId>>, string, bool>)&MapContainsKey;
+            groupMapTable[12] = (nint)(delegate*<List<ObjectId>>)&NewIdList;
+            groupMapTable[13] = (nint)(delegate*<Dictionary<string, List<ObjectId>>, string, List<ObjectId>, void>)&SetMapEntry;
+            groupMapTable[14] = (nint)(delegate*<Dictionary<string, List<ObjectId>>, string, List<ObjectId>>)&GetMapEntry;
+            groupMapTable[15] = (nint)(delegate*<List<ObjectId>, ObjectId, bool>)&ListContainsId;
+            groupMapTable[16] = (nint)(delegate*<List<ObjectId>, ObjectId, void>)&AddId;
+            groupMapTable[17] = (nint)(delegate*<DbDictionaryEnumerator, bool>)&MoveNextEntry;
+            groupMapTable[18] = (nint)(delegate*<IDisposable, void>)&DisposeObject;
         }
 
-        static unsafe void getEndMutexCleanupInfo()
+        static unsafe void InitCollectItemsTable()
         {
-            // The item collection, in the order ClassSemanticsMaskGeoId reads it.
+            // The item collection, in the order CollectWorkItems reads it.
             helperTable2 = new IntPtr[31];
-            helperTable2[0] = (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)&NewPathList;
-            helperTable2[1] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)&NewPathItem;
-            helperTable2[2] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)&GetContextDatabase;
-            helperTable2[3] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)&GetContextTransaction;
+            helperTable2[0] = (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>>)&NewPathList;
+            helperTable2[1] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem>)&NewPathItem;
+            helperTable2[2] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)&GetContextDatabase;
+            helperTable2[3] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)&GetContextTransaction;
             helperTable2[4] = (nint)(delegate*<Database, Transaction, Dictionary<string, List<ObjectId>>>)&CollectGroups;
             helperTable2[5] = (nint)(delegate*<HashSet<string>>)&NewKeySet;
             helperTable2[6] = (nint)(delegate*<ref ObjectId, bool>)&IsNullId;
@@ -251,7 +251,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
             helperTable2[14] = (nint)(delegate*<List<ObjectId>, ObjectId, void>)&AddMember;
             helperTable2[15] = (nint)(delegate*<List<ObjectId>, List<ObjectId>.Enumerator>)&GetIdEnumerator;
             helperTable2[16] = (nint)(delegate*<ref List<ObjectId>.Enumerator, ObjectId>)&GetCurrentId;
-            helperTable2[17] = (nint)(delegate*<int>)&GetSharedValue;
+            helperTable2[17] = (nint)(delegate*<int>)&GetCollectStartDepth;
             helperTable2[18] = (nint)(delegate*<List<ObjectId>, ObjectId, bool>)&MemberListContains;
             helperTable2[19] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)&OpenEntity;
             helperTable2[20] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)&EntityWrappersEqual;
@@ -267,61 +267,61 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
             helperTable2[30] = (nint)(delegate*<List<ObjectId>, int>)&CountMembers;
         }
 
-        static unsafe void LevelArgRegSetStrArrNull()
+        static unsafe void InitItemTable()
         {
             helperTable3 = new IntPtr[9];
-            helperTable3[0] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, bool>)&GetPathFlag;
+            helperTable3[0] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, bool>)&GetPathFlag;
             helperTable3[1] = (nint)(delegate*<string, string, string>)&Concat2;
             helperTable3[2] = (nint)(delegate*<List<ObjectId>, int>)&CountEntityIds;
             helperTable3[3] = (nint)(delegate*<ref int, string>)&IntToString;
             helperTable3[4] = (nint)(delegate*<string, string, string, string>)&Concat3;
-            helperTable3[5] = (nint)(delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, void>)&ProcessPathItem;
-            helperTable3[6] = (nint)(delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Point3d>>)&GetPathPoints;
+            helperTable3[5] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, TokenizerFreeBufferNull.LayoutWorkItem, void>)&ProcessPathItem;
+            helperTable3[6] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, List<Point3d>>)&GetPathPoints;
             helperTable3[7] = (nint)(delegate*<List<Point3d>, int>)&CountPoints;
-            helperTable3[8] = (nint)(delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, void>)&AddPathItem;
+            helperTable3[8] = (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, TokenizerFreeBufferNull.LayoutWorkItem, void>)&AddPathItem;
         }
 
         /// <summary>
         /// For every group of the drawing, each member's handle maps to the ids of the whole group.
         /// </summary>
-        static unsafe Dictionary<string, List<ObjectId>> FileLoadExceptionRTSpecialName(Database a, Transaction b)
+        static unsafe Dictionary<string, List<ObjectId>> BuildGroupMemberMap(Database a, Transaction b)
         {
-            var map = ((delegate*<Dictionary<string, List<ObjectId>>>)helperTable1[0])();
-            var groups = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)helperTable1[3])(b, ((delegate*<Database, ObjectId>)helperTable1[2])(a), OpenMode.ForRead) as DBDictionary;
-            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)helperTable1[7])(groups, null))
+            var map = ((delegate*<Dictionary<string, List<ObjectId>>>)groupMapTable[0])();
+            var groups = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)groupMapTable[3])(b, ((delegate*<Database, ObjectId>)groupMapTable[2])(a), OpenMode.ForRead) as DBDictionary;
+            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)groupMapTable[7])(groups, null))
             {
                 return map;
             }
-            var entries = ((delegate*<DBDictionary, DbDictionaryEnumerator>)helperTable1[4])(groups);
-            while (((delegate*<DbDictionaryEnumerator, bool>)helperTable1[17])(entries))
+            var entries = ((delegate*<DBDictionary, DbDictionaryEnumerator>)groupMapTable[4])(groups);
+            while (((delegate*<DbDictionaryEnumerator, bool>)groupMapTable[17])(entries))
             {
-                currentDictionaryEntry = ((delegate*<DbDictionaryEnumerator, DBDictionaryEntry>)helperTable1[5])(entries);
-                var group = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)helperTable1[3])(b, ((delegate*<ref DBDictionaryEntry, ObjectId>)helperTable1[6])(ref currentDictionaryEntry), OpenMode.ForRead) as Group;
-                if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)helperTable1[7])(group, null))
+                currentDictionaryEntry = ((delegate*<DbDictionaryEnumerator, DBDictionaryEntry>)groupMapTable[5])(entries);
+                var group = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)groupMapTable[3])(b, ((delegate*<ref DBDictionaryEntry, ObjectId>)groupMapTable[6])(ref currentDictionaryEntry), OpenMode.ForRead) as Group;
+                if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)groupMapTable[7])(group, null))
                 {
                     continue;
                 }
-                var members = ((delegate*<Group, ObjectId[]>)helperTable1[8])(group);
+                var members = ((delegate*<Group, ObjectId[]>)groupMapTable[8])(group);
                 foreach (var member in members)
                 {
                     currentObjectId = member;
-                    currentHandle = ((delegate*<ref ObjectId, Handle>)helperTable1[9])(ref currentObjectId);
-                    var key = ((delegate*<ref Handle, string>)helperTable1[10])(ref currentHandle);
-                    if (!((delegate*<Dictionary<string, List<ObjectId>>, string, bool>)helperTable1[11])(map, key))
+                    currentHandle = ((delegate*<ref ObjectId, Handle>)groupMapTable[9])(ref currentObjectId);
+                    var key = ((delegate*<ref Handle, string>)groupMapTable[10])(ref currentHandle);
+                    if (!((delegate*<Dictionary<string, List<ObjectId>>, string, bool>)groupMapTable[11])(map, key))
                     {
-                        ((delegate*<Dictionary<string, List<ObjectId>>, string, List<ObjectId>, void>)helperTable1[13])(map, key, ((delegate*<List<ObjectId>>)helperTable1[12])());
+                        ((delegate*<Dictionary<string, List<ObjectId>>, string, List<ObjectId>, void>)groupMapTable[13])(map, key, ((delegate*<List<ObjectId>>)groupMapTable[12])());
                     }
-                    var list = ((delegate*<Dictionary<string, List<ObjectId>>, string, List<ObjectId>>)helperTable1[14])(map, key);
+                    var list = ((delegate*<Dictionary<string, List<ObjectId>>, string, List<ObjectId>>)groupMapTable[14])(map, key);
                     foreach (var other in members)
                     {
-                        if (!((delegate*<List<ObjectId>, ObjectId, bool>)helperTable1[15])(list, other))
+                        if (!((delegate*<List<ObjectId>, ObjectId, bool>)groupMapTable[15])(list, other))
                         {
-                            ((delegate*<List<ObjectId>, ObjectId, void>)helperTable1[16])(list, other);
+                            ((delegate*<List<ObjectId>, ObjectId, void>)groupMapTable[16])(list, other);
                         }
                     }
                 }
             }
-            ((delegate*<IDisposable, void>)helperTable1[18])(entries);
+            ((delegate*<IDisposable, void>)groupMapTable[18])(entries);
             return map;
         }
 
@@ -329,14 +329,14 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         /// Whether an entity gives geometry to lay out: a solid, region, face, mesh or curve, or a
         /// block reference whose block holds one (looked into down to depth 14).
         /// </summary>
-        static unsafe bool SurnamePrivilegeName(Entity a, Transaction b, int c)
+        static unsafe bool GivesGeometry(Entity a, Transaction b, int c)
         {
             if (a is Solid3d || a is Region || a is Face || a is SubDMesh || a is Curve)
             {
                 return true;
             }
             var reference = a as BlockReference;
-            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)blockEntityHelpers[0])(reference, null) || c >= HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.setUseAttributeRectangularOffset)
+            if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)blockEntityHelpers[0])(reference, null) || c >= HostDllCharTypeInfo.EntitySampler.MaxCollectDepth)
             {
                 return false;
             }
@@ -362,11 +362,11 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         /// once (by handle), with its entities that give geometry, named by the handle of the
         /// entity that brought it in, sampled and fitted. Items that give no points are left out.
         /// </summary>
-        public static unsafe List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX> ClassSemanticsMaskGeoId(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters a, ObjectId[] b)
+        public static unsafe List<TokenizerFreeBufferNull.LayoutWorkItem> CollectWorkItems(TokenizerFreeBufferNull.DocumentScope a, ObjectId[] b)
         {
-            var items = ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>>)helperTable2[0])();
-            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)helperTable2[3])(a);
-            var groups = ((delegate*<Database, Transaction, Dictionary<string, List<ObjectId>>>)helperTable2[4])(((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Database>)helperTable2[2])(a), transaction);
+            var items = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>>)helperTable2[0])();
+            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)helperTable2[3])(a);
+            var groups = ((delegate*<Database, Transaction, Dictionary<string, List<ObjectId>>>)helperTable2[4])(((delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)helperTable2[2])(a), transaction);
             var seen = ((delegate*<HashSet<string>>)helperTable2[5])();
             if (b == null)
             {
@@ -418,16 +418,16 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
                 {
                     continue;
                 }
-                var item = ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>)helperTable2[1])();
-                item.syskindNameSpaceExtractor = ((delegate*<List<ObjectId>, ObjectId[]>)helperTable2[29])(entityIds);
-                item.InternalAssemblyBuilderFControl = key;
-                item.ContextAttributesIsInherited = isGroup && ((delegate*<List<ObjectId>, int>)helperTable2[30])(entityIds) > 1;
-                ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, void>)helperTable3[5])(a, item);
-                if (((delegate*<List<Point3d>, int>)helperTable3[7])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Point3d>>)helperTable3[6])(item)) == 0)
+                var item = ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem>)helperTable2[1])();
+                item.ItemEntityIds = ((delegate*<List<ObjectId>, ObjectId[]>)helperTable2[29])(entityIds);
+                item.ItemName = key;
+                item.IsGroup = isGroup && ((delegate*<List<ObjectId>, int>)helperTable2[30])(entityIds) > 1;
+                ((delegate*<TokenizerFreeBufferNull.DocumentScope, TokenizerFreeBufferNull.LayoutWorkItem, void>)helperTable3[5])(a, item);
+                if (((delegate*<List<Point3d>, int>)helperTable3[7])(((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, List<Point3d>>)helperTable3[6])(item)) == 0)
                 {
                     continue;
                 }
-                ((delegate*<List<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX>, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, void>)helperTable3[8])(items, item);
+                ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, TokenizerFreeBufferNull.LayoutWorkItem, void>)helperTable3[8])(items, item);
             }
             return items;
         }
@@ -435,36 +435,36 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         /// <summary>
         /// Samples the item's entities afresh into its point and normal lists and fits it.
         /// </summary>
-        static unsafe void CLAIMSECURITYATTRIBUTEVSerializedStreamHeaderEnd(TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters a, TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX b)
+        static unsafe void ResampleAndFitItem(TokenizerFreeBufferNull.DocumentScope a, TokenizerFreeBufferNull.LayoutWorkItem b)
         {
-            var points = ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Point3d>>)geometryHelpers[0])(b);
+            var points = ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, List<Point3d>>)geometryHelpers[0])(b);
             ((delegate*<List<Point3d>, void>)geometryHelpers[1])(points);
-            var normals = ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Vector3d>>)geometryHelpers[2])(b);
+            var normals = ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, List<Vector3d>>)geometryHelpers[2])(b);
             ((delegate*<List<Vector3d>, void>)geometryHelpers[3])(normals);
-            var counters = ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData>)geometryHelpers[4])(b);
-            ((delegate*<HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, void>)geometryHelpers[5])(counters);
-            var transaction = ((delegate*<TokenizerFreeBufferNull.MuiResourceTypeIdIntEntryFilters, Transaction>)geometryHelpers[6])(a);
-            foreach (var id in ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, ObjectId[]>)geometryHelpers[7])(b))
+            var counters = ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, HostDllCharTypeInfo.EntitySampler.SampleCounters>)geometryHelpers[4])(b);
+            ((delegate*<HostDllCharTypeInfo.EntitySampler.SampleCounters, void>)geometryHelpers[5])(counters);
+            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)geometryHelpers[6])(a);
+            foreach (var id in ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)geometryHelpers[7])(b))
             {
                 var entity = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)geometryHelpers[8])(transaction, id, OpenMode.ForRead) as Entity;
                 if (!((delegate*<DisposableWrapper, DisposableWrapper, bool>)geometryHelpers[9])(entity, null))
                 {
-                    ((delegate*<Entity, List<Point3d>, List<Vector3d>, HostDllCharTypeInfo.AssemblyVersionCompatibilityGuidTypeInfo.getLoaderOptimizationResWriterData, void>)geometryHelpers[10])(entity, points, normals, counters);
+                    ((delegate*<Entity, List<Point3d>, List<Vector3d>, HostDllCharTypeInfo.EntitySampler.SampleCounters, void>)geometryHelpers[10])(entity, points, normals, counters);
                 }
             }
-            b.getAddressFieldArgumentWithParameter = ((delegate*<List<Point3d>, List<Vector3d>, POLICYSETDEFAULTQUOTALIMITSGetObjectData>)pathDataHelpers[3])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Point3d>>)pathDataHelpers[1])(b), ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Vector3d>>)pathDataHelpers[2])(b));
+            b.AxesFit = ((delegate*<List<Point3d>, List<Vector3d>, FitAxes>)pathDataHelpers[3])(((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, List<Point3d>>)pathDataHelpers[1])(b), ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, List<Vector3d>>)pathDataHelpers[2])(b));
         }
 
         /// <summary>
         /// The item's fit: the one it holds, or one made from its points when it holds none.
         /// </summary>
-        public static unsafe POLICYSETDEFAULTQUOTALIMITSGetObjectData TypeFormatHardwareDevice(TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX a)
+        public static unsafe FitAxes GetOrBuildFit(TokenizerFreeBufferNull.LayoutWorkItem a)
         {
-            var result = ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, POLICYSETDEFAULTQUOTALIMITSGetObjectData>)pathDataHelpers[0])(a);
+            var result = ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, FitAxes>)pathDataHelpers[0])(a);
             if (result == null)
             {
-                result = ((delegate*<List<Point3d>, List<Vector3d>, POLICYSETDEFAULTQUOTALIMITSGetObjectData>)pathDataHelpers[3])(((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Point3d>>)pathDataHelpers[1])(a), ((delegate*<TokenizerFreeBufferNull.getMaxDegreeOfParallelismCommonProgramFilesX, List<Vector3d>>)pathDataHelpers[2])(a));
-                a.getAddressFieldArgumentWithParameter = result;
+                result = ((delegate*<List<Point3d>, List<Vector3d>, FitAxes>)pathDataHelpers[3])(((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, List<Point3d>>)pathDataHelpers[1])(a), ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, List<Vector3d>>)pathDataHelpers[2])(a));
+                a.AxesFit = result;
             }
             return result;
         }
@@ -478,7 +478,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         /// <summary>
         /// A length as text: rounded to a whole number when the flag is set.
         /// </summary>
-        public static string getRevisionEpsilon(double a, bool b)
+        public static string FormatLengthValue(double a, bool b)
         {
             var value = b ? RoundValue(a, MidpointRounding.AwayFromZero) : a;
             return FormatValue(ref value, null);
@@ -487,7 +487,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         /// <summary>
         /// The drawing's file name.
         /// </summary>
-        public static string FReadOnlyEntryPointFlags(Database a) => a.Filename;
+        public static string GetDrawingFileName(Database a) => a.Filename;
     }
 
 }
