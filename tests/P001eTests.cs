@@ -135,7 +135,7 @@ namespace SelmeTix.Tests
                 var shared = T("HostDllCharTypeInfo.SharedStatics");
                 shared.GetField("CurrentSettings").SetValue(null, settings);
                 shared.GetField("CurrentItems").SetValue(null, items);
-                Call(T("HostDllCharTypeInfo.HostCallTable"), "SourceExceptionOrdinalIgnoreCase");
+                Call(T("HostDllCharTypeInfo.HostCallTable"), "ScheduleRunOnIdle");
                 var summary = host.Run().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Trim()).ToList();
                 Assert.Contains(summary, l => l.StartsWith("3 "));                     // three cells laid out
                 using (var tr = db.TransactionManager.StartTransaction())
@@ -206,9 +206,9 @@ namespace SelmeTix.Tests
         public void SelfTestComparerRefusesAResultOffByMoreThanTheTolerance()
         {
             var test = T("SelmeTix.BpSelfTest");
-            Assert.True((bool)Call(test, "ModulusgetCanSeek", 10.0, 10.0 + 1e-9));
-            Assert.False((bool)Call(test, "ModulusgetCanSeek", 10.0, 10.001));
-            Assert.False((bool)Call(test, "ModulusgetCanSeek", 0.0, 1e-3));
+            Assert.True((bool)Call(test, "ValuesAgree", 10.0, 10.0 + 1e-9));
+            Assert.False((bool)Call(test, "ValuesAgree", 10.0, 10.001));
+            Assert.False((bool)Call(test, "ValuesAgree", 0.0, 1e-3));
         }
     }
 }

@@ -80,7 +80,7 @@ namespace SelmeTix.Tests
             Assert.Equal(true, Get(t, "ReadAttributesSetStateMachine"));
             Assert.Equal(false, Get(t, "GetSingleIConnectionPoint"));
         }
-            static readonly Type Panel = Plugin.GetType("HostDllCharTypeInfo.SetAllgetTask", false);
+            static readonly Type Panel = Plugin.GetType("HostDllCharTypeInfo.OptionsPanel", false);
         static readonly Type Context = Plugin.GetType("TokenizerFreeBufferNull.DocumentScope", true);
         static readonly Type Collector = Plugin.GetType("SelmeTix.PardortaRexvokeCollectFromClientContext.ItemCollector", true);
         static T Field<T>(object o, string f) => (T)o.GetType().GetField(f, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
@@ -109,7 +109,7 @@ namespace SelmeTix.Tests
         /// <summary>The panel as the batch layout shows it after its gate: the layout entry puts it in its palette.</summary>
         static UserControl ShowInPalette(object settings, IList items)
         {
-            Call(Palette, "SoapIdrefsIDynamicProperty", settings, items, null, null, null, null, null);
+            Call(Palette, "ShowOptionsPalette", settings, items, null, null, null, null, null);
             return (UserControl)Palette.GetField("paletteTask", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
         }
 
@@ -168,7 +168,7 @@ namespace SelmeTix.Tests
                     var spacing = Field<NumericUpDown>(panel, "bufferSizeNormal");
                     Assert.Equal(1m, spacing.Value);
                     spacing.Value = 7m;
-                    Field<Button>(panel, "PreviousValueaddAssemblyResolve").PerformClick();   // Apply
+                    Field<Button>(panel, "optionsApplyButton").PerformClick();   // Apply
                     return 0;
                 }, out written);
                 // The layout ran on the next Idle: two copies in a row, one cell (4) plus the spacing (7) apart.
@@ -197,10 +197,10 @@ namespace SelmeTix.Tests
                 {
                     before = CollectModelSpace(d).Count;
                     var panel = ShowInPalette(NewSettings(), CollectModelSpace(d));
-                    Panel.GetMethod("getIsNestedPrivateStartMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, null);   // the timer's refresh
+                    Panel.GetMethod("RefreshPreview", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, null);   // the timer's refresh
                     Assert.NotEmpty(TransientManager.CurrentTransientManager.Transients);
                     Field<NumericUpDown>(panel, "bufferSizeNormal").Value = 7m;   // a change, and Cancel at once
-                    Field<Button>(panel, "InvariantSystemLazyDebugView").PerformClick();   // Cancel
+                    Field<Button>(panel, "optionsCancelButton").PerformClick();   // Cancel
                     Assert.Empty(TransientManager.CurrentTransientManager.Transients);
                     return 0;
                 }, out written);

@@ -20,7 +20,7 @@ namespace SelmeTix.Tests
         [Fact]
         public void RegisterRefusesMismatchedPasswordsBeforeAnyRequest()
         {
-            var formType = Plugin.GetType("System.Runtime.CompilerServices.AtCDatagetLinux.ComponentRelativePathVoid");
+            var formType = Plugin.GetType("System.Runtime.CompilerServices.AtCDatagetLinux.RegisterForm");
             using (var s = new HostSession())
             {
                 s.Call(d =>

@@ -131,7 +131,7 @@ namespace SelmeTix.Tests
                 Assert.True(((Autodesk.AutoCAD.Windows.PaletteSet)Field(palette, "paletteSet")).Visible);
                 // The palette holds the menu control with its buttons and status line.
                 var menu = (System.Windows.Forms.Control)Field(palette, "paletteControl");
-                Assert.Equal("RequireFullWait", menu.GetType().Name);
+                Assert.Equal("MenuPaletteControl", menu.GetType().Name);
                 Assert.Contains(((System.Windows.Forms.Panel)Field(menu, "contentPanel")).Controls.Cast<System.Windows.Forms.Control>(), b => (b.Tag as string) == "PLACEBRICK");
                 Assert.NotNull(Field(menu, "statusLabel"));
                 // The notice check at start: fetched once, shown on the host's Idle with the stand-in's notice.
@@ -201,7 +201,7 @@ namespace SelmeTix.Tests
                         var submitted = DateTime.MaxValue;
                         timer.Tick += (o, e) =>
                         {
-                            var register = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "ComponentRelativePathVoid" && f.Visible);
+                            var register = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "RegisterForm" && f.Visible);
                             if (register == null) return;
                             if (submitted != DateTime.MaxValue)
                             {

@@ -124,7 +124,7 @@ namespace HostDllCharTypeInfo
         /// shared statics (idle slots: flag, handler, attach); a run already scheduled is not
         /// scheduled twice.
         /// </summary>
-        internal static unsafe void SourceExceptionOrdinalIgnoreCase()
+        internal static unsafe void ScheduleRunOnIdle()
         {
             if (((delegate*<bool>)idleTable[0])())
             {
@@ -174,7 +174,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
     internal static class PaletteCallTable
     {
         private static Autodesk.AutoCAD.Windows.PaletteSet palette;
-        private static HostDllCharTypeInfo.SetAllgetTask paletteTask;
+        private static HostDllCharTypeInfo.OptionsPanel paletteTask;
         private static nint[] callTable;
 
         private static PaletteSet GetPalette()
@@ -187,7 +187,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         {
             return first == second;
         }
-        private static HostDllCharTypeInfo.SetAllgetTask GetPaletteTask()
+        private static HostDllCharTypeInfo.OptionsPanel GetPaletteTask()
         {
             return paletteTask;
         }
@@ -221,15 +221,15 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         {
             window.Size = size;
         }
-        private static HostDllCharTypeInfo.SetAllgetTask CreatePaletteTask(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.LayoutWorkItem> items)
+        private static HostDllCharTypeInfo.OptionsPanel CreatePaletteTask(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.LayoutWorkItem> items)
         {
-            return new HostDllCharTypeInfo.SetAllgetTask(settings, items);
+            return new HostDllCharTypeInfo.OptionsPanel(settings, items);
         }
         private static Autodesk.AutoCAD.Windows.Palette AddPalette(Autodesk.AutoCAD.Windows.PaletteSet paletteSet, string name, System.Windows.Forms.Control control)
         {
             return paletteSet.Add(name, control);
         }
-        private static void RunPaletteTask(HostDllCharTypeInfo.SetAllgetTask task, AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.LayoutWorkItem> items)
+        private static void RunPaletteTask(HostDllCharTypeInfo.OptionsPanel task, AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.LayoutWorkItem> items)
         {
             task.UpdateSettingsAndItems(settings, items);
         }
@@ -252,7 +252,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         private static unsafe void BuildCallTable()
         {
             // Fourteen entries. Callers reach each one by its position, so reordering breaks them.
-            callTable = [(nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet>)(&GetPalette), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask>)(&GetPaletteTask), (nint) (delegate*<System.Windows.Forms.Control, bool>)(&IsControlDisposed), (nint) (delegate*<string, PaletteSet>)(&CreatePaletteSet), (nint) (delegate*<PaletteSet, PaletteSetStyles, void>)(&SetPaletteStyle), (nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet, DockSides, void>)(&SetPaletteDock), (nint) (delegate*<int, int, object>)(&CreateSize), (nint) (delegate*<Window, System.Drawing.Size, void>)(&SetWindowSize), (nint) (delegate*<AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.LayoutWorkItem>, HostDllCharTypeInfo.SetAllgetTask>)(&CreatePaletteTask), (nint) (delegate*<PaletteSet, string, System.Windows.Forms.Control, Autodesk.AutoCAD.Windows.Palette>)(&AddPalette), (nint) (delegate*<HostDllCharTypeInfo.SetAllgetTask, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)(&RunPaletteTask), (nint) (delegate*<Window, bool, void>)(&SetWindowVisible), (nint) (delegate*<PaletteSet, int, void>)(&ActivatePalette)];
+            callTable = [(nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet>)(&GetPalette), (nint) (delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreSameObject), (nint) (delegate*<HostDllCharTypeInfo.OptionsPanel>)(&GetPaletteTask), (nint) (delegate*<System.Windows.Forms.Control, bool>)(&IsControlDisposed), (nint) (delegate*<string, PaletteSet>)(&CreatePaletteSet), (nint) (delegate*<PaletteSet, PaletteSetStyles, void>)(&SetPaletteStyle), (nint) (delegate*<Autodesk.AutoCAD.Windows.PaletteSet, DockSides, void>)(&SetPaletteDock), (nint) (delegate*<int, int, object>)(&CreateSize), (nint) (delegate*<Window, System.Drawing.Size, void>)(&SetWindowSize), (nint) (delegate*<AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.LayoutWorkItem>, HostDllCharTypeInfo.OptionsPanel>)(&CreatePaletteTask), (nint) (delegate*<PaletteSet, string, System.Windows.Forms.Control, Autodesk.AutoCAD.Windows.Palette>)(&AddPalette), (nint) (delegate*<HostDllCharTypeInfo.OptionsPanel, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)(&RunPaletteTask), (nint) (delegate*<Window, bool, void>)(&SetWindowVisible), (nint) (delegate*<PaletteSet, int, void>)(&ActivatePalette)];
         }
 
         /// <summary>
@@ -262,17 +262,17 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
         /// and its panel activated. The panel's pickers use the pick helpers of BpCommands, so the
         /// pick callbacks are not kept here.
         /// </summary>
-        internal static unsafe void SoapIdrefsIDynamicProperty(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.LayoutWorkItem> items, Func<Autodesk.AutoCAD.Geometry.Point3d?> pickPoint, Func<List<Autodesk.AutoCAD.Geometry.Point3d>> pickPoints, Func<Autodesk.AutoCAD.DatabaseServices.ObjectId?> pickEntity, Func<Autodesk.AutoCAD.Geometry.Point3d?> pickCorner, Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]> selectObjects)
+        internal static unsafe void ShowOptionsPalette(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.LayoutWorkItem> items, Func<Autodesk.AutoCAD.Geometry.Point3d?> pickPoint, Func<List<Autodesk.AutoCAD.Geometry.Point3d>> pickPoints, Func<Autodesk.AutoCAD.DatabaseServices.ObjectId?> pickEntity, Func<Autodesk.AutoCAD.Geometry.Point3d?> pickCorner, Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]> selectObjects)
         {
             var set = ((delegate*<PaletteSet>)callTable[0])();
-            var task = ((delegate*<HostDllCharTypeInfo.SetAllgetTask>)callTable[2])();
+            var task = ((delegate*<HostDllCharTypeInfo.OptionsPanel>)callTable[2])();
             if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)callTable[1])(set, null) || task == null || ((delegate*<System.Windows.Forms.Control, bool>)callTable[3])(task))
             {
                 set = ((delegate*<string, PaletteSet>)callTable[4])(nameof(PaletteCallTable));
                 ((delegate*<PaletteSet, PaletteSetStyles, void>)callTable[5])(set, PaletteSetStyles.ShowCloseButton | PaletteSetStyles.ShowAutoHideButton);
                 ((delegate*<PaletteSet, DockSides, void>)callTable[6])(set, DockSides.Left);
                 ((delegate*<Window, System.Drawing.Size, void>)callTable[8])(set, (System.Drawing.Size)((delegate*<int, int, object>)callTable[7])(320, 640));
-                task = ((delegate*<AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.LayoutWorkItem>, HostDllCharTypeInfo.SetAllgetTask>)callTable[9])(settings, items);
+                task = ((delegate*<AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.LayoutWorkItem>, HostDllCharTypeInfo.OptionsPanel>)callTable[9])(settings, items);
                 ((delegate*<PaletteSet, string, System.Windows.Forms.Control, Palette>)callTable[10])(set, nameof(PaletteCallTable), task);
                 palette = set;
                 paletteTask = task;
@@ -281,7 +281,7 @@ namespace SelmeTix.PardortaRexvokeCollectFromClientContext
             }
             else
             {
-                ((delegate*<HostDllCharTypeInfo.SetAllgetTask, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)callTable[11])(task, settings, items);
+                ((delegate*<HostDllCharTypeInfo.OptionsPanel, AutoCadPlugin.Settings, List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)callTable[11])(task, settings, items);
             }
             ((delegate*<Window, bool, void>)callTable[12])(set, true);
             ((delegate*<PaletteSet, int, void>)callTable[13])(set, 0);

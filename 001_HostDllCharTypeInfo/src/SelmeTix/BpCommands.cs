@@ -154,7 +154,7 @@ namespace SelmeTix
         /// The five callbacks are handed over without being invoked. Any prompting happens only
         /// when the callee calls them, so prompts interleave with the callee's own work.
         /// </summary>
-        private static void RunBatch(AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickPoint, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>> pickPoints, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>> pickEntity, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickCorner, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]> selectObjects) => SelmeTix.PardortaRexvokeCollectFromClientContext.PaletteCallTable.SoapIdrefsIDynamicProperty(settings, items, pickPoint, pickPoints, pickEntity, pickCorner, selectObjects);
+        private static void RunBatch(AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickPoint, System.Func<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>> pickPoints, System.Func<System.Nullable<Autodesk.AutoCAD.DatabaseServices.ObjectId>> pickEntity, System.Func<System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>> pickCorner, System.Func<Autodesk.AutoCAD.DatabaseServices.ObjectId[]> selectObjects) => SelmeTix.PardortaRexvokeCollectFromClientContext.PaletteCallTable.ShowOptionsPalette(settings, items, pickPoint, pickPoints, pickEntity, pickCorner, selectObjects);
 
         /// <summary>
         /// Slots 0 to 21 line up with slots 0 to 21 of the interactive table by role. Slots 0 and
@@ -211,7 +211,7 @@ namespace SelmeTix
             dialogThunks[2] = (nint)(delegate*<System.IDisposable, void>)(&DisposeDialog);
         }
 
-        private static void ResetState() => global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait.AttachServiceChangedHandler();
+        private static void ResetState() => global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.MenuPaletteControl.AttachServiceChangedHandler();
 
         private static unsafe void InitResetThunks()
         {

@@ -153,7 +153,7 @@ namespace SelmeTix
 
         private static double GetVolume(SelmeTix.GenPt3dCollection.PrincipalAxes a) => a.Volume;
 
-        private static bool ValuesMatch(double a, double b) => ModulusgetCanSeek(a, b);
+        private static bool ValuesMatch(double a, double b) => ValuesAgree(a, b);
 
         /// <summary>
         /// Throws ArgumentOutOfRangeException unless b is between 0 and Count - 1.
@@ -373,7 +373,7 @@ namespace SelmeTix
         /// Whether two values agree: their difference at most 1e-6 of the larger magnitude (and
         /// at least of 1).
         /// </summary>
-        internal static unsafe bool ModulusgetCanSeek(double a, double b)
+        internal static unsafe bool ValuesAgree(double a, double b)
         {
             var scale = ((delegate*<double, double, double>)mathFunctions[1])(1.0, ((delegate*<double, double, double>)mathFunctions[1])(((delegate*<double, double>)mathFunctions[0])(a), ((delegate*<double, double>)mathFunctions[0])(b)));
             return ((delegate*<double, double>)mathFunctions[0])(a - b) <= 1e-6 * scale;

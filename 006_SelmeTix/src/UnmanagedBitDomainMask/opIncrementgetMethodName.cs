@@ -333,7 +333,7 @@ namespace UnmanagedBitDomainMask
                 return;
             }
             string userName = ((delegate*<string, string>)t[3])(((delegate*<Control, string>)t[2])(((delegate*<opIncrementgetMethodName, TextBox>)t[1])(this)));
-            Form form = ((delegate*<string, global::System.Runtime.CompilerServices.AtCDatagetLinux.ComponentRelativePathVoid>)t[4])(userName);
+            Form form = ((delegate*<string, global::System.Runtime.CompilerServices.AtCDatagetLinux.RegisterForm>)t[4])(userName);
             try
             {
                 if (((delegate*<Form, IWin32Window, DialogResult>)t[5])(form, this) == DialogResult.OK)
@@ -1225,7 +1225,7 @@ namespace UnmanagedBitDomainMask
         {
             return text.Trim();
         }
-        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.ComponentRelativePathVoid CreateRegisterForm(string userName)
+        private static global::System.Runtime.CompilerServices.AtCDatagetLinux.RegisterForm CreateRegisterForm(string userName)
         {
             return new(userName);
         }
@@ -1265,7 +1265,7 @@ namespace UnmanagedBitDomainMask
                 (nint)(delegate*<opIncrementgetMethodName, TextBox>)(&GetUserNameBoxForRegister),
                 (nint)(delegate*<Control, string>)(&GetTextForRegister),
                 (nint)(delegate*<string, string>)(&TrimTextForRegister),
-                (nint)(delegate*<string, global::System.Runtime.CompilerServices.AtCDatagetLinux.ComponentRelativePathVoid>)(&CreateRegisterForm),
+                (nint)(delegate*<string, global::System.Runtime.CompilerServices.AtCDatagetLinux.RegisterForm>)(&CreateRegisterForm),
                 (nint)(delegate*<Form, IWin32Window, DialogResult>)(&ShowDialogOwned),
                 (nint)(delegate*<Form, DialogResult, void>)(&SetDialogResultOnRegister),
                 (nint)(delegate*<Form, void>)(&CloseOnRegister),
@@ -1304,7 +1304,7 @@ namespace UnmanagedBitDomainMask
         }
         private static void RefreshMenuAfterLogOut()
         {
-            global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait.AttachServiceChangedHandler();
+            global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.MenuPaletteControl.AttachServiceChangedHandler();
         }
         private static unsafe void InitLogOutStepTable()
         {
@@ -1725,7 +1725,7 @@ namespace UnmanagedBitDomainMask
             }
             private static void RefreshMenuAfterLogIn()
             {
-                global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait.AttachServiceChangedHandler();
+                global::System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.MenuPaletteControl.AttachServiceChangedHandler();
             }
             private static void SetOutcomeDialogResult(Form form, DialogResult result)
             {

@@ -19,7 +19,7 @@ namespace SelmeTix.Palettes
         /// drawing open in the session. Both stay null until assigned.
         /// </summary>
         private static Autodesk.AutoCAD.Windows.PaletteSet paletteSet;
-        private static System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait paletteControl;
+        private static System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.MenuPaletteControl paletteControl;
         private unsafe static void InitCreatePaletteCalls()
         {
             // Callers pick an entry by its position, so the slot order and each target's signature
@@ -31,7 +31,7 @@ namespace SelmeTix.Palettes
             // is undefined behaviour.
             createPaletteCalls[0] = (nint)(delegate*<PaletteSet>)(&GetPaletteSet);
             createPaletteCalls[1] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&WrappersEqual);
-            createPaletteCalls[2] = (nint)(delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait>)(&GetPaletteControl);
+            createPaletteCalls[2] = (nint)(delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.MenuPaletteControl>)(&GetPaletteControl);
             createPaletteCalls[3] = (nint)(delegate*<Control, bool>)(&IsControlDisposed);
             createPaletteCalls[4] = (nint)(delegate*<string, PaletteSet>)(&CreatePaletteSet);
             createPaletteCalls[5] = (nint)(delegate*<PaletteSet, PaletteSetStyles, void>)(&SetPaletteStyle);
@@ -41,7 +41,7 @@ namespace SelmeTix.Palettes
             // height 600.
             createPaletteCalls[7] = (nint)(delegate*<int, int, object>)(&CreateSize);
             createPaletteCalls[8] = (nint)(delegate*<PaletteSet, Size, void>)(&SetPaletteSize);
-            createPaletteCalls[9] = (nint)(delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait>)(&CreatePaletteControl);
+            createPaletteCalls[9] = (nint)(delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.MenuPaletteControl>)(&CreatePaletteControl);
             createPaletteCalls[10] = (nint)(delegate*<PaletteSet, string, Control, Palette>)(&AddPalette);
             createPaletteCalls[11] = (nint)(delegate*<PaletteSet, bool, void>)(&SetPaletteVisible);
             createPaletteCalls[12] = (nint)(delegate*<PaletteSet, bool>)(&IsPaletteVisible);
@@ -64,7 +64,7 @@ namespace SelmeTix.Palettes
             togglePaletteCalls = new nint[8];
             togglePaletteCalls[0] = (nint)(delegate*<PaletteSet>)(&GetCurrentPaletteSet);
             togglePaletteCalls[1] = (nint)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&AreWrappersEqual);
-            togglePaletteCalls[2] = (nint)(delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait>)(&GetCurrentPaletteControl);
+            togglePaletteCalls[2] = (nint)(delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.MenuPaletteControl>)(&GetCurrentPaletteControl);
             togglePaletteCalls[3] = (nint)(delegate*<Control, bool>)(&IsCurrentControlDisposed);
             togglePaletteCalls[4] = (nint)(delegate*<void>)(&CallShowMenuPalette);
             togglePaletteCalls[5] = (nint)(delegate*<PaletteSet, bool>)(&GetVisibleState);
@@ -79,7 +79,7 @@ namespace SelmeTix.Palettes
         {
             return a == b;
         }
-        private static System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait GetPaletteControl()
+        private static System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.MenuPaletteControl GetPaletteControl()
         {
             return paletteControl;
         }
@@ -111,9 +111,9 @@ namespace SelmeTix.Palettes
         {
             a.Size = b;
         }
-        private static System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait CreatePaletteControl()
+        private static System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.MenuPaletteControl CreatePaletteControl()
         {
-            return new System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait();
+            return new System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.MenuPaletteControl();
         }
         /// <summary>
         /// c becomes the content of a new tab named b, and the Palette for that tab is returned.
@@ -153,7 +153,7 @@ namespace SelmeTix.Palettes
         /// This reads the same fields as the creation getters, so both tables always see the same
         /// palette set and control.
         /// </summary>
-        private static System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait GetCurrentPaletteControl()
+        private static System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.MenuPaletteControl GetCurrentPaletteControl()
         {
             return paletteControl;
         }
@@ -193,14 +193,14 @@ namespace SelmeTix.Palettes
             nint[] t = createPaletteCalls;
             PaletteSet set = ((delegate*<PaletteSet>)t[0])();
             if (((delegate*<DisposableWrapper, DisposableWrapper, bool>)t[1])(set, null)
-                || ((delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait>)t[2])() == null
-                || ((delegate*<Control, bool>)t[3])(((delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait>)t[2])()))
+                || ((delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.MenuPaletteControl>)t[2])() == null
+                || ((delegate*<Control, bool>)t[3])(((delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.MenuPaletteControl>)t[2])()))
             {
                 paletteSet = set = ((delegate*<string, PaletteSet>)t[4])(nameof(WrapPalletizingPalette));
                 ((delegate*<PaletteSet, PaletteSetStyles, void>)t[5])(set, PaletteSetStyles.ShowPropertiesMenu | PaletteSetStyles.ShowAutoHideButton | PaletteSetStyles.ShowCloseButton);
                 ((delegate*<PaletteSet, DockSides, void>)t[6])(set, DockSides.Left);
                 ((delegate*<PaletteSet, Size, void>)t[8])(set, (Size)((delegate*<int, int, object>)t[7])(300, 600));
-                paletteControl = ((delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.RequireFullWait>)t[9])();
+                paletteControl = ((delegate*<System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED.MenuPaletteControl>)t[9])();
                 ((delegate*<PaletteSet, string, Control, Palette>)t[10])(set, nameof(WrapPalletizingPalette), paletteControl);
             }
             if (!((delegate*<PaletteSet, bool>)t[12])(set) || !((delegate*<PaletteSet, bool>)t[13])(set))

@@ -328,7 +328,7 @@ namespace System.Runtime.CompilerServices.ToBaseTransformIIDGuid.setSaveMoveNext
         }
         private static void InvokeStaticApplyStep()
         {
-            TransliteratedEnglishInternetSiteAuthority.WINFILEATTRIBUTEDATAEndNoGCRegion.SourceExceptionOrdinalIgnoreCase();
+            TransliteratedEnglishInternetSiteAuthority.WINFILEATTRIBUTEDATAEndNoGCRegion.ScheduleRunOnIdle();
         }
         private static Label GetStatusLabelForApply(AddOnsetChildren a)
         {

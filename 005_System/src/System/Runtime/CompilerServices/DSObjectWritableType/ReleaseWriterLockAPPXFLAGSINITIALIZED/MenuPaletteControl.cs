@@ -12,7 +12,7 @@ using SelmeTix;
 
 namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLockAPPXFLAGSINITIALIZED
 {
-    internal partial class RequireFullWait : UserControl
+    internal partial class MenuPaletteControl : UserControl
     {
         /// <summary>
         /// Static, so every palette shares one background colour, read through the three
@@ -39,7 +39,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// <summary>
         /// Read through instanceTable slot 0, and shared by all palettes.
         /// </summary>
-        private static RequireFullWait currentInstance;
+        private static MenuPaletteControl currentInstance;
 
         /// <summary>
         /// The row pitch is 32, the height plus SmallSpacing.
@@ -118,7 +118,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.DefaultAccentColor;
         }
 
-        private static void CallBuildStep2(RequireFullWait owner) {
+        private static void CallBuildStep2(MenuPaletteControl owner) {
             owner.BuildMenuContentPanel();
         }
 
@@ -129,7 +129,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return new Size(width, height);
         }
 
-        private static bool GetLoadedFlag(RequireFullWait owner) {
+        private static bool GetLoadedFlag(MenuPaletteControl owner) {
             return owner.isLoaded;
         }
 
@@ -149,7 +149,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return System.Runtime.CompilerServices.TypeForwardedFromAttributeRegisterForFullGCNotification.UiTheme.SpareDarkGrayColor;
         }
 
-        private static Label GetStatusLabelA(RequireFullWait owner) {
+        private static Label GetStatusLabelA(MenuPaletteControl owner) {
             return owner.statusLabel;
         }
 
@@ -246,7 +246,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             contentPanelTable[5] = (nint)(delegate*<int, int, int, int, object>)(&CreatePadding);
             contentPanelTable[6] = (nint)(delegate*<Control, Padding, void>)(&SetPadding);
             contentPanelTable[7] = (nint)(delegate*<Control, Control.ControlCollection>)(&GetControlsB);
-            contentPanelTable[8] = (nint)(delegate*<RequireFullWait, Panel>)(&GetContentPanelB);
+            contentPanelTable[8] = (nint)(delegate*<MenuPaletteControl, Panel>)(&GetContentPanelB);
             contentPanelTable[9] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddToControlsF);
             contentPanelTable[10] = (nint)(delegate*<Control, void>)(&BringControlToFront);
         }
@@ -255,7 +255,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             control.Padding = padding;
         }
 
-        private static Panel GetContentPanelA(RequireFullWait owner) {
+        private static Panel GetContentPanelA(MenuPaletteControl owner) {
             return owner.contentPanel;
         }
 
@@ -263,11 +263,11 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return control.Width;
         }
 
-        private static void CallAddButton(RequireFullWait owner, string title, string tag, int width, ref int top, bool primary) {
+        private static void CallAddButton(MenuPaletteControl owner, string title, string tag, int width, ref int top, bool primary) {
             owner.AddMenuButtonRow(title, tag, width, ref top, primary);
         }
 
-        private static void AddButton(ref int unusedA, ref int state, ref int unusedB, ref System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton button, string title, string tag, bool primary, RequireFullWait owner, ref int top, int width) {
+        private static void AddButton(ref int unusedA, ref int state, ref int unusedB, ref System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton button, string title, string tag, bool primary, MenuPaletteControl owner, ref int top, int width) {
             // Ghost is always the opposite of Primary. Buttons sit at x 0 and span the width
             // passed in.
             System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton newButton = new System.Runtime.CompilerServices.AtCDatagetLinux.FlatPushButton {
@@ -326,7 +326,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return enumerator.MoveNext();
         }
 
-        private static Panel GetContentPanelB(RequireFullWait owner) {
+        private static Panel GetContentPanelB(MenuPaletteControl owner) {
             return owner.contentPanel;
         }
 
@@ -349,7 +349,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return new Size(width, height);
         }
 
-        private static Panel GetStatusPanel(RequireFullWait owner) {
+        private static Panel GetStatusPanel(MenuPaletteControl owner) {
             return owner.statusPanel;
         }
 
@@ -400,7 +400,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             control.BackColor = color;
         }
 
-        private static RequireFullWait GetCurrentInstance() {
+        private static MenuPaletteControl GetCurrentInstance() {
             return currentInstance;
         }
 
@@ -448,10 +448,10 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             constructorTable[3] = (nint)(delegate*<Control, Color, void>)(&SetBackColorA);
             constructorTable[4] = (nint)(delegate*<int, int, object>)(&CreateSizeC);
             constructorTable[5] = (nint)(delegate*<Control, Size, void>)(&SetMinimumSize);
-            constructorTable[6] = (nint)(delegate*<RequireFullWait, void>)(&SetInstance);
-            constructorTable[7] = (nint)(delegate*<RequireFullWait, void>)(&CallBuildStep1);
-            constructorTable[8] = (nint)(delegate*<RequireFullWait, void>)(&CallBuildStep2);
-            constructorTable[9] = (nint)(delegate*<RequireFullWait, void>)(&CallBuildStep3);
+            constructorTable[6] = (nint)(delegate*<MenuPaletteControl, void>)(&SetInstance);
+            constructorTable[7] = (nint)(delegate*<MenuPaletteControl, void>)(&CallBuildStep1);
+            constructorTable[8] = (nint)(delegate*<MenuPaletteControl, void>)(&CallBuildStep2);
+            constructorTable[9] = (nint)(delegate*<MenuPaletteControl, void>)(&CallBuildStep3);
             constructorTable[10] = (nint)(delegate*<void>)(&CallStaticSetupA);
         }
 
@@ -476,9 +476,9 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             statusBarTable[4] = (nint)(delegate*<Control, Color, void>)(&SetBackColorC);
             statusBarTable[5] = (nint)(delegate*<Color>)(&GetStatusLabelColor);
             statusBarTable[6] = (nint)(delegate*<string, int, int, int, int, float, Color, bool, Label>)(&CreateLabelA);
-            statusBarTable[7] = (nint)(delegate*<RequireFullWait, Label>)(&GetStatusLabelA);
+            statusBarTable[7] = (nint)(delegate*<MenuPaletteControl, Label>)(&GetStatusLabelA);
             statusBarTable[8] = (nint)(delegate*<Control, AnchorStyles, void>)(&SetAnchorB);
-            statusBarTable[9] = (nint)(delegate*<RequireFullWait, Panel>)(&GetStatusPanel);
+            statusBarTable[9] = (nint)(delegate*<MenuPaletteControl, Panel>)(&GetStatusPanel);
             statusBarTable[10] = (nint)(delegate*<Control, Control.ControlCollection>)(&GetControlsC);
             statusBarTable[11] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddToControlsA);
             statusBarTable[12] = (nint)(delegate*<Control, Control.ControlCollection>)(&GetControlsD);
@@ -489,7 +489,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// Called with the palette being built, so Instance refers to the most recently constructed
         /// palette.
         /// </summary>
-        private static void SetInstance(RequireFullWait owner) {
+        private static void SetInstance(MenuPaletteControl owner) {
             currentInstance = owner;
         }
 
@@ -501,7 +501,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             disposable.Dispose();
         }
 
-        private static void AddSection(ref int unusedA, ref int state, ref int unusedB, RequireFullWait owner, Color accent, string title, ref int top, int width) {
+        private static void AddSection(ref int unusedA, ref int state, ref int unusedB, MenuPaletteControl owner, Color accent, string title, ref int top, int width) {
             // Buttons added after this section read accentColor for their AccentDot, so a section
             // has to be added before its buttons. A button always takes the accent of the most
             // recent section.
@@ -548,7 +548,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.BuiltinPerformanceMonitoringUsersSidTypeDelegator();
         }
 
-        private static void CallBuildStep1(RequireFullWait owner) {
+        private static void CallBuildStep1(MenuPaletteControl owner) {
             owner.BuildMenuHeader();
         }
 
@@ -566,7 +566,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             layoutTable[0] = (nint)(delegate*<Panel>)(&CreatePanelB);
             layoutTable[1] = (nint)(delegate*<Control, DockStyle, void>)(&SetDockA);
             layoutTable[2] = (nint)(delegate*<Control, int, void>)(&SetHeightB);
-            layoutTable[3] = (nint)(delegate*<RequireFullWait, Panel>)(&GetHeaderPanelA);
+            layoutTable[3] = (nint)(delegate*<MenuPaletteControl, Panel>)(&GetHeaderPanelA);
             layoutTable[4] = (nint)(delegate*<object, nint, PaintEventHandler>)(&CreatePaintHandler);
             layoutTable[5] = (nint)(delegate*<Control, PaintEventHandler, void>)(&AddPaintHandler);
             layoutTable[6] = (nint)(delegate*<Control, Control.ControlCollection>)(&GetControlsE);
@@ -596,7 +596,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
 
         private static unsafe void BuildInstanceTable() {
             instanceTable = new nint[1];
-            instanceTable[0] = (nint)(delegate*<RequireFullWait>)(&GetCurrentInstance);
+            instanceTable[0] = (nint)(delegate*<MenuPaletteControl>)(&GetCurrentInstance);
         }
 
         private static Color GetInitialAccentColor() {
@@ -631,7 +631,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return new Point(x, y);
         }
 
-        private static void CallAddSection(RequireFullWait owner, string title, Color accent, int width, ref int top) {
+        private static void CallAddSection(MenuPaletteControl owner, string title, Color accent, int width, ref int top) {
             owner.AddMenuSectionRow(title, accent, width, ref top);
         }
 
@@ -647,11 +647,11 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return panelBackColor;
         }
 
-        private static Panel GetHeaderPanelA(RequireFullWait owner) {
+        private static Panel GetHeaderPanelA(MenuPaletteControl owner) {
             return owner.headerPanel;
         }
 
-        private static void CallBuildStep3(RequireFullWait owner) {
+        private static void CallBuildStep3(MenuPaletteControl owner) {
             owner.BuildMenuStatusBar();
         }
 
@@ -860,11 +860,11 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         }
 
         private static Action GetCachedChangedHandler() {
-            return RequireFullWait.CommandCallbacks.ChangedHandler;
+            return MenuPaletteControl.CommandCallbacks.ChangedHandler;
         }
 
-        private static RequireFullWait.CommandCallbacks GetCallbacksInstance() {
-            return RequireFullWait.CommandCallbacks.Default;
+        private static MenuPaletteControl.CommandCallbacks GetCallbacksInstance() {
+            return MenuPaletteControl.CommandCallbacks.Default;
         }
 
         /// <summary>
@@ -893,12 +893,12 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             eventTable = new nint[5];
             eventTable[0] = (nint)(delegate*<bool>)(&IsHandlerAttached);
             eventTable[1] = (nint)(delegate*<Action>)(&GetCachedChangedHandler);
-            eventTable[2] = (nint)(delegate*<RequireFullWait.CommandCallbacks>)(&GetCallbacksInstance);
+            eventTable[2] = (nint)(delegate*<MenuPaletteControl.CommandCallbacks>)(&GetCallbacksInstance);
             eventTable[3] = (nint)(delegate*<object, nint, Action>)(&CreateAction);
             eventTable[4] = (nint)(delegate*<Action, void>)(&SubscribeChanged);
         }
 
-        private static RequireFullWait GetInstance() {
+        private static MenuPaletteControl GetInstance() {
             return currentInstance;
         }
 
@@ -918,7 +918,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.getMemberInfoStoreAssemblyEnumeration();
         }
 
-        private static Label GetStatusLabelB(RequireFullWait owner) {
+        private static Label GetStatusLabelB(MenuPaletteControl owner) {
             return owner.statusLabel;
         }
 
@@ -954,7 +954,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             control.Text = text;
         }
 
-        private static void CallRefreshA(RequireFullWait owner) {
+        private static void CallRefreshA(MenuPaletteControl owner) {
             owner.RefreshMenuPalette();
         }
 
@@ -962,7 +962,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// Throws InvalidCastException if the control passed in is not this palette type.
         /// </summary>
         private static void CallBaseOnLoad(UserControl control, EventArgs e) {
-            ((RequireFullWait)control).OnLoadBase(e);
+            ((MenuPaletteControl)control).OnLoadBase(e);
         }
 
         /// <summary>
@@ -973,7 +973,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             base.OnLoad(e);
         }
 
-        private static void CallRefreshB(RequireFullWait owner) {
+        private static void CallRefreshB(MenuPaletteControl owner) {
             owner.RefreshMenuPalette();
         }
 
@@ -988,7 +988,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         private static unsafe void BuildLoadTable() {
             loadTable = new nint[3];
             loadTable[0] = (nint)(delegate*<UserControl, EventArgs, void>)(&CallBaseOnLoad);
-            loadTable[1] = (nint)(delegate*<RequireFullWait, void>)(&CallRefreshB);
+            loadTable[1] = (nint)(delegate*<MenuPaletteControl, void>)(&CallRefreshB);
             loadTable[2] = (nint)(delegate*<void>)(&CallStaticSetupB);
         }
 
@@ -1071,7 +1071,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             graphics.SmoothingMode = mode;
         }
 
-        private static Panel GetHeaderPanelB(RequireFullWait owner) {
+        private static Panel GetHeaderPanelB(MenuPaletteControl owner) {
             return owner.headerPanel;
         }
 
@@ -1154,7 +1154,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// <summary>
         /// Fills the tables, then sets the shared back colour from initTable slot 11.
         /// </summary>
-        static unsafe RequireFullWait() {
+        static unsafe MenuPaletteControl() {
             BuildInitTable();
             for (int i = 0; i < 11; i++) {
                 ((delegate*<void>)initTable[i])();
@@ -1162,16 +1162,16 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             panelBackColor = ((delegate*<Color>)initTable[11])();
         }
 
-        public unsafe RequireFullWait() {
+        public unsafe MenuPaletteControl() {
             nint[] t = constructorTable;
             accentColor = ((delegate*<Color>)t[0])();
             ((delegate*<UserControl, void>)t[1])(this);
             ((delegate*<Control, Color, void>)t[3])(this, ((delegate*<Color>)t[2])());
             ((delegate*<Control, Size, void>)t[5])(this, (Size)((delegate*<int, int, object>)t[4])(220, 300));
-            ((delegate*<RequireFullWait, void>)t[6])(this);
-            ((delegate*<RequireFullWait, void>)t[7])(this);
-            ((delegate*<RequireFullWait, void>)t[8])(this);
-            ((delegate*<RequireFullWait, void>)t[9])(this);
+            ((delegate*<MenuPaletteControl, void>)t[6])(this);
+            ((delegate*<MenuPaletteControl, void>)t[7])(this);
+            ((delegate*<MenuPaletteControl, void>)t[8])(this);
+            ((delegate*<MenuPaletteControl, void>)t[9])(this);
             ((delegate*<void>)t[10])();
         }
 
@@ -1190,7 +1190,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             headerPanel = ((delegate*<Panel>)t[0])();
             ((delegate*<Control, DockStyle, void>)t[1])(headerPanel, DockStyle.Top);
             ((delegate*<Control, int, void>)t[2])(headerPanel, 56);
-            ((delegate*<Control, PaintEventHandler, void>)t[5])(((delegate*<RequireFullWait, Panel>)t[3])(this), ((delegate*<object, nint, PaintEventHandler>)t[4])(this, (nint)(delegate*<object, object, PaintEventArgs, void>)(&PaintHeader)));
+            ((delegate*<Control, PaintEventHandler, void>)t[5])(((delegate*<MenuPaletteControl, Panel>)t[3])(this), ((delegate*<object, nint, PaintEventHandler>)t[4])(this, (nint)(delegate*<object, object, PaintEventArgs, void>)(&PaintHeader)));
             Control.ControlCollection controls = ((delegate*<Control, Control.ControlCollection>)t[6])(headerPanel);
             SelmeTix.Buttons.IconButton glyph = ((delegate*<SelmeTix.Buttons.IconButton>)t[7])();
             ((delegate*<Control, Point, void>)t[9])(glyph, (Point)((delegate*<int, int, object>)t[8])(10, 10));
@@ -1219,8 +1219,8 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             ((delegate*<Control, Color, void>)t[3])(contentPanel, ((delegate*<Color>)t[2])());
             ((delegate*<ScrollableControl, bool, void>)t[4])(contentPanel, true);
             ((delegate*<Control, Padding, void>)t[6])(contentPanel, (Padding)((delegate*<int, int, int, int, object>)t[5])(10, 8, 10, 8));
-            ((delegate*<Control.ControlCollection, Control, void>)t[9])(((delegate*<Control, Control.ControlCollection>)t[7])(this), ((delegate*<RequireFullWait, Panel>)t[8])(this));
-            ((delegate*<Control, void>)t[10])(((delegate*<RequireFullWait, Panel>)t[8])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)t[9])(((delegate*<Control, Control.ControlCollection>)t[7])(this), ((delegate*<MenuPaletteControl, Panel>)t[8])(this));
+            ((delegate*<Control, void>)t[10])(((delegate*<MenuPaletteControl, Panel>)t[8])(this));
             BuildMenu();
         }
 
@@ -1234,9 +1234,9 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             ((delegate*<Control, int, void>)t[2])(statusPanel, 26);
             ((delegate*<Control, Color, void>)t[4])(statusPanel, ((delegate*<Color>)t[3])());
             statusLabel = ((delegate*<string, int, int, int, int, float, Color, bool, Label>)t[6])(string.Empty, 8, 5, 200, 16, 9f, ((delegate*<Color>)t[5])(), false);
-            ((delegate*<Control, AnchorStyles, void>)t[8])(((delegate*<RequireFullWait, Label>)t[7])(this), AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right);
-            ((delegate*<Control.ControlCollection, Control, void>)t[11])(((delegate*<Control, Control.ControlCollection>)t[10])(((delegate*<RequireFullWait, Panel>)t[9])(this)), ((delegate*<RequireFullWait, Label>)t[7])(this));
-            ((delegate*<Control.ControlCollection, Control, void>)t[13])(((delegate*<Control, Control.ControlCollection>)t[12])(this), ((delegate*<RequireFullWait, Panel>)t[9])(this));
+            ((delegate*<Control, AnchorStyles, void>)t[8])(((delegate*<MenuPaletteControl, Label>)t[7])(this), AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right);
+            ((delegate*<Control.ControlCollection, Control, void>)t[11])(((delegate*<Control, Control.ControlCollection>)t[10])(((delegate*<MenuPaletteControl, Panel>)t[9])(this)), ((delegate*<MenuPaletteControl, Label>)t[7])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)t[13])(((delegate*<Control, Control.ControlCollection>)t[12])(this), ((delegate*<MenuPaletteControl, Panel>)t[9])(this));
         }
 
         /// <summary>
@@ -1279,7 +1279,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// </summary>
         private unsafe void BuildMenu() {
             nint[] t = buildMenuTable;
-            Panel panel = ((delegate*<RequireFullWait, Panel>)t[0])(this);
+            Panel panel = ((delegate*<MenuPaletteControl, Panel>)t[0])(this);
             ((delegate*<Control, void>)t[1])(panel);
             Control.ControlCollection controls = ((delegate*<Control, Control.ControlCollection>)t[2])(panel);
             System.Collections.Generic.List<Component> old = new System.Collections.Generic.List<Component>();
@@ -1296,8 +1296,8 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             cachedPadding = ((delegate*<Control, Padding>)t[12])(panel);
             int width = ((delegate*<ref Size, int>)t[11])(ref cachedSize) - ((delegate*<ref Padding, int>)t[13])(ref cachedPadding) - ((delegate*<ref Padding, int>)t[14])(ref cachedPadding) - ((delegate*<int>)t[15])();
             int top = 0;
-            var addSection = (delegate*<RequireFullWait, string, Color, int, ref int, void>)t[20];
-            var addButton = (delegate*<RequireFullWait, string, string, int, ref int, bool, void>)t[21];
+            var addSection = (delegate*<MenuPaletteControl, string, Color, int, ref int, void>)t[20];
+            var addButton = (delegate*<MenuPaletteControl, string, string, int, ref int, bool, void>)t[21];
             addSection(this, string.Empty, ((delegate*<Color>)t[18])(), width, ref top);
             addButton(this, "PLACEBRICK", "PLACEBRICK", width, ref top, true);
             addButton(this, "RELOAD", "RELOAD", width, ref top, false);
@@ -1320,7 +1320,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             nint[] t = paintHeaderTable;
             System.Drawing.Graphics graphics = ((delegate*<PaintEventArgs, System.Drawing.Graphics>)t[0])(e);
             ((delegate*<System.Drawing.Graphics, SmoothingMode, void>)t[1])(graphics, SmoothingMode.AntiAlias);
-            cachedRectangle = ((delegate*<Control, Rectangle>)t[3])(((delegate*<RequireFullWait, Panel>)t[2])((RequireFullWait)owner));
+            cachedRectangle = ((delegate*<Control, Rectangle>)t[3])(((delegate*<MenuPaletteControl, Panel>)t[2])((MenuPaletteControl)owner));
             int width = ((delegate*<ref Rectangle, int>)t[13])(ref cachedRectangle);
             if (width <= 0 || ((delegate*<ref Rectangle, int>)t[12])(ref cachedRectangle) <= 0) {
                 return;
@@ -1347,7 +1347,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
                     ? ((delegate*<string, string, string, string>)t[7])(((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string>)t[3])(info), " ", ((delegate*<ref int, string>)t[6])(ref ((delegate*<object, nint, object[], sbyte[], ref int>)t[5])(info, 0, null, null)))
                     : ((delegate*<string, string, string, string>)t[8])(((delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string>)t[3])(info), string.Empty, string.Empty);
             }
-            ((delegate*<Control, string, void>)t[9])(((delegate*<RequireFullWait, Label>)t[2])(this), text);
+            ((delegate*<Control, string, void>)t[9])(((delegate*<MenuPaletteControl, Label>)t[2])(this), text);
             bool licensed = ((delegate*<bool>)t[0])();
             foreach (Control control in headerPanel.Controls) {
                 if (control is SelmeTix.UI.BadgePanel light) {
@@ -1364,8 +1364,8 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         /// </summary>
         private static unsafe void RefreshCurrent() {
             nint[] t = refreshCurrentTable;
-            RequireFullWait owner = ((delegate*<RequireFullWait>)t[0])();
-            if (owner == null || ((delegate*<Control, bool>)t[1])(owner) || !((delegate*<RequireFullWait, bool>)t[2])(owner)) {
+            MenuPaletteControl owner = ((delegate*<MenuPaletteControl>)t[0])();
+            if (owner == null || ((delegate*<Control, bool>)t[1])(owner) || !((delegate*<MenuPaletteControl, bool>)t[2])(owner)) {
                 return;
             }
             // Changed is raised on the thread that logged in or out; the controls are rebuilt on their own thread.
@@ -1373,7 +1373,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
                 owner.BeginInvoke((MethodInvoker)RefreshCurrent);
                 return;
             }
-            ((delegate*<RequireFullWait, void>)t[3])(owner);
+            ((delegate*<MenuPaletteControl, void>)t[3])(owner);
         }
 
         /// <summary>
@@ -1386,7 +1386,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             }
             Action handler = ((delegate*<Action>)t[1])();
             if (handler == null) {
-                handler = RequireFullWait.CommandCallbacks.ChangedHandler = ((delegate*<object, nint, Action>)t[3])(((delegate*<RequireFullWait.CommandCallbacks>)t[2])(), RequireFullWait.CommandCallbacks.handlerTable[0]);
+                handler = MenuPaletteControl.CommandCallbacks.ChangedHandler = ((delegate*<object, nint, Action>)t[3])(((delegate*<MenuPaletteControl.CommandCallbacks>)t[2])(), MenuPaletteControl.CommandCallbacks.handlerTable[0]);
             }
             ((delegate*<Action, void>)t[4])(handler);
             handlerAttached = true;
@@ -1428,13 +1428,13 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
         protected override unsafe void OnLoad(EventArgs e) {
             ((delegate*<UserControl, EventArgs, void>)loadTable[0])(this, e);
             isLoaded = true;
-            ((delegate*<RequireFullWait, void>)loadTable[1])(this);
+            ((delegate*<MenuPaletteControl, void>)loadTable[1])(this);
             ((delegate*<void>)loadTable[2])();
         }
 
         private static unsafe void BuildMenuAndHeaderPaintTables() {
             buildMenuTable = new nint[25];
-            buildMenuTable[0] = (nint)(delegate*<RequireFullWait, Panel>)(&GetContentPanelA);
+            buildMenuTable[0] = (nint)(delegate*<MenuPaletteControl, Panel>)(&GetContentPanelA);
             buildMenuTable[1] = (nint)(delegate*<Control, void>)(&SuspendControlLayout);
             buildMenuTable[2] = (nint)(delegate*<Control, Control.ControlCollection>)(&GetControlsF);
             buildMenuTable[3] = (nint)(delegate*<System.Windows.Forms.Layout.ArrangedElementCollection, System.Collections.IEnumerator>)(&GetCollectionEnumerator);
@@ -1454,15 +1454,15 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             buildMenuTable[17] = (nint)(delegate*<Color>)(&GetThemeColorB);
             buildMenuTable[18] = (nint)(delegate*<Color>)(&GetFirstSectionAccent);
             buildMenuTable[19] = (nint)(delegate*<Color>)(&GetSecondSectionAccent);
-            buildMenuTable[20] = (nint)(delegate*<RequireFullWait, string, Color, int, ref int, void>)(&CallAddSection);
-            buildMenuTable[21] = (nint)(delegate*<RequireFullWait, string, string, int, ref int, bool, void>)(&CallAddButton);
+            buildMenuTable[20] = (nint)(delegate*<MenuPaletteControl, string, Color, int, ref int, void>)(&CallAddSection);
+            buildMenuTable[21] = (nint)(delegate*<MenuPaletteControl, string, string, int, ref int, bool, void>)(&CallAddButton);
             buildMenuTable[22] = (nint)(delegate*<int, int, object>)(&CreateSizeA);
             buildMenuTable[23] = (nint)(delegate*<ScrollableControl, Size, void>)(&SetAutoScrollMinSize);
             buildMenuTable[24] = (nint)(delegate*<Control, void>)(&ResumeControlLayout);
             paintHeaderTable = new nint[16];
             paintHeaderTable[0] = (nint)(delegate*<PaintEventArgs, System.Drawing.Graphics>)(&GetPaintGraphics);
             paintHeaderTable[1] = (nint)(delegate*<System.Drawing.Graphics, SmoothingMode, void>)(&SetSmoothingMode);
-            paintHeaderTable[2] = (nint)(delegate*<RequireFullWait, Panel>)(&GetHeaderPanelB);
+            paintHeaderTable[2] = (nint)(delegate*<MenuPaletteControl, Panel>)(&GetHeaderPanelB);
             paintHeaderTable[3] = (nint)(delegate*<Control, Rectangle>)(&GetClientRectangle);
             paintHeaderTable[4] = (nint)(delegate*<Color>)(&GetHeaderGradientStart);
             paintHeaderTable[5] = (nint)(delegate*<Color>)(&GetHeaderGradientEnd);
@@ -1482,7 +1482,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             refreshMenuTable = new nint[10];
             refreshMenuTable[0] = (nint)(delegate*<bool>)(&QueryStateB);
             refreshMenuTable[1] = (nint)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson>)(&GetStateInfo);
-            refreshMenuTable[2] = (nint)(delegate*<RequireFullWait, Label>)(&GetStatusLabelB);
+            refreshMenuTable[2] = (nint)(delegate*<MenuPaletteControl, Label>)(&GetStatusLabelB);
             refreshMenuTable[3] = (nint)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, string>)(&GetInfoText);
             refreshMenuTable[4] = (nint)(delegate*<UnmanagedBitDomainMask.DiscretionaryAclProtectedMbcsJson, bool>)(&GetInfoFlag);
             refreshMenuTable[5] = (nint)(delegate*<object, nint, object[], sbyte[], ref int>)(&GetInfoCountReference);
@@ -1491,10 +1491,10 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             refreshMenuTable[8] = (nint)(delegate*<string, string, string, string>)(&ConcatThreeB);
             refreshMenuTable[9] = (nint)(delegate*<Control, string, void>)(&SetTextB);
             refreshCurrentTable = new nint[4];
-            refreshCurrentTable[0] = (nint)(delegate*<RequireFullWait>)(&GetInstance);
+            refreshCurrentTable[0] = (nint)(delegate*<MenuPaletteControl>)(&GetInstance);
             refreshCurrentTable[1] = (nint)(delegate*<Control, bool>)(&IsControlDisposed);
-            refreshCurrentTable[2] = (nint)(delegate*<RequireFullWait, bool>)(&GetLoadedFlag);
-            refreshCurrentTable[3] = (nint)(delegate*<RequireFullWait, void>)(&CallRefreshA);
+            refreshCurrentTable[2] = (nint)(delegate*<MenuPaletteControl, bool>)(&GetLoadedFlag);
+            refreshCurrentTable[3] = (nint)(delegate*<MenuPaletteControl, void>)(&CallRefreshA);
         }
 
         [Serializable]
@@ -1504,7 +1504,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
             /// A single shared instance, used in eventTable slot 2 as the target for the Changed
             /// handler.
             /// </summary>
-            public static readonly RequireFullWait.CommandCallbacks Default;
+            public static readonly MenuPaletteControl.CommandCallbacks Default;
 
             /// <summary>
             /// Kept in a static field so the same delegate instance is reused for the subscription.
@@ -1521,7 +1521,7 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
                 BuildFactoryTable();
                 BuildHandlerTable();
                 BuildDocumentTable();
-                Default = ((delegate*<RequireFullWait.CommandCallbacks>)factoryTable[0])();
+                Default = ((delegate*<MenuPaletteControl.CommandCallbacks>)factoryTable[0])();
             }
 
             /// <summary>
@@ -1531,13 +1531,13 @@ namespace System.Runtime.CompilerServices.DSObjectWritableType.ReleaseWriterLock
                 RefreshCurrent();
             }
 
-            private static RequireFullWait.CommandCallbacks CreateInstance() {
-                return new RequireFullWait.CommandCallbacks();
+            private static MenuPaletteControl.CommandCallbacks CreateInstance() {
+                return new MenuPaletteControl.CommandCallbacks();
             }
 
             private static unsafe void BuildFactoryTable() {
                 factoryTable = new nint[1];
-                factoryTable[0] = (nint)(delegate*<RequireFullWait.CommandCallbacks>)(&CreateInstance);
+                factoryTable[0] = (nint)(delegate*<MenuPaletteControl.CommandCallbacks>)(&CreateInstance);
             }
 
             private static unsafe void BuildHandlerTable() {

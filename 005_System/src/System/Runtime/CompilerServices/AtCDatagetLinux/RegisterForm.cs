@@ -7,23 +7,23 @@ using System.Windows.Forms;
 
 namespace System.Runtime.CompilerServices.AtCDatagetLinux
 {
-	internal sealed partial class ComponentRelativePathVoid : Form
+	internal sealed partial class RegisterForm : Form
 	{
 		/// <summary>
 		/// Runs once before the type is first used. Each call fills its own table and none reads
 		/// another, so their order is free, but every table must exist before any instance code
 		/// indexes into it.
 		/// </summary>
-		static ComponentRelativePathVoid()
+		static RegisterForm()
 		{
-			ComponentRelativePathVoid.InitializeKeyTable();
-			ComponentRelativePathVoid.InitializeClickTable();
-			ComponentRelativePathVoid.InitializeStatusTable();
-			ComponentRelativePathVoid.InitializeSubmitTable();
-			ComponentRelativePathVoid.InitializeTextBoxTable();
-			ComponentRelativePathVoid.InitializeFieldLabelTable();
-			ComponentRelativePathVoid.InitializeHeaderTable();
-			ComponentRelativePathVoid.InitializeLayoutTable();
+			RegisterForm.InitializeKeyTable();
+			RegisterForm.InitializeClickTable();
+			RegisterForm.InitializeStatusTable();
+			RegisterForm.InitializeSubmitTable();
+			RegisterForm.InitializeTextBoxTable();
+			RegisterForm.InitializeFieldLabelTable();
+			RegisterForm.InitializeHeaderTable();
+			RegisterForm.InitializeLayoutTable();
 		}
 
 		/// <summary>
@@ -90,7 +90,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			control.Font = font;
 		}
 
-		private static void InvokeBuildHeader(ComponentRelativePathVoid form)
+		private static void InvokeBuildHeader(RegisterForm form)
 		{
 			form.BuildRegisterHeader();
 		}
@@ -144,7 +144,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// Returns the created box so the caller can keep it in one of the four text box fields.
 		/// The submit path reads input only through those fields.
 		/// </summary>
-		private static TextBox InvokeAddTextBox(ComponentRelativePathVoid form, Control parent, string text, int top, bool isPassword)
+		private static TextBox InvokeAddTextBox(RegisterForm form, Control parent, string text, int top, bool isPassword)
 		{
 			return form.AddRegisterTextBox(parent, text, top, isPassword);
 		}
@@ -184,7 +184,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			control.Size = size;
 		}
 
-		private static FlatPushButton GetSubmitButtonForLayout(ComponentRelativePathVoid form)
+		private static FlatPushButton GetSubmitButtonForLayout(RegisterForm form)
 		{
 			return form.submitButton;
 		}
@@ -255,7 +255,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			control.ForeColor = color;
 		}
 
-		private static Label GetStatusLabelForLayout(ComponentRelativePathVoid form)
+		private static Label GetStatusLabelForLayout(RegisterForm form)
 		{
 			return form.statusLabel;
 		}
@@ -265,7 +265,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			controls.Add(control);
 		}
 
-		private static TextBox GetFirstTextBoxForLayout(ComponentRelativePathVoid form)
+		private static TextBox GetFirstTextBoxForLayout(RegisterForm form)
 		{
 			return form.firstTextBox;
 		}
@@ -285,9 +285,9 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			// drops each signature. Inserting, removing or reordering an entry shifts every later
 			// index, and the compiler cannot catch a signature mismatch. The same applies to every
 			// other table in this file.
-			ComponentRelativePathVoid.layoutTable = new IntPtr[]
+			RegisterForm.layoutTable = new IntPtr[]
 			{
-				(IntPtr)((delegate*<Form, void>)(&ComponentRelativePathVoid.InitRegisterFormBase)), (IntPtr)((delegate*<Control, string, void>)(&ComponentRelativePathVoid.SetFormText)), (IntPtr)((delegate*<Form, FormBorderStyle, void>)(&ComponentRelativePathVoid.SetFormBorderStyle)), (IntPtr)((delegate*<Form, FormStartPosition, void>)(&ComponentRelativePathVoid.SetStartPosition)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewClientSize)), (IntPtr)((delegate*<Form, Size, void>)(&ComponentRelativePathVoid.SetClientSize)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.GetFormBackColor)), (IntPtr)((delegate*<Control, Color, void>)(&ComponentRelativePathVoid.SetFormBackColor)), (IntPtr)((delegate*<Font>)(&ComponentRelativePathVoid.GetFormFont)), (IntPtr)((delegate*<Control, Font, void>)(&ComponentRelativePathVoid.SetFormFont)), (IntPtr)((delegate*<ComponentRelativePathVoid, void>)(&ComponentRelativePathVoid.InvokeBuildHeader)), (IntPtr)((delegate*<Panel>)(&ComponentRelativePathVoid.NewContentPanel)), (IntPtr)((delegate*<Control, DockStyle, void>)(&ComponentRelativePathVoid.SetContentDock)), (IntPtr)((delegate*<int, int, int, int, object>)(&ComponentRelativePathVoid.NewContentPadding)), (IntPtr)((delegate*<Control, Padding, void>)(&ComponentRelativePathVoid.SetContentPadding)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&ComponentRelativePathVoid.GetFormControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddToFormControls)), (IntPtr)((delegate*<Control, void>)(&ComponentRelativePathVoid.BringControlToFront)), (IntPtr)((delegate*<Control, string, int, void>)(&ComponentRelativePathVoid.InvokeAddFieldLabel)), (IntPtr)((delegate*<ComponentRelativePathVoid, Control, string, int, bool, TextBox>)(&ComponentRelativePathVoid.InvokeAddTextBox)), (IntPtr)((delegate*<FlatPushButton>)(&ComponentRelativePathVoid.NewSubmitButton)), (IntPtr)((delegate*<FlatPushButton, string, void>)(&ComponentRelativePathVoid.SetButtonTitle)), (IntPtr)((delegate*<FlatPushButton, bool, void>)(&ComponentRelativePathVoid.SetButtonPrimary)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewButtonLocation)), (IntPtr)((delegate*<Control, Point, void>)(&ComponentRelativePathVoid.SetButtonLocation)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewButtonSize)), (IntPtr)((delegate*<Control, Size, void>)(&ComponentRelativePathVoid.SetButtonSize)), (IntPtr)((delegate*<ComponentRelativePathVoid, FlatPushButton>)(&ComponentRelativePathVoid.GetSubmitButtonForLayout)), (IntPtr)((delegate*<object, IntPtr, EventHandler>)(&ComponentRelativePathVoid.NewClickHandler)), (IntPtr)((delegate*<Control, EventHandler, void>)(&ComponentRelativePathVoid.AddClickHandler)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&ComponentRelativePathVoid.GetContentControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddToContentControls)), (IntPtr)((delegate*<Label>)(&ComponentRelativePathVoid.NewStatusLabel)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewStatusLocation)), (IntPtr)((delegate*<Control, Point, void>)(&ComponentRelativePathVoid.SetStatusLocation)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewStatusSize)), (IntPtr)((delegate*<Control, Size, void>)(&ComponentRelativePathVoid.SetStatusSize)), (IntPtr)((delegate*<Control, string, void>)(&ComponentRelativePathVoid.SetStatusText)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.GetStatusForeColor)), (IntPtr)((delegate*<Control, Color, void>)(&ComponentRelativePathVoid.SetStatusForeColor)), (IntPtr)((delegate*<ComponentRelativePathVoid, Label>)(&ComponentRelativePathVoid.GetStatusLabelForLayout)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddStatusLabel)), (IntPtr)((delegate*<ComponentRelativePathVoid, TextBox>)(&ComponentRelativePathVoid.GetFirstTextBoxForLayout)), (IntPtr)((delegate*<Control, bool>)(&ComponentRelativePathVoid.FocusControl))
+				(IntPtr)((delegate*<Form, void>)(&RegisterForm.InitRegisterFormBase)), (IntPtr)((delegate*<Control, string, void>)(&RegisterForm.SetFormText)), (IntPtr)((delegate*<Form, FormBorderStyle, void>)(&RegisterForm.SetFormBorderStyle)), (IntPtr)((delegate*<Form, FormStartPosition, void>)(&RegisterForm.SetStartPosition)), (IntPtr)((delegate*<int, int, object>)(&RegisterForm.NewClientSize)), (IntPtr)((delegate*<Form, Size, void>)(&RegisterForm.SetClientSize)), (IntPtr)((delegate*<Color>)(&RegisterForm.GetFormBackColor)), (IntPtr)((delegate*<Control, Color, void>)(&RegisterForm.SetFormBackColor)), (IntPtr)((delegate*<Font>)(&RegisterForm.GetFormFont)), (IntPtr)((delegate*<Control, Font, void>)(&RegisterForm.SetFormFont)), (IntPtr)((delegate*<RegisterForm, void>)(&RegisterForm.InvokeBuildHeader)), (IntPtr)((delegate*<Panel>)(&RegisterForm.NewContentPanel)), (IntPtr)((delegate*<Control, DockStyle, void>)(&RegisterForm.SetContentDock)), (IntPtr)((delegate*<int, int, int, int, object>)(&RegisterForm.NewContentPadding)), (IntPtr)((delegate*<Control, Padding, void>)(&RegisterForm.SetContentPadding)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&RegisterForm.GetFormControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&RegisterForm.AddToFormControls)), (IntPtr)((delegate*<Control, void>)(&RegisterForm.BringControlToFront)), (IntPtr)((delegate*<Control, string, int, void>)(&RegisterForm.InvokeAddFieldLabel)), (IntPtr)((delegate*<RegisterForm, Control, string, int, bool, TextBox>)(&RegisterForm.InvokeAddTextBox)), (IntPtr)((delegate*<FlatPushButton>)(&RegisterForm.NewSubmitButton)), (IntPtr)((delegate*<FlatPushButton, string, void>)(&RegisterForm.SetButtonTitle)), (IntPtr)((delegate*<FlatPushButton, bool, void>)(&RegisterForm.SetButtonPrimary)), (IntPtr)((delegate*<int, int, object>)(&RegisterForm.NewButtonLocation)), (IntPtr)((delegate*<Control, Point, void>)(&RegisterForm.SetButtonLocation)), (IntPtr)((delegate*<int, int, object>)(&RegisterForm.NewButtonSize)), (IntPtr)((delegate*<Control, Size, void>)(&RegisterForm.SetButtonSize)), (IntPtr)((delegate*<RegisterForm, FlatPushButton>)(&RegisterForm.GetSubmitButtonForLayout)), (IntPtr)((delegate*<object, IntPtr, EventHandler>)(&RegisterForm.NewClickHandler)), (IntPtr)((delegate*<Control, EventHandler, void>)(&RegisterForm.AddClickHandler)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&RegisterForm.GetContentControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&RegisterForm.AddToContentControls)), (IntPtr)((delegate*<Label>)(&RegisterForm.NewStatusLabel)), (IntPtr)((delegate*<int, int, object>)(&RegisterForm.NewStatusLocation)), (IntPtr)((delegate*<Control, Point, void>)(&RegisterForm.SetStatusLocation)), (IntPtr)((delegate*<int, int, object>)(&RegisterForm.NewStatusSize)), (IntPtr)((delegate*<Control, Size, void>)(&RegisterForm.SetStatusSize)), (IntPtr)((delegate*<Control, string, void>)(&RegisterForm.SetStatusText)), (IntPtr)((delegate*<Color>)(&RegisterForm.GetStatusForeColor)), (IntPtr)((delegate*<Control, Color, void>)(&RegisterForm.SetStatusForeColor)), (IntPtr)((delegate*<RegisterForm, Label>)(&RegisterForm.GetStatusLabelForLayout)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&RegisterForm.AddStatusLabel)), (IntPtr)((delegate*<RegisterForm, TextBox>)(&RegisterForm.GetFirstTextBoxForLayout)), (IntPtr)((delegate*<Control, bool>)(&RegisterForm.FocusControl))
 			};
 		}
 
@@ -295,9 +295,9 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// Each call creates a separate drag state object, which holds the form, a drag flag and a
 		/// start point. The header handlers bound to one instance share only that instance's state.
 		/// </summary>
-		private static ComponentRelativePathVoid.HeaderDragState NewDragState()
+		private static RegisterForm.HeaderDragState NewDragState()
 		{
-			return new ComponentRelativePathVoid.HeaderDragState();
+			return new RegisterForm.HeaderDragState();
 		}
 
 		private static Panel NewHeaderPanel()
@@ -471,9 +471,9 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private unsafe static void InitializeHeaderTable()
 		{
-			ComponentRelativePathVoid.headerTable = new IntPtr[]
+			RegisterForm.headerTable = new IntPtr[]
 			{
-				(IntPtr)((delegate*<ComponentRelativePathVoid.HeaderDragState>)(&ComponentRelativePathVoid.NewDragState)), (IntPtr)((delegate*<Panel>)(&ComponentRelativePathVoid.NewHeaderPanel)), (IntPtr)((delegate*<Control, DockStyle, void>)(&ComponentRelativePathVoid.SetHeaderDock)), (IntPtr)((delegate*<Control, int, void>)(&ComponentRelativePathVoid.SetHeaderHeight)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.GetHeaderBackColor)), (IntPtr)((delegate*<Control, Color, void>)(&ComponentRelativePathVoid.SetHeaderBackColor)), (IntPtr)((delegate*<object, IntPtr, PaintEventHandler>)(&ComponentRelativePathVoid.NewPaintHandler)), (IntPtr)((delegate*<Control, PaintEventHandler, void>)(&ComponentRelativePathVoid.AddPaintHandler)), (IntPtr)((delegate*<Label>)(&ComponentRelativePathVoid.NewCloseLabel)), (IntPtr)((delegate*<Control, string, void>)(&ComponentRelativePathVoid.SetCloseText)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewCloseSize)), (IntPtr)((delegate*<Control, Size, void>)(&ComponentRelativePathVoid.SetCloseSize)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewCloseLocation)), (IntPtr)((delegate*<Control, Point, void>)(&ComponentRelativePathVoid.SetCloseLocation)), (IntPtr)((delegate*<Label, ContentAlignment, void>)(&ComponentRelativePathVoid.SetCloseTextAlign)), (IntPtr)((delegate*<string, float, Font>)(&ComponentRelativePathVoid.NewCloseFont)), (IntPtr)((delegate*<Control, Font, void>)(&ComponentRelativePathVoid.SetCloseFont)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.GetCloseForeColor)), (IntPtr)((delegate*<Control, Color, void>)(&ComponentRelativePathVoid.SetCloseForeColor)), (IntPtr)((delegate*<Cursor>)(&ComponentRelativePathVoid.GetHandCursor)), (IntPtr)((delegate*<Control, Cursor, void>)(&ComponentRelativePathVoid.SetCloseCursor)), (IntPtr)((delegate*<object, IntPtr, EventHandler>)(&ComponentRelativePathVoid.NewCloseClickHandler)), (IntPtr)((delegate*<Control, EventHandler, void>)(&ComponentRelativePathVoid.AddCloseClickHandler)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&ComponentRelativePathVoid.GetHeaderControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddToHeaderControls)), (IntPtr)((delegate*<Point>)(&ComponentRelativePathVoid.GetEmptyPoint)), (IntPtr)((delegate*<object, IntPtr, MouseEventHandler>)(&ComponentRelativePathVoid.NewMouseHandler)), (IntPtr)((delegate*<Control, MouseEventHandler, void>)(&ComponentRelativePathVoid.AddMouseDownHandler)), (IntPtr)((delegate*<Control, MouseEventHandler, void>)(&ComponentRelativePathVoid.AddMouseMoveHandler)), (IntPtr)((delegate*<Control, MouseEventHandler, void>)(&ComponentRelativePathVoid.AddMouseUpHandler)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&ComponentRelativePathVoid.GetHeaderHostControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddHeaderToHost))
+				(IntPtr)((delegate*<RegisterForm.HeaderDragState>)(&RegisterForm.NewDragState)), (IntPtr)((delegate*<Panel>)(&RegisterForm.NewHeaderPanel)), (IntPtr)((delegate*<Control, DockStyle, void>)(&RegisterForm.SetHeaderDock)), (IntPtr)((delegate*<Control, int, void>)(&RegisterForm.SetHeaderHeight)), (IntPtr)((delegate*<Color>)(&RegisterForm.GetHeaderBackColor)), (IntPtr)((delegate*<Control, Color, void>)(&RegisterForm.SetHeaderBackColor)), (IntPtr)((delegate*<object, IntPtr, PaintEventHandler>)(&RegisterForm.NewPaintHandler)), (IntPtr)((delegate*<Control, PaintEventHandler, void>)(&RegisterForm.AddPaintHandler)), (IntPtr)((delegate*<Label>)(&RegisterForm.NewCloseLabel)), (IntPtr)((delegate*<Control, string, void>)(&RegisterForm.SetCloseText)), (IntPtr)((delegate*<int, int, object>)(&RegisterForm.NewCloseSize)), (IntPtr)((delegate*<Control, Size, void>)(&RegisterForm.SetCloseSize)), (IntPtr)((delegate*<int, int, object>)(&RegisterForm.NewCloseLocation)), (IntPtr)((delegate*<Control, Point, void>)(&RegisterForm.SetCloseLocation)), (IntPtr)((delegate*<Label, ContentAlignment, void>)(&RegisterForm.SetCloseTextAlign)), (IntPtr)((delegate*<string, float, Font>)(&RegisterForm.NewCloseFont)), (IntPtr)((delegate*<Control, Font, void>)(&RegisterForm.SetCloseFont)), (IntPtr)((delegate*<Color>)(&RegisterForm.GetCloseForeColor)), (IntPtr)((delegate*<Control, Color, void>)(&RegisterForm.SetCloseForeColor)), (IntPtr)((delegate*<Cursor>)(&RegisterForm.GetHandCursor)), (IntPtr)((delegate*<Control, Cursor, void>)(&RegisterForm.SetCloseCursor)), (IntPtr)((delegate*<object, IntPtr, EventHandler>)(&RegisterForm.NewCloseClickHandler)), (IntPtr)((delegate*<Control, EventHandler, void>)(&RegisterForm.AddCloseClickHandler)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&RegisterForm.GetHeaderControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&RegisterForm.AddToHeaderControls)), (IntPtr)((delegate*<Point>)(&RegisterForm.GetEmptyPoint)), (IntPtr)((delegate*<object, IntPtr, MouseEventHandler>)(&RegisterForm.NewMouseHandler)), (IntPtr)((delegate*<Control, MouseEventHandler, void>)(&RegisterForm.AddMouseDownHandler)), (IntPtr)((delegate*<Control, MouseEventHandler, void>)(&RegisterForm.AddMouseMoveHandler)), (IntPtr)((delegate*<Control, MouseEventHandler, void>)(&RegisterForm.AddMouseUpHandler)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&RegisterForm.GetHeaderHostControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&RegisterForm.AddHeaderToHost))
 			};
 		}
 
@@ -534,9 +534,9 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private unsafe static void InitializeFieldLabelTable()
 		{
-			ComponentRelativePathVoid.fieldLabelTable = new IntPtr[]
+			RegisterForm.fieldLabelTable = new IntPtr[]
 			{
-				(IntPtr)((delegate*<Control, Control.ControlCollection>)(&ComponentRelativePathVoid.GetLabelHostControls)), (IntPtr)((delegate*<Label>)(&ComponentRelativePathVoid.NewFieldLabel)), (IntPtr)((delegate*<Control, string, void>)(&ComponentRelativePathVoid.SetFieldLabelText)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewFieldLabelLocation)), (IntPtr)((delegate*<Control, Point, void>)(&ComponentRelativePathVoid.SetFieldLabelLocation)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewFieldLabelSize)), (IntPtr)((delegate*<Control, Size, void>)(&ComponentRelativePathVoid.SetFieldLabelSize)), (IntPtr)((delegate*<Label, ContentAlignment, void>)(&ComponentRelativePathVoid.SetFieldLabelTextAlign)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.GetFieldLabelForeColor)), (IntPtr)((delegate*<Control, Color, void>)(&ComponentRelativePathVoid.SetFieldLabelForeColor)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddFieldLabel))
+				(IntPtr)((delegate*<Control, Control.ControlCollection>)(&RegisterForm.GetLabelHostControls)), (IntPtr)((delegate*<Label>)(&RegisterForm.NewFieldLabel)), (IntPtr)((delegate*<Control, string, void>)(&RegisterForm.SetFieldLabelText)), (IntPtr)((delegate*<int, int, object>)(&RegisterForm.NewFieldLabelLocation)), (IntPtr)((delegate*<Control, Point, void>)(&RegisterForm.SetFieldLabelLocation)), (IntPtr)((delegate*<int, int, object>)(&RegisterForm.NewFieldLabelSize)), (IntPtr)((delegate*<Control, Size, void>)(&RegisterForm.SetFieldLabelSize)), (IntPtr)((delegate*<Label, ContentAlignment, void>)(&RegisterForm.SetFieldLabelTextAlign)), (IntPtr)((delegate*<Color>)(&RegisterForm.GetFieldLabelForeColor)), (IntPtr)((delegate*<Control, Color, void>)(&RegisterForm.SetFieldLabelForeColor)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&RegisterForm.AddFieldLabel))
 			};
 		}
 
@@ -610,9 +610,9 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private unsafe static void InitializeTextBoxTable()
 		{
-			ComponentRelativePathVoid.textBoxTable = new IntPtr[]
+			RegisterForm.textBoxTable = new IntPtr[]
 			{
-				(IntPtr)((delegate*<TextBox>)(&ComponentRelativePathVoid.NewTextBox)), (IntPtr)((delegate*<Control, string, void>)(&ComponentRelativePathVoid.SetTextBoxText)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewTextBoxLocation)), (IntPtr)((delegate*<Control, Point, void>)(&ComponentRelativePathVoid.SetTextBoxLocation)), (IntPtr)((delegate*<int, int, object>)(&ComponentRelativePathVoid.NewTextBoxSize)), (IntPtr)((delegate*<Control, Size, void>)(&ComponentRelativePathVoid.SetTextBoxSize)), (IntPtr)((delegate*<TextBoxBase, int, void>)(&ComponentRelativePathVoid.SetTextBoxMaxLength)), (IntPtr)((delegate*<TextBox, bool, void>)(&ComponentRelativePathVoid.SetUsePasswordChar)), (IntPtr)((delegate*<object, IntPtr, KeyEventHandler>)(&ComponentRelativePathVoid.NewKeyDownHandler)), (IntPtr)((delegate*<Control, KeyEventHandler, void>)(&ComponentRelativePathVoid.AddKeyDownHandler)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&ComponentRelativePathVoid.GetTextBoxHostControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&ComponentRelativePathVoid.AddTextBox))
+				(IntPtr)((delegate*<TextBox>)(&RegisterForm.NewTextBox)), (IntPtr)((delegate*<Control, string, void>)(&RegisterForm.SetTextBoxText)), (IntPtr)((delegate*<int, int, object>)(&RegisterForm.NewTextBoxLocation)), (IntPtr)((delegate*<Control, Point, void>)(&RegisterForm.SetTextBoxLocation)), (IntPtr)((delegate*<int, int, object>)(&RegisterForm.NewTextBoxSize)), (IntPtr)((delegate*<Control, Size, void>)(&RegisterForm.SetTextBoxSize)), (IntPtr)((delegate*<TextBoxBase, int, void>)(&RegisterForm.SetTextBoxMaxLength)), (IntPtr)((delegate*<TextBox, bool, void>)(&RegisterForm.SetUsePasswordChar)), (IntPtr)((delegate*<object, IntPtr, KeyEventHandler>)(&RegisterForm.NewKeyDownHandler)), (IntPtr)((delegate*<Control, KeyEventHandler, void>)(&RegisterForm.AddKeyDownHandler)), (IntPtr)((delegate*<Control, Control.ControlCollection>)(&RegisterForm.GetTextBoxHostControls)), (IntPtr)((delegate*<Control.ControlCollection, Control, void>)(&RegisterForm.AddTextBox))
 			};
 		}
 
@@ -621,17 +621,17 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// worker are a snapshot taken on the UI thread. Later edits in the boxes do not reach a
 		/// request that is already running.
 		/// </summary>
-		private static ComponentRelativePathVoid.RegisterWorkState NewWorkState()
+		private static RegisterForm.RegisterWorkState NewWorkState()
 		{
-			return new ComponentRelativePathVoid.RegisterWorkState();
+			return new RegisterForm.RegisterWorkState();
 		}
 
-		private static bool IsBusy(ComponentRelativePathVoid form)
+		private static bool IsBusy(RegisterForm form)
 		{
 			return form.isBusy;
 		}
 
-		private static TextBox GetSecondTextBox(ComponentRelativePathVoid form)
+		private static TextBox GetSecondTextBox(RegisterForm form)
 		{
 			return form.secondTextBox;
 		}
@@ -641,7 +641,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			return control.Text;
 		}
 
-		private static TextBox GetThirdTextBox(ComponentRelativePathVoid form)
+		private static TextBox GetThirdTextBox(RegisterForm form)
 		{
 			return form.thirdTextBox;
 		}
@@ -661,12 +661,12 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			return left != right;
 		}
 
-		private static void InvokeShowStatus(ComponentRelativePathVoid form, string message, bool flag)
+		private static void InvokeShowStatus(RegisterForm form, string message, bool flag)
 		{
 			form.ShowRegisterStatus(message, flag);
 		}
 
-		private static FlatPushButton GetSubmitButtonForSubmit(ComponentRelativePathVoid form)
+		private static FlatPushButton GetSubmitButtonForSubmit(RegisterForm form)
 		{
 			return form.submitButton;
 		}
@@ -676,7 +676,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			control.Enabled = enabled;
 		}
 
-		private static TextBox GetFirstTextBoxForSubmit(ComponentRelativePathVoid form)
+		private static TextBox GetFirstTextBoxForSubmit(RegisterForm form)
 		{
 			return form.firstTextBox;
 		}
@@ -695,7 +695,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			return text.Trim();
 		}
 
-		private static TextBox GetFourthTextBox(ComponentRelativePathVoid form)
+		private static TextBox GetFourthTextBox(RegisterForm form)
 		{
 			return form.fourthTextBox;
 		}
@@ -718,13 +718,13 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private unsafe static void InitializeSubmitTable()
 		{
-			ComponentRelativePathVoid.submitTable = new IntPtr[]
+			RegisterForm.submitTable = new IntPtr[]
 			{
-				(IntPtr)((delegate*<ComponentRelativePathVoid.RegisterWorkState>)(&ComponentRelativePathVoid.NewWorkState)), (IntPtr)((delegate*<ComponentRelativePathVoid, bool>)(&ComponentRelativePathVoid.IsBusy)), (IntPtr)((delegate*<ComponentRelativePathVoid, TextBox>)(&ComponentRelativePathVoid.GetSecondTextBox)), (IntPtr)((delegate*<Control, string>)(&ComponentRelativePathVoid.GetSecondText)), (IntPtr)((delegate*<ComponentRelativePathVoid, TextBox>)(&ComponentRelativePathVoid.GetThirdTextBox)), (IntPtr)((delegate*<Control, string>)(&ComponentRelativePathVoid.GetThirdText)), (IntPtr)((delegate*<string, string, bool>)(&ComponentRelativePathVoid.AreDifferent)), (IntPtr)((delegate*<ComponentRelativePathVoid, string, bool, void>)(&ComponentRelativePathVoid.InvokeShowStatus)), (IntPtr)((delegate*<ComponentRelativePathVoid, FlatPushButton>)(&ComponentRelativePathVoid.GetSubmitButtonForSubmit)), (IntPtr)((delegate*<Control, bool, void>)(&ComponentRelativePathVoid.SetControlEnabled)), (IntPtr)((delegate*<ComponentRelativePathVoid, TextBox>)(&ComponentRelativePathVoid.GetFirstTextBoxForSubmit)), (IntPtr)((delegate*<Control, string>)(&ComponentRelativePathVoid.GetFirstText)), (IntPtr)((delegate*<string, string>)(&ComponentRelativePathVoid.TrimText)), (IntPtr)((delegate*<ComponentRelativePathVoid, TextBox>)(&ComponentRelativePathVoid.GetFourthTextBox)), (IntPtr)((delegate*<object, IntPtr, WaitCallback>)(&ComponentRelativePathVoid.NewWaitCallback)), (IntPtr)((delegate*<WaitCallback, bool>)(&ComponentRelativePathVoid.QueueWork))
+				(IntPtr)((delegate*<RegisterForm.RegisterWorkState>)(&RegisterForm.NewWorkState)), (IntPtr)((delegate*<RegisterForm, bool>)(&RegisterForm.IsBusy)), (IntPtr)((delegate*<RegisterForm, TextBox>)(&RegisterForm.GetSecondTextBox)), (IntPtr)((delegate*<Control, string>)(&RegisterForm.GetSecondText)), (IntPtr)((delegate*<RegisterForm, TextBox>)(&RegisterForm.GetThirdTextBox)), (IntPtr)((delegate*<Control, string>)(&RegisterForm.GetThirdText)), (IntPtr)((delegate*<string, string, bool>)(&RegisterForm.AreDifferent)), (IntPtr)((delegate*<RegisterForm, string, bool, void>)(&RegisterForm.InvokeShowStatus)), (IntPtr)((delegate*<RegisterForm, FlatPushButton>)(&RegisterForm.GetSubmitButtonForSubmit)), (IntPtr)((delegate*<Control, bool, void>)(&RegisterForm.SetControlEnabled)), (IntPtr)((delegate*<RegisterForm, TextBox>)(&RegisterForm.GetFirstTextBoxForSubmit)), (IntPtr)((delegate*<Control, string>)(&RegisterForm.GetFirstText)), (IntPtr)((delegate*<string, string>)(&RegisterForm.TrimText)), (IntPtr)((delegate*<RegisterForm, TextBox>)(&RegisterForm.GetFourthTextBox)), (IntPtr)((delegate*<object, IntPtr, WaitCallback>)(&RegisterForm.NewWaitCallback)), (IntPtr)((delegate*<WaitCallback, bool>)(&RegisterForm.QueueWork))
 			};
 		}
 
-		private static Label GetStatusLabelForUpdate(ComponentRelativePathVoid form)
+		private static Label GetStatusLabelForUpdate(RegisterForm form)
 		{
 			return form.statusLabel;
 		}
@@ -755,22 +755,22 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private unsafe static void InitializeStatusTable()
 		{
-			ComponentRelativePathVoid.statusTable = new IntPtr[]
+			RegisterForm.statusTable = new IntPtr[]
 			{
-				(IntPtr)((delegate*<ComponentRelativePathVoid, Label>)(&ComponentRelativePathVoid.GetStatusLabelForUpdate)), (IntPtr)((delegate*<Control, string, void>)(&ComponentRelativePathVoid.SetStatusLabelText)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.GetStatusAccentColor)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.GetStatusDefaultColor)), (IntPtr)((delegate*<Control, Color, void>)(&ComponentRelativePathVoid.SetStatusLabelForeColor))
+				(IntPtr)((delegate*<RegisterForm, Label>)(&RegisterForm.GetStatusLabelForUpdate)), (IntPtr)((delegate*<Control, string, void>)(&RegisterForm.SetStatusLabelText)), (IntPtr)((delegate*<Color>)(&RegisterForm.GetStatusAccentColor)), (IntPtr)((delegate*<Color>)(&RegisterForm.GetStatusDefaultColor)), (IntPtr)((delegate*<Control, Color, void>)(&RegisterForm.SetStatusLabelForeColor))
 			};
 		}
 
-		private static void InvokeSubmit(ComponentRelativePathVoid form)
+		private static void InvokeSubmit(RegisterForm form)
 		{
 			form.SubmitRegistration();
 		}
 
 		private unsafe static void InitializeClickTable()
 		{
-			ComponentRelativePathVoid.clickTable = new IntPtr[]
+			RegisterForm.clickTable = new IntPtr[]
 			{
-				(IntPtr)((delegate*<ComponentRelativePathVoid, void>)(&ComponentRelativePathVoid.InvokeSubmit))
+				(IntPtr)((delegate*<RegisterForm, void>)(&RegisterForm.InvokeSubmit))
 			};
 		}
 
@@ -783,7 +783,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			return e.KeyCode;
 		}
 
-		private static bool IsBusyOnKey(ComponentRelativePathVoid form)
+		private static bool IsBusyOnKey(RegisterForm form)
 		{
 			return form.isBusy;
 		}
@@ -797,23 +797,23 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			e.SuppressKeyPress = suppress;
 		}
 
-		private static void InvokeSubmitOnKey(ComponentRelativePathVoid form)
+		private static void InvokeSubmitOnKey(RegisterForm form)
 		{
 			form.SubmitRegistration();
 		}
 
 		private unsafe static void InitializeKeyTable()
 		{
-			ComponentRelativePathVoid.keyTable = new IntPtr[]
+			RegisterForm.keyTable = new IntPtr[]
 			{
-				(IntPtr)((delegate*<KeyEventArgs, Keys>)(&ComponentRelativePathVoid.GetKeyCode)), (IntPtr)((delegate*<ComponentRelativePathVoid, bool>)(&ComponentRelativePathVoid.IsBusyOnKey)), (IntPtr)((delegate*<KeyEventArgs, bool, void>)(&ComponentRelativePathVoid.SetSuppressKeyPress)), (IntPtr)((delegate*<ComponentRelativePathVoid, void>)(&ComponentRelativePathVoid.InvokeSubmitOnKey))
+				(IntPtr)((delegate*<KeyEventArgs, Keys>)(&RegisterForm.GetKeyCode)), (IntPtr)((delegate*<RegisterForm, bool>)(&RegisterForm.IsBusyOnKey)), (IntPtr)((delegate*<KeyEventArgs, bool, void>)(&RegisterForm.SetSuppressKeyPress)), (IntPtr)((delegate*<RegisterForm, void>)(&RegisterForm.InvokeSubmitOnKey))
 			};
 		}
 
 
-		public unsafe ComponentRelativePathVoid()
+		public unsafe RegisterForm()
 		{
-			IntPtr[] t = ComponentRelativePathVoid.layoutTable;
+			IntPtr[] t = RegisterForm.layoutTable;
 			((delegate*<Form, void>)t[0])(this);
 			((delegate*<Control, string, void>)t[1])(this, string.Empty);
 			((delegate*<Form, FormBorderStyle, void>)t[2])(this, FormBorderStyle.None);
@@ -821,7 +821,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			((delegate*<Form, Size, void>)t[5])(this, (Size)((delegate*<int, int, object>)t[4])(380, 400));
 			((delegate*<Control, Color, void>)t[7])(this, ((delegate*<Color>)t[6])());
 			((delegate*<Control, Font, void>)t[9])(this, ((delegate*<Font>)t[8])());
-			((delegate*<ComponentRelativePathVoid, void>)t[10])(this);
+			((delegate*<RegisterForm, void>)t[10])(this);
 			Panel content = ((delegate*<Panel>)t[11])();
 			((delegate*<Control, DockStyle, void>)t[12])(content, DockStyle.Fill);
 			((delegate*<Control, Padding, void>)t[14])(content, (Padding)((delegate*<int, int, int, int, object>)t[13])(24, 12, 24, 12));
@@ -829,38 +829,38 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			((delegate*<Control, void>)t[17])(content);
 			int top = 12;
 			((delegate*<Control, string, int, void>)t[18])(content, string.Empty, top);
-			firstTextBox = ((delegate*<ComponentRelativePathVoid, Control, string, int, bool, TextBox>)t[19])(this, content, string.Empty, top + 20, false);
+			firstTextBox = ((delegate*<RegisterForm, Control, string, int, bool, TextBox>)t[19])(this, content, string.Empty, top + 20, false);
 			top += 56;
 			((delegate*<Control, string, int, void>)t[18])(content, string.Empty, top);
-			secondTextBox = ((delegate*<ComponentRelativePathVoid, Control, string, int, bool, TextBox>)t[19])(this, content, string.Empty, top + 20, true);
+			secondTextBox = ((delegate*<RegisterForm, Control, string, int, bool, TextBox>)t[19])(this, content, string.Empty, top + 20, true);
 			top += 56;
 			((delegate*<Control, string, int, void>)t[18])(content, string.Empty, top);
-			thirdTextBox = ((delegate*<ComponentRelativePathVoid, Control, string, int, bool, TextBox>)t[19])(this, content, string.Empty, top + 20, true);
+			thirdTextBox = ((delegate*<RegisterForm, Control, string, int, bool, TextBox>)t[19])(this, content, string.Empty, top + 20, true);
 			top += 56;
 			((delegate*<Control, string, int, void>)t[18])(content, string.Empty, top);
-			fourthTextBox = ((delegate*<ComponentRelativePathVoid, Control, string, int, bool, TextBox>)t[19])(this, content, string.Empty, top + 20, false);
+			fourthTextBox = ((delegate*<RegisterForm, Control, string, int, bool, TextBox>)t[19])(this, content, string.Empty, top + 20, false);
 			top += 64;
 			submitButton = ((delegate*<FlatPushButton>)t[20])();
 			((delegate*<FlatPushButton, string, void>)t[21])(submitButton, string.Empty);
 			((delegate*<FlatPushButton, bool, void>)t[22])(submitButton, true);
 			((delegate*<Control, Point, void>)t[24])(submitButton, (Point)((delegate*<int, int, object>)t[23])(0, top));
 			((delegate*<Control, Size, void>)t[26])(submitButton, (Size)((delegate*<int, int, object>)t[25])(332, 36));
-			((delegate*<Control, EventHandler, void>)t[29])(((delegate*<ComponentRelativePathVoid, FlatPushButton>)t[27])(this), ((delegate*<object, IntPtr, EventHandler>)t[28])(this, (IntPtr)(delegate*<object, object, EventArgs, void>)(&ComponentRelativePathVoid.OnSubmitClick)));
+			((delegate*<Control, EventHandler, void>)t[29])(((delegate*<RegisterForm, FlatPushButton>)t[27])(this), ((delegate*<object, IntPtr, EventHandler>)t[28])(this, (IntPtr)(delegate*<object, object, EventArgs, void>)(&RegisterForm.OnSubmitClick)));
 			((delegate*<Control.ControlCollection, Control, void>)t[31])(((delegate*<Control, Control.ControlCollection>)t[30])(content), submitButton);
 			statusLabel = ((delegate*<Label>)t[32])();
 			((delegate*<Control, Point, void>)t[34])(statusLabel, (Point)((delegate*<int, int, object>)t[33])(0, top + 44));
 			((delegate*<Control, Size, void>)t[36])(statusLabel, (Size)((delegate*<int, int, object>)t[35])(332, 40));
 			((delegate*<Control, string, void>)t[37])(statusLabel, string.Empty);
 			((delegate*<Control, Color, void>)t[39])(statusLabel, ((delegate*<Color>)t[38])());
-			((delegate*<Control.ControlCollection, Control, void>)t[41])(((delegate*<Control, Control.ControlCollection>)t[30])(content), ((delegate*<ComponentRelativePathVoid, Label>)t[40])(this));
-			((delegate*<Control, bool>)t[43])(((delegate*<ComponentRelativePathVoid, TextBox>)t[42])(this));
+			((delegate*<Control.ControlCollection, Control, void>)t[41])(((delegate*<Control, Control.ControlCollection>)t[30])(content), ((delegate*<RegisterForm, Label>)t[40])(this));
+			((delegate*<Control, bool>)t[43])(((delegate*<RegisterForm, TextBox>)t[42])(this));
 		}
 
 		/// <summary>
 		/// Opens the form with the user name filled in, as the login form does for its register
 		/// button.
 		/// </summary>
-		public ComponentRelativePathVoid(string userName) : this()
+		public RegisterForm(string userName) : this()
 		{
 			firstTextBox.Text = userName ?? string.Empty;
 		}
@@ -878,14 +878,14 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// </summary>
 		private unsafe void BuildRegisterHeader()
 		{
-			IntPtr[] t = ComponentRelativePathVoid.headerTable;
-			ComponentRelativePathVoid.HeaderDragState drag = ((delegate*<ComponentRelativePathVoid.HeaderDragState>)t[0])();
+			IntPtr[] t = RegisterForm.headerTable;
+			RegisterForm.HeaderDragState drag = ((delegate*<RegisterForm.HeaderDragState>)t[0])();
 			drag.DragForm = this;
 			Panel header = ((delegate*<Panel>)t[1])();
 			((delegate*<Control, DockStyle, void>)t[2])(header, DockStyle.Top);
 			((delegate*<Control, int, void>)t[3])(header, 40);
 			((delegate*<Control, Color, void>)t[5])(header, ((delegate*<Color>)t[4])());
-			((delegate*<Control, PaintEventHandler, void>)t[7])(header, ((delegate*<object, IntPtr, PaintEventHandler>)t[6])(drag, (IntPtr)(delegate*<object, object, PaintEventArgs, void>)(&ComponentRelativePathVoid.HeaderDragState.OnHeaderPaint)));
+			((delegate*<Control, PaintEventHandler, void>)t[7])(header, ((delegate*<object, IntPtr, PaintEventHandler>)t[6])(drag, (IntPtr)(delegate*<object, object, PaintEventArgs, void>)(&RegisterForm.HeaderDragState.OnHeaderPaint)));
 			Label close = ((delegate*<Label>)t[8])();
 			((delegate*<Control, string, void>)t[9])(close, string.Empty);
 			((delegate*<Control, Size, void>)t[11])(close, (Size)((delegate*<int, int, object>)t[10])(32, 32));
@@ -894,18 +894,18 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			((delegate*<Control, Font, void>)t[16])(close, ((delegate*<string, float, Font>)t[15])(Font.FontFamily.Name, 12f));
 			((delegate*<Control, Color, void>)t[18])(close, ((delegate*<Color>)t[17])());
 			((delegate*<Control, Cursor, void>)t[20])(close, ((delegate*<Cursor>)t[19])());
-			((delegate*<Control, EventHandler, void>)t[22])(close, ((delegate*<object, IntPtr, EventHandler>)t[21])(drag, (IntPtr)(delegate*<object, object, EventArgs, void>)(&ComponentRelativePathVoid.HeaderDragState.OnCloseClick)));
+			((delegate*<Control, EventHandler, void>)t[22])(close, ((delegate*<object, IntPtr, EventHandler>)t[21])(drag, (IntPtr)(delegate*<object, object, EventArgs, void>)(&RegisterForm.HeaderDragState.OnCloseClick)));
 			((delegate*<Control.ControlCollection, Control, void>)t[24])(((delegate*<Control, Control.ControlCollection>)t[23])(header), close);
 			drag.DragStartPoint = ((delegate*<Point>)t[25])();
-			((delegate*<Control, MouseEventHandler, void>)t[27])(header, ((delegate*<object, IntPtr, MouseEventHandler>)t[26])(drag, (IntPtr)(delegate*<object, object, MouseEventArgs, void>)(&ComponentRelativePathVoid.HeaderDragState.OnHeaderMouseDown)));
-			((delegate*<Control, MouseEventHandler, void>)t[28])(header, ((delegate*<object, IntPtr, MouseEventHandler>)t[26])(drag, (IntPtr)(delegate*<object, object, MouseEventArgs, void>)(&ComponentRelativePathVoid.HeaderDragState.OnHeaderMouseMove)));
-			((delegate*<Control, MouseEventHandler, void>)t[29])(header, ((delegate*<object, IntPtr, MouseEventHandler>)t[26])(drag, (IntPtr)(delegate*<object, object, MouseEventArgs, void>)(&ComponentRelativePathVoid.HeaderDragState.OnHeaderMouseUp)));
+			((delegate*<Control, MouseEventHandler, void>)t[27])(header, ((delegate*<object, IntPtr, MouseEventHandler>)t[26])(drag, (IntPtr)(delegate*<object, object, MouseEventArgs, void>)(&RegisterForm.HeaderDragState.OnHeaderMouseDown)));
+			((delegate*<Control, MouseEventHandler, void>)t[28])(header, ((delegate*<object, IntPtr, MouseEventHandler>)t[26])(drag, (IntPtr)(delegate*<object, object, MouseEventArgs, void>)(&RegisterForm.HeaderDragState.OnHeaderMouseMove)));
+			((delegate*<Control, MouseEventHandler, void>)t[29])(header, ((delegate*<object, IntPtr, MouseEventHandler>)t[26])(drag, (IntPtr)(delegate*<object, object, MouseEventArgs, void>)(&RegisterForm.HeaderDragState.OnHeaderMouseUp)));
 			((delegate*<Control.ControlCollection, Control, void>)t[31])(((delegate*<Control, Control.ControlCollection>)t[30])(this), header);
 		}
 
 		private static unsafe void AddRegisterFieldLabel(Control parent, string text, int top)
 		{
-			IntPtr[] t = ComponentRelativePathVoid.fieldLabelTable;
+			IntPtr[] t = RegisterForm.fieldLabelTable;
 			Control.ControlCollection controls = ((delegate*<Control, Control.ControlCollection>)t[0])(parent);
 			Label label = ((delegate*<Label>)t[1])();
 			((delegate*<Control, string, void>)t[2])(label, text);
@@ -918,14 +918,14 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 		private unsafe TextBox AddRegisterTextBox(Control parent, string text, int top, bool isPassword)
 		{
-			IntPtr[] t = ComponentRelativePathVoid.textBoxTable;
+			IntPtr[] t = RegisterForm.textBoxTable;
 			TextBox box = ((delegate*<TextBox>)t[0])();
 			((delegate*<Control, string, void>)t[1])(box, text);
 			((delegate*<Control, Point, void>)t[3])(box, (Point)((delegate*<int, int, object>)t[2])(0, top));
 			((delegate*<Control, Size, void>)t[5])(box, (Size)((delegate*<int, int, object>)t[4])(332, 28));
 			((delegate*<TextBoxBase, int, void>)t[6])(box, 64);
 			((delegate*<TextBox, bool, void>)t[7])(box, isPassword);
-			((delegate*<Control, KeyEventHandler, void>)t[9])(box, ((delegate*<object, IntPtr, KeyEventHandler>)t[8])(this, (IntPtr)(delegate*<object, object, KeyEventArgs, void>)(&ComponentRelativePathVoid.OnTextBoxKeyDown)));
+			((delegate*<Control, KeyEventHandler, void>)t[9])(box, ((delegate*<object, IntPtr, KeyEventHandler>)t[8])(this, (IntPtr)(delegate*<object, object, KeyEventArgs, void>)(&RegisterForm.OnTextBoxKeyDown)));
 			((delegate*<Control.ControlCollection, Control, void>)t[11])(((delegate*<Control, Control.ControlCollection>)t[10])(parent), box);
 			return box;
 		}
@@ -935,8 +935,8 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// </summary>
 		private unsafe void ShowRegisterStatus(string message, bool flag)
 		{
-			IntPtr[] t = ComponentRelativePathVoid.statusTable;
-			Label label = ((delegate*<ComponentRelativePathVoid, Label>)t[0])(this);
+			IntPtr[] t = RegisterForm.statusTable;
+			Label label = ((delegate*<RegisterForm, Label>)t[0])(this);
 			((delegate*<Control, string, void>)t[1])(label, message);
 			((delegate*<Control, Color, void>)t[4])(label, flag ? ((delegate*<Color>)t[2])() : ((delegate*<Color>)t[3])());
 		}
@@ -947,32 +947,32 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// </summary>
 		private unsafe void SubmitRegistration()
 		{
-			IntPtr[] t = ComponentRelativePathVoid.submitTable;
-			ComponentRelativePathVoid.RegisterWorkState work = ((delegate*<ComponentRelativePathVoid.RegisterWorkState>)t[0])();
-			if (((delegate*<ComponentRelativePathVoid, bool>)t[1])(this))
+			IntPtr[] t = RegisterForm.submitTable;
+			RegisterForm.RegisterWorkState work = ((delegate*<RegisterForm.RegisterWorkState>)t[0])();
+			if (((delegate*<RegisterForm, bool>)t[1])(this))
 			{
 				return;
 			}
-			string password = ((delegate*<Control, string>)t[3])(((delegate*<ComponentRelativePathVoid, TextBox>)t[2])(this));
-			string confirmation = ((delegate*<Control, string>)t[5])(((delegate*<ComponentRelativePathVoid, TextBox>)t[4])(this));
+			string password = ((delegate*<Control, string>)t[3])(((delegate*<RegisterForm, TextBox>)t[2])(this));
+			string confirmation = ((delegate*<Control, string>)t[5])(((delegate*<RegisterForm, TextBox>)t[4])(this));
 			if (((delegate*<string, string, bool>)t[6])(password, confirmation))
 			{
-				((delegate*<ComponentRelativePathVoid, string, bool, void>)t[7])(this, string.Empty, true);
+				((delegate*<RegisterForm, string, bool, void>)t[7])(this, string.Empty, true);
 				return;
 			}
 			isBusy = true;
-			((delegate*<Control, bool, void>)t[9])(((delegate*<ComponentRelativePathVoid, FlatPushButton>)t[8])(this), false);
-			((delegate*<ComponentRelativePathVoid, string, bool, void>)t[7])(this, string.Empty, false);
-			work.RegisterUserName = ((delegate*<string, string>)t[12])(((delegate*<Control, string>)t[11])(((delegate*<ComponentRelativePathVoid, TextBox>)t[10])(this)));
+			((delegate*<Control, bool, void>)t[9])(((delegate*<RegisterForm, FlatPushButton>)t[8])(this), false);
+			((delegate*<RegisterForm, string, bool, void>)t[7])(this, string.Empty, false);
+			work.RegisterUserName = ((delegate*<string, string>)t[12])(((delegate*<Control, string>)t[11])(((delegate*<RegisterForm, TextBox>)t[10])(this)));
 			work.RegisterPassword = password;
-			work.RegisterCode = ((delegate*<string, string>)t[12])(((delegate*<Control, string>)t[11])(((delegate*<ComponentRelativePathVoid, TextBox>)t[13])(this)));
+			work.RegisterCode = ((delegate*<string, string>)t[12])(((delegate*<Control, string>)t[11])(((delegate*<RegisterForm, TextBox>)t[13])(this)));
 			work.OwnerRegisterForm = this;
-			((delegate*<WaitCallback, bool>)t[15])(((delegate*<object, IntPtr, WaitCallback>)t[14])(work, ComponentRelativePathVoid.RegisterWorkState.WorkerEntry));
+			((delegate*<WaitCallback, bool>)t[15])(((delegate*<object, IntPtr, WaitCallback>)t[14])(work, RegisterForm.RegisterWorkState.WorkerEntry));
 		}
 
 		private static unsafe void OnSubmitClick(object self, object sender, EventArgs e)
 		{
-			((delegate*<ComponentRelativePathVoid, void>)ComponentRelativePathVoid.clickTable[0])((ComponentRelativePathVoid)self);
+			((delegate*<RegisterForm, void>)RegisterForm.clickTable[0])((RegisterForm)self);
 		}
 
 		/// <summary>
@@ -980,14 +980,14 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 		/// </summary>
 		private static unsafe void OnTextBoxKeyDown(object self, object sender, KeyEventArgs e)
 		{
-			IntPtr[] t = ComponentRelativePathVoid.keyTable;
-			ComponentRelativePathVoid form = (ComponentRelativePathVoid)self;
-			if (((delegate*<KeyEventArgs, Keys>)t[0])(e) != Keys.Enter || ((delegate*<ComponentRelativePathVoid, bool>)t[1])(form))
+			IntPtr[] t = RegisterForm.keyTable;
+			RegisterForm form = (RegisterForm)self;
+			if (((delegate*<KeyEventArgs, Keys>)t[0])(e) != Keys.Enter || ((delegate*<RegisterForm, bool>)t[1])(form))
 			{
 				return;
 			}
 			((delegate*<KeyEventArgs, bool, void>)t[2])(e, true);
-			((delegate*<ComponentRelativePathVoid, void>)t[3])(form);
+			((delegate*<RegisterForm, void>)t[3])(form);
 		}
 		private TextBox firstTextBox;
 
@@ -1028,34 +1028,34 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			/// </summary>
 			static RegisterWorkState()
 			{
-				ComponentRelativePathVoid.RegisterWorkState.InitializeWorkTable();
-				ComponentRelativePathVoid.RegisterWorkState.InitializeCallbackTable();
+				RegisterForm.RegisterWorkState.InitializeWorkTable();
+				RegisterForm.RegisterWorkState.InitializeCallbackTable();
 			}
 
 			private unsafe static void InitializeCallbackTable()
 			{
-				ComponentRelativePathVoid.RegisterWorkState.callbackTable = new IntPtr[]
+				RegisterForm.RegisterWorkState.callbackTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<object, void>)(&ComponentRelativePathVoid.RegisterWorkState.RunRegisterWork))
+					(IntPtr)((delegate*<object, void>)(&RegisterForm.RegisterWorkState.RunRegisterWork))
 				};
 			}
 
-			private static ComponentRelativePathVoid.RegisterResultState NewResultState()
+			private static RegisterForm.RegisterResultState NewResultState()
 			{
-				return new ComponentRelativePathVoid.RegisterResultState();
+				return new RegisterForm.RegisterResultState();
 			}
 
-			private static string GetFirstValue(ComponentRelativePathVoid.RegisterWorkState state)
+			private static string GetFirstValue(RegisterForm.RegisterWorkState state)
 			{
 				return state.RegisterUserName;
 			}
 
-			private static string GetSecondValue(ComponentRelativePathVoid.RegisterWorkState state)
+			private static string GetSecondValue(RegisterForm.RegisterWorkState state)
 			{
 				return state.RegisterPassword;
 			}
 
-			private static string GetThirdValue(ComponentRelativePathVoid.RegisterWorkState state)
+			private static string GetThirdValue(RegisterForm.RegisterWorkState state)
 			{
 				return state.RegisterCode;
 			}
@@ -1067,7 +1067,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				return SelmeTix.EventWaitHandleAuditRulegetPss.CMSSECTIONIDCOMREDIRECTIONSECTIONMustUnderstand.OwnerOI(first, second, third);
 			}
 
-			private static SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode GetRegisterReply(ComponentRelativePathVoid.RegisterResultState result)
+			private static SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode GetRegisterReply(RegisterForm.RegisterResultState result)
 			{
 				return result.RegisterReply;
 			}
@@ -1086,7 +1086,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			/// The owner form is kept so the worker can check IsDisposed and post its result back
 			/// through BeginInvoke.
 			/// </summary>
-			private static ComponentRelativePathVoid GetOwnerForm(ComponentRelativePathVoid.RegisterWorkState state)
+			private static RegisterForm GetOwnerForm(RegisterForm.RegisterWorkState state)
 			{
 				return state.OwnerRegisterForm;
 			}
@@ -1113,16 +1113,16 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			private unsafe static void InitializeWorkTable()
 			{
-				ComponentRelativePathVoid.RegisterWorkState.workTable = new IntPtr[]
+				RegisterForm.RegisterWorkState.workTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<ComponentRelativePathVoid.RegisterResultState>)(&ComponentRelativePathVoid.RegisterWorkState.NewResultState)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterWorkState, string>)(&ComponentRelativePathVoid.RegisterWorkState.GetFirstValue)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterWorkState, string>)(&ComponentRelativePathVoid.RegisterWorkState.GetSecondValue)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterWorkState, string>)(&ComponentRelativePathVoid.RegisterWorkState.GetThirdValue)), (IntPtr)((delegate*<string, string, string, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)(&ComponentRelativePathVoid.RegisterWorkState.RunRegisterRequest)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterResultState, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)(&ComponentRelativePathVoid.RegisterWorkState.GetRegisterReply)), (IntPtr)((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, bool>)(&ComponentRelativePathVoid.RegisterWorkState.RegisterReplySucceeded)), (IntPtr)((delegate*<string, string, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)(&ComponentRelativePathVoid.RegisterWorkState.RunLoginRequest)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterWorkState, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.RegisterWorkState.GetOwnerForm)), (IntPtr)((delegate*<Control, bool>)(&ComponentRelativePathVoid.RegisterWorkState.IsDisposedControl)), (IntPtr)((delegate*<object, IntPtr, MethodInvoker>)(&ComponentRelativePathVoid.RegisterWorkState.NewMethodInvoker)), (IntPtr)((delegate*<Control, Delegate, IAsyncResult>)(&ComponentRelativePathVoid.RegisterWorkState.BeginInvokeOnControl))
+					(IntPtr)((delegate*<RegisterForm.RegisterResultState>)(&RegisterForm.RegisterWorkState.NewResultState)), (IntPtr)((delegate*<RegisterForm.RegisterWorkState, string>)(&RegisterForm.RegisterWorkState.GetFirstValue)), (IntPtr)((delegate*<RegisterForm.RegisterWorkState, string>)(&RegisterForm.RegisterWorkState.GetSecondValue)), (IntPtr)((delegate*<RegisterForm.RegisterWorkState, string>)(&RegisterForm.RegisterWorkState.GetThirdValue)), (IntPtr)((delegate*<string, string, string, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)(&RegisterForm.RegisterWorkState.RunRegisterRequest)), (IntPtr)((delegate*<RegisterForm.RegisterResultState, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)(&RegisterForm.RegisterWorkState.GetRegisterReply)), (IntPtr)((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, bool>)(&RegisterForm.RegisterWorkState.RegisterReplySucceeded)), (IntPtr)((delegate*<string, string, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)(&RegisterForm.RegisterWorkState.RunLoginRequest)), (IntPtr)((delegate*<RegisterForm.RegisterWorkState, RegisterForm>)(&RegisterForm.RegisterWorkState.GetOwnerForm)), (IntPtr)((delegate*<Control, bool>)(&RegisterForm.RegisterWorkState.IsDisposedControl)), (IntPtr)((delegate*<object, IntPtr, MethodInvoker>)(&RegisterForm.RegisterWorkState.NewMethodInvoker)), (IntPtr)((delegate*<Control, Delegate, IAsyncResult>)(&RegisterForm.RegisterWorkState.BeginInvokeOnControl))
 				};
 			}
 
 
 			internal static IntPtr WorkerEntry
 			{
-				get { return ComponentRelativePathVoid.RegisterWorkState.callbackTable[0]; }
+				get { return RegisterForm.RegisterWorkState.callbackTable[0]; }
 			}
 
 			/// <summary>
@@ -1131,23 +1131,23 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			/// </summary>
 			private static unsafe void RunRegisterWork(object self)
 			{
-				IntPtr[] t = ComponentRelativePathVoid.RegisterWorkState.workTable;
-				ComponentRelativePathVoid.RegisterWorkState state = (ComponentRelativePathVoid.RegisterWorkState)self;
-				ComponentRelativePathVoid.RegisterResultState result = ((delegate*<ComponentRelativePathVoid.RegisterResultState>)t[0])();
+				IntPtr[] t = RegisterForm.RegisterWorkState.workTable;
+				RegisterForm.RegisterWorkState state = (RegisterForm.RegisterWorkState)self;
+				RegisterForm.RegisterResultState result = ((delegate*<RegisterForm.RegisterResultState>)t[0])();
 				result.SourceWorkState = state;
-				string user = ((delegate*<ComponentRelativePathVoid.RegisterWorkState, string>)t[1])(state);
-				string password = ((delegate*<ComponentRelativePathVoid.RegisterWorkState, string>)t[2])(state);
-				result.RegisterReply = ((delegate*<string, string, string, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)t[4])(user, password, ((delegate*<ComponentRelativePathVoid.RegisterWorkState, string>)t[3])(state));
-				if (((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, bool>)t[6])(((delegate*<ComponentRelativePathVoid.RegisterResultState, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)t[5])(result)))
+				string user = ((delegate*<RegisterForm.RegisterWorkState, string>)t[1])(state);
+				string password = ((delegate*<RegisterForm.RegisterWorkState, string>)t[2])(state);
+				result.RegisterReply = ((delegate*<string, string, string, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)t[4])(user, password, ((delegate*<RegisterForm.RegisterWorkState, string>)t[3])(state));
+				if (((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, bool>)t[6])(((delegate*<RegisterForm.RegisterResultState, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)t[5])(result)))
 				{
 					result.LoginReply = ((delegate*<string, string, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)t[7])(user, password);
 				}
-				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.RegisterWorkState, ComponentRelativePathVoid>)t[8])(state);
+				RegisterForm form = ((delegate*<RegisterForm.RegisterWorkState, RegisterForm>)t[8])(state);
 				if (((delegate*<Control, bool>)t[9])(form))
 				{
 					return;
 				}
-				((delegate*<Control, Delegate, IAsyncResult>)t[11])(form, ((delegate*<object, IntPtr, MethodInvoker>)t[10])(result, ComponentRelativePathVoid.RegisterResultState.ResultEntry));
+				((delegate*<Control, Delegate, IAsyncResult>)t[11])(form, ((delegate*<object, IntPtr, MethodInvoker>)t[10])(result, RegisterForm.RegisterResultState.ResultEntry));
 			}
 			public string RegisterUserName;
 
@@ -1155,7 +1155,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			public string RegisterCode;
 
-			public ComponentRelativePathVoid OwnerRegisterForm;
+			public RegisterForm OwnerRegisterForm;
 
 			private static IntPtr[] callbackTable;
 
@@ -1171,24 +1171,24 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			/// </summary>
 			static RegisterResultState()
 			{
-				ComponentRelativePathVoid.RegisterResultState.InitializeResultTable();
-				ComponentRelativePathVoid.RegisterResultState.InitializeCallbackTable();
+				RegisterForm.RegisterResultState.InitializeResultTable();
+				RegisterForm.RegisterResultState.InitializeCallbackTable();
 			}
 
 			private unsafe static void InitializeCallbackTable()
 			{
-				ComponentRelativePathVoid.RegisterResultState.callbackTable = new IntPtr[]
+				RegisterForm.RegisterResultState.callbackTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<object, void>)(&ComponentRelativePathVoid.RegisterResultState.ApplyRegisterResult))
+					(IntPtr)((delegate*<object, void>)(&RegisterForm.RegisterResultState.ApplyRegisterResult))
 				};
 			}
 
-			private static ComponentRelativePathVoid.RegisterWorkState GetWorkState(ComponentRelativePathVoid.RegisterResultState result)
+			private static RegisterForm.RegisterWorkState GetWorkState(RegisterForm.RegisterResultState result)
 			{
 				return result.SourceWorkState;
 			}
 
-			private static ComponentRelativePathVoid GetOwnerForm(ComponentRelativePathVoid.RegisterWorkState state)
+			private static RegisterForm GetOwnerForm(RegisterForm.RegisterWorkState state)
 			{
 				return state.OwnerRegisterForm;
 			}
@@ -1202,7 +1202,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			/// Control.Enabled may only be changed on the thread that created the button; this is
 			/// one reason the result handling is posted through BeginInvoke.
 			/// </summary>
-			private static FlatPushButton GetSubmitButton(ComponentRelativePathVoid form)
+			private static FlatPushButton GetSubmitButton(RegisterForm form)
 			{
 				return form.submitButton;
 			}
@@ -1212,7 +1212,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				control.Enabled = enabled;
 			}
 
-			private static UnmanagedBitDomainMask.ReleaseReaderLockMaxValue GetLoginReply(ComponentRelativePathVoid.RegisterResultState result)
+			private static UnmanagedBitDomainMask.ReleaseReaderLockMaxValue GetLoginReply(RegisterForm.RegisterResultState result)
 			{
 				return result.LoginReply;
 			}
@@ -1222,7 +1222,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				return result.AuthenticatedPopipopi;
 			}
 
-			private static SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode GetRegisterReply(ComponentRelativePathVoid.RegisterResultState result)
+			private static SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode GetRegisterReply(RegisterForm.RegisterResultState result)
 			{
 				return result.RegisterReply;
 			}
@@ -1273,23 +1273,23 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				return result.getManagedThreadIdResourceSet;
 			}
 
-			private static void InvokeShowStatus(ComponentRelativePathVoid form, string message, bool flag)
+			private static void InvokeShowStatus(RegisterForm form, string message, bool flag)
 			{
 				form.ShowRegisterStatus(message, flag);
 			}
 
 			private unsafe static void InitializeResultTable()
 			{
-				ComponentRelativePathVoid.RegisterResultState.resultTable = new IntPtr[]
+				RegisterForm.RegisterResultState.resultTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<ComponentRelativePathVoid.RegisterResultState, ComponentRelativePathVoid.RegisterWorkState>)(&ComponentRelativePathVoid.RegisterResultState.GetWorkState)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterWorkState, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.RegisterResultState.GetOwnerForm)), (IntPtr)((delegate*<Control, bool>)(&ComponentRelativePathVoid.RegisterResultState.IsDisposedControl)), (IntPtr)((delegate*<ComponentRelativePathVoid, FlatPushButton>)(&ComponentRelativePathVoid.RegisterResultState.GetSubmitButton)), (IntPtr)((delegate*<Control, bool, void>)(&ComponentRelativePathVoid.RegisterResultState.SetEnabled)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterResultState, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)(&ComponentRelativePathVoid.RegisterResultState.GetLoginReply)), (IntPtr)((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, bool>)(&ComponentRelativePathVoid.RegisterResultState.LoginReplySucceeded)), (IntPtr)((delegate*<ComponentRelativePathVoid.RegisterResultState, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)(&ComponentRelativePathVoid.RegisterResultState.GetRegisterReply)), (IntPtr)((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, string>)(&ComponentRelativePathVoid.RegisterResultState.GetRegisterReplyText)), (IntPtr)((delegate*<string, string, string>)(&ComponentRelativePathVoid.RegisterResultState.Concat)), (IntPtr)((delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)(&ComponentRelativePathVoid.RegisterResultState.ShowMessage)), (IntPtr)((delegate*<Form, DialogResult, void>)(&ComponentRelativePathVoid.RegisterResultState.SetDialogResult)), (IntPtr)((delegate*<Form, void>)(&ComponentRelativePathVoid.RegisterResultState.CloseForm)), (IntPtr)((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, string>)(&ComponentRelativePathVoid.RegisterResultState.GetLoginReplyText)), (IntPtr)((delegate*<ComponentRelativePathVoid, string, bool, void>)(&ComponentRelativePathVoid.RegisterResultState.InvokeShowStatus))
+					(IntPtr)((delegate*<RegisterForm.RegisterResultState, RegisterForm.RegisterWorkState>)(&RegisterForm.RegisterResultState.GetWorkState)), (IntPtr)((delegate*<RegisterForm.RegisterWorkState, RegisterForm>)(&RegisterForm.RegisterResultState.GetOwnerForm)), (IntPtr)((delegate*<Control, bool>)(&RegisterForm.RegisterResultState.IsDisposedControl)), (IntPtr)((delegate*<RegisterForm, FlatPushButton>)(&RegisterForm.RegisterResultState.GetSubmitButton)), (IntPtr)((delegate*<Control, bool, void>)(&RegisterForm.RegisterResultState.SetEnabled)), (IntPtr)((delegate*<RegisterForm.RegisterResultState, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)(&RegisterForm.RegisterResultState.GetLoginReply)), (IntPtr)((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, bool>)(&RegisterForm.RegisterResultState.LoginReplySucceeded)), (IntPtr)((delegate*<RegisterForm.RegisterResultState, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)(&RegisterForm.RegisterResultState.GetRegisterReply)), (IntPtr)((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, string>)(&RegisterForm.RegisterResultState.GetRegisterReplyText)), (IntPtr)((delegate*<string, string, string>)(&RegisterForm.RegisterResultState.Concat)), (IntPtr)((delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)(&RegisterForm.RegisterResultState.ShowMessage)), (IntPtr)((delegate*<Form, DialogResult, void>)(&RegisterForm.RegisterResultState.SetDialogResult)), (IntPtr)((delegate*<Form, void>)(&RegisterForm.RegisterResultState.CloseForm)), (IntPtr)((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, string>)(&RegisterForm.RegisterResultState.GetLoginReplyText)), (IntPtr)((delegate*<RegisterForm, string, bool, void>)(&RegisterForm.RegisterResultState.InvokeShowStatus))
 				};
 			}
 
 
 			internal static IntPtr ResultEntry
 			{
-				get { return ComponentRelativePathVoid.RegisterResultState.callbackTable[0]; }
+				get { return RegisterForm.RegisterResultState.callbackTable[0]; }
 			}
 
 			/// <summary>
@@ -1298,17 +1298,17 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			/// </summary>
 			private static unsafe void ApplyRegisterResult(object self)
 			{
-				IntPtr[] t = ComponentRelativePathVoid.RegisterResultState.resultTable;
-				ComponentRelativePathVoid.RegisterResultState result = (ComponentRelativePathVoid.RegisterResultState)self;
-				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.RegisterWorkState, ComponentRelativePathVoid>)t[1])(((delegate*<ComponentRelativePathVoid.RegisterResultState, ComponentRelativePathVoid.RegisterWorkState>)t[0])(result));
+				IntPtr[] t = RegisterForm.RegisterResultState.resultTable;
+				RegisterForm.RegisterResultState result = (RegisterForm.RegisterResultState)self;
+				RegisterForm form = ((delegate*<RegisterForm.RegisterWorkState, RegisterForm>)t[1])(((delegate*<RegisterForm.RegisterResultState, RegisterForm.RegisterWorkState>)t[0])(result));
 				if (((delegate*<Control, bool>)t[2])(form))
 				{
 					return;
 				}
 				form.isBusy = false;
-				((delegate*<Control, bool, void>)t[4])(((delegate*<ComponentRelativePathVoid, FlatPushButton>)t[3])(form), true);
-				UnmanagedBitDomainMask.ReleaseReaderLockMaxValue login = ((delegate*<ComponentRelativePathVoid.RegisterResultState, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)t[5])(result);
-				string registered = ((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, string>)t[8])(((delegate*<ComponentRelativePathVoid.RegisterResultState, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)t[7])(result));
+				((delegate*<Control, bool, void>)t[4])(((delegate*<RegisterForm, FlatPushButton>)t[3])(form), true);
+				UnmanagedBitDomainMask.ReleaseReaderLockMaxValue login = ((delegate*<RegisterForm.RegisterResultState, UnmanagedBitDomainMask.ReleaseReaderLockMaxValue>)t[5])(result);
+				string registered = ((delegate*<SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode, string>)t[8])(((delegate*<RegisterForm.RegisterResultState, SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode>)t[7])(result));
 				if (login != null && ((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, bool>)t[6])(login))
 				{
 					((delegate*<IWin32Window, string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)t[10])(form, registered, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1316,13 +1316,13 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 					((delegate*<Form, void>)t[12])(form);
 					return;
 				}
-				((delegate*<ComponentRelativePathVoid, string, bool, void>)t[14])(form, login == null ? registered : ((delegate*<string, string, string>)t[9])(registered, ((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, string>)t[13])(login)), true);
+				((delegate*<RegisterForm, string, bool, void>)t[14])(form, login == null ? registered : ((delegate*<string, string, string>)t[9])(registered, ((delegate*<UnmanagedBitDomainMask.ReleaseReaderLockMaxValue, string>)t[13])(login)), true);
 			}
 			public UnmanagedBitDomainMask.ReleaseReaderLockMaxValue LoginReply;
 
 			public SelmeTix.EventWaitHandleAuditRulegetPss.CleanupCodeOpcode RegisterReply;
 
-			public ComponentRelativePathVoid.RegisterWorkState SourceWorkState;
+			public RegisterForm.RegisterWorkState SourceWorkState;
 
 			private static IntPtr[] callbackTable;
 
@@ -1337,18 +1337,18 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			/// </summary>
 			static HeaderDragState()
 			{
-				ComponentRelativePathVoid.HeaderDragState.InitializeMoveTable();
-				ComponentRelativePathVoid.HeaderDragState.InitializeMouseTable();
-				ComponentRelativePathVoid.HeaderDragState.InitializeCloseTable();
-				ComponentRelativePathVoid.HeaderDragState.InitializePaintTable();
-				ComponentRelativePathVoid.HeaderDragState.InitializeCallbackTable();
+				RegisterForm.HeaderDragState.InitializeMoveTable();
+				RegisterForm.HeaderDragState.InitializeMouseTable();
+				RegisterForm.HeaderDragState.InitializeCloseTable();
+				RegisterForm.HeaderDragState.InitializePaintTable();
+				RegisterForm.HeaderDragState.InitializeCallbackTable();
 			}
 
 			private unsafe static void InitializeCallbackTable()
 			{
-				ComponentRelativePathVoid.HeaderDragState.callbackTable = new IntPtr[]
+				RegisterForm.HeaderDragState.callbackTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<object, void>)(&ComponentRelativePathVoid.HeaderDragState.EndDrag))
+					(IntPtr)((delegate*<object, void>)(&RegisterForm.HeaderDragState.EndDrag))
 				};
 			}
 
@@ -1411,7 +1411,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				return new Pen(color);
 			}
 
-			private static ComponentRelativePathVoid GetFormForPaint(ComponentRelativePathVoid.HeaderDragState state)
+			private static RegisterForm GetFormForPaint(RegisterForm.HeaderDragState state)
 			{
 				return state.DragForm;
 			}
@@ -1437,13 +1437,13 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			private unsafe static void InitializePaintTable()
 			{
-				ComponentRelativePathVoid.HeaderDragState.paintTable = new IntPtr[]
+				RegisterForm.HeaderDragState.paintTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<PaintEventArgs, Graphics>)(&ComponentRelativePathVoid.HeaderDragState.GetGraphics)), (IntPtr)((delegate*<Graphics, SmoothingMode, void>)(&ComponentRelativePathVoid.HeaderDragState.SetSmoothingMode)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.HeaderDragState.GetTitleColor)), (IntPtr)((delegate*<Color, SolidBrush>)(&ComponentRelativePathVoid.HeaderDragState.NewSolidBrush)), (IntPtr)((delegate*<string, float, FontStyle, Font>)(&ComponentRelativePathVoid.HeaderDragState.NewTitleFont)), (IntPtr)((delegate*<Graphics, string, Font, Brush, float, float, void>)(&ComponentRelativePathVoid.HeaderDragState.DrawTitle)), (IntPtr)((delegate*<IDisposable, void>)(&ComponentRelativePathVoid.HeaderDragState.DisposeBrush)), (IntPtr)((delegate*<IDisposable, void>)(&ComponentRelativePathVoid.HeaderDragState.DisposeFont)), (IntPtr)((delegate*<Color>)(&ComponentRelativePathVoid.HeaderDragState.GetLineColor)), (IntPtr)((delegate*<Color, Pen>)(&ComponentRelativePathVoid.HeaderDragState.NewPen)), (IntPtr)((delegate*<ComponentRelativePathVoid.HeaderDragState, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.HeaderDragState.GetFormForPaint)), (IntPtr)((delegate*<Control, int>)(&ComponentRelativePathVoid.HeaderDragState.GetWidth)), (IntPtr)((delegate*<Graphics, Pen, int, int, int, int, void>)(&ComponentRelativePathVoid.HeaderDragState.DrawLine)), (IntPtr)((delegate*<IDisposable, void>)(&ComponentRelativePathVoid.HeaderDragState.DisposePen))
+					(IntPtr)((delegate*<PaintEventArgs, Graphics>)(&RegisterForm.HeaderDragState.GetGraphics)), (IntPtr)((delegate*<Graphics, SmoothingMode, void>)(&RegisterForm.HeaderDragState.SetSmoothingMode)), (IntPtr)((delegate*<Color>)(&RegisterForm.HeaderDragState.GetTitleColor)), (IntPtr)((delegate*<Color, SolidBrush>)(&RegisterForm.HeaderDragState.NewSolidBrush)), (IntPtr)((delegate*<string, float, FontStyle, Font>)(&RegisterForm.HeaderDragState.NewTitleFont)), (IntPtr)((delegate*<Graphics, string, Font, Brush, float, float, void>)(&RegisterForm.HeaderDragState.DrawTitle)), (IntPtr)((delegate*<IDisposable, void>)(&RegisterForm.HeaderDragState.DisposeBrush)), (IntPtr)((delegate*<IDisposable, void>)(&RegisterForm.HeaderDragState.DisposeFont)), (IntPtr)((delegate*<Color>)(&RegisterForm.HeaderDragState.GetLineColor)), (IntPtr)((delegate*<Color, Pen>)(&RegisterForm.HeaderDragState.NewPen)), (IntPtr)((delegate*<RegisterForm.HeaderDragState, RegisterForm>)(&RegisterForm.HeaderDragState.GetFormForPaint)), (IntPtr)((delegate*<Control, int>)(&RegisterForm.HeaderDragState.GetWidth)), (IntPtr)((delegate*<Graphics, Pen, int, int, int, int, void>)(&RegisterForm.HeaderDragState.DrawLine)), (IntPtr)((delegate*<IDisposable, void>)(&RegisterForm.HeaderDragState.DisposePen))
 				};
 			}
 
-			private static ComponentRelativePathVoid GetFormForClose(ComponentRelativePathVoid.HeaderDragState state)
+			private static RegisterForm GetFormForClose(RegisterForm.HeaderDragState state)
 			{
 				return state.DragForm;
 			}
@@ -1459,9 +1459,9 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			private unsafe static void InitializeCloseTable()
 			{
-				ComponentRelativePathVoid.HeaderDragState.closeTable = new IntPtr[]
+				RegisterForm.HeaderDragState.closeTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<ComponentRelativePathVoid.HeaderDragState, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.HeaderDragState.GetFormForClose)), (IntPtr)((delegate*<Form, void>)(&ComponentRelativePathVoid.HeaderDragState.CloseForm))
+					(IntPtr)((delegate*<RegisterForm.HeaderDragState, RegisterForm>)(&RegisterForm.HeaderDragState.GetFormForClose)), (IntPtr)((delegate*<Form, void>)(&RegisterForm.HeaderDragState.CloseForm))
 				};
 			}
 
@@ -1486,13 +1486,13 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			private unsafe static void InitializeMouseTable()
 			{
-				ComponentRelativePathVoid.HeaderDragState.mouseTable = new IntPtr[]
+				RegisterForm.HeaderDragState.mouseTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<MouseEventArgs, MouseButtons>)(&ComponentRelativePathVoid.HeaderDragState.GetMouseButton)), (IntPtr)((delegate*<Point>)(&ComponentRelativePathVoid.HeaderDragState.GetCursorPosition))
+					(IntPtr)((delegate*<MouseEventArgs, MouseButtons>)(&RegisterForm.HeaderDragState.GetMouseButton)), (IntPtr)((delegate*<Point>)(&RegisterForm.HeaderDragState.GetCursorPosition))
 				};
 			}
 
-			private static bool IsDragging(ComponentRelativePathVoid.HeaderDragState state)
+			private static bool IsDragging(RegisterForm.HeaderDragState state)
 			{
 				return state.DragActive;
 			}
@@ -1502,7 +1502,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 				return Cursor.Position;
 			}
 
-			private static ComponentRelativePathVoid GetFormForMove(ComponentRelativePathVoid.HeaderDragState state)
+			private static RegisterForm GetFormForMove(RegisterForm.HeaderDragState state)
 			{
 				return state.DragForm;
 			}
@@ -1523,7 +1523,7 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			/// </summary>
 			private static ref Point GetDragStart(object state, IntPtr field, object[] arguments)
 			{
-				return ref ((ComponentRelativePathVoid.HeaderDragState)state).DragStartPoint;
+				return ref ((RegisterForm.HeaderDragState)state).DragStartPoint;
 			}
 
 			private static int GetStartX(ref Point point)
@@ -1564,9 +1564,9 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			private unsafe static void InitializeMoveTable()
 			{
-				ComponentRelativePathVoid.HeaderDragState.moveTable = new IntPtr[]
+				RegisterForm.HeaderDragState.moveTable = new IntPtr[]
 				{
-					(IntPtr)((delegate*<ComponentRelativePathVoid.HeaderDragState, bool>)(&ComponentRelativePathVoid.HeaderDragState.IsDragging)), (IntPtr)((delegate*<Point>)(&ComponentRelativePathVoid.HeaderDragState.GetCursorPositionOnMove)), (IntPtr)((delegate*<ComponentRelativePathVoid.HeaderDragState, ComponentRelativePathVoid>)(&ComponentRelativePathVoid.HeaderDragState.GetFormForMove)), (IntPtr)((delegate*<Control, int>)(&ComponentRelativePathVoid.HeaderDragState.GetLeft)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.HeaderDragState.GetX)), (IntPtr)((delegate*<object, IntPtr, object[], ref Point>)(&ComponentRelativePathVoid.HeaderDragState.GetDragStart)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.HeaderDragState.GetStartX)), (IntPtr)((delegate*<Control, int, void>)(&ComponentRelativePathVoid.HeaderDragState.SetLeft)), (IntPtr)((delegate*<Control, int>)(&ComponentRelativePathVoid.HeaderDragState.GetTop)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.HeaderDragState.GetY)), (IntPtr)((delegate*<ref Point, int>)(&ComponentRelativePathVoid.HeaderDragState.GetStartY)), (IntPtr)((delegate*<Control, int, void>)(&ComponentRelativePathVoid.HeaderDragState.SetTop))
+					(IntPtr)((delegate*<RegisterForm.HeaderDragState, bool>)(&RegisterForm.HeaderDragState.IsDragging)), (IntPtr)((delegate*<Point>)(&RegisterForm.HeaderDragState.GetCursorPositionOnMove)), (IntPtr)((delegate*<RegisterForm.HeaderDragState, RegisterForm>)(&RegisterForm.HeaderDragState.GetFormForMove)), (IntPtr)((delegate*<Control, int>)(&RegisterForm.HeaderDragState.GetLeft)), (IntPtr)((delegate*<ref Point, int>)(&RegisterForm.HeaderDragState.GetX)), (IntPtr)((delegate*<object, IntPtr, object[], ref Point>)(&RegisterForm.HeaderDragState.GetDragStart)), (IntPtr)((delegate*<ref Point, int>)(&RegisterForm.HeaderDragState.GetStartX)), (IntPtr)((delegate*<Control, int, void>)(&RegisterForm.HeaderDragState.SetLeft)), (IntPtr)((delegate*<Control, int>)(&RegisterForm.HeaderDragState.GetTop)), (IntPtr)((delegate*<ref Point, int>)(&RegisterForm.HeaderDragState.GetY)), (IntPtr)((delegate*<ref Point, int>)(&RegisterForm.HeaderDragState.GetStartY)), (IntPtr)((delegate*<Control, int, void>)(&RegisterForm.HeaderDragState.SetTop))
 				};
 			}
 
@@ -1575,16 +1575,16 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			/// </summary>
 			private static void EndDrag(object self)
 			{
-				((ComponentRelativePathVoid.HeaderDragState)self).DragActive = false;
+				((RegisterForm.HeaderDragState)self).DragActive = false;
 			}
 
 			internal static unsafe void OnHeaderPaint(object self, object sender, PaintEventArgs e)
 			{
-				IntPtr[] t = ComponentRelativePathVoid.HeaderDragState.paintTable;
+				IntPtr[] t = RegisterForm.HeaderDragState.paintTable;
 				Graphics graphics = ((delegate*<PaintEventArgs, Graphics>)t[0])(e);
 				((delegate*<Graphics, SmoothingMode, void>)t[1])(graphics, SmoothingMode.AntiAlias);
 				SolidBrush brush = ((delegate*<Color, SolidBrush>)t[3])(((delegate*<Color>)t[2])());
-				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.HeaderDragState, ComponentRelativePathVoid>)t[10])((ComponentRelativePathVoid.HeaderDragState)self);
+				RegisterForm form = ((delegate*<RegisterForm.HeaderDragState, RegisterForm>)t[10])((RegisterForm.HeaderDragState)self);
 				Font font = ((delegate*<string, float, FontStyle, Font>)t[4])(form.Font.FontFamily.Name, 11f, FontStyle.Bold);
 				((delegate*<Graphics, string, Font, Brush, float, float, void>)t[5])(graphics, form.Text, font, brush, 16f, 10f);
 				((delegate*<IDisposable, void>)t[6])(brush);
@@ -1596,18 +1596,18 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			internal static unsafe void OnCloseClick(object self, object sender, EventArgs e)
 			{
-				IntPtr[] t = ComponentRelativePathVoid.HeaderDragState.closeTable;
-				((delegate*<Form, void>)t[1])(((delegate*<ComponentRelativePathVoid.HeaderDragState, ComponentRelativePathVoid>)t[0])((ComponentRelativePathVoid.HeaderDragState)self));
+				IntPtr[] t = RegisterForm.HeaderDragState.closeTable;
+				((delegate*<Form, void>)t[1])(((delegate*<RegisterForm.HeaderDragState, RegisterForm>)t[0])((RegisterForm.HeaderDragState)self));
 			}
 
 			internal static unsafe void OnHeaderMouseDown(object self, object sender, MouseEventArgs e)
 			{
-				IntPtr[] t = ComponentRelativePathVoid.HeaderDragState.mouseTable;
+				IntPtr[] t = RegisterForm.HeaderDragState.mouseTable;
 				if (((delegate*<MouseEventArgs, MouseButtons>)t[0])(e) != MouseButtons.Left)
 				{
 					return;
 				}
-				ComponentRelativePathVoid.HeaderDragState state = (ComponentRelativePathVoid.HeaderDragState)self;
+				RegisterForm.HeaderDragState state = (RegisterForm.HeaderDragState)self;
 				state.DragActive = true;
 				state.DragStartPoint = ((delegate*<Point>)t[1])();
 			}
@@ -1618,14 +1618,14 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 			/// </summary>
 			internal static unsafe void OnHeaderMouseMove(object self, object sender, MouseEventArgs e)
 			{
-				IntPtr[] t = ComponentRelativePathVoid.HeaderDragState.moveTable;
-				ComponentRelativePathVoid.HeaderDragState state = (ComponentRelativePathVoid.HeaderDragState)self;
-				if (!((delegate*<ComponentRelativePathVoid.HeaderDragState, bool>)t[0])(state))
+				IntPtr[] t = RegisterForm.HeaderDragState.moveTable;
+				RegisterForm.HeaderDragState state = (RegisterForm.HeaderDragState)self;
+				if (!((delegate*<RegisterForm.HeaderDragState, bool>)t[0])(state))
 				{
 					return;
 				}
 				cursorOrigin = ((delegate*<Point>)t[1])();
-				ComponentRelativePathVoid form = ((delegate*<ComponentRelativePathVoid.HeaderDragState, ComponentRelativePathVoid>)t[2])(state);
+				RegisterForm form = ((delegate*<RegisterForm.HeaderDragState, RegisterForm>)t[2])(state);
 				ref Point start = ref ((delegate*<object, IntPtr, object[], ref Point>)t[5])(state, IntPtr.Zero, null);
 				((delegate*<Control, int, void>)t[7])(form, ((delegate*<Control, int>)t[3])(form) + ((delegate*<ref Point, int>)t[4])(ref cursorOrigin) - ((delegate*<ref Point, int>)t[6])(ref start));
 				((delegate*<Control, int, void>)t[11])(form, ((delegate*<Control, int>)t[8])(form) + ((delegate*<ref Point, int>)t[9])(ref cursorOrigin) - ((delegate*<ref Point, int>)t[10])(ref start));
@@ -1634,9 +1634,9 @@ namespace System.Runtime.CompilerServices.AtCDatagetLinux
 
 			internal static unsafe void OnHeaderMouseUp(object self, object sender, MouseEventArgs e)
 			{
-				((delegate*<object, void>)ComponentRelativePathVoid.HeaderDragState.callbackTable[0])(self);
+				((delegate*<object, void>)RegisterForm.HeaderDragState.callbackTable[0])(self);
 			}
-			public ComponentRelativePathVoid DragForm;
+			public RegisterForm DragForm;
 
 			public bool DragActive;
 

@@ -13,7 +13,7 @@ using FlowDirection = System.Windows.Forms.FlowDirection;
 
 namespace HostDllCharTypeInfo
 {
-    internal partial class SetAllgetTask : UserControl
+    internal partial class OptionsPanel : UserControl
     {
         /// <summary>
         /// Reference-type fields start as null until something assigns them, and these public ones
@@ -69,8 +69,8 @@ namespace HostDllCharTypeInfo
         private CheckBox seventhSwitchCheck;
         private Label statusLineLabel;
         private Label pickSummaryLabel;
-        private Button PreviousValueaddAssemblyResolve;
-        private Button InvariantSystemLazyDebugView;
+        private Button optionsApplyButton;
+        private Button optionsCancelButton;
         private Button resetButton;
         private Button refreshButton;
         private Button switchButton;
@@ -189,7 +189,7 @@ namespace HostDllCharTypeInfo
             a.Interval = b;
         }
 
-        private static bool endFunctionHasValue(SetAllgetTask a)
+        private static bool endFunctionHasValue(OptionsPanel a)
         {
             return a.showingValues;
         }
@@ -237,7 +237,7 @@ namespace HostDllCharTypeInfo
             a.Start();
         }
 
-        private static NumericUpDown SafeFileMappingHandleGetRequiredCustomModifiers(SetAllgetTask a)
+        private static NumericUpDown SafeFileMappingHandleGetRequiredCustomModifiers(OptionsPanel a)
         {
             return a.firstSizeBox;
         }
@@ -304,7 +304,7 @@ namespace HostDllCharTypeInfo
             a.Font = b;
         }
 
-        private static NumericUpDown InitializeServerObjectBgeS(SetAllgetTask a)
+        private static NumericUpDown InitializeServerObjectBgeS(OptionsPanel a)
         {
             return a.thirdSizeBox;
         }
@@ -319,7 +319,7 @@ namespace HostDllCharTypeInfo
             return a.GetRequestStreamIndexOf;
         }
 
-        private static Button setDigestAlgorithmgetIsExplicitLayout(SetAllgetTask a, string b, Color c, EventHandler d, int e)
+        private static Button setDigestAlgorithmgetIsExplicitLayout(OptionsPanel a, string b, Color c, EventHandler d, int e)
         {
             return a.CreateSizedButton(b, c, d, e);
         }
@@ -333,7 +333,7 @@ namespace HostDllCharTypeInfo
             return (decimal)a;
         }
 
-        private static AutoCadPlugin.Settings LPUTFStrLdvirtftn(SetAllgetTask a)
+        private static AutoCadPlugin.Settings LPUTFStrLdvirtftn(OptionsPanel a)
         {
             return a.PanelSettings;
         }
@@ -371,7 +371,7 @@ namespace HostDllCharTypeInfo
             return a.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION;
         }
 
-        private static CheckBox InterruptResolveEventHandler(SetAllgetTask a)
+        private static CheckBox InterruptResolveEventHandler(OptionsPanel a)
         {
             return a.autoValueCheckBox;
         }
@@ -386,7 +386,7 @@ namespace HostDllCharTypeInfo
             return a.FromSerializedStringSerializationObjectManager;
         }
 
-        private static CheckBox MemoryFailPointAssemblyRef(SetAllgetTask a)
+        private static CheckBox MemoryFailPointAssemblyRef(OptionsPanel a)
         {
             return a.sixthSwitchCheck;
         }
@@ -413,87 +413,87 @@ namespace HostDllCharTypeInfo
             // rejects the initializer, so adding one entry here means changing 72 to 73.
             loadSlots = new nint[72]
             {
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&ICollectiongetApplyToMembers),
-                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&BgetXmlNsForClrTypeWithAssembly),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&ICollectiongetApplyToMembers),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&BgetXmlNsForClrTypeWithAssembly),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&AssemblyKeyFileAttributeProjection),
                 (nint)(delegate*<double, double, double, double>)(&IsCallbackIComparer),
                 (nint)(delegate*<double, decimal>)(&getWindowsIdentitygetSystemDirectory),
                 (nint)(delegate*<NumericUpDown, decimal, void>)(&MemoryCopyUTFByteArray),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&setPrimaryIdentitySelectorIsReady),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&setPrimaryIdentitySelectorIsReady),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&BuiltinNetworkConfigurationOperatorsSidBackgroundColor),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&ShortTimePatternReleaseReaderLock),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&ShortTimePatternReleaseReaderLock),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&EventHandlerTypeCustomAttributeFormatException),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&ReleaseSharedStringMakerCMSHASHDIGESTMETHOD),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&ReleaseSharedStringMakerCMSHASHDIGESTMETHOD),
                 (nint)(delegate*<AutoCadPlugin.Settings, int>)(&TEraTokenFindInterfaces),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&setFieldNamesgetInfrastructure),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&setFieldNamesgetInfrastructure),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&UseDllDirectoryForDependenciessetReturnXmlElementName),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&getReferenceIdentityMetadataSectionManifestHash),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&getReferenceIdentityMetadataSectionManifestHash),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&MonthSpaceGlobalSwitch),
-                (nint)(delegate*<SetAllgetTask, TrackBar>)(&BinaryMethodCallgetCurrentInfo),
+                (nint)(delegate*<OptionsPanel, TrackBar>)(&BinaryMethodCallgetCurrentInfo),
                 (nint)(delegate*<double, double, double, double>)(&ToSByteDesignerNamespaceResolveEventArgs),
                 (nint)(delegate*<TrackBar, int, void>)(&getCurrencyPositivePatternLIBFLAGFHIDDEN),
-                (nint)(delegate*<SetAllgetTask, ComboBox>)(&DecodeHexStringputSubscriptionId),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&DecodeHexStringputSubscriptionId),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&InternalApplicationIdentityHelperRootDirectory),
                 (nint)(delegate*<ListControl, int, void>)(&IsByRefgetTickCount),
-                (nint)(delegate*<SetAllgetTask, ComboBox>)(&LdsfldAddKeyword),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&LdsfldAddKeyword),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONGetMinPrime),
-                (nint)(delegate*<SetAllgetTask, ComboBox>)(&SequentialScanMSIL),
-                (nint)(delegate*<SetAllgetTask, ComboBox>)(&IsDSInitializeSharedContext),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&SequentialScanMSIL),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&IsDSInitializeSharedContext),
                 (nint)(delegate*<string[]>)(&ReadonlyUserClaims),
                 (nint)(delegate*<AutoCadPlugin.Settings, int>)(&StoreAssemblyFileEnumerationWeakTrackResurrection),
                 (nint)(delegate*<int, int, int>)(&getMacCodePagesetDataPointer),
                 (nint)(delegate*<int, int, int>)(&CopyFailure),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&RectangularObjectComparer),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&RectangularObjectComparer),
                 (nint)(delegate*<AutoCadPlugin.Settings, int>)(&RuntimeWrappedExceptionRemoveAuditSpecific),
-                (nint)(delegate*<SetAllgetTask, TextBox>)(&getLastWriteTimeUtcEnumCategoryInstances),
+                (nint)(delegate*<OptionsPanel, TextBox>)(&getLastWriteTimeUtcEnumCategoryInstances),
                 (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetAttributeForElementDS),
                 (nint)(delegate*<Control, string, void>)(&InterfaceThreadTransferReceive),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&AssemblyReferenceDependentAssemblyGroupGetCountSafe),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&AssemblyReferenceDependentAssemblyGroupGetCountSafe),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&CoshCommonProgramFiles),
                 (nint)(delegate*<CheckBox, bool, void>)(&RightCtrlPressedWaitUntilCountOrTimeoutAsyncd),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&InterruptResolveEventHandler),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&InterruptResolveEventHandler),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ContinuationResultTaskFromTaskNeedToRevert),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&EntryPointSectionIdentification),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&EntryPointSectionIdentification),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&getIsFamilyAndAssemblyInvalidTimeZoneException),
                 (nint)(delegate*<AutoCadPlugin.Settings, string>)(&TaskgetDenySetInstance),
                 (nint)(delegate*<string, int>)(&FPreDeclIdgetMonthGenitiveNames),
                 (nint)(delegate*<string[]>)(&getUseAttributeUserKeySet),
                 (nint)(delegate*<string, string, bool>)(&DataCollectorFrameworkEventSource),
-                (nint)(delegate*<SetAllgetTask, ComboBox>)(&TypeRequiresRegistrationAllocateDataSlot),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&ValuesAndNamesgetAssemblyQualifiedName),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&TypeRequiresRegistrationAllocateDataSlot),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&ValuesAndNamesgetAssemblyQualifiedName),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&getShortTimePatternAPPXFLAGSINITIALIZED),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&DTTOpenExistingResult),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&DTTOpenExistingResult),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&AddAuditRaiseDeserializationEvent),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&WebNameBinaryCrossAppDomainString),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&WebNameBinaryCrossAppDomainString),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&setAsBstrIsFullTypeNameSetExplicit),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&FieldHandleMultitargetingHelpers),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&FieldHandleMultitargetingHelpers),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&getPercentGroupSeparatorHashElementDigestValue),
-                (nint)(delegate*<SetAllgetTask, ComboBox>)(&ControlPrincipalgetPolicyStatement),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&ControlPrincipalgetPolicyStatement),
                 (nint)(delegate*<AutoCadPlugin.Settings, int>)(&NotHebrewDigitgetChannelPriority),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&GetRuntimeFieldgetCurrentInfo),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetRuntimeFieldgetCurrentInfo),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&DXYMAssemblyReferenceSection),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&RequiredContractStackEnumerator),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&RequiredContractStackEnumerator),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&grfStateBitsUnicode),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&ConsoleStreamPrivateProcessMessage),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&ConsoleStreamPrivateProcessMessage),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&CacheTypeIPermission),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&MemoryFailPointAssemblyRef),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&MemoryFailPointAssemblyRef),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetDisplayNameCrossAppDomainData),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&CallConvFastcallCatchType),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&CallConvFastcallCatchType),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&TryStartNoGCRegiongetRaiseMethod),
-                (nint)(delegate*<SetAllgetTask, void>)(&SafeFindHandleIgnoreSymbolStoreSequencePoints),
-                (nint)(delegate*<SetAllgetTask, Button>)(&CreateFloatingDateRuleGetHRForException),
+                (nint)(delegate*<OptionsPanel, void>)(&SafeFindHandleIgnoreSymbolStoreSequencePoints),
+                (nint)(delegate*<OptionsPanel, Button>)(&CreateFloatingDateRuleGetHRForException),
                 (nint)(delegate*<int, int, int, Color>)(&setSystemAclsetEnvoyInfo),
                 (nint)(delegate*<Control, Color, void>)(&CMSFILEWRITABLETYPENOTWRITABLEConsoleCancelEventArgs),
-                (nint)(delegate*<SetAllgetTask, void>)(&AssemblyBuilderLockGetNextArg)
+                (nint)(delegate*<OptionsPanel, void>)(&AssemblyBuilderLockGetNextArg)
             };
         }
 
-        private static ComboBox ArrayEnumeratorCommonNumberSeparator(SetAllgetTask a, string[] b)
+        private static ComboBox ArrayEnumeratorCommonNumberSeparator(OptionsPanel a, string[] b)
         {
             return a.CreateDropDownList(b);
         }
 
-        private static NumericUpDown EntryPointSectionIdentification(SetAllgetTask a)
+        private static NumericUpDown EntryPointSectionIdentification(OptionsPanel a)
         {
             return a.autoValueBox;
         }
@@ -508,12 +508,12 @@ namespace HostDllCharTypeInfo
             return new Padding(a, b, c, d);
         }
 
-        private static CheckBox EventLevelEuropeanNumberTerminator(SetAllgetTask a)
+        private static CheckBox EventLevelEuropeanNumberTerminator(OptionsPanel a)
         {
             return a.secondSwitchCheck;
         }
 
-        private static CheckBox FieldHandleMultitargetingHelpers(SetAllgetTask a)
+        private static CheckBox FieldHandleMultitargetingHelpers(OptionsPanel a)
         {
             return a.secondSwitchCheck;
         }
@@ -587,7 +587,7 @@ namespace HostDllCharTypeInfo
             return new ColumnStyle(a, b);
         }
 
-        private static ComboBox IDisposableReadOnlyPermissionSetEnumerator(SetAllgetTask a)
+        private static ComboBox IDisposableReadOnlyPermissionSetEnumerator(OptionsPanel a)
         {
             return a.countedItemList;
         }
@@ -605,7 +605,7 @@ namespace HostDllCharTypeInfo
             return a.SelectedIndex;
         }
 
-        private static Timer EvidenceEnumeratorGetEventItfType(SetAllgetTask a)
+        private static Timer EvidenceEnumeratorGetEventItfType(OptionsPanel a)
         {
             return a.previewTimer;
         }
@@ -629,7 +629,7 @@ namespace HostDllCharTypeInfo
             return a.ColumnStyles;
         }
 
-        private static void SafeFindHandleIgnoreSymbolStoreSequencePoints(SetAllgetTask a)
+        private static void SafeFindHandleIgnoreSymbolStoreSequencePoints(OptionsPanel a)
         {
             a.UpdatePickSummary();
         }
@@ -666,7 +666,7 @@ namespace HostDllCharTypeInfo
             return new Font(a, b);
         }
 
-        private static Button IsNestedgetKey(SetAllgetTask a, string b, Color c, EventHandler d)
+        private static Button IsNestedgetKey(OptionsPanel a, string b, Color c, EventHandler d)
         {
             return a.CreateFlatButton(b, c, d);
         }
@@ -725,7 +725,7 @@ namespace HostDllCharTypeInfo
             };
         }
 
-        private static TextBox FaultActorTypedValue(SetAllgetTask a)
+        private static TextBox FaultActorTypedValue(OptionsPanel a)
         {
             return a.CreatePanelTextBox();
         }
@@ -740,7 +740,7 @@ namespace HostDllCharTypeInfo
             a.Height = b;
         }
 
-        private static ComboBox ControlPrincipalgetPolicyStatement(SetAllgetTask a)
+        private static ComboBox ControlPrincipalgetPolicyStatement(OptionsPanel a)
         {
             return a.countedItemList;
         }
@@ -774,7 +774,7 @@ namespace HostDllCharTypeInfo
             return new Label();
         }
 
-        private static void SetTraitsGetFullPath(SetAllgetTask a, OptionsGroup b, Control c, RowStyle d)
+        private static void SetTraitsGetFullPath(OptionsPanel a, OptionsGroup b, Control c, RowStyle d)
         {
             a.AddFullWidthRow(b, c, d);
         }
@@ -793,7 +793,7 @@ namespace HostDllCharTypeInfo
             a.ValueChanged += b;
         }
 
-        private static NumericUpDown MakeGenericMethodgetTargetTypeName(SetAllgetTask a)
+        private static NumericUpDown MakeGenericMethodgetTargetTypeName(OptionsPanel a)
         {
             return a.lastChoiceValueBox;
         }
@@ -812,7 +812,7 @@ namespace HostDllCharTypeInfo
             return Math.Min(a, b);
         }
 
-        private static CheckBox GetRuntimeFieldgetCurrentInfo(SetAllgetTask a)
+        private static CheckBox GetRuntimeFieldgetCurrentInfo(OptionsPanel a)
         {
             return a.toggledSwitchCheck;
         }
@@ -831,43 +831,43 @@ namespace HostDllCharTypeInfo
         {
             readSlots = new nint[41]
             {
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&SafeFileMappingHandleGetRequiredCustomModifiers),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&SafeFileMappingHandleGetRequiredCustomModifiers),
                 (nint)(delegate*<NumericUpDown, decimal>)(&getResourceScopeISTOREENUMFILESFLAGINCLUDEMISSINGFILES),
                 (nint)(delegate*<decimal, double>)(&setTreatControlCAsInputsetDetail),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&WIVARFLAGFREPLACEABLE),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&InitializeServerObjectBgeS),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&ResourceManagerStreamFoundModifiers),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&WIVARFLAGFREPLACEABLE),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&InitializeServerObjectBgeS),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&ResourceManagerStreamFoundModifiers),
                 (nint)(delegate*<decimal, int>)(&GregorianCalendarSwitchStructure),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&EnvironmentPermissionAccessDisconnect),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&SafeArrayTypeMismatchExceptionCyan),
-                (nint)(delegate*<SetAllgetTask, ComboBox>)(&FLicensedGetTimeSpanArray),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&EnvironmentPermissionAccessDisconnect),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&SafeArrayTypeMismatchExceptionCyan),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&FLicensedGetTimeSpanArray),
                 (nint)(delegate*<ListControl, int>)(&CanWriteConstructorOnTypeBuilderInstantiation),
-                (nint)(delegate*<SetAllgetTask, ComboBox>)(&SetSourceInTypeMask),
-                (nint)(delegate*<SetAllgetTask, ComboBox>)(&getEncodedTypereserved),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&FindEnumerableElementTypeIsInterface),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&SetSourceInTypeMask),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&getEncodedTypereserved),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&FindEnumerableElementTypeIsInterface),
                 (nint)(delegate*<CheckBox, bool>)(&SymDocumentTypeInternalCall),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&AllowLeadingSigngetInfrastructure),
-                (nint)(delegate*<SetAllgetTask, TextBox>)(&GroupLdcIM),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&AllowLeadingSigngetInfrastructure),
+                (nint)(delegate*<OptionsPanel, TextBox>)(&GroupLdcIM),
                 (nint)(delegate*<Control, string>)(&InternalMemberTypeEremoveCancelKeyPress),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&KOREAAdjustDefault),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&RefreshedAuthorizationRule),
-                (nint)(delegate*<SetAllgetTask, ComboBox>)(&GetViewParseFlags),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&KOREAAdjustDefault),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&RefreshedAuthorizationRule),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&GetViewParseFlags),
                 (nint)(delegate*<ComboBox, object>)(&getSaveEphemerisCorrectionAlgorithmMap),
                 (nint)(delegate*<object, string>)(&getMonitoringTotalAllocatedMemorySizeOpenStandardOutput),
                 (nint)(delegate*<string, string>)(&ClaimsPrincipalSetThreadPrincipal),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&SourceNameResourceWriter),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&MakeGenericMethodgetTargetTypeName),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&VTSTREAMEDOBJECTcbSizeVft),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&EventLevelEuropeanNumberTerminator),
-                (nint)(delegate*<SetAllgetTask, ComboBox>)(&IDisposableReadOnlyPermissionSetEnumerator),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&StartDTDEventWaitHandleRights),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&RemoveAuditSpecificsetTargetFrameworkName),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&CurrencyPositivePatternMajor),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&DriveNotFoundExceptiongetImplementedInterfaces),
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&TargetFrameworkNameParseConfigFile),
-                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&DsaKeyValueInheritable),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&SourceNameResourceWriter),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&MakeGenericMethodgetTargetTypeName),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&VTSTREAMEDOBJECTcbSizeVft),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&EventLevelEuropeanNumberTerminator),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&IDisposableReadOnlyPermissionSetEnumerator),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&StartDTDEventWaitHandleRights),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&RemoveAuditSpecificsetTargetFrameworkName),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&CurrencyPositivePatternMajor),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&DriveNotFoundExceptiongetImplementedInterfaces),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&TargetFrameworkNameParseConfigFile),
+                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&DsaKeyValueInheritable),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&BuiltinAdministratorsSidBeginThreadAffinity),
-                (nint)(delegate*<SetAllgetTask, ComboBox>)(&NewLineAssemblyProductAttribute),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&NewLineAssemblyProductAttribute),
                 (nint)(delegate*<ListControl, int>)(&GetHashToMatchOpenRemoteBaseKey),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&PostalCodegetStructuralEqualityComparer),
                 (nint)(delegate*<CheckBox, bool>)(&TextElementEnumeratorFrameworkEventSource),
@@ -875,7 +875,7 @@ namespace HostDllCharTypeInfo
             };
         }
 
-        private static NumericUpDown SafeArrayTypeMismatchExceptionCyan(SetAllgetTask a)
+        private static NumericUpDown SafeArrayTypeMismatchExceptionCyan(OptionsPanel a)
         {
             return a.trackNumberBox;
         }
@@ -895,12 +895,12 @@ namespace HostDllCharTypeInfo
             return a.StrongNameKeyDeleteIReadOnlyDictionary;
         }
 
-        private static NumericUpDown DTTOpenExistingResult(SetAllgetTask a)
+        private static NumericUpDown DTTOpenExistingResult(OptionsPanel a)
         {
             return a.lastChoiceValueBox;
         }
 
-        private static TextBox GroupLdcIM(SetAllgetTask a)
+        private static TextBox GroupLdcIM(OptionsPanel a)
         {
             return a.choiceTextBox;
         }
@@ -910,7 +910,7 @@ namespace HostDllCharTypeInfo
             return Color.FromArgb(a, b, c);
         }
 
-        private static void ToDoubleRijndael(SetAllgetTask a, TableLayoutPanel b, string c, Color d, EventHandler e, int f)
+        private static void ToDoubleRijndael(OptionsPanel a, TableLayoutPanel b, string c, Color d, EventHandler e, int f)
         {
             a.AddCellButton(b, c, d, e, f);
         }
@@ -957,12 +957,12 @@ namespace HostDllCharTypeInfo
             a.Increment = b;
         }
 
-        private static void TXNNToEventKeywords(SetAllgetTask a, OptionsGroup b, string c, Control d, RowStyle e)
+        private static void TXNNToEventKeywords(OptionsPanel a, OptionsGroup b, string c, Control d, RowStyle e)
         {
             a.AddCaptionedRow(b, c, d, e);
         }
 
-        private static void UnwrapTryParseExact(SetAllgetTask a, OptionsGroup b, string c, Control d, RowStyle e)
+        private static void UnwrapTryParseExact(OptionsPanel a, OptionsGroup b, string c, Control d, RowStyle e)
         {
             a.AddCaptionedRow(b, c, d, e);
         }
@@ -977,7 +977,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<string, float, Font>)(&SByteArrayTypeInfoEventPayload),
                 (nint)(delegate*<Control, Font, void>)(&COREDIRECTORYNOTFOUNDDateOfBirth),
                 (nint)(delegate*<Panel>)(&GetAccessorsUTFEncoder),
-                (nint)(delegate*<SetAllgetTask, Panel>)(&UnmarshalEventLevel),
+                (nint)(delegate*<OptionsPanel, Panel>)(&UnmarshalEventLevel),
                 (nint)(delegate*<Control, DockStyle, void>)(&CMSHASHTRANSFORMIDENTITYBrowserHome),
                 (nint)(delegate*<ScrollableControl, bool, void>)(&HandleRefSpecifyKind),
                 (nint)(delegate*<int, object>)(&ByteBgtS),
@@ -999,18 +999,18 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<Control, Padding, void>)(&GetConsoleFallbackUICulturegrfLocksSupported),
                 (nint)(delegate*<int, int, int, Color>)(&UnsafePackInitializationFlags),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
-                (nint)(delegate*<SetAllgetTask, TableLayoutPanel, string, Color, EventHandler, int, void>)(&ToDoubleRijndael),
+                (nint)(delegate*<OptionsPanel, TableLayoutPanel, string, Color, EventHandler, int, void>)(&ToDoubleRijndael),
                 (nint)(delegate*<Control, Control.ControlCollection>)(&etwSessionputCodebase),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&POLICYSETAUDITREQUIREMENTSVTERROR),
-                (nint)(delegate*<SetAllgetTask, string, OptionsGroup>)(&getAssemblyFullNameEventChannel),
-                (nint)(delegate*<SetAllgetTask, double, double, int, double, NumericUpDown>)(&DeconstructSorterGenericArray),
-                (nint)(delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)(&msystemTimeZonesIComparer),
+                (nint)(delegate*<OptionsPanel, string, OptionsGroup>)(&getAssemblyFullNameEventChannel),
+                (nint)(delegate*<OptionsPanel, double, double, int, double, NumericUpDown>)(&DeconstructSorterGenericArray),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)(&msystemTimeZonesIComparer),
                 (nint)(delegate*<OptionsGroup, GroupBox>)(&LowercaseLetterAppDomainInitializerInfo),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&TokenMandatoryPolicyEventItfInfo),
                 (nint)(delegate*<Panel>)(&XMLBuildNumber),
                 (nint)(delegate*<Control, int, void>)(&ALIASIsDefaultAttribute),
                 (nint)(delegate*<TrackBar>)(&LoggingLevelsMutexAccessRule),
-                (nint)(delegate*<SetAllgetTask, TrackBar>)(&FromResultgetTaskScheduler),
+                (nint)(delegate*<OptionsPanel, TrackBar>)(&FromResultgetTaskScheduler),
                 (nint)(delegate*<Control, int, void>)(&TemplateLocked),
                 (nint)(delegate*<Control, int, void>)(&setAceFlagsCopyTo),
                 (nint)(delegate*<Control, int, void>)(&DaytimeDurationUsingNamespace),
@@ -1022,8 +1022,8 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<TrackBar, int, void>)(&CMSFILEWRITABLETYPEBeq),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
                 (nint)(delegate*<TrackBar, EventHandler, void>)(&TypeInitializationExceptionGetAmbiguousTimeOffsets),
-                (nint)(delegate*<SetAllgetTask, double, double, int, double, NumericUpDown>)(&MuiResourceTypeIdIntIntegerIdsSizegetNamedPermissionSets),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&IBuiltInPermissionWaitTimeout),
+                (nint)(delegate*<OptionsPanel, double, double, int, double, NumericUpDown>)(&MuiResourceTypeIdIntIntegerIdsSizegetNamedPermissionSets),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&IBuiltInPermissionWaitTimeout),
                 (nint)(delegate*<Control, int, void>)(&ChildReplicaTypeLibFuncAttribute),
                 (nint)(delegate*<Control, int, void>)(&removeFirstChanceExceptionAssemblySupplied),
                 (nint)(delegate*<Control, int, void>)(&ProcessorFallbackListValidGetFunctionPointerForDelegate),
@@ -1032,26 +1032,26 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&IReflectGetChannelSinkProperties),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&ToEvenNestedFamORAssem),
                 (nint)(delegate*<SizeType, float, RowStyle>)(&ObjectBeginGetSerializedString),
-                (nint)(delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)(&CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVTVARIANT),
-                (nint)(delegate*<SetAllgetTask, int, FlowLayoutPanel>)(&TplEtwProviderrgvarg),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)(&CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVTVARIANT),
+                (nint)(delegate*<OptionsPanel, int, FlowLayoutPanel>)(&TplEtwProviderrgvarg),
                 (nint)(delegate*<Control, Control.ControlCollection>)(&WindowsRuntimeMetadataFirstPermissionThatFailed),
                 (nint)(delegate*<int, int, int, Color>)(&PropertiesToTestInvalidPathChars),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
-                (nint)(delegate*<SetAllgetTask, string, Color, EventHandler, int, Button>)(&setDigestAlgorithmgetIsExplicitLayout),
+                (nint)(delegate*<OptionsPanel, string, Color, EventHandler, int, Button>)(&setDigestAlgorithmgetIsExplicitLayout),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&IsApplicationTrustedToRunGCNotificationStatus),
                 (nint)(delegate*<SizeType, float, RowStyle>)(&EntryPointFlagsGetMany),
-                (nint)(delegate*<SetAllgetTask, OptionsGroup, Control, RowStyle, void>)(&InternalNameSpaceEGuidAttribute),
-                (nint)(delegate*<SetAllgetTask, string[], ComboBox>)(&ArrayEnumeratorCommonNumberSeparator),
-                (nint)(delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)(&TXNNToEventKeywords),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, Control, RowStyle, void>)(&InternalNameSpaceEGuidAttribute),
+                (nint)(delegate*<OptionsPanel, string[], ComboBox>)(&ArrayEnumeratorCommonNumberSeparator),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)(&TXNNToEventKeywords),
                 (nint)(delegate*<string[]>)(&JmpMetadataSectionHashAlgorithm),
-                (nint)(delegate*<SetAllgetTask, TextBox>)(&FaultActorTypedValue),
-                (nint)(delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)(&UnwrapTryParseExact),
+                (nint)(delegate*<OptionsPanel, TextBox>)(&FaultActorTypedValue),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)(&UnwrapTryParseExact),
                 (nint)(delegate*<string[]>)(&DemandedResourcesGetNextChar),
-                (nint)(delegate*<SetAllgetTask, string, CheckBox>)(&DefaultInvariantDeniedPermissions),
-                (nint)(delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)(&SetDeploymentMetadataKnownAce),
+                (nint)(delegate*<OptionsPanel, string, CheckBox>)(&DefaultInvariantDeniedPermissions),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)(&SetDeploymentMetadataKnownAce),
                 (nint)(delegate*<string[]>)(&getManagedThreadIdVARFLAGS),
                 (nint)(delegate*<Label>)(&SafeBufferValueAtReturn),
-                (nint)(delegate*<SetAllgetTask, Label>)(&IIDGuidsetAllLocalFiles),
+                (nint)(delegate*<OptionsPanel, Label>)(&IIDGuidsetAllLocalFiles),
                 (nint)(delegate*<Control, DockStyle, void>)(&RuntimeArgumentHandleCCMPWCDECL),
                 (nint)(delegate*<Control, bool, void>)(&TimeSpanTokenizerWriteTimeout),
                 (nint)(delegate*<int, int, int, Color>)(&MngdRefCustomMarshalerLocalSymInfo),
@@ -1059,7 +1059,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<int, object>)(&getAllMetadataSectionManifestFlags),
                 (nint)(delegate*<Control, Padding, void>)(&ArgumentInvalidRegistryOptionsCheckgetIsAuthenticated),
                 (nint)(delegate*<SizeType, RowStyle>)(&DescriptionMetadataEntryFieldIdAccountDomainAdminsSid),
-                (nint)(delegate*<SetAllgetTask, OptionsGroup, Control, RowStyle, void>)(&SetTraitsGetFullPath),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, Control, RowStyle, void>)(&SetTraitsGetFullPath),
                 (nint)(delegate*<FlowLayoutPanel>)(&WriteAllTextDisableActivateAsActivator),
                 (nint)(delegate*<Control, DockStyle, void>)(&MaxClaimsIdentity),
                 (nint)(delegate*<Control, int, void>)(&OperationStartedReflectionTypeLoadException),
@@ -1067,27 +1067,27 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<FlowLayoutPanel, bool, void>)(&KerbLogonSubmitTypeBoxed),
                 (nint)(delegate*<int, object>)(&OnFinalReleaseToSByte),
                 (nint)(delegate*<Control, Padding, void>)(&LdlenAllocCoTaskMem),
-                (nint)(delegate*<SetAllgetTask, string, CheckBox>)(&FormatPKCSMaskGenerationMethod),
+                (nint)(delegate*<OptionsPanel, string, CheckBox>)(&FormatPKCSMaskGenerationMethod),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&SEPDateOrOffsetLdcIM),
                 (nint)(delegate*<int, int, int, Color>)(&SecurityAssertgetIdentity),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
-                (nint)(delegate*<SetAllgetTask, string, Color, EventHandler, Button>)(&IsNestedgetKey),
-                (nint)(delegate*<SetAllgetTask, Button>)(&getDefaultInvariantUnregister),
+                (nint)(delegate*<OptionsPanel, string, Color, EventHandler, Button>)(&IsNestedgetKey),
+                (nint)(delegate*<OptionsPanel, Button>)(&getDefaultInvariantUnregister),
                 (nint)(delegate*<Control, int, void>)(&GetObjectUriInstances),
                 (nint)(delegate*<Control, int, void>)(&tdescIsSerializable),
                 (nint)(delegate*<Control, int, void>)(&getImportPathsetUserQuota),
                 (nint)(delegate*<Control, int, void>)(&RemoveAccessSpecificApplicationIsolationByMachine),
                 (nint)(delegate*<SizeType, float, RowStyle>)(&getCounterSetSectionGBDecoder),
-                (nint)(delegate*<SetAllgetTask, OptionsGroup, Control, RowStyle, void>)(&getReflectionEmitsetWindow),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, Control, RowStyle, void>)(&getReflectionEmitsetWindow),
                 (nint)(delegate*<int, int, int, int, object>)(&SetLastErrorSecurityContextFrame),
                 (nint)(delegate*<Control, Padding, void>)(&VARDISPATCHSetSource),
-                (nint)(delegate*<SetAllgetTask, Label>)(&TKINDMODULELdcIS),
+                (nint)(delegate*<OptionsPanel, Label>)(&TKINDMODULELdcIS),
                 (nint)(delegate*<Control, int, void>)(&DecimalOptimizeDefaultCase),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&DynamicILGeneratorReadOnlyCollectionBase),
-                (nint)(delegate*<SetAllgetTask, Button>)(&EnumInstallationReferencesSoapLanguage),
+                (nint)(delegate*<OptionsPanel, Button>)(&EnumInstallationReferencesSoapLanguage),
                 (nint)(delegate*<Color>)(&FormatBasicMultiDomainHost),
-                (nint)(delegate*<SetAllgetTask, Button>)(&ReRegisterForFinalizeApplicationData),
-                (nint)(delegate*<SetAllgetTask, Button>)(&ResourceTypeResourcesDependencyClientSponsor),
+                (nint)(delegate*<OptionsPanel, Button>)(&ReRegisterForFinalizeApplicationData),
+                (nint)(delegate*<OptionsPanel, Button>)(&ResourceTypeResourcesDependencyClientSponsor),
                 (nint)(delegate*<Control.ControlCollection, Control, void>)(&AssemblyReferenceDependentAssemblyEntryFieldIdSetSwitch)
             };
         }
@@ -1107,12 +1107,12 @@ namespace HostDllCharTypeInfo
             a.Add(b);
         }
 
-        private static void AssemblyBuilderLockGetNextArg(SetAllgetTask a)
+        private static void AssemblyBuilderLockGetNextArg(OptionsPanel a)
         {
             a.RestartPreviewTimer();
         }
 
-        private static void CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVTVARIANT(SetAllgetTask a, OptionsGroup b, string c, Control d, RowStyle e)
+        private static void CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVTVARIANT(OptionsPanel a, OptionsGroup b, string c, Control d, RowStyle e)
         {
             a.AddCaptionedRow(b, c, d, e);
         }
@@ -1127,7 +1127,7 @@ namespace HostDllCharTypeInfo
             a.Margin = b;
         }
 
-        private static AutoCadPlugin.Settings BgetXmlNsForClrTypeWithAssembly(SetAllgetTask a)
+        private static AutoCadPlugin.Settings BgetXmlNsForClrTypeWithAssembly(OptionsPanel a)
         {
             return a.PanelSettings;
         }
@@ -1137,7 +1137,7 @@ namespace HostDllCharTypeInfo
             return new Button();
         }
 
-        private static CheckBox KOREAAdjustDefault(SetAllgetTask a)
+        private static CheckBox KOREAAdjustDefault(OptionsPanel a)
         {
             return a.autoValueCheckBox;
         }
@@ -1161,7 +1161,7 @@ namespace HostDllCharTypeInfo
             return new Panel();
         }
 
-        private static CheckBox FindEnumerableElementTypeIsInterface(SetAllgetTask a)
+        private static CheckBox FindEnumerableElementTypeIsInterface(OptionsPanel a)
         {
             return a.choiceCheckBox;
         }
@@ -1188,14 +1188,14 @@ namespace HostDllCharTypeInfo
             // needs Stop first; otherwise a burst of edits would not push the refresh back.
             timerRestartSlots = new nint[4]
             {
-                (nint)(delegate*<SetAllgetTask, bool>)(&endFunctionHasValue),
-                (nint)(delegate*<SetAllgetTask, Timer>)(&ReadExtendedAttributesNoReturnValue),
+                (nint)(delegate*<OptionsPanel, bool>)(&endFunctionHasValue),
+                (nint)(delegate*<OptionsPanel, Timer>)(&ReadExtendedAttributesNoReturnValue),
                 (nint)(delegate*<Timer, void>)(&SafeViewOfFileHandlegetEventProvider),
                 (nint)(delegate*<Timer, void>)(&SoapMonthFreeNamedDataSlot)
             };
         }
 
-        private static CheckBox RemoveAuditSpecificsetTargetFrameworkName(SetAllgetTask a)
+        private static CheckBox RemoveAuditSpecificsetTargetFrameworkName(OptionsPanel a)
         {
             return a.fourthSwitchCheck;
         }
@@ -1215,7 +1215,7 @@ namespace HostDllCharTypeInfo
             return a.rgdispidNamedArgsCurrentDirectory;
         }
 
-        private static ComboBox DecodeHexStringputSubscriptionId(SetAllgetTask a)
+        private static ComboBox DecodeHexStringputSubscriptionId(OptionsPanel a)
         {
             return a.firstYesNoList;
         }
@@ -1225,12 +1225,12 @@ namespace HostDllCharTypeInfo
             return a.ManifestFormatsThreadPoolWaitCallback;
         }
 
-        private static Button ResourceTypeResourcesDependencyClientSponsor(SetAllgetTask a)
+        private static Button ResourceTypeResourcesDependencyClientSponsor(OptionsPanel a)
         {
-            return a.PreviousValueaddAssemblyResolve;
+            return a.optionsApplyButton;
         }
 
-        private static NumericUpDown ResourceManagerStreamFoundModifiers(SetAllgetTask a)
+        private static NumericUpDown ResourceManagerStreamFoundModifiers(OptionsPanel a)
         {
             return a.fourthSizeBox;
         }
@@ -1254,7 +1254,7 @@ namespace HostDllCharTypeInfo
             a.SelectedIndexChanged += b;
         }
 
-        private static void TokenImpersonationLevelICustomPropertyProvider(SetAllgetTask a)
+        private static void TokenImpersonationLevelICustomPropertyProvider(OptionsPanel a)
         {
             a.BuildLayout();
         }
@@ -1292,12 +1292,12 @@ namespace HostDllCharTypeInfo
             a.LargeChange = b;
         }
 
-        private static Label TKINDMODULELdcIS(SetAllgetTask a)
+        private static Label TKINDMODULELdcIS(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
 
-        private static NumericUpDown ValuesAndNamesgetAssemblyQualifiedName(SetAllgetTask a)
+        private static NumericUpDown ValuesAndNamesgetAssemblyQualifiedName(OptionsPanel a)
         {
             return a.fineStepValueBox;
         }
@@ -1322,7 +1322,7 @@ namespace HostDllCharTypeInfo
             return a.GetLocalValueWaitOrTimerCallback;
         }
 
-        private static void NDatagetShortTimePattern(SetAllgetTask a)
+        private static void NDatagetShortTimePattern(OptionsPanel a)
         {
             a.ShowSettingsInControls();
         }
@@ -1385,12 +1385,12 @@ namespace HostDllCharTypeInfo
             a.AutoSize = b;
         }
 
-        private static Button CreateFloatingDateRuleGetHRForException(SetAllgetTask a)
+        private static Button CreateFloatingDateRuleGetHRForException(OptionsPanel a)
         {
             return a.switchButton;
         }
 
-        private static NumericUpDown SourceNameResourceWriter(SetAllgetTask a)
+        private static NumericUpDown SourceNameResourceWriter(OptionsPanel a)
         {
             return a.fineStepValueBox;
         }
@@ -1414,7 +1414,7 @@ namespace HostDllCharTypeInfo
             a.Height = b;
         }
 
-        private static CheckBox CurrencyPositivePatternMajor(SetAllgetTask a)
+        private static CheckBox CurrencyPositivePatternMajor(OptionsPanel a)
         {
             return a.fifthSwitchCheck;
         }
@@ -1442,14 +1442,14 @@ namespace HostDllCharTypeInfo
             return new Point3d?[1] { a };
         }
 
-        private static ComboBox IsDSInitializeSharedContext(SetAllgetTask a)
+        private static ComboBox IsDSInitializeSharedContext(OptionsPanel a)
         {
             return a.orderModeList;
         }
 
         private unsafe static void InitRefreshSlots()
         {
-            refreshSlots = new nint[4] { (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&IntTypeInfoCancellationPending), (nint)(delegate*<SetAllgetTask, LayoutPreview>)(&GetArrayMethodScrollLockOn), (nint)(delegate*<LayoutPreview, void>)(&CopyToAsyncRect), (nint)(delegate*<SetAllgetTask, void>)(&IFileAssociationEntryIsErrorRedirected) };
+            refreshSlots = new nint[4] { (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&IntTypeInfoCancellationPending), (nint)(delegate*<OptionsPanel, LayoutPreview>)(&GetArrayMethodScrollLockOn), (nint)(delegate*<LayoutPreview, void>)(&CopyToAsyncRect), (nint)(delegate*<OptionsPanel, void>)(&IFileAssociationEntryIsErrorRedirected) };
         }
 
         private static void removeFirstChanceExceptionAssemblySupplied(Control a, int b)
@@ -1481,12 +1481,12 @@ namespace HostDllCharTypeInfo
             a.Width = b;
         }
 
-        private static CheckBox RequiredContractStackEnumerator(SetAllgetTask a)
+        private static CheckBox RequiredContractStackEnumerator(OptionsPanel a)
         {
             return a.fourthSwitchCheck;
         }
 
-        private static ComboBox SequentialScanMSIL(SetAllgetTask a)
+        private static ComboBox SequentialScanMSIL(OptionsPanel a)
         {
             return a.itemChoiceList;
         }
@@ -1532,7 +1532,7 @@ namespace HostDllCharTypeInfo
             return a + b;
         }
 
-        private static CheckBox AssemblyReferenceDependentAssemblyGroupGetCountSafe(SetAllgetTask a)
+        private static CheckBox AssemblyReferenceDependentAssemblyGroupGetCountSafe(OptionsPanel a)
         {
             return a.choiceCheckBox;
         }
@@ -1547,7 +1547,7 @@ namespace HostDllCharTypeInfo
             return a.Text;
         }
 
-        private static LayoutPreview getIsBrowserDisplayEmbedAll(SetAllgetTask a)
+        private static LayoutPreview getIsBrowserDisplayEmbedAll(OptionsPanel a)
         {
             return a.previewSession;
         }
@@ -1605,7 +1605,7 @@ namespace HostDllCharTypeInfo
             a.Left = b;
         }
 
-        private static ComboBox getEncodedTypereserved(SetAllgetTask a)
+        private static ComboBox getEncodedTypereserved(OptionsPanel a)
         {
             return a.orderModeList;
         }
@@ -1627,12 +1627,12 @@ namespace HostDllCharTypeInfo
             };
         }
 
-        private static NumericUpDown ShortTimePatternReleaseReaderLock(SetAllgetTask a)
+        private static NumericUpDown ShortTimePatternReleaseReaderLock(OptionsPanel a)
         {
             return a.thirdSizeBox;
         }
 
-        private static Button StringToCoTaskMemAutoReturnValue(SetAllgetTask a, string b, Color c, EventHandler d, int e)
+        private static Button StringToCoTaskMemAutoReturnValue(OptionsPanel a, string b, Color c, EventHandler d, int e)
         {
             return a.CreateSizedButton(b, c, d, e);
         }
@@ -1645,7 +1645,7 @@ namespace HostDllCharTypeInfo
             a.SetColumnSpan(b, c);
         }
 
-        private static ComboBox FLicensedGetTimeSpanArray(SetAllgetTask a)
+        private static ComboBox FLicensedGetTimeSpanArray(OptionsPanel a)
         {
             return a.firstYesNoList;
         }
@@ -1660,12 +1660,12 @@ namespace HostDllCharTypeInfo
             a.BackColor = b;
         }
 
-        private static CheckBox WebNameBinaryCrossAppDomainString(SetAllgetTask a)
+        private static CheckBox WebNameBinaryCrossAppDomainString(OptionsPanel a)
         {
             return a.firstSwitchCheck;
         }
 
-        private static TrackBar FromResultgetTaskScheduler(SetAllgetTask a)
+        private static TrackBar FromResultgetTaskScheduler(OptionsPanel a)
         {
             return a.valueTrackBar;
         }
@@ -1680,7 +1680,7 @@ namespace HostDllCharTypeInfo
             return a.XmlNamespaceAssemblyTargetedPatchBandAttribute;
         }
 
-        private static NumericUpDown WIVARFLAGFREPLACEABLE(SetAllgetTask a)
+        private static NumericUpDown WIVARFLAGFREPLACEABLE(OptionsPanel a)
         {
             return a.secondSizeBox;
         }
@@ -1691,7 +1691,7 @@ namespace HostDllCharTypeInfo
         /// thrown from any of these calls leaves the type unusable: every later use throws
         /// TypeInitializationException.
         /// </summary>
-        static SetAllgetTask()
+        static OptionsPanel()
         {
             InitTextChangedSlots();
             InitCheckChangedSlots();
@@ -1737,7 +1737,7 @@ namespace HostDllCharTypeInfo
             InitConstructorSlots();
         }
 
-        private static ComboBox SetSourceInTypeMask(SetAllgetTask a)
+        private static ComboBox SetSourceInTypeMask(OptionsPanel a)
         {
             return a.secondYesNoList;
         }
@@ -1795,7 +1795,7 @@ namespace HostDllCharTypeInfo
             return a.OuterBox;
         }
 
-        private static CheckBox FormatPKCSMaskGenerationMethod(SetAllgetTask a, string b)
+        private static CheckBox FormatPKCSMaskGenerationMethod(OptionsPanel a, string b)
         {
             return a.CreateCaptionedCheckBox(b);
         }
@@ -1819,12 +1819,12 @@ namespace HostDllCharTypeInfo
             return new RowStyle(a, b);
         }
 
-        private static Button EnumInstallationReferencesSoapLanguage(SetAllgetTask a)
+        private static Button EnumInstallationReferencesSoapLanguage(OptionsPanel a)
         {
-            return a.InvariantSystemLazyDebugView;
+            return a.optionsCancelButton;
         }
 
-        private static CheckBox CallConvFastcallCatchType(SetAllgetTask a)
+        private static CheckBox CallConvFastcallCatchType(OptionsPanel a)
         {
             return a.seventhSwitchCheck;
         }
@@ -1834,7 +1834,7 @@ namespace HostDllCharTypeInfo
             a.Top = b;
         }
 
-        private static List<TokenizerFreeBufferNull.LayoutWorkItem> DsaKeyValueInheritable(SetAllgetTask a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> DsaKeyValueInheritable(OptionsPanel a)
         {
             return a.PanelItems;
         }
@@ -1849,7 +1849,7 @@ namespace HostDllCharTypeInfo
             a.ValueChanged += b;
         }
 
-        private static void OPTILResolveMatchingCodeGroups(SetAllgetTask a, AutoCadPlugin.Settings b)
+        private static void OPTILResolveMatchingCodeGroups(OptionsPanel a, AutoCadPlugin.Settings b)
         {
             a.ReadControlsIntoSettings(b);
         }
@@ -1897,12 +1897,12 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<UserControl, void>)(&BaseConstructorStep),
                 (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&getKeySizeGetInteropFieldTypeAndNameFromXmlAttribute),
                 (nint)(delegate*<Timer>)(&AccessInteropXmlElementEntry),
-                (nint)(delegate*<SetAllgetTask, Timer>)(&EvidenceEnumeratorGetEventItfType),
+                (nint)(delegate*<OptionsPanel, Timer>)(&EvidenceEnumeratorGetEventItfType),
                 (nint)(delegate*<Timer, int, void>)(&WaitingForChildrenToCompleteClipboard),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
                 (nint)(delegate*<Timer, EventHandler, void>)(&UnkTransformBlock),
-                (nint)(delegate*<SetAllgetTask, void>)(&TokenImpersonationLevelICustomPropertyProvider),
-                (nint)(delegate*<SetAllgetTask, void>)(&NDatagetShortTimePattern)
+                (nint)(delegate*<OptionsPanel, void>)(&TokenImpersonationLevelICustomPropertyProvider),
+                (nint)(delegate*<OptionsPanel, void>)(&NDatagetShortTimePattern)
             };
         }
 
@@ -1921,7 +1921,7 @@ namespace HostDllCharTypeInfo
             a.Add(b);
         }
 
-        private static Label IIDGuidsetAllLocalFiles(SetAllgetTask a)
+        private static Label IIDGuidsetAllLocalFiles(OptionsPanel a)
         {
             return a.pickSummaryLabel;
         }
@@ -1974,12 +1974,12 @@ namespace HostDllCharTypeInfo
             return EventCommandEventArgsgetIdentities.ParsedMonthNameFromXmlString;
         }
 
-        private static void IFileAssociationEntryIsErrorRedirected(SetAllgetTask a)
+        private static void IFileAssociationEntryIsErrorRedirected(OptionsPanel a)
         {
             a.ShowSettingsInControls();
         }
 
-        private static NumericUpDown AllowLeadingSigngetInfrastructure(SetAllgetTask a)
+        private static NumericUpDown AllowLeadingSigngetInfrastructure(OptionsPanel a)
         {
             return a.choiceCountBox;
         }
@@ -2009,12 +2009,12 @@ namespace HostDllCharTypeInfo
             a.BackColor = b;
         }
 
-        private static void InternalNameSpaceEGuidAttribute(SetAllgetTask a, OptionsGroup b, Control c, RowStyle d)
+        private static void InternalNameSpaceEGuidAttribute(OptionsPanel a, OptionsGroup b, Control c, RowStyle d)
         {
             a.AddFullWidthRow(b, c, d);
         }
 
-        private static FlowLayoutPanel TplEtwProviderrgvarg(SetAllgetTask a, int b)
+        private static FlowLayoutPanel TplEtwProviderrgvarg(OptionsPanel a, int b)
         {
             return a.CreateWrappingFlow(b);
         }
@@ -2024,7 +2024,7 @@ namespace HostDllCharTypeInfo
             return a.Controls;
         }
 
-        private static NumericUpDown DeconstructSorterGenericArray(SetAllgetTask a, double b, double c, int d, double e)
+        private static NumericUpDown DeconstructSorterGenericArray(OptionsPanel a, double b, double c, int d, double e)
         {
             return a.CreateNumberBox(b, c, d, e);
         }
@@ -2044,12 +2044,12 @@ namespace HostDllCharTypeInfo
             return a.Value;
         }
 
-        private static CheckBox ConsoleStreamPrivateProcessMessage(SetAllgetTask a)
+        private static CheckBox ConsoleStreamPrivateProcessMessage(OptionsPanel a)
         {
             return a.fifthSwitchCheck;
         }
 
-        private static Button ReRegisterForFinalizeApplicationData(SetAllgetTask a)
+        private static Button ReRegisterForFinalizeApplicationData(OptionsPanel a)
         {
             return a.resetButton;
         }
@@ -2089,7 +2089,7 @@ namespace HostDllCharTypeInfo
             return new Padding(a);
         }
 
-        private static CheckBox DefaultInvariantDeniedPermissions(SetAllgetTask a, string b)
+        private static CheckBox DefaultInvariantDeniedPermissions(OptionsPanel a, string b)
         {
             return a.CreateCaptionedCheckBox(b);
         }
@@ -2104,7 +2104,7 @@ namespace HostDllCharTypeInfo
             a.ForeColor = b;
         }
 
-        private static bool opAdditionTextToDefinition(SetAllgetTask a)
+        private static bool opAdditionTextToDefinition(OptionsPanel a)
         {
             return a.showingValues;
         }
@@ -2151,7 +2151,7 @@ namespace HostDllCharTypeInfo
             a.Width = b;
         }
 
-        private static TextBox getLastWriteTimeUtcEnumCategoryInstances(SetAllgetTask a)
+        private static TextBox getLastWriteTimeUtcEnumCategoryInstances(OptionsPanel a)
         {
             return a.choiceTextBox;
         }
@@ -2161,7 +2161,7 @@ namespace HostDllCharTypeInfo
             return new Panel();
         }
 
-        private static ComboBox LdsfldAddKeyword(SetAllgetTask a)
+        private static ComboBox LdsfldAddKeyword(OptionsPanel a)
         {
             return a.secondYesNoList;
         }
@@ -2185,7 +2185,7 @@ namespace HostDllCharTypeInfo
             a.UseVisualStyleBackColor = b;
         }
 
-        private static ComboBox NewLineAssemblyProductAttribute(SetAllgetTask a)
+        private static ComboBox NewLineAssemblyProductAttribute(OptionsPanel a)
         {
             return a.itemChoiceList;
         }
@@ -2210,7 +2210,7 @@ namespace HostDllCharTypeInfo
             return a.Controls;
         }
 
-        private static CheckBox VTSTREAMEDOBJECTcbSizeVft(SetAllgetTask a)
+        private static CheckBox VTSTREAMEDOBJECTcbSizeVft(OptionsPanel a)
         {
             return a.firstSwitchCheck;
         }
@@ -2225,7 +2225,7 @@ namespace HostDllCharTypeInfo
             return a.Checked;
         }
 
-        private static Panel UnmarshalEventLevel(SetAllgetTask a)
+        private static Panel UnmarshalEventLevel(OptionsPanel a)
         {
             return a.scrollHolder;
         }
@@ -2239,7 +2239,7 @@ namespace HostDllCharTypeInfo
             return a == b;
         }
 
-        private static ComboBox TypeRequiresRegistrationAllocateDataSlot(SetAllgetTask a)
+        private static ComboBox TypeRequiresRegistrationAllocateDataSlot(OptionsPanel a)
         {
             return a.namedChoiceList;
         }
@@ -2272,17 +2272,17 @@ namespace HostDllCharTypeInfo
             a.DecimalPlaces = b;
         }
 
-        private static TrackBar BinaryMethodCallgetCurrentInfo(SetAllgetTask a)
+        private static TrackBar BinaryMethodCallgetCurrentInfo(OptionsPanel a)
         {
             return a.valueTrackBar;
         }
 
-        private static void SetDeploymentMetadataKnownAce(SetAllgetTask a, OptionsGroup b, string c, Control d, RowStyle e)
+        private static void SetDeploymentMetadataKnownAce(OptionsPanel a, OptionsGroup b, string c, Control d, RowStyle e)
         {
             a.AddCaptionedRow(b, c, d, e);
         }
 
-        private static NumericUpDown RectangularObjectComparer(SetAllgetTask a)
+        private static NumericUpDown RectangularObjectComparer(OptionsPanel a)
         {
             return a.choiceCountBox;
         }
@@ -2297,7 +2297,7 @@ namespace HostDllCharTypeInfo
             a.Margin = b;
         }
 
-        private static NumericUpDown EnvironmentPermissionAccessDisconnect(SetAllgetTask a)
+        private static NumericUpDown EnvironmentPermissionAccessDisconnect(OptionsPanel a)
         {
             return a.bufferSizeNormal;
         }
@@ -2315,7 +2315,7 @@ namespace HostDllCharTypeInfo
             return a.getModuleHandleHasIdentities;
         }
 
-        private static ComboBox GetViewParseFlags(SetAllgetTask a)
+        private static ComboBox GetViewParseFlags(OptionsPanel a)
         {
             return a.namedChoiceList;
         }
@@ -2357,12 +2357,12 @@ namespace HostDllCharTypeInfo
             return new LayoutPreview();
         }
 
-        private static NumericUpDown MuiResourceTypeIdIntIntegerIdsSizegetNamedPermissionSets(SetAllgetTask a, double b, double c, int d, double e)
+        private static NumericUpDown MuiResourceTypeIdIntIntegerIdsSizegetNamedPermissionSets(OptionsPanel a, double b, double c, int d, double e)
         {
             return a.CreateNumberBox(b, c, d, e);
         }
 
-        private static CheckBox DriveNotFoundExceptiongetImplementedInterfaces(SetAllgetTask a)
+        private static CheckBox DriveNotFoundExceptiongetImplementedInterfaces(OptionsPanel a)
         {
             return a.sixthSwitchCheck;
         }
@@ -2372,7 +2372,7 @@ namespace HostDllCharTypeInfo
             return new RowStyle(a, b);
         }
 
-        private static NumericUpDown ICollectiongetApplyToMembers(SetAllgetTask a)
+        private static NumericUpDown ICollectiongetApplyToMembers(OptionsPanel a)
         {
             return a.firstSizeBox;
         }
@@ -2461,7 +2461,7 @@ namespace HostDllCharTypeInfo
         {
             cellButtonSlots = new nint[7]
             {
-                (nint)(delegate*<SetAllgetTask, string, Color, EventHandler, int, Button>)(&StringToCoTaskMemAutoReturnValue),
+                (nint)(delegate*<OptionsPanel, string, Color, EventHandler, int, Button>)(&StringToCoTaskMemAutoReturnValue),
                 (nint)(delegate*<Control, DockStyle, void>)(&SAKAAddKeyword),
                 (nint)(delegate*<int, object>)(&GetInvalidPathCharslpValue),
                 (nint)(delegate*<Control, Padding, void>)(&ValueTupleIClosableToIDisposableAdapter),
@@ -2476,17 +2476,17 @@ namespace HostDllCharTypeInfo
             return a.ReadAttributesSetStateMachine;
         }
 
-        private static void getReflectionEmitsetWindow(SetAllgetTask a, OptionsGroup b, Control c, RowStyle d)
+        private static void getReflectionEmitsetWindow(OptionsPanel a, OptionsGroup b, Control c, RowStyle d)
         {
             a.AddFullWidthRow(b, c, d);
         }
 
-        private static NumericUpDown getReferenceIdentityMetadataSectionManifestHash(SetAllgetTask a)
+        private static NumericUpDown getReferenceIdentityMetadataSectionManifestHash(OptionsPanel a)
         {
             return a.trackNumberBox;
         }
 
-        private static NumericUpDown IBuiltInPermissionWaitTimeout(SetAllgetTask a)
+        private static NumericUpDown IBuiltInPermissionWaitTimeout(OptionsPanel a)
         {
             return a.trackNumberBox;
         }
@@ -2520,7 +2520,7 @@ namespace HostDllCharTypeInfo
             a.Padding = b;
         }
 
-        private static LayoutPreview GetArrayMethodScrollLockOn(SetAllgetTask a)
+        private static LayoutPreview GetArrayMethodScrollLockOn(OptionsPanel a)
         {
             return a.previewSession;
         }
@@ -2571,7 +2571,7 @@ namespace HostDllCharTypeInfo
             return Color.FromArgb(a, b, c);
         }
 
-        private static List<TokenizerFreeBufferNull.LayoutWorkItem> EntryPointIdentityAccessControlSections(SetAllgetTask a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> EntryPointIdentityAccessControlSections(OptionsPanel a)
         {
             return a.PanelItems;
         }
@@ -2625,7 +2625,7 @@ namespace HostDllCharTypeInfo
             return new Padding(a, b, c, d);
         }
 
-        private static NumericUpDown setFieldNamesgetInfrastructure(SetAllgetTask a)
+        private static NumericUpDown setFieldNamesgetInfrastructure(OptionsPanel a)
         {
             return a.bufferSizeNormal;
         }
@@ -2635,7 +2635,7 @@ namespace HostDllCharTypeInfo
             return new RowStyle(a);
         }
 
-        private static NumericUpDown RefreshedAuthorizationRule(SetAllgetTask a)
+        private static NumericUpDown RefreshedAuthorizationRule(OptionsPanel a)
         {
             return a.autoValueBox;
         }
@@ -2701,12 +2701,12 @@ namespace HostDllCharTypeInfo
             return new Padding(a, b, c, d);
         }
 
-        private static NumericUpDown setPrimaryIdentitySelectorIsReady(SetAllgetTask a)
+        private static NumericUpDown setPrimaryIdentitySelectorIsReady(OptionsPanel a)
         {
             return a.secondSizeBox;
         }
 
-        private static OptionsGroup getAssemblyFullNameEventChannel(SetAllgetTask a, string b)
+        private static OptionsGroup getAssemblyFullNameEventChannel(OptionsPanel a, string b)
         {
             return a.CreateOptionsGroup(b);
         }
@@ -2716,7 +2716,7 @@ namespace HostDllCharTypeInfo
             a.TargetInvocationExceptionDBCSCodePageEncoding();
         }
 
-        private static Label ProcessorFallbackListValidgetReadTimeout(SetAllgetTask a)
+        private static Label ProcessorFallbackListValidgetReadTimeout(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
@@ -2726,7 +2726,7 @@ namespace HostDllCharTypeInfo
             a.FlatStyle = b;
         }
 
-        private static Timer ReadExtendedAttributesNoReturnValue(SetAllgetTask a)
+        private static Timer ReadExtendedAttributesNoReturnValue(OptionsPanel a)
         {
             return a.previewTimer;
         }
@@ -2775,7 +2775,7 @@ namespace HostDllCharTypeInfo
             a.Click += b;
         }
 
-        private static CheckBox StartDTDEventWaitHandleRights(SetAllgetTask a)
+        private static CheckBox StartDTDEventWaitHandleRights(OptionsPanel a)
         {
             return a.toggledSwitchCheck;
         }
@@ -2810,7 +2810,7 @@ namespace HostDllCharTypeInfo
             a.FlatStyle = b;
         }
 
-        private static Button getDefaultInvariantUnregister(SetAllgetTask a)
+        private static Button getDefaultInvariantUnregister(OptionsPanel a)
         {
             return a.refreshButton;
         }
@@ -2830,7 +2830,7 @@ namespace HostDllCharTypeInfo
             return a.setMonthDayPatternCMSCOMSERVERFLAG;
         }
 
-        private static void msystemTimeZonesIComparer(SetAllgetTask a, OptionsGroup b, string c, Control d, RowStyle e)
+        private static void msystemTimeZonesIComparer(OptionsPanel a, OptionsGroup b, string c, Control d, RowStyle e)
         {
             a.AddCaptionedRow(b, c, d, e);
         }
@@ -2840,7 +2840,7 @@ namespace HostDllCharTypeInfo
             a.Height = b;
         }
 
-        private static CheckBox TargetFrameworkNameParseConfigFile(SetAllgetTask a)
+        private static CheckBox TargetFrameworkNameParseConfigFile(OptionsPanel a)
         {
             return a.seventhSwitchCheck;
         }
@@ -2870,7 +2870,7 @@ namespace HostDllCharTypeInfo
             return new Font(a, b);
         }
 
-        private static NumericUpDown ReleaseSharedStringMakerCMSHASHDIGESTMETHOD(SetAllgetTask a)
+        private static NumericUpDown ReleaseSharedStringMakerCMSHASHDIGESTMETHOD(OptionsPanel a)
         {
             return a.fourthSizeBox;
         }
@@ -2885,12 +2885,12 @@ namespace HostDllCharTypeInfo
             return a.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSCancellationCallbackInfo();
         }
 
-        private static Func<Point3d?> PrefixGetRegisteredActivatedClientTypes(SetAllgetTask a)
+        private static Func<Point3d?> PrefixGetRegisteredActivatedClientTypes(OptionsPanel a)
         {
             return a.PointPicker;
         }
 
-        private static Point3d? BooleanGetNamedDataSlot(SetAllgetTask a, Func<Point3d?> b)
+        private static Point3d? BooleanGetNamedDataSlot(OptionsPanel a, Func<Point3d?> b)
         {
             return a.RunPickWithPaletteHidden(b);
         }
@@ -2904,7 +2904,7 @@ namespace HostDllCharTypeInfo
             return a.HasValue;
         }
 
-        private static AutoCadPlugin.Settings getIsNestedFamilyEnvoyInfo(SetAllgetTask a)
+        private static AutoCadPlugin.Settings getIsNestedFamilyEnvoyInfo(OptionsPanel a)
         {
             return a.PanelSettings;
         }
@@ -2931,27 +2931,27 @@ namespace HostDllCharTypeInfo
             return a.Z;
         }
 
-        private static void DictionaryEnumeratorByKeysShouldExitCurrentIteration(SetAllgetTask a)
+        private static void DictionaryEnumeratorByKeysShouldExitCurrentIteration(OptionsPanel a)
         {
             a.UpdatePickSummary();
         }
 
-        private static void setValueParagraphSeparator(SetAllgetTask a)
+        private static void setValueParagraphSeparator(OptionsPanel a)
         {
-            a.getIsNestedPrivateStartMenu();
+            a.RefreshPreview();
         }
 
-        private static Func<List<Point3d>> ASSEMBLYFLAGSFRAMEWORKFormatUInt(SetAllgetTask a)
+        private static Func<List<Point3d>> ASSEMBLYFLAGSFRAMEWORKFormatUInt(OptionsPanel a)
         {
             return a.PointListPicker;
         }
 
-        private static List<Point3d> CriticalHandleMuiResourceTypeIdStringEntryFieldId(SetAllgetTask a, Func<List<Point3d>> b)
+        private static List<Point3d> CriticalHandleMuiResourceTypeIdStringEntryFieldId(OptionsPanel a, Func<List<Point3d>> b)
         {
             return a.RunPickWithPaletteHidden(b);
         }
 
-        private static AutoCadPlugin.Settings SegmentListDirectory(SetAllgetTask a)
+        private static AutoCadPlugin.Settings SegmentListDirectory(OptionsPanel a)
         {
             return a.PanelSettings;
         }
@@ -2961,35 +2961,35 @@ namespace HostDllCharTypeInfo
             return GridLayout.FormatPointList(a);
         }
 
-        private static void ConvertAssemblyToTypeLibNumAmpm(SetAllgetTask a)
+        private static void ConvertAssemblyToTypeLibNumAmpm(OptionsPanel a)
         {
             a.UpdatePickSummary();
         }
 
-        private static void IsFamilyPrincipalPermission(SetAllgetTask a)
+        private static void IsFamilyPrincipalPermission(OptionsPanel a)
         {
-            a.getIsNestedPrivateStartMenu();
+            a.RefreshPreview();
         }
 
         private unsafe static void InitPointsPickSlots()
         {
             pointsPickSlots = new nint[6]
             {
-                (nint)(delegate*<SetAllgetTask, Func<List<Point3d>>>)(&ASSEMBLYFLAGSFRAMEWORKFormatUInt),
-                (nint)(delegate*<SetAllgetTask, Func<List<Point3d>>, List<Point3d>>)(&CriticalHandleMuiResourceTypeIdStringEntryFieldId),
-                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&SegmentListDirectory),
+                (nint)(delegate*<OptionsPanel, Func<List<Point3d>>>)(&ASSEMBLYFLAGSFRAMEWORKFormatUInt),
+                (nint)(delegate*<OptionsPanel, Func<List<Point3d>>, List<Point3d>>)(&CriticalHandleMuiResourceTypeIdStringEntryFieldId),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&SegmentListDirectory),
                 (nint)(delegate*<List<Point3d>, string>)(&LdcRgetPaths),
-                (nint)(delegate*<SetAllgetTask, void>)(&ConvertAssemblyToTypeLibNumAmpm),
-                (nint)(delegate*<SetAllgetTask, void>)(&IsFamilyPrincipalPermission)
+                (nint)(delegate*<OptionsPanel, void>)(&ConvertAssemblyToTypeLibNumAmpm),
+                (nint)(delegate*<OptionsPanel, void>)(&IsFamilyPrincipalPermission)
             };
         }
 
-        private static Func<ObjectId?> pIntObjectComparer(SetAllgetTask a)
+        private static Func<ObjectId?> pIntObjectComparer(OptionsPanel a)
         {
             return a.EntityPicker;
         }
 
-        private static ObjectId? POLICYGETPRIVATEINFORMATIONCalendarId(SetAllgetTask a, Func<ObjectId?> b)
+        private static ObjectId? POLICYGETPRIVATEINFORMATIONCalendarId(OptionsPanel a, Func<ObjectId?> b)
         {
             return a.RunPickWithPaletteHidden(b);
         }
@@ -3003,7 +3003,7 @@ namespace HostDllCharTypeInfo
             return a.HasValue;
         }
 
-        private static AutoCadPlugin.Settings HeaderPrimaryIdentitySelector(SetAllgetTask a)
+        private static AutoCadPlugin.Settings HeaderPrimaryIdentitySelector(OptionsPanel a)
         {
             return a.PanelSettings;
         }
@@ -3027,22 +3027,22 @@ namespace HostDllCharTypeInfo
             return a.ToString();
         }
 
-        private static void PanicLevelgetDateTime(SetAllgetTask a)
+        private static void PanicLevelgetDateTime(OptionsPanel a)
         {
             a.UpdatePickSummary();
         }
 
-        private static void FileLoadFromOrdinalIgnoreCase(SetAllgetTask a)
+        private static void FileLoadFromOrdinalIgnoreCase(OptionsPanel a)
         {
-            a.getIsNestedPrivateStartMenu();
+            a.RefreshPreview();
         }
 
-        private static Func<Point3d?> MicrosoftTelemetryISymbolVariable(SetAllgetTask a)
+        private static Func<Point3d?> MicrosoftTelemetryISymbolVariable(OptionsPanel a)
         {
             return a.CornerPicker;
         }
 
-        private static Point3d? ForegroundGreenThumbprint(SetAllgetTask a, Func<Point3d?> b)
+        private static Point3d? ForegroundGreenThumbprint(OptionsPanel a, Func<Point3d?> b)
         {
             return a.RunPickWithPaletteHidden(b);
         }
@@ -3052,7 +3052,7 @@ namespace HostDllCharTypeInfo
             return a.HasValue;
         }
 
-        private static AutoCadPlugin.Settings GREGORIANPreserveEventListnerObjectIdentity(SetAllgetTask a)
+        private static AutoCadPlugin.Settings GREGORIANPreserveEventListnerObjectIdentity(OptionsPanel a)
         {
             return a.PanelSettings;
         }
@@ -3077,38 +3077,38 @@ namespace HostDllCharTypeInfo
             return a.Z;
         }
 
-        private static void LegacyBehaviorIsolatedStoragePermission(SetAllgetTask a)
+        private static void LegacyBehaviorIsolatedStoragePermission(OptionsPanel a)
         {
             a.UpdatePickSummary();
         }
 
-        private static void BStrWrapperReadByte(SetAllgetTask a)
+        private static void BStrWrapperReadByte(OptionsPanel a)
         {
-            a.getIsNestedPrivateStartMenu();
+            a.RefreshPreview();
         }
 
-        private static AutoCadPlugin.Settings GetAppIdHIJRI(SetAllgetTask a)
+        private static AutoCadPlugin.Settings GetAppIdHIJRI(OptionsPanel a)
         {
             return a.PanelSettings;
         }
 
-        private static void modeReflectionExtensions(SetAllgetTask a)
+        private static void modeReflectionExtensions(OptionsPanel a)
         {
             a.UpdatePickSummary();
         }
 
-        private static void appendNewLineDefinitionAppIdApplication(SetAllgetTask a)
+        private static void appendNewLineDefinitionAppIdApplication(OptionsPanel a)
         {
-            a.getIsNestedPrivateStartMenu();
+            a.RefreshPreview();
         }
 
         private unsafe static void InitClearSlots()
         {
             clearSlots = new nint[3]
             {
-                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&GetAppIdHIJRI),
-                (nint)(delegate*<SetAllgetTask, void>)(&modeReflectionExtensions),
-                (nint)(delegate*<SetAllgetTask, void>)(&appendNewLineDefinitionAppIdApplication)
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GetAppIdHIJRI),
+                (nint)(delegate*<OptionsPanel, void>)(&modeReflectionExtensions),
+                (nint)(delegate*<OptionsPanel, void>)(&appendNewLineDefinitionAppIdApplication)
             };
         }
 
@@ -3117,7 +3117,7 @@ namespace HostDllCharTypeInfo
             return new List<string>();
         }
 
-        private static AutoCadPlugin.Settings IntrospectionExtensionsTypeRequiresRegistration(SetAllgetTask a)
+        private static AutoCadPlugin.Settings IntrospectionExtensionsTypeRequiresRegistration(OptionsPanel a)
         {
             return a.PanelSettings;
         }
@@ -3192,7 +3192,7 @@ namespace HostDllCharTypeInfo
             return a.setMonthDayPatternCMSCOMSERVERFLAG;
         }
 
-        private static Label IgnoreReturnRun(SetAllgetTask a)
+        private static Label IgnoreReturnRun(OptionsPanel a)
         {
             return a.pickSummaryLabel;
         }
@@ -3215,12 +3215,12 @@ namespace HostDllCharTypeInfo
             a.Text = b;
         }
 
-        private static Func<ObjectId[]> ImportParametersDebuggerBrowsableAttribute(SetAllgetTask a)
+        private static Func<ObjectId[]> ImportParametersDebuggerBrowsableAttribute(OptionsPanel a)
         {
             return a.SelectionPicker;
         }
 
-        private static ObjectId[] StateMachineAttributeINVOCATIONFLAGS(SetAllgetTask a, Func<ObjectId[]> b)
+        private static ObjectId[] StateMachineAttributeINVOCATIONFLAGS(OptionsPanel a, Func<ObjectId[]> b)
         {
             return a.RunPickWithPaletteHidden(b);
         }
@@ -3249,7 +3249,7 @@ namespace HostDllCharTypeInfo
             return a.Add(b);
         }
 
-        private static List<TokenizerFreeBufferNull.LayoutWorkItem> IAssemblyReferenceDependentAssemblyEntryDeleteDirectory(SetAllgetTask a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> IAssemblyReferenceDependentAssemblyEntryDeleteDirectory(OptionsPanel a)
         {
             return a.PanelItems;
         }
@@ -3294,7 +3294,7 @@ namespace HostDllCharTypeInfo
             return a.Count;
         }
 
-        private static Label SafeProcessHandlegetFirstDayOfWeek(SetAllgetTask a)
+        private static Label SafeProcessHandlegetFirstDayOfWeek(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
@@ -3314,12 +3314,12 @@ namespace HostDllCharTypeInfo
             a.Text = b;
         }
 
-        private static void CreateFixedDateRuleEnum(SetAllgetTask a)
+        private static void CreateFixedDateRuleEnum(OptionsPanel a)
         {
-            a.getIsNestedPrivateStartMenu();
+            a.RefreshPreview();
         }
 
-        private static List<TokenizerFreeBufferNull.LayoutWorkItem> IDelayEvaluatedEvidenceMutex(SetAllgetTask a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> IDelayEvaluatedEvidenceMutex(OptionsPanel a)
         {
             return a.PanelItems;
         }
@@ -3339,7 +3339,7 @@ namespace HostDllCharTypeInfo
             return a.Count;
         }
 
-        private static Label IsInterfaceIsWriterLockHeld(SetAllgetTask a)
+        private static Label IsInterfaceIsWriterLockHeld(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
@@ -3349,26 +3349,26 @@ namespace HostDllCharTypeInfo
             a.Text = b;
         }
 
-        private static void RegisterObjectParamFixedBufferAttribute(SetAllgetTask a)
+        private static void RegisterObjectParamFixedBufferAttribute(OptionsPanel a)
         {
-            a.getIsNestedPrivateStartMenu();
+            a.RefreshPreview();
         }
 
         private unsafe static void InitNumbersSlots()
         {
             numbersSlots = new nint[7]
             {
-                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&IDelayEvaluatedEvidenceMutex),
+                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&IDelayEvaluatedEvidenceMutex),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&SkipSecurityChecksgetDependentOSData),
                 (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, int>)(&SetPermissionSiteIdentityPermissionAttribute),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&CreateDomainSimpleEventTypes),
-                (nint)(delegate*<SetAllgetTask, Label>)(&IsInterfaceIsWriterLockHeld),
+                (nint)(delegate*<OptionsPanel, Label>)(&IsInterfaceIsWriterLockHeld),
                 (nint)(delegate*<Control, string, void>)(&InternalImplNoPrincipal),
-                (nint)(delegate*<SetAllgetTask, void>)(&RegisterObjectParamFixedBufferAttribute)
+                (nint)(delegate*<OptionsPanel, void>)(&RegisterObjectParamFixedBufferAttribute)
             };
         }
 
-        private static List<TokenizerFreeBufferNull.LayoutWorkItem> LegacyBehaviorAllInternalsVisible(SetAllgetTask a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> LegacyBehaviorAllInternalsVisible(OptionsPanel a)
         {
             return a.PanelItems;
         }
@@ -3383,7 +3383,7 @@ namespace HostDllCharTypeInfo
             return a.Count;
         }
 
-        private static Label ObjectAuditRuleNonUniqueAuthority(SetAllgetTask a)
+        private static Label ObjectAuditRuleNonUniqueAuthority(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
@@ -3393,35 +3393,35 @@ namespace HostDllCharTypeInfo
             a.Text = b;
         }
 
-        private static void getPartialTrustVisibilityLevelThreadStartException(SetAllgetTask a)
+        private static void getPartialTrustVisibilityLevelThreadStartException(OptionsPanel a)
         {
-            a.getIsNestedPrivateStartMenu();
+            a.RefreshPreview();
         }
 
         private unsafe static void InitCountSlots()
         {
             countSlots = new nint[6]
             {
-                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&LegacyBehaviorAllInternalsVisible),
+                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&LegacyBehaviorAllInternalsVisible),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&TrackResurrectiongetKeyContainerName),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&getParameterCheckId),
-                (nint)(delegate*<SetAllgetTask, Label>)(&ObjectAuditRuleNonUniqueAuthority),
+                (nint)(delegate*<OptionsPanel, Label>)(&ObjectAuditRuleNonUniqueAuthority),
                 (nint)(delegate*<Control, string, void>)(&EndNoGCRegionStatusgetMemberInfo),
-                (nint)(delegate*<SetAllgetTask, void>)(&getPartialTrustVisibilityLevelThreadStartException)
+                (nint)(delegate*<OptionsPanel, void>)(&getPartialTrustVisibilityLevelThreadStartException)
             };
         }
 
-        private static Func<ObjectId[]> IServerFormatterSinkProviderPropertyType(SetAllgetTask a)
+        private static Func<ObjectId[]> IServerFormatterSinkProviderPropertyType(OptionsPanel a)
         {
             return a.SelectionPicker;
         }
 
-        private static ObjectId[] AccessAllowedCallbackObjectCallConvFastcall(SetAllgetTask a, Func<ObjectId[]> b)
+        private static ObjectId[] AccessAllowedCallbackObjectCallConvFastcall(OptionsPanel a, Func<ObjectId[]> b)
         {
             return a.RunPickWithPaletteHidden(b);
         }
 
-        private static AutoCadPlugin.Settings CallerLineNumberAttributeIDispatchImplType(SetAllgetTask a)
+        private static AutoCadPlugin.Settings CallerLineNumberAttributeIDispatchImplType(OptionsPanel a)
         {
             return a.PanelSettings;
         }
@@ -3477,7 +3477,7 @@ namespace HostDllCharTypeInfo
             return string.Join(a, b);
         }
 
-        private static ComboBox SparseArrayDoNotExpandEnvironmentNames(SetAllgetTask a)
+        private static ComboBox SparseArrayDoNotExpandEnvironmentNames(OptionsPanel a)
         {
             return a.orderModeList;
         }
@@ -3487,7 +3487,7 @@ namespace HostDllCharTypeInfo
             a.SelectedIndex = b;
         }
 
-        private static Label IObjectHandlegetApplicationTrustManager(SetAllgetTask a)
+        private static Label IObjectHandlegetApplicationTrustManager(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
@@ -3512,17 +3512,17 @@ namespace HostDllCharTypeInfo
             a.Text = b;
         }
 
-        private static void addContractFailedMethodDef(SetAllgetTask a)
+        private static void addContractFailedMethodDef(OptionsPanel a)
         {
-            a.getIsNestedPrivateStartMenu();
+            a.RefreshPreview();
         }
 
-        private static AutoCadPlugin.Settings GetTimeSpanDelay(SetAllgetTask a)
+        private static AutoCadPlugin.Settings GetTimeSpanDelay(OptionsPanel a)
         {
             return a.PanelSettings;
         }
 
-        private static Label ExpandPrimeSZGenericArrayEnumerator(SetAllgetTask a)
+        private static Label ExpandPrimeSZGenericArrayEnumerator(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
@@ -3532,19 +3532,19 @@ namespace HostDllCharTypeInfo
             a.Text = b;
         }
 
-        private static void TypeTokenControl(SetAllgetTask a)
+        private static void TypeTokenControl(OptionsPanel a)
         {
-            a.getIsNestedPrivateStartMenu();
+            a.RefreshPreview();
         }
 
         private unsafe static void InitStatusSlots()
         {
             statusSlots = new nint[4]
             {
-                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&GetTimeSpanDelay),
-                (nint)(delegate*<SetAllgetTask, Label>)(&ExpandPrimeSZGenericArrayEnumerator),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GetTimeSpanDelay),
+                (nint)(delegate*<OptionsPanel, Label>)(&ExpandPrimeSZGenericArrayEnumerator),
                 (nint)(delegate*<Control, string, void>)(&SizeHResult),
-                (nint)(delegate*<SetAllgetTask, void>)(&TypeTokenControl)
+                (nint)(delegate*<OptionsPanel, void>)(&TypeTokenControl)
             };
         }
 
@@ -3553,7 +3553,7 @@ namespace HostDllCharTypeInfo
             return new AutoCadPlugin.Settings();
         }
 
-        private static List<TokenizerFreeBufferNull.LayoutWorkItem> DangerousGetRawExecutionContextsetNamespace(SetAllgetTask a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> DangerousGetRawExecutionContextsetNamespace(OptionsPanel a)
         {
             return a.PanelItems;
         }
@@ -3568,14 +3568,14 @@ namespace HostDllCharTypeInfo
             return a.Count;
         }
 
-        private static void IClosableFindMethod(SetAllgetTask a)
+        private static void IClosableFindMethod(OptionsPanel a)
         {
             a.ShowSettingsInControls();
         }
 
-        private static void NumUTCTimeMarkResetColor(SetAllgetTask a)
+        private static void NumUTCTimeMarkResetColor(OptionsPanel a)
         {
-            a.getIsNestedPrivateStartMenu();
+            a.RefreshPreview();
         }
 
         private unsafe static void InitResetSlots()
@@ -3583,15 +3583,15 @@ namespace HostDllCharTypeInfo
             resetSlots = new nint[6]
             {
                 (nint)(delegate*<AutoCadPlugin.Settings>)(&ExtendedNormalizationFormsSite),
-                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&DangerousGetRawExecutionContextsetNamespace),
+                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&DangerousGetRawExecutionContextsetNamespace),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&PinnableBufferCacheConverter),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&getPersistgetUserClaimsd),
-                (nint)(delegate*<SetAllgetTask, void>)(&IClosableFindMethod),
-                (nint)(delegate*<SetAllgetTask, void>)(&NumUTCTimeMarkResetColor)
+                (nint)(delegate*<OptionsPanel, void>)(&IClosableFindMethod),
+                (nint)(delegate*<OptionsPanel, void>)(&NumUTCTimeMarkResetColor)
             };
         }
 
-        private static CheckBox getIsAppEarlierThanSilverlightReport(SetAllgetTask a)
+        private static CheckBox getIsAppEarlierThanSilverlightReport(OptionsPanel a)
         {
             return a.toggledSwitchCheck;
         }
@@ -3606,7 +3606,7 @@ namespace HostDllCharTypeInfo
             a.Checked = b;
         }
 
-        private static Button getDeclaredNestedTypesCreateFromBinaryForm(SetAllgetTask a)
+        private static Button getDeclaredNestedTypesCreateFromBinaryForm(OptionsPanel a)
         {
             return a.switchButton;
         }
@@ -3626,32 +3626,32 @@ namespace HostDllCharTypeInfo
             a.BackColor = b;
         }
 
-        private static void KERBSULOGONResourceAttributes(SetAllgetTask a)
+        private static void KERBSULOGONResourceAttributes(OptionsPanel a)
         {
-            a.getIsNestedPrivateStartMenu();
+            a.RefreshPreview();
         }
 
         private unsafe static void InitSwitchSlots()
         {
             switchSlots = new nint[8]
             {
-                (nint)(delegate*<SetAllgetTask, CheckBox>)(&getIsAppEarlierThanSilverlightReport),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&getIsAppEarlierThanSilverlightReport),
                 (nint)(delegate*<CheckBox, bool>)(&GetSigOfMethodDefRethrow),
                 (nint)(delegate*<CheckBox, bool, void>)(&WriteIntPtrGetFileName),
-                (nint)(delegate*<SetAllgetTask, Button>)(&getDeclaredNestedTypesCreateFromBinaryForm),
+                (nint)(delegate*<OptionsPanel, Button>)(&getDeclaredNestedTypesCreateFromBinaryForm),
                 (nint)(delegate*<CheckBox, bool>)(&ReAllocHGlobalgetIsFinal),
                 (nint)(delegate*<int, int, int, Color>)(&TaskStartedWaitAsync),
                 (nint)(delegate*<Control, Color, void>)(&PrimaryInteropAssemblyGetCurrentDirectory),
-                (nint)(delegate*<SetAllgetTask, void>)(&KERBSULOGONResourceAttributes)
+                (nint)(delegate*<OptionsPanel, void>)(&KERBSULOGONResourceAttributes)
             };
         }
 
-        private static AutoCadPlugin.Settings getIsCompliantHStringMarshaler(SetAllgetTask a)
+        private static AutoCadPlugin.Settings getIsCompliantHStringMarshaler(OptionsPanel a)
         {
             return a.PanelSettings;
         }
 
-        private static void IsAnonymousCustomAce(SetAllgetTask a, AutoCadPlugin.Settings b)
+        private static void IsAnonymousCustomAce(OptionsPanel a, AutoCadPlugin.Settings b)
         {
             a.ReadControlsIntoSettings(b);
         }
@@ -3666,7 +3666,7 @@ namespace HostDllCharTypeInfo
             return a.ReturnXmlElementNameParallelLoopEnd;
         }
 
-        private static List<TokenizerFreeBufferNull.LayoutWorkItem> PARAMFLAGFOPTIsSoapActionValidForMethodBase(SetAllgetTask a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> PARAMFLAGFOPTIsSoapActionValidForMethodBase(OptionsPanel a)
         {
             return a.PanelItems;
         }
@@ -3676,7 +3676,7 @@ namespace HostDllCharTypeInfo
             return GridLayout.SumItemFirstSizes(a);
         }
 
-        private static NumericUpDown getLogicalCallContextPowerUser(SetAllgetTask a)
+        private static NumericUpDown getLogicalCallContextPowerUser(OptionsPanel a)
         {
             return a.autoValueBox;
         }
@@ -3701,7 +3701,7 @@ namespace HostDllCharTypeInfo
             getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.WriteSettingsFile(a);
         }
 
-        private static LayoutPreview getObjectFlagsGetSignerCertificate(SetAllgetTask a)
+        private static LayoutPreview getObjectFlagsGetSignerCertificate(OptionsPanel a)
         {
             return a.previewSession;
         }
@@ -3711,17 +3711,17 @@ namespace HostDllCharTypeInfo
             a.TargetInvocationExceptionDBCSCodePageEncoding();
         }
 
-        private static LayoutPlan WinNativeUniversalTime(SetAllgetTask a)
+        private static LayoutPlan WinNativeUniversalTime(OptionsPanel a)
         {
             return a.PreviewLayoutState;
         }
 
         private static void DateTimeTokenBlt()
         {
-            HostCallTable.SourceExceptionOrdinalIgnoreCase();
+            HostCallTable.ScheduleRunOnIdle();
         }
 
-        private static Label GacIdentityPermissionCallingConvention(SetAllgetTask a)
+        private static Label GacIdentityPermissionCallingConvention(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
@@ -3735,27 +3735,27 @@ namespace HostDllCharTypeInfo
         {
             applySlots = new nint[17]
             {
-                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&getIsCompliantHStringMarshaler),
-                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)(&IsAnonymousCustomAce),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&getIsCompliantHStringMarshaler),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings, void>)(&IsAnonymousCustomAce),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&getMemberNameProcessingExclusiveTask),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ProcessorArchitectureAMDKerbProxyLogon),
-                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&PARAMFLAGFOPTIsSoapActionValidForMethodBase),
+                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&PARAMFLAGFOPTIsSoapActionValidForMethodBase),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, double>)(&EXCEPINFOServerChannelSinkStack),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&getLogicalCallContextPowerUser),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&getLogicalCallContextPowerUser),
                 (nint)(delegate*<double, double, double, double>)(&DXNNgetSynchronization),
                 (nint)(delegate*<double, decimal>)(&BooleanArrayFromBaseString),
                 (nint)(delegate*<NumericUpDown, decimal, void>)(&CurrentDirectoryExpired),
                 (nint)(delegate*<AutoCadPlugin.Settings, void>)(&AdjustSessionIdLengthInTextElements),
-                (nint)(delegate*<SetAllgetTask, LayoutPreview>)(&getObjectFlagsGetSignerCertificate),
+                (nint)(delegate*<OptionsPanel, LayoutPreview>)(&getObjectFlagsGetSignerCertificate),
                 (nint)(delegate*<LayoutPreview, void>)(&QueryValuesExecutionContext),
-                (nint)(delegate*<SetAllgetTask, LayoutPlan>)(&WinNativeUniversalTime),
+                (nint)(delegate*<OptionsPanel, LayoutPlan>)(&WinNativeUniversalTime),
                 (nint)(delegate*<void>)(&DateTimeTokenBlt),
-                (nint)(delegate*<SetAllgetTask, Label>)(&GacIdentityPermissionCallingConvention),
+                (nint)(delegate*<OptionsPanel, Label>)(&GacIdentityPermissionCallingConvention),
                 (nint)(delegate*<Control, string, void>)(&BackgroundColorsetSignedFile)
             };
         }
 
-        private static LayoutPreview syskindgetThrowExceptionIfDisposedCancellationTokenSource(SetAllgetTask a)
+        private static LayoutPreview syskindgetThrowExceptionIfDisposedCancellationTokenSource(OptionsPanel a)
         {
             return a.previewSession;
         }
@@ -3765,7 +3765,7 @@ namespace HostDllCharTypeInfo
             a.Dispose();
         }
 
-        private static Timer SegmentStateReflectionOnlyGetAssemblies(SetAllgetTask a)
+        private static Timer SegmentStateReflectionOnlyGetAssemblies(OptionsPanel a)
         {
             return a.previewTimer;
         }
@@ -3786,15 +3786,15 @@ namespace HostDllCharTypeInfo
         {
             disposeSlots = new nint[5]
             {
-                (nint)(delegate*<SetAllgetTask, LayoutPreview>)(&syskindgetThrowExceptionIfDisposedCancellationTokenSource),
+                (nint)(delegate*<OptionsPanel, LayoutPreview>)(&syskindgetThrowExceptionIfDisposedCancellationTokenSource),
                 (nint)(delegate*<LayoutPreview, void>)(&ApartmentStatesetPermitOnlySetInstance),
-                (nint)(delegate*<SetAllgetTask, Timer>)(&SegmentStateReflectionOnlyGetAssemblies),
+                (nint)(delegate*<OptionsPanel, Timer>)(&SegmentStateReflectionOnlyGetAssemblies),
                 (nint)(delegate*<Component, void>)(&OEMCodePageMayCorruptInstance),
-                (nint)(delegate*<SetAllgetTask, bool, void>)(&DisposeControl)
+                (nint)(delegate*<OptionsPanel, bool, void>)(&DisposeControl)
             };
         }
 
-        private static Timer FUiDefaultUninstallDeployment(SetAllgetTask a)
+        private static Timer FUiDefaultUninstallDeployment(OptionsPanel a)
         {
             return a.previewTimer;
         }
@@ -3804,9 +3804,9 @@ namespace HostDllCharTypeInfo
             a.Stop();
         }
 
-        private static void GetNumberOfFramessetKeyPassword(SetAllgetTask a)
+        private static void GetNumberOfFramessetKeyPassword(OptionsPanel a)
         {
-            a.getIsNestedPrivateStartMenu();
+            a.RefreshPreview();
         }
 
         /// <summary>
@@ -3817,23 +3817,23 @@ namespace HostDllCharTypeInfo
         {
             tickSlots = new nint[3]
             {
-                (nint)(delegate*<SetAllgetTask, Timer>)(&FUiDefaultUninstallDeployment),
+                (nint)(delegate*<OptionsPanel, Timer>)(&FUiDefaultUninstallDeployment),
                 (nint)(delegate*<Timer, void>)(&GetFilenamesharedPStateFlags),
-                (nint)(delegate*<SetAllgetTask, void>)(&GetNumberOfFramessetKeyPassword)
+                (nint)(delegate*<OptionsPanel, void>)(&GetNumberOfFramessetKeyPassword)
             };
         }
 
-        private static bool getLengthMoreData(SetAllgetTask a)
+        private static bool getLengthMoreData(OptionsPanel a)
         {
             return a.showingValues;
         }
 
-        private static NumericUpDown StoreSubcategoryEnumerationgetRegistryRights(SetAllgetTask a)
+        private static NumericUpDown StoreSubcategoryEnumerationgetRegistryRights(OptionsPanel a)
         {
             return a.trackNumberBox;
         }
 
-        private static TrackBar FormatSerializationsetAbbreviatedDayNames(SetAllgetTask a)
+        private static TrackBar FormatSerializationsetAbbreviatedDayNames(OptionsPanel a)
         {
             return a.valueTrackBar;
         }
@@ -3853,7 +3853,7 @@ namespace HostDllCharTypeInfo
             a.Value = b;
         }
 
-        private static void PtrToStringHStringKeyNumber(SetAllgetTask a)
+        private static void PtrToStringHStringKeyNumber(OptionsPanel a)
         {
             a.RestartPreviewTimer();
         }
@@ -3867,27 +3867,27 @@ namespace HostDllCharTypeInfo
         {
             trackSlots = new nint[7]
             {
-                (nint)(delegate*<SetAllgetTask, bool>)(&getLengthMoreData),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&StoreSubcategoryEnumerationgetRegistryRights),
-                (nint)(delegate*<SetAllgetTask, TrackBar>)(&FormatSerializationsetAbbreviatedDayNames),
+                (nint)(delegate*<OptionsPanel, bool>)(&getLengthMoreData),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&StoreSubcategoryEnumerationgetRegistryRights),
+                (nint)(delegate*<OptionsPanel, TrackBar>)(&FormatSerializationsetAbbreviatedDayNames),
                 (nint)(delegate*<TrackBar, int>)(&IgnoreSymbolswMajorVerNum),
                 (nint)(delegate*<int, decimal>)(&MAXPARAMSgetIsBitOperatingSystem),
                 (nint)(delegate*<NumericUpDown, decimal, void>)(&HandleToInfoLdstr),
-                (nint)(delegate*<SetAllgetTask, void>)(&PtrToStringHStringKeyNumber)
+                (nint)(delegate*<OptionsPanel, void>)(&PtrToStringHStringKeyNumber)
             };
         }
 
-        private static bool getThrowExceptionIfDisposedCancellationTokenSourceIsAllocated(SetAllgetTask a)
+        private static bool getThrowExceptionIfDisposedCancellationTokenSourceIsAllocated(OptionsPanel a)
         {
             return a.showingValues;
         }
 
-        private static TrackBar DML(SetAllgetTask a)
+        private static TrackBar DML(OptionsPanel a)
         {
             return a.valueTrackBar;
         }
 
-        private static NumericUpDown ItemsbstrDescription(SetAllgetTask a)
+        private static NumericUpDown ItemsbstrDescription(OptionsPanel a)
         {
             return a.trackNumberBox;
         }
@@ -3930,9 +3930,9 @@ namespace HostDllCharTypeInfo
         {
             trackNumberSlots = new nint[8]
             {
-                (nint)(delegate*<SetAllgetTask, bool>)(&getThrowExceptionIfDisposedCancellationTokenSourceIsAllocated),
-                (nint)(delegate*<SetAllgetTask, TrackBar>)(&DML),
-                (nint)(delegate*<SetAllgetTask, NumericUpDown>)(&ItemsbstrDescription),
+                (nint)(delegate*<OptionsPanel, bool>)(&getThrowExceptionIfDisposedCancellationTokenSourceIsAllocated),
+                (nint)(delegate*<OptionsPanel, TrackBar>)(&DML),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&ItemsbstrDescription),
                 (nint)(delegate*<NumericUpDown, decimal>)(&getVisualizerObjectSourceTypeNameTypeResolveHandler),
                 (nint)(delegate*<decimal, double>)(&AliasSecurityCriticalAttribute),
                 (nint)(delegate*<double, double, double>)(&UnboxGetTypeArray),
@@ -3941,17 +3941,17 @@ namespace HostDllCharTypeInfo
             };
         }
 
-        private static void IContributeServerContextSinkgetIsTerminating(SetAllgetTask a)
+        private static void IContributeServerContextSinkgetIsTerminating(OptionsPanel a)
         {
-            a.getIsNestedPrivateStartMenu();
+            a.RefreshPreview();
         }
 
         private unsafe static void InitPreviewClickSlots()
         {
-            previewClickSlots = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&IContributeServerContextSinkgetIsTerminating) };
+            previewClickSlots = new nint[1] { (nint)(delegate*<OptionsPanel, void>)(&IContributeServerContextSinkgetIsTerminating) };
         }
 
-        private static PaletteSet getElementCountsetPartialTrustVisibleAssemblies(SetAllgetTask a)
+        private static PaletteSet getElementCountsetPartialTrustVisibleAssemblies(OptionsPanel a)
         {
             return a.HostPaletteSet;
         }
@@ -3973,50 +3973,50 @@ namespace HostDllCharTypeInfo
         {
             paletteSlots = new nint[3]
             {
-                (nint)(delegate*<SetAllgetTask, PaletteSet>)(&getElementCountsetPartialTrustVisibleAssemblies),
+                (nint)(delegate*<OptionsPanel, PaletteSet>)(&getElementCountsetPartialTrustVisibleAssemblies),
                 (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&setLastAccessTimeGetStringAndRelease),
                 (nint)(delegate*<Window, bool, void>)(&DNdWriteInt)
             };
         }
 
-        private static void hashcollSafeArrayUserDefinedSubType(SetAllgetTask a)
+        private static void hashcollSafeArrayUserDefinedSubType(OptionsPanel a)
         {
             a.RestartPreviewTimer();
         }
 
         private unsafe static void InitNumberChangedSlots()
         {
-            numberChangedSlots = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&hashcollSafeArrayUserDefinedSubType) };
+            numberChangedSlots = new nint[1] { (nint)(delegate*<OptionsPanel, void>)(&hashcollSafeArrayUserDefinedSubType) };
         }
 
-        private static void PermissionSetTripleValueType(SetAllgetTask a)
+        private static void PermissionSetTripleValueType(OptionsPanel a)
         {
             a.RestartPreviewTimer();
         }
 
         private unsafe static void InitListChangedSlots()
         {
-            listChangedSlots = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&PermissionSetTripleValueType) };
+            listChangedSlots = new nint[1] { (nint)(delegate*<OptionsPanel, void>)(&PermissionSetTripleValueType) };
         }
 
-        private static void FileGroupParallelForEach(SetAllgetTask a)
+        private static void FileGroupParallelForEach(OptionsPanel a)
         {
             a.RestartPreviewTimer();
         }
 
         private unsafe static void InitCheckChangedSlots()
         {
-            checkChangedSlots = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&FileGroupParallelForEach) };
+            checkChangedSlots = new nint[1] { (nint)(delegate*<OptionsPanel, void>)(&FileGroupParallelForEach) };
         }
 
-        private static void SinkProviderDataThreadPoolBoundHandle(SetAllgetTask a)
+        private static void SinkProviderDataThreadPoolBoundHandle(OptionsPanel a)
         {
             a.RestartPreviewTimer();
         }
 
         private unsafe static void InitTextChangedSlots()
         {
-            textChangedSlots = new nint[1] { (nint)(delegate*<SetAllgetTask, void>)(&SinkProviderDataThreadPoolBoundHandle) };
+            textChangedSlots = new nint[1] { (nint)(delegate*<OptionsPanel, void>)(&SinkProviderDataThreadPoolBoundHandle) };
         }
 
         // ---- Written from the tables (no copy holds these members) ----
@@ -4056,7 +4056,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// Calls the base class's Dispose(bool): a.Dispose(b) would call this class's override again.
         /// </summary>
-        private static void DisposeControl(SetAllgetTask a, bool b)
+        private static void DisposeControl(OptionsPanel a, bool b)
         {
             a.BaseDispose(b);
         }
@@ -4068,7 +4068,7 @@ namespace HostDllCharTypeInfo
         /// session, the copy, the refresh timer and its Tick, the layout, then the values shown.
         /// The pickers ask through the pick helpers of BpCommands on the active document.
         /// </summary>
-        public unsafe SetAllgetTask(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.LayoutWorkItem> items)
+        public unsafe OptionsPanel(AutoCadPlugin.Settings settings, List<TokenizerFreeBufferNull.LayoutWorkItem> items)
         {
             nint[] t = constructorSlots;
             previewSession = ((delegate*<LayoutPreview>)t[0])();
@@ -4087,11 +4087,11 @@ namespace HostDllCharTypeInfo
             CornerPicker = () => SelmeTix.BpCommands.PointOfPrompt(ActiveEditor, string.Empty);
             SelectionPicker = () => SelmeTix.BpCommands.ObjectIdsOfPrompt(ActiveEditor, string.Empty);
             previewTimer = ((delegate*<Timer>)t[3])();
-            var timer = ((delegate*<SetAllgetTask, Timer>)t[4])(this);
+            var timer = ((delegate*<OptionsPanel, Timer>)t[4])(this);
             ((delegate*<Timer, int, void>)t[5])(timer, 400);
             ((delegate*<Timer, EventHandler, void>)t[7])(timer, ((delegate*<object, nint, EventHandler>)t[6])(this, (nint)(delegate*<object, object, EventArgs, void>)(&OnTimerTick)));
-            ((delegate*<SetAllgetTask, void>)t[8])(this);
-            ((delegate*<SetAllgetTask, void>)t[9])(this);
+            ((delegate*<OptionsPanel, void>)t[8])(this);
+            ((delegate*<OptionsPanel, void>)t[9])(this);
         }
 
         /// <summary>
@@ -4103,8 +4103,8 @@ namespace HostDllCharTypeInfo
             nint[] t = refreshSlots;
             PanelSettings = ((delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)t[0])(settings);
             PanelItems = items;
-            ((delegate*<LayoutPreview, void>)t[2])(((delegate*<SetAllgetTask, LayoutPreview>)t[1])(this));
-            ((delegate*<SetAllgetTask, void>)t[3])(this);
+            ((delegate*<LayoutPreview, void>)t[2])(((delegate*<OptionsPanel, LayoutPreview>)t[1])(this));
+            ((delegate*<OptionsPanel, void>)t[3])(this);
         }
 
         /// <summary>
@@ -4116,14 +4116,14 @@ namespace HostDllCharTypeInfo
             if (disposing)
             {
                 if (previewSession != null)
-                    ((delegate*<LayoutPreview, void>)t[1])(((delegate*<SetAllgetTask, LayoutPreview>)t[0])(this));
+                    ((delegate*<LayoutPreview, void>)t[1])(((delegate*<OptionsPanel, LayoutPreview>)t[0])(this));
                 if (previewTimer != null)
-                    ((delegate*<Component, void>)t[3])(((delegate*<SetAllgetTask, Timer>)t[2])(this));
+                    ((delegate*<Component, void>)t[3])(((delegate*<OptionsPanel, Timer>)t[2])(this));
             }
-            ((delegate*<SetAllgetTask, bool, void>)t[4])(this, disposing);
+            ((delegate*<OptionsPanel, bool, void>)t[4])(this, disposing);
         }
 
-        private static unsafe EventHandler Handler(nint[] factoryTable, int slot, SetAllgetTask panel, delegate*<object, object, EventArgs, void> method)
+        private static unsafe EventHandler Handler(nint[] factoryTable, int slot, OptionsPanel panel, delegate*<object, object, EventArgs, void> method)
         {
             return ((delegate*<object, nint, EventHandler>)factoryTable[slot])(panel, (nint)method);
         }
@@ -4142,7 +4142,7 @@ namespace HostDllCharTypeInfo
             ((delegate*<Control, Color, void>)t[2])(this, back);
             ((delegate*<Control, Font, void>)t[4])(this, ((delegate*<string, float, Font>)t[3])(ThemeFontName, 9f));
             scrollHolder = ((delegate*<Panel>)t[5])();
-            Panel scroll = ((delegate*<SetAllgetTask, Panel>)t[6])(this);
+            Panel scroll = ((delegate*<OptionsPanel, Panel>)t[6])(this);
             ((delegate*<Control, DockStyle, void>)t[7])(scroll, DockStyle.Fill);
             ((delegate*<ScrollableControl, bool, void>)t[8])(scroll, true);
             ((delegate*<Control, Padding, void>)t[10])(scroll, (Padding)((delegate*<int, object>)t[9])(6));
@@ -4159,13 +4159,13 @@ namespace HostDllCharTypeInfo
             ((delegate*<Control, Padding, void>)t[25])(root, (Padding)((delegate*<int, int, int, int, object>)t[24])(0, 0, 0, 6));
             Color primary = ((delegate*<int, int, int, Color>)t[26])(ThemePrimary.R, ThemePrimary.G, ThemePrimary.B);
             // Top row: preview now.
-            ((delegate*<SetAllgetTask, TableLayoutPanel, string, Color, EventHandler, int, void>)t[28])(this, root, string.Empty, primary, Handler(t, 27, this, &OnPreviewClick), 0);
+            ((delegate*<OptionsPanel, TableLayoutPanel, string, Color, EventHandler, int, void>)t[28])(this, root, string.Empty, primary, Handler(t, 27, this, &OnPreviewClick), 0);
             Control.ControlCollection rootControls = ((delegate*<Control, Control.ControlCollection>)t[29])(root);
 
             // Sizes.
-            OptionsGroup sizes = ((delegate*<SetAllgetTask, string, OptionsGroup>)t[31])(this, string.Empty);
-            var numeric = (delegate*<SetAllgetTask, double, double, int, double, NumericUpDown>)t[32];
-            var row = (delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)t[33];
+            OptionsGroup sizes = ((delegate*<OptionsPanel, string, OptionsGroup>)t[31])(this, string.Empty);
+            var numeric = (delegate*<OptionsPanel, double, double, int, double, NumericUpDown>)t[32];
+            var row = (delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)t[33];
             firstSizeBox = numeric(this, 0, 100000, 2, 1);
             row(this, sizes, string.Empty, firstSizeBox, null);
             secondSizeBox = numeric(this, 0, 100000, 2, 1);
@@ -4181,7 +4181,7 @@ namespace HostDllCharTypeInfo
             Panel pair = ((delegate*<Panel>)t[36])();
             ((delegate*<Control, int, void>)t[37])(pair, 30);
             valueTrackBar = ((delegate*<TrackBar>)t[38])();
-            TrackBar track = ((delegate*<SetAllgetTask, TrackBar>)t[39])(this);
+            TrackBar track = ((delegate*<OptionsPanel, TrackBar>)t[39])(this);
             ((delegate*<Control, int, void>)t[40])(track, 0);
             ((delegate*<Control, int, void>)t[41])(track, 0);
             ((delegate*<Control, int, void>)t[42])(track, 70);
@@ -4192,22 +4192,22 @@ namespace HostDllCharTypeInfo
             ((delegate*<TrackBar, int, void>)t[47])(track, 1);
             ((delegate*<TrackBar, int, void>)t[48])(track, 10);
             ((delegate*<TrackBar, EventHandler, void>)t[50])(track, Handler(t, 49, this, &OnTrackBarChanged));
-            trackNumberBox = ((delegate*<SetAllgetTask, double, double, int, double, NumericUpDown>)t[51])(this, 0, 100, 0, 1);
-            NumericUpDown trackNumber = ((delegate*<SetAllgetTask, NumericUpDown>)t[52])(this);
+            trackNumberBox = ((delegate*<OptionsPanel, double, double, int, double, NumericUpDown>)t[51])(this, 0, 100, 0, 1);
+            NumericUpDown trackNumber = ((delegate*<OptionsPanel, NumericUpDown>)t[52])(this);
             ((delegate*<Control, int, void>)t[53])(trackNumber, 76);
             ((delegate*<Control, int, void>)t[54])(trackNumber, 2);
             ((delegate*<Control, int, void>)t[55])(trackNumber, 60);
             ((delegate*<NumericUpDown, EventHandler, void>)t[57])(trackNumber, Handler(t, 56, this, &OnTrackNumberChanged));
             ((delegate*<Control.ControlCollection, Control, void>)t[58])(((delegate*<Control, Control.ControlCollection>)t[29])(pair), track);
             ((delegate*<Control.ControlCollection, Control, void>)t[59])(((delegate*<Control, Control.ControlCollection>)t[29])(pair), trackNumber);
-            ((delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)t[61])(this, sizes, string.Empty, pair, ((delegate*<SizeType, float, RowStyle>)t[60])(SizeType.Absolute, 34f));
+            ((delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)t[61])(this, sizes, string.Empty, pair, ((delegate*<SizeType, float, RowStyle>)t[60])(SizeType.Absolute, 34f));
 
             // Picks: base point, reference point, direction, points, selection, names, clear, numbers, count.
-            OptionsGroup picks = ((delegate*<SetAllgetTask, string, OptionsGroup>)t[31])(this, string.Empty);
-            FlowLayoutPanel pickFlow = ((delegate*<SetAllgetTask, int, FlowLayoutPanel>)t[62])(this, 170);
+            OptionsGroup picks = ((delegate*<OptionsPanel, string, OptionsGroup>)t[31])(this, string.Empty);
+            FlowLayoutPanel pickFlow = ((delegate*<OptionsPanel, int, FlowLayoutPanel>)t[62])(this, 170);
             Control.ControlCollection pickControls = ((delegate*<Control, Control.ControlCollection>)t[63])(pickFlow);
             Color pickColor = ((delegate*<int, int, int, Color>)t[64])(ThemeBorder.R, ThemeBorder.G, ThemeBorder.B);
-            var pickButton = (delegate*<SetAllgetTask, string, Color, EventHandler, int, Button>)t[66];
+            var pickButton = (delegate*<OptionsPanel, string, Color, EventHandler, int, Button>)t[66];
             var addPick = (delegate*<Control.ControlCollection, Control, void>)t[67];
             addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnPickBasePoint), 90));
             addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnPickReferencePoint), 90));
@@ -4218,13 +4218,13 @@ namespace HostDllCharTypeInfo
             addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnClearPicks), 90));
             addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnShowNumbers), 90));
             addPick(pickControls, pickButton(this, string.Empty, pickColor, Handler(t, 65, this, &OnShowCount), 90));
-            ((delegate*<SetAllgetTask, OptionsGroup, Control, RowStyle, void>)t[69])(this, picks, pickFlow, ((delegate*<SizeType, float, RowStyle>)t[68])(SizeType.Absolute, 176f));
+            ((delegate*<OptionsPanel, OptionsGroup, Control, RowStyle, void>)t[69])(this, picks, pickFlow, ((delegate*<SizeType, float, RowStyle>)t[68])(SizeType.Absolute, 176f));
             ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<OptionsGroup, GroupBox>)t[34])(picks));
 
             // Choices.
-            OptionsGroup choices = ((delegate*<SetAllgetTask, string, OptionsGroup>)t[31])(this, string.Empty);
-            var combo = (delegate*<SetAllgetTask, string[], ComboBox>)t[70];
-            var choiceRow = (delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)t[71];
+            OptionsGroup choices = ((delegate*<OptionsPanel, string, OptionsGroup>)t[31])(this, string.Empty);
+            var combo = (delegate*<OptionsPanel, string[], ComboBox>)t[70];
+            var choiceRow = (delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)t[71];
             // The two true/false choices are selected by index: false first, true second.
             firstYesNoList = combo(this, new[] { bool.FalseString, bool.TrueString });
             choiceRow(this, choices, string.Empty, firstYesNoList, null);
@@ -4239,15 +4239,15 @@ namespace HostDllCharTypeInfo
             choiceRow(this, choices, string.Empty, orderModeList, null);
             choiceCountBox = numeric(this, 0, 1000, 0, 1);
             choiceRow(this, choices, string.Empty, choiceCountBox, null);
-            choiceTextBox = ((delegate*<SetAllgetTask, TextBox>)t[73])(this);
-            ((delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)t[74])(this, choices, string.Empty, choiceTextBox, null);
+            choiceTextBox = ((delegate*<OptionsPanel, TextBox>)t[73])(this);
+            ((delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)t[74])(this, choices, string.Empty, choiceTextBox, null);
             namedChoiceList = combo(this, ((delegate*<string[]>)t[78])());
             choiceRow(this, choices, string.Empty, namedChoiceList, null);
             countedItemList = combo(this, ((delegate*<string[]>)t[72])());
             choiceRow(this, choices, string.Empty, countedItemList, null);
-            choiceCheckBox = ((delegate*<SetAllgetTask, string, CheckBox>)t[76])(this, string.Empty);
-            ((delegate*<SetAllgetTask, OptionsGroup, string, Control, RowStyle, void>)t[77])(this, choices, string.Empty, choiceCheckBox, null);
-            autoValueCheckBox = ((delegate*<SetAllgetTask, string, CheckBox>)t[76])(this, string.Empty);
+            choiceCheckBox = ((delegate*<OptionsPanel, string, CheckBox>)t[76])(this, string.Empty);
+            ((delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)t[77])(this, choices, string.Empty, choiceCheckBox, null);
+            autoValueCheckBox = ((delegate*<OptionsPanel, string, CheckBox>)t[76])(this, string.Empty);
             choiceRow(this, choices, string.Empty, autoValueCheckBox, null);
             autoValueBox = numeric(this, 0, 100000, 2, 1);
             choiceRow(this, choices, string.Empty, autoValueBox, null);
@@ -4257,23 +4257,23 @@ namespace HostDllCharTypeInfo
             choiceRow(this, choices, string.Empty, lastChoiceValueBox, null);
             // The pick summary.
             pickSummaryLabel = ((delegate*<Label>)t[79])();
-            Label summary = ((delegate*<SetAllgetTask, Label>)t[80])(this);
+            Label summary = ((delegate*<OptionsPanel, Label>)t[80])(this);
             ((delegate*<Control, DockStyle, void>)t[81])(summary, DockStyle.Fill);
             ((delegate*<Control, bool, void>)t[82])(summary, true);
             ((delegate*<Control, Color, void>)t[84])(summary, ((delegate*<int, int, int, Color>)t[83])(ThemeForeground.R, ThemeForeground.G, ThemeForeground.B));
             ((delegate*<Control, Padding, void>)t[86])(summary, (Padding)((delegate*<int, object>)t[85])(3));
-            ((delegate*<SetAllgetTask, OptionsGroup, Control, RowStyle, void>)t[88])(this, choices, summary, ((delegate*<SizeType, RowStyle>)t[87])(SizeType.AutoSize));
+            ((delegate*<OptionsPanel, OptionsGroup, Control, RowStyle, void>)t[88])(this, choices, summary, ((delegate*<SizeType, RowStyle>)t[87])(SizeType.AutoSize));
             ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<OptionsGroup, GroupBox>)t[34])(choices));
 
             // Switches.
-            OptionsGroup switches = ((delegate*<SetAllgetTask, string, OptionsGroup>)t[31])(this, string.Empty);
+            OptionsGroup switches = ((delegate*<OptionsPanel, string, OptionsGroup>)t[31])(this, string.Empty);
             FlowLayoutPanel checks = ((delegate*<FlowLayoutPanel>)t[89])();
             ((delegate*<Control, DockStyle, void>)t[90])(checks, DockStyle.Top);
             ((delegate*<Control, int, void>)t[91])(checks, 120);
             ((delegate*<FlowLayoutPanel, FlowDirection, void>)t[92])(checks, FlowDirection.LeftToRight);
             ((delegate*<FlowLayoutPanel, bool, void>)t[93])(checks, true);
             ((delegate*<Control, Padding, void>)t[95])(checks, (Padding)((delegate*<int, object>)t[94])(2));
-            var check = (delegate*<SetAllgetTask, string, CheckBox>)t[96];
+            var check = (delegate*<OptionsPanel, string, CheckBox>)t[96];
             var addCheck = (delegate*<Control.ControlCollection, Control, void>)t[97];
             Control.ControlCollection checkControls = ((delegate*<Control, Control.ControlCollection>)t[29])(checks);
             addCheck(checkControls, firstSwitchCheck = check(this, string.Empty));
@@ -4283,22 +4283,22 @@ namespace HostDllCharTypeInfo
             addCheck(checkControls, fifthSwitchCheck = check(this, string.Empty));
             addCheck(checkControls, sixthSwitchCheck = check(this, string.Empty));
             addCheck(checkControls, seventhSwitchCheck = check(this, string.Empty));
-            ((delegate*<SetAllgetTask, OptionsGroup, Control, RowStyle, void>)t[69])(this, switches, checks, ((delegate*<SizeType, float, RowStyle>)t[68])(SizeType.Absolute, 124f));
+            ((delegate*<OptionsPanel, OptionsGroup, Control, RowStyle, void>)t[69])(this, switches, checks, ((delegate*<SizeType, float, RowStyle>)t[68])(SizeType.Absolute, 124f));
             ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<OptionsGroup, GroupBox>)t[34])(switches));
 
             // Buttons: apply, cancel, reset, item count, and the switch button.
-            OptionsGroup actions = ((delegate*<SetAllgetTask, string, OptionsGroup>)t[31])(this, string.Empty);
+            OptionsGroup actions = ((delegate*<OptionsPanel, string, OptionsGroup>)t[31])(this, string.Empty);
             Color none = ((delegate*<Color>)t[114])();
-            var button = (delegate*<SetAllgetTask, string, Color, EventHandler, Button>)t[100];
-            PreviousValueaddAssemblyResolve = button(this, string.Empty, ((delegate*<int, int, int, Color>)t[98])(ThemePrimary.R, ThemePrimary.G, ThemePrimary.B), Handler(t, 99, this, &OnApply));
-            InvariantSystemLazyDebugView = button(this, string.Empty, none, Handler(t, 99, this, &OnCancel));
+            var button = (delegate*<OptionsPanel, string, Color, EventHandler, Button>)t[100];
+            optionsApplyButton = button(this, string.Empty, ((delegate*<int, int, int, Color>)t[98])(ThemePrimary.R, ThemePrimary.G, ThemePrimary.B), Handler(t, 99, this, &OnApply));
+            optionsCancelButton = button(this, string.Empty, none, Handler(t, 99, this, &OnCancel));
             resetButton = button(this, string.Empty, none, Handler(t, 99, this, &OnReset));
             refreshButton = button(this, string.Empty, none, Handler(t, 99, this, &OnRefreshNow));
             switchButton = button(this, string.Empty, none, Handler(t, 99, this, &OnSwitch));
             Panel buttons = ((delegate*<Panel>)t[36])();
             ((delegate*<Control, int, void>)t[37])(buttons, 64);
             ((delegate*<Control, int, void>)t[102])(buttons, 250);
-            Button[] all = { ((delegate*<SetAllgetTask, Button>)t[116])(this), ((delegate*<SetAllgetTask, Button>)t[113])(this), ((delegate*<SetAllgetTask, Button>)t[115])(this), ((delegate*<SetAllgetTask, Button>)t[101])(this), switchButton };
+            Button[] all = { ((delegate*<OptionsPanel, Button>)t[116])(this), ((delegate*<OptionsPanel, Button>)t[113])(this), ((delegate*<OptionsPanel, Button>)t[115])(this), ((delegate*<OptionsPanel, Button>)t[101])(this), switchButton };
             for (int i = 0; i < all.Length; i++)
             {
                 ((delegate*<Control, int, void>)t[102])(all[i], 80);
@@ -4307,12 +4307,12 @@ namespace HostDllCharTypeInfo
                 ((delegate*<Control, int, void>)t[105])(all[i], (i / 3) * 32);
                 ((delegate*<Control.ControlCollection, Control, void>)t[117])(((delegate*<Control, Control.ControlCollection>)t[29])(buttons), all[i]);
             }
-            ((delegate*<SetAllgetTask, OptionsGroup, Control, RowStyle, void>)t[107])(this, actions, buttons, ((delegate*<SizeType, float, RowStyle>)t[106])(SizeType.Absolute, 68f));
+            ((delegate*<OptionsPanel, OptionsGroup, Control, RowStyle, void>)t[107])(this, actions, buttons, ((delegate*<SizeType, float, RowStyle>)t[106])(SizeType.Absolute, 68f));
             ((delegate*<Control.ControlCollection, Control, void>)t[30])(rootControls, ((delegate*<OptionsGroup, GroupBox>)t[34])(actions));
 
             // The status line.
             statusLineLabel = ((delegate*<Label>)t[79])();
-            Label status = ((delegate*<SetAllgetTask, Label>)t[110])(this);
+            Label status = ((delegate*<OptionsPanel, Label>)t[110])(this);
             ((delegate*<Control, Padding, void>)t[109])(status, (Padding)((delegate*<int, int, int, int, object>)t[108])(3, 3, 3, 3));
             ((delegate*<Control, int, void>)t[111])(status, 40);
             ((delegate*<Control, DockStyle, void>)t[81])(status, DockStyle.Fill);
@@ -4486,7 +4486,7 @@ namespace HostDllCharTypeInfo
         private unsafe void AddCellButton(TableLayoutPanel table, string text, Color color, EventHandler click, int rowIndex)
         {
             nint[] t = cellButtonSlots;
-            Button button = ((delegate*<SetAllgetTask, string, Color, EventHandler, int, Button>)t[0])(this, text, color, click, 120);
+            Button button = ((delegate*<OptionsPanel, string, Color, EventHandler, int, Button>)t[0])(this, text, color, click, 120);
             ((delegate*<Control, DockStyle, void>)t[1])(button, DockStyle.Fill);
             ((delegate*<Control, Padding, void>)t[3])(button, (Padding)((delegate*<int, object>)t[2])(2));
             var cells = ((delegate*<TableLayoutPanel, TableLayoutControlCollection>)t[5])(table);
@@ -4520,74 +4520,74 @@ namespace HostDllCharTypeInfo
             showingValues = true;
             try
             {
-                AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[1])(this);
+                AutoCadPlugin.Settings s = ((delegate*<OptionsPanel, AutoCadPlugin.Settings>)t[1])(this);
                 var clamp = (delegate*<double, double, double, double>)t[3];
                 var toDecimal = (delegate*<double, decimal>)t[4];
                 var setValue = (delegate*<NumericUpDown, decimal, void>)t[5];
-                NumericUpDown n = ((delegate*<SetAllgetTask, NumericUpDown>)t[0])(this);
+                NumericUpDown n = ((delegate*<OptionsPanel, NumericUpDown>)t[0])(this);
                 setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, double>)t[2])(s), (double)n.Minimum, (double)n.Maximum)));
-                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[6])(this);
+                n = ((delegate*<OptionsPanel, NumericUpDown>)t[6])(this);
                 setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, double>)t[7])(s), (double)n.Minimum, (double)n.Maximum)));
-                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[8])(this);
+                n = ((delegate*<OptionsPanel, NumericUpDown>)t[8])(this);
                 setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, double>)t[9])(s), (double)n.Minimum, (double)n.Maximum)));
-                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[10])(this);
+                n = ((delegate*<OptionsPanel, NumericUpDown>)t[10])(this);
                 setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, int>)t[11])(s), (double)n.Minimum, (double)n.Maximum)));
-                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[12])(this);
+                n = ((delegate*<OptionsPanel, NumericUpDown>)t[12])(this);
                 setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, double>)t[13])(s), (double)n.Minimum, (double)n.Maximum)));
-                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[14])(this);
+                n = ((delegate*<OptionsPanel, NumericUpDown>)t[14])(this);
                 double pairValue = ((delegate*<AutoCadPlugin.Settings, double>)t[15])(s);
                 setValue(n, toDecimal(clamp(pairValue, (double)n.Minimum, (double)n.Maximum)));
-                TrackBar track = ((delegate*<SetAllgetTask, TrackBar>)t[16])(this);
+                TrackBar track = ((delegate*<OptionsPanel, TrackBar>)t[16])(this);
                 ((delegate*<TrackBar, int, void>)t[18])(track, (int)Math.Round(((delegate*<double, double, double, double>)t[17])(pairValue, track.Minimum, track.Maximum)));
                 var select = (delegate*<ListControl, int, void>)t[21];
-                select(((delegate*<SetAllgetTask, ComboBox>)t[19])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[20])(s) ? 1 : 0);
-                select(((delegate*<SetAllgetTask, ComboBox>)t[22])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[23])(s) ? 1 : 0);
-                ComboBox itemChoice = ((delegate*<SetAllgetTask, ComboBox>)t[24])(this);
+                select(((delegate*<OptionsPanel, ComboBox>)t[19])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[20])(s) ? 1 : 0);
+                select(((delegate*<OptionsPanel, ComboBox>)t[22])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[23])(s) ? 1 : 0);
+                ComboBox itemChoice = ((delegate*<OptionsPanel, ComboBox>)t[24])(this);
                 if (itemChoice.Items.Count > 0 && itemChoice.SelectedIndex < 0)
                     select(itemChoice, 0);
-                ComboBox mode = ((delegate*<SetAllgetTask, ComboBox>)t[25])(this);
+                ComboBox mode = ((delegate*<OptionsPanel, ComboBox>)t[25])(this);
                 int modeCount = Math.Max(((delegate*<string[]>)t[26])().Length, mode.Items.Count);
                 if (mode.Items.Count > 0)
                     select(mode, ((delegate*<int, int, int>)t[29])(0, ((delegate*<int, int, int>)t[28])(((delegate*<AutoCadPlugin.Settings, int>)t[27])(s), Math.Min(modeCount, mode.Items.Count) - 1)));
-                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[30])(this);
+                n = ((delegate*<OptionsPanel, NumericUpDown>)t[30])(this);
                 setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, int>)t[31])(s), (double)n.Minimum, (double)n.Maximum)));
-                ((delegate*<Control, string, void>)t[34])(((delegate*<SetAllgetTask, TextBox>)t[32])(this), ((delegate*<AutoCadPlugin.Settings, string>)t[33])(s) ?? string.Empty);
+                ((delegate*<Control, string, void>)t[34])(((delegate*<OptionsPanel, TextBox>)t[32])(this), ((delegate*<AutoCadPlugin.Settings, string>)t[33])(s) ?? string.Empty);
                 var setChecked = (delegate*<CheckBox, bool, void>)t[37];
-                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[35])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[36])(s));
-                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[38])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[39])(s));
-                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[40])(this);
+                setChecked(((delegate*<OptionsPanel, CheckBox>)t[35])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[36])(s));
+                setChecked(((delegate*<OptionsPanel, CheckBox>)t[38])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[39])(s));
+                n = ((delegate*<OptionsPanel, NumericUpDown>)t[40])(this);
                 setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, double>)t[41])(s), (double)n.Minimum, (double)n.Maximum)));
                 // The named choice: its place in the shared list, when the text is there.
                 string name = ((delegate*<AutoCadPlugin.Settings, string>)t[42])(s);
                 string[] names = ((delegate*<string[]>)t[44])();
-                ComboBox named = ((delegate*<SetAllgetTask, ComboBox>)t[46])(this);
+                ComboBox named = ((delegate*<OptionsPanel, ComboBox>)t[46])(this);
                 if (name != null && ((delegate*<string, int>)t[43])(name) > 0)
                     for (int i = 0; i < names.Length && i < named.Items.Count; i++)
                         if (((delegate*<string, string, bool>)t[45])(names[i], name))
                             select(named, i);
-                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[47])(this);
+                n = ((delegate*<OptionsPanel, NumericUpDown>)t[47])(this);
                 setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, double>)t[48])(s), (double)n.Minimum, (double)n.Maximum)));
-                n = ((delegate*<SetAllgetTask, NumericUpDown>)t[49])(this);
+                n = ((delegate*<OptionsPanel, NumericUpDown>)t[49])(this);
                 setValue(n, toDecimal(clamp(((delegate*<AutoCadPlugin.Settings, double>)t[50])(s), (double)n.Minimum, (double)n.Maximum)));
-                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[51])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[52])(s));
-                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[53])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[54])(s));
-                ComboBox counted = ((delegate*<SetAllgetTask, ComboBox>)t[55])(this);
+                setChecked(((delegate*<OptionsPanel, CheckBox>)t[51])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[52])(s));
+                setChecked(((delegate*<OptionsPanel, CheckBox>)t[53])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[54])(s));
+                ComboBox counted = ((delegate*<OptionsPanel, ComboBox>)t[55])(this);
                 if (counted.Items.Count > 0)
                     select(counted, ((delegate*<int, int, int>)t[29])(0, ((delegate*<int, int, int>)t[28])(((delegate*<AutoCadPlugin.Settings, int>)t[56])(s), counted.Items.Count - 1)));
-                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[57])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[58])(s));
-                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[59])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[60])(s));
-                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[61])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[62])(s));
-                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[63])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[64])(s));
-                setChecked(((delegate*<SetAllgetTask, CheckBox>)t[65])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[66])(s));
-                ((delegate*<SetAllgetTask, void>)t[67])(this);
+                setChecked(((delegate*<OptionsPanel, CheckBox>)t[57])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[58])(s));
+                setChecked(((delegate*<OptionsPanel, CheckBox>)t[59])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[60])(s));
+                setChecked(((delegate*<OptionsPanel, CheckBox>)t[61])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[62])(s));
+                setChecked(((delegate*<OptionsPanel, CheckBox>)t[63])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[64])(s));
+                setChecked(((delegate*<OptionsPanel, CheckBox>)t[65])(this), ((delegate*<AutoCadPlugin.Settings, bool>)t[66])(s));
+                ((delegate*<OptionsPanel, void>)t[67])(this);
                 Color on = ThemePrimary;
-                ((delegate*<Control, Color, void>)t[70])(((delegate*<SetAllgetTask, Button>)t[68])(this), toggledSwitchCheck.Checked ? ((delegate*<int, int, int, Color>)t[69])(on.R, on.G, on.B) : ((delegate*<int, int, int, Color>)t[69])(240, 240, 240));
+                ((delegate*<Control, Color, void>)t[70])(((delegate*<OptionsPanel, Button>)t[68])(this), toggledSwitchCheck.Checked ? ((delegate*<int, int, int, Color>)t[69])(on.R, on.G, on.B) : ((delegate*<int, int, int, Color>)t[69])(240, 240, 240));
             }
             finally
             {
                 showingValues = false;
             }
-            ((delegate*<SetAllgetTask, void>)t[71])(this);
+            ((delegate*<OptionsPanel, void>)t[71])(this);
         }
 
         /// <summary>
@@ -4602,46 +4602,46 @@ namespace HostDllCharTypeInfo
             var toInt = (delegate*<decimal, int>)t[6];
             var index = (delegate*<ListControl, int>)t[10];
             var isChecked = (delegate*<CheckBox, bool>)t[14];
-            s.StrongNameKeyDeleteIReadOnlyDictionary = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[0])(this)));
-            s.getHoursoutChars = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[3])(this)));
-            s.setRestrictedMemberAccessOaep = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[4])(this)));
-            s.ManifestFormatsThreadPoolWaitCallback = toInt(value(((delegate*<SetAllgetTask, NumericUpDown>)t[5])(this)));
-            s.rgdispidNamedArgsCurrentDirectory = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[7])(this)));
-            s.ThrowIfCancellationRequestedVTR = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[8])(this)));
-            s.ReadAttributesSetStateMachine = index(((delegate*<SetAllgetTask, ComboBox>)t[9])(this)) == 1;
-            s.GetSingleIConnectionPoint = index(((delegate*<SetAllgetTask, ComboBox>)t[11])(this)) == 1;
-            int mode = index(((delegate*<SetAllgetTask, ComboBox>)t[12])(this));
+            s.StrongNameKeyDeleteIReadOnlyDictionary = toDouble(value(((delegate*<OptionsPanel, NumericUpDown>)t[0])(this)));
+            s.getHoursoutChars = toDouble(value(((delegate*<OptionsPanel, NumericUpDown>)t[3])(this)));
+            s.setRestrictedMemberAccessOaep = toDouble(value(((delegate*<OptionsPanel, NumericUpDown>)t[4])(this)));
+            s.ManifestFormatsThreadPoolWaitCallback = toInt(value(((delegate*<OptionsPanel, NumericUpDown>)t[5])(this)));
+            s.rgdispidNamedArgsCurrentDirectory = toDouble(value(((delegate*<OptionsPanel, NumericUpDown>)t[7])(this)));
+            s.ThrowIfCancellationRequestedVTR = toDouble(value(((delegate*<OptionsPanel, NumericUpDown>)t[8])(this)));
+            s.ReadAttributesSetStateMachine = index(((delegate*<OptionsPanel, ComboBox>)t[9])(this)) == 1;
+            s.GetSingleIConnectionPoint = index(((delegate*<OptionsPanel, ComboBox>)t[11])(this)) == 1;
+            int mode = index(((delegate*<OptionsPanel, ComboBox>)t[12])(this));
             if (mode >= 0)
                 s.TYPEFLAGFDUALIdentityObject = mode;
-            s.getModuleHandleHasIdentities = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[13])(this));
-            s.WindowsOnlyCulturesLeftToRightOverride = toInt(value(((delegate*<SetAllgetTask, NumericUpDown>)t[15])(this)));
-            s.IsUsedUpCSTRMarshaler = ((delegate*<Control, string>)t[17])(((delegate*<SetAllgetTask, TextBox>)t[16])(this));
-            s.InterfaceMethodsByteEqualityComparer = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[18])(this));
-            s.ReturnXmlElementNameParallelLoopEnd = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[19])(this)));
-            object named = ((delegate*<ComboBox, object>)t[21])(((delegate*<SetAllgetTask, ComboBox>)t[20])(this));
+            s.getModuleHandleHasIdentities = isChecked(((delegate*<OptionsPanel, CheckBox>)t[13])(this));
+            s.WindowsOnlyCulturesLeftToRightOverride = toInt(value(((delegate*<OptionsPanel, NumericUpDown>)t[15])(this)));
+            s.IsUsedUpCSTRMarshaler = ((delegate*<Control, string>)t[17])(((delegate*<OptionsPanel, TextBox>)t[16])(this));
+            s.InterfaceMethodsByteEqualityComparer = isChecked(((delegate*<OptionsPanel, CheckBox>)t[18])(this));
+            s.ReturnXmlElementNameParallelLoopEnd = toDouble(value(((delegate*<OptionsPanel, NumericUpDown>)t[19])(this)));
+            object named = ((delegate*<ComboBox, object>)t[21])(((delegate*<OptionsPanel, ComboBox>)t[20])(this));
             if (named != null)
                 s.GetRequestStreamIndexOf = ((delegate*<string, string>)t[23])(((delegate*<object, string>)t[22])(named));
-            s.MVarReleaseComObject = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[24])(this)));
-            s.getDirectoryNamePermissionRequestEvidence = toDouble(value(((delegate*<SetAllgetTask, NumericUpDown>)t[25])(this)));
-            s.XmlNamespaceAssemblyTargetedPatchBandAttribute = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[26])(this));
-            s.getIsValueCreatedICDF = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[27])(this));
-            int counted = index(((delegate*<SetAllgetTask, ComboBox>)t[28])(this));
+            s.MVarReleaseComObject = toDouble(value(((delegate*<OptionsPanel, NumericUpDown>)t[24])(this)));
+            s.getDirectoryNamePermissionRequestEvidence = toDouble(value(((delegate*<OptionsPanel, NumericUpDown>)t[25])(this)));
+            s.XmlNamespaceAssemblyTargetedPatchBandAttribute = isChecked(((delegate*<OptionsPanel, CheckBox>)t[26])(this));
+            s.getIsValueCreatedICDF = isChecked(((delegate*<OptionsPanel, CheckBox>)t[27])(this));
+            int counted = index(((delegate*<OptionsPanel, ComboBox>)t[28])(this));
             if (counted >= 0)
                 s.DynamicTypeInfoOperationCompleted = counted;
-            s.setReturnValueGetHeaders = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[29])(this));
-            s.EnumCategoriesNewEnum = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[30])(this));
-            s.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[31])(this));
-            s.ShadowCopyFilesGetTagForElement = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[32])(this));
-            s.FromSerializedStringSerializationObjectManager = isChecked(((delegate*<SetAllgetTask, CheckBox>)t[33])(this));
+            s.setReturnValueGetHeaders = isChecked(((delegate*<OptionsPanel, CheckBox>)t[29])(this));
+            s.EnumCategoriesNewEnum = isChecked(((delegate*<OptionsPanel, CheckBox>)t[30])(this));
+            s.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer = isChecked(((delegate*<OptionsPanel, CheckBox>)t[31])(this));
+            s.ShadowCopyFilesGetTagForElement = isChecked(((delegate*<OptionsPanel, CheckBox>)t[32])(this));
+            s.FromSerializedStringSerializationObjectManager = isChecked(((delegate*<OptionsPanel, CheckBox>)t[33])(this));
             // The item choice is open only when there are items to choose.
-            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[34])(this);
+            var items = ((delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[34])(this);
             int count = items == null ? 0 : ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)t[38])(items);
-            ComboBox itemChoice = ((delegate*<SetAllgetTask, ComboBox>)t[36])(this);
+            ComboBox itemChoice = ((delegate*<OptionsPanel, ComboBox>)t[36])(this);
             int chosen = ((delegate*<ListControl, int>)t[37])(itemChoice);
             if (chosen >= 0 && chosen < count)
                 ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)t[35])(items, chosen);
             ((delegate*<Control, bool, void>)t[40])(itemChoice, count > 0);
-            ((delegate*<Control, bool, void>)t[40])(((delegate*<SetAllgetTask, NumericUpDown>)t[19])(this), !((delegate*<CheckBox, bool>)t[39])(((delegate*<SetAllgetTask, CheckBox>)t[18])(this)));
+            ((delegate*<Control, bool, void>)t[40])(((delegate*<OptionsPanel, NumericUpDown>)t[19])(this), !((delegate*<CheckBox, bool>)t[39])(((delegate*<OptionsPanel, CheckBox>)t[18])(this)));
         }
 
         /// <summary>
@@ -4650,9 +4650,9 @@ namespace HostDllCharTypeInfo
         private unsafe void RestartPreviewTimer()
         {
             nint[] t = timerRestartSlots;
-            if (((delegate*<SetAllgetTask, bool>)t[0])(this))
+            if (((delegate*<OptionsPanel, bool>)t[0])(this))
                 return;
-            Timer timer = ((delegate*<SetAllgetTask, Timer>)t[1])(this);
+            Timer timer = ((delegate*<OptionsPanel, Timer>)t[1])(this);
             ((delegate*<Timer, void>)t[2])(timer);
             ((delegate*<Timer, void>)t[3])(timer);
         }
@@ -4663,17 +4663,17 @@ namespace HostDllCharTypeInfo
         /// on the active document; the status line gives the count, rows, columns, total and time,
         /// or the layout's message, and the session's message when drawing failed.
         /// </summary>
-        private unsafe void getIsNestedPrivateStartMenu()
+        private unsafe void RefreshPreview()
         {
             nint[] t = previewSlots;
-            if (((delegate*<SetAllgetTask, bool>)t[40])(this))
+            if (((delegate*<OptionsPanel, bool>)t[40])(this))
                 return;
-            Label status = ((delegate*<SetAllgetTask, Label>)t[32])(this);
+            Label status = ((delegate*<OptionsPanel, Label>)t[32])(this);
             try
             {
-                AutoCadPlugin.Settings s = ((delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)t[1])(((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[0])(this));
-                ((delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)t[2])(this, s);
-                var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[3])(this);
+                AutoCadPlugin.Settings s = ((delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)t[1])(((delegate*<OptionsPanel, AutoCadPlugin.Settings>)t[0])(this));
+                ((delegate*<OptionsPanel, AutoCadPlugin.Settings, void>)t[2])(this, s);
+                var items = ((delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[3])(this);
                 previewBasePoint = null;
                 Point3d? reference = null;
                 if (((delegate*<AutoCadPlugin.Settings, bool>)t[4])(s))
@@ -4683,7 +4683,7 @@ namespace HostDllCharTypeInfo
                 Stopwatch watch = ((delegate*<Stopwatch>)t[15])();
                 LayoutPlan state = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, LayoutPlan>)t[14])(items ?? new List<TokenizerFreeBufferNull.LayoutWorkItem>(), s, previewBasePoint, reference, PARAMFLAGFHASDEFAULTEventChannelType, null);
                 PreviewLayoutState = state;
-                LayoutPreview preview = ((delegate*<SetAllgetTask, LayoutPreview>)t[19])(this);
+                LayoutPreview preview = ((delegate*<OptionsPanel, LayoutPreview>)t[19])(this);
                 Document document = ((delegate*<DocumentCollection, Document>)t[17])(((delegate*<DocumentCollection>)t[16])());
                 if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)t[18])(document, null))
                 {
@@ -4730,7 +4730,7 @@ namespace HostDllCharTypeInfo
         {
             nint[] t = summarySlots;
             List<string> parts = ((delegate*<List<string>>)t[0])();
-            AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[1])(this);
+            AutoCadPlugin.Settings s = ((delegate*<OptionsPanel, AutoCadPlugin.Settings>)t[1])(this);
             var add = (delegate*<List<string>, string, void>)t[7];
             var format = (delegate*<string, object, object, object, string>)t[6];
             if (((delegate*<AutoCadPlugin.Settings, bool>)t[2])(s))
@@ -4743,7 +4743,7 @@ namespace HostDllCharTypeInfo
                 add(parts, handle);
             if (((delegate*<AutoCadPlugin.Settings, bool>)t[15])(s))
                 add(parts, format("{0},{1},{2}", s.LocalServerInitialLeaseTime, s.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION, s.setHostContextPARAMFLAG));
-            ((delegate*<Control, string, void>)t[19])(((delegate*<SetAllgetTask, Label>)t[16])(this), ((delegate*<string, string[], string>)t[18])(" ", ((delegate*<List<string>, string[]>)t[17])(parts)));
+            ((delegate*<Control, string, void>)t[19])(((delegate*<OptionsPanel, Label>)t[16])(this), ((delegate*<string, string[], string>)t[18])(" ", ((delegate*<List<string>, string[]>)t[17])(parts)));
         }
 
         /// <summary>
@@ -4753,7 +4753,7 @@ namespace HostDllCharTypeInfo
         private unsafe T RunPickWithPaletteHidden<T>(Func<T> pick)
         {
             nint[] t = paletteSlots;
-            PaletteSet set = ((delegate*<SetAllgetTask, PaletteSet>)t[0])(this);
+            PaletteSet set = ((delegate*<OptionsPanel, PaletteSet>)t[0])(this);
             bool hide = ((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)t[1])(set, null);
             if (hide)
                 ((delegate*<Window, bool, void>)t[2])(set, false);
@@ -4773,12 +4773,12 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnValueChanged(object self, object sender, EventArgs e)
         {
             nint[] t = sender is NumericUpDown ? numberChangedSlots : sender is ComboBox ? listChangedSlots : sender is CheckBox ? checkChangedSlots : textChangedSlots;
-            ((delegate*<SetAllgetTask, void>)t[0])((SetAllgetTask)self);
+            ((delegate*<OptionsPanel, void>)t[0])((OptionsPanel)self);
         }
 
         private static unsafe void OnPreviewClick(object self, object sender, EventArgs e)
         {
-            ((delegate*<SetAllgetTask, void>)previewClickSlots[0])((SetAllgetTask)self);
+            ((delegate*<OptionsPanel, void>)previewClickSlots[0])((OptionsPanel)self);
         }
 
         /// <summary>
@@ -4787,9 +4787,9 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnTimerTick(object self, object sender, EventArgs e)
         {
             nint[] t = tickSlots;
-            var panel = (SetAllgetTask)self;
-            ((delegate*<Timer, void>)t[1])(((delegate*<SetAllgetTask, Timer>)t[0])(panel));
-            ((delegate*<SetAllgetTask, void>)t[2])(panel);
+            var panel = (OptionsPanel)self;
+            ((delegate*<Timer, void>)t[1])(((delegate*<OptionsPanel, Timer>)t[0])(panel));
+            ((delegate*<OptionsPanel, void>)t[2])(panel);
         }
 
         /// <summary>
@@ -4798,13 +4798,13 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnTrackBarChanged(object self, object sender, EventArgs e)
         {
             nint[] t = trackSlots;
-            var panel = (SetAllgetTask)self;
-            if (((delegate*<SetAllgetTask, bool>)t[0])(panel))
+            var panel = (OptionsPanel)self;
+            if (((delegate*<OptionsPanel, bool>)t[0])(panel))
                 return;
-            NumericUpDown number = ((delegate*<SetAllgetTask, NumericUpDown>)t[1])(panel);
-            TrackBar track = ((delegate*<SetAllgetTask, TrackBar>)t[2])(panel);
+            NumericUpDown number = ((delegate*<OptionsPanel, NumericUpDown>)t[1])(panel);
+            TrackBar track = ((delegate*<OptionsPanel, TrackBar>)t[2])(panel);
             ((delegate*<NumericUpDown, decimal, void>)t[5])(number, ((delegate*<int, decimal>)t[4])(((delegate*<TrackBar, int>)t[3])(track)));
-            ((delegate*<SetAllgetTask, void>)t[6])(panel);
+            ((delegate*<OptionsPanel, void>)t[6])(panel);
         }
 
         /// <summary>
@@ -4813,11 +4813,11 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnTrackNumberChanged(object self, object sender, EventArgs e)
         {
             nint[] t = trackNumberSlots;
-            var panel = (SetAllgetTask)self;
-            if (((delegate*<SetAllgetTask, bool>)t[0])(panel))
+            var panel = (OptionsPanel)self;
+            if (((delegate*<OptionsPanel, bool>)t[0])(panel))
                 return;
-            TrackBar track = ((delegate*<SetAllgetTask, TrackBar>)t[1])(panel);
-            double value = ((delegate*<decimal, double>)t[4])(((delegate*<NumericUpDown, decimal>)t[3])(((delegate*<SetAllgetTask, NumericUpDown>)t[2])(panel)));
+            TrackBar track = ((delegate*<OptionsPanel, TrackBar>)t[1])(panel);
+            double value = ((delegate*<decimal, double>)t[4])(((delegate*<NumericUpDown, decimal>)t[3])(((delegate*<OptionsPanel, NumericUpDown>)t[2])(panel)));
             ((delegate*<TrackBar, int, void>)t[7])(track, (int)Math.Round(((delegate*<double, double, double>)t[6])(track.Minimum, ((delegate*<double, double, double>)t[5])(track.Maximum, value))));
         }
 
@@ -4830,25 +4830,25 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnApply(object self, object sender, EventArgs e)
         {
             nint[] t = applySlots;
-            var panel = (SetAllgetTask)self;
-            ((delegate*<Timer, void>)tickSlots[1])(((delegate*<SetAllgetTask, Timer>)tickSlots[0])(panel));
-            AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[0])(panel);
-            ((delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)t[1])(panel, s);
-            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[4])(panel);
+            var panel = (OptionsPanel)self;
+            ((delegate*<Timer, void>)tickSlots[1])(((delegate*<OptionsPanel, Timer>)tickSlots[0])(panel));
+            AutoCadPlugin.Settings s = ((delegate*<OptionsPanel, AutoCadPlugin.Settings>)t[0])(panel);
+            ((delegate*<OptionsPanel, AutoCadPlugin.Settings, void>)t[1])(panel, s);
+            var items = ((delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[4])(panel);
             double value = ((delegate*<AutoCadPlugin.Settings, bool>)t[2])(s) && items != null ? ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, double>)t[5])(items) : ((delegate*<AutoCadPlugin.Settings, double>)t[3])(s);
-            NumericUpDown box = ((delegate*<SetAllgetTask, NumericUpDown>)t[6])(panel);
+            NumericUpDown box = ((delegate*<OptionsPanel, NumericUpDown>)t[6])(panel);
             value = ((delegate*<double, double, double, double>)t[7])(value, (double)box.Minimum, (double)box.Maximum);
             panel.showingValues = true;
             ((delegate*<NumericUpDown, decimal, void>)t[9])(box, ((delegate*<double, decimal>)t[8])(value));
             panel.showingValues = false;
             s.ReturnXmlElementNameParallelLoopEnd = value;
             ((delegate*<AutoCadPlugin.Settings, void>)t[10])(s);
-            ((delegate*<LayoutPreview, void>)t[12])(((delegate*<SetAllgetTask, LayoutPreview>)t[11])(panel));
+            ((delegate*<LayoutPreview, void>)t[12])(((delegate*<OptionsPanel, LayoutPreview>)t[11])(panel));
             SharedStatics.CurrentSettings = s;
             SharedStatics.CurrentItems = items;
-            SharedStatics.CurrentLayout = ((delegate*<SetAllgetTask, LayoutPlan>)t[13])(panel);
+            SharedStatics.CurrentLayout = ((delegate*<OptionsPanel, LayoutPlan>)t[13])(panel);
             ((delegate*<void>)t[14])();
-            ((delegate*<Control, string, void>)t[16])(((delegate*<SetAllgetTask, Label>)t[15])(panel), string.Empty);
+            ((delegate*<Control, string, void>)t[16])(((delegate*<OptionsPanel, Label>)t[15])(panel), string.Empty);
             ClosePalette(panel);
         }
 
@@ -4859,19 +4859,19 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnCancel(object self, object sender, EventArgs e)
         {
             nint[] t = refreshSlots;
-            var panel = (SetAllgetTask)self;
-            ((delegate*<Timer, void>)tickSlots[1])(((delegate*<SetAllgetTask, Timer>)tickSlots[0])(panel));
-            ((delegate*<LayoutPreview, void>)t[2])(((delegate*<SetAllgetTask, LayoutPreview>)t[1])(panel));
+            var panel = (OptionsPanel)self;
+            ((delegate*<Timer, void>)tickSlots[1])(((delegate*<OptionsPanel, Timer>)tickSlots[0])(panel));
+            ((delegate*<LayoutPreview, void>)t[2])(((delegate*<OptionsPanel, LayoutPreview>)t[1])(panel));
             ClosePalette(panel);
         }
 
         /// <summary>
         /// Hides the palette set that holds the panel, when there is one (palette slots).
         /// </summary>
-        private static unsafe void ClosePalette(SetAllgetTask panel)
+        private static unsafe void ClosePalette(OptionsPanel panel)
         {
             nint[] t = paletteSlots;
-            PaletteSet set = ((delegate*<SetAllgetTask, PaletteSet>)t[0])(panel);
+            PaletteSet set = ((delegate*<OptionsPanel, PaletteSet>)t[0])(panel);
             if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)t[1])(set, null))
                 ((delegate*<Window, bool, void>)t[2])(set, false);
         }
@@ -4882,13 +4882,13 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnReset(object self, object sender, EventArgs e)
         {
             nint[] t = resetSlots;
-            var panel = (SetAllgetTask)self;
+            var panel = (OptionsPanel)self;
             panel.PanelSettings = ((delegate*<AutoCadPlugin.Settings>)t[0])();
-            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[1])(panel);
+            var items = ((delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[1])(panel);
             if (items != null && ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)t[3])(items) > 0)
                 ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)t[2])(items, 0);
-            ((delegate*<SetAllgetTask, void>)t[4])(panel);
-            ((delegate*<SetAllgetTask, void>)t[5])(panel);
+            ((delegate*<OptionsPanel, void>)t[4])(panel);
+            ((delegate*<OptionsPanel, void>)t[5])(panel);
         }
 
         /// <summary>
@@ -4897,12 +4897,12 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnSwitch(object self, object sender, EventArgs e)
         {
             nint[] t = switchSlots;
-            var panel = (SetAllgetTask)self;
-            CheckBox box = ((delegate*<SetAllgetTask, CheckBox>)t[0])(panel);
+            var panel = (OptionsPanel)self;
+            CheckBox box = ((delegate*<OptionsPanel, CheckBox>)t[0])(panel);
             ((delegate*<CheckBox, bool, void>)t[2])(box, !((delegate*<CheckBox, bool>)t[1])(box));
             Color on = ThemePrimary;
-            ((delegate*<Control, Color, void>)t[6])(((delegate*<SetAllgetTask, Button>)t[3])(panel), ((delegate*<CheckBox, bool>)t[4])(box) ? ((delegate*<int, int, int, Color>)t[5])(on.R, on.G, on.B) : ((delegate*<int, int, int, Color>)t[5])(240, 240, 240));
-            ((delegate*<SetAllgetTask, void>)t[7])(panel);
+            ((delegate*<Control, Color, void>)t[6])(((delegate*<OptionsPanel, Button>)t[3])(panel), ((delegate*<CheckBox, bool>)t[4])(box) ? ((delegate*<int, int, int, Color>)t[5])(on.R, on.G, on.B) : ((delegate*<int, int, int, Color>)t[5])(240, 240, 240));
+            ((delegate*<OptionsPanel, void>)t[7])(panel);
         }
 
         /// <summary>
@@ -4911,18 +4911,18 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnPickBasePoint(object self, object sender, EventArgs e)
         {
             nint[] t = basePointPickSlots;
-            var panel = (SetAllgetTask)self;
-            pickedBasePoint = ((delegate*<SetAllgetTask, Func<Point3d?>, Point3d?>)t[1])(panel, ((delegate*<SetAllgetTask, Func<Point3d?>>)t[0])(panel));
+            var panel = (OptionsPanel)self;
+            pickedBasePoint = ((delegate*<OptionsPanel, Func<Point3d?>, Point3d?>)t[1])(panel, ((delegate*<OptionsPanel, Func<Point3d?>>)t[0])(panel));
             if (!((delegate*<ref Point3d?, bool>)t[2])(ref pickedBasePoint))
                 return;
-            AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[3])(panel);
+            AutoCadPlugin.Settings s = ((delegate*<OptionsPanel, AutoCadPlugin.Settings>)t[3])(panel);
             Point3d point = ((delegate*<ref Point3d?, Point3d>)t[4])(ref pickedBasePoint);
             s.StackBehaviourPopGetRectArray = true;
             s.NegGetNextArg = ((delegate*<ref Point3d, double>)t[5])(ref point);
             s.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions = ((delegate*<ref Point3d, double>)t[6])(ref point);
             s.FileNameDefineVersionInfoResource = ((delegate*<ref Point3d, double>)t[7])(ref point);
-            ((delegate*<SetAllgetTask, void>)t[8])(panel);
-            ((delegate*<SetAllgetTask, void>)t[9])(panel);
+            ((delegate*<OptionsPanel, void>)t[8])(panel);
+            ((delegate*<OptionsPanel, void>)t[9])(panel);
         }
 
         /// <summary>
@@ -4931,18 +4931,18 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnPickReferencePoint(object self, object sender, EventArgs e)
         {
             nint[] t = referencePointPickSlots;
-            var panel = (SetAllgetTask)self;
-            pickedReferencePoint = ((delegate*<SetAllgetTask, Func<Point3d?>, Point3d?>)t[1])(panel, ((delegate*<SetAllgetTask, Func<Point3d?>>)t[0])(panel));
+            var panel = (OptionsPanel)self;
+            pickedReferencePoint = ((delegate*<OptionsPanel, Func<Point3d?>, Point3d?>)t[1])(panel, ((delegate*<OptionsPanel, Func<Point3d?>>)t[0])(panel));
             if (!((delegate*<ref Point3d?, bool>)t[2])(ref pickedReferencePoint))
                 return;
-            AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[3])(panel);
+            AutoCadPlugin.Settings s = ((delegate*<OptionsPanel, AutoCadPlugin.Settings>)t[3])(panel);
             referencePointValue = ((delegate*<ref Point3d?, Point3d>)t[4])(ref pickedReferencePoint);
             s.setMonthDayPatternCMSCOMSERVERFLAG = true;
             s.LocalServerInitialLeaseTime = ((delegate*<ref Point3d, double>)t[5])(ref referencePointValue);
             s.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION = ((delegate*<ref Point3d, double>)t[6])(ref referencePointValue);
             s.setHostContextPARAMFLAG = ((delegate*<ref Point3d, double>)t[7])(ref referencePointValue);
-            ((delegate*<SetAllgetTask, void>)t[8])(panel);
-            ((delegate*<SetAllgetTask, void>)t[9])(panel);
+            ((delegate*<OptionsPanel, void>)t[8])(panel);
+            ((delegate*<OptionsPanel, void>)t[9])(panel);
         }
 
         /// <summary>
@@ -4951,16 +4951,16 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnPickDirection(object self, object sender, EventArgs e)
         {
             nint[] t = directionPickSlots;
-            var panel = (SetAllgetTask)self;
-            pickedDirectionId = ((delegate*<SetAllgetTask, Func<ObjectId?>, ObjectId?>)t[1])(panel, ((delegate*<SetAllgetTask, Func<ObjectId?>>)t[0])(panel));
+            var panel = (OptionsPanel)self;
+            pickedDirectionId = ((delegate*<OptionsPanel, Func<ObjectId?>, ObjectId?>)t[1])(panel, ((delegate*<OptionsPanel, Func<ObjectId?>>)t[0])(panel));
             if (!((delegate*<ref ObjectId?, bool>)t[2])(ref pickedDirectionId))
                 return;
-            AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[3])(panel);
+            AutoCadPlugin.Settings s = ((delegate*<OptionsPanel, AutoCadPlugin.Settings>)t[3])(panel);
             directionObjectId = ((delegate*<ref ObjectId?, ObjectId>)t[4])(ref pickedDirectionId);
             directionHandle = ((delegate*<ref ObjectId, Handle>)t[5])(ref directionObjectId);
             s.CurrentSizeFallbackBuffer = ((delegate*<ref Handle, string>)t[6])(ref directionHandle);
-            ((delegate*<SetAllgetTask, void>)t[7])(panel);
-            ((delegate*<SetAllgetTask, void>)t[8])(panel);
+            ((delegate*<OptionsPanel, void>)t[7])(panel);
+            ((delegate*<OptionsPanel, void>)t[8])(panel);
         }
 
         /// <summary>
@@ -4969,13 +4969,13 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnPickPoints(object self, object sender, EventArgs e)
         {
             nint[] t = pointsPickSlots;
-            var panel = (SetAllgetTask)self;
-            List<Point3d> points = ((delegate*<SetAllgetTask, Func<List<Point3d>>, List<Point3d>>)t[1])(panel, ((delegate*<SetAllgetTask, Func<List<Point3d>>>)t[0])(panel));
+            var panel = (OptionsPanel)self;
+            List<Point3d> points = ((delegate*<OptionsPanel, Func<List<Point3d>>, List<Point3d>>)t[1])(panel, ((delegate*<OptionsPanel, Func<List<Point3d>>>)t[0])(panel));
             if (points == null)
                 return;
-            ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[2])(panel).VTNULLInTypeCountMask = ((delegate*<List<Point3d>, string>)t[3])(points);
-            ((delegate*<SetAllgetTask, void>)t[4])(panel);
-            ((delegate*<SetAllgetTask, void>)t[5])(panel);
+            ((delegate*<OptionsPanel, AutoCadPlugin.Settings>)t[2])(panel).VTNULLInTypeCountMask = ((delegate*<List<Point3d>, string>)t[3])(points);
+            ((delegate*<OptionsPanel, void>)t[4])(panel);
+            ((delegate*<OptionsPanel, void>)t[5])(panel);
         }
 
         /// <summary>
@@ -4985,8 +4985,8 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnPickSelection(object self, object sender, EventArgs e)
         {
             nint[] t = selectionPickSlots;
-            var panel = (SetAllgetTask)self;
-            ObjectId[] ids = ((delegate*<SetAllgetTask, Func<ObjectId[]>, ObjectId[]>)t[1])(panel, ((delegate*<SetAllgetTask, Func<ObjectId[]>>)t[0])(panel));
+            var panel = (OptionsPanel)self;
+            ObjectId[] ids = ((delegate*<OptionsPanel, Func<ObjectId[]>, ObjectId[]>)t[1])(panel, ((delegate*<OptionsPanel, Func<ObjectId[]>>)t[0])(panel));
             if (ids == null)
                 return;
             HashSet<string> handles = ((delegate*<HashSet<string>>)t[2])();
@@ -4996,7 +4996,7 @@ namespace HostDllCharTypeInfo
                 selectionHandle = ((delegate*<ref ObjectId, Handle>)t[3])(ref picked);
                 ((delegate*<HashSet<string>, string, bool>)t[5])(handles, ((delegate*<ref Handle, string>)t[4])(ref selectionHandle));
             }
-            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[6])(panel);
+            var items = ((delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[6])(panel);
             int found = 0;
             string numbers = string.Empty;
             for (int i = 0; items != null && i < ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)t[14])(items); i++)
@@ -5014,8 +5014,8 @@ namespace HostDllCharTypeInfo
                     }
                 }
             }
-            ((delegate*<Control, string, void>)t[18])(((delegate*<SetAllgetTask, Label>)t[15])(panel), ((delegate*<string, string, string, string>)t[17])(((delegate*<ref int, string>)t[16])(ref found), string.Empty, numbers));
-            ((delegate*<SetAllgetTask, void>)t[19])(panel);
+            ((delegate*<Control, string, void>)t[18])(((delegate*<OptionsPanel, Label>)t[15])(panel), ((delegate*<string, string, string, string>)t[17])(((delegate*<ref int, string>)t[16])(ref found), string.Empty, numbers));
+            ((delegate*<OptionsPanel, void>)t[19])(panel);
         }
 
         /// <summary>
@@ -5025,11 +5025,11 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnPickNames(object self, object sender, EventArgs e)
         {
             nint[] t = namesPickSlots;
-            var panel = (SetAllgetTask)self;
-            ObjectId[] ids = ((delegate*<SetAllgetTask, Func<ObjectId[]>, ObjectId[]>)t[1])(panel, ((delegate*<SetAllgetTask, Func<ObjectId[]>>)t[0])(panel));
+            var panel = (OptionsPanel)self;
+            ObjectId[] ids = ((delegate*<OptionsPanel, Func<ObjectId[]>, ObjectId[]>)t[1])(panel, ((delegate*<OptionsPanel, Func<ObjectId[]>>)t[0])(panel));
             if (ids == null)
                 return;
-            AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[2])(panel);
+            AutoCadPlugin.Settings s = ((delegate*<OptionsPanel, AutoCadPlugin.Settings>)t[2])(panel);
             List<string> names = ((delegate*<string, List<string>>)t[4])(((delegate*<AutoCadPlugin.Settings, string>)t[3])(s));
             foreach (ObjectId id in ids)
             {
@@ -5040,12 +5040,12 @@ namespace HostDllCharTypeInfo
                     ((delegate*<List<string>, string, void>)t[9])(names, name);
             }
             s.setBootstrapContextFailTerminate = ((delegate*<string, string[], string>)t[11])(",", ((delegate*<List<string>, string[]>)t[10])(names));
-            ComboBox mode = ((delegate*<SetAllgetTask, ComboBox>)t[12])(panel);
+            ComboBox mode = ((delegate*<OptionsPanel, ComboBox>)t[12])(panel);
             if (mode.Items.Count > 3)
                 ((delegate*<ListControl, int, void>)t[13])(mode, 3);
             int count = ((delegate*<List<string>, int>)t[15])(names);
-            ((delegate*<Control, string, void>)t[18])(((delegate*<SetAllgetTask, Label>)t[14])(panel), ((delegate*<string, string, string, string>)t[17])(((delegate*<ref int, string>)t[16])(ref count), string.Empty, string.Empty));
-            ((delegate*<SetAllgetTask, void>)t[19])(panel);
+            ((delegate*<Control, string, void>)t[18])(((delegate*<OptionsPanel, Label>)t[14])(panel), ((delegate*<string, string, string, string>)t[17])(((delegate*<ref int, string>)t[16])(ref count), string.Empty, string.Empty));
+            ((delegate*<OptionsPanel, void>)t[19])(panel);
         }
 
         /// <summary>
@@ -5055,15 +5055,15 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnClearPicks(object self, object sender, EventArgs e)
         {
             nint[] t = clearSlots;
-            var panel = (SetAllgetTask)self;
-            AutoCadPlugin.Settings s = ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[0])(panel);
+            var panel = (OptionsPanel)self;
+            AutoCadPlugin.Settings s = ((delegate*<OptionsPanel, AutoCadPlugin.Settings>)t[0])(panel);
             s.StackBehaviourPopGetRectArray = false;
             s.setMonthDayPatternCMSCOMSERVERFLAG = false;
             s.CurrentSizeFallbackBuffer = string.Empty;
             s.VTNULLInTypeCountMask = string.Empty;
             s.setBootstrapContextFailTerminate = string.Empty;
-            ((delegate*<SetAllgetTask, void>)t[1])(panel);
-            ((delegate*<SetAllgetTask, void>)t[2])(panel);
+            ((delegate*<OptionsPanel, void>)t[1])(panel);
+            ((delegate*<OptionsPanel, void>)t[2])(panel);
         }
 
         /// <summary>
@@ -5072,13 +5072,13 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnShowNumbers(object self, object sender, EventArgs e)
         {
             nint[] t = numbersSlots;
-            var panel = (SetAllgetTask)self;
-            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[0])(panel);
+            var panel = (OptionsPanel)self;
+            var items = ((delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[0])(panel);
             string text = string.Empty;
             for (int i = 0; items != null && i < ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)t[3])(items); i++)
                 text += ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, int>)t[2])(((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)t[1])(items, i)) + " ";
-            ((delegate*<Control, string, void>)t[5])(((delegate*<SetAllgetTask, Label>)t[4])(panel), text);
-            ((delegate*<SetAllgetTask, void>)t[6])(panel);
+            ((delegate*<Control, string, void>)t[5])(((delegate*<OptionsPanel, Label>)t[4])(panel), text);
+            ((delegate*<OptionsPanel, void>)t[6])(panel);
         }
 
         /// <summary>
@@ -5087,11 +5087,11 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnShowCount(object self, object sender, EventArgs e)
         {
             nint[] t = countSlots;
-            var panel = (SetAllgetTask)self;
-            var items = ((delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[0])(panel);
+            var panel = (OptionsPanel)self;
+            var items = ((delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)t[0])(panel);
             int count = items == null ? 0 : ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)t[2])(items);
-            ((delegate*<Control, string, void>)t[4])(((delegate*<SetAllgetTask, Label>)t[3])(panel), count.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            ((delegate*<SetAllgetTask, void>)t[5])(panel);
+            ((delegate*<Control, string, void>)t[4])(((delegate*<OptionsPanel, Label>)t[3])(panel), count.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            ((delegate*<OptionsPanel, void>)t[5])(panel);
         }
 
         /// <summary>
@@ -5100,10 +5100,10 @@ namespace HostDllCharTypeInfo
         private static unsafe void OnRefreshNow(object self, object sender, EventArgs e)
         {
             nint[] t = statusSlots;
-            var panel = (SetAllgetTask)self;
-            ((delegate*<SetAllgetTask, AutoCadPlugin.Settings>)t[0])(panel);
-            ((delegate*<Control, string, void>)t[2])(((delegate*<SetAllgetTask, Label>)t[1])(panel), string.Empty);
-            ((delegate*<SetAllgetTask, void>)t[3])(panel);
+            var panel = (OptionsPanel)self;
+            ((delegate*<OptionsPanel, AutoCadPlugin.Settings>)t[0])(panel);
+            ((delegate*<Control, string, void>)t[2])(((delegate*<OptionsPanel, Label>)t[1])(panel), string.Empty);
+            ((delegate*<OptionsPanel, void>)t[3])(panel);
         }
 
         /// <summary>
@@ -5113,16 +5113,16 @@ namespace HostDllCharTypeInfo
         {
             basePointPickSlots = new nint[10]
             {
-                (nint)(delegate*<SetAllgetTask, Func<Point3d?>>)(&PrefixGetRegisteredActivatedClientTypes),
-                (nint)(delegate*<SetAllgetTask, Func<Point3d?>, Point3d?>)(&BooleanGetNamedDataSlot),
+                (nint)(delegate*<OptionsPanel, Func<Point3d?>>)(&PrefixGetRegisteredActivatedClientTypes),
+                (nint)(delegate*<OptionsPanel, Func<Point3d?>, Point3d?>)(&BooleanGetNamedDataSlot),
                 (nint)(delegate*<ref Point3d?, bool>)(&PrimaryInteropAssemblyAttributeMakeArrayType),
-                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&getIsNestedFamilyEnvoyInfo),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&getIsNestedFamilyEnvoyInfo),
                 (nint)(delegate*<ref Point3d?, Point3d>)(&ForegroundYellowSilverlight),
                 (nint)(delegate*<ref Point3d, double>)(&IAsyncLocalLease),
                 (nint)(delegate*<ref Point3d, double>)(&FileSystemRightsObjectDisposedException),
                 (nint)(delegate*<ref Point3d, double>)(&IDRoleUserProtected),
-                (nint)(delegate*<SetAllgetTask, void>)(&DictionaryEnumeratorByKeysShouldExitCurrentIteration),
-                (nint)(delegate*<SetAllgetTask, void>)(&setValueParagraphSeparator)
+                (nint)(delegate*<OptionsPanel, void>)(&DictionaryEnumeratorByKeysShouldExitCurrentIteration),
+                (nint)(delegate*<OptionsPanel, void>)(&setValueParagraphSeparator)
             };
         }
 
@@ -5133,16 +5133,16 @@ namespace HostDllCharTypeInfo
         {
             referencePointPickSlots = new nint[10]
             {
-                (nint)(delegate*<SetAllgetTask, Func<Point3d?>>)(&MicrosoftTelemetryISymbolVariable),
-                (nint)(delegate*<SetAllgetTask, Func<Point3d?>, Point3d?>)(&ForegroundGreenThumbprint),
+                (nint)(delegate*<OptionsPanel, Func<Point3d?>>)(&MicrosoftTelemetryISymbolVariable),
+                (nint)(delegate*<OptionsPanel, Func<Point3d?>, Point3d?>)(&ForegroundGreenThumbprint),
                 (nint)(delegate*<ref Point3d?, bool>)(&getOriginalExceptionStructLayoutAttribute),
-                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&GREGORIANPreserveEventListnerObjectIdentity),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GREGORIANPreserveEventListnerObjectIdentity),
                 (nint)(delegate*<ref Point3d?, Point3d>)(&TraceLoggingTypeInfoActivatorCacheEntry),
                 (nint)(delegate*<ref Point3d, double>)(&TaskWrapperAsyncResultXdrString),
                 (nint)(delegate*<ref Point3d, double>)(&getAsyncWaitHandleSetURI),
                 (nint)(delegate*<ref Point3d, double>)(&CryptoAPITransformModelpValue),
-                (nint)(delegate*<SetAllgetTask, void>)(&LegacyBehaviorIsolatedStoragePermission),
-                (nint)(delegate*<SetAllgetTask, void>)(&BStrWrapperReadByte)
+                (nint)(delegate*<OptionsPanel, void>)(&LegacyBehaviorIsolatedStoragePermission),
+                (nint)(delegate*<OptionsPanel, void>)(&BStrWrapperReadByte)
             };
         }
 
@@ -5153,15 +5153,15 @@ namespace HostDllCharTypeInfo
         {
             directionPickSlots = new nint[9]
             {
-                (nint)(delegate*<SetAllgetTask, Func<ObjectId?>>)(&pIntObjectComparer),
-                (nint)(delegate*<SetAllgetTask, Func<ObjectId?>, ObjectId?>)(&POLICYGETPRIVATEINFORMATIONCalendarId),
+                (nint)(delegate*<OptionsPanel, Func<ObjectId?>>)(&pIntObjectComparer),
+                (nint)(delegate*<OptionsPanel, Func<ObjectId?>, ObjectId?>)(&POLICYGETPRIVATEINFORMATIONCalendarId),
                 (nint)(delegate*<ref ObjectId?, bool>)(&TraceLoggingChannelConstructionResponse),
-                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&HeaderPrimaryIdentitySelector),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&HeaderPrimaryIdentitySelector),
                 (nint)(delegate*<ref ObjectId?, ObjectId>)(&SurrogateGetTypeLibGuidForAssembly),
                 (nint)(delegate*<ref ObjectId, Handle>)(&setTaskSchedulerGenGcCallback),
                 (nint)(delegate*<ref Handle, string>)(&millisecondsTimeoutGetRuntimeInterfaceAsObject),
-                (nint)(delegate*<SetAllgetTask, void>)(&PanicLevelgetDateTime),
-                (nint)(delegate*<SetAllgetTask, void>)(&FileLoadFromOrdinalIgnoreCase)
+                (nint)(delegate*<OptionsPanel, void>)(&PanicLevelgetDateTime),
+                (nint)(delegate*<OptionsPanel, void>)(&FileLoadFromOrdinalIgnoreCase)
             };
         }
 
@@ -5172,10 +5172,10 @@ namespace HostDllCharTypeInfo
         {
             previewSlots = new nint[41]
             {
-                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&LPUTFStrLdvirtftn),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&LPUTFStrLdvirtftn),
                 (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&CallElementSubstringEquals),
-                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings, void>)(&OPTILResolveMatchingCodeGroups),
-                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&EntryPointIdentityAccessControlSections),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings, void>)(&OPTILResolveMatchingCodeGroups),
+                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&EntryPointIdentityAccessControlSections),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&IsAliveCapacity),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&IEnumSTORECATEGORYSUBCATEGORYEnumSubcategoriesFlags),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&setActionUnhandledExceptionEventHandler),
@@ -5191,7 +5191,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<DocumentCollection>)(&DefaultCharSetAttributeCheckValueReadPermission),
                 (nint)(delegate*<DocumentCollection, Document>)(&BinaryCrossAppDomainStringFileWritableType),
                 (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&PositionPointerELEMDESC),
-                (nint)(delegate*<SetAllgetTask, LayoutPreview>)(&getIsBrowserDisplayEmbedAll),
+                (nint)(delegate*<OptionsPanel, LayoutPreview>)(&getIsBrowserDisplayEmbedAll),
                 (nint)(delegate*<LayoutPreview, Document, List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, LayoutPlan, void>)(&FileObjectsetCustomErrorsMode),
                 (nint)(delegate*<LayoutPlan, bool>)(&IRuntimeEvidenceFactorySubOvfUn),
                 (nint)(delegate*<LayoutPlan, string>)(&UrlJAPAN),
@@ -5204,7 +5204,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<Stopwatch, void>)(&getDeclaredFieldsgetIsTypeSpec),
                 (nint)(delegate*<Stopwatch, long>)(&ITokenReaderIDLFLAG),
                 (nint)(delegate*<string, object[], string>)(&ContextPropertiesXmlIgnoreMemberAttribute),
-                (nint)(delegate*<SetAllgetTask, Label>)(&ProcessorFallbackListValidgetReadTimeout),
+                (nint)(delegate*<OptionsPanel, Label>)(&ProcessorFallbackListValidgetReadTimeout),
                 (nint)(delegate*<Control, string, void>)(&PKCSgetPss),
                 (nint)(delegate*<LayoutPreview, string>)(&ResolveSystemPolicygetHasValue),
                 (nint)(delegate*<Exception, string>)(&ConsoleColorgetEndInvokeCalled),
@@ -5212,7 +5212,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<string, string, string>)(&ValueCollectiongetIsFamilyAndAssembly),
                 (nint)(delegate*<string, bool>)(&LoadPolicyLevelFromFileConsoleColor),
                 (nint)(delegate*<LayoutPreview, void>)(&GenericWriteFUNCFLAGFHIDDEN),
-                (nint)(delegate*<SetAllgetTask, bool>)(&opAdditionTextToDefinition)
+                (nint)(delegate*<OptionsPanel, bool>)(&opAdditionTextToDefinition)
             };
         }
 
@@ -5223,13 +5223,13 @@ namespace HostDllCharTypeInfo
         {
             selectionPickSlots = new nint[20]
             {
-                (nint)(delegate*<SetAllgetTask, Func<ObjectId[]>>)(&ImportParametersDebuggerBrowsableAttribute),
-                (nint)(delegate*<SetAllgetTask, Func<ObjectId[]>, ObjectId[]>)(&StateMachineAttributeINVOCATIONFLAGS),
+                (nint)(delegate*<OptionsPanel, Func<ObjectId[]>>)(&ImportParametersDebuggerBrowsableAttribute),
+                (nint)(delegate*<OptionsPanel, Func<ObjectId[]>, ObjectId[]>)(&StateMachineAttributeINVOCATIONFLAGS),
                 (nint)(delegate*<HashSet<string>>)(&exceptionQREDocument),
                 (nint)(delegate*<ref ObjectId, Handle>)(&RegisteredWaitHandleSafeForceLibrarySemantics),
                 (nint)(delegate*<ref Handle, string>)(&ReleaseLockControlPrincipal),
                 (nint)(delegate*<HashSet<string>, string, bool>)(&GBEncodingSynchronousAsyncResult),
-                (nint)(delegate*<SetAllgetTask, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&IAssemblyReferenceDependentAssemblyEntryDeleteDirectory),
+                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&IAssemblyReferenceDependentAssemblyEntryDeleteDirectory),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&SetDeploymentMetadataEnumerableTypeInfo),
                 (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)(&ResolveFieldMethodCallMessageWrapper),
                 (nint)(delegate*<HashSet<string>, string, bool>)(&getCultureNameDarkGreen),
@@ -5238,11 +5238,11 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&getDeviceClaimsdRegistry),
                 (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, int>)(&TimeZoneUtcCHARINFO),
                 (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&UnhandledExceptionEventHandlerGetUInt),
-                (nint)(delegate*<SetAllgetTask, Label>)(&SafeProcessHandlegetFirstDayOfWeek),
+                (nint)(delegate*<OptionsPanel, Label>)(&SafeProcessHandlegetFirstDayOfWeek),
                 (nint)(delegate*<ref int, string>)(&TrustedCredentialManagerAccessFusion),
                 (nint)(delegate*<string, string, string, string>)(&addDesignerNamespaceResolveNULLCUSTOM),
                 (nint)(delegate*<Control, string, void>)(&IdManagerIsString),
-                (nint)(delegate*<SetAllgetTask, void>)(&CreateFixedDateRuleEnum)
+                (nint)(delegate*<OptionsPanel, void>)(&CreateFixedDateRuleEnum)
             };
         }
 
@@ -5254,7 +5254,7 @@ namespace HostDllCharTypeInfo
             summarySlots = new nint[20]
             {
                 (nint)(delegate*<List<string>>)(&optionsIncrement),
-                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&IntrospectionExtensionsTypeRequiresRegistration),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&IntrospectionExtensionsTypeRequiresRegistration),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&FilterOffsetEffectiveKeySize),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&PrevStackGetPartitions),
                 (nint)(delegate*<AutoCadPlugin.Settings, double>)(&PrincipalPermissionAttributegetMinutes),
@@ -5269,7 +5269,7 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<AutoCadPlugin.Settings, string>)(&getAuditRuleTypeEnvironmentPermissionAccess),
                 (nint)(delegate*<string, bool>)(&CMSSECTIONENTRYIDMETADATATemplate),
                 (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&OffsetOfIRuntimeFieldInfo),
-                (nint)(delegate*<SetAllgetTask, Label>)(&IgnoreReturnRun),
+                (nint)(delegate*<OptionsPanel, Label>)(&IgnoreReturnRun),
                 (nint)(delegate*<List<string>, string[]>)(&LdcRsign),
                 (nint)(delegate*<string, string[], string>)(&VolumeDownGetResourceString),
                 (nint)(delegate*<Control, string, void>)(&PrimitiveValueSupportsDaylightSavingTime)
@@ -5283,9 +5283,9 @@ namespace HostDllCharTypeInfo
         {
             namesPickSlots = new nint[20]
             {
-                (nint)(delegate*<SetAllgetTask, Func<ObjectId[]>>)(&IServerFormatterSinkProviderPropertyType),
-                (nint)(delegate*<SetAllgetTask, Func<ObjectId[]>, ObjectId[]>)(&AccessAllowedCallbackObjectCallConvFastcall),
-                (nint)(delegate*<SetAllgetTask, AutoCadPlugin.Settings>)(&CallerLineNumberAttributeIDispatchImplType),
+                (nint)(delegate*<OptionsPanel, Func<ObjectId[]>>)(&IServerFormatterSinkProviderPropertyType),
+                (nint)(delegate*<OptionsPanel, Func<ObjectId[]>, ObjectId[]>)(&AccessAllowedCallbackObjectCallConvFastcall),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&CallerLineNumberAttributeIDispatchImplType),
                 (nint)(delegate*<AutoCadPlugin.Settings, string>)(&ActionURLString),
                 (nint)(delegate*<string, List<string>>)(&getCOMRedirectionSectionFromBinary),
                 (nint)(delegate*<ref ObjectId, Handle>)(&CategoryMembershipDataEntryFieldIdServerSecurity),
@@ -5295,14 +5295,14 @@ namespace HostDllCharTypeInfo
                 (nint)(delegate*<List<string>, string, void>)(&FridayWindowsSubAuthority),
                 (nint)(delegate*<List<string>, string[]>)(&ILAssemblysetEndInvokeCalled),
                 (nint)(delegate*<string, string[], string>)(&VariantDisallowBindingRedirectsValue),
-                (nint)(delegate*<SetAllgetTask, ComboBox>)(&SparseArrayDoNotExpandEnvironmentNames),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&SparseArrayDoNotExpandEnvironmentNames),
                 (nint)(delegate*<ListControl, int, void>)(&ComponentGuaranteesOptionsSEPYearSuff),
-                (nint)(delegate*<SetAllgetTask, Label>)(&IObjectHandlegetApplicationTrustManager),
+                (nint)(delegate*<OptionsPanel, Label>)(&IObjectHandlegetApplicationTrustManager),
                 (nint)(delegate*<List<string>, int>)(&LibraryFieldDef),
                 (nint)(delegate*<ref int, string>)(&StoreOperationSetDeploymentMetadataTags),
                 (nint)(delegate*<string, string, string, string>)(&getClipboardFlattenHierarchy),
                 (nint)(delegate*<Control, string, void>)(&IsMailNewsDisplayFilterNameIgnoreCase),
-                (nint)(delegate*<SetAllgetTask, void>)(&addContractFailedMethodDef)
+                (nint)(delegate*<OptionsPanel, void>)(&addContractFailedMethodDef)
             };
         }
 
