@@ -63,13 +63,13 @@ namespace SelmeTix.Tests
             }
         }
 
-        // ---------- options dialog (003 FStringToBSTR) as the layout command's interactive flow uses it ----------
+        // ---------- options dialog (003 OptionsDialog) as the layout command's interactive flow uses it ----------
 
         static readonly Assembly Plugin = Assembly.Load("SelmeTix");
         static Type T(string name) => Plugin.GetType(name, true);
         static readonly Type SettingsType = T("AutoCadPlugin.Settings");
         static readonly Type Store = T("getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly");
-        static readonly Type Dialog = T("Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR");
+        static readonly Type Dialog = T("Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.OptionsDialog");
         static readonly Type Context = T("TokenizerFreeBufferNull.DocumentScope");
         static object Call(Type t, string name, params object[] args) =>
             t.GetMethod(name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, args);
@@ -100,7 +100,7 @@ namespace SelmeTix.Tests
         {
             var poll = new Timer { Interval = 50 };
             int ticks = 0;
-            form.Shown += (o, e) => { (change ?? (f => ((NumericUpDown)Field(f, "LegacyBehaviorEnumConnectionPoints")).Value = 25))(form); poll.Start(); };
+            form.Shown += (o, e) => { (change ?? (f => ((NumericUpDown)Field(f, "SpacingBox")).Value = 25))(form); poll.Start(); };
             poll.Tick += (o, e) =>
             {
                 int n = TransientManager.CurrentTransientManager.Transients.Count;
@@ -128,11 +128,11 @@ namespace SelmeTix.Tests
                     var dialog = (Form)Activator.CreateInstance(Dialog, settings, items);
                     // the base-point picker as the layout command assigns it: the 005 pick helper
                     Func<Autodesk.AutoCAD.Geometry.Point3d?> pickPoint = () => SelmeTix.BpCommands.PointOfPrompt(doc.Editor, string.Empty);
-                    Dialog.GetField("GetCustomAttributeIsCompatibilitySwitchSet").SetValue(dialog, pickPoint);
+                    Dialog.GetField("BasePointPicker").SetValue(dialog, pickPoint);
                     var r = Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(dialog);
                     if (r == DialogResult.OK)
                     {
-                        kept = Field(dialog, "ISerializableDelegateSerializationHolder");
+                        kept = Field(dialog, "EditedSettings");
                         using (var tr = db.TransactionManager.StartTransaction())
                         {
                             var plan = Call(T("HostDllCharTypeInfo.GridLayout"), "BuildGridLayout", items, kept, null, null, null, null);
@@ -271,7 +271,7 @@ namespace SelmeTix.Tests
                 // the change schedules a preview; Cancel comes before the preview timer is due
                 HostSession.ModalHandler = f =>
                 {
-                    f.Shown += (o, e) => { ((NumericUpDown)Field(f, "LegacyBehaviorEnumConnectionPoints")).Value = 7; ((Button)f.CancelButton).PerformClick(); };
+                    f.Shown += (o, e) => { ((NumericUpDown)Field(f, "SpacingBox")).Value = 7; ((Button)f.CancelButton).PerformClick(); };
                     return f.ShowDialog();
                 };
                 try

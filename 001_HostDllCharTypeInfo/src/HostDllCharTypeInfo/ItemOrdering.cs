@@ -1342,7 +1342,7 @@ namespace HostDllCharTypeInfo
 
         private static string[] GetKeywords()
         {
-            return EventCommandEventArgsgetIdentities.getSourceSimpleEventTypes;
+            return SharedConstants.OrderModeNames;
         }
 
         private static double ComputeSelectionValue(List<TokenizerFreeBufferNull.LayoutWorkItem> value1)

@@ -398,7 +398,7 @@ namespace HostDllCharTypeInfo
 
         private static string[] ReadonlyUserClaims()
         {
-            return EventCommandEventArgsgetIdentities.getSourceSimpleEventTypes;
+            return SharedConstants.OrderModeNames;
         }
 
         private static void TokenMandatoryPolicyEventItfInfo(Control.ControlCollection a, Control b)
@@ -562,7 +562,7 @@ namespace HostDllCharTypeInfo
 
         private static string[] DemandedResourcesGetNextChar()
         {
-            return EventCommandEventArgsgetIdentities.getSourceSimpleEventTypes;
+            return SharedConstants.OrderModeNames;
         }
 
         private static void IReflectGetChannelSinkProperties(Control.ControlCollection a, Control b)
@@ -673,7 +673,7 @@ namespace HostDllCharTypeInfo
 
         private static string ClaimsPrincipalSetThreadPrincipal(string a)
         {
-            return EventCommandEventArgsgetIdentities.NegativeInfinitySymbolSatellite(a);
+            return SharedConstants.FindTextStartingWith(a);
         }
 
         private static void YearNumberTokenAuthorizationDecision(TableLayoutPanel a, int b)
@@ -1971,7 +1971,7 @@ namespace HostDllCharTypeInfo
 
         private static string[] JmpMetadataSectionHashAlgorithm()
         {
-            return EventCommandEventArgsgetIdentities.ParsedMonthNameFromXmlString;
+            return SharedConstants.ChoiceNames;
         }
 
         private static void IFileAssociationEntryIsErrorRedirected(OptionsPanel a)
@@ -2202,7 +2202,7 @@ namespace HostDllCharTypeInfo
 
         private static AutoCadPlugin.Settings CallElementSubstringEquals(AutoCadPlugin.Settings a)
         {
-            return a.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSCancellationCallbackInfo();
+            return a.CopyForEditing();
         }
 
         private static Control.ControlCollection etwSessionputCodebase(Control a)
@@ -2612,7 +2612,7 @@ namespace HostDllCharTypeInfo
 
         private static string[] getManagedThreadIdVARFLAGS()
         {
-            return EventCommandEventArgsgetIdentities.DomainPolicygetRuleSet;
+            return SharedConstants.KindNames;
         }
 
         private static double getIsFamilyAndAssemblyInvalidTimeZoneException(AutoCadPlugin.Settings a)
@@ -2650,7 +2650,7 @@ namespace HostDllCharTypeInfo
 
         private static string[] getUseAttributeUserKeySet()
         {
-            return EventCommandEventArgsgetIdentities.DomainPolicygetRuleSet;
+            return SharedConstants.KindNames;
         }
 
         private static void GetModuleHandleDayOfYear(Control a, string b)
@@ -2782,7 +2782,7 @@ namespace HostDllCharTypeInfo
 
         private static AutoCadPlugin.Settings getKeySizeGetInteropFieldTypeAndNameFromXmlAttribute(AutoCadPlugin.Settings a)
         {
-            return a.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSCancellationCallbackInfo();
+            return a.CopyForEditing();
         }
 
         private static List<LayoutCell> ClaimsIdentitygetFileSystemRights(LayoutPlan a)
@@ -2882,7 +2882,7 @@ namespace HostDllCharTypeInfo
 
         private static AutoCadPlugin.Settings IntTypeInfoCancellationPending(AutoCadPlugin.Settings a)
         {
-            return a.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSCancellationCallbackInfo();
+            return a.CopyForEditing();
         }
 
         private static Func<Point3d?> PrefixGetRegisteredActivatedClientTypes(OptionsPanel a)

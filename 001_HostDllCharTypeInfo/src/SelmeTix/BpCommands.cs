@@ -280,13 +280,13 @@ namespace SelmeTix
         private static int CountRemainingItems(System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items) => items.Count;
         private static string FormatInteractivePair(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
         private static void ShowItemList(Autodesk.AutoCAD.EditorInput.Editor editor, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items) => WriteItemList(editor, items);
-        private static Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR CreateItemDialog(AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items) => new Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR(settings, items);
+        private static Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.OptionsDialog CreateItemDialog(AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items) => new Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.OptionsDialog(settings, items);
         /// <summary>
         /// Same modal display as ShowDialog. The form stays alive after it closes, so its settings
         /// can still be read afterwards.
         /// </summary>
         private static System.Windows.Forms.DialogResult ShowItemDialog(System.Windows.Forms.Form form) => Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(form);
-        private static AutoCadPlugin.Settings GetDialogSettings(Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR dialog) => dialog.ISerializableDelegateSerializationHolder;
+        private static AutoCadPlugin.Settings GetDialogSettings(Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.OptionsDialog dialog) => dialog.EditedSettings;
         private static void ApplyDialogSettings(Autodesk.AutoCAD.EditorInput.Editor editor, AutoCadPlugin.Settings settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items) => RunLayout(editor, settings, items);
 
         private static unsafe void InitInteractiveThunks()
@@ -322,9 +322,9 @@ namespace SelmeTix
             interactiveThunks[25] = (nint)(delegate*<System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&CountRemainingItems);
             interactiveThunks[26] = (nint)(delegate*<string, object, object, string>)(&FormatInteractivePair);
             interactiveThunks[27] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)(&ShowItemList);
-            interactiveThunks[28] = (nint)(delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR>)(&CreateItemDialog);
+            interactiveThunks[28] = (nint)(delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.OptionsDialog>)(&CreateItemDialog);
             interactiveThunks[33] = (nint)(delegate*<System.Windows.Forms.Form, System.Windows.Forms.DialogResult>)(&ShowItemDialog);
-            interactiveThunks[34] = (nint)(delegate*<Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR, AutoCadPlugin.Settings>)(&GetDialogSettings);
+            interactiveThunks[34] = (nint)(delegate*<Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.OptionsDialog, AutoCadPlugin.Settings>)(&GetDialogSettings);
             interactiveThunks[35] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)(&ApplyDialogSettings);
         }
 
@@ -1163,17 +1163,17 @@ namespace SelmeTix
                 return;
             }
             ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)interactiveThunks[27])(editor, items);
-            var dialog = ((delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR>)interactiveThunks[28])(settings, items);
+            var dialog = ((delegate*<AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.OptionsDialog>)interactiveThunks[28])(settings, items);
             // The dialog's pickers (the empty slots 29-32 of its table) prompt through the pick helpers, as the batch flow's.
             var pickEditor = ((delegate*<BpCommands.InteractiveContext, Autodesk.AutoCAD.EditorInput.Editor>)interactiveThunks[10])(context);
-            dialog.GetCustomAttributeIsCompatibilitySwitchSet = () => PointOfPrompt(pickEditor, string.Empty);
-            dialog.TokenVirtualizationAllowedIsNewCapture = () => PointsOfPrompt(pickEditor);
-            dialog.IReadOnlyDictionaryEncoderReplacementFallbackBuffer = () => ObjectIdOfPrompt(pickEditor);
-            dialog.FailDebuggetLocalDateTime = () => PointOfPrompt(pickEditor, string.Empty);
-            dialog.DuplicateIdentityOptiongetData = () => ObjectIdsOfPrompt(pickEditor, string.Empty);
+            dialog.BasePointPicker = () => PointOfPrompt(pickEditor, string.Empty);
+            dialog.PointsPicker = () => PointsOfPrompt(pickEditor);
+            dialog.DialogEntityPicker = () => ObjectIdOfPrompt(pickEditor);
+            dialog.SecondPointPicker = () => PointOfPrompt(pickEditor, string.Empty);
+            dialog.DialogSelectionPicker = () => ObjectIdsOfPrompt(pickEditor, string.Empty);
             if (((delegate*<System.Windows.Forms.Form, System.Windows.Forms.DialogResult>)interactiveThunks[33])(dialog) == System.Windows.Forms.DialogResult.OK)
             {
-                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)interactiveThunks[35])(editor, ((delegate*<Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.FStringToBSTR, AutoCadPlugin.Settings>)interactiveThunks[34])(dialog), items);
+                ((delegate*<Autodesk.AutoCAD.EditorInput.Editor, AutoCadPlugin.Settings, System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem>, void>)interactiveThunks[35])(editor, ((delegate*<Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue.OptionsDialog, AutoCadPlugin.Settings>)interactiveThunks[34])(dialog), items);
             }
             dialog.Dispose();
         }

@@ -61,7 +61,7 @@ namespace AutoCadPlugin
         public unsafe Settings() => ((delegate* <object, void>)ProcessTable[0])(this);
 
         /// <summary>The copy the callers take before editing (through the clone slot).</summary>
-        public unsafe Settings ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSCancellationCallbackInfo() => (Settings)((delegate* <object, object>)CloneTable[0])(this);
+        public unsafe Settings CopyForEditing() => (Settings)((delegate* <object, object>)CloneTable[0])(this);
 
         /// <summary>The constructor's slot: no copy gives a body, so it sets nothing beyond the field defaults.</summary>
         static void ProcessInstance(object a) { }

@@ -2,7 +2,7 @@ using System;
 
 namespace HostDllCharTypeInfo
 {
-    internal static class EventCommandEventArgsgetIdentities
+    internal static class SharedConstants
     {
         public static string Text1;
         public static string Text2;
@@ -23,9 +23,9 @@ namespace HostDllCharTypeInfo
         public const double Number5 = 29;
         public const double Number6 = 1E-02;
         public const double Number7 = 1.0E+05;
-        public static readonly string[] getSourceSimpleEventTypes = new string[0];
-        public static readonly string[] DomainPolicygetRuleSet = new string[0];
-        public static readonly string[] ParsedMonthNameFromXmlString = new string[0];
+        public static readonly string[] OrderModeNames = new string[0];
+        public static readonly string[] KindNames = new string[0];
+        public static readonly string[] ChoiceNames = new string[0];
         public const int Count1 = 12;
         public const double Number8 = 3;
         public const double Number9 = .66;
@@ -53,13 +53,13 @@ namespace HostDllCharTypeInfo
         /// </summary>
         static void InitializeTable() => FillStartsWithTable();
 
-        static EventCommandEventArgsgetIdentities() => InitializeTable();
+        static SharedConstants() => InitializeTable();
 
         /// <summary>
         /// The first of the shared texts that starts with a (through the StartsWith slot); a itself
         /// when none does. The texts are hidden, so unset ones are skipped.
         /// </summary>
-        public static unsafe string NegativeInfinitySymbolSatellite(string a)
+        public static unsafe string FindTextStartingWith(string a)
         {
             foreach (string b in new[] { Text1, Text2, Text3, Text4, Text5, Text6, Text7, Text8 })
                 if (b != null && ((delegate* <string, string, bool>)StartsWithTable[0])(b, a))

@@ -12,229 +12,229 @@ using TokenizerFreeBufferNull;
 
 namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 {
-    internal partial class FStringToBSTR : Form
+    internal partial class OptionsDialog : Form
     {
         /// <summary>
         /// Public, so the creator of the form assigns it before use. The static helpers read it
         /// through the form instance.
         /// </summary>
         public AutoCadPlugin.Settings
-            ISerializableDelegateSerializationHolder;
+            EditedSettings;
 
-        public List<LayoutWorkItem> FinalizeHijriAdjustment;
+        public List<LayoutWorkItem> LayoutItems;
 
-        public LayoutPlan CanceledAllowHexSpecifier;
+        public LayoutPlan PreviewLayout;
 
         /// <summary>
         /// Callbacks assigned from outside the form. The nullable results may come back empty, and
         /// the helpers that read them test HasValue before taking Value.
         /// </summary>
-        public Func<Point3d?> GetCustomAttributeIsCompatibilitySwitchSet;
+        public Func<Point3d?> BasePointPicker;
 
-        public Func<List<Point3d>> TokenVirtualizationAllowedIsNewCapture;
+        public Func<List<Point3d>> PointsPicker;
 
-        public Func<ObjectId?> IReadOnlyDictionaryEncoderReplacementFallbackBuffer;
+        public Func<ObjectId?> DialogEntityPicker;
 
-        public Func<Point3d?> FailDebuggetLocalDateTime;
+        public Func<Point3d?> SecondPointPicker;
 
-        public Func<ObjectId[]> DuplicateIdentityOptiongetData;
+        public Func<ObjectId[]> DialogSelectionPicker;
 
         /// <summary>
-        /// Created by WebpagePi and disposed through getLongLengthAccountDomainSid.
+        /// Created by CreateTransientPreview and disposed through DisposeTransientPreview.
         /// </summary>
-        private LayoutPreview POLICYCREATESECRETSByteArrayTypeInfo;
+        private LayoutPreview TransientPreview;
 
-        private Timer getDenySetInstancesetDecoderFallback;
+        private Timer DialogPreviewTimer;
 
         /// <summary>
         /// Read by the slider and spin-box sync tables before they touch either control.
         /// </summary>
-        private bool setFaultStringIsUdtReturn;
+        private bool IsSyncingControls;
 
-        private NumericUpDown JapaneseEragetDaylightTransitionStart;
+        private NumericUpDown SizeBox1;
 
-        private NumericUpDown GetDrivesSpinWait;
+        private NumericUpDown SizeBox2;
 
-        private NumericUpDown FromFileTimeEndEvent;
+        private NumericUpDown SizeBox3;
 
-        private NumericUpDown WriteLineAsyncASSEMBLYFLAGSFRAMEWORK;
+        private NumericUpDown SizeCountBox;
 
-        private NumericUpDown LegacyBehaviorEnumConnectionPoints;
+        private NumericUpDown SpacingBox;
 
-        private NumericUpDown getArgsCompatibleFrameworksMetadataEntryFieldId;
+        private NumericUpDown ShareBox;
 
-        private NumericUpDown ValueTypesetMessageId;
+        private NumericUpDown CountBox;
 
-        private NumericUpDown setDecoderFallbackCMSUSAGEPATTERNSCOPEMASK;
+        private NumericUpDown MeasuredSizeBox;
 
-        private NumericUpDown getDirectorySectiongetDate;
+        private NumericUpDown OutputSizeBox1;
 
-        private NumericUpDown OSArchitecturerangeManager;
+        private NumericUpDown OutputSizeBox2;
 
-        private TrackBar MarshalDirectiveExceptiongetDeploymentFlags;
+        private TrackBar ShareSlider;
 
-        private ComboBox TypeNameFormatFlagsReflectionExtensions;
+        private ComboBox FirstChoiceCombo;
 
-        private ComboBox CriticalSerializableValueClasses;
+        private ComboBox SecondChoiceCombo;
 
-        private ComboBox AssemblyKeyNameAttributeListDictionaryInternal;
+        private ComboBox ItemChoiceCombo;
 
-        private ComboBox IetfLanguageTagsetClipboard;
+        private ComboBox OrderModeCombo;
 
-        private ComboBox AllowDashesEnumApplicationPrivateFiles;
+        private ComboBox KindCombo;
 
-        private ComboBox SoapLanguageSwitchValueState;
+        private ComboBox OutputModeCombo;
 
-        private TextBox IsAssemblyNameSetExplicitCachePath;
+        private TextBox FreeTextBox;
 
-        private CheckBox setTextWaitHandle;
+        private CheckBox DisablesItemChoiceCheck;
 
-        private CheckBox HeaderVersionNumberConvR;
+        private CheckBox AutoMeasureCheck;
 
-        private CheckBox PARAMFLAGFOPTgetNoPrompt;
+        private CheckBox OutputCheck1;
 
-        private CheckBox GetDeclaredMethodStoreTransactionOperation;
+        private CheckBox OutputCheck2;
 
-        private CheckBox TicksPerMillisecondSizedArray;
+        private CheckBox FlagCheck1;
 
-        private CheckBox IStringableSHACryptoServiceProvider;
+        private CheckBox FlagCheck2;
 
-        private CheckBox AsyncStateEntryPointCommandLineFile;
+        private CheckBox FlagCheck3;
 
-        private CheckBox TypeLibFuncFlagsFlushAsync;
+        private CheckBox FlagCheck4;
 
-        private CheckBox UseLegacyPathHandlinggetXmlNamespace;
+        private CheckBox FlagCheck5;
 
-        private Label IsUsedUpSurrogateHashtable;
+        private Label DialogStatusLine;
 
-        private Label PrivateProcessMessageParseFailureKind;
+        private Label InfoLine;
 
-        private Button TupleExtensionsMoveDirectory;
+        private Button OkDialogButton;
 
-        private Button SwitchValueStateMethodCall;
+        private Button CancelDialogButton;
 
-        private Button getAssemblyIsPrivateOnFinalRelease;
+        private Button ResetDialogButton;
 
         /// <summary>
         /// Filled once by the static constructor and never reassigned in this file. Every slot
         /// holds a pointer to one of the static methods below.
         /// </summary>
-        private static IntPtr[] InstalledBeginExceptionBlock;
+        private static IntPtr[] DialogConstructorTable;
 
-        private static IntPtr[] COREENDOFSTREAMIMuiResourceTypeIdStringEntry;
+        private static IntPtr[] LabelFactoryTable;
 
-        private static IntPtr[] IAsyncResultEventChannel;
+        private static IntPtr[] SpinBoxFactoryTable;
 
-        private static IntPtr[] GetContainingTypeLibGetLastAccessTime;
+        private static IntPtr[] ComboFactoryTable;
 
-        private static IntPtr[] TruegetCanTransformMultipleBlocks;
+        private static IntPtr[] CheckBoxFactoryTable;
 
-        private static IntPtr[] FindComponentsByReferenceTokenIntegrityLevel;
+        private static IntPtr[] ButtonFactoryTable;
 
-        private static IntPtr[] SMALLRECTgetImportPath;
+        private static IntPtr[] GroupFactoryTable;
 
-        private static IntPtr[] DefaultNameClaimTypeRelativePathTo;
+        private static IntPtr[] DialogLayoutTable;
 
-        private static IntPtr[] ParallelForEachTKINDUNION;
+        private static IntPtr[] LoadControlsTable;
 
-        private static IntPtr[] SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter;
+        private static IntPtr[] ReadControlsTable;
 
-        private static IntPtr[] ReleasePointerTM;
+        private static IntPtr[] SchedulePreviewTable;
 
         /// <summary>
         /// Static, so the value belongs to the type rather than to one dialog. It outlives the
         /// dialog and is seen by the next instance created in the same AppDomain.
         /// </summary>
-        private static Point3d? IgnoreSymbolStoreSequencePointsIRestrictedErrorInfo;
+        private static Point3d? LayoutBasePoint;
 
-        private static Vector3d? getEventSectionliveSessionList;
+        private static Vector3d? PreviewDirection;
 
-        private static IntPtr[] workStealingQueueResetConnectAccess;
+        private static IntPtr[] PreviewStepsTable;
 
-        private static Point3d? BeginGetRequestStreamAppDomainPauseManager;
+        private static Point3d? BasePointPickResult;
 
-        private static Point3d SetMarshalgetApplicationEvidence;
+        private static Point3d BasePointValue;
 
-        private static IntPtr[] BinaryCrossAppDomainAssemblyReadOnlyDictionaryValueCollection;
+        private static IntPtr[] PickBasePointTable;
 
-        private static IntPtr[] CommonDesktopDirectoryDS;
+        private static IntPtr[] PickPointsTable;
 
         /// <summary>
         /// An ObjectId is valid only while its database stays open in this session. A static copy
         /// can refer to a drawing that has since been closed.
         /// </summary>
-        private static ObjectId? ArgsIsArraySetCodeBase;
+        private static ObjectId? PickedEntityId;
 
-        private static ObjectId LinkDemandTYPEFLAGFLICENSED;
+        private static ObjectId EntityIdValue;
 
         /// <summary>
         /// A Handle stays the same across save and reopen of the drawing, unlike an ObjectId.
         /// </summary>
-        private static Handle SMALLRECTAccountComputersSid;
+        private static Handle PickedEntityHandle;
 
-        private static IntPtr[] ReflectionRestrictedMemberAccessgetSafeFileHandle;
+        private static IntPtr[] PickEntityTable;
 
-        private static Point3d? getPermitOnlySetInstanceComEventsMethod;
+        private static Point3d? PickedSecondPoint;
 
-        private static Point3d SerializationMaskmessage;
+        private static Point3d SecondPointValue;
 
-        private static IntPtr[] SourceLengthThreadPoolBoundHandle;
+        private static IntPtr[] PickSecondPointTable;
 
-        private static IntPtr[] AddXmlElementEnumSubcategories;
+        private static IntPtr[] RefreshInfoAndPreviewTable;
 
-        private static IntPtr[] IEvidenceFactoryObjectHandleOnStack;
+        private static IntPtr[] InfoLineTable;
 
-        private static Handle IDLFLAGFLCIDSecurityDocumentElement;
+        private static Handle SelectedObjectHandle;
 
-        private static IntPtr[] CheckSubKeyWritePermissiongetAbbreviatedMonthNames;
+        private static IntPtr[] PickSelectionTable;
 
-        private static IntPtr[] TasksSetActivityIdsGetDaysInYear;
+        private static IntPtr[] ItemValueStatusTable;
 
-        private static IntPtr[] getSpecialKeyLoaderInformation;
+        private static IntPtr[] ItemCountStatusTable;
 
-        private static Handle PutRefDispPropertyIsFieldDef;
+        private static Handle ToggledHandle;
 
-        private static IntPtr[] getQuotaGetDateTime;
+        private static IntPtr[] PickHandlesTable;
 
-        private static IntPtr[] LaunchAppVTEMPTY;
+        private static IntPtr[] StatusPreviewTable;
 
-        private static IntPtr[] HashtableDebugViewExceptionMessage;
+        private static IntPtr[] ResetSettingsTable;
 
-        private static IntPtr[] TwoLetterISOLanguageNamesetAppDomainInitializerArguments;
+        private static IntPtr[] ApplyTable;
 
-        private static IntPtr[] EraTokengetFusionLog;
+        private static IntPtr[] FormClosedTable;
 
-        private static IntPtr[] RegisteredChannelslastCultureName;
+        private static IntPtr[] TimerTickTable;
 
-        private static IntPtr[] ApplicationTrustTrimToSize;
+        private static IntPtr[] ValueChangedTable;
 
-        private static IntPtr[] NativeOffsetExpirationTime;
+        private static IntPtr[] SelectionChangedTable;
 
-        private static IntPtr[] getIsSecurityCriticalPreferFairness;
+        private static IntPtr[] CheckedChangedTable;
 
-        private static IntPtr[] ApplicationIsolationByUserReadBytes;
+        private static IntPtr[] SliderChangedTable;
 
-        private static IntPtr[] CreateFallbackBufferLdelemRef;
+        private static IntPtr[] SliderBoxChangedTable;
 
-        private static IntPtr[] getDaylightTransitionStartCodePageDataFileHeader;
+        private static IntPtr[] TextChangedTable;
 
-        private static IntPtr[] getActivationDatagetGlobalResourceContextBestFitCultureInfo;
+        private static IntPtr[] PreviewNowTable;
 
-        private static IntPtr[] AssemblyIdentityDomainIsolationByUser;
+        private static IntPtr[] CancelTable;
 
-        private static ComboBox getImportPathAreAuditRulesCanonical(FStringToBSTR a)
+        private static ComboBox getImportPathAreAuditRulesCanonical(OptionsDialog a)
         {
-            return a.IetfLanguageTagsetClipboard;
+            return a.OrderModeCombo;
         }
 
-        private static string[] getWrappedObjectBgtUnS()
+        private static string[] GetChoiceNames()
         {
-            return EventCommandEventArgsgetIdentities.ParsedMonthNameFromXmlString;
+            return SharedConstants.ChoiceNames;
         }
 
-        private static CheckBox UrlMembershipConditionRIPEMDManaged(FStringToBSTR a)
+        private static CheckBox UrlMembershipConditionRIPEMDManaged(OptionsDialog a)
         {
-            return a.setTextWaitHandle;
+            return a.DisablesItemChoiceCheck;
         }
 
         private static void getParentWindowHandleUnboxAny(Control a, int b)
@@ -243,7 +243,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static unsafe void
-            BranchsetTarget()
+            FillLoadControlsTable()
         {
             // Table of 69 raw function pointers, slots 0 to 68, each stored as IntPtr. A reader
             // must cast a slot back to exactly the delegate* signature written here before calling
@@ -251,151 +251,151 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // wrong argument layout, and the runtime does not catch this. A new slot needs a
             // larger array length too, or the store throws IndexOutOfRangeException inside the
             // static constructor.
-            ParallelForEachTKINDUNION = new IntPtr[69];
+            LoadControlsTable = new IntPtr[69];
             // The signatures in slots 0 to 5 line up as one chain: fetch a spin box, fetch the
             // settings object, read a double from it, pass three doubles through a helper, convert
             // to decimal, then write NumericUpDown.Value. Slots 6 to 15 repeat the first two links
             // as control/field pairs for further spin boxes.
-            ParallelForEachTKINDUNION[0] = (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>)
+            LoadControlsTable[0] = (IntPtr)(delegate*<OptionsDialog, NumericUpDown>)
                 &SequentialLayoutDebuggerStepperBoundaryAttribute;
-            ParallelForEachTKINDUNION[1] =
-                (IntPtr)(delegate*<FStringToBSTR, AutoCadPlugin.Settings>) (&CancellationTokenAllocateBufferCreatingNewBuffers);
-            ParallelForEachTKINDUNION[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&TypeContractsAreForFinalReleaseComObject);
-            ParallelForEachTKINDUNION[3] =
+            LoadControlsTable[1] =
+                (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings>) (&CancellationTokenAllocateBufferCreatingNewBuffers);
+            LoadControlsTable[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&TypeContractsAreForFinalReleaseComObject);
+            LoadControlsTable[3] =
                 (IntPtr)(delegate*<double, double, double, double>) (&GetIDispatchForObjectGetGeneration);
             // A double-to-decimal cast throws OverflowException for NaN, for either infinity, and
             // for any magnitude above about 7.9e28. The double must therefore be finite and in
             // range before it gets here.
-            ParallelForEachTKINDUNION[4] = (IntPtr)(delegate*<double, decimal>)
+            LoadControlsTable[4] = (IntPtr)(delegate*<double, decimal>)
                 &getDigestMethodMonitoringTotalAllocatedMemorySize;
             // NumericUpDown.Value throws ArgumentOutOfRangeException for a value outside
             // Minimum..Maximum. The control's range has to be set before a stored value is written
             // through this slot.
-            ParallelForEachTKINDUNION[5] =
+            LoadControlsTable[5] =
                 (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&VarEnumGetComponentPayloadPath);
-            ParallelForEachTKINDUNION[6] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&setAssertionServerChannelSinkStack);
-            ParallelForEachTKINDUNION[7] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&VTHRESULTCurrencyNegativePattern);
-            ParallelForEachTKINDUNION[8] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&SetPathListGetManagedCategoryGuid);
-            ParallelForEachTKINDUNION[9] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&opLessThansetPersistKeyInCsp);
-            ParallelForEachTKINDUNION[10] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&Ldargmemid);
-            ParallelForEachTKINDUNION[11] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&ConfigEventsMethodAttributes);
-            ParallelForEachTKINDUNION[12] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&SparseFileUnicodeDataHeader);
-            ParallelForEachTKINDUNION[13] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&SetGroupsetURI);
-            ParallelForEachTKINDUNION[14] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&getPartialTrustVisibilityLevelBlock);
-            ParallelForEachTKINDUNION[15] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&capacityIsByRef);
+            LoadControlsTable[6] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&setAssertionServerChannelSinkStack);
+            LoadControlsTable[7] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&VTHRESULTCurrencyNegativePattern);
+            LoadControlsTable[8] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&SetPathListGetManagedCategoryGuid);
+            LoadControlsTable[9] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&opLessThansetPersistKeyInCsp);
+            LoadControlsTable[10] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&Ldargmemid);
+            LoadControlsTable[11] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&ConfigEventsMethodAttributes);
+            LoadControlsTable[12] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&SparseFileUnicodeDataHeader);
+            LoadControlsTable[13] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&SetGroupsetURI);
+            LoadControlsTable[14] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&getPartialTrustVisibilityLevelBlock);
+            LoadControlsTable[15] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&capacityIsByRef);
             // Slots 16 to 18 form the slider chain: fetch the TrackBar, pass three doubles through
             // the helper, write an int Value. TrackBar.Value also throws
             // ArgumentOutOfRangeException outside Minimum..Maximum.
-            ParallelForEachTKINDUNION[16] =
-                (IntPtr)(delegate*<FStringToBSTR, TrackBar>) (&UseDigitPrefixInTokensTKINDMAX);
-            ParallelForEachTKINDUNION[17] =
+            LoadControlsTable[16] =
+                (IntPtr)(delegate*<OptionsDialog, TrackBar>) (&UseDigitPrefixInTokensTKINDMAX);
+            LoadControlsTable[17] =
                 (IntPtr)(delegate*<double, double, double, double>) (&FoundYearPatternFlagIDefinitionIdentity);
-            ParallelForEachTKINDUNION[18] =
+            LoadControlsTable[18] =
                 (IntPtr)(delegate*<TrackBar, int, void>) (&UtcIsInvalid);
             // Slots 19 to 21 go combo box, bool field, then SelectedIndex setter. SelectedIndex
             // accepts only -1, which clears the selection, or 0 to Items.Count - 1. Any other
             // value throws ArgumentOutOfRangeException.
-            ParallelForEachTKINDUNION[19] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&COMServerTypeLibraryInlineMethod);
-            ParallelForEachTKINDUNION[20] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&FileWritableTypeProgramFilesX);
-            ParallelForEachTKINDUNION[21] =
+            LoadControlsTable[19] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&COMServerTypeLibraryInlineMethod);
+            LoadControlsTable[20] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&FileWritableTypeProgramFilesX);
+            LoadControlsTable[21] =
                 (IntPtr)(delegate*<ListControl, int, void>) (&CommonAceCallerLineNumberAttribute);
-            ParallelForEachTKINDUNION[22] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&HexBinaryConsoleApplication);
-            ParallelForEachTKINDUNION[23] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&RegistryValueKindBindingFlags);
-            ParallelForEachTKINDUNION[24] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&startIndexAdministerIsolatedStorageByUser);
-            ParallelForEachTKINDUNION[25] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&getImportPathAreAuditRulesCanonical);
-            ParallelForEachTKINDUNION[26] = (IntPtr)(delegate*<string[]>) (&AssertFiltersgetRights);
-            ParallelForEachTKINDUNION[27] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&SoapAttributegetXmlNsForClrTypeWithAssembly);
+            LoadControlsTable[22] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&HexBinaryConsoleApplication);
+            LoadControlsTable[23] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&RegistryValueKindBindingFlags);
+            LoadControlsTable[24] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&startIndexAdministerIsolatedStorageByUser);
+            LoadControlsTable[25] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&getImportPathAreAuditRulesCanonical);
+            LoadControlsTable[26] = (IntPtr)(delegate*<string[]>) (&GetOrderModeNamesForLoad);
+            LoadControlsTable[27] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&SoapAttributegetXmlNsForClrTypeWithAssembly);
             // Slots 28 and 29 are Math.Min and Math.Max on ints. Together they can clamp an index
             // into a list. Example: with three items, Max(0, Min(7, 2)) = 2, so a stored index of
             // 7 becomes the last valid index.
-            ParallelForEachTKINDUNION[28] =
+            LoadControlsTable[28] =
                 (IntPtr)(delegate*<int, int, int>) (&SiteServerAuthorityIsHideBySig);
-            ParallelForEachTKINDUNION[29] =
+            LoadControlsTable[29] =
                 (IntPtr)(delegate*<int, int, int>) (&StrongNameIdentityPermissionsetHandle);
-            ParallelForEachTKINDUNION[30] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&IsNullTokenStartEntity);
-            ParallelForEachTKINDUNION[31] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&ManifestEtwIsContextOK);
+            LoadControlsTable[30] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&IsNullTokenStartEntity);
+            LoadControlsTable[31] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&ManifestEtwIsContextOK);
             // Slots 32 to 34 go text box, string field, then Text setter. Setting Text raises
             // TextChanged whenever the text differs.
-            ParallelForEachTKINDUNION[32] =
-                (IntPtr)(delegate*<FStringToBSTR, TextBox>) (&ForEachStageComponent);
-            ParallelForEachTKINDUNION[33] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>) (&ECBMajorVersion);
-            ParallelForEachTKINDUNION[34] =
+            LoadControlsTable[32] =
+                (IntPtr)(delegate*<OptionsDialog, TextBox>) (&ForEachStageComponent);
+            LoadControlsTable[33] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>) (&ECBMajorVersion);
+            LoadControlsTable[34] =
                 (IntPtr)(delegate*<Control, string, void>) (&InvalidOleVariantTypeExceptionDisplayName);
             // Slots 35 to 37 go check box, bool field, then Checked setter. Writing Checked raises
             // CheckedChanged when the value changes, so any handler already attached runs during
             // this write.
-            ParallelForEachTKINDUNION[35] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&UrlMembershipConditionRIPEMDManaged);
-            ParallelForEachTKINDUNION[36] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&DeclaringTypeAllowParentheses);
-            ParallelForEachTKINDUNION[37] = (IntPtr)(delegate*<CheckBox, bool, void>) (&DefineDynamicModuleIDeploymentMetadataEntry);
-            ParallelForEachTKINDUNION[38] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&SwapMethodBodygetPss);
-            ParallelForEachTKINDUNION[39] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ExecuteFileReturnParameter);
-            ParallelForEachTKINDUNION[40] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&ReadBufferAsyncdgetManifestFlags);
-            ParallelForEachTKINDUNION[41] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&PortableRestrictedErrorObject);
-            ParallelForEachTKINDUNION[42] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>) (&IsInheritedMessageDictionary);
+            LoadControlsTable[35] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&UrlMembershipConditionRIPEMDManaged);
+            LoadControlsTable[36] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&DeclaringTypeAllowParentheses);
+            LoadControlsTable[37] = (IntPtr)(delegate*<CheckBox, bool, void>) (&DefineDynamicModuleIDeploymentMetadataEntry);
+            LoadControlsTable[38] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&SwapMethodBodygetPss);
+            LoadControlsTable[39] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ExecuteFileReturnParameter);
+            LoadControlsTable[40] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&ReadBufferAsyncdgetManifestFlags);
+            LoadControlsTable[41] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&PortableRestrictedErrorObject);
+            LoadControlsTable[42] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>) (&IsInheritedMessageDictionary);
             // Slots 43 to 45 give a string's length, a string list and an equality test. The == in
             // slot 45 is ordinal and case-sensitive: "Abc" == "abc" is false.
-            ParallelForEachTKINDUNION[43] =
+            LoadControlsTable[43] =
                 (IntPtr)(delegate*<string, int>) (&BinaryArrayNonSerializedAttribute);
-            ParallelForEachTKINDUNION[44] = (IntPtr)(delegate*<string[]>) (&SetBufferSizeGetFullPath);
-            ParallelForEachTKINDUNION[45] = (IntPtr)(delegate*<string, string, bool>) (&setSelfAffectingProcessMgmtIsWaitNotificationRequired);
-            ParallelForEachTKINDUNION[46] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&setAssemblyNameBaseStream);
-            ParallelForEachTKINDUNION[47] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&DateTimeKindIsResource);
-            ParallelForEachTKINDUNION[48] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&RegistryViewgetStructuralComparer);
-            ParallelForEachTKINDUNION[49] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&RegisteredChannelListCOMServerImplementedClsid);
-            ParallelForEachTKINDUNION[50] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&BuiltinPerformanceMonitoringUsersSidgetKeyName);
-            ParallelForEachTKINDUNION[51] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&BinaryCrossAppDomainStringComEventsInfo);
-            ParallelForEachTKINDUNION[52] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&WriteToUnderlyingStreamAsyncdUseLeapYearMonth);
-            ParallelForEachTKINDUNION[53] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&getWindowTopOSINFOARRAY);
-            ParallelForEachTKINDUNION[54] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&EnumCategoryInstancesSetDynamicBase);
-            ParallelForEachTKINDUNION[55] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&NotSupportedExceptionBCLDebug);
-            ParallelForEachTKINDUNION[56] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&getUsageAllowedSurrogateHashtable);
-            ParallelForEachTKINDUNION[57] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&getIsConstructorRectArray);
-            ParallelForEachTKINDUNION[58] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&CalendarAlgorithmTypeProcessorFallbackListValid);
-            ParallelForEachTKINDUNION[59] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&getNextSpinWillYieldSetAccessRule);
-            ParallelForEachTKINDUNION[60] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&NumLockOngetApproximateSize);
-            ParallelForEachTKINDUNION[61] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&RemoveFullTrustAssemblyConvU);
-            ParallelForEachTKINDUNION[62] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&getVariantTypeGetEventProviderName);
-            ParallelForEachTKINDUNION[63] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&AddOnLoopTimer);
-            ParallelForEachTKINDUNION[64] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ConvertHexDigitRead);
-            ParallelForEachTKINDUNION[65] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&ImplementedClsidGetArguments);
-            ParallelForEachTKINDUNION[66] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&IsHeldBestFitEnabled);
-            ParallelForEachTKINDUNION[67] = (IntPtr)(delegate*<FStringToBSTR, void>) (&CreateFromBinaryFormCultureNotFoundException);
-            ParallelForEachTKINDUNION[68] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&DangerousGetRawExecutionContextImporterEventKind);
+            LoadControlsTable[44] = (IntPtr)(delegate*<string[]>) (&GetKindNamesForLoad);
+            LoadControlsTable[45] = (IntPtr)(delegate*<string, string, bool>) (&setSelfAffectingProcessMgmtIsWaitNotificationRequired);
+            LoadControlsTable[46] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&setAssemblyNameBaseStream);
+            LoadControlsTable[47] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&DateTimeKindIsResource);
+            LoadControlsTable[48] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&RegistryViewgetStructuralComparer);
+            LoadControlsTable[49] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&RegisteredChannelListCOMServerImplementedClsid);
+            LoadControlsTable[50] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&BuiltinPerformanceMonitoringUsersSidgetKeyName);
+            LoadControlsTable[51] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&BinaryCrossAppDomainStringComEventsInfo);
+            LoadControlsTable[52] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&WriteToUnderlyingStreamAsyncdUseLeapYearMonth);
+            LoadControlsTable[53] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&getWindowTopOSINFOARRAY);
+            LoadControlsTable[54] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&EnumCategoryInstancesSetDynamicBase);
+            LoadControlsTable[55] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&NotSupportedExceptionBCLDebug);
+            LoadControlsTable[56] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&getUsageAllowedSurrogateHashtable);
+            LoadControlsTable[57] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&getIsConstructorRectArray);
+            LoadControlsTable[58] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&CalendarAlgorithmTypeProcessorFallbackListValid);
+            LoadControlsTable[59] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&getNextSpinWillYieldSetAccessRule);
+            LoadControlsTable[60] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&NumLockOngetApproximateSize);
+            LoadControlsTable[61] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&RemoveFullTrustAssemblyConvU);
+            LoadControlsTable[62] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&getVariantTypeGetEventProviderName);
+            LoadControlsTable[63] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&AddOnLoopTimer);
+            LoadControlsTable[64] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ConvertHexDigitRead);
+            LoadControlsTable[65] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&ImplementedClsidGetArguments);
+            LoadControlsTable[66] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&IsHeldBestFitEnabled);
+            LoadControlsTable[67] = (IntPtr)(delegate*<OptionsDialog, void>) (&CreateFromBinaryFormCultureNotFoundException);
+            LoadControlsTable[68] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&DangerousGetRawExecutionContextImporterEventKind);
         }
 
-        private static CheckBox ClearCachedDataBeq(FStringToBSTR a, string b, int c, int d, int e)
+        private static CheckBox ClearCachedDataBeq(OptionsDialog a, string b, int c, int d, int e)
         {
-            return a.getItemsCustomQueryInterfaceMode(b, c, d, e);
+            return a.CreateDialogCheckBox(b, c, d, e);
         }
 
-        private static NumericUpDown Ldargmemid(FStringToBSTR a)
+        private static NumericUpDown Ldargmemid(OptionsDialog a)
         {
-            return a.WriteLineAsyncASSEMBLYFLAGSFRAMEWORK;
+            return a.SizeCountBox;
         }
 
 
@@ -409,14 +409,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Top = b;
         }
 
-        private static string[] AssertFiltersgetRights()
+        private static string[] GetOrderModeNamesForLoad()
         {
-            return EventCommandEventArgsgetIdentities.getSourceSimpleEventTypes;
+            return SharedConstants.OrderModeNames;
         }
 
-        private static CheckBox SetLastAccessTimePureAttribute(FStringToBSTR a)
+        private static CheckBox SetLastAccessTimePureAttribute(OptionsDialog a)
         {
-            return a.TypeLibFuncFlagsFlushAsync;
+            return a.FlagCheck4;
         }
 
         private static void SortableDateTimePatternCultureFallbackList(ButtonBase a, FlatStyle b)
@@ -424,7 +424,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.FlatStyle = b;
         }
 
-        private static LayoutPreview WebpagePi()
+        private static LayoutPreview CreateTransientPreview()
         {
             return new LayoutPreview();
         }
@@ -438,9 +438,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.getMethodBaseTokenPrivileges(b, c, d, e);
         }
 
-        private static ComboBox COMServerTypeLibraryInlineMethod(FStringToBSTR a)
+        private static ComboBox COMServerTypeLibraryInlineMethod(OptionsDialog a)
         {
-            return a.TypeNameFormatFlagsReflectionExtensions;
+            return a.FirstChoiceCombo;
         }
 
         /// <summary>
@@ -462,46 +462,46 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         /// Runs once, before the first instance is built and before any other static member is
         /// used, so every function-pointer table below is filled before any code can read a slot.
         /// Each call writes only its own array and takes no input. If any one of them throws, the
-        /// type is left uninitialised and every later use of FStringToBSTR raises
+        /// type is left uninitialised and every later use of OptionsDialog raises
         /// TypeInitializationException.
         /// </summary>
-        static FStringToBSTR()
+        static OptionsDialog()
         {
-            TypesAlwaysEVENTINFOCLASS();
-            mactivityFiltersetKeywords();
-            ProgramFilesXFailedAccess();
-            CursorLeftgetNextActivator();
-            TypeFilterPM();
-            GetSecurityDescriptorSddlFormIPropertyValue();
-            getPartialTrustVisibleAssembliesBinaryParser();
-            StackTraceNumberNegativePattern();
-            FromFileTimeUtcEventWrittenEventArgs();
-            XorResolveRef();
-            ThreadPoolBoundHandleExceptionHandlingClause();
-            ThreadTransferReceiveObjSYSWIN();
-            ThaiBuddhistCalendarConfigNodeType();
-            NativeRegisterStackIsConsoleEnabled();
-            IEnumConnectionPointsCategoryMembershipEntryFieldId();
-            FieldInfoNotSupportedInComparableType();
-            getLeaseManagerPollTimeDP();
-            ReturnTypeCustomAttributesaddCancelKeyPress();
-            PrelinkAllSynchronousAsyncResult();
-            SecurityPermissionAttributeCharSetAuto();
-            getFrameworkNameIFormatProvider();
-            UCOMIEnumStringNotOnCanceled();
-            ErrorgetTypeContainingContracts();
-            AuthenticationInstantgetCalendarWeekRule();
-            BindHandlegetDirectoryName();
-            ArgumentOutOfRangeSmallCapacityChange();
-            BranchsetTarget();
-            TrySetExceptionPolicyStatementAttribute();
-            ActivationTypeTopDirectoryOnly();
-            getEntryAssemblyRSACspObject();
-            GetVersionmactivityFilter();
-            KeyValuePairMarshalerLPTStr();
-            GetBinaryFormaddCancelKeyPress();
-            DESCKINDVARDESCGetTypeInfoOfGuid();
-            TargetedPatchingOptOutAttributeIsNewContextOK();
+            FillCancelTable();
+            FillPreviewNowTable();
+            FillTextChangedTable();
+            FillSliderBoxChangedTable();
+            FillSliderChangedTable();
+            FillCheckedChangedTable();
+            FillSelectionChangedTable();
+            FillValueChangedTable();
+            FillTimerTickTable();
+            FillFormClosedTable();
+            FillApplyTable();
+            FillResetSettingsTable();
+            FillStatusPreviewTable();
+            FillPickHandlesTable();
+            FillItemCountStatusTable();
+            FillItemValueStatusTable();
+            FillPickSelectionTable();
+            FillInfoLineTable();
+            FillRefreshInfoAndPreviewTable();
+            FillPickSecondPointTable();
+            FillPickEntityTable();
+            FillPickPointsTable();
+            FillPickBasePointTable();
+            FillPreviewStepsTable();
+            FillSchedulePreviewTable();
+            FillReadControlsTable();
+            FillLoadControlsTable();
+            FillDialogLayoutTable();
+            FillGroupFactoryTable();
+            FillButtonFactoryTable();
+            FillCheckBoxFactoryTable();
+            FillComboFactoryTable();
+            FillSpinBoxFactoryTable();
+            FillLabelFactoryTable();
+            FillDialogConstructorTable();
         }
 
         private static void getEndOfStreamgetGenericParameterPosition(Control a, int b)
@@ -509,14 +509,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Left = b;
         }
 
-        private static NumericUpDown InvalidOperationEmptyQueueInterfaceImpl(FStringToBSTR a)
+        private static NumericUpDown InvalidOperationEmptyQueueInterfaceImpl(OptionsDialog a)
         {
-            return a.FromFileTimeEndEvent;
+            return a.SizeBox3;
         }
 
-        private static NumericUpDown GetMethodSignatureTYPEFLAGFNONEXTENSIBLE(FStringToBSTR a)
+        private static NumericUpDown GetMethodSignatureTYPEFLAGFNONEXTENSIBLE(OptionsDialog a)
         {
-            return a.getDirectorySectiongetDate;
+            return a.OutputSizeBox1;
         }
 
         private static int getUsageAllowedSurrogateHashtable(
@@ -530,9 +530,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.CancelButton = b;
         }
 
-        private static void DangerousGetRawExecutionContextImporterEventKind(FStringToBSTR a)
+        private static void DangerousGetRawExecutionContextImporterEventKind(OptionsDialog a)
         {
-            a.LegacyEvidenceWrapperAllocCoTaskMem();
+            a.SchedulePreview();
         }
 
         private static void NoScrubDataWindowsSubAuthority(ButtonBase a, bool b)
@@ -545,9 +545,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Maximum = b;
         }
 
-        private static Button TimerQueueTimerNewLine(FStringToBSTR a)
+        private static Button TimerQueueTimerNewLine(OptionsDialog a)
         {
-            return a.TupleExtensionsMoveDirectory;
+            return a.OkDialogButton;
         }
 
         private static void BinderPermissionSetTriple(Control a, int b)
@@ -562,59 +562,59 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Enabled = b;
         }
 
-        private static CheckBox lpvarValuegetMayLeakOnAbort(FStringToBSTR a)
+        private static CheckBox lpvarValuegetMayLeakOnAbort(OptionsDialog a)
         {
-            return a.PARAMFLAGFOPTgetNoPrompt;
+            return a.OutputCheck1;
         }
 
-        private static unsafe void getEntryAssemblyRSACspObject()
+        private static unsafe void FillButtonFactoryTable()
         {
             // Table of 14 pointers for building a button. It holds create, Text, Left, Top, Width,
             // Height, FlatStyle, the empty colour, a colour compare, UseVisualStyleBackColor,
             // BackColor, white, ForeColor and the Click subscription.
-            FindComponentsByReferenceTokenIntegrityLevel = new IntPtr[14];
-            FindComponentsByReferenceTokenIntegrityLevel[0] = (IntPtr)(delegate*<Button>)(&OtherNotAssignedTokenPrimaryGroup);
-            FindComponentsByReferenceTokenIntegrityLevel[1] = (IntPtr)(delegate*<Control, string, void>)
+            ButtonFactoryTable = new IntPtr[14];
+            ButtonFactoryTable[0] = (IntPtr)(delegate*<Button>)(&OtherNotAssignedTokenPrimaryGroup);
+            ButtonFactoryTable[1] = (IntPtr)(delegate*<Control, string, void>)
                 (&PropagationFlagsResourceWriter);
-            FindComponentsByReferenceTokenIntegrityLevel[2] = (IntPtr)(delegate*<Control, int, void>) (&getEndOfStreamgetGenericParameterPosition);
-            FindComponentsByReferenceTokenIntegrityLevel[3] = (IntPtr)(delegate*<Control, int, void>) (&IDescriptionMetadataEntryDigestMethod);
-            FindComponentsByReferenceTokenIntegrityLevel[4] =
+            ButtonFactoryTable[2] = (IntPtr)(delegate*<Control, int, void>) (&getEndOfStreamgetGenericParameterPosition);
+            ButtonFactoryTable[3] = (IntPtr)(delegate*<Control, int, void>) (&IDescriptionMetadataEntryDigestMethod);
+            ButtonFactoryTable[4] =
                 (IntPtr)(delegate*<Control, int, void>) (&AuthenticatedUserSidCos);
-            FindComponentsByReferenceTokenIntegrityLevel[5] =
+            ButtonFactoryTable[5] =
                 (IntPtr)(delegate*<Control, int, void>) (&getParentWindowHandleUnboxAny);
-            FindComponentsByReferenceTokenIntegrityLevel[6] =
+            ButtonFactoryTable[6] =
                 (IntPtr)(delegate*<ButtonBase, FlatStyle, void>) (&SortableDateTimePatternCultureFallbackList);
             // Color.Empty is the standard unset colour, so comparing against it in slot 8 tells a
             // passed colour apart from none. Color equality also compares known-colour identity
             // and name: Color.White != Color.FromArgb(255, 255, 255) is true even though both are
             // white.
-            FindComponentsByReferenceTokenIntegrityLevel[7] =
+            ButtonFactoryTable[7] =
                 (IntPtr)(delegate*<Color>) (&IsCanceledsetSelfAffectingProcessMgmt);
-            FindComponentsByReferenceTokenIntegrityLevel[8] =
+            ButtonFactoryTable[8] =
                 (IntPtr)(delegate*<Color, Color, bool>) (&UndefinedVisibleToAllHosts);
             // While UseVisualStyleBackColor is true the themed background is drawn instead of
             // BackColor. It has to be false for a custom back colour to show.
-            FindComponentsByReferenceTokenIntegrityLevel[9] =
+            ButtonFactoryTable[9] =
                 (IntPtr)(delegate*<ButtonBase, bool, void>) (&NoScrubDataWindowsSubAuthority);
-            FindComponentsByReferenceTokenIntegrityLevel[10] =
+            ButtonFactoryTable[10] =
                 (IntPtr)(delegate*<Control, Color, void>) (&UIPermissionAttributeUCOMIPersistFile);
-            FindComponentsByReferenceTokenIntegrityLevel[11] = (IntPtr)(delegate*<Color>) (&CollapsedPOLICYNOTIFICATION);
-            FindComponentsByReferenceTokenIntegrityLevel[12] =
+            ButtonFactoryTable[11] = (IntPtr)(delegate*<Color>) (&CollapsedPOLICYNOTIFICATION);
+            ButtonFactoryTable[12] =
                 (IntPtr)(delegate*<Control, Color, void>) (&RetvalReadArray);
             // Click += adds a handler. Wiring the same button twice runs the handler twice per
             // click.
-            FindComponentsByReferenceTokenIntegrityLevel[13] = (IntPtr)(delegate*<Control, EventHandler, void>)
+            ButtonFactoryTable[13] = (IntPtr)(delegate*<Control, EventHandler, void>)
                 (&AssignDelegatetypeName);
         }
 
-        private static NumericUpDown setAssertionServerChannelSinkStack(FStringToBSTR a)
+        private static NumericUpDown setAssertionServerChannelSinkStack(OptionsDialog a)
         {
-            return a.GetDrivesSpinWait;
+            return a.SizeBox2;
         }
 
-        private static ComboBox setAssemblyNameBaseStream(FStringToBSTR a)
+        private static ComboBox setAssemblyNameBaseStream(OptionsDialog a)
         {
-            return a.AllowDashesEnumApplicationPrivateFiles;
+            return a.KindCombo;
         }
 
         private static double
@@ -638,228 +638,228 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return GridLayout.BuildGridLayout(a, b, c, d, e, f);
         }
 
-        private static Label ArrayDecodeHexString(FStringToBSTR a, string b, int c, int d, int e)
+        private static Label ArrayDecodeHexString(OptionsDialog a, string b, int c, int d, int e)
         {
-            return a.ChannelPriorityIDispatchConstantAttribute(b, c, d, e);
+            return a.CreateDialogLabel(b, c, d, e);
         }
 
         private static unsafe void
-            TrySetExceptionPolicyStatementAttribute()
+            FillDialogLayoutTable()
         {
             // Table of 98 pointers used to build the layout. Roughly: slots 0 to 10 set up the
             // form (text, border, maximize and minimize boxes, start position, client size, font,
             // colour). The rest create group boxes, labels, spin boxes, the slider, combo boxes,
             // check boxes, a text box and buttons, add them to a ControlCollection, and wire their
             // events. Slots 96 and 97 set the accept and cancel buttons.
-            DefaultNameClaimTypeRelativePathTo = new IntPtr[98];
-            DefaultNameClaimTypeRelativePathTo[0] =
+            DialogLayoutTable = new IntPtr[98];
+            DialogLayoutTable[0] =
                 (IntPtr)(delegate*<Control, string, void>) (&CancelFullGCNotificationgetCer);
-            DefaultNameClaimTypeRelativePathTo[1] =
+            DialogLayoutTable[1] =
                 (IntPtr)(delegate*<Form, FormBorderStyle, void>) (&SafeLsaLogonProcessHandleReadCache);
-            DefaultNameClaimTypeRelativePathTo[2] =
+            DialogLayoutTable[2] =
                 (IntPtr)(delegate*<Form, bool, void>) (&BuiltInPermissionIndexCMSHASHTRANSFORMIDENTITY);
-            DefaultNameClaimTypeRelativePathTo[3] = (IntPtr)(delegate*<Form, bool, void>) (&IgnorableSymbolBox);
+            DialogLayoutTable[3] = (IntPtr)(delegate*<Form, bool, void>) (&IgnorableSymbolBox);
             // StartPosition only takes effect if it is set before the form is first shown.
-            DefaultNameClaimTypeRelativePathTo[4] =
+            DialogLayoutTable[4] =
                 (IntPtr)(delegate*<Form, FormStartPosition, void>) (&CdfIdentityParseFlags);
             // Returns a Size boxed as object. The caller must unbox it to Size exactly, since
             // unboxing to any other type throws InvalidCastException, before passing it to the
             // Size setter in slot 6.
-            DefaultNameClaimTypeRelativePathTo[5] = (IntPtr)(delegate*<int, int, object>)
+            DialogLayoutTable[5] = (IntPtr)(delegate*<int, int, object>)
                 &GetPropertiesForNewContextGetRuntimeFields;
-            DefaultNameClaimTypeRelativePathTo[6] =
+            DialogLayoutTable[6] =
                 (IntPtr)(delegate*<Form, Size, void>) (&GetDeclaredNestedTypePrivateBinPathProbeValue);
             // Font(name, size) takes the size in points. A size of zero or less, or one that is
             // not finite, throws ArgumentException.
-            DefaultNameClaimTypeRelativePathTo[7] =
+            DialogLayoutTable[7] =
                 (IntPtr)(delegate*<string, float, Font>) (&ClipboardToByteArray);
-            DefaultNameClaimTypeRelativePathTo[8] =
+            DialogLayoutTable[8] =
                 (IntPtr)(delegate*<Control, Font, void>) (&PardortaRexvokeEndNMToken);
             // Color.FromArgb(r, g, b) sets alpha to 255 and throws ArgumentException if any part
             // lies outside 0 to 255.
-            DefaultNameClaimTypeRelativePathTo[9] =
+            DialogLayoutTable[9] =
                 (IntPtr)(delegate*<int, int, int, Color>) (&PacketLdftn);
-            DefaultNameClaimTypeRelativePathTo[10] =
+            DialogLayoutTable[10] =
                 (IntPtr)(delegate*<Control, Color, void>) (&ClipboardUtcNow);
-            DefaultNameClaimTypeRelativePathTo[11] =
-                (IntPtr)(delegate*<FStringToBSTR, string, int, int, int, int, GroupBox>) (&GenericAceReadInt);
-            DefaultNameClaimTypeRelativePathTo[12] =
+            DialogLayoutTable[11] =
+                (IntPtr)(delegate*<OptionsDialog, string, int, int, int, int, GroupBox>) (&GenericAceReadInt);
+            DialogLayoutTable[12] =
                 (IntPtr)(delegate*<Control, Control.ControlCollection>) (&MetadataSectionKeyInfoElementSetNativeFunction);
-            DefaultNameClaimTypeRelativePathTo[13] =
-                (IntPtr)(delegate*<FStringToBSTR, string, int, int, int, Label>) (&NonVersionableAttributeRegisterChannel);
-            DefaultNameClaimTypeRelativePathTo[14] =
+            DialogLayoutTable[13] =
+                (IntPtr)(delegate*<OptionsDialog, string, int, int, int, Label>) (&NonVersionableAttributeRegisterChannel);
+            DialogLayoutTable[14] =
                 (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&GetComponentStringTableStringsgetFullTypeName);
             // Spin-box factory taking three ints, two doubles, an int and a double. The meaning of
-            // each argument is fixed by HostPolicyLevelgetDescription, so the order must match
+            // each argument is fixed by CreateSpinBox, so the order must match
             // that method.
-            DefaultNameClaimTypeRelativePathTo[15] = (IntPtr)(delegate*<FStringToBSTR, int, int, int, double, double,
+            DialogLayoutTable[15] = (IntPtr)(delegate*<OptionsDialog, int, int, int, double, double,
                 int, double, NumericUpDown>) &getAddressKindCMSSECTIONIDCATEGORYINSTANCESECTION;
-            DefaultNameClaimTypeRelativePathTo[16] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&INormalizeForIsolatedStorageEventRegistrationTokenTable);
-            DefaultNameClaimTypeRelativePathTo[17] =
+            DialogLayoutTable[16] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&INormalizeForIsolatedStorageEventRegistrationTokenTable);
+            DialogLayoutTable[17] =
                 (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&IsByRefsetChangeAccessControl);
-            DefaultNameClaimTypeRelativePathTo[18] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&ExceptionObjectLinkDemand);
-            DefaultNameClaimTypeRelativePathTo[19] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&InvalidOperationEmptyQueueInterfaceImpl);
-            DefaultNameClaimTypeRelativePathTo[20] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&DisablePrivateReflectionAttributeConsoleCancelEventArgs);
-            DefaultNameClaimTypeRelativePathTo[21] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&KeyContainerNameInterfaceMethods);
-            DefaultNameClaimTypeRelativePathTo[22] = (IntPtr)(delegate*<Control, Control.ControlCollection>)
+            DialogLayoutTable[18] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&ExceptionObjectLinkDemand);
+            DialogLayoutTable[19] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&InvalidOperationEmptyQueueInterfaceImpl);
+            DialogLayoutTable[20] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&DisablePrivateReflectionAttributeConsoleCancelEventArgs);
+            DialogLayoutTable[21] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&KeyContainerNameInterfaceMethods);
+            DialogLayoutTable[22] = (IntPtr)(delegate*<Control, Control.ControlCollection>)
                 &SerializationEventsCachePrivateBinPath;
-            DefaultNameClaimTypeRelativePathTo[23] =
+            DialogLayoutTable[23] =
                 (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&LdcIISCIIDecoder);
-            DefaultNameClaimTypeRelativePathTo[24] =
+            DialogLayoutTable[24] =
                 (IntPtr)(delegate*<TrackBar>) (&setKeepAliveGetHashFromAssemblyFile);
-            DefaultNameClaimTypeRelativePathTo[25] =
-                (IntPtr)(delegate*<FStringToBSTR, TrackBar>) (&OrdinalCleanUpManagedData);
-            DefaultNameClaimTypeRelativePathTo[26] =
+            DialogLayoutTable[25] =
+                (IntPtr)(delegate*<OptionsDialog, TrackBar>) (&OrdinalCleanUpManagedData);
+            DialogLayoutTable[26] =
                 (IntPtr)(delegate*<Control, int, void>) (&getChannelUrisIsAnsiClass);
-            DefaultNameClaimTypeRelativePathTo[27] =
+            DialogLayoutTable[27] =
                 (IntPtr)(delegate*<Control, int, void>) (&ReadOnlyDictionaryKeyCollectiongetIdentity);
-            DefaultNameClaimTypeRelativePathTo[28] =
+            DialogLayoutTable[28] =
                 (IntPtr)(delegate*<Control, int, void>) (&InfoMarshalDirectiveException);
-            DefaultNameClaimTypeRelativePathTo[29] =
+            DialogLayoutTable[29] =
                 (IntPtr)(delegate*<Control, int, void>) (&setAuthenticatedGetStandardSandbox);
             // Slots 30 to 34 set TrackBar Minimum, Maximum, TickFrequency, SmallChange and
             // LargeChange, in that order. SmallChange and LargeChange throw
             // ArgumentOutOfRangeException for negative values.
-            DefaultNameClaimTypeRelativePathTo[30] =
+            DialogLayoutTable[30] =
                 (IntPtr)(delegate*<TrackBar, int, void>) (&ArrayListEnumeratorGeoId);
-            DefaultNameClaimTypeRelativePathTo[31] =
+            DialogLayoutTable[31] =
                 (IntPtr)(delegate*<TrackBar, int, void>) (&getCompressedStacktypeName);
-            DefaultNameClaimTypeRelativePathTo[32] =
+            DialogLayoutTable[32] =
                 (IntPtr)(delegate*<TrackBar, int, void>) (&RemotingConfigHandlerIsOutputRedirected);
-            DefaultNameClaimTypeRelativePathTo[33] =
+            DialogLayoutTable[33] =
                 (IntPtr)(delegate*<TrackBar, int, void>) (&AssemblyEvidenceCreateEphemeralKey);
-            DefaultNameClaimTypeRelativePathTo[34] = (IntPtr)(delegate*<TrackBar, int, void>)
+            DialogLayoutTable[34] = (IntPtr)(delegate*<TrackBar, int, void>)
                 &SoapLanguageClose;
             // Each of these factories builds an EventHandler from a target object and a raw method
             // pointer. The pointer must address a method with EventHandler's signature: an
             // instance method of the target, or a static method with a null target. Nothing here
             // checks that.
-            DefaultNameClaimTypeRelativePathTo[35] = (IntPtr)(delegate*<object, nint, EventHandler>)
+            DialogLayoutTable[35] = (IntPtr)(delegate*<object, nint, EventHandler>)
                 &SimpleXmlFormatgetPermitOnlySetInstance;
-            DefaultNameClaimTypeRelativePathTo[36] =
+            DialogLayoutTable[36] =
                 (IntPtr)(delegate*<TrackBar, EventHandler, void>) (&TryParseTaskCompleted);
-            DefaultNameClaimTypeRelativePathTo[37] = (IntPtr)(delegate*<Control.ControlCollection, Control, void>)
+            DialogLayoutTable[37] = (IntPtr)(delegate*<Control.ControlCollection, Control, void>)
                 &GetRuntimeInterfaceAsIntPtrsetTag;
-            DefaultNameClaimTypeRelativePathTo[38] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&SetURIMuiResourceTypeIdIntIntegerIds);
-            DefaultNameClaimTypeRelativePathTo[39] = (IntPtr)(delegate*<object, nint, EventHandler>)
+            DialogLayoutTable[38] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&SetURIMuiResourceTypeIdIntIntegerIds);
+            DialogLayoutTable[39] = (IntPtr)(delegate*<object, nint, EventHandler>)
                 &ValuesArglist;
-            DefaultNameClaimTypeRelativePathTo[40] =
+            DialogLayoutTable[40] =
                 (IntPtr)(delegate*<NumericUpDown, EventHandler, void>) (&setGuidRecordDelayedFixup);
-            DefaultNameClaimTypeRelativePathTo[41] = (IntPtr)(delegate*<FStringToBSTR, int, int, int, string[], ComboBox>)
+            DialogLayoutTable[41] = (IntPtr)(delegate*<OptionsDialog, int, int, int, string[], ComboBox>)
                 &JapaneseLunisolarCalendarSTORECATEGORYSUBCATEGORY;
-            DefaultNameClaimTypeRelativePathTo[42] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&getProgIdRedirectionSectionRemUn);
-            DefaultNameClaimTypeRelativePathTo[43] =
+            DialogLayoutTable[42] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&getProgIdRedirectionSectionRemUn);
+            DialogLayoutTable[43] =
                 (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&GetInspectableArrayMillisecond);
-            DefaultNameClaimTypeRelativePathTo[44] =
+            DialogLayoutTable[44] =
                 (IntPtr)(delegate*<int, int, int, Color>) (&SourceValidBuffer);
-            DefaultNameClaimTypeRelativePathTo[45] = (IntPtr)(delegate*<object, nint, EventHandler>)
+            DialogLayoutTable[45] = (IntPtr)(delegate*<object, nint, EventHandler>)
                 &RegisterObjectParamIdentifierAuthority;
-            DefaultNameClaimTypeRelativePathTo[46] =
-                (IntPtr)(delegate*<FStringToBSTR, string, int, int, int, Color, EventHandler, Button>) (&EnablePropertyFCanCreate);
-            DefaultNameClaimTypeRelativePathTo[47] =
+            DialogLayoutTable[46] =
+                (IntPtr)(delegate*<OptionsDialog, string, int, int, int, Color, EventHandler, Button>) (&EnablePropertyFCanCreate);
+            DialogLayoutTable[47] =
                 (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&BltUnSLunisolarCalendar);
-            DefaultNameClaimTypeRelativePathTo[48] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&ResolveMethodHandleTripleDES);
-            DefaultNameClaimTypeRelativePathTo[49] = (IntPtr)(delegate*<string[]>) (&getWrappedObjectBgtUnS);
-            DefaultNameClaimTypeRelativePathTo[50] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&AddSurrogateSystemOperator);
-            DefaultNameClaimTypeRelativePathTo[51] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&InheritOnlyIsApplicationTrustedToRun);
-            DefaultNameClaimTypeRelativePathTo[52] =
+            DialogLayoutTable[48] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&ResolveMethodHandleTripleDES);
+            DialogLayoutTable[49] = (IntPtr)(delegate*<string[]>) (&GetChoiceNames);
+            DialogLayoutTable[50] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&AddSurrogateSystemOperator);
+            DialogLayoutTable[51] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&InheritOnlyIsApplicationTrustedToRun);
+            DialogLayoutTable[52] =
                 (IntPtr)(delegate*<TextBox>) (&removeReflectionOnlyAssemblyResolveGuidAttribute);
-            DefaultNameClaimTypeRelativePathTo[53] =
-                (IntPtr)(delegate*<FStringToBSTR, TextBox>) (&AsyncWorkItemgetAceFlags);
-            DefaultNameClaimTypeRelativePathTo[54] =
+            DialogLayoutTable[53] =
+                (IntPtr)(delegate*<OptionsDialog, TextBox>) (&AsyncWorkItemgetAceFlags);
+            DialogLayoutTable[54] =
                 (IntPtr)(delegate*<Control, int, void>) (&EmailCMSFILEWRITABLETYPEAPPLICATIONDATA);
-            DefaultNameClaimTypeRelativePathTo[55] =
+            DialogLayoutTable[55] =
                 (IntPtr)(delegate*<Control, int, void>) (&setPathDiscoveryTypeDependencyAttribute);
-            DefaultNameClaimTypeRelativePathTo[56] =
+            DialogLayoutTable[56] =
                 (IntPtr)(delegate*<Control, int, void>) (&MarkUsedResourceTableMappingEntryFieldId);
-            DefaultNameClaimTypeRelativePathTo[57] = (IntPtr)(delegate*<object, nint, EventHandler>)
+            DialogLayoutTable[57] = (IntPtr)(delegate*<object, nint, EventHandler>)
                 &getIdentityObjectWriteAttributes;
-            DefaultNameClaimTypeRelativePathTo[58] =
+            DialogLayoutTable[58] =
                 (IntPtr)(delegate*<Control, EventHandler, void>) (&BUILDNUMBERsetUI);
-            DefaultNameClaimTypeRelativePathTo[59] =
+            DialogLayoutTable[59] =
                 (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&AllClipboardIsNaN);
-            DefaultNameClaimTypeRelativePathTo[60] = (IntPtr)(delegate*<string[]>) (&ExplicitsetViewAndModify);
-            DefaultNameClaimTypeRelativePathTo[61] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&KeyContainerNamegetDigestMethod);
-            DefaultNameClaimTypeRelativePathTo[62] = (IntPtr)(delegate*<FStringToBSTR, string, int, int, int, CheckBox>)
+            DialogLayoutTable[60] = (IntPtr)(delegate*<string[]>) (&GetOrderModeNamesForLayout);
+            DialogLayoutTable[61] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&KeyContainerNamegetDigestMethod);
+            DialogLayoutTable[62] = (IntPtr)(delegate*<OptionsDialog, string, int, int, int, CheckBox>)
                 &ClearCachedDataBeq;
-            DefaultNameClaimTypeRelativePathTo[63] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&MyComputerRawAcl);
-            DefaultNameClaimTypeRelativePathTo[64] =
+            DialogLayoutTable[63] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&MyComputerRawAcl);
+            DialogLayoutTable[64] =
                 (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&FavoritesgetMessageId);
-            DefaultNameClaimTypeRelativePathTo[65] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&TicksSystemCollectionsConcurrentProducerConsumerCollectionDebugView);
-            DefaultNameClaimTypeRelativePathTo[66] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&ITypeLibExporterNotifySinkIDLFLAGFRETVAL);
-            DefaultNameClaimTypeRelativePathTo[67] =
-                (IntPtr)(delegate*<string[]>) (&CLAIMSECURITYATTRIBUTESINFORMATIONSunday);
-            DefaultNameClaimTypeRelativePathTo[68] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&CountedUtfStringgetDateTime);
-            DefaultNameClaimTypeRelativePathTo[69] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&GetMethodSignatureTYPEFLAGFNONEXTENSIBLE);
-            DefaultNameClaimTypeRelativePathTo[70] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&BINDPTRIIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICAL);
-            DefaultNameClaimTypeRelativePathTo[71] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&StringArrayDeviceClaims);
-            DefaultNameClaimTypeRelativePathTo[72] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&setReturnValueOrdinalComparer);
-            DefaultNameClaimTypeRelativePathTo[73] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&EnumApplicationPrivateFilesRegistryPermissionAttribute);
-            DefaultNameClaimTypeRelativePathTo[74] = (IntPtr)(delegate*<FStringToBSTR, string, int, int, int, Label>)
+            DialogLayoutTable[65] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&TicksSystemCollectionsConcurrentProducerConsumerCollectionDebugView);
+            DialogLayoutTable[66] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&ITypeLibExporterNotifySinkIDLFLAGFRETVAL);
+            DialogLayoutTable[67] =
+                (IntPtr)(delegate*<string[]>) (&GetKindNamesForLayout);
+            DialogLayoutTable[68] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&CountedUtfStringgetDateTime);
+            DialogLayoutTable[69] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetMethodSignatureTYPEFLAGFNONEXTENSIBLE);
+            DialogLayoutTable[70] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&BINDPTRIIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICAL);
+            DialogLayoutTable[71] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&StringArrayDeviceClaims);
+            DialogLayoutTable[72] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&setReturnValueOrdinalComparer);
+            DialogLayoutTable[73] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&EnumApplicationPrivateFilesRegistryPermissionAttribute);
+            DialogLayoutTable[74] = (IntPtr)(delegate*<OptionsDialog, string, int, int, int, Label>)
                 &ArrayDecodeHexString;
-            DefaultNameClaimTypeRelativePathTo[75] =
-                (IntPtr)(delegate*<FStringToBSTR, Label>) (&NonSpacingMarkFUNCFLAGFRESTRICTED);
-            DefaultNameClaimTypeRelativePathTo[76] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&SetOnInvokeMresSafeSerializationEventArgs);
-            DefaultNameClaimTypeRelativePathTo[77] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&UseHebrewParsingIdnMapping);
-            DefaultNameClaimTypeRelativePathTo[78] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&AppDomainHandleReservedMask);
-            DefaultNameClaimTypeRelativePathTo[79] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&SetLastAccessTimePureAttribute);
-            DefaultNameClaimTypeRelativePathTo[80] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&GetScopePropsWaitingForActivation);
-            DefaultNameClaimTypeRelativePathTo[81] = (IntPtr)(delegate*<Label>) (&setCertificateOtherArray);
-            DefaultNameClaimTypeRelativePathTo[82] =
-                (IntPtr)(delegate*<FStringToBSTR, Label>) (&GetArrayMethodTokenBStr);
-            DefaultNameClaimTypeRelativePathTo[83] =
+            DialogLayoutTable[75] =
+                (IntPtr)(delegate*<OptionsDialog, Label>) (&NonSpacingMarkFUNCFLAGFRESTRICTED);
+            DialogLayoutTable[76] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&SetOnInvokeMresSafeSerializationEventArgs);
+            DialogLayoutTable[77] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&UseHebrewParsingIdnMapping);
+            DialogLayoutTable[78] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&AppDomainHandleReservedMask);
+            DialogLayoutTable[79] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&SetLastAccessTimePureAttribute);
+            DialogLayoutTable[80] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetScopePropsWaitingForActivation);
+            DialogLayoutTable[81] = (IntPtr)(delegate*<Label>) (&setCertificateOtherArray);
+            DialogLayoutTable[82] =
+                (IntPtr)(delegate*<OptionsDialog, Label>) (&GetArrayMethodTokenBStr);
+            DialogLayoutTable[83] =
                 (IntPtr)(delegate*<Control, int, void>) (&ImplgetManagedThreadId);
-            DefaultNameClaimTypeRelativePathTo[84] =
+            DialogLayoutTable[84] =
                 (IntPtr)(delegate*<Control, int, void>) (&IMessageSinkCMSCOMSERVERFLAG);
-            DefaultNameClaimTypeRelativePathTo[85] =
+            DialogLayoutTable[85] =
                 (IntPtr)(delegate*<Control, int, void>) (&ClientSendTTT);
-            DefaultNameClaimTypeRelativePathTo[86] =
+            DialogLayoutTable[86] =
                 (IntPtr)(delegate*<Control, int, void>) (&setFaultCodeHexadecimal);
-            DefaultNameClaimTypeRelativePathTo[87] =
+            DialogLayoutTable[87] =
                 (IntPtr)(delegate*<int, int, int, Color>) (&AsymmetricKeyExchangeDeformatterCharSetAuto);
-            DefaultNameClaimTypeRelativePathTo[88] =
+            DialogLayoutTable[88] =
                 (IntPtr)(delegate*<Control, Color, void>) (&Abstractencoder);
-            DefaultNameClaimTypeRelativePathTo[89] =
+            DialogLayoutTable[89] =
                 (IntPtr)(delegate*<int, int, int, Color>) (&ITypeInfoGetEnvironmentVariables);
-            DefaultNameClaimTypeRelativePathTo[90] = (IntPtr)(delegate*<object, nint, EventHandler>)
+            DialogLayoutTable[90] = (IntPtr)(delegate*<object, nint, EventHandler>)
                 &UnmanagedMarshalRequireDashes;
-            DefaultNameClaimTypeRelativePathTo[91] =
-                (IntPtr)(delegate*<FStringToBSTR, string, int, int, int, Color, EventHandler, Button>) (&UnverifiableCodeAttributesetCodeBase);
-            DefaultNameClaimTypeRelativePathTo[92] =
-                (IntPtr)(delegate*<FStringToBSTR, Button>) (&SetNativeFunctiongetDriveType);
-            DefaultNameClaimTypeRelativePathTo[93] =
-                (IntPtr)(delegate*<FStringToBSTR, Button>) (&TimerQueueTimerNewLine);
-            DefaultNameClaimTypeRelativePathTo[94] = (IntPtr)(delegate*<Color>) (&PayloadgetEventHandle);
-            DefaultNameClaimTypeRelativePathTo[95] =
-                (IntPtr)(delegate*<FStringToBSTR, Button>) (&SubtractApplicationStateDisposition);
-            DefaultNameClaimTypeRelativePathTo[96] =
+            DialogLayoutTable[91] =
+                (IntPtr)(delegate*<OptionsDialog, string, int, int, int, Color, EventHandler, Button>) (&UnverifiableCodeAttributesetCodeBase);
+            DialogLayoutTable[92] =
+                (IntPtr)(delegate*<OptionsDialog, Button>) (&SetNativeFunctiongetDriveType);
+            DialogLayoutTable[93] =
+                (IntPtr)(delegate*<OptionsDialog, Button>) (&TimerQueueTimerNewLine);
+            DialogLayoutTable[94] = (IntPtr)(delegate*<Color>) (&PayloadgetEventHandle);
+            DialogLayoutTable[95] =
+                (IntPtr)(delegate*<OptionsDialog, Button>) (&SubtractApplicationStateDisposition);
+            DialogLayoutTable[96] =
                 (IntPtr)(delegate*<Form, IButtonControl, void>) (&LinuxFormatInt);
-            DefaultNameClaimTypeRelativePathTo[97] =
+            DialogLayoutTable[97] =
                 (IntPtr)(delegate*<Form, IButtonControl, void>) (&CreateDecryptorgetAuthenticationType);
         }
 
@@ -874,9 +874,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.LargeChange = b;
         }
 
-        private static CheckBox GetScopePropsWaitingForActivation(FStringToBSTR a)
+        private static CheckBox GetScopePropsWaitingForActivation(OptionsDialog a)
         {
-            return a.UseLegacyPathHandlinggetXmlNamespace;
+            return a.FlagCheck5;
         }
 
         private static void AssemblyEvidenceCreateEphemeralKey(TrackBar a, int b)
@@ -889,14 +889,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a + b + c;
         }
 
-        private static CheckBox ProgIdRedirectionEntryGetEventProps(FStringToBSTR a)
+        private static CheckBox ProgIdRedirectionEntryGetEventProps(OptionsDialog a)
         {
-            return a.setTextWaitHandle;
+            return a.DisablesItemChoiceCheck;
         }
 
-        private static void StoreApplicationReferenceTimeSpanThrowStyle(FStringToBSTR a)
+        private static void RunBuildDialogLayout(OptionsDialog a)
         {
-            a.memidRegisterObject();
+            a.BuildDialogLayout();
         }
 
         private static double
@@ -911,14 +911,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.SelectedIndex;
         }
 
-        private static void CreateFromBinaryFormCultureNotFoundException(FStringToBSTR a)
+        private static void CreateFromBinaryFormCultureNotFoundException(OptionsDialog a)
         {
-            a.getSecurityContextremoveUnhandledException();
+            a.UpdateInfoLine();
         }
 
-        private static NumericUpDown RegisteredChannelListCOMServerImplementedClsid(FStringToBSTR a)
+        private static NumericUpDown RegisteredChannelListCOMServerImplementedClsid(OptionsDialog a)
         {
-            return a.OSArchitecturerangeManager;
+            return a.OutputSizeBox2;
         }
 
         private static void ReadOnlyDictionaryKeyCollectiongetIdentity(Control a, int b)
@@ -936,9 +936,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.FormBorderStyle = b;
         }
 
-        private static ComboBox ConstructorInfoClt(FStringToBSTR a)
+        private static ComboBox ConstructorInfoClt(OptionsDialog a)
         {
-            return a.IetfLanguageTagsetClipboard;
+            return a.OrderModeCombo;
         }
 
         private static double
@@ -953,9 +953,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Count;
         }
 
-        private static NumericUpDown ITypeLibImporterNotifySinkCheckSubTreePermission(FStringToBSTR a)
+        private static NumericUpDown ITypeLibImporterNotifySinkCheckSubTreePermission(OptionsDialog a)
         {
-            return a.setDecoderFallbackCMSUSAGEPATTERNSCOPEMASK;
+            return a.MeasuredSizeBox;
         }
 
         private static int StrongNameIdentityPermissionsetHandle(int a, int b)
@@ -964,35 +964,35 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static unsafe void
-            KeyValuePairMarshalerLPTStr()
+            FillComboFactoryTable()
         {
             // Table for building a combo box. It holds create, position and width, DropDownStyle,
             // Items, AddRange, SelectedIndex, a handler factory and the SelectedIndexChanged
             // subscription. Items must be added before SelectedIndex is set, or any index above -1
             // throws. The subscription slot follows SelectedIndex, so if the slots are used in
             // order, the initial selection does not reach the handler.
-            GetContainingTypeLibGetLastAccessTime = new IntPtr[10];
-            GetContainingTypeLibGetLastAccessTime[0] = (IntPtr)(delegate*<ComboBox>)
+            ComboFactoryTable = new IntPtr[10];
+            ComboFactoryTable[0] = (IntPtr)(delegate*<ComboBox>)
                 &RuntimeEventInfoZoneIdentityPermissionAttribute;
-            GetContainingTypeLibGetLastAccessTime[1] =
+            ComboFactoryTable[1] =
                 (IntPtr)(delegate*<Control, int, void>) (&BindToFieldReadToEndAsyncd);
-            GetContainingTypeLibGetLastAccessTime[2] =
+            ComboFactoryTable[2] =
                 (IntPtr)(delegate*<Control, int, void>) (&ConsoleCancelEventHandlerIReferenceArray);
-            GetContainingTypeLibGetLastAccessTime[3] =
+            ComboFactoryTable[3] =
                 (IntPtr)(delegate*<Control, int, void>) (&EvidenceLockHolderCodePageDataFileHeader);
             // DropDownList allows only the listed items. DropDown also accepts typed text, in
             // which case SelectedIndex can be -1 while Text is non-empty.
-            GetContainingTypeLibGetLastAccessTime[4] =
+            ComboFactoryTable[4] =
                 (IntPtr)(delegate*<ComboBox, ComboBoxStyle, void>) (&PausingCMSSECTIONIDCATEGORYINSTANCESECTION);
-            GetContainingTypeLibGetLastAccessTime[5] = (IntPtr)(delegate*<ComboBox, ComboBox.ObjectCollection>)
+            ComboFactoryTable[5] = (IntPtr)(delegate*<ComboBox, ComboBox.ObjectCollection>)
                 &MetadataSectionDescriptionDataUnmanagedMemoryStreamWrapper;
-            GetContainingTypeLibGetLastAccessTime[6] =
+            ComboFactoryTable[6] =
                 (IntPtr)(delegate*<ComboBox.ObjectCollection, object[], void>) (&ArithmeticExceptionGetCorrespondingKind);
-            GetContainingTypeLibGetLastAccessTime[7] =
+            ComboFactoryTable[7] =
                 (IntPtr)(delegate*<ListControl, int, void>) (&TryRemoveTypeBuilderInstantiation);
-            GetContainingTypeLibGetLastAccessTime[8] = (IntPtr)(delegate*<object, nint, EventHandler>)
+            ComboFactoryTable[8] = (IntPtr)(delegate*<object, nint, EventHandler>)
                 &FuncgetBuild;
-            GetContainingTypeLibGetLastAccessTime[9] =
+            ComboFactoryTable[9] =
                 (IntPtr)(delegate*<ComboBox, EventHandler, void>) (&getAsyncResultSYSTEMINFO);
         }
 
@@ -1001,9 +1001,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return new NumericUpDown();
         }
 
-        private static ComboBox HelpLinkEventSection(FStringToBSTR a)
+        private static ComboBox HelpLinkEventSection(OptionsDialog a)
         {
-            return a.TypeNameFormatFlagsReflectionExtensions;
+            return a.FirstChoiceCombo;
         }
 
         private static double
@@ -1018,9 +1018,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.GetElementTypeGC;
         }
 
-        private static Label NonSpacingMarkFUNCFLAGFRESTRICTED(FStringToBSTR a)
+        private static Label NonSpacingMarkFUNCFLAGFRESTRICTED(OptionsDialog a)
         {
-            return a.PrivateProcessMessageParseFailureKind;
+            return a.InfoLine;
         }
 
         /// <summary>
@@ -1055,9 +1055,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.GetRequestStreamIndexOf;
         }
 
-        private static NumericUpDown getCoClassReRegisterForFinalize(FStringToBSTR a)
+        private static NumericUpDown getCoClassReRegisterForFinalize(OptionsDialog a)
         {
-            return a.GetDrivesSpinWait;
+            return a.SizeBox2;
         }
 
         private static DocumentCollection SortIdDeserialize()
@@ -1140,10 +1140,10 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return new Button();
         }
 
-        private static void FormatWithParameterHasFalseValue(FStringToBSTR a,
+        private static void FormatWithParameterHasFalseValue(OptionsDialog a,
             AutoCadPlugin.Settings b)
         {
-            a.UpdateTimersetDigitSubstitution(b);
+            a.ReadDialogControlsIntoSettings(b);
         }
 
         private static void IMessageSinkCMSCOMSERVERFLAG(Control a, int b)
@@ -1158,9 +1158,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.getDirectoryNamePermissionRequestEvidence;
         }
 
-        private static string[] SetBufferSizeGetFullPath()
+        private static string[] GetKindNamesForLoad()
         {
-            return EventCommandEventArgsgetIdentities.DomainPolicygetRuleSet;
+            return SharedConstants.KindNames;
         }
 
         private static double ResourceSetTypeEntry(
@@ -1169,15 +1169,15 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.setHostContextPARAMFLAG;
         }
 
-        private static NumericUpDown getAddressKindCMSSECTIONIDCATEGORYINSTANCESECTION(FStringToBSTR a, int b, int c,
+        private static NumericUpDown getAddressKindCMSSECTIONIDCATEGORYINSTANCESECTION(OptionsDialog a, int b, int c,
             int d, double e, double f, int g, double h)
         {
-            return a.HostPolicyLevelgetDescription(b, c, d, e, f, g, h);
+            return a.CreateSpinBox(b, c, d, e, f, g, h);
         }
 
-        private static NumericUpDown ExceptionObjectLinkDemand(FStringToBSTR a)
+        private static NumericUpDown ExceptionObjectLinkDemand(OptionsDialog a)
         {
-            return a.GetDrivesSpinWait;
+            return a.SizeBox2;
         }
 
         private static int ConfigEventsMethodAttributes(
@@ -1191,9 +1191,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.ForeColor = b;
         }
 
-        private static NumericUpDown FRestrictedFileSection(FStringToBSTR a)
+        private static NumericUpDown FRestrictedFileSection(OptionsDialog a)
         {
-            return a.ValueTypesetMessageId;
+            return a.CountBox;
         }
 
         private static void VarEnumGetComponentPayloadPath(NumericUpDown a, decimal b)
@@ -1203,14 +1203,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Value = b;
         }
 
-        private static TrackBar UseDigitPrefixInTokensTKINDMAX(FStringToBSTR a)
+        private static TrackBar UseDigitPrefixInTokensTKINDMAX(OptionsDialog a)
         {
-            return a.MarshalDirectiveExceptiongetDeploymentFlags;
+            return a.ShareSlider;
         }
 
-        private static string PhoneStrict(string a)
+        private static string ExpandKindText(string a)
         {
-            return EventCommandEventArgsgetIdentities.NegativeInfinitySymbolSatellite(a);
+            return SharedConstants.FindTextStartingWith(a);
         }
 
         private static void ClipboardUtcNow(Control a, Color b)
@@ -1230,14 +1230,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.ReturnXmlElementNameParallelLoopEnd;
         }
 
-        private static NumericUpDown SequentialLayoutDebuggerStepperBoundaryAttribute(FStringToBSTR a)
+        private static NumericUpDown SequentialLayoutDebuggerStepperBoundaryAttribute(OptionsDialog a)
         {
-            return a.JapaneseEragetDaylightTransitionStart;
+            return a.SizeBox1;
         }
 
-        private static Label NonVersionableAttributeRegisterChannel(FStringToBSTR a, string b, int c, int d, int e)
+        private static Label NonVersionableAttributeRegisterChannel(OptionsDialog a, string b, int c, int d, int e)
         {
-            return a.ChannelPriorityIDispatchConstantAttribute(b, c, d, e);
+            return a.CreateDialogLabel(b, c, d, e);
         }
 
         private static string StoreOperationScavengeSecond(object a)
@@ -1257,9 +1257,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.MinimizeBox = b;
         }
 
-        private static bool AddCustomHasVarArgs(FStringToBSTR a)
+        private static bool AddCustomHasVarArgs(OptionsDialog a)
         {
-            return a.setFaultStringIsUdtReturn;
+            return a.IsSyncingControls;
         }
 
         private static int SoapAttributegetXmlNsForClrTypeWithAssembly(
@@ -1268,34 +1268,34 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.TYPEFLAGFDUALIdentityObject;
         }
 
-        private static unsafe void DESCKINDVARDESCGetTypeInfoOfGuid()
+        private static unsafe void FillLabelFactoryTable()
         {
             // Label table: create, Text, Left, Top, Width, Height, a colour from RGB, ForeColor,
             // and AutoSize.
-            COREENDOFSTREAMIMuiResourceTypeIdStringEntry = new IntPtr[9];
-            COREENDOFSTREAMIMuiResourceTypeIdStringEntry[0] =
+            LabelFactoryTable = new IntPtr[9];
+            LabelFactoryTable[0] =
                 (IntPtr)(delegate*<Label>) (&SyncSortedListGetRequiredCustomModifiers);
-            COREENDOFSTREAMIMuiResourceTypeIdStringEntry[1] =
+            LabelFactoryTable[1] =
                 (IntPtr)(delegate*<Control, string, void>) (&EventTaskgetKeyData);
-            COREENDOFSTREAMIMuiResourceTypeIdStringEntry[2] =
+            LabelFactoryTable[2] =
                 (IntPtr)(delegate*<Control, int, void>) (&SEPDateOrOffsetReadObjectInfo);
-            COREENDOFSTREAMIMuiResourceTypeIdStringEntry[3] =
+            LabelFactoryTable[3] =
                 (IntPtr)(delegate*<Control, int, void>) (&CMSHASHTRANSFORMIDENTITYCalendarData);
-            COREENDOFSTREAMIMuiResourceTypeIdStringEntry[4] =
+            LabelFactoryTable[4] =
                 (IntPtr)(delegate*<Control, int, void>) (&BinderPermissionSetTriple);
-            COREENDOFSTREAMIMuiResourceTypeIdStringEntry[5] =
+            LabelFactoryTable[5] =
                 (IntPtr)(delegate*<Control, int, void>) (&ConditionEscapedCodeBase);
-            COREENDOFSTREAMIMuiResourceTypeIdStringEntry[6] =
+            LabelFactoryTable[6] =
                 (IntPtr)(delegate*<int, int, int, Color>) (&AssemblyKeyFileAttributeNotImpersonated);
-            COREENDOFSTREAMIMuiResourceTypeIdStringEntry[7] =
+            LabelFactoryTable[7] =
                 (IntPtr)(delegate*<Control, Color, void>) (&getIsValueFaultedgetDataPointer);
-            COREENDOFSTREAMIMuiResourceTypeIdStringEntry[8] =
+            LabelFactoryTable[8] =
                 (IntPtr)(delegate*<Control, bool, void>) (&INVOKEPROPERTYGETApplicationName);
         }
 
-        private static CheckBox setReturnValueOrdinalComparer(FStringToBSTR a)
+        private static CheckBox setReturnValueOrdinalComparer(OptionsDialog a)
         {
-            return a.GetDeclaredMethodStoreTransactionOperation;
+            return a.OutputCheck2;
         }
 
         private static double EventCacheKeyEqualityComparerApplicationTrust(decimal a)
@@ -1305,9 +1305,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return (double)a;
         }
 
-        private static NumericUpDown SetPathListGetManagedCategoryGuid(FStringToBSTR a)
+        private static NumericUpDown SetPathListGetManagedCategoryGuid(OptionsDialog a)
         {
-            return a.FromFileTimeEndEvent;
+            return a.SizeBox3;
         }
 
         private static void GetFramesComponentGuaranteesAttribute(Control a, int b)
@@ -1325,9 +1325,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Add(b);
         }
 
-        private static string[] ExplicitsetViewAndModify()
+        private static string[] GetOrderModeNamesForLayout()
         {
-            return EventCommandEventArgsgetIdentities.getSourceSimpleEventTypes;
+            return SharedConstants.OrderModeNames;
         }
 
         private static double
@@ -1350,25 +1350,25 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.FromSerializedStringSerializationObjectManager;
         }
 
-        private static TextBox ForEachStageComponent(FStringToBSTR a)
+        private static TextBox ForEachStageComponent(OptionsDialog a)
         {
-            return a.IsAssemblyNameSetExplicitCachePath;
+            return a.FreeTextBox;
         }
 
-        private static Button SubtractApplicationStateDisposition(FStringToBSTR a)
+        private static Button SubtractApplicationStateDisposition(OptionsDialog a)
         {
-            return a.SwitchValueStateMethodCall;
+            return a.CancelDialogButton;
         }
 
         private static AutoCadPlugin.Settings
-            CancellationTokenAllocateBufferCreatingNewBuffers(FStringToBSTR a)
+            CancellationTokenAllocateBufferCreatingNewBuffers(OptionsDialog a)
         {
-            return a.ISerializableDelegateSerializationHolder;
+            return a.EditedSettings;
         }
 
-        private static NumericUpDown DateTimeKindIsResource(FStringToBSTR a)
+        private static NumericUpDown DateTimeKindIsResource(OptionsDialog a)
         {
-            return a.getDirectorySectiongetDate;
+            return a.OutputSizeBox1;
         }
 
         private static void IDescriptionMetadataEntryDigestMethod(Control a, int b)
@@ -1385,17 +1385,17 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return (decimal)a;
         }
 
-        private static ComboBox EnumApplicationPrivateFilesRegistryPermissionAttribute(FStringToBSTR a)
+        private static ComboBox EnumApplicationPrivateFilesRegistryPermissionAttribute(OptionsDialog a)
         {
-            return a.SoapLanguageSwitchValueState;
+            return a.OutputModeCombo;
         }
 
-        private static ComboBox ChainSelectorIsDBNull(FStringToBSTR a)
+        private static ComboBox ChainSelectorIsDBNull(OptionsDialog a)
         {
-            return a.AssemblyKeyNameAttributeListDictionaryInternal;
+            return a.ItemChoiceCombo;
         }
 
-        private static void ChannelURIIManifestParseErrorCallback(Timer a)
+        private static void StartPreviewTimer(Timer a)
         {
             a.Start();
         }
@@ -1413,9 +1413,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.rgdispidNamedArgsCurrentDirectory;
         }
 
-        private static CheckBox RemoveFullTrustAssemblyConvU(FStringToBSTR a)
+        private static CheckBox RemoveFullTrustAssemblyConvU(OptionsDialog a)
         {
-            return a.AsyncStateEntryPointCommandLineFile;
+            return a.FlagCheck3;
         }
 
         private static void SetObjectUriForMarshalCharTypeInfo(Control a, int b)
@@ -1429,14 +1429,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.NegGetNextArg;
         }
 
-        private static NumericUpDown EnumerateSubKeysCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGINSTALL(FStringToBSTR a)
+        private static NumericUpDown EnumerateSubKeysCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGINSTALL(OptionsDialog a)
         {
-            return a.OSArchitecturerangeManager;
+            return a.OutputSizeBox2;
         }
 
-        private static NumericUpDown KeyContainerNameInterfaceMethods(FStringToBSTR a)
+        private static NumericUpDown KeyContainerNameInterfaceMethods(OptionsDialog a)
         {
-            return a.LegacyBehaviorEnumConnectionPoints;
+            return a.SpacingBox;
         }
 
         private static void IEnumSTORECATEGORYFixedSizeList(NumericUpDown a, int b)
@@ -1445,9 +1445,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.DecimalPlaces = b;
         }
 
-        private static NumericUpDown getIIDGuidDefinitionIdentity(FStringToBSTR a)
+        private static NumericUpDown getIIDGuidDefinitionIdentity(OptionsDialog a)
         {
-            return a.FromFileTimeEndEvent;
+            return a.SizeBox3;
         }
 
         private static Label setCertificateOtherArray()
@@ -1460,19 +1460,19 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Text = b;
         }
 
-        private static Button SetNativeFunctiongetDriveType(FStringToBSTR a)
+        private static Button SetNativeFunctiongetDriveType(OptionsDialog a)
         {
-            return a.getAssemblyIsPrivateOnFinalRelease;
+            return a.ResetDialogButton;
         }
 
-        private static CheckBox getIsConstructorRectArray(FStringToBSTR a)
+        private static CheckBox getIsConstructorRectArray(OptionsDialog a)
         {
-            return a.TicksPerMillisecondSizedArray;
+            return a.FlagCheck1;
         }
 
-        private static GroupBox GenericAceReadInt(FStringToBSTR a, string b, int c, int d, int e, int f)
+        private static GroupBox GenericAceReadInt(OptionsDialog a, string b, int c, int d, int e, int f)
         {
-            return a.IsSecurityTransparentHasClaims(b, c, d, e, f);
+            return a.CreateGroupFrame(b, c, d, e, f);
         }
 
         private static void AssemblyReferenceDependentAssemblyGetArg(Control a, int b)
@@ -1512,9 +1512,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.HasLayout;
         }
 
-        private static NumericUpDown IContributeDynamicSinkSecurityBindingRedirects(FStringToBSTR a)
+        private static NumericUpDown IContributeDynamicSinkSecurityBindingRedirects(OptionsDialog a)
         {
-            return a.JapaneseEragetDaylightTransitionStart;
+            return a.SizeBox1;
         }
 
         private static void ConsoleCancelEventHandlerIReferenceArray(Control a, int b)
@@ -1528,34 +1528,34 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.XmlNamespaceAssemblyTargetedPatchBandAttribute;
         }
 
-        private static unsafe void TargetedPatchingOptOutAttributeIsNewContextOK()
+        private static unsafe void FillDialogConstructorTable()
         {
             // Table of ten pointers. It holds create the LayoutPreview, a form action, a settings
             // step, create and fetch the Timer, set Interval, build and attach the Tick handler,
             // and two more form actions.
-            InstalledBeginExceptionBlock = new IntPtr[10];
-            InstalledBeginExceptionBlock[0] = (IntPtr)(delegate*<LayoutPreview>)(&WebpagePi);
-            InstalledBeginExceptionBlock[1] = (IntPtr)(delegate*<Form, void>) (&AppIdAuthorityExternalException);
-            InstalledBeginExceptionBlock[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings,
+            DialogConstructorTable = new IntPtr[10];
+            DialogConstructorTable[0] = (IntPtr)(delegate*<LayoutPreview>)(&CreateTransientPreview);
+            DialogConstructorTable[1] = (IntPtr)(delegate*<Form, void>) (&BaseFormStep);
+            DialogConstructorTable[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings,
                     AutoCadPlugin.Settings>)
-                &GetDayOfMonthMonthToken;
-            InstalledBeginExceptionBlock[3] =
-                (IntPtr)(delegate*<Timer>) (&EnumPrivateFilesMapType);
-            InstalledBeginExceptionBlock[4] =
-                (IntPtr)(delegate*<FStringToBSTR, Timer>) (&KeyedCollectionDeletedAccount);
+                &CopySettingsForDialog;
+            DialogConstructorTable[3] =
+                (IntPtr)(delegate*<Timer>) (&CreatePreviewTimer);
+            DialogConstructorTable[4] =
+                (IntPtr)(delegate*<OptionsDialog, Timer>) (&GetPreviewTimerForSetup);
             // Windows Forms Timer.Interval is in milliseconds and throws
             // ArgumentOutOfRangeException below 1. Tick runs on the UI thread, so its handler can
             // touch controls directly.
-            InstalledBeginExceptionBlock[5] =
+            DialogConstructorTable[5] =
                 (IntPtr)(delegate*<Timer, int, void>) (&WellKnownGroupgetInitialLeaseTime);
-            InstalledBeginExceptionBlock[6] = (IntPtr)(delegate*<object, nint, EventHandler>)
+            DialogConstructorTable[6] = (IntPtr)(delegate*<object, nint, EventHandler>)
                 &RSAParametersEnvironmentPermissionAttribute;
-            InstalledBeginExceptionBlock[7] = (IntPtr)(delegate*<Timer, EventHandler, void>)
+            DialogConstructorTable[7] = (IntPtr)(delegate*<Timer, EventHandler, void>)
                 &WorldAuthorityLastSubNodeType;
-            InstalledBeginExceptionBlock[8] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&StoreApplicationReferenceTimeSpanThrowStyle);
-            InstalledBeginExceptionBlock[9] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&getEndOfStreamZoneIdentityPermission);
+            DialogConstructorTable[8] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&RunBuildDialogLayout);
+            DialogConstructorTable[9] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&RunLoadSettingsIntoControls);
         }
 
         private static void FailedAccessbodyWithEverything(Control a, int b)
@@ -1563,14 +1563,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Left = b;
         }
 
-        private static ComboBox HexBinaryConsoleApplication(FStringToBSTR a)
+        private static ComboBox HexBinaryConsoleApplication(OptionsDialog a)
         {
-            return a.CriticalSerializableValueClasses;
+            return a.SecondChoiceCombo;
         }
 
-        private static TextBox AsyncWorkItemgetAceFlags(FStringToBSTR a)
+        private static TextBox AsyncWorkItemgetAceFlags(OptionsDialog a)
         {
-            return a.IsAssemblyNameSetExplicitCachePath;
+            return a.FreeTextBox;
         }
 
         private static void CMSHASHTRANSFORMIDENTITYCalendarData(Control a, int b)
@@ -1578,14 +1578,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Top = b;
         }
 
-        private static CheckBox StringArrayDeviceClaims(FStringToBSTR a)
+        private static CheckBox StringArrayDeviceClaims(OptionsDialog a)
         {
-            return a.PARAMFLAGFOPTgetNoPrompt;
+            return a.OutputCheck1;
         }
 
-        private static ComboBox CountedUtfStringgetDateTime(FStringToBSTR a)
+        private static ComboBox CountedUtfStringgetDateTime(OptionsDialog a)
         {
-            return a.AllowDashesEnumApplicationPrivateFiles;
+            return a.KindCombo;
         }
 
         private static bool ConvertHexDigitRead(
@@ -1622,9 +1622,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.EnumCategoriesNewEnum;
         }
 
-        private static Timer OidKeyTypeManifestEnvelope(FStringToBSTR a)
+        private static Timer GetPreviewTimerForSchedule(OptionsDialog a)
         {
-            return a.getDenySetInstancesetDecoderFallback;
+            return a.DialogPreviewTimer;
         }
 
         private static string SignedFileGetKeyList(System.Exception a)
@@ -1642,9 +1642,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Height = b;
         }
 
-        private static NumericUpDown ReadBufferAsyncdgetManifestFlags(FStringToBSTR a)
+        private static NumericUpDown ReadBufferAsyncdgetManifestFlags(OptionsDialog a)
         {
-            return a.setDecoderFallbackCMSUSAGEPATTERNSCOPEMASK;
+            return a.MeasuredSizeBox;
         }
 
         private static void GenerateHashAsymmetricKeyExchangeFormatter(Control a, int b)
@@ -1652,10 +1652,10 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Top = b;
         }
 
-        private static Button EnablePropertyFCanCreate(FStringToBSTR a, string b, int c, int d, int e, Color f,
+        private static Button EnablePropertyFCanCreate(OptionsDialog a, string b, int c, int d, int e, Color f,
             EventHandler g)
         {
-            return a.IsResourceAllowExponent(b, c, d, e, f, g);
+            return a.CreateDialogButton(b, c, d, e, f, g);
         }
 
         private static void ReleaseWriterLockCMSASSEMBLYDEPLOYMENTFLAGMAPFILEEXTENSIONS(UpDownBase a,
@@ -1670,32 +1670,32 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.AcceptButton = b;
         }
 
-        private static CheckBox AppDomainHandleReservedMask(FStringToBSTR a)
+        private static CheckBox AppDomainHandleReservedMask(OptionsDialog a)
         {
-            return a.AsyncStateEntryPointCommandLineFile;
+            return a.FlagCheck3;
         }
 
         private static unsafe void
-            GetVersionmactivityFilter()
+            FillCheckBoxFactoryTable()
         {
             // Check box table: create, Text, Left, Top, Width, Height, a handler factory, and the
             // CheckedChanged subscription.
-            TruegetCanTransformMultipleBlocks = new IntPtr[8];
-            TruegetCanTransformMultipleBlocks[0] =
+            CheckBoxFactoryTable = new IntPtr[8];
+            CheckBoxFactoryTable[0] =
                 (IntPtr)(delegate*<CheckBox>) (&FormatterAssemblyStyleContractFailedEventArgs);
-            TruegetCanTransformMultipleBlocks[1] =
+            CheckBoxFactoryTable[1] =
                 (IntPtr)(delegate*<Control, string, void>) (&getInheritedObjectTypeRaiseOnDeserializingEvent);
-            TruegetCanTransformMultipleBlocks[2] =
+            CheckBoxFactoryTable[2] =
                 (IntPtr)(delegate*<Control, int, void>) (&AssemblyReferenceDependentAssemblyGetArg);
-            TruegetCanTransformMultipleBlocks[3] =
+            CheckBoxFactoryTable[3] =
                 (IntPtr)(delegate*<Control, int, void>) (&GenerateHashAsymmetricKeyExchangeFormatter);
-            TruegetCanTransformMultipleBlocks[4] =
+            CheckBoxFactoryTable[4] =
                 (IntPtr)(delegate*<Control, int, void>) (&GetFramesComponentGuaranteesAttribute);
-            TruegetCanTransformMultipleBlocks[5] =
+            CheckBoxFactoryTable[5] =
                 (IntPtr)(delegate*<Control, int, void>) (&pvReservedgetIdentityAuthority);
-            TruegetCanTransformMultipleBlocks[6] = (IntPtr)(delegate*<object, nint, EventHandler>)
+            CheckBoxFactoryTable[6] = (IntPtr)(delegate*<object, nint, EventHandler>)
                 &GetGetMethodSuspendRequested;
-            TruegetCanTransformMultipleBlocks[7] =
+            CheckBoxFactoryTable[7] =
                 (IntPtr)(delegate*<CheckBox, EventHandler, void>) (&HandlerOffsetSetWindowPosition);
         }
 
@@ -1704,9 +1704,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Checked;
         }
 
-        private static ComboBox ArraySegmentIsField(FStringToBSTR a)
+        private static ComboBox ArraySegmentIsField(OptionsDialog a)
         {
-            return a.AllowDashesEnumApplicationPrivateFiles;
+            return a.KindCombo;
         }
 
         private static void TryParseTaskCompleted(TrackBar a, EventHandler b)
@@ -1720,7 +1720,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Text = b;
         }
 
-        private static void getCurrentIdCompilerMarshalOverride(Timer a)
+        private static void StopPreviewTimerForSchedule(Timer a)
         {
             a.Stop();
         }
@@ -1737,9 +1737,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.StartPosition = b;
         }
 
-        private static ComboBox AddSurrogateSystemOperator(FStringToBSTR a)
+        private static ComboBox AddSurrogateSystemOperator(OptionsDialog a)
         {
-            return a.AssemblyKeyNameAttributeListDictionaryInternal;
+            return a.ItemChoiceCombo;
         }
 
         private static string LdelemRefFUNCFLAGFDEFAULTBIND(LayoutPlan a)
@@ -1747,9 +1747,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.EventHandlerStringBuilderUnicode;
         }
 
-        private static ComboBox ResolveMethodHandleTripleDES(FStringToBSTR a)
+        private static ComboBox ResolveMethodHandleTripleDES(OptionsDialog a)
         {
-            return a.CriticalSerializableValueClasses;
+            return a.SecondChoiceCombo;
         }
 
         private static double CLRSurrogateEntryIgnoreVisibility(
@@ -1768,14 +1768,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Add(b);
         }
 
-        private static NumericUpDown InheritOnlyIsApplicationTrustedToRun(FStringToBSTR a)
+        private static NumericUpDown InheritOnlyIsApplicationTrustedToRun(OptionsDialog a)
         {
-            return a.ValueTypesetMessageId;
+            return a.CountBox;
         }
 
-        private static ComboBox KeyContainerNamegetDigestMethod(FStringToBSTR a)
+        private static ComboBox KeyContainerNamegetDigestMethod(OptionsDialog a)
         {
-            return a.IetfLanguageTagsetClipboard;
+            return a.OrderModeCombo;
         }
 
         private static long ToXmlTokenizerStringBlock(Stopwatch a)
@@ -1813,52 +1813,52 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.BackColor = b;
         }
 
-        private static LayoutPreview ReleaseAssemblyPathwVarFlags(FStringToBSTR a)
+        private static LayoutPreview ReleaseAssemblyPathwVarFlags(OptionsDialog a)
         {
-            return a.POLICYCREATESECRETSByteArrayTypeInfo;
+            return a.TransientPreview;
         }
 
-        private static CheckBox ReadToEndAsynclpstrSchema(FStringToBSTR a)
+        private static CheckBox ReadToEndAsynclpstrSchema(OptionsDialog a)
         {
-            return a.HeaderVersionNumberConvR;
+            return a.AutoMeasureCheck;
         }
 
-        private static ComboBox JapaneseLunisolarCalendarSTORECATEGORYSUBCATEGORY(FStringToBSTR a, int b, int c, int d,
+        private static ComboBox JapaneseLunisolarCalendarSTORECATEGORYSUBCATEGORY(OptionsDialog a, int b, int c, int d,
             string[] e)
         {
-            return a.getSystemPageSizeOtherSymbol(b, c, d, e);
+            return a.CreateDropDown(b, c, d, e);
         }
 
-        private static unsafe void GetBinaryFormaddCancelKeyPress()
+        private static unsafe void FillSpinBoxFactoryTable()
         {
             // Table for building a spin box. Minimum (slot 5) comes before Maximum (slot 6),
             // DecimalPlaces (slot 7) and Increment (slot 8). The default range is 0 to 100.
             // Setting Minimum above the current Maximum moves Maximum up to match and pulls Value
             // up too: Minimum 150 on a fresh box gives Maximum 150 and Value 150.
-            IAsyncResultEventChannel = new IntPtr[12];
-            IAsyncResultEventChannel[0] =
+            SpinBoxFactoryTable = new IntPtr[12];
+            SpinBoxFactoryTable[0] =
                 (IntPtr)(delegate*<NumericUpDown>) (&BgeUnBinaryArrayTypeEnum);
-            IAsyncResultEventChannel[1] =
+            SpinBoxFactoryTable[1] =
                 (IntPtr)(delegate*<Control, int, void>) (&getKeyContainerNameAllData);
-            IAsyncResultEventChannel[2] = (IntPtr)(delegate*<Control, int, void>)
+            SpinBoxFactoryTable[2] = (IntPtr)(delegate*<Control, int, void>)
                 &setHashNamesetTask;
-            IAsyncResultEventChannel[3] =
+            SpinBoxFactoryTable[3] =
                 (IntPtr)(delegate*<Control, int, void>) (&EndBufferedArrayManifestRunner);
-            IAsyncResultEventChannel[4] = (IntPtr)(delegate*<double, decimal>)
+            SpinBoxFactoryTable[4] = (IntPtr)(delegate*<double, decimal>)
                 &ISectionWithStringKeyGuidParseThrowStyle;
-            IAsyncResultEventChannel[5] =
+            SpinBoxFactoryTable[5] =
                 (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&IMapViewToIReadOnlyDictionaryAdapterEra);
-            IAsyncResultEventChannel[6] =
+            SpinBoxFactoryTable[6] =
                 (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&InternalCallGetAssemblyName);
-            IAsyncResultEventChannel[7] =
+            SpinBoxFactoryTable[7] =
                 (IntPtr)(delegate*<NumericUpDown, int, void>) (&IEnumSTORECATEGORYFixedSizeList);
-            IAsyncResultEventChannel[8] =
+            SpinBoxFactoryTable[8] =
                 (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&InterfaceMarshalerAllowDecimalPoint);
-            IAsyncResultEventChannel[9] =
+            SpinBoxFactoryTable[9] =
                 (IntPtr)(delegate*<UpDownBase, HorizontalAlignment, void>) (&ReleaseWriterLockCMSASSEMBLYDEPLOYMENTFLAGMAPFILEEXTENSIONS);
-            IAsyncResultEventChannel[10] = (IntPtr)(delegate*<object, nint, EventHandler>)
+            SpinBoxFactoryTable[10] = (IntPtr)(delegate*<object, nint, EventHandler>)
                 &SoapMonthDayISTOREENUMFILESFLAGS;
-            IAsyncResultEventChannel[11] =
+            SpinBoxFactoryTable[11] =
                 (IntPtr)(delegate*<NumericUpDown, EventHandler, void>) (&GuidTypeInfoIMPLTYPEFLAGFDEFAULTVTABLE);
         }
 
@@ -1867,9 +1867,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return new GroupBox();
         }
 
-        private static NumericUpDown ApplicationNameValueDEFAULT(FStringToBSTR a)
+        private static NumericUpDown ApplicationNameValueDEFAULT(OptionsDialog a)
         {
-            return a.getArgsCompatibleFrameworksMetadataEntryFieldId;
+            return a.ShareBox;
         }
 
         private static void pvReservedgetIdentityAuthority(Control a, int b)
@@ -1898,15 +1898,15 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return new TrackBar();
         }
 
-        private static Button UnverifiableCodeAttributesetCodeBase(FStringToBSTR a, string b, int c, int d, int e,
+        private static Button UnverifiableCodeAttributesetCodeBase(OptionsDialog a, string b, int c, int d, int e,
             Color f, EventHandler g)
         {
-            return a.IsResourceAllowExponent(b, c, d, e, f, g);
+            return a.CreateDialogButton(b, c, d, e, f, g);
         }
 
-        private static CheckBox getWindowTopOSINFOARRAY(FStringToBSTR a)
+        private static CheckBox getWindowTopOSINFOARRAY(OptionsDialog a)
         {
-            return a.GetDeclaredMethodStoreTransactionOperation;
+            return a.OutputCheck2;
         }
 
         private static Color PacketLdftn(int a, int b, int c)
@@ -1924,9 +1924,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Add(b);
         }
 
-        private static List<LayoutWorkItem> DesktopDirectorysetOpcode(FStringToBSTR a)
+        private static List<LayoutWorkItem> DesktopDirectorysetOpcode(OptionsDialog a)
         {
-            return a.FinalizeHijriAdjustment;
+            return a.LayoutItems;
         }
 
         private static void RegistryPermissionAttributeAdministrator(Control a, string b)
@@ -1945,9 +1945,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.TargetInvocationExceptionDBCSCodePageEncoding();
         }
 
-        private static NumericUpDown BINDPTRIIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICAL(FStringToBSTR a)
+        private static NumericUpDown BINDPTRIIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICAL(OptionsDialog a)
         {
-            return a.OSArchitecturerangeManager;
+            return a.OutputSizeBox2;
         }
 
         private static void InternalCallGetAssemblyName(NumericUpDown a, decimal b)
@@ -1962,9 +1962,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Add(b);
         }
 
-        private static CheckBox UseHebrewParsingIdnMapping(FStringToBSTR a)
+        private static CheckBox UseHebrewParsingIdnMapping(OptionsDialog a)
         {
-            return a.IStringableSHACryptoServiceProvider;
+            return a.FlagCheck2;
         }
 
         private static void PausingCMSSECTIONIDCATEGORYINSTANCESECTION(ComboBox a, ComboBoxStyle b)
@@ -1972,9 +1972,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.DropDownStyle = b;
         }
 
-        private static CheckBox AddOnLoopTimer(FStringToBSTR a)
+        private static CheckBox AddOnLoopTimer(OptionsDialog a)
         {
-            return a.TypeLibFuncFlagsFlushAsync;
+            return a.FlagCheck4;
         }
 
         private static TextBox removeReflectionOnlyAssemblyResolveGuidAttribute()
@@ -1987,20 +1987,20 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Left = b;
         }
 
-        private static NumericUpDown getPartialTrustVisibilityLevelBlock(FStringToBSTR a)
+        private static NumericUpDown getPartialTrustVisibilityLevelBlock(OptionsDialog a)
         {
-            return a.getArgsCompatibleFrameworksMetadataEntryFieldId;
+            return a.ShareBox;
         }
 
         private static unsafe void
-            BindHandlegetDirectoryName()
+            FillSchedulePreviewTable()
         {
             // Four slots: read the form's bool field, fetch the Timer, stop it, start it.
-            ReleasePointerTM = new IntPtr[4];
-            ReleasePointerTM[0] = (IntPtr)(delegate*<FStringToBSTR, bool>) (&ContractReferenceAssemblyAttributeIsApplicationTrustedToRun);
-            ReleasePointerTM[1] = (IntPtr)(delegate*<FStringToBSTR, Timer>) (&OidKeyTypeManifestEnvelope);
-            ReleasePointerTM[2] = (IntPtr)(delegate*<Timer, void>) (&getCurrentIdCompilerMarshalOverride);
-            ReleasePointerTM[3] = (IntPtr)(delegate*<Timer, void>) (&ChannelURIIManifestParseErrorCallback);
+            SchedulePreviewTable = new IntPtr[4];
+            SchedulePreviewTable[0] = (IntPtr)(delegate*<OptionsDialog, bool>) (&IsSyncingForSchedule);
+            SchedulePreviewTable[1] = (IntPtr)(delegate*<OptionsDialog, Timer>) (&GetPreviewTimerForSchedule);
+            SchedulePreviewTable[2] = (IntPtr)(delegate*<Timer, void>) (&StopPreviewTimerForSchedule);
+            SchedulePreviewTable[3] = (IntPtr)(delegate*<Timer, void>) (&StartPreviewTimer);
         }
 
         private static void setFaultCodeHexadecimal(Control a, int b)
@@ -2016,12 +2016,12 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static double GetIDispatchForObjectGetGeneration(double a, double b, double c)
         {
-            return OnlyGACDomainNeutralHasFieldMarshal(a, b, c);
+            return ClampToRange(a, b, c);
         }
 
-        private static CheckBox ILogicalThreadAffinativeISymbolWriter(FStringToBSTR a)
+        private static CheckBox ILogicalThreadAffinativeISymbolWriter(OptionsDialog a)
         {
-            return a.AsyncStateEntryPointCommandLineFile;
+            return a.FlagCheck3;
         }
 
         private static void ClientSendTTT(Control a, int b)
@@ -2035,9 +2035,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.WindowsOnlyCulturesLeftToRightOverride;
         }
 
-        private static ComboBox startIndexAdministerIsolatedStorageByUser(FStringToBSTR a)
+        private static ComboBox startIndexAdministerIsolatedStorageByUser(OptionsDialog a)
         {
-            return a.AssemblyKeyNameAttributeListDictionaryInternal;
+            return a.ItemChoiceCombo;
         }
 
         private static Color SourceValidBuffer(int a, int b, int c)
@@ -2061,14 +2061,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.GetLocalValueWaitOrTimerCallback;
         }
 
-        private static NumericUpDown StringSortSafeFileHandle(FStringToBSTR a)
+        private static NumericUpDown StringSortSafeFileHandle(OptionsDialog a)
         {
-            return a.WriteLineAsyncASSEMBLYFLAGSFRAMEWORK;
+            return a.SizeCountBox;
         }
 
-        private static CheckBox AddNonscalarBestFitMask(FStringToBSTR a)
+        private static CheckBox AddNonscalarBestFitMask(OptionsDialog a)
         {
-            return a.GetDeclaredMethodStoreTransactionOperation;
+            return a.OutputCheck2;
         }
 
         private static Color AsymmetricKeyExchangeDeformatterCharSetAuto(int a, int b, int c)
@@ -2076,14 +2076,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return Color.FromArgb(a, b, c);
         }
 
-        private static CheckBox BStrWrappergetMethodName(FStringToBSTR a)
+        private static CheckBox BStrWrappergetMethodName(OptionsDialog a)
         {
-            return a.TypeLibFuncFlagsFlushAsync;
+            return a.FlagCheck4;
         }
 
-        private static CheckBox ImplementedClsidGetArguments(FStringToBSTR a)
+        private static CheckBox ImplementedClsidGetArguments(OptionsDialog a)
         {
-            return a.UseLegacyPathHandlinggetXmlNamespace;
+            return a.FlagCheck5;
         }
 
         private static EventHandler UnmanagedMarshalRequireDashes(object a, nint b)
@@ -2091,19 +2091,19 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return (EventHandler)Activator.CreateInstance(typeof(EventHandler), a, (IntPtr)b);
         }
 
-        private static TextBox DeclaredPropertiesLoggerId(FStringToBSTR a)
+        private static TextBox DeclaredPropertiesLoggerId(OptionsDialog a)
         {
-            return a.IsAssemblyNameSetExplicitCachePath;
+            return a.FreeTextBox;
         }
 
-        private static CheckBox MyComputerRawAcl(FStringToBSTR a)
+        private static CheckBox MyComputerRawAcl(OptionsDialog a)
         {
-            return a.setTextWaitHandle;
+            return a.DisablesItemChoiceCheck;
         }
 
-        private static NumericUpDown InTypeMaskConvertTimeToUtc(FStringToBSTR a)
+        private static NumericUpDown InTypeMaskConvertTimeToUtc(OptionsDialog a)
         {
-            return a.LegacyBehaviorEnumConnectionPoints;
+            return a.SpacingBox;
         }
 
         private static void GetDeclaredNestedTypePrivateBinPathProbeValue(Form a, Size b)
@@ -2112,9 +2112,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.ClientSize = b;
         }
 
-        private static CheckBox varkindgetImageRuntimeVersion(FStringToBSTR a)
+        private static CheckBox varkindgetImageRuntimeVersion(OptionsDialog a)
         {
-            return a.UseLegacyPathHandlinggetXmlNamespace;
+            return a.FlagCheck5;
         }
 
         private static Color CollapsedPOLICYNOTIFICATION()
@@ -2127,9 +2127,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Controls;
         }
 
-        private static Label GetArrayMethodTokenBStr(FStringToBSTR a)
+        private static Label GetArrayMethodTokenBStr(OptionsDialog a)
         {
-            return a.IsUsedUpSurrogateHashtable;
+            return a.DialogStatusLine;
         }
 
         private static bool ArraySingleStringoptions(DisposableWrapper a, DisposableWrapper b)
@@ -2137,19 +2137,19 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a == b;
         }
 
-        private static NumericUpDown SparseFileUnicodeDataHeader(FStringToBSTR a)
+        private static NumericUpDown SparseFileUnicodeDataHeader(OptionsDialog a)
         {
-            return a.LegacyBehaviorEnumConnectionPoints;
+            return a.SpacingBox;
         }
 
-        private static ComboBox getSignaturedwReserved(FStringToBSTR a)
+        private static ComboBox getSignaturedwReserved(OptionsDialog a)
         {
-            return a.SoapLanguageSwitchValueState;
+            return a.OutputModeCombo;
         }
 
-        private static CheckBox getNextSpinWillYieldSetAccessRule(FStringToBSTR a)
+        private static CheckBox getNextSpinWillYieldSetAccessRule(OptionsDialog a)
         {
-            return a.IStringableSHACryptoServiceProvider;
+            return a.FlagCheck2;
         }
 
         private static void EndBufferedArrayManifestRunner(Control a, int b)
@@ -2162,9 +2162,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Left = b;
         }
 
-        private static CheckBox SwapMethodBodygetPss(FStringToBSTR a)
+        private static CheckBox SwapMethodBodygetPss(OptionsDialog a)
         {
-            return a.HeaderVersionNumberConvR;
+            return a.AutoMeasureCheck;
         }
 
         private static string TypeLimitingDeserializationBinderIComparer(string a, object[] b)
@@ -2174,9 +2174,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return string.Format(a, b);
         }
 
-        private static bool ContractReferenceAssemblyAttributeIsApplicationTrustedToRun(FStringToBSTR a)
+        private static bool IsSyncingForSchedule(OptionsDialog a)
         {
-            return a.setFaultStringIsUdtReturn;
+            return a.IsSyncingControls;
         }
 
         private static int BinaryArrayNonSerializedAttribute(string a)
@@ -2214,9 +2214,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Count;
         }
 
-        private static CheckBox BinaryCrossAppDomainStringComEventsInfo(FStringToBSTR a)
+        private static CheckBox BinaryCrossAppDomainStringComEventsInfo(OptionsDialog a)
         {
-            return a.PARAMFLAGFOPTgetNoPrompt;
+            return a.OutputCheck1;
         }
 
         private static void AuthenticatedUserSidCos(Control a, int b)
@@ -2225,33 +2225,33 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static AutoCadPlugin.Settings
-            NonEventAttributegetMilliseconds(
+            CopySettingsForPreview(
                 AutoCadPlugin.Settings a)
         {
-            return a.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSCancellationCallbackInfo();
+            return a.CopyForEditing();
         }
 
-        private static TrackBar OrdinalCleanUpManagedData(FStringToBSTR a)
+        private static TrackBar OrdinalCleanUpManagedData(OptionsDialog a)
         {
-            return a.MarshalDirectiveExceptiongetDeploymentFlags;
+            return a.ShareSlider;
         }
 
         private static unsafe void
-            ActivationTypeTopDirectoryOnly()
+            FillGroupFactoryTable()
         {
             // Group box table: create, Text, Left, Top, Width, Height.
-            SMALLRECTgetImportPath = new IntPtr[6];
-            SMALLRECTgetImportPath[0] =
+            GroupFactoryTable = new IntPtr[6];
+            GroupFactoryTable[0] =
                 (IntPtr)(delegate*<GroupBox>) (&DangerousAddRefBaseStream);
-            SMALLRECTgetImportPath[1] = (IntPtr)(delegate*<Control, string, void>)
+            GroupFactoryTable[1] = (IntPtr)(delegate*<Control, string, void>)
                 &RegistryPermissionAttributeAdministrator;
-            SMALLRECTgetImportPath[2] =
+            GroupFactoryTable[2] =
                 (IntPtr)(delegate*<Control, int, void>) (&FailedAccessbodyWithEverything);
-            SMALLRECTgetImportPath[3] =
+            GroupFactoryTable[3] =
                 (IntPtr)(delegate*<Control, int, void>) (&GCLargeObjectHeapCompactionModeSystemThreadingSpinLockDebugView);
-            SMALLRECTgetImportPath[4] =
+            GroupFactoryTable[4] =
                 (IntPtr)(delegate*<Control, int, void>) (&SetObjectUriForMarshalCharTypeInfo);
-            SMALLRECTgetImportPath[5] =
+            GroupFactoryTable[5] =
                 (IntPtr)(delegate*<Control, int, void>) (&GetAttributeIDynamicMessageSink);
         }
 
@@ -2260,9 +2260,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.TokenAuditPolicygetHashValue;
         }
 
-        private static ComboBox IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICALGuest(FStringToBSTR a)
+        private static ComboBox IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICALGuest(OptionsDialog a)
         {
-            return a.CriticalSerializableValueClasses;
+            return a.SecondChoiceCombo;
         }
 
         private static EventHandler FuncgetBuild(object a, nint b)
@@ -2275,9 +2275,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.ForeColor = b;
         }
 
-        private static ComboBox NotSupportedExceptionBCLDebug(FStringToBSTR a)
+        private static ComboBox NotSupportedExceptionBCLDebug(OptionsDialog a)
         {
-            return a.SoapLanguageSwitchValueState;
+            return a.OutputModeCombo;
         }
 
         private static void BindToFieldReadToEndAsyncd(Control a, int b)
@@ -2298,7 +2298,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static double FoundYearPatternFlagIDefinitionIdentity(double a, double b, double c)
         {
-            return OnlyGACDomainNeutralHasFieldMarshal(a, b, c);
+            return ClampToRange(a, b, c);
         }
 
         private static bool FUNCFLAGFUSESGETLASTERRORToDecimal(string a)
@@ -2306,9 +2306,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return string.IsNullOrEmpty(a);
         }
 
-        private static NumericUpDown INormalizeForIsolatedStorageEventRegistrationTokenTable(FStringToBSTR a)
+        private static NumericUpDown INormalizeForIsolatedStorageEventRegistrationTokenTable(OptionsDialog a)
         {
-            return a.JapaneseEragetDaylightTransitionStart;
+            return a.SizeBox1;
         }
 
         private static void RemotingConfigHandlerIsOutputRedirected(TrackBar a, int b)
@@ -2321,9 +2321,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return new CheckBox();
         }
 
-        private static void getEndOfStreamZoneIdentityPermission(FStringToBSTR a)
+        private static void RunLoadSettingsIntoControls(OptionsDialog a)
         {
-            a.CreateCopyHashElementDigestValueSize();
+            a.LoadSettingsIntoControls();
         }
 
         private static void Abstractencoder(Control a, Color b)
@@ -2336,9 +2336,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return (EventHandler)Activator.CreateInstance(typeof(EventHandler), a, (IntPtr)b);
         }
 
-        private static List<LayoutWorkItem> NoRootDirectoryITuple(FStringToBSTR a)
+        private static List<LayoutWorkItem> NoRootDirectoryITuple(OptionsDialog a)
         {
-            return a.FinalizeHijriAdjustment;
+            return a.LayoutItems;
         }
 
         private static EventHandler GetGetMethodSuspendRequested(object a, nint b)
@@ -2347,9 +2347,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static NumericUpDown SpinLockFastPathFailedResourceManagerCaseInsensitiveResourceStreamLookupSucceeded(
-            FStringToBSTR a)
+            OptionsDialog a)
         {
-            return a.getDirectorySectiongetDate;
+            return a.OutputSizeBox1;
         }
 
         private static bool
@@ -2358,9 +2358,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Checked;
         }
 
-        private static CheckBox getArgumentTypeResourceTypeCode(FStringToBSTR a)
+        private static CheckBox getArgumentTypeResourceTypeCode(OptionsDialog a)
         {
-            return a.TicksPerMillisecondSizedArray;
+            return a.FlagCheck1;
         }
 
         private static void InterfaceMarshalerAllowDecimalPoint(NumericUpDown a, decimal b)
@@ -2399,9 +2399,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Top = b;
         }
 
-        private static Timer KeyedCollectionDeletedAccount(FStringToBSTR a)
+        private static Timer GetPreviewTimerForSetup(OptionsDialog a)
         {
-            return a.getDenySetInstancesetDecoderFallback;
+            return a.DialogPreviewTimer;
         }
 
         private static Label SyncSortedListGetRequiredCustomModifiers()
@@ -2409,19 +2409,19 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return new Label();
         }
 
-        private static string[] CLAIMSECURITYATTRIBUTESINFORMATIONSunday()
+        private static string[] GetKindNamesForLayout()
         {
-            return EventCommandEventArgsgetIdentities.DomainPolicygetRuleSet;
+            return SharedConstants.KindNames;
         }
 
-        private static Label ALIASPEFileEvidenceFactory(FStringToBSTR a)
+        private static Label ALIASPEFileEvidenceFactory(OptionsDialog a)
         {
-            return a.IsUsedUpSurrogateHashtable;
+            return a.DialogStatusLine;
         }
 
-        private static NumericUpDown DisablePrivateReflectionAttributeConsoleCancelEventArgs(FStringToBSTR a)
+        private static NumericUpDown DisablePrivateReflectionAttributeConsoleCancelEventArgs(OptionsDialog a)
         {
-            return a.WriteLineAsyncASSEMBLYFLAGSFRAMEWORK;
+            return a.SizeCountBox;
         }
 
         private static void getChannelUrisIsAnsiClass(Control a, int b)
@@ -2430,100 +2430,100 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static unsafe void
-            ArgumentOutOfRangeSmallCapacityChange()
+            FillReadControlsTable()
         {
             // Table of 41 pointers for reading values back from the controls. Spin boxes go
             // through decimal to double or decimal to int, combo boxes give SelectedIndex or
             // SelectedItem as text, check boxes give Checked, and the text box gives Text. Slot 40
             // sets Enabled.
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter = new IntPtr[41];
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[0] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&IContributeDynamicSinkSecurityBindingRedirects);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[1] =
+            ReadControlsTable = new IntPtr[41];
+            ReadControlsTable[0] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&IContributeDynamicSinkSecurityBindingRedirects);
+            ReadControlsTable[1] =
                 (IntPtr)(delegate*<NumericUpDown, decimal>) (&COREENDOFSTREAMToDateTime);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[2] = (IntPtr)(delegate*<decimal, double>)
+            ReadControlsTable[2] = (IntPtr)(delegate*<decimal, double>)
                 &EventCacheKeyEqualityComparerApplicationTrust;
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[3] = (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>)
+            ReadControlsTable[3] = (IntPtr)(delegate*<OptionsDialog, NumericUpDown>)
                 &getCoClassReRegisterForFinalize;
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[4] = (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>)
+            ReadControlsTable[4] = (IntPtr)(delegate*<OptionsDialog, NumericUpDown>)
                 &getIIDGuidDefinitionIdentity;
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[5] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&StringSortSafeFileHandle);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[6] =
+            ReadControlsTable[5] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&StringSortSafeFileHandle);
+            ReadControlsTable[6] =
                 (IntPtr)(delegate*<decimal, int>) (&HResultExceptionMarshalerBinaryUtil);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[7] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&InTypeMaskConvertTimeToUtc);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[8] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&ApplicationNameValueDEFAULT);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[9] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&HelpLinkEventSection);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[10] =
+            ReadControlsTable[7] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&InTypeMaskConvertTimeToUtc);
+            ReadControlsTable[8] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&ApplicationNameValueDEFAULT);
+            ReadControlsTable[9] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&HelpLinkEventSection);
+            ReadControlsTable[10] =
                 (IntPtr)(delegate*<ListControl, int>) (&GetOtherMethodsgetCreationTime);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[11] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICALGuest);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[12] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&ConstructorInfoClt);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[13] = (IntPtr)(delegate*<FStringToBSTR, CheckBox>)
+            ReadControlsTable[11] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICALGuest);
+            ReadControlsTable[12] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&ConstructorInfoClt);
+            ReadControlsTable[13] = (IntPtr)(delegate*<OptionsDialog, CheckBox>)
                 &ProgIdRedirectionEntryGetEventProps;
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[14] = (IntPtr)(delegate*<CheckBox, bool>)
+            ReadControlsTable[14] = (IntPtr)(delegate*<CheckBox, bool>)
                 &TokenRestrictedUserClaimAttributesFileLoadException;
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[15] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&FRestrictedFileSection);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[16] =
-                (IntPtr)(delegate*<FStringToBSTR, TextBox>) (&DeclaredPropertiesLoggerId);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[17] =
+            ReadControlsTable[15] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&FRestrictedFileSection);
+            ReadControlsTable[16] =
+                (IntPtr)(delegate*<OptionsDialog, TextBox>) (&DeclaredPropertiesLoggerId);
+            ReadControlsTable[17] =
                 (IntPtr)(delegate*<Control, string>) (&VTSTREAMJoin);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[18] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&ReadToEndAsynclpstrSchema);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[19] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&ITypeLibImporterNotifySinkCheckSubTreePermission);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[20] = (IntPtr)(delegate*<FStringToBSTR, ComboBox>)
+            ReadControlsTable[18] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&ReadToEndAsynclpstrSchema);
+            ReadControlsTable[19] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&ITypeLibImporterNotifySinkCheckSubTreePermission);
+            ReadControlsTable[20] = (IntPtr)(delegate*<OptionsDialog, ComboBox>)
                 &ArraySegmentIsField;
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[21] = (IntPtr)(delegate*<ComboBox, object>)
+            ReadControlsTable[21] = (IntPtr)(delegate*<ComboBox, object>)
                 &getIsNetFxLegacySecurityPolicypwcsName;
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[22] = (IntPtr)(delegate*<object, string>)
+            ReadControlsTable[22] = (IntPtr)(delegate*<object, string>)
                 &StoreOperationScavengeSecond;
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[23] =
-                (IntPtr)(delegate*<string, string>) (&PhoneStrict);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[24] = (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>)
+            ReadControlsTable[23] =
+                (IntPtr)(delegate*<string, string>) (&ExpandKindText);
+            ReadControlsTable[24] = (IntPtr)(delegate*<OptionsDialog, NumericUpDown>)
                 &SpinLockFastPathFailedResourceManagerCaseInsensitiveResourceStreamLookupSucceeded;
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[25] = (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>)
+            ReadControlsTable[25] = (IntPtr)(delegate*<OptionsDialog, NumericUpDown>)
                 &EnumerateSubKeysCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGINSTALL;
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[26] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&lpvarValuegetMayLeakOnAbort);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[27] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&AddNonscalarBestFitMask);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[28] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&getSignaturedwReserved);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[29] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&getArgumentTypeResourceTypeCode);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[30] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&IsPrefixWindowObject);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[31] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&ILogicalThreadAffinativeISymbolWriter);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[32] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&BStrWrappergetMethodName);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[33] =
-                (IntPtr)(delegate*<FStringToBSTR, CheckBox>) (&varkindgetImageRuntimeVersion);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[34] =
-                (IntPtr)(delegate*<FStringToBSTR, List<LayoutWorkItem>>) (&DesktopDirectorysetOpcode);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[35] = (IntPtr)(delegate*<
+            ReadControlsTable[26] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&lpvarValuegetMayLeakOnAbort);
+            ReadControlsTable[27] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&AddNonscalarBestFitMask);
+            ReadControlsTable[28] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&getSignaturedwReserved);
+            ReadControlsTable[29] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&getArgumentTypeResourceTypeCode);
+            ReadControlsTable[30] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&IsPrefixWindowObject);
+            ReadControlsTable[31] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&ILogicalThreadAffinativeISymbolWriter);
+            ReadControlsTable[32] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&BStrWrappergetMethodName);
+            ReadControlsTable[33] =
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&varkindgetImageRuntimeVersion);
+            ReadControlsTable[34] =
+                (IntPtr)(delegate*<OptionsDialog, List<LayoutWorkItem>>) (&DesktopDirectorysetOpcode);
+            ReadControlsTable[35] = (IntPtr)(delegate*<
                 List<LayoutWorkItem>, int, LayoutWorkItem>) (&SegmentSetDynamicBase);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[36] =
-                (IntPtr)(delegate*<FStringToBSTR, ComboBox>) (&ChainSelectorIsDBNull);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[37] =
+            ReadControlsTable[36] =
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&ChainSelectorIsDBNull);
+            ReadControlsTable[37] =
                 (IntPtr)(delegate*<ListControl, int>) (&getElementCountSETDEFAULTVALUES);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[38] =
+            ReadControlsTable[38] =
                 (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&getWindowWidthIsReadOnlyAttribute);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[39] = (IntPtr)
+            ReadControlsTable[39] = (IntPtr)
                 (delegate*<CheckBox, bool>) (&AssemblyReferenceDependentAssemblyDescriptionAllocateBufferCreatingNewBuffers);
-            SetPrincipalPolicyIMapViewToIReadOnlyDictionaryAdapter[40] =
+            ReadControlsTable[40] =
                 (IntPtr)(delegate*<Control, bool, void>) (&FavoritesgetResolver);
         }
 
-        private static CheckBox SetOnInvokeMresSafeSerializationEventArgs(FStringToBSTR a)
+        private static CheckBox SetOnInvokeMresSafeSerializationEventArgs(OptionsDialog a)
         {
-            return a.TicksPerMillisecondSizedArray;
+            return a.FlagCheck1;
         }
 
         private static void HandlerOffsetSetWindowPosition(CheckBox a, EventHandler b)
@@ -2546,9 +2546,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return (decimal)a;
         }
 
-        private static NumericUpDown ITypeLibExporterNotifySinkIDLFLAGFRETVAL(FStringToBSTR a)
+        private static NumericUpDown ITypeLibExporterNotifySinkIDLFLAGFRETVAL(OptionsDialog a)
         {
-            return a.setDecoderFallbackCMSUSAGEPATTERNSCOPEMASK;
+            return a.MeasuredSizeBox;
         }
 
         private static bool DeferredDisposableLifetimegetXmlSegment(
@@ -2571,19 +2571,19 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Width = b;
         }
 
-        private static CheckBox TicksSystemCollectionsConcurrentProducerConsumerCollectionDebugView(FStringToBSTR a)
+        private static CheckBox TicksSystemCollectionsConcurrentProducerConsumerCollectionDebugView(OptionsDialog a)
         {
-            return a.HeaderVersionNumberConvR;
+            return a.AutoMeasureCheck;
         }
 
-        private static NumericUpDown IsNullTokenStartEntity(FStringToBSTR a)
+        private static NumericUpDown IsNullTokenStartEntity(OptionsDialog a)
         {
-            return a.ValueTypesetMessageId;
+            return a.CountBox;
         }
 
-        private static CheckBox IsPrefixWindowObject(FStringToBSTR a)
+        private static CheckBox IsPrefixWindowObject(OptionsDialog a)
         {
-            return a.IStringableSHACryptoServiceProvider;
+            return a.FlagCheck2;
         }
 
         private static void ArrayListEnumeratorGeoId(TrackBar a, int b)
@@ -2592,16 +2592,16 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static AutoCadPlugin.Settings
-            SupportsDaylightSavingTimeDumpStack(FStringToBSTR a)
+            SupportsDaylightSavingTimeDumpStack(OptionsDialog a)
         {
-            return a.ISerializableDelegateSerializationHolder;
+            return a.EditedSettings;
         }
 
         private static AutoCadPlugin.Settings
-            GetDayOfMonthMonthToken(
+            CopySettingsForDialog(
                 AutoCadPlugin.Settings a)
         {
-            return a.ISTOREENUMASSEMBLIESFLAGFORCELIBRARYSEMANTICSCancellationCallbackInfo();
+            return a.CopyForEditing();
         }
 
         private static void INVOKEPROPERTYGETApplicationName(Control a, bool b)
@@ -2633,9 +2633,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Left = b;
         }
 
-        private static NumericUpDown SetURIMuiResourceTypeIdIntIntegerIds(FStringToBSTR a)
+        private static NumericUpDown SetURIMuiResourceTypeIdIntIntegerIds(OptionsDialog a)
         {
-            return a.getArgsCompatibleFrameworksMetadataEntryFieldId;
+            return a.ShareBox;
         }
 
         private static void TryRemoveTypeBuilderInstantiation(ListControl a, int b)
@@ -2643,9 +2643,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.SelectedIndex = b;
         }
 
-        private static ComboBox getProgIdRedirectionSectionRemUn(FStringToBSTR a)
+        private static ComboBox getProgIdRedirectionSectionRemUn(OptionsDialog a)
         {
-            return a.TypeNameFormatFlagsReflectionExtensions;
+            return a.FirstChoiceCombo;
         }
 
         private static ComboBox.ObjectCollection MetadataSectionDescriptionDataUnmanagedMemoryStreamWrapper(ComboBox a)
@@ -2676,19 +2676,19 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Width = b;
         }
 
-        private static Timer EnumPrivateFilesMapType()
+        private static Timer CreatePreviewTimer()
         {
             return new Timer();
         }
 
-        private static Func<Point3d?> RemotingAssertTaskCompleted(FStringToBSTR a)
+        private static Func<Point3d?> RemotingAssertTaskCompleted(OptionsDialog a)
         {
-            return a.GetCustomAttributeIsCompatibilitySwitchSet;
+            return a.BasePointPicker;
         }
 
-        private static Point3d? GetMethodBodyPrepareForExecution(FStringToBSTR a, Func<Point3d?> b)
+        private static Point3d? GetMethodBodyPrepareForExecution(OptionsDialog a, Func<Point3d?> b)
         {
-            return a.SpecialConstraintMaskConcurrentStackFastPopFailed(b);
+            return a.RunPicker(b);
         }
 
         /// <summary>
@@ -2701,9 +2701,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static AutoCadPlugin.Settings
-            ContractClassForAttributeDWord(FStringToBSTR a)
+            ContractClassForAttributeDWord(OptionsDialog a)
         {
-            return a.ISerializableDelegateSerializationHolder;
+            return a.EditedSettings;
         }
 
         private static Point3d XmlElementEventDescriptor(ref Point3d? a)
@@ -2727,30 +2727,30 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Z;
         }
 
-        private static void DaysInMonthBytesUnknown(FStringToBSTR a)
+        private static void DaysInMonthBytesUnknown(OptionsDialog a)
         {
-            a.getSecurityContextremoveUnhandledException();
+            a.UpdateInfoLine();
         }
 
-        private static void InlineTokEnsureState(FStringToBSTR a)
+        private static void InlineTokEnsureState(OptionsDialog a)
         {
-            a.getChannelURIgetUtcTicks();
+            a.RefreshDialogPreview();
         }
 
-        private static Func<List<Point3d>> SoapBaseBinaryDispose(FStringToBSTR a)
+        private static Func<List<Point3d>> SoapBaseBinaryDispose(OptionsDialog a)
         {
-            return a.TokenVirtualizationAllowedIsNewCapture;
+            return a.PointsPicker;
         }
 
-        private static List<Point3d> SkipVisibilityChecksSign(FStringToBSTR a, Func<List<Point3d>> b)
+        private static List<Point3d> SkipVisibilityChecksSign(OptionsDialog a, Func<List<Point3d>> b)
         {
-            return a.SpecialConstraintMaskConcurrentStackFastPopFailed(b);
+            return a.RunPicker(b);
         }
 
         private static AutoCadPlugin.Settings
-            IsValidTextTYPEFLAGFAGGREGATABLE(FStringToBSTR a)
+            IsValidTextTYPEFLAGFAGGREGATABLE(OptionsDialog a)
         {
-            return a.ISerializableDelegateSerializationHolder;
+            return a.EditedSettings;
         }
 
         private static string SurrogateHashtableSetAt(List<Point3d> a)
@@ -2758,44 +2758,44 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return GridLayout.FormatPointList(a);
         }
 
-        private static void RevertAllUseArchivableKey(FStringToBSTR a)
+        private static void RevertAllUseArchivableKey(OptionsDialog a)
         {
-            a.getSecurityContextremoveUnhandledException();
+            a.UpdateInfoLine();
         }
 
-        private static void FoundDayPatternFlagWinapi(FStringToBSTR a)
+        private static void FoundDayPatternFlagWinapi(OptionsDialog a)
         {
-            a.getChannelURIgetUtcTicks();
+            a.RefreshDialogPreview();
         }
 
         private static unsafe void
-            UCOMIEnumStringNotOnCanceled()
+            FillPickPointsTable()
         {
             // Six slots: fetch the point-list callback, invoke it through the form, fetch
             // settings, turn the list into text, then two form actions.
-            CommonDesktopDirectoryDS = new IntPtr[6];
-            CommonDesktopDirectoryDS[0] =
-                (IntPtr)(delegate*<FStringToBSTR, Func<List<Point3d>>>) (&SoapBaseBinaryDispose);
-            CommonDesktopDirectoryDS[1] = (IntPtr)(delegate*<FStringToBSTR, Func<List<Point3d>>, List<Point3d>>)
+            PickPointsTable = new IntPtr[6];
+            PickPointsTable[0] =
+                (IntPtr)(delegate*<OptionsDialog, Func<List<Point3d>>>) (&SoapBaseBinaryDispose);
+            PickPointsTable[1] = (IntPtr)(delegate*<OptionsDialog, Func<List<Point3d>>, List<Point3d>>)
                 &SkipVisibilityChecksSign;
-            CommonDesktopDirectoryDS[2] = (IntPtr)(delegate*<FStringToBSTR,
+            PickPointsTable[2] = (IntPtr)(delegate*<OptionsDialog,
                 AutoCadPlugin.Settings>) (&IsValidTextTYPEFLAGFAGGREGATABLE);
-            CommonDesktopDirectoryDS[3] = (IntPtr)(delegate*<List<Point3d>, string>)
+            PickPointsTable[3] = (IntPtr)(delegate*<List<Point3d>, string>)
                 &SurrogateHashtableSetAt;
-            CommonDesktopDirectoryDS[4] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&RevertAllUseArchivableKey);
-            CommonDesktopDirectoryDS[5] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&FoundDayPatternFlagWinapi);
+            PickPointsTable[4] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&RevertAllUseArchivableKey);
+            PickPointsTable[5] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&FoundDayPatternFlagWinapi);
         }
 
-        private static Func<ObjectId?> QUOTALIMITSRaiseOnSerializedEvent(FStringToBSTR a)
+        private static Func<ObjectId?> QUOTALIMITSRaiseOnSerializedEvent(OptionsDialog a)
         {
-            return a.IReadOnlyDictionaryEncoderReplacementFallbackBuffer;
+            return a.DialogEntityPicker;
         }
 
-        private static ObjectId? WorkItemVisibleOnly(FStringToBSTR a, Func<ObjectId?> b)
+        private static ObjectId? WorkItemVisibleOnly(OptionsDialog a, Func<ObjectId?> b)
         {
-            return a.SpecialConstraintMaskConcurrentStackFastPopFailed(b);
+            return a.RunPicker(b);
         }
 
         private static bool ISCIIEncodergetOaepHashAlgorithm(ref ObjectId? a)
@@ -2806,9 +2806,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static AutoCadPlugin.Settings
-            ResourceTypeResourcesDependencygetRequestingAssembly(FStringToBSTR a)
+            ResourceTypeResourcesDependencygetRequestingAssembly(OptionsDialog a)
         {
-            return a.ISerializableDelegateSerializationHolder;
+            return a.EditedSettings;
         }
 
         private static ObjectId ReflectionMemberAccessCleanupWorkList(ref ObjectId? a)
@@ -2830,24 +2830,24 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.ToString();
         }
 
-        private static void RNGGetPrimary(FStringToBSTR a)
+        private static void RNGGetPrimary(OptionsDialog a)
         {
-            a.getSecurityContextremoveUnhandledException();
+            a.UpdateInfoLine();
         }
 
-        private static void ObjectManagerIsVisible(FStringToBSTR a)
+        private static void ObjectManagerIsVisible(OptionsDialog a)
         {
-            a.getChannelURIgetUtcTicks();
+            a.RefreshDialogPreview();
         }
 
-        private static Func<Point3d?> ResourceManagerLookupStartedAccessControlSections(FStringToBSTR a)
+        private static Func<Point3d?> ResourceManagerLookupStartedAccessControlSections(OptionsDialog a)
         {
-            return a.FailDebuggetLocalDateTime;
+            return a.SecondPointPicker;
         }
 
-        private static Point3d? SecurityInfosNumLocalTimeMark(FStringToBSTR a, Func<Point3d?> b)
+        private static Point3d? SecurityInfosNumLocalTimeMark(OptionsDialog a, Func<Point3d?> b)
         {
-            return a.SpecialConstraintMaskConcurrentStackFastPopFailed(b);
+            return a.RunPicker(b);
         }
 
         private static bool AccessDeniedM(ref Point3d? a)
@@ -2856,9 +2856,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static AutoCadPlugin.Settings
-            STATryPeek(FStringToBSTR a)
+            STATryPeek(OptionsDialog a)
         {
-            return a.ISerializableDelegateSerializationHolder;
+            return a.EditedSettings;
         }
 
         private static Point3d GetDefaultWriterDoesTextualDefinitionMatchTextualReference(ref Point3d? a)
@@ -2881,42 +2881,42 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Z;
         }
 
-        private static void GetDynamicDirectoryFieldBuilder(FStringToBSTR a)
+        private static void GetDynamicDirectoryFieldBuilder(OptionsDialog a)
         {
-            a.getSecurityContextremoveUnhandledException();
+            a.UpdateInfoLine();
         }
 
-        private static void IContextPropertyActivatorRegistrationServices(FStringToBSTR a)
+        private static void IContextPropertyActivatorRegistrationServices(OptionsDialog a)
         {
-            a.getChannelURIgetUtcTicks();
+            a.RefreshDialogPreview();
         }
 
         private static AutoCadPlugin.Settings
-            EventWaitHandleAuditRuleSecurityAssert(FStringToBSTR a)
+            EventWaitHandleAuditRuleSecurityAssert(OptionsDialog a)
         {
-            return a.ISerializableDelegateSerializationHolder;
+            return a.EditedSettings;
         }
 
-        private static void GetAssemblyIdentityUIPermissionWindow(FStringToBSTR a)
+        private static void GetAssemblyIdentityUIPermissionWindow(OptionsDialog a)
         {
-            a.getSecurityContextremoveUnhandledException();
+            a.UpdateInfoLine();
         }
 
-        private static void AnsiBSTRMarshalerSafeProcessHandle(FStringToBSTR a)
+        private static void AnsiBSTRMarshalerSafeProcessHandle(OptionsDialog a)
         {
-            a.getChannelURIgetUtcTicks();
+            a.RefreshDialogPreview();
         }
 
-        private static unsafe void PrelinkAllSynchronousAsyncResult()
+        private static unsafe void FillRefreshInfoAndPreviewTable()
         {
             // Three slots: fetch settings, then two form actions in a fixed order.
-            AddXmlElementEnumSubcategories = new IntPtr[3];
-            AddXmlElementEnumSubcategories[0] = (IntPtr)(delegate*<FStringToBSTR,
+            RefreshInfoAndPreviewTable = new IntPtr[3];
+            RefreshInfoAndPreviewTable[0] = (IntPtr)(delegate*<OptionsDialog,
                 AutoCadPlugin.Settings>) (&EventWaitHandleAuditRuleSecurityAssert);
-            AddXmlElementEnumSubcategories[1] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&GetAssemblyIdentityUIPermissionWindow);
-            AddXmlElementEnumSubcategories[2] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&AnsiBSTRMarshalerSafeProcessHandle);
+            RefreshInfoAndPreviewTable[1] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&GetAssemblyIdentityUIPermissionWindow);
+            RefreshInfoAndPreviewTable[2] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&AnsiBSTRMarshalerSafeProcessHandle);
         }
 
         private static List<string> AlgorithmConsoleColor()
@@ -2925,9 +2925,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static AutoCadPlugin.Settings
-            IEnumSTORECATEGORYINSTANCEgetBuild(FStringToBSTR a)
+            IEnumSTORECATEGORYINSTANCEgetBuild(OptionsDialog a)
         {
-            return a.ISerializableDelegateSerializationHolder;
+            return a.EditedSettings;
         }
 
         private static bool
@@ -3011,9 +3011,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.setMonthDayPatternCMSCOMSERVERFLAG;
         }
 
-        private static Label KeyContainerPermissionAccessEntryEnumeratorDataCollector(FStringToBSTR a)
+        private static Label KeyContainerPermissionAccessEntryEnumeratorDataCollector(OptionsDialog a)
         {
-            return a.PrivateProcessMessageParseFailureKind;
+            return a.InfoLine;
         }
 
         private static string[] InvalidTimeZoneExceptionBeginRead(List<string> a)
@@ -3032,14 +3032,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Text = b;
         }
 
-        private static Func<ObjectId[]> CustomAttributeDataremoveTracingStatusChanged(FStringToBSTR a)
+        private static Func<ObjectId[]> CustomAttributeDataremoveTracingStatusChanged(OptionsDialog a)
         {
-            return a.DuplicateIdentityOptiongetData;
+            return a.DialogSelectionPicker;
         }
 
-        private static ObjectId[] ModulesAtIdrefs(FStringToBSTR a, Func<ObjectId[]> b)
+        private static ObjectId[] ModulesAtIdrefs(OptionsDialog a, Func<ObjectId[]> b)
         {
-            return a.SpecialConstraintMaskConcurrentStackFastPopFailed(b);
+            return a.RunPicker(b);
         }
 
         private static HashSet<string> ParamsArrayProgIdRedirectionEntryFieldId()
@@ -3064,9 +3064,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Add(b);
         }
 
-        private static List<LayoutWorkItem> RegistryIsLcid(FStringToBSTR a)
+        private static List<LayoutWorkItem> RegistryIsLcid(OptionsDialog a)
         {
-            return a.FinalizeHijriAdjustment;
+            return a.LayoutItems;
         }
 
         private static LayoutWorkItem WindowsPrincipalLoaderAllocator(
@@ -3114,9 +3114,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Count;
         }
 
-        private static Label NameInfoSchedulerPair(FStringToBSTR a)
+        private static Label NameInfoSchedulerPair(OptionsDialog a)
         {
-            return a.IsUsedUpSurrogateHashtable;
+            return a.DialogStatusLine;
         }
 
         private static string StateOrProvinceGetGuid(ref int a)
@@ -3134,14 +3134,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Text = b;
         }
 
-        private static void ToSByteLdindR(FStringToBSTR a)
+        private static void ToSByteLdindR(OptionsDialog a)
         {
-            a.getChannelURIgetUtcTicks();
+            a.RefreshDialogPreview();
         }
 
-        private static List<LayoutWorkItem> TransactIsFamilyAndAssembly(FStringToBSTR a)
+        private static List<LayoutWorkItem> TransactIsFamilyAndAssembly(OptionsDialog a)
         {
-            return a.FinalizeHijriAdjustment;
+            return a.LayoutItems;
         }
 
         private static LayoutWorkItem VisibleOnlyIsMulticast(
@@ -3160,9 +3160,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Count;
         }
 
-        private static Label forkJoinContextIDFastCall(FStringToBSTR a)
+        private static Label forkJoinContextIDFastCall(OptionsDialog a)
         {
-            return a.IsUsedUpSurrogateHashtable;
+            return a.DialogStatusLine;
         }
 
         private static void MemberFilterwFuncFlags(Control a, string b)
@@ -3170,38 +3170,38 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Text = b;
         }
 
-        private static void addDomainUnloadMath(FStringToBSTR a)
+        private static void addDomainUnloadMath(OptionsDialog a)
         {
-            a.getChannelURIgetUtcTicks();
+            a.RefreshDialogPreview();
         }
 
         private static unsafe void
-            FieldInfoNotSupportedInComparableType()
+            FillItemValueStatusTable()
         {
             // Seven slots: fetch the list, index it, read an int from an item, get the count,
             // fetch a label, set its text, then a form action. The index passed to slot 1 must be
             // below the count from slot 3.
-            TasksSetActivityIdsGetDaysInYear = new IntPtr[7];
-            TasksSetActivityIdsGetDaysInYear[0] = (IntPtr)(delegate*<FStringToBSTR,
+            ItemValueStatusTable = new IntPtr[7];
+            ItemValueStatusTable[0] = (IntPtr)(delegate*<OptionsDialog,
                 List<LayoutWorkItem>>) (&TransactIsFamilyAndAssembly);
-            TasksSetActivityIdsGetDaysInYear[1] = (IntPtr)(delegate*<List<LayoutWorkItem>, int,
+            ItemValueStatusTable[1] = (IntPtr)(delegate*<List<LayoutWorkItem>, int,
                     LayoutWorkItem>)
                 &VisibleOnlyIsMulticast;
-            TasksSetActivityIdsGetDaysInYear[2] =
+            ItemValueStatusTable[2] =
                 (IntPtr)(delegate*<LayoutWorkItem, int>) (&UIPermissionProcessingMode);
-            TasksSetActivityIdsGetDaysInYear[3] =
+            ItemValueStatusTable[3] =
                 (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&IsMulticastPrimarySid);
-            TasksSetActivityIdsGetDaysInYear[4] =
-                (IntPtr)(delegate*<FStringToBSTR, Label>) (&forkJoinContextIDFastCall);
-            TasksSetActivityIdsGetDaysInYear[5] = (IntPtr)(delegate*<Control, string, void>)
+            ItemValueStatusTable[4] =
+                (IntPtr)(delegate*<OptionsDialog, Label>) (&forkJoinContextIDFastCall);
+            ItemValueStatusTable[5] = (IntPtr)(delegate*<Control, string, void>)
                 &MemberFilterwFuncFlags;
-            TasksSetActivityIdsGetDaysInYear[6] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&addDomainUnloadMath);
+            ItemValueStatusTable[6] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&addDomainUnloadMath);
         }
 
-        private static List<LayoutWorkItem> TYPEFLAGFPROXYFileImportPath(FStringToBSTR a)
+        private static List<LayoutWorkItem> TYPEFLAGFPROXYFileImportPath(OptionsDialog a)
         {
-            return a.FinalizeHijriAdjustment;
+            return a.LayoutItems;
         }
 
         private static LayoutWorkItem setAsIntTraverse(
@@ -3215,9 +3215,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Count;
         }
 
-        private static Label ConfigNodeSubTypelpfuncdesc(FStringToBSTR a)
+        private static Label ConfigNodeSubTypelpfuncdesc(OptionsDialog a)
         {
-            return a.IsUsedUpSurrogateHashtable;
+            return a.DialogStatusLine;
         }
 
         private static void AsyncTaskCacheZeroFreeCoTaskMemUnicode(Control a, string b)
@@ -3225,46 +3225,46 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Text = b;
         }
 
-        private static void CategoryMembershipDataEntryFieldIdSystemTime(FStringToBSTR a)
+        private static void CategoryMembershipDataEntryFieldIdSystemTime(OptionsDialog a)
         {
-            a.getChannelURIgetUtcTicks();
+            a.RefreshDialogPreview();
         }
 
         private static unsafe void
-            IEnumConnectionPointsCategoryMembershipEntryFieldId()
+            FillItemCountStatusTable()
         {
             // Same shape as the previous table without the per-item int. The index must stay below
             // the count.
-            getSpecialKeyLoaderInformation = new IntPtr[6];
-            getSpecialKeyLoaderInformation[0] =
-                (IntPtr)(delegate*<FStringToBSTR, List<LayoutWorkItem>>) (&TYPEFLAGFPROXYFileImportPath);
-            getSpecialKeyLoaderInformation[1] = (IntPtr)(delegate*<List<LayoutWorkItem>, int,
+            ItemCountStatusTable = new IntPtr[6];
+            ItemCountStatusTable[0] =
+                (IntPtr)(delegate*<OptionsDialog, List<LayoutWorkItem>>) (&TYPEFLAGFPROXYFileImportPath);
+            ItemCountStatusTable[1] = (IntPtr)(delegate*<List<LayoutWorkItem>, int,
                     LayoutWorkItem>)
                 &setAsIntTraverse;
-            getSpecialKeyLoaderInformation[2] =
+            ItemCountStatusTable[2] =
                 (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&IncreaseQuotaSerializedStreamHeader);
-            getSpecialKeyLoaderInformation[3] =
-                (IntPtr)(delegate*<FStringToBSTR, Label>) (&ConfigNodeSubTypelpfuncdesc);
-            getSpecialKeyLoaderInformation[4] = (IntPtr)(delegate*<Control, string, void>)
+            ItemCountStatusTable[3] =
+                (IntPtr)(delegate*<OptionsDialog, Label>) (&ConfigNodeSubTypelpfuncdesc);
+            ItemCountStatusTable[4] = (IntPtr)(delegate*<Control, string, void>)
                 &AsyncTaskCacheZeroFreeCoTaskMemUnicode;
-            getSpecialKeyLoaderInformation[5] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&CategoryMembershipDataEntryFieldIdSystemTime);
+            ItemCountStatusTable[5] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&CategoryMembershipDataEntryFieldIdSystemTime);
         }
 
-        private static Func<ObjectId[]> ActivationTypeNameRegistryAuditRule(FStringToBSTR a)
+        private static Func<ObjectId[]> ActivationTypeNameRegistryAuditRule(OptionsDialog a)
         {
-            return a.DuplicateIdentityOptiongetData;
+            return a.DialogSelectionPicker;
         }
 
-        private static ObjectId[] getIsFamilyAndAssemblySinkProviderData(FStringToBSTR a, Func<ObjectId[]> b)
+        private static ObjectId[] getIsFamilyAndAssemblySinkProviderData(OptionsDialog a, Func<ObjectId[]> b)
         {
-            return a.SpecialConstraintMaskConcurrentStackFastPopFailed(b);
+            return a.RunPicker(b);
         }
 
         private static AutoCadPlugin.Settings
-            setDigitSubstitutionFirstFullWeek(FStringToBSTR a)
+            setDigitSubstitutionFirstFullWeek(OptionsDialog a)
         {
-            return a.ISerializableDelegateSerializationHolder;
+            return a.EditedSettings;
         }
 
         private static string InTypeFixedCountFlagListToBindableVectorViewAdapter(
@@ -3322,9 +3322,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return string.Join(a, b);
         }
 
-        private static ComboBox getCurrentStateDynamicBaseValue(FStringToBSTR a)
+        private static ComboBox getCurrentStateDynamicBaseValue(OptionsDialog a)
         {
-            return a.IetfLanguageTagsetClipboard;
+            return a.OrderModeCombo;
         }
 
         private static void ModeGBReplaceAll(ListControl a, int b)
@@ -3332,9 +3332,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.SelectedIndex = b;
         }
 
-        private static Label TryPopCryptoAPITransformMode(FStringToBSTR a)
+        private static Label TryPopCryptoAPITransformMode(OptionsDialog a)
         {
-            return a.IsUsedUpSurrogateHashtable;
+            return a.DialogStatusLine;
         }
 
         private static int getIsMailNewsSaveLocalBuilder(List<string> a)
@@ -3357,20 +3357,20 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Text = b;
         }
 
-        private static void BeginEndAwaitableAdapterDictionary(FStringToBSTR a)
+        private static void BeginEndAwaitableAdapterDictionary(OptionsDialog a)
         {
-            a.getChannelURIgetUtcTicks();
+            a.RefreshDialogPreview();
         }
 
         private static AutoCadPlugin.Settings
-            FDisplayBindCreateInstance(FStringToBSTR a)
+            FDisplayBindCreateInstance(OptionsDialog a)
         {
-            return a.ISerializableDelegateSerializationHolder;
+            return a.EditedSettings;
         }
 
-        private static Label TrueStringOption(FStringToBSTR a)
+        private static Label TrueStringOption(OptionsDialog a)
         {
-            return a.IsUsedUpSurrogateHashtable;
+            return a.DialogStatusLine;
         }
 
         private static void getObjectUriAddAssemblyEvidence(Control a, string b)
@@ -3378,24 +3378,24 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Text = b;
         }
 
-        private static void CausalitySourceSequential(FStringToBSTR a)
+        private static void CausalitySourceSequential(OptionsDialog a)
         {
-            a.getChannelURIgetUtcTicks();
+            a.RefreshDialogPreview();
         }
 
         private static unsafe void
-            ThaiBuddhistCalendarConfigNodeType()
+            FillStatusPreviewTable()
         {
             // Four slots: fetch settings, fetch a label, set its text, run a form action.
-            LaunchAppVTEMPTY = new IntPtr[4];
-            LaunchAppVTEMPTY[0] = (IntPtr)(delegate*<FStringToBSTR,
+            StatusPreviewTable = new IntPtr[4];
+            StatusPreviewTable[0] = (IntPtr)(delegate*<OptionsDialog,
                 AutoCadPlugin.Settings>) (&FDisplayBindCreateInstance);
-            LaunchAppVTEMPTY[1] =
-                (IntPtr)(delegate*<FStringToBSTR, Label>) (&TrueStringOption);
-            LaunchAppVTEMPTY[2] = (IntPtr)(delegate*<Control, string, void>)
+            StatusPreviewTable[1] =
+                (IntPtr)(delegate*<OptionsDialog, Label>) (&TrueStringOption);
+            StatusPreviewTable[2] = (IntPtr)(delegate*<Control, string, void>)
                 &getObjectUriAddAssemblyEvidence;
-            LaunchAppVTEMPTY[3] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&CausalitySourceSequential);
+            StatusPreviewTable[3] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&CausalitySourceSequential);
         }
 
         private static
@@ -3405,9 +3405,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return new AutoCadPlugin.Settings();
         }
 
-        private static List<LayoutWorkItem> UriMarshalerTaskSchedulerException(FStringToBSTR a)
+        private static List<LayoutWorkItem> UriMarshalerTaskSchedulerException(OptionsDialog a)
         {
-            return a.FinalizeHijriAdjustment;
+            return a.LayoutItems;
         }
 
         private static LayoutWorkItem setUseAttributeUCOMIReflect(
@@ -3422,46 +3422,46 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.Count;
         }
 
-        private static void CreateEncryptorGetEntryAssembly(FStringToBSTR a)
+        private static void CreateEncryptorGetEntryAssembly(OptionsDialog a)
         {
-            a.CreateCopyHashElementDigestValueSize();
+            a.LoadSettingsIntoControls();
         }
 
-        private static void PARAMFLAGFRETVALEnumFiles(FStringToBSTR a)
+        private static void PARAMFLAGFRETVALEnumFiles(OptionsDialog a)
         {
-            a.getChannelURIgetUtcTicks();
+            a.RefreshDialogPreview();
         }
 
         private static unsafe void
-            ThreadTransferReceiveObjSYSWIN()
+            FillResetSettingsTable()
         {
             // Six slots: create a fresh settings object, reach the list, index it, count it, then
             // two form actions.
-            HashtableDebugViewExceptionMessage = new IntPtr[6];
-            HashtableDebugViewExceptionMessage[0] = (IntPtr)(delegate*<AutoCadPlugin.Settings>) (&setModeSystemAlarmObject);
-            HashtableDebugViewExceptionMessage[1] = (IntPtr)(delegate*<FStringToBSTR,
+            ResetSettingsTable = new IntPtr[6];
+            ResetSettingsTable[0] = (IntPtr)(delegate*<AutoCadPlugin.Settings>) (&setModeSystemAlarmObject);
+            ResetSettingsTable[1] = (IntPtr)(delegate*<OptionsDialog,
                 List<LayoutWorkItem>>) (&UriMarshalerTaskSchedulerException);
-            HashtableDebugViewExceptionMessage[2] = (IntPtr)(delegate*<List<LayoutWorkItem>, int,
+            ResetSettingsTable[2] = (IntPtr)(delegate*<List<LayoutWorkItem>, int,
                     LayoutWorkItem>)
                 &setUseAttributeUCOMIReflect;
-            HashtableDebugViewExceptionMessage[3] =
+            ResetSettingsTable[3] =
                 (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&ISTOREENUMFILESFLAGINCLUDEINSTALLEDFILESgetTextInfo);
-            HashtableDebugViewExceptionMessage[4] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&CreateEncryptorGetEntryAssembly);
-            HashtableDebugViewExceptionMessage[5] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&PARAMFLAGFRETVALEnumFiles);
+            ResetSettingsTable[4] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&CreateEncryptorGetEntryAssembly);
+            ResetSettingsTable[5] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&PARAMFLAGFRETVALEnumFiles);
         }
 
         private static AutoCadPlugin.Settings
-            WaitingForActivationITokenReader(FStringToBSTR a)
+            WaitingForActivationITokenReader(OptionsDialog a)
         {
-            return a.ISerializableDelegateSerializationHolder;
+            return a.EditedSettings;
         }
 
-        private static void IChannelInfoEvidenceUpgradeLockHolder(FStringToBSTR a,
+        private static void IChannelInfoEvidenceUpgradeLockHolder(OptionsDialog a,
             AutoCadPlugin.Settings b)
         {
-            a.UpdateTimersetDigitSubstitution(b);
+            a.ReadDialogControlsIntoSettings(b);
         }
 
         private static bool IResourceTableMappingEntrygetKeyPair(
@@ -3478,9 +3478,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static List<LayoutWorkItem> getBytesUnknownsetFrameworkDisplayName(
-            FStringToBSTR a)
+            OptionsDialog a)
         {
-            return a.FinalizeHijriAdjustment;
+            return a.LayoutItems;
         }
 
         private static double ConfigIdIServerFormatterSinkProvider(List<LayoutWorkItem> a)
@@ -3488,14 +3488,14 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return GridLayout.SumItemFirstSizes(a);
         }
 
-        private static NumericUpDown SaveSetRemoveOnMethod(FStringToBSTR a)
+        private static NumericUpDown SaveSetRemoveOnMethod(OptionsDialog a)
         {
-            return a.setDecoderFallbackCMSUSAGEPATTERNSCOPEMASK;
+            return a.MeasuredSizeBox;
         }
 
         private static double ChannelUrisCurrentInfo(double a, double b, double c)
         {
-            return OnlyGACDomainNeutralHasFieldMarshal(a, b, c);
+            return ClampToRange(a, b, c);
         }
 
         /// <summary>
@@ -3519,9 +3519,9 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.WriteSettingsFile(a);
         }
 
-        private static LayoutPreview DequeuegetCapacity(FStringToBSTR a)
+        private static LayoutPreview DequeuegetCapacity(OptionsDialog a)
         {
-            return a.POLICYCREATESECRETSByteArrayTypeInfo;
+            return a.TransientPreview;
         }
 
         private static void FreeNativeOverlappedFullTrustZoneIntranet(LayoutPreview a)
@@ -3542,65 +3542,65 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static unsafe void
-            ThreadPoolBoundHandleExceptionHandlingClause()
+            FillApplyTable()
         {
             // Fifteen slots covering settings, the list, a computed double written to a spin box,
             // the LayoutPreview, and closing. Slot 13 sets DialogResult and slot 14 closes. The result
             // must be assigned before Close, because closing a modal form whose result is still
             // None turns it into Cancel.
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments = new IntPtr[15];
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[0] = (IntPtr)(delegate*<FStringToBSTR,
+            ApplyTable = new IntPtr[15];
+            ApplyTable[0] = (IntPtr)(delegate*<OptionsDialog,
                 AutoCadPlugin.Settings>) (&WaitingForActivationITokenReader);
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[1] = (IntPtr)(delegate*<FStringToBSTR,
+            ApplyTable[1] = (IntPtr)(delegate*<OptionsDialog,
                 AutoCadPlugin.Settings, void>) (&IChannelInfoEvidenceUpgradeLockHolder);
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&IResourceTableMappingEntrygetKeyPair);
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[3] =
+            ApplyTable[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&IResourceTableMappingEntrygetKeyPair);
+            ApplyTable[3] =
                 (IntPtr)(delegate*<AutoCadPlugin.Settings
                     , double>) (&getPathssetAllFiles);
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[4] = (IntPtr)(delegate*<FStringToBSTR,
+            ApplyTable[4] = (IntPtr)(delegate*<OptionsDialog,
                 List<LayoutWorkItem>>) (&getBytesUnknownsetFrameworkDisplayName);
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[5] =
+            ApplyTable[5] =
                 (IntPtr)(delegate*<List<LayoutWorkItem>, double>) (&ConfigIdIServerFormatterSinkProvider);
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[6] =
-                (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>) (&SaveSetRemoveOnMethod);
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[7] =
+            ApplyTable[6] =
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&SaveSetRemoveOnMethod);
+            ApplyTable[7] =
                 (IntPtr)(delegate*<double, double, double, double>) (&ChannelUrisCurrentInfo);
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[8] =
+            ApplyTable[8] =
                 (IntPtr)(delegate*<double, decimal>) (&setCurrentPrincipalCheckSubTreeReadWritePermission);
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[9] = (IntPtr)(delegate*<NumericUpDown, decimal, void>)
+            ApplyTable[9] = (IntPtr)(delegate*<NumericUpDown, decimal, void>)
                 &ICOMServerEntryDictionaryEnumerator;
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[10] =
+            ApplyTable[10] =
                 (IntPtr)(delegate*<
                     AutoCadPlugin.Settings, void>) (&
                     CalendarAlgorithmTypeMetadataSectionRequestedExecutionLevelUIAccess);
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[11] =
-                (IntPtr)(delegate*<FStringToBSTR, LayoutPreview>) (&DequeuegetCapacity);
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[12] =
+            ApplyTable[11] =
+                (IntPtr)(delegate*<OptionsDialog, LayoutPreview>) (&DequeuegetCapacity);
+            ApplyTable[12] =
                 (IntPtr)(delegate*<LayoutPreview, void>) (&FreeNativeOverlappedFullTrustZoneIntranet);
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[13] =
+            ApplyTable[13] =
                 (IntPtr)(delegate*<Form, DialogResult, void>) (&CCMPWPASCALTwoLetterISOLanguageName);
-            TwoLetterISOLanguageNamesetAppDomainInitializerArguments[14] =
+            ApplyTable[14] =
                 (IntPtr)(delegate*<Form, void>) (&NotOnCanceledUTFTokens);
         }
 
-        private static LayoutPreview UCOMIRunningObjectTableTemporary(FStringToBSTR a)
+        private static LayoutPreview GetTransientPreviewOnClose(OptionsDialog a)
         {
-            return a.POLICYCREATESECRETSByteArrayTypeInfo;
+            return a.TransientPreview;
         }
 
-        private static void getLongLengthAccountDomainSid(LayoutPreview a)
+        private static void DisposeTransientPreview(LayoutPreview a)
         {
             // After Dispose the LayoutPreview must not be used again by this form.
             a.Dispose();
         }
 
         /// <summary>
-        /// The cast throws InvalidCastException for any form other than FStringToBSTR. The base
+        /// The cast throws InvalidCastException for any form other than OptionsDialog. The base
         /// OnFormClosed raises FormClosed for its subscribers; it does not close the form.
         /// </summary>
-        private static void GenericComparergetIsNotSerialized(Form a, FormClosedEventArgs b)
+        private static void CallBaseOnFormClosed(Form a, FormClosedEventArgs b)
         {
-            ((FStringToBSTR)a).BaseOnFormClosed(b);
+            ((OptionsDialog)a).BaseOnFormClosed(b);
         }
 
         /// <summary>
@@ -3614,98 +3614,98 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static unsafe void
-            XorResolveRef()
+            FillFormClosedTable()
         {
             // Three slots: fetch the LayoutPreview, dispose it, and forward the closed event.
-            EraTokengetFusionLog = new IntPtr[3];
-            EraTokengetFusionLog[0] =
-                (IntPtr)(delegate*<FStringToBSTR, LayoutPreview>) (&UCOMIRunningObjectTableTemporary);
-            EraTokengetFusionLog[1] =
-                (IntPtr)(delegate*<LayoutPreview, void>) (&getLongLengthAccountDomainSid);
-            EraTokengetFusionLog[2] = (IntPtr)(delegate*<Form, FormClosedEventArgs, void>)
-                &GenericComparergetIsNotSerialized;
+            FormClosedTable = new IntPtr[3];
+            FormClosedTable[0] =
+                (IntPtr)(delegate*<OptionsDialog, LayoutPreview>) (&GetTransientPreviewOnClose);
+            FormClosedTable[1] =
+                (IntPtr)(delegate*<LayoutPreview, void>) (&DisposeTransientPreview);
+            FormClosedTable[2] = (IntPtr)(delegate*<Form, FormClosedEventArgs, void>)
+                &CallBaseOnFormClosed;
         }
 
-        private static Timer GetOrAddUnsafeOnCompleted(FStringToBSTR a)
+        private static Timer GetPreviewTimerForTick(OptionsDialog a)
         {
-            return a.getDenySetInstancesetDecoderFallback;
+            return a.DialogPreviewTimer;
         }
 
-        private static void PostconditionCreatePermissionSet(Timer a)
+        private static void StopPreviewTimerOnTick(Timer a)
         {
             a.Stop();
         }
 
-        private static void ServicePackMinorgetIsJITOptimizerDisabled(FStringToBSTR a)
+        private static void RefreshPreviewOnTick(OptionsDialog a)
         {
-            a.getChannelURIgetUtcTicks();
+            a.RefreshDialogPreview();
         }
 
         private static unsafe void
-            FromFileTimeUtcEventWrittenEventArgs()
+            FillTimerTickTable()
         {
             // Stops the form's Timer before the form action in slot 2, so no Tick arrives while
             // that action runs.
-            RegisteredChannelslastCultureName = new IntPtr[3];
-            RegisteredChannelslastCultureName[0] =
-                (IntPtr)(delegate*<FStringToBSTR, Timer>) (&GetOrAddUnsafeOnCompleted);
-            RegisteredChannelslastCultureName[1] =
-                (IntPtr)(delegate*<Timer, void>) (&PostconditionCreatePermissionSet);
-            RegisteredChannelslastCultureName[2] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&ServicePackMinorgetIsJITOptimizerDisabled);
+            TimerTickTable = new IntPtr[3];
+            TimerTickTable[0] =
+                (IntPtr)(delegate*<OptionsDialog, Timer>) (&GetPreviewTimerForTick);
+            TimerTickTable[1] =
+                (IntPtr)(delegate*<Timer, void>) (&StopPreviewTimerOnTick);
+            TimerTickTable[2] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&RefreshPreviewOnTick);
         }
 
-        private static void getBytesUnknownLoose(FStringToBSTR a)
+        private static void SchedulePreviewOnValueChanged(OptionsDialog a)
         {
-            a.LegacyEvidenceWrapperAllocCoTaskMem();
-        }
-
-        private static unsafe void
-            StackTraceNumberNegativePattern()
-        {
-            ApplicationTrustTrimToSize = new IntPtr[1];
-            ApplicationTrustTrimToSize[0] = (IntPtr)(delegate*<FStringToBSTR, void>) (&getBytesUnknownLoose);
-        }
-
-        private static void SafeHandleMinusOneIsInvalidInterrupt(FStringToBSTR a)
-        {
-            a.LegacyEvidenceWrapperAllocCoTaskMem();
+            a.SchedulePreview();
         }
 
         private static unsafe void
-            getPartialTrustVisibleAssembliesBinaryParser()
+            FillValueChangedTable()
         {
-            NativeOffsetExpirationTime = new IntPtr[1];
-            NativeOffsetExpirationTime[0] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&SafeHandleMinusOneIsInvalidInterrupt);
+            ValueChangedTable = new IntPtr[1];
+            ValueChangedTable[0] = (IntPtr)(delegate*<OptionsDialog, void>) (&SchedulePreviewOnValueChanged);
         }
 
-        private static void tdescAliastoExclusive(FStringToBSTR a)
+        private static void SchedulePreviewOnSelectionChanged(OptionsDialog a)
         {
-            a.LegacyEvidenceWrapperAllocCoTaskMem();
+            a.SchedulePreview();
         }
 
         private static unsafe void
-            GetSecurityDescriptorSddlFormIPropertyValue()
+            FillSelectionChangedTable()
         {
-            getIsSecurityCriticalPreferFairness = new IntPtr[1];
-            getIsSecurityCriticalPreferFairness[0] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&tdescAliastoExclusive);
+            SelectionChangedTable = new IntPtr[1];
+            SelectionChangedTable[0] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&SchedulePreviewOnSelectionChanged);
         }
 
-        private static bool IsSemiWeakKeyVarArgMethod(FStringToBSTR a)
+        private static void SchedulePreviewOnCheckedChanged(OptionsDialog a)
         {
-            return a.setFaultStringIsUdtReturn;
+            a.SchedulePreview();
         }
 
-        private static NumericUpDown setViewAccessControlAbandonedMutexException(FStringToBSTR a)
+        private static unsafe void
+            FillCheckedChangedTable()
         {
-            return a.getArgsCompatibleFrameworksMetadataEntryFieldId;
+            CheckedChangedTable = new IntPtr[1];
+            CheckedChangedTable[0] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&SchedulePreviewOnCheckedChanged);
         }
 
-        private static TrackBar SponsorStateInfoGenericDelegateCache(FStringToBSTR a)
+        private static bool IsSemiWeakKeyVarArgMethod(OptionsDialog a)
         {
-            return a.MarshalDirectiveExceptiongetDeploymentFlags;
+            return a.IsSyncingControls;
+        }
+
+        private static NumericUpDown setViewAccessControlAbandonedMutexException(OptionsDialog a)
+        {
+            return a.ShareBox;
+        }
+
+        private static TrackBar SponsorStateInfoGenericDelegateCache(OptionsDialog a)
+        {
+            return a.ShareSlider;
         }
 
         private static int IncrementStructFieldCountDecoder(TrackBar a)
@@ -3725,47 +3725,47 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Value = b;
         }
 
-        private static void ThreadStartFormatJapaneseFirstYearAsANumber(FStringToBSTR a)
+        private static void ThreadStartFormatJapaneseFirstYearAsANumber(OptionsDialog a)
         {
-            a.LegacyEvidenceWrapperAllocCoTaskMem();
+            a.SchedulePreview();
         }
 
         private static unsafe void
-            TypeFilterPM()
+            FillSliderChangedTable()
         {
             // Slider-to-spin-box chain: read the bool field, take TrackBar.Value as int, widen it
             // to decimal exactly, and write NumericUpDown.Value. The spin box range must contain
             // every slider value, or the write throws ArgumentOutOfRangeException.
-            ApplicationIsolationByUserReadBytes = new IntPtr[7];
-            ApplicationIsolationByUserReadBytes[0] =
-                (IntPtr)(delegate*<FStringToBSTR, bool>) (&IsSemiWeakKeyVarArgMethod);
-            ApplicationIsolationByUserReadBytes[1] = (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>)
+            SliderChangedTable = new IntPtr[7];
+            SliderChangedTable[0] =
+                (IntPtr)(delegate*<OptionsDialog, bool>) (&IsSemiWeakKeyVarArgMethod);
+            SliderChangedTable[1] = (IntPtr)(delegate*<OptionsDialog, NumericUpDown>)
                 &setViewAccessControlAbandonedMutexException;
-            ApplicationIsolationByUserReadBytes[2] = (IntPtr)(delegate*<FStringToBSTR, TrackBar>)
+            SliderChangedTable[2] = (IntPtr)(delegate*<OptionsDialog, TrackBar>)
                 &SponsorStateInfoGenericDelegateCache;
-            ApplicationIsolationByUserReadBytes[3] =
+            SliderChangedTable[3] =
                 (IntPtr)(delegate*<TrackBar, int>) (&IncrementStructFieldCountDecoder);
-            ApplicationIsolationByUserReadBytes[4] = (IntPtr)(delegate*<int, decimal>)
+            SliderChangedTable[4] = (IntPtr)(delegate*<int, decimal>)
                 &MdConstantTriggerFailure;
-            ApplicationIsolationByUserReadBytes[5] =
+            SliderChangedTable[5] =
                 (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&CeqIgnoreReturn);
-            ApplicationIsolationByUserReadBytes[6] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&ThreadStartFormatJapaneseFirstYearAsANumber);
+            SliderChangedTable[6] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&ThreadStartFormatJapaneseFirstYearAsANumber);
         }
 
-        private static bool DispatchExceptionTaskToApm(FStringToBSTR a)
+        private static bool DispatchExceptionTaskToApm(OptionsDialog a)
         {
-            return a.setFaultStringIsUdtReturn;
+            return a.IsSyncingControls;
         }
 
-        private static TrackBar rootPrincipalPolicy(FStringToBSTR a)
+        private static TrackBar rootPrincipalPolicy(OptionsDialog a)
         {
-            return a.MarshalDirectiveExceptiongetDeploymentFlags;
+            return a.ShareSlider;
         }
 
-        private static NumericUpDown getArgumentsgetMetadataSectionEntry(FStringToBSTR a)
+        private static NumericUpDown getArgumentsgetMetadataSectionEntry(OptionsDialog a)
         {
-            return a.getArgsCompatibleFrameworksMetadataEntryFieldId;
+            return a.ShareBox;
         }
 
         private static decimal CMSTIMEUNITTYPEWEEKSOperationCanceledException(NumericUpDown a)
@@ -3795,76 +3795,76 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static unsafe void
-            CursorLeftgetNextActivator()
+            FillSliderBoxChangedTable()
         {
             // Spin-box-to-slider chain: read the bool field, take Value as decimal, convert it to
             // double, bound it with Min and Max, and write TrackBar.Value. Example: Max(0,
             // Min(100, 137.5)) = 100 keeps the value inside a 0 to 100 slider. The int passed to
             // slot 7 must still lie within the slider range.
-            CreateFallbackBufferLdelemRef = new IntPtr[8];
-            CreateFallbackBufferLdelemRef[0] =
-                (IntPtr)(delegate*<FStringToBSTR, bool>) (&DispatchExceptionTaskToApm);
-            CreateFallbackBufferLdelemRef[1] =
-                (IntPtr)(delegate*<FStringToBSTR, TrackBar>) (&rootPrincipalPolicy);
-            CreateFallbackBufferLdelemRef[2] = (IntPtr)(delegate*<FStringToBSTR, NumericUpDown>)
+            SliderBoxChangedTable = new IntPtr[8];
+            SliderBoxChangedTable[0] =
+                (IntPtr)(delegate*<OptionsDialog, bool>) (&DispatchExceptionTaskToApm);
+            SliderBoxChangedTable[1] =
+                (IntPtr)(delegate*<OptionsDialog, TrackBar>) (&rootPrincipalPolicy);
+            SliderBoxChangedTable[2] = (IntPtr)(delegate*<OptionsDialog, NumericUpDown>)
                 &getArgumentsgetMetadataSectionEntry;
-            CreateFallbackBufferLdelemRef[3] =
+            SliderBoxChangedTable[3] =
                 (IntPtr)(delegate*<NumericUpDown, decimal>) (&CMSTIMEUNITTYPEWEEKSOperationCanceledException);
-            CreateFallbackBufferLdelemRef[4] = (IntPtr)(delegate*<decimal, double>)
+            SliderBoxChangedTable[4] = (IntPtr)(delegate*<decimal, double>)
                 &GetPropertiesAsDayFraction;
-            CreateFallbackBufferLdelemRef[5] =
+            SliderBoxChangedTable[5] =
                 (IntPtr)(delegate*<double, double, double>) (&DirectoryInfoResultHandlerITokenReader);
-            CreateFallbackBufferLdelemRef[6] =
+            SliderBoxChangedTable[6] =
                 (IntPtr)(delegate*<double, double, double>) (&CMSENTRYPOINTFLAGCUSTOMUXLastCalledMethodClass);
-            CreateFallbackBufferLdelemRef[7] =
+            SliderBoxChangedTable[7] =
                 (IntPtr)(delegate*<TrackBar, int, void>) (&SolarCalendarYieldAwaitable);
         }
 
-        private static void RSAEncryptionPaddingModeuseApmPattern(FStringToBSTR a)
+        private static void SchedulePreviewOnTextChanged(OptionsDialog a)
         {
-            a.LegacyEvidenceWrapperAllocCoTaskMem();
+            a.SchedulePreview();
         }
 
         private static unsafe void
-            ProgramFilesXFailedAccess()
+            FillTextChangedTable()
         {
-            getDaylightTransitionStartCodePageDataFileHeader = new IntPtr[1];
-            getDaylightTransitionStartCodePageDataFileHeader[0] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&RSAEncryptionPaddingModeuseApmPattern);
+            TextChangedTable = new IntPtr[1];
+            TextChangedTable[0] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&SchedulePreviewOnTextChanged);
         }
 
-        private static void EVENTACTIVITYCTRLCREATEIDTasks(FStringToBSTR a)
+        private static void RefreshPreviewNow(OptionsDialog a)
         {
-            a.getChannelURIgetUtcTicks();
+            a.RefreshDialogPreview();
         }
 
         private static unsafe void
-            mactivityFiltersetKeywords()
+            FillPreviewNowTable()
         {
-            getActivationDatagetGlobalResourceContextBestFitCultureInfo = new IntPtr[1];
-            getActivationDatagetGlobalResourceContextBestFitCultureInfo[0] =
-                (IntPtr)(delegate*<FStringToBSTR, void>) (&EVENTACTIVITYCTRLCREATEIDTasks);
+            PreviewNowTable = new IntPtr[1];
+            PreviewNowTable[0] =
+                (IntPtr)(delegate*<OptionsDialog, void>) (&RefreshPreviewNow);
         }
 
-        private static void ReturnValuegetLoadHint(Form a, DialogResult b)
+        private static void SetCancelDialogResult(Form a, DialogResult b)
         {
             a.DialogResult = b;
         }
 
-        private static void getSettingLoadedAssembly(Form a)
+        private static void CloseOnCancel(Form a)
         {
             a.Close();
         }
 
         private static unsafe void
-            TypesAlwaysEVENTINFOCLASS()
+            FillCancelTable()
         {
             // DialogResult is set in slot 0 before Close in slot 1, so the result chosen here is
             // the one ShowDialog returns rather than Cancel.
-            AssemblyIdentityDomainIsolationByUser = new IntPtr[2];
-            AssemblyIdentityDomainIsolationByUser[0] = (IntPtr)(delegate*<Form, DialogResult, void>) (&ReturnValuegetLoadHint);
-            AssemblyIdentityDomainIsolationByUser[1] =
-                (IntPtr)(delegate*<Form, void>) (&getSettingLoadedAssembly);
+            CancelTable = new IntPtr[2];
+            CancelTable[0] = (IntPtr)(delegate*<Form, DialogResult, void>) (&SetCancelDialogResult);
+            CancelTable[1] =
+                (IntPtr)(delegate*<Form, void>) (&CloseOnCancel);
         }
     }
 }
