@@ -12,8 +12,8 @@ using Xunit;
 
 namespace SelmeTix.Tests
 {
-    // Options UI part (p001u): the settings store and settings type, the options panel and its preview, as the program joins them.
-    public class P001uTests
+    // Options UI: the settings store and settings type, the options panel and its preview, as the program joins them.
+    public class OptionsPaletteTests
     {
         static readonly Assembly Plugin = Assembly.Load("SelmeTix");
         static readonly Type SettingsType = Plugin.GetType("AutoCadPlugin.Settings", true);
@@ -152,7 +152,7 @@ namespace SelmeTix.Tests
         static void RunMessagesForASecond(HostSession host) =>
             host.Call(d => { var end = DateTime.Now.AddSeconds(1); while (DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(10); } return 0; }, out _);
 
-        // The panel joins the idle dispatcher and the palette host of CAD_hostdll (p001e), so it is built with them.
+        // The panel joins the idle dispatcher and the palette host of CAD_hostdll, so it is built with them.
         [Fact]
         public void ApplyDrawsTheLayoutWithTheSpacingChangedInThePanel()
         {

@@ -9,8 +9,8 @@ using Xunit;
 
 namespace SelmeTix.Tests
 {
-    // Layout engine and self-test part (p001e): the 001 engine as the program joins it.
-    public class P001eTests
+    // Layout engine and self-test: the 001 engine as the program joins it.
+    public class LayoutEngineTests
     {
         static readonly Assembly Plugin = Assembly.Load("SelmeTix");
         static Type T(string name) => Plugin.GetType(name, true);

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace SelmeTix.Tests
 {
-    public class P003Tests
+    public class SampleCommandsAndDialogTests
     {
         static string[] Lines(string text) => text.Replace("\r", "").Split('\n');
 

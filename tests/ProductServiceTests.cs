@@ -14,11 +14,11 @@ using Xunit;
 namespace SelmeTix.Tests
 {
     /// <summary>PLACEBRICK and RELOAD against the product service stand-in (stubs/Server/product/products.py, order A1001 of its products.json).</summary>
-    public class P002Tests
+    public class ProductServiceTests
     {
         static readonly int Port = FreePort();
 
-        static P002Tests()
+        static ProductServiceTests()
         {
             // The client's settings: the stand-in on this machine, its user, and the file its web page hands out.
             Environment.SetEnvironmentVariable("BpAPI_address", "http://127.0.0.1:" + Port + "/");

@@ -23,7 +23,7 @@ namespace SelmeTix.Tests
     /// The start, the account forms and the licence check against the service stand-in (stubs/Server/server.py).
     /// .ci/run starts the stand-in and sets SELMETIX_SERVICE_URL; when it is not set, the tests start their own.
     /// </summary>
-    public class P006Tests
+    public class AccountAndStartTests
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
         static readonly Assembly Plugin = typeof(SelmeTix.BpPlugin).Assembly;

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace SelmeTix.Tests
 {
-    public class P005Tests
+    public class RegisterFormAndPickTests
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
         static readonly Assembly Plugin = typeof(SelmeTix.BpCommands).Assembly;
