@@ -334,15 +334,15 @@ namespace SelmeTix
         private static Autodesk.AutoCAD.EditorInput.Editor GetEditorForCalculation(Autodesk.AutoCAD.ApplicationServices.Document document) => document.Editor;
         private static bool CheckEditorForCalculation(Autodesk.AutoCAD.EditorInput.Editor editor) => UnmanagedBitDomainMask.EndGetResponseEnable.IDeserializationCallbackgetSpinCount(editor);
         private static bool RecheckEditorForCalculation(Autodesk.AutoCAD.EditorInput.Editor editor) => UnmanagedBitDomainMask.EndGetResponseEnable.IDeserializationCallbackgetSpinCount(editor);
-        private static bool GetFirstFlag(AutoCadPlugin.Settings settings) => settings.InterfaceMethodsByteEqualityComparer;
+        private static bool GetAutoValueFlag(AutoCadPlugin.Settings settings) => settings.InterfaceMethodsByteEqualityComparer;
         private static double GetFirstValue(AutoCadPlugin.Settings settings) => settings.ReturnXmlElementNameParallelLoopEnd;
         private static Autodesk.AutoCAD.ApplicationServices.TransactionManager GetTransactionManagerForCalculation(Autodesk.AutoCAD.ApplicationServices.Document document) => document.TransactionManager;
         private static Autodesk.AutoCAD.DatabaseServices.Transaction StartCalculationTransaction(Autodesk.AutoCAD.DatabaseServices.TransactionManager manager) => manager.StartTransaction();
         private static TokenizerFreeBufferNull.DocumentScope CreateCalculationScope(Autodesk.AutoCAD.ApplicationServices.Document document, Autodesk.AutoCAD.DatabaseServices.Transaction transaction) => new TokenizerFreeBufferNull.DocumentScope(document, transaction);
-        private static bool GetSecondFlag(AutoCadPlugin.Settings settings) => settings.StackBehaviourPopGetRectArray;
+        private static bool GetHasBasePoint(AutoCadPlugin.Settings settings) => settings.StackBehaviourPopGetRectArray;
         private static double GetSecondValue(AutoCadPlugin.Settings settings) => settings.NegGetNextArg;
         private static double GetThirdValue(AutoCadPlugin.Settings settings) => settings.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
-        private static double GetFourthValue(AutoCadPlugin.Settings settings) => settings.FileNameDefineVersionInfoResource;
+        private static double GetBasePointZ(AutoCadPlugin.Settings settings) => settings.FileNameDefineVersionInfoResource;
         /// <summary>
         /// Returns the Point3d boxed as object. Unboxing must name Point3d, or Point3d?; a cast to
         /// any other struct type throws InvalidCastException.
@@ -355,11 +355,11 @@ namespace SelmeTix
         /// value at index 0 and the caller sees it.
         /// </summary>
         private static object WrapPoint(Autodesk.AutoCAD.Geometry.Point3d point) => new System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>[] { new System.Nullable<Autodesk.AutoCAD.Geometry.Point3d>(point) };
-        private static bool GetThirdFlag(AutoCadPlugin.Settings settings) => settings.setMonthDayPatternCMSCOMSERVERFLAG;
-        private static double GetFifthValue(AutoCadPlugin.Settings settings) => settings.LocalServerInitialLeaseTime;
-        private static double GetSixthValue(AutoCadPlugin.Settings settings) => settings.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION;
-        private static double GetSeventhValue(AutoCadPlugin.Settings settings) => settings.setHostContextPARAMFLAG;
-        private static string GetSettingsText(AutoCadPlugin.Settings settings) => settings.CurrentSizeFallbackBuffer;
+        private static bool GetHasReferencePoint(AutoCadPlugin.Settings settings) => settings.setMonthDayPatternCMSCOMSERVERFLAG;
+        private static double GetReferencePointX(AutoCadPlugin.Settings settings) => settings.LocalServerInitialLeaseTime;
+        private static double GetReferencePointY(AutoCadPlugin.Settings settings) => settings.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION;
+        private static double GetReferencePointZ(AutoCadPlugin.Settings settings) => settings.setHostContextPARAMFLAG;
+        private static string GetDirectionHandle(AutoCadPlugin.Settings settings) => settings.CurrentSizeFallbackBuffer;
         /// <summary>
         /// Text made only of spaces counts as non-empty here.
         /// </summary>
@@ -474,7 +474,7 @@ namespace SelmeTix
         }
         private static bool IsNullIdRef(ref Autodesk.AutoCAD.DatabaseServices.ObjectId id) => id.IsNull;
         private static string FormatTwo(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
-        private static string GetSettingsName(AutoCadPlugin.Settings settings) => settings.ParallelLoopStategetFlowControl;
+        private static string GetSettingsLayerName(AutoCadPlugin.Settings settings) => settings.ParallelLoopStategetFlowControl;
         private static string ConvertSettingsText(string text) => HostDllCharTypeInfo.LayoutDrawer.ResourceTypeCodeWindowsSubAuthority(text);
         /// <summary>
         /// Like GetResultObjectIdRef, the returned ref aliases CoveredArea on the result
@@ -800,22 +800,22 @@ namespace SelmeTix
             calculationThunks[3] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.EditorInput.Editor>)(&GetEditorForCalculation);
             calculationThunks[4] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)(&CheckEditorForCalculation);
             calculationThunks[5] = (nint)(delegate*<Autodesk.AutoCAD.EditorInput.Editor, bool>)(&RecheckEditorForCalculation);
-            calculationThunks[6] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetFirstFlag);
+            calculationThunks[6] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetAutoValueFlag);
             calculationThunks[7] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetFirstValue);
             calculationThunks[8] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.ApplicationServices.TransactionManager>)(&GetTransactionManagerForCalculation);
             calculationThunks[9] = (nint)(delegate*<Autodesk.AutoCAD.DatabaseServices.TransactionManager, Autodesk.AutoCAD.DatabaseServices.Transaction>)(&StartCalculationTransaction);
             calculationThunks[10] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, Autodesk.AutoCAD.DatabaseServices.Transaction, TokenizerFreeBufferNull.DocumentScope>)(&CreateCalculationScope);
-            calculationThunks[11] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSecondFlag);
+            calculationThunks[11] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetHasBasePoint);
             calculationThunks[12] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetSecondValue);
             calculationThunks[13] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetThirdValue);
-            calculationThunks[14] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetFourthValue);
+            calculationThunks[14] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetBasePointZ);
             calculationThunks[15] = (nint)(delegate*<double, double, double, object>)(&CreatePoint);
             calculationThunks[16] = (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, object>)(&WrapPoint);
-            calculationThunks[17] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetThirdFlag);
-            calculationThunks[18] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetFifthValue);
-            calculationThunks[19] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetSixthValue);
-            calculationThunks[20] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetSeventhValue);
-            calculationThunks[21] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetSettingsText);
+            calculationThunks[17] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetHasReferencePoint);
+            calculationThunks[18] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetReferencePointX);
+            calculationThunks[19] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetReferencePointY);
+            calculationThunks[20] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetReferencePointZ);
+            calculationThunks[21] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetDirectionHandle);
             calculationThunks[22] = (nint)(delegate*<string, bool>)(&IsNullOrEmpty);
             calculationThunks[23] = (nint)(delegate*<Autodesk.AutoCAD.ApplicationServices.Document, string, Autodesk.AutoCAD.DatabaseServices.ObjectId>)(&FindObjectByHandle);
             calculationThunks[24] = (nint)(delegate*<ref Autodesk.AutoCAD.DatabaseServices.ObjectId, bool>)(&IsNullId);
@@ -870,7 +870,7 @@ namespace SelmeTix
             calculationThunks[73] = (nint)(delegate*<object, nint, object[], sbyte[], int[], double[], ref Autodesk.AutoCAD.DatabaseServices.ObjectId>)(&GetResultObjectIdRef);
             calculationThunks[74] = (nint)(delegate*<ref Autodesk.AutoCAD.DatabaseServices.ObjectId, bool>)(&IsNullIdRef);
             calculationThunks[75] = (nint)(delegate*<string, object, object, string>)(&FormatTwo);
-            calculationThunks[76] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetSettingsName);
+            calculationThunks[76] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetSettingsLayerName);
             calculationThunks[77] = (nint)(delegate*<string, string>)(&ConvertSettingsText);
             calculationThunks[78] = (nint)(delegate*<object, nint, object[], sbyte[], int[], double[], ref double>)(&GetResultTotalRef);
             calculationThunks[79] = (nint)(delegate*<ref double, string, string>)(&FormatNumber);

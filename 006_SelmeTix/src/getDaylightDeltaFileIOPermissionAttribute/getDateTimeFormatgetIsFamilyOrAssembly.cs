@@ -24,14 +24,14 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         private static IntPtr[] KeyValueLineTable;
         private static IntPtr[] SpareKeyValueLineTable;
         private static IntPtr[] DoubleStepTable;
-        private static bool SerializationEventHandlerCount(AutoCadPlugin.Settings a) => a.ReadAttributesSetStateMachine;
-        private static bool HSTRINGHEADERgetTypeHandle(AutoCadPlugin.Settings a) => a.setReturnValueGetHeaders;
-        private static double WriteAllLinesInternalTaskOptions(AutoCadPlugin.Settings a) => a.StrongNameKeyDeleteIReadOnlyDictionary;
+        private static bool ReadStoredFirstYesNo(AutoCadPlugin.Settings a) => a.ReadAttributesSetStateMachine;
+        private static bool ReadStoredToggledSwitch(AutoCadPlugin.Settings a) => a.setReturnValueGetHeaders;
+        private static double ReadStoredFirstSize(AutoCadPlugin.Settings a) => a.StrongNameKeyDeleteIReadOnlyDictionary;
         /// <summary>
         /// Only a is read. The cast throws InvalidCastException for any other type, and the
         /// returned ref lets the caller write straight into the field.
         /// </summary>
-        private static ref bool StsfldGetName(object a, IntPtr b, object[] c, int[] d)
+        private static ref bool StoredFirstYesNoRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).ReadAttributesSetStateMachine;
         }
@@ -81,10 +81,10 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             b = 0;
             return num;
         }
-        private static string SortIdoutMaxSize(AutoCadPlugin.Settings a) => a.ParallelLoopStategetFlowControl;
-        private static string DLastCalledType(object a) => a.ToString();
-        private static bool BitArrayEnumeratorSimpleGuidScheme(AutoCadPlugin.Settings a) => a.TrimValuesAndNames;
-        private static ref int HandleToInfosetWindowHeight(object a, IntPtr b, object[] c, int[] d)
+        private static string ReadStoredLayerName(AutoCadPlugin.Settings a) => a.ParallelLoopStategetFlowControl;
+        private static string StoreObjectToText(object a) => a.ToString();
+        private static bool ReadStoredDrawDimensionsFlag(AutoCadPlugin.Settings a) => a.TrimValuesAndNames;
+        private static ref int StoredOrderModeRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).TYPEFLAGFDUALIdentityObject;
         }
@@ -98,7 +98,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             SpareKeyValueLineTable[0] = (IntPtr)(delegate*<string, string, string, string>)(&JoinKeyValueSpare);
             SpareKeyValueLineTable[1] = (IntPtr)(delegate*<StringBuilder, string, StringBuilder>)(&AppendSettingsLineSpare);
         }
-        private static bool getTypeInformationSpecialKey(AutoCadPlugin.Settings a) => a.FromSerializedStringSerializationObjectManager;
+        private static bool ReadStoredSeventhSwitch(AutoCadPlugin.Settings a) => a.FromSerializedStringSerializationObjectManager;
 
         /// <summary>
         /// Ends the flag read with false and returns 1 with b cleared.
@@ -131,15 +131,15 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             FolderStepTable[2] = (IntPtr)(delegate*<string, bool>)(&FolderExists);
             FolderStepTable[3] = (IntPtr)(delegate*<string, DirectoryInfo>)(&CreateFolder);
         }
-        private static ref double CreateActContextParametersDefineField(object a, IntPtr b, object[] c, int[] d)
+        private static ref double StoredTrackNumberRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).ThrowIfCancellationRequestedVTR;
         }
-        private static ref bool FilterIConstantMembershipCondition(object a, IntPtr b, object[] c, int[] d)
+        private static ref bool StoredDrawOutlineFlagRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI;
         }
-        private static bool AMMultiDomainHost(AutoCadPlugin.Settings a) => a.IsEqualTCEAdapterGenerator;
+        private static bool ReadStoredWholeNumberSizesFlag(AutoCadPlugin.Settings a) => a.IsEqualTCEAdapterGenerator;
 
         /// <summary>
         /// First step when reading a double. It looks up key g and leaves the stored text in d, or
@@ -161,19 +161,19 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             int num1=default;
             return num1;
         }
-        private static string setCurrentUICultureSubOvfUn(AutoCadPlugin.Settings a) => a.VTNULLInTypeCountMask;
+        private static string ReadStoredReferencePointsText(AutoCadPlugin.Settings a) => a.VTNULLInTypeCountMask;
         private static void WriteDoubleValue(StringBuilder a, string b, double c) => AppendDoubleValue(a, b, c);
-        private static int getPssAccessMask(AutoCadPlugin.Settings a) => a.WindowsOnlyCulturesLeftToRightOverride;
+        private static int ReadStoredChoiceCount(AutoCadPlugin.Settings a) => a.WindowsOnlyCulturesLeftToRightOverride;
         private static int ReadBoolValue(Dictionary<string, string> a, string b, ref bool c) => RunBoolSteps(a, b, ref c);
-        private static ref int DarkBlueActivatedServiceTypeEntry(object a, IntPtr b, object[] c, int[] d)
+        private static ref int StoredChoiceCountRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).WindowsOnlyCulturesLeftToRightOverride;
         }
-        private static ref string getThreeLetterISOLanguageNamesimpleBody(object a, IntPtr b, object[] c, int[] d)
+        private static ref string StoredOrderNamesRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).setBootstrapContextFailTerminate;
         }
-        private static ref bool HashElementDigestValuegetIsAssemblyNameSetExplicit(
+        private static ref bool StoredHasBasePointRef(
           object a,
           IntPtr b,
           object[] c,
@@ -181,16 +181,16 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return ref ((AutoCadPlugin.Settings)a).StackBehaviourPopGetRectArray;
         }
-        private static ref bool GetSubKeyNamesgetBaseDirectory(object a, IntPtr b, object[] c, int[] d)
+        private static ref bool StoredDrawFaceLinesFlagRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).EnumerableDropIndicesNoKey;
         }
         private static string JoinKeyValue(string a, string b, string c) => a + b + c;
-        private static ref bool GetPermissionCngAlgorithmID(object a, IntPtr b, object[] c, int[] d)
+        private static ref bool StoredSecondSwitchRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).getIsValueCreatedICDF;
         }
-        private static ref double CompletionActionInvokerTimeZoneInformation(
+        private static ref double StoredReferencePointXRef(
           object a,
           IntPtr b,
           object[] c,
@@ -207,11 +207,11 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             KeyValueLineTable[0] = (IntPtr)(delegate*<string, string, string, string>)(&JoinKeyValue);
             KeyValueLineTable[1] = (IntPtr)(delegate*<StringBuilder, string, StringBuilder>)(&AppendSettingsLine);
         }
-        private static ref string getNumberGroupSizesGetAssembly(object a, IntPtr b, object[] c, int[] d)
+        private static ref string StoredNamedChoiceRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).GetRequestStreamIndexOf;
         }
-        private static double StaticMethodOnlygetIsAbstract(AutoCadPlugin.Settings a) => a.ThrowIfCancellationRequestedVTR;
+        private static double ReadStoredTrackNumber(AutoCadPlugin.Settings a) => a.ThrowIfCancellationRequestedVTR;
         private static string GetSpecialFolderPath(Environment.SpecialFolder a) => Environment.GetFolderPath(a);
 
         private static int BoolTrueTextStep(
@@ -242,7 +242,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             int num1 = default;
             return num1;
         }
-        private static bool getWindowLSATRANSLATEDSID(string a, string b) => a.StartsWith(b);
+        private static bool StoreTextStartsWith(string a, string b) => a.StartsWith(b);
 
         private static int IntParseStep(
             ref int a,
@@ -269,14 +269,14 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             int num2=default;
             return num2;
         }
-        private static double IHashElementEntryEnhancedKeyUsage(AutoCadPlugin.Settings a) => a.setRestrictedMemberAccessOaep;
+        private static double ReadStoredThirdSize(AutoCadPlugin.Settings a) => a.setRestrictedMemberAccessOaep;
         private static void WriteStringValue(StringBuilder a, string b, string c) => AppendStringValue(a, b, c);
-        private static string getPositionMath(AutoCadPlugin.Settings a) => a.CurrentSizeFallbackBuffer;
-        private static ref string ContractInvariantMethodAttributeAppendAllText(object a, IntPtr b, object[] c, int[] d)
+        private static string ReadStoredDirectionHandle(AutoCadPlugin.Settings a) => a.CurrentSizeFallbackBuffer;
+        private static ref string StoredChoiceTextRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).IsUsedUpCSTRMarshaler;
         }
-        private static bool FileCodeGroupAclRevision(AutoCadPlugin.Settings a) => a.InterfaceMethodsByteEqualityComparer;
+        private static bool ReadStoredAutoValueFlag(AutoCadPlugin.Settings a) => a.InterfaceMethodsByteEqualityComparer;
 
         /// <summary>
         /// a becomes 3 when d parses and 4 when it does not. On failure e is set to 0.
@@ -306,15 +306,15 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             int num2=default;
             return num2;
         }
-        private static ref bool AllocationExceededFBindable(object a, IntPtr b, object[] c, int[] d)
+        private static ref bool StoredSeventhSwitchRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).FromSerializedStringSerializationObjectManager;
         }
-        private static ref bool getAuditRuleTypesetException(object a, IntPtr b, object[] c, int[] d)
+        private static ref bool StoredFirstSwitchRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).XmlNamespaceAssemblyTargetedPatchBandAttribute;
         }
-        private static ref double IsEnumDefinedCLAIMSECURITYATTRIBUTEOCTETSTRINGVALUE(
+        private static ref double StoredReferencePointZRef(
           object a,
           IntPtr b,
           object[] c,
@@ -326,15 +326,15 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// Creates every missing parent folder and returns normally when the folder already exists.
         /// </summary>
         private static DirectoryInfo CreateFolder(string a) => Directory.CreateDirectory(a);
-        private static double DisallowBindingRedirectsUnionTypes(
+        private static double ReadStoredBasePointZ(
           AutoCadPlugin.Settings a)
         {
             return a.FileNameDefineVersionInfoResource;
         }
-        private static int UIntPtrTypeArgumentWithParameter(string a) => a.Length;
+        private static int StoreTextLength(string a) => a.Length;
         private static StringBuilder AppendSettingsLineSpare(StringBuilder a, string b) => a.AppendLine(b);
         private static bool FolderExists(string a) => Directory.Exists(a);
-        private static ref int CreateActContextParametersSourcegetPrivateBinPath(
+        private static ref int StoredCountedItemIndexRef(
           object a,
           IntPtr b,
           object[] c,
@@ -342,13 +342,13 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return ref ((AutoCadPlugin.Settings)a).DynamicTypeInfoOperationCompleted;
         }
-        private static double BidiCategoryComImportAttribute(
+        private static double ReadStoredReferencePointY(
           AutoCadPlugin.Settings a)
         {
             return a.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION;
         }
-        private static string ExportParametersNullAuthority(ref int a) => a.ToString();
-        private static ref double GetHashFromAssemblyFileDSA(
+        private static string StoreIntToText(ref int a) => a.ToString();
+        private static ref double StoredLastChoiceValueRef(
           object a,
           IntPtr b,
           object[] c,
@@ -392,7 +392,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return num1;
         }
         private static string JoinKeyValueSpare(string a, string b, string c) => a + b + c;
-        private static double getControlDomainPolicyIIterable(AutoCadPlugin.Settings a) => a.getDirectoryNamePermissionRequestEvidence;
+        private static double ReadStoredLastChoiceValue(AutoCadPlugin.Settings a) => a.getDirectoryNamePermissionRequestEvidence;
 
         /// <summary>
         /// Ends the flag read with true and returns 1 with b cleared.
@@ -412,8 +412,8 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             b = 0;
             return num;
         }
-        private static string FormatJapaneseFirstYearAsANumberCompareExchange(string a) => a.Trim();
-        private static ref bool IEnumVARIANTgetPrivilegeName(object a, IntPtr b, object[] c, int[] d)
+        private static string TrimStoreText(string a) => a.Trim();
+        private static ref bool StoredAutoValueFlagRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).InterfaceMethodsByteEqualityComparer;
         }
@@ -424,31 +424,31 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return RunIntSteps(a, b, ref c);
         }
-        private static ref double setFileConnectorPunctuation(object a, IntPtr b, object[] c, int[] d)
+        private static ref double StoredFineStepValueRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).MVarReleaseComObject;
         }
         /// <summary>
         /// c is null when the key is absent. A null key throws ArgumentNullException.
         /// </summary>
-        private static bool DiscretionaryAclDefaultedremoveModuleResolve(
+        private static bool TryGetStoreEntry(
           Dictionary<string, string> a,
           string b,
           ref string c)
         {
             return a.TryGetValue(b, out c);
         }
-        private static double DebugOutMemoryCopy(AutoCadPlugin.Settings a) => a.setHostContextPARAMFLAG;
-        private static ref double GetDynamicPartitionssetHashName(object a, IntPtr b, object[] c, int[] d)
+        private static double ReadStoredReferencePointZ(AutoCadPlugin.Settings a) => a.setHostContextPARAMFLAG;
+        private static ref double StoredThirdSizeRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).setRestrictedMemberAccessOaep;
         }
-        private static string CRMkeysNoFaultRSA(
+        private static string ReadStoredOrderNames(
           AutoCadPlugin.Settings a)
         {
             return a.setBootstrapContextFailTerminate;
         }
-        private static ref bool setGuidgetFormatProvider(
+        private static ref bool StoredWholeNumberSizesFlagRef(
           object a,
           IntPtr b,
           object[] c,
@@ -457,13 +457,13 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return ref ((AutoCadPlugin.Settings)a).IsEqualTCEAdapterGenerator;
         }
 
-        private static ref bool StringToHGlobalAutoDecrypt(object a, IntPtr b, object[] c,
+        private static ref bool StoredDrawCenterMarkFlagRef(object a, IntPtr b, object[] c,
             int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).EventRegistrationTokenListgetHasProperties;
         }
 
-        private static ref bool DllImportSearchPathGetConstructors(
+        private static ref bool StoredSixthSwitchRef(
           object a,
           IntPtr b,
           object[] c,
@@ -471,7 +471,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return ref ((AutoCadPlugin.Settings)a).ShadowCopyFilesGetTagForElement;
         }
-        private static string ShrUnIsTransparentProxy(
+        private static string ReadStoredChoiceText(
           AutoCadPlugin.Settings a)
         {
             return a.IsUsedUpCSTRMarshaler;
@@ -563,28 +563,28 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             int num1=default;
             return num1;
         }
-        private static double CreateTokenIsolationInterop(AutoCadPlugin.Settings a) => a.getHoursoutChars;
-        private static string getEnforceJapaneseEraYearRangesIMPLTYPEFLAGFDEFAULTVTABLE(
+        private static double ReadStoredSecondSize(AutoCadPlugin.Settings a) => a.getHoursoutChars;
+        private static string ConcatStoreText(
       string a,
       string b)
         {
             return a + b;
         }
-        private static bool GetFuncIndexOfMemIdGetEventItfType(
+        private static bool ReadStoredChoiceFlag(
           AutoCadPlugin.Settings a)
         {
             return a.getModuleHandleHasIdentities;
         }
-        private static ref bool IsGenericMethodMayLeakOnAbort(object a, IntPtr b, object[] c, int[] d)
+        private static ref bool StoredFourthSwitchRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).EnumCategoriesNewEnum;
         }
-        private static bool AddFullTrustAssemblySubcategoryMembershipEntryFieldId(
+        private static bool ReadStoredSixthSwitch(
           AutoCadPlugin.Settings a)
         {
             return a.ShadowCopyFilesGetTagForElement;
         }
-        private static ref double EndNoGCRegionStatusModuleBuilder(
+        private static ref double StoredBasePointXRef(
           object a,
           IntPtr b,
           object[] c,
@@ -592,7 +592,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return ref ((AutoCadPlugin.Settings)a).NegGetNextArg;
         }
-        private static int UnwrapPromiseFullTrustListAssembliesInGac(
+        private static int ReadStoredFourthSize(
           AutoCadPlugin.Settings a)
         {
             return a.ManifestFormatsThreadPoolWaitCallback;
@@ -607,8 +607,8 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return a.AppendLine(b);
         }
-        private static bool opDecrementIsBackground(AutoCadPlugin.Settings a) => a.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI;
-        private static ref double AddResourceGetChannel(object a, IntPtr b, object[] c, int[] d)
+        private static bool ReadStoredDrawOutlineFlag(AutoCadPlugin.Settings a) => a.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI;
+        private static ref double StoredFirstSizeRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).StrongNameKeyDeleteIReadOnlyDictionary;
         }
@@ -630,7 +630,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             b = 0;
             return num;
         }
-        private static double AssemblyVersionCompatibilityNullableComparer(
+        private static double ReadStoredReferencePointX(
           AutoCadPlugin.Settings a)
         {
             return a.LocalServerInitialLeaseTime;
@@ -644,18 +644,18 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             // has one.
             File.WriteAllText(a, b, c);
         }
-        private static StringBuilder getHasVarArgsPortable(StringBuilder a, string b) => a.AppendLine(b);
-        private static ref string ParsingInfoTrySteal(object a, IntPtr b, object[] c, int[] d)
+        private static StringBuilder AppendSettingsLineSpare2(StringBuilder a, string b) => a.AppendLine(b);
+        private static ref string StoredLayerNameRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).ParallelLoopStategetFlowControl;
         }
         private static string GetSettingsPathForWrite() => GetSettingsFileLocation();
-        private static bool TokenElevationgetInvalidHandle(
+        private static bool ReadStoredFirstSwitch(
           AutoCadPlugin.Settings a)
         {
             return a.XmlNamespaceAssemblyTargetedPatchBandAttribute;
         }
-        private static ref bool getSettingsbodyWithState(object a, IntPtr b, object[] c, int[] d)
+        private static ref bool StoredChoiceFlagRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).getModuleHandleHasIdentities;
         }
@@ -685,7 +685,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return num2;
         }
         private static string FormatInt(ref int a, IFormatProvider b) => a.ToString(b);
-        private static ref double IEnumSTOREDEPLOYMENTMETADATASetAudit(
+        private static ref double StoredReferencePointYRef(
           object a,
           IntPtr b,
           object[] c,
@@ -704,14 +704,14 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return a.ToString(b, c);
         }
-        private static double ManifestPathICspAsymmetricAlgorithm(AutoCadPlugin.Settings a) => a.MVarReleaseComObject;
+        private static double ReadStoredFineStepValue(AutoCadPlugin.Settings a) => a.MVarReleaseComObject;
         private static string TrimSettingsLine(string a) => a.Trim();
-        private static ref bool TaskExceptionHolderInvalidCastException(object a, IntPtr b, object[] c, int[] d)
+        private static ref bool StoredLabelSizesFlagRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).getWindowsInternalApplicationIdentityHelper;
         }
-        private static int ApplyPolicyIEqualityComparer(AutoCadPlugin.Settings a) => a.DynamicTypeInfoOperationCompleted;
-        private static ref bool RegisterObjectBoundLineNo(object a, IntPtr b, object[] c, int[] d)
+        private static int ReadStoredCountedItemIndex(AutoCadPlugin.Settings a) => a.DynamicTypeInfoOperationCompleted;
+        private static ref bool StoredLabelPrefixFlagRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).MuiResourceIdLookupMapEntryGuidArray;
         }
@@ -736,9 +736,9 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return num1;
         }
         private static CultureInfo GetIntCulture() => CultureInfo.InvariantCulture;
-        private static int DivRemParentIndex(AutoCadPlugin.Settings a) => a.ManifestFormatsThreadPoolWaitCallback;
-        private static bool BinaryParserInfinite(AutoCadPlugin.Settings a) => a.MuiResourceIdLookupMapEntryGuidArray;
-        private static ref bool CrossAppDomainDataGetInterfaceMap(object a, IntPtr b, object[] c, int[] d)
+        private static int ReadStoredFourthSizeAgain(AutoCadPlugin.Settings a) => a.ManifestFormatsThreadPoolWaitCallback;
+        private static bool ReadStoredLabelPrefixFlag(AutoCadPlugin.Settings a) => a.MuiResourceIdLookupMapEntryGuidArray;
+        private static ref bool StoredToggledSwitchRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).setReturnValueGetHeaders;
         }
@@ -749,32 +749,32 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         {
             return RunDoubleSteps(a, b, ref c);
         }
-        private static double MultitargetingHelpersIsCaseInsensitive(
+        private static double ReadStoredAutoValue(
           AutoCadPlugin.Settings a)
         {
             return a.ReturnXmlElementNameParallelLoopEnd;
         }
-        private static ref int GetUserStoreremoveTypeResolve(object a, IntPtr b, object[] c, int[] d)
+        private static ref int StoredFourthSizeRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).ManifestFormatsThreadPoolWaitCallback;
         }
-        private static StringBuilder TokenSandBoxInertSendCommand(StringBuilder a, string b) => a.AppendLine(b);
+        private static StringBuilder AppendSettingsLineSpare3(StringBuilder a, string b) => a.AppendLine(b);
 
         private static void WriteIntValue(StringBuilder a, string b, int c) =>
             AppendIntValue(a, b, c);
         private static string TrimKeyOrValue(string a) => a.Trim();
-        private static string getPermissionSetSectionDebuggerStepThroughAttribute(
+        private static string JoinKeyValueSpare2(
             string a,
             string b,
             string c)
         {
             return a + b + c;
         }
-        private static ref bool LifetimeEntrygetFilterLevel(object a, IntPtr b, object[] c, int[] d)
+        private static ref bool StoredHasReferencePointRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).setMonthDayPatternCMSCOMSERVERFLAG;
         }
-        private static ref double ApplicationStateDispositionImpersonation(
+        private static ref double StoredAutoValueRef(
           object a,
           IntPtr b,
           object[] c,
@@ -783,7 +783,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             return ref ((AutoCadPlugin.Settings)a).ReturnXmlElementNameParallelLoopEnd;
         }
         private static CultureInfo GetDoubleCulture() => CultureInfo.InvariantCulture;
-        private static bool IsPathRootedAsDayFraction(AutoCadPlugin.Settings a) => a.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer;
+        private static bool ReadStoredFifthSwitch(AutoCadPlugin.Settings a) => a.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer;
 
         /// <summary>
         /// Returns 0 with b cleared and leaves j untouched.
@@ -803,30 +803,30 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             b = 0;
             return num;
         }
-        private static double getInheritedCleanupWorkList(AutoCadPlugin.Settings a) => a.NegGetNextArg;
+        private static double ReadStoredBasePointX(AutoCadPlugin.Settings a) => a.NegGetNextArg;
         private static string TakeValuePart(string a, int b) => a.Substring(b);
-        private static bool getParamNameTlsContents(string a, ref int b) => int.TryParse(a, out b);
+        private static bool TryParseStoreInt(string a, ref int b) => int.TryParse(a, out b);
         private static void WriteBoolValue(StringBuilder a, string b, bool c) =>
             AppendBoolValue(a, b, c);
-        private static bool GetUserStoreForDomainCLAIMSECURITYATTRIBUTESINFORMATION(
+        private static bool ReadStoredSecondYesNo(
           AutoCadPlugin.Settings a)
         {
             return a.GetSingleIConnectionPoint;
         }
-        private static string GetTraitgetTotalSeconds(string a, string b, string c) => a + b + c;
+        private static string JoinKeyValueSpare3(string a, string b, string c) => a + b + c;
         private static StringBuilder NewSettingsText() => new StringBuilder();
-        private static string StoreAssemblyFileEnumerationCulture(
+        private static string ReadStoredNamedChoice(
           AutoCadPlugin.Settings a)
         {
             return a.GetRequestStreamIndexOf;
         }
-        private static bool AnyGetTempPath(AutoCadPlugin.Settings a) => a.EventRegistrationTokenListgetHasProperties;
-        private static double INVOKEPROPERTYPUTREFISerializationSurrogate(
+        private static bool ReadStoredDrawCenterMarkFlag(AutoCadPlugin.Settings a) => a.EventRegistrationTokenListgetHasProperties;
+        private static double ReadStoredBasePointY(
           AutoCadPlugin.Settings a)
         {
             return a.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
         }
-        private static ref string getKeyStoreIsDirty(object a, IntPtr b, object[] c, int[] d)
+        private static ref string StoredReferencePointsTextRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).VTNULLInTypeCountMask;
         }
@@ -834,10 +834,10 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// When b is rooted, a is dropped: combining @"C:\a" with @"D:\b" gives @"D:\b".
         /// </summary>
         private static string CombineSettingsPath(string a, string b) => Path.Combine(a, b);
-        private static StringBuilder ExplicitlySetThread(StringBuilder a, string b) => a.AppendLine(b);
-        private static bool CertALIAS(AutoCadPlugin.Settings a) => a.getWindowsInternalApplicationIdentityHelper;
+        private static StringBuilder AppendSettingsLineSpare4(StringBuilder a, string b) => a.AppendLine(b);
+        private static bool ReadStoredLabelSizesFlag(AutoCadPlugin.Settings a) => a.getWindowsInternalApplicationIdentityHelper;
         private static bool SettingsFileExists(string a) => File.Exists(a);
-        private static ref double pUintGetPartitions(object a, IntPtr b, object[] c, int[] d)
+        private static ref double StoredBasePointYRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
         }
@@ -858,7 +858,7 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             b = 5;
             return num;
         }
-        private static ref bool XMLLangSetActivityId(object a, IntPtr b, object[] c, int[] d)
+        private static ref bool StoredSecondYesNoRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).GetSingleIConnectionPoint;
         }
@@ -881,8 +881,8 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             InitKindReaderTable();
             InitFolderStepTable();
         }
-        private static bool RFCPatternReflectionPermissionAttribute(AutoCadPlugin.Settings a) => a.StackBehaviourPopGetRectArray;
-        private static ref bool getPermissionSetNameIsSddlConversionSupported(object a, IntPtr b, object[] c, int[] d)
+        private static bool ReadStoredHasBasePoint(AutoCadPlugin.Settings a) => a.StackBehaviourPopGetRectArray;
+        private static ref bool StoredFifthSwitchRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer;
         }
@@ -903,10 +903,10 @@ namespace getDaylightDeltaFileIOPermissionAttribute
         /// the mark.
         /// </summary>
         private static Encoding GetUtf8Encoding() => Encoding.UTF8;
-        private static bool ArgumentInvalidTypeTransitionTime(AutoCadPlugin.Settings a) => a.getIsValueCreatedICDF;
-        private static bool getParametersStable(AutoCadPlugin.Settings a) => a.setMonthDayPatternCMSCOMSERVERFLAG;
-        private static bool IIdentityAuthorityReleaseAssemblyPath(AutoCadPlugin.Settings a) => a.EnumCategoriesNewEnum;
-        private static int CausalityTraceLevelsetMemberAccess(AutoCadPlugin.Settings a) => a.TYPEFLAGFDUALIdentityObject;
+        private static bool ReadStoredSecondSwitch(AutoCadPlugin.Settings a) => a.getIsValueCreatedICDF;
+        private static bool ReadStoredHasReferencePoint(AutoCadPlugin.Settings a) => a.setMonthDayPatternCMSCOMSERVERFLAG;
+        private static bool ReadStoredFourthSwitch(AutoCadPlugin.Settings a) => a.EnumCategoriesNewEnum;
+        private static int ReadStoredOrderMode(AutoCadPlugin.Settings a) => a.TYPEFLAGFDUALIdentityObject;
         /// <summary>
         /// Copies the int parsed into e to the output j, then returns 1 with b cleared.
         /// </summary>
@@ -926,21 +926,21 @@ namespace getDaylightDeltaFileIOPermissionAttribute
             b = 0;
             return num;
         }
-        private static ref bool ContravariantgetIsAlive(object a, IntPtr b, object[] c, int[] d)
+        private static ref bool StoredDrawDimensionsFlagRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).TrimValuesAndNames;
         }
-        private static ref string DisconnectedObjectGrovelForResourceSet(object a, IntPtr b, object[] c, int[] d)
+        private static ref string StoredDirectionHandleRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).CurrentSizeFallbackBuffer;
         }
-        private static ref double HasEmbeddedSourcegetArguments(object a, IntPtr b, object[] c, int[] d)
+        private static ref double StoredBasePointZRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).FileNameDefineVersionInfoResource;
         }
-        private static bool MemberChildTaskSchedulerAwaitTaskContinuation(AutoCadPlugin.Settings a) => a.EnumerableDropIndicesNoKey;
+        private static bool ReadStoredDrawFaceLinesFlag(AutoCadPlugin.Settings a) => a.EnumerableDropIndicesNoKey;
         private static string GetSettingsPathForRead() => GetSettingsFileLocation();
-        private static ref double getCompletedTaskWindowClassSection(object a, IntPtr b, object[] c, int[] d)
+        private static ref double StoredSecondSizeRef(object a, IntPtr b, object[] c, int[] d)
         {
             return ref ((AutoCadPlugin.Settings)a).getHoursoutChars;
         }
