@@ -165,7 +165,7 @@ namespace SelmeTix.Tests
                 {
                     var panel = ShowInPalette(NewSettings(), CollectModelSpace(d));
                     AssertEachReachable(panel);
-                    var spacing = Field<NumericUpDown>(panel, "bufferSizeNormal");
+                    var spacing = Field<NumericUpDown>(panel, "spacingBox");
                     Assert.Equal(1m, spacing.Value);
                     spacing.Value = 7m;
                     Field<Button>(panel, "optionsApplyButton").PerformClick();   // Apply
@@ -199,7 +199,7 @@ namespace SelmeTix.Tests
                     var panel = ShowInPalette(NewSettings(), CollectModelSpace(d));
                     Panel.GetMethod("RefreshPreview", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, null);   // the timer's refresh
                     Assert.NotEmpty(TransientManager.CurrentTransientManager.Transients);
-                    Field<NumericUpDown>(panel, "bufferSizeNormal").Value = 7m;   // a change, and Cancel at once
+                    Field<NumericUpDown>(panel, "spacingBox").Value = 7m;   // a change, and Cancel at once
                     Field<Button>(panel, "optionsCancelButton").PerformClick();   // Cancel
                     Assert.Empty(TransientManager.CurrentTransientManager.Transients);
                     return 0;

@@ -44,7 +44,7 @@ namespace HostDllCharTypeInfo
         private NumericUpDown secondSizeBox;
         private NumericUpDown thirdSizeBox;
         private NumericUpDown fourthSizeBox;
-        private NumericUpDown bufferSizeNormal;
+        private NumericUpDown spacingBox;
         private NumericUpDown trackNumberBox;
         private NumericUpDown choiceCountBox;
         private NumericUpDown autoValueBox;
@@ -103,7 +103,7 @@ namespace HostDllCharTypeInfo
         /// keep their values after a panel is closed.
         /// </summary>
         private static Point3d? pickedBasePoint;
-        private static Vector3d? PARAMFLAGFHASDEFAULTEventChannelType;
+        private static Vector3d? previewDirection;
         private static nint[] basePointPickSlots;
         private static Point3d? pickedReferencePoint;
         private static Point3d referencePointValue;
@@ -122,7 +122,7 @@ namespace HostDllCharTypeInfo
         private static Handle directionHandle;
         private static nint[] directionPickSlots;
         private static Point3d? previewBasePoint;
-        private static Point3d ProxySidCurrentManagedThreadId;
+        private static Point3d previewBasePointValue;
         private static nint[] previewSlots;
         private static nint[] clearSlots;
         private static nint[] selectionPickSlots;
@@ -151,22 +151,22 @@ namespace HostDllCharTypeInfo
         /// Only the message survives; the exception type, inner exceptions and stack trace are
         /// dropped.
         /// </summary>
-        private static string ConsoleColorgetEndInvokeCalled(Exception a)
+        private static string GetErrorMessageForPanelPreview(Exception a)
         {
             return a.Message;
         }
 
-        private static double EventHandlerTypeCustomAttributeFormatException(AutoCadPlugin.Settings a)
+        private static double ReadPanelThirdSizeSetting(AutoCadPlugin.Settings a)
         {
             return a.setRestrictedMemberAccessOaep;
         }
 
-        private static void InterfaceThreadTransferReceive(Control a, string b)
+        private static void SetChoiceTextForPanelLoad(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void ModuleBuiltIn(Control a, Color b)
+        private static void SetPanelPickSummaryForeColor(Control a, Color b)
         {
             a.ForeColor = b;
         }
@@ -175,7 +175,7 @@ namespace HostDllCharTypeInfo
         /// The Padding is boxed as object, so the caller must unbox it to Padding exactly or get
         /// InvalidCastException. The arguments are left, top, right, bottom in pixels.
         /// </summary>
-        private static object SetInRng(int a, int b, int c, int d)
+        private static object NewPanelOptionsGroupTablePadding(int a, int b, int c, int d)
         {
             return new Padding(a, b, c, d);
         }
@@ -184,22 +184,22 @@ namespace HostDllCharTypeInfo
         /// Interval is in milliseconds and must be greater than zero, or the setter throws
         /// ArgumentOutOfRangeException.
         /// </summary>
-        private static void WaitingForChildrenToCompleteClipboard(Timer a, int b)
+        private static void SetPanelPreviewTimerInterval(Timer a, int b)
         {
             a.Interval = b;
         }
 
-        private static bool endFunctionHasValue(OptionsPanel a)
+        private static bool GetShowingValuesForPanelTimerRestart(OptionsPanel a)
         {
             return a.showingValues;
         }
 
-        private static void DecimalOptimizeDefaultCase(Control a, int b)
+        private static void SetPanelStatusLineHeight(Control a, int b)
         {
             a.Height = b;
         }
 
-        private static OptionsGroup BinaryMethodCallPrefix()
+        private static OptionsGroup NewPanelOptionsGroupRecord()
         {
             return new OptionsGroup();
         }
@@ -209,7 +209,7 @@ namespace HostDllCharTypeInfo
         /// ArgumentException. An unknown family name does not fail; a default family is
         /// substituted.
         /// </summary>
-        private static Font SByteArrayTypeInfoEventPayload(string a, float b)
+        private static Font NewOptionsPanelFont(string a, float b)
         {
             return new Font(a, b);
         }
@@ -218,7 +218,7 @@ namespace HostDllCharTypeInfo
         /// Lowering Maximum below the current Value pulls Value down to it. Lowering it below
         /// Minimum moves Minimum down as well.
         /// </summary>
-        private static void GenericDelegateCacheEmptyReadOnlyDictionaryInternal(TrackBar a, int b)
+        private static void SetPanelValueTrackBarMaximum(TrackBar a, int b)
         {
             a.Maximum = b;
         }
@@ -227,22 +227,22 @@ namespace HostDllCharTypeInfo
         /// The two numbers are the column and row of the target cell. Passing -1 for both lets the
         /// panel place the control in the next free cell.
         /// </summary>
-        private static void DirectoryNotFoundExceptiongetMember(TableLayoutControlCollection a, Control b, int c, int d)
+        private static void AddPanelCellButtonToCell(TableLayoutControlCollection a, Control b, int c, int d)
         {
             a.Add(b, c, d);
         }
 
-        private static void SoapMonthFreeNamedDataSlot(Timer a)
+        private static void StartPanelPreviewTimer(Timer a)
         {
             a.Start();
         }
 
-        private static NumericUpDown SafeFileMappingHandleGetRequiredCustomModifiers(OptionsPanel a)
+        private static NumericUpDown GetFirstSizeBoxForPanelRead(OptionsPanel a)
         {
             return a.firstSizeBox;
         }
 
-        private static int AssemblyReferenceFlagsToTicks(LayoutSeries a)
+        private static int GetSeriesRowCountForPanelPreview(LayoutSeries a)
         {
             return a.TokenAuditPolicygetHashValue;
         }
@@ -251,17 +251,17 @@ namespace HostDllCharTypeInfo
         /// A Maximum below Minimum drags Minimum down with it, and Value is then clamped into the
         /// new range instead of throwing.
         /// </summary>
-        private static void LdindUTrace(NumericUpDown a, decimal b)
+        private static void SetPanelNumberBoxMaximum(NumericUpDown a, decimal b)
         {
             a.Maximum = b;
         }
 
-        private static void NotifyEventCallbackExecuteKey(Control a, int b)
+        private static void SetPanelCheckBoxHeight(Control a, int b)
         {
             a.Height = b;
         }
 
-        private static double ToSByteDesignerNamespaceResolveEventArgs(double a, double b, double c)
+        private static double ClampTrackValueForPanelLoad(double a, double b, double c)
         {
             return ClampOrLower(a, b, c);
         }
@@ -270,7 +270,7 @@ namespace HostDllCharTypeInfo
         /// TextChanged fires on every keystroke and also whenever Text is set from code, so this
         /// handler runs for both.
         /// </summary>
-        private static void setUIContextParentWindowHandle(Control a, EventHandler b)
+        private static void AddPanelTextBoxTextChangedHandler(Control a, EventHandler b)
         {
             a.TextChanged += b;
         }
@@ -280,7 +280,7 @@ namespace HostDllCharTypeInfo
         /// equality also compares the name and state. Test for it against Color.Empty itself or
         /// with IsEmpty.
         /// </summary>
-        private static Color FormatBasicMultiDomainHost()
+        private static Color GetPanelActionButtonNoColor()
         {
             return Color.Empty;
         }
@@ -289,37 +289,37 @@ namespace HostDllCharTypeInfo
         /// AddRange throws ArgumentNullException if the array or any element in it is null, so the
         /// item source must hold no nulls.
         /// </summary>
-        private static void DateTimeStylessign(ComboBox.ObjectCollection a, object[] b)
+        private static void AddPanelDropDownItems(ComboBox.ObjectCollection a, object[] b)
         {
             a.AddRange(b);
         }
 
-        private static void UTFBufferMarshalerWaitSleepJoin(Control a, Padding b)
+        private static void SetPanelScrollHolderPadding(Control a, Padding b)
         {
             a.Padding = b;
         }
 
-        private static void COREDIRECTORYNOTFOUNDDateOfBirth(Control a, Font b)
+        private static void SetOptionsPanelFont(Control a, Font b)
         {
             a.Font = b;
         }
 
-        private static NumericUpDown InitializeServerObjectBgeS(OptionsPanel a)
+        private static NumericUpDown GetThirdSizeBoxForPanelRead(OptionsPanel a)
         {
             return a.thirdSizeBox;
         }
 
-        private static void HijriEraNotCurrentlyProcessing(Control a, int b)
+        private static void SetPanelTextBoxHeight(Control a, int b)
         {
             a.Height = b;
         }
 
-        private static string TaskgetDenySetInstance(AutoCadPlugin.Settings a)
+        private static string ReadPanelNamedChoiceSetting(AutoCadPlugin.Settings a)
         {
             return a.GetRequestStreamIndexOf;
         }
 
-        private static Button setDigestAlgorithmgetIsExplicitLayout(OptionsPanel a, string b, Color c, EventHandler d, int e)
+        private static Button CreatePanelPickButton(OptionsPanel a, string b, Color c, EventHandler d, int e)
         {
             return a.CreateSizedButton(b, c, d, e);
         }
@@ -328,12 +328,12 @@ namespace HostDllCharTypeInfo
         /// Casting a double to decimal throws OverflowException for NaN, for infinities and for
         /// magnitudes beyond the decimal range of about 7.9e28.
         /// </summary>
-        private static decimal getElementTypeStackFrameHelper(double a)
+        private static decimal PanelNumberBoxValueToDecimal(double a)
         {
             return (decimal)a;
         }
 
-        private static AutoCadPlugin.Settings LPUTFStrLdvirtftn(OptionsPanel a)
+        private static AutoCadPlugin.Settings GetSettingsForPanelPreview(OptionsPanel a)
         {
             return a.PanelSettings;
         }
@@ -342,12 +342,12 @@ namespace HostDllCharTypeInfo
         /// Together with the Min helper this clamps an index. Example: with 3 items, Max(0, Min(5,
         /// 3 - 1)) = 2, a valid SelectedIndex.
         /// </summary>
-        private static int CopyFailure(int a, int b)
+        private static int LimitChoiceIndexToZeroForPanelLoad(int a, int b)
         {
             return Math.Max(a, b);
         }
 
-        private static double IsCallbackIComparer(double a, double b, double c)
+        private static double ClampNumberForPanelLoad(double a, double b, double c)
         {
             return ClampOrLower(a, b, c);
         }
@@ -356,52 +356,52 @@ namespace HostDllCharTypeInfo
         /// Each channel must be 0 to 255, or Color.FromArgb throws ArgumentException. Alpha is
         /// fixed at 255, so the color is fully opaque.
         /// </summary>
-        private static Color setSystemAclsetEnvoyInfo(int a, int b, int c)
+        private static Color GetSwitchButtonColorForPanelLoad(int a, int b, int c)
         {
             return Color.FromArgb(a, b, c);
         }
 
-        private static void getImportPathsetUserQuota(Control a, int b)
+        private static void SetPanelActionButtonLeft(Control a, int b)
         {
             a.Left = b;
         }
 
-        private static double CodebaseDeleteSubKeyTree(AutoCadPlugin.Settings a)
+        private static double ReadReferencePointYForPanelPreview(AutoCadPlugin.Settings a)
         {
             return a.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION;
         }
 
-        private static CheckBox InterruptResolveEventHandler(OptionsPanel a)
+        private static CheckBox GetAutoValueCheckBoxForPanelLoad(OptionsPanel a)
         {
             return a.autoValueCheckBox;
         }
 
-        private static double BuiltinNetworkConfigurationOperatorsSidBackgroundColor(AutoCadPlugin.Settings a)
+        private static double ReadPanelSecondSizeSetting(AutoCadPlugin.Settings a)
         {
             return a.getHoursoutChars;
         }
 
-        private static bool TryStartNoGCRegiongetRaiseMethod(AutoCadPlugin.Settings a)
+        private static bool ReadPanelSeventhSwitchSetting(AutoCadPlugin.Settings a)
         {
             return a.FromSerializedStringSerializationObjectManager;
         }
 
-        private static CheckBox MemoryFailPointAssemblyRef(OptionsPanel a)
+        private static CheckBox GetSixthSwitchCheckForPanelLoad(OptionsPanel a)
         {
             return a.sixthSwitchCheck;
         }
 
-        private static void localFinallyMTA(FlowLayoutPanel a, FlowDirection b)
+        private static void SetPanelSwitchFlowFlowDirection(FlowLayoutPanel a, FlowDirection b)
         {
             a.FlowDirection = b;
         }
 
-        private static string[] ReadonlyUserClaims()
+        private static string[] GetOrderModeNamesForPanelLoad()
         {
             return SharedConstants.OrderModeNames;
         }
 
-        private static void TokenMandatoryPolicyEventItfInfo(Control.ControlCollection a, Control b)
+        private static void AddPanelSizesGroupToRootTable(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
@@ -413,117 +413,117 @@ namespace HostDllCharTypeInfo
             // rejects the initializer, so adding one entry here means changing 72 to 73.
             loadSlots = new nint[72]
             {
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&ICollectiongetApplyToMembers),
-                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&BgetXmlNsForClrTypeWithAssembly),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&AssemblyKeyFileAttributeProjection),
-                (nint)(delegate*<double, double, double, double>)(&IsCallbackIComparer),
-                (nint)(delegate*<double, decimal>)(&getWindowsIdentitygetSystemDirectory),
-                (nint)(delegate*<NumericUpDown, decimal, void>)(&MemoryCopyUTFByteArray),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&setPrimaryIdentitySelectorIsReady),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&BuiltinNetworkConfigurationOperatorsSidBackgroundColor),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&ShortTimePatternReleaseReaderLock),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&EventHandlerTypeCustomAttributeFormatException),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&ReleaseSharedStringMakerCMSHASHDIGESTMETHOD),
-                (nint)(delegate*<AutoCadPlugin.Settings, int>)(&TEraTokenFindInterfaces),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&setFieldNamesgetInfrastructure),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&UseDllDirectoryForDependenciessetReturnXmlElementName),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&getReferenceIdentityMetadataSectionManifestHash),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&MonthSpaceGlobalSwitch),
-                (nint)(delegate*<OptionsPanel, TrackBar>)(&BinaryMethodCallgetCurrentInfo),
-                (nint)(delegate*<double, double, double, double>)(&ToSByteDesignerNamespaceResolveEventArgs),
-                (nint)(delegate*<TrackBar, int, void>)(&getCurrencyPositivePatternLIBFLAGFHIDDEN),
-                (nint)(delegate*<OptionsPanel, ComboBox>)(&DecodeHexStringputSubscriptionId),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&InternalApplicationIdentityHelperRootDirectory),
-                (nint)(delegate*<ListControl, int, void>)(&IsByRefgetTickCount),
-                (nint)(delegate*<OptionsPanel, ComboBox>)(&LdsfldAddKeyword),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONGetMinPrime),
-                (nint)(delegate*<OptionsPanel, ComboBox>)(&SequentialScanMSIL),
-                (nint)(delegate*<OptionsPanel, ComboBox>)(&IsDSInitializeSharedContext),
-                (nint)(delegate*<string[]>)(&ReadonlyUserClaims),
-                (nint)(delegate*<AutoCadPlugin.Settings, int>)(&StoreAssemblyFileEnumerationWeakTrackResurrection),
-                (nint)(delegate*<int, int, int>)(&getMacCodePagesetDataPointer),
-                (nint)(delegate*<int, int, int>)(&CopyFailure),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&RectangularObjectComparer),
-                (nint)(delegate*<AutoCadPlugin.Settings, int>)(&RuntimeWrappedExceptionRemoveAuditSpecific),
-                (nint)(delegate*<OptionsPanel, TextBox>)(&getLastWriteTimeUtcEnumCategoryInstances),
-                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetAttributeForElementDS),
-                (nint)(delegate*<Control, string, void>)(&InterfaceThreadTransferReceive),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&AssemblyReferenceDependentAssemblyGroupGetCountSafe),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&CoshCommonProgramFiles),
-                (nint)(delegate*<CheckBox, bool, void>)(&RightCtrlPressedWaitUntilCountOrTimeoutAsyncd),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&InterruptResolveEventHandler),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ContinuationResultTaskFromTaskNeedToRevert),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&EntryPointSectionIdentification),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&getIsFamilyAndAssemblyInvalidTimeZoneException),
-                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&TaskgetDenySetInstance),
-                (nint)(delegate*<string, int>)(&FPreDeclIdgetMonthGenitiveNames),
-                (nint)(delegate*<string[]>)(&getUseAttributeUserKeySet),
-                (nint)(delegate*<string, string, bool>)(&DataCollectorFrameworkEventSource),
-                (nint)(delegate*<OptionsPanel, ComboBox>)(&TypeRequiresRegistrationAllocateDataSlot),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&ValuesAndNamesgetAssemblyQualifiedName),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&getShortTimePatternAPPXFLAGSINITIALIZED),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&DTTOpenExistingResult),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&AddAuditRaiseDeserializationEvent),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&WebNameBinaryCrossAppDomainString),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&setAsBstrIsFullTypeNameSetExplicit),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&FieldHandleMultitargetingHelpers),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&getPercentGroupSeparatorHashElementDigestValue),
-                (nint)(delegate*<OptionsPanel, ComboBox>)(&ControlPrincipalgetPolicyStatement),
-                (nint)(delegate*<AutoCadPlugin.Settings, int>)(&NotHebrewDigitgetChannelPriority),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetRuntimeFieldgetCurrentInfo),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&DXYMAssemblyReferenceSection),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&RequiredContractStackEnumerator),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&grfStateBitsUnicode),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&ConsoleStreamPrivateProcessMessage),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&CacheTypeIPermission),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&MemoryFailPointAssemblyRef),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetDisplayNameCrossAppDomainData),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&CallConvFastcallCatchType),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&TryStartNoGCRegiongetRaiseMethod),
-                (nint)(delegate*<OptionsPanel, void>)(&SafeFindHandleIgnoreSymbolStoreSequencePoints),
-                (nint)(delegate*<OptionsPanel, Button>)(&CreateFloatingDateRuleGetHRForException),
-                (nint)(delegate*<int, int, int, Color>)(&setSystemAclsetEnvoyInfo),
-                (nint)(delegate*<Control, Color, void>)(&CMSFILEWRITABLETYPENOTWRITABLEConsoleCancelEventArgs),
-                (nint)(delegate*<OptionsPanel, void>)(&AssemblyBuilderLockGetNextArg)
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetFirstSizeBoxForPanelLoad),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GetSettingsForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadPanelFirstSizeSetting),
+                (nint)(delegate*<double, double, double, double>)(&ClampNumberForPanelLoad),
+                (nint)(delegate*<double, decimal>)(&NumberToDecimalForPanelLoad),
+                (nint)(delegate*<NumericUpDown, decimal, void>)(&SetNumberBoxValueForPanelLoad),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetSecondSizeBoxForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadPanelSecondSizeSetting),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetThirdSizeBoxForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadPanelThirdSizeSetting),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetFourthSizeBoxForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, int>)(&ReadPanelFourthSizeSetting),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetSpacingBoxForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadPanelSpacingSetting),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetTrackNumberBoxForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadPanelTrackValueSetting),
+                (nint)(delegate*<OptionsPanel, TrackBar>)(&GetValueTrackBarForPanelLoad),
+                (nint)(delegate*<double, double, double, double>)(&ClampTrackValueForPanelLoad),
+                (nint)(delegate*<TrackBar, int, void>)(&SetValueTrackBarValueForPanelLoad),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&GetFirstYesNoListForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadPanelFirstYesNoSetting),
+                (nint)(delegate*<ListControl, int, void>)(&SetListSelectedIndexForPanelLoad),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&GetSecondYesNoListForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadPanelSecondYesNoSetting),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&GetItemChoiceListForPanelLoad),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&GetOrderModeListForPanelLoad),
+                (nint)(delegate*<string[]>)(&GetOrderModeNamesForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, int>)(&ReadPanelOrderModeSetting),
+                (nint)(delegate*<int, int, int>)(&LimitChoiceIndexToLastForPanelLoad),
+                (nint)(delegate*<int, int, int>)(&LimitChoiceIndexToZeroForPanelLoad),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetChoiceCountBoxForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, int>)(&ReadPanelChoiceCountSetting),
+                (nint)(delegate*<OptionsPanel, TextBox>)(&GetChoiceTextBoxForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&ReadPanelChoiceTextSetting),
+                (nint)(delegate*<Control, string, void>)(&SetChoiceTextForPanelLoad),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetChoiceCheckBoxForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadPanelChoiceSwitchSetting),
+                (nint)(delegate*<CheckBox, bool, void>)(&SetCheckBoxCheckedForPanelLoad),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetAutoValueCheckBoxForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadPanelAutoValueSwitchSetting),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetAutoValueBoxForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadPanelAutoValueSetting),
+                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&ReadPanelNamedChoiceSetting),
+                (nint)(delegate*<string, int>)(&GetNamedChoiceLengthForPanelLoad),
+                (nint)(delegate*<string[]>)(&GetKindNamesForPanelLoad),
+                (nint)(delegate*<string, string, bool>)(&NamedChoiceEqualsForPanelLoad),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&GetNamedChoiceListForPanelLoad),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetFineStepValueBoxForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadPanelFineStepValueSetting),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetLastChoiceValueBoxForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadPanelLastChoiceValueSetting),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetFirstSwitchCheckForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadPanelFirstSwitchSetting),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetSecondSwitchCheckForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadPanelSecondSwitchSetting),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&GetCountedItemListForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, int>)(&ReadPanelCountedItemSetting),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetToggledSwitchCheckForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadPanelToggledSwitchSetting),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetFourthSwitchCheckForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadPanelFourthSwitchSetting),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetFifthSwitchCheckForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadPanelFifthSwitchSetting),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetSixthSwitchCheckForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadPanelSixthSwitchSetting),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetSeventhSwitchCheckForPanelLoad),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadPanelSeventhSwitchSetting),
+                (nint)(delegate*<OptionsPanel, void>)(&UpdatePickSummaryForPanelLoad),
+                (nint)(delegate*<OptionsPanel, Button>)(&GetSwitchButtonForPanelLoad),
+                (nint)(delegate*<int, int, int, Color>)(&GetSwitchButtonColorForPanelLoad),
+                (nint)(delegate*<Control, Color, void>)(&SetSwitchButtonColorForPanelLoad),
+                (nint)(delegate*<OptionsPanel, void>)(&RestartPreviewTimerForPanelLoad)
             };
         }
 
-        private static ComboBox ArrayEnumeratorCommonNumberSeparator(OptionsPanel a, string[] b)
+        private static ComboBox CreatePanelChoiceDropDown(OptionsPanel a, string[] b)
         {
             return a.CreateDropDownList(b);
         }
 
-        private static NumericUpDown EntryPointSectionIdentification(OptionsPanel a)
+        private static NumericUpDown GetAutoValueBoxForPanelLoad(OptionsPanel a)
         {
             return a.autoValueBox;
         }
 
-        private static void getIsHomogenousEndChildren(Control a, int b)
+        private static void SetPanelSizedButtonHeight(Control a, int b)
         {
             a.Height = b;
         }
 
-        private static object SetLastErrorSecurityContextFrame(int a, int b, int c, int d)
+        private static object NewPanelStatusLineMargin(int a, int b, int c, int d)
         {
             return new Padding(a, b, c, d);
         }
 
-        private static CheckBox EventLevelEuropeanNumberTerminator(OptionsPanel a)
+        private static CheckBox GetSecondSwitchCheckForPanelRead(OptionsPanel a)
         {
             return a.secondSwitchCheck;
         }
 
-        private static CheckBox FieldHandleMultitargetingHelpers(OptionsPanel a)
+        private static CheckBox GetSecondSwitchCheckForPanelLoad(OptionsPanel a)
         {
             return a.secondSwitchCheck;
         }
 
-        private static void TokenStatisticsGetNextSelector(Control a, Color b)
+        private static void SetPanelRowCaptionForeColor(Control a, Color b)
         {
             a.ForeColor = b;
         }
 
-        private static bool SymDocumentTypeInternalCall(CheckBox a)
+        private static bool IsCheckBoxCheckedForPanelRead(CheckBox a)
         {
             return a.Checked;
         }
@@ -531,12 +531,12 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// One value sets all four sides; Padding(4) equals Padding(4, 4, 4, 4).
         /// </summary>
-        private static object getAllMetadataSectionManifestFlags(int a)
+        private static object NewPanelPickSummaryPadding(int a)
         {
             return new Padding(a);
         }
 
-        private static void VTSTREAMEDOBJECTCMSSECTIONIDENTRYPOINTSECTION(GroupBox a, AutoSizeMode b)
+        private static void SetPanelOptionsGroupBoxAutoSizeMode(GroupBox a, AutoSizeMode b)
         {
             a.AutoSizeMode = b;
         }
@@ -545,27 +545,27 @@ namespace HostDllCharTypeInfo
         /// This constructor leaves Height at 0. That is harmless for SizeType.AutoSize, but with
         /// Absolute or Percent a zero height collapses the row.
         /// </summary>
-        private static RowStyle DescriptionMetadataEntryFieldIdAccountDomainAdminsSid(SizeType a)
+        private static RowStyle NewPanelPickSummaryRowStyle(SizeType a)
         {
             return new RowStyle(a);
         }
 
-        private static TableLayoutPanel getLevelCMSTIMEUNITTYPEHOURS()
+        private static TableLayoutPanel NewPanelRootTable()
         {
             return new TableLayoutPanel();
         }
 
-        private static TableLayoutRowStyleCollection InternalModuleBuildergetIsInitialized(TableLayoutPanel a)
+        private static TableLayoutRowStyleCollection GetPanelRootTableRowStyles(TableLayoutPanel a)
         {
             return a.RowStyles;
         }
 
-        private static string[] DemandedResourcesGetNextChar()
+        private static string[] GetOrderModeNamesForPanelLayout()
         {
             return SharedConstants.OrderModeNames;
         }
 
-        private static void IReflectGetChannelSinkProperties(Control.ControlCollection a, Control b)
+        private static void AddPanelTrackBarToPair(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
@@ -573,7 +573,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// The match is ordinal and case-sensitive. A null b throws ArgumentNullException.
         /// </summary>
-        private static bool SortIdDontKnow(string a, string b)
+        private static bool PanelCellButtonTextContains(string a, string b)
         {
             return a.Contains(b);
         }
@@ -582,17 +582,17 @@ namespace HostDllCharTypeInfo
         /// With SizeType.Percent the width values are shares of the leftover space: columns at 30
         /// and 70 split 300 px into 90 and 210. With Absolute the value is pixels.
         /// </summary>
-        private static ColumnStyle ReplacegetILOffset(SizeType a, float b)
+        private static ColumnStyle NewPanelRootTableColumnStyle(SizeType a, float b)
         {
             return new ColumnStyle(a, b);
         }
 
-        private static ComboBox IDisposableReadOnlyPermissionSetEnumerator(OptionsPanel a)
+        private static ComboBox GetCountedItemListForPanelRead(OptionsPanel a)
         {
             return a.countedItemList;
         }
 
-        private static void GetSexagenaryYearIsEvent(Control a, DockStyle b)
+        private static void SetPanelWrappingFlowDock(Control a, DockStyle b)
         {
             a.Dock = b;
         }
@@ -600,17 +600,17 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// The result is -1 when nothing is selected, which includes an empty list.
         /// </summary>
-        private static int CanWriteConstructorOnTypeBuilderInstantiation(ListControl a)
+        private static int GetListSelectedIndexForPanelRead(ListControl a)
         {
             return a.SelectedIndex;
         }
 
-        private static Timer EvidenceEnumeratorGetEventItfType(OptionsPanel a)
+        private static Timer GetPreviewTimerForPanelConstructor(OptionsPanel a)
         {
             return a.previewTimer;
         }
 
-        private static TableLayoutRowStyleCollection DynamicPartitionEnumeratorForIndexRangeAbstractDateStart(TableLayoutPanel a)
+        private static TableLayoutRowStyleCollection GetPanelFullWidthRowTableRowStyles(TableLayoutPanel a)
         {
             return a.RowStyles;
         }
@@ -619,27 +619,27 @@ namespace HostDllCharTypeInfo
         /// Casting a decimal to int cuts the fraction toward zero: 2.9m gives 2 and -2.9m gives -2.
         /// Outside the int range it throws OverflowException.
         /// </summary>
-        private static int GregorianCalendarSwitchStructure(decimal a)
+        private static int NumberToIntForPanelRead(decimal a)
         {
             return (int)a;
         }
 
-        private static TableLayoutColumnStyleCollection SetLocalSymInfoCharSize(TableLayoutPanel a)
+        private static TableLayoutColumnStyleCollection GetPanelOptionsGroupTableColumnStyles(TableLayoutPanel a)
         {
             return a.ColumnStyles;
         }
 
-        private static void SafeFindHandleIgnoreSymbolStoreSequencePoints(OptionsPanel a)
+        private static void UpdatePickSummaryForPanelLoad(OptionsPanel a)
         {
             a.UpdatePickSummary();
         }
 
-        private static void SafeViewOfFileHandlegetEventProvider(Timer a)
+        private static void StopPreviewTimerForPanelRestart(Timer a)
         {
             a.Stop();
         }
 
-        private static void RuntimeArgumentHandleCCMPWCDECL(Control a, DockStyle b)
+        private static void SetPanelPickSummaryDock(Control a, DockStyle b)
         {
             a.Dock = b;
         }
@@ -648,50 +648,50 @@ namespace HostDllCharTypeInfo
         {
             flatButtonSlots = new nint[10]
             {
-                (nint)(delegate*<Button>)(&EnumeratorToIteratorAdapterGetRuntimeDirectory),
-                (nint)(delegate*<Control, string, void>)(&FindLastIndexDateTimeOffsetMarshaler),
-                (nint)(delegate*<ButtonBase, FlatStyle, void>)(&getWrappersetProduceLegacyHmacValues),
-                (nint)(delegate*<ButtonBase, bool, void>)(&ProfileSingleProcessAppDomainID),
-                (nint)(delegate*<Color>)(&MdFieldInfoSystemThreadingThreadLocalDebugView),
-                (nint)(delegate*<Color, Color, bool>)(&RemotingXmlConfigFileDatagetBestFitMapping),
-                (nint)(delegate*<Control, Color, void>)(&LeaveHandle),
-                (nint)(delegate*<Color>)(&AllowLeadingSignGetCachedSoapAttribute),
-                (nint)(delegate*<Control, Color, void>)(&LogMessageEnableActivateAsActivator),
-                (nint)(delegate*<Control, EventHandler, void>)(&getIsReEntrantgetDigitSubstitution)
+                (nint)(delegate*<Button>)(&NewPanelFlatButton),
+                (nint)(delegate*<Control, string, void>)(&SetPanelFlatButtonText),
+                (nint)(delegate*<ButtonBase, FlatStyle, void>)(&SetPanelFlatButtonFlatStyle),
+                (nint)(delegate*<ButtonBase, bool, void>)(&SetPanelFlatButtonUseVisualStyleBackColor),
+                (nint)(delegate*<Color>)(&GetPanelFlatButtonNoColor),
+                (nint)(delegate*<Color, Color, bool>)(&PanelFlatButtonColorDiffers),
+                (nint)(delegate*<Control, Color, void>)(&SetPanelFlatButtonBackColor),
+                (nint)(delegate*<Color>)(&GetPanelFlatButtonTextColor),
+                (nint)(delegate*<Control, Color, void>)(&SetPanelFlatButtonForeColor),
+                (nint)(delegate*<Control, EventHandler, void>)(&AddPanelFlatButtonClickHandler)
             };
         }
 
-        private static Font ForegroundIntensityIsDiscretionaryAclCanonical(string a, float b)
+        private static Font NewPanelOptionsGroupBoxFont(string a, float b)
         {
             return new Font(a, b);
         }
 
-        private static Button IsNestedgetKey(OptionsPanel a, string b, Color c, EventHandler d)
+        private static Button CreatePanelActionButton(OptionsPanel a, string b, Color c, EventHandler d)
         {
             return a.CreateFlatButton(b, c, d);
         }
 
-        private static string ClaimsPrincipalSetThreadPrincipal(string a)
+        private static string FindNamedChoiceTextForPanelRead(string a)
         {
             return SharedConstants.FindTextStartingWith(a);
         }
 
-        private static void YearNumberTokenAuthorizationDecision(TableLayoutPanel a, int b)
+        private static void SetPanelOptionsGroupTableColumnCount(TableLayoutPanel a, int b)
         {
             a.ColumnCount = b;
         }
 
-        private static void AggregateDictionaryIMuiResourceMapEntry(Panel a, AutoSizeMode b)
+        private static void SetPanelOptionsGroupTableAutoSizeMode(Panel a, AutoSizeMode b)
         {
             a.AutoSizeMode = b;
         }
 
-        private static bool DXYMAssemblyReferenceSection(AutoCadPlugin.Settings a)
+        private static bool ReadPanelToggledSwitchSetting(AutoCadPlugin.Settings a)
         {
             return a.setReturnValueGetHeaders;
         }
 
-        private static TextBox getPercentNegativePatternIncrement()
+        private static TextBox NewPanelTextBox()
         {
             return new TextBox();
         }
@@ -700,47 +700,47 @@ namespace HostDllCharTypeInfo
         {
             groupSlots = new nint[22]
             {
-                (nint)(delegate*<GroupBox>)(&FindMethodsetXML),
-                (nint)(delegate*<Control, string, void>)(&GetModuleHandleDayOfYear),
-                (nint)(delegate*<Control, bool, void>)(&getTargetSchedulerArchitecture),
-                (nint)(delegate*<GroupBox, AutoSizeMode, void>)(&VTSTREAMEDOBJECTCMSSECTIONIDENTRYPOINTSECTION),
-                (nint)(delegate*<Control, DockStyle, void>)(&SetLastAccessTimesetShadowCopyDirectories),
-                (nint)(delegate*<int, int, int, int, object>)(&MemberInfoSerializationHoldergetEscapedCodeBase),
-                (nint)(delegate*<Control, Padding, void>)(&SETDEFAULTVALUESStopRequested),
-                (nint)(delegate*<string, float, Font>)(&ForegroundIntensityIsDiscretionaryAclCanonical),
-                (nint)(delegate*<Control, Font, void>)(&IGetProxyTargetBufferHeight),
-                (nint)(delegate*<TableLayoutPanel>)(&StrongNameKeyGenAnsiClass),
-                (nint)(delegate*<TableLayoutPanel, int, void>)(&YearNumberTokenAuthorizationDecision),
-                (nint)(delegate*<TableLayoutPanel, TableLayoutColumnStyleCollection>)(&SetLocalSymInfoCharSize),
-                (nint)(delegate*<SizeType, float, ColumnStyle>)(&setReflectionEmitRSASignaturePadding),
-                (nint)(delegate*<TableLayoutColumnStyleCollection, ColumnStyle, int>)(&SByteArrayTypeInfoExternalException),
-                (nint)(delegate*<Control, bool, void>)(&SurrogateForCyclicalReferenceEventName),
-                (nint)(delegate*<Panel, AutoSizeMode, void>)(&AggregateDictionaryIMuiResourceMapEntry),
-                (nint)(delegate*<Control, DockStyle, void>)(&PolicyLevelHasFalseValue),
-                (nint)(delegate*<int, int, int, int, object>)(&SetInRng),
-                (nint)(delegate*<Control, Padding, void>)(&getCertificateExplicitLayout),
-                (nint)(delegate*<Control, Control.ControlCollection>)(&CCMkeysImportParameters),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&SetSystemAclProtectionEventDataAttribute),
-                (nint)(delegate*<OptionsGroup>)(&BinaryMethodCallPrefix)
+                (nint)(delegate*<GroupBox>)(&NewPanelOptionsGroupBox),
+                (nint)(delegate*<Control, string, void>)(&SetPanelOptionsGroupBoxText),
+                (nint)(delegate*<Control, bool, void>)(&SetPanelOptionsGroupBoxAutoSize),
+                (nint)(delegate*<GroupBox, AutoSizeMode, void>)(&SetPanelOptionsGroupBoxAutoSizeMode),
+                (nint)(delegate*<Control, DockStyle, void>)(&SetPanelOptionsGroupBoxDock),
+                (nint)(delegate*<int, int, int, int, object>)(&NewPanelOptionsGroupBoxMargin),
+                (nint)(delegate*<Control, Padding, void>)(&SetPanelOptionsGroupBoxMargin),
+                (nint)(delegate*<string, float, Font>)(&NewPanelOptionsGroupBoxFont),
+                (nint)(delegate*<Control, Font, void>)(&SetPanelOptionsGroupBoxFont),
+                (nint)(delegate*<TableLayoutPanel>)(&NewPanelOptionsGroupTable),
+                (nint)(delegate*<TableLayoutPanel, int, void>)(&SetPanelOptionsGroupTableColumnCount),
+                (nint)(delegate*<TableLayoutPanel, TableLayoutColumnStyleCollection>)(&GetPanelOptionsGroupTableColumnStyles),
+                (nint)(delegate*<SizeType, float, ColumnStyle>)(&NewPanelOptionsGroupColumnStyle),
+                (nint)(delegate*<TableLayoutColumnStyleCollection, ColumnStyle, int>)(&AddPanelOptionsGroupColumnStyle),
+                (nint)(delegate*<Control, bool, void>)(&SetPanelOptionsGroupTableAutoSize),
+                (nint)(delegate*<Panel, AutoSizeMode, void>)(&SetPanelOptionsGroupTableAutoSizeMode),
+                (nint)(delegate*<Control, DockStyle, void>)(&SetPanelOptionsGroupTableDock),
+                (nint)(delegate*<int, int, int, int, object>)(&NewPanelOptionsGroupTablePadding),
+                (nint)(delegate*<Control, Padding, void>)(&SetPanelOptionsGroupTablePadding),
+                (nint)(delegate*<Control, Control.ControlCollection>)(&GetPanelOptionsGroupBoxControls),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddPanelOptionsGroupTableToBox),
+                (nint)(delegate*<OptionsGroup>)(&NewPanelOptionsGroupRecord)
             };
         }
 
-        private static TextBox FaultActorTypedValue(OptionsPanel a)
+        private static TextBox CreatePanelChoiceTextBox(OptionsPanel a)
         {
             return a.CreatePanelTextBox();
         }
 
-        private static FlowLayoutPanel ScheduledExclusiveXmlDecl()
+        private static FlowLayoutPanel NewPanelWrappingFlow()
         {
             return new FlowLayoutPanel();
         }
 
-        private static void ALIASIsDefaultAttribute(Control a, int b)
+        private static void SetPanelTrackPairHeight(Control a, int b)
         {
             a.Height = b;
         }
 
-        private static ComboBox ControlPrincipalgetPolicyStatement(OptionsPanel a)
+        private static ComboBox GetCountedItemListForPanelLoad(OptionsPanel a)
         {
             return a.countedItemList;
         }
@@ -749,37 +749,37 @@ namespace HostDllCharTypeInfo
         {
             rowSlots = new nint[17]
             {
-                (nint)(delegate*<OptionsGroup, TableLayoutPanel>)(&ResolverStoreOperationMetadataProperty),
-                (nint)(delegate*<TableLayoutPanel, int>)(&LibraryCleanupWorkListElement),
-                (nint)(delegate*<TableLayoutPanel, int, void>)(&MemberHolderCreateGlobal),
-                (nint)(delegate*<TableLayoutPanel, TableLayoutRowStyleCollection>)(&ProcessIdDescriptionMetadataProduct),
-                (nint)(delegate*<SizeType, RowStyle>)(&setDateSeparatorUTFEncoder),
-                (nint)(delegate*<TableLayoutRowStyleCollection, RowStyle, int>)(&StringParserBinaryCrossAppDomainString),
-                (nint)(delegate*<Label>)(&ImportCheckSubTreePermission),
-                (nint)(delegate*<Control, string, void>)(&DayOfWeekTokenIsCompliant),
-                (nint)(delegate*<Control, DockStyle, void>)(&setCurrencyDecimalSeparatorConvRUn),
-                (nint)(delegate*<Label, ContentAlignment, void>)(&CryptAcquireContextFlagsExponent),
-                (nint)(delegate*<int, int, int, Color>)(&mpublicKeyBlobgetTypeInfo),
-                (nint)(delegate*<Control, Color, void>)(&TokenStatisticsGetNextSelector),
-                (nint)(delegate*<int, object>)(&getParameterTypeMCMWrapperDictionary),
-                (nint)(delegate*<Control, Padding, void>)(&InternalRMEmptyTypes),
-                (nint)(delegate*<TableLayoutPanel, TableLayoutControlCollection>)(&CapiNativeGetInterfaceMap),
-                (nint)(delegate*<TableLayoutControlCollection, Control, int, int, void>)(&ActivatedClientTypeEntryopUnaryNegation),
-                (nint)(delegate*<TableLayoutControlCollection, Control, int, int, void>)(&ForegroundBluegetPartialTrustVisibilityLevel)
+                (nint)(delegate*<OptionsGroup, TableLayoutPanel>)(&GetPanelCaptionedRowGroupTable),
+                (nint)(delegate*<TableLayoutPanel, int>)(&GetPanelCaptionedRowTableRowCount),
+                (nint)(delegate*<TableLayoutPanel, int, void>)(&SetPanelCaptionedRowTableRowCount),
+                (nint)(delegate*<TableLayoutPanel, TableLayoutRowStyleCollection>)(&GetPanelCaptionedRowTableRowStyles),
+                (nint)(delegate*<SizeType, RowStyle>)(&NewPanelCaptionedRowAutoStyle),
+                (nint)(delegate*<TableLayoutRowStyleCollection, RowStyle, int>)(&AddPanelCaptionedRowStyle),
+                (nint)(delegate*<Label>)(&NewPanelRowCaption),
+                (nint)(delegate*<Control, string, void>)(&SetPanelRowCaptionText),
+                (nint)(delegate*<Control, DockStyle, void>)(&SetPanelRowCaptionDock),
+                (nint)(delegate*<Label, ContentAlignment, void>)(&SetPanelRowCaptionTextAlign),
+                (nint)(delegate*<int, int, int, Color>)(&GetPanelRowCaptionColor),
+                (nint)(delegate*<Control, Color, void>)(&SetPanelRowCaptionForeColor),
+                (nint)(delegate*<int, object>)(&NewPanelRowCaptionPadding),
+                (nint)(delegate*<Control, Padding, void>)(&SetPanelRowCaptionPadding),
+                (nint)(delegate*<TableLayoutPanel, TableLayoutControlCollection>)(&GetPanelCaptionedRowTableControls),
+                (nint)(delegate*<TableLayoutControlCollection, Control, int, int, void>)(&AddPanelRowCaptionToCell),
+                (nint)(delegate*<TableLayoutControlCollection, Control, int, int, void>)(&AddPanelRowControlToCell)
             };
         }
 
-        private static Label ImportCheckSubTreePermission()
+        private static Label NewPanelRowCaption()
         {
             return new Label();
         }
 
-        private static void SetTraitsGetFullPath(OptionsPanel a, OptionsGroup b, Control c, RowStyle d)
+        private static void AddPanelPickSummaryRow(OptionsPanel a, OptionsGroup b, Control c, RowStyle d)
         {
             a.AddFullWidthRow(b, c, d);
         }
 
-        private static Color AllowLeadingSignGetCachedSoapAttribute()
+        private static Color GetPanelFlatButtonTextColor()
         {
             return Color.White;
         }
@@ -788,12 +788,12 @@ namespace HostDllCharTypeInfo
         /// ValueChanged fires only when Value really changes, whether the user drags the thumb or
         /// code assigns the value.
         /// </summary>
-        private static void TypeInitializationExceptionGetAmbiguousTimeOffsets(TrackBar a, EventHandler b)
+        private static void AddPanelValueTrackBarValueChangedHandler(TrackBar a, EventHandler b)
         {
             a.ValueChanged += b;
         }
 
-        private static NumericUpDown MakeGenericMethodgetTargetTypeName(OptionsPanel a)
+        private static NumericUpDown GetLastChoiceValueBoxForPanelRead(OptionsPanel a)
         {
             return a.lastChoiceValueBox;
         }
@@ -802,27 +802,27 @@ namespace HostDllCharTypeInfo
         /// With AutoScroll on, scroll bars appear once child controls reach past the client area,
         /// instead of those controls being clipped.
         /// </summary>
-        private static void HandleRefSpecifyKind(ScrollableControl a, bool b)
+        private static void SetPanelScrollHolderAutoScroll(ScrollableControl a, bool b)
         {
             a.AutoScroll = b;
         }
 
-        private static int getMacCodePagesetDataPointer(int a, int b)
+        private static int LimitChoiceIndexToLastForPanelLoad(int a, int b)
         {
             return Math.Min(a, b);
         }
 
-        private static CheckBox GetRuntimeFieldgetCurrentInfo(OptionsPanel a)
+        private static CheckBox GetToggledSwitchCheckForPanelLoad(OptionsPanel a)
         {
             return a.toggledSwitchCheck;
         }
 
-        private static double DiscretionaryAclAutoInheritedsetShortestDayNames(AutoCadPlugin.Settings a)
+        private static double ReadBasePointZForPanelPreview(AutoCadPlugin.Settings a)
         {
             return a.FileNameDefineVersionInfoResource;
         }
 
-        private static void DayOfWeekTokenIsCompliant(Control a, string b)
+        private static void SetPanelRowCaptionText(Control a, string b)
         {
             a.Text = b;
         }
@@ -831,96 +831,96 @@ namespace HostDllCharTypeInfo
         {
             readSlots = new nint[41]
             {
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&SafeFileMappingHandleGetRequiredCustomModifiers),
-                (nint)(delegate*<NumericUpDown, decimal>)(&getResourceScopeISTOREENUMFILESFLAGINCLUDEMISSINGFILES),
-                (nint)(delegate*<decimal, double>)(&setTreatControlCAsInputsetDetail),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&WIVARFLAGFREPLACEABLE),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&InitializeServerObjectBgeS),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&ResourceManagerStreamFoundModifiers),
-                (nint)(delegate*<decimal, int>)(&GregorianCalendarSwitchStructure),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&EnvironmentPermissionAccessDisconnect),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&SafeArrayTypeMismatchExceptionCyan),
-                (nint)(delegate*<OptionsPanel, ComboBox>)(&FLicensedGetTimeSpanArray),
-                (nint)(delegate*<ListControl, int>)(&CanWriteConstructorOnTypeBuilderInstantiation),
-                (nint)(delegate*<OptionsPanel, ComboBox>)(&SetSourceInTypeMask),
-                (nint)(delegate*<OptionsPanel, ComboBox>)(&getEncodedTypereserved),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&FindEnumerableElementTypeIsInterface),
-                (nint)(delegate*<CheckBox, bool>)(&SymDocumentTypeInternalCall),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&AllowLeadingSigngetInfrastructure),
-                (nint)(delegate*<OptionsPanel, TextBox>)(&GroupLdcIM),
-                (nint)(delegate*<Control, string>)(&InternalMemberTypeEremoveCancelKeyPress),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&KOREAAdjustDefault),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&RefreshedAuthorizationRule),
-                (nint)(delegate*<OptionsPanel, ComboBox>)(&GetViewParseFlags),
-                (nint)(delegate*<ComboBox, object>)(&getSaveEphemerisCorrectionAlgorithmMap),
-                (nint)(delegate*<object, string>)(&getMonitoringTotalAllocatedMemorySizeOpenStandardOutput),
-                (nint)(delegate*<string, string>)(&ClaimsPrincipalSetThreadPrincipal),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&SourceNameResourceWriter),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&MakeGenericMethodgetTargetTypeName),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&VTSTREAMEDOBJECTcbSizeVft),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&EventLevelEuropeanNumberTerminator),
-                (nint)(delegate*<OptionsPanel, ComboBox>)(&IDisposableReadOnlyPermissionSetEnumerator),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&StartDTDEventWaitHandleRights),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&RemoveAuditSpecificsetTargetFrameworkName),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&CurrencyPositivePatternMajor),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&DriveNotFoundExceptiongetImplementedInterfaces),
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&TargetFrameworkNameParseConfigFile),
-                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&DsaKeyValueInheritable),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&BuiltinAdministratorsSidBeginThreadAffinity),
-                (nint)(delegate*<OptionsPanel, ComboBox>)(&NewLineAssemblyProductAttribute),
-                (nint)(delegate*<ListControl, int>)(&GetHashToMatchOpenRemoteBaseKey),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&PostalCodegetStructuralEqualityComparer),
-                (nint)(delegate*<CheckBox, bool>)(&TextElementEnumeratorFrameworkEventSource),
-                (nint)(delegate*<Control, bool, void>)(&SystemThreadingTasksFutureDebugViewThaiBuddhistCalendar)
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetFirstSizeBoxForPanelRead),
+                (nint)(delegate*<NumericUpDown, decimal>)(&GetNumberBoxValueForPanelRead),
+                (nint)(delegate*<decimal, double>)(&NumberToDoubleForPanelRead),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetSecondSizeBoxForPanelRead),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetThirdSizeBoxForPanelRead),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetFourthSizeBoxForPanelRead),
+                (nint)(delegate*<decimal, int>)(&NumberToIntForPanelRead),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetSpacingBoxForPanelRead),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetTrackNumberBoxForPanelRead),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&GetFirstYesNoListForPanelRead),
+                (nint)(delegate*<ListControl, int>)(&GetListSelectedIndexForPanelRead),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&GetSecondYesNoListForPanelRead),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&GetOrderModeListForPanelRead),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetChoiceCheckBoxForPanelRead),
+                (nint)(delegate*<CheckBox, bool>)(&IsCheckBoxCheckedForPanelRead),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetChoiceCountBoxForPanelRead),
+                (nint)(delegate*<OptionsPanel, TextBox>)(&GetChoiceTextBoxForPanelRead),
+                (nint)(delegate*<Control, string>)(&GetChoiceTextForPanelRead),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetAutoValueCheckBoxForPanelRead),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetAutoValueBoxForPanelRead),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&GetNamedChoiceListForPanelRead),
+                (nint)(delegate*<ComboBox, object>)(&GetNamedChoiceItemForPanelRead),
+                (nint)(delegate*<object, string>)(&NamedChoiceToStringForPanelRead),
+                (nint)(delegate*<string, string>)(&FindNamedChoiceTextForPanelRead),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetFineStepValueBoxForPanelRead),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetLastChoiceValueBoxForPanelRead),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetFirstSwitchCheckForPanelRead),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetSecondSwitchCheckForPanelRead),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&GetCountedItemListForPanelRead),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetToggledSwitchCheckForPanelRead),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetFourthSwitchCheckForPanelRead),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetFifthSwitchCheckForPanelRead),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetSixthSwitchCheckForPanelRead),
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetSeventhSwitchCheckForPanelRead),
+                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&GetItemsForPanelRead),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetChosenItemForPanelRead),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&GetItemChoiceListForPanelRead),
+                (nint)(delegate*<ListControl, int>)(&GetItemChoiceIndexForPanelRead),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&GetItemCountForPanelRead),
+                (nint)(delegate*<CheckBox, bool>)(&IsAutoValueCheckedForPanelRead),
+                (nint)(delegate*<Control, bool, void>)(&SetControlEnabledForPanelRead)
             };
         }
 
-        private static NumericUpDown SafeArrayTypeMismatchExceptionCyan(OptionsPanel a)
+        private static NumericUpDown GetTrackNumberBoxForPanelRead(OptionsPanel a)
         {
             return a.trackNumberBox;
         }
 
-        private static void GenericWriteFUNCFLAGFHIDDEN(LayoutPreview a)
+        private static void ClearPanelPreviewWithoutDocument(LayoutPreview a)
         {
             a.TargetInvocationExceptionDBCSCodePageEncoding();
         }
 
-        private static void SetSystemAclProtectionEventDataAttribute(Control.ControlCollection a, Control b)
+        private static void AddPanelOptionsGroupTableToBox(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
 
-        private static double AssemblyKeyFileAttributeProjection(AutoCadPlugin.Settings a)
+        private static double ReadPanelFirstSizeSetting(AutoCadPlugin.Settings a)
         {
             return a.StrongNameKeyDeleteIReadOnlyDictionary;
         }
 
-        private static NumericUpDown DTTOpenExistingResult(OptionsPanel a)
+        private static NumericUpDown GetLastChoiceValueBoxForPanelLoad(OptionsPanel a)
         {
             return a.lastChoiceValueBox;
         }
 
-        private static TextBox GroupLdcIM(OptionsPanel a)
+        private static TextBox GetChoiceTextBoxForPanelRead(OptionsPanel a)
         {
             return a.choiceTextBox;
         }
 
-        private static Color mpublicKeyBlobgetTypeInfo(int a, int b, int c)
+        private static Color GetPanelRowCaptionColor(int a, int b, int c)
         {
             return Color.FromArgb(a, b, c);
         }
 
-        private static void ToDoubleRijndael(OptionsPanel a, TableLayoutPanel b, string c, Color d, EventHandler e, int f)
+        private static void AddPanelPreviewCellButton(OptionsPanel a, TableLayoutPanel b, string c, Color d, EventHandler e, int f)
         {
             a.AddCellButton(b, c, d, e, f);
         }
 
-        private static TableLayoutPanel ResolverStoreOperationMetadataProperty(OptionsGroup a)
+        private static TableLayoutPanel GetPanelCaptionedRowGroupTable(OptionsGroup a)
         {
             return a.RowTable;
         }
 
-        private static bool getPercentGroupSeparatorHashElementDigestValue(AutoCadPlugin.Settings a)
+        private static bool ReadPanelSecondSwitchSetting(AutoCadPlugin.Settings a)
         {
             return a.getIsValueCreatedICDF;
         }
@@ -929,12 +929,12 @@ namespace HostDllCharTypeInfo
         /// The setter throws ArgumentOutOfRangeException when b is outside Minimum..Maximum. Unlike
         /// the bound setters it does not clamp.
         /// </summary>
-        private static void getCurrencyPositivePatternLIBFLAGFHIDDEN(TrackBar a, int b)
+        private static void SetValueTrackBarValueForPanelLoad(TrackBar a, int b)
         {
             a.Value = b;
         }
 
-        private static int getNextSpinWillYieldTokenListCount(TableLayoutPanel a)
+        private static int GetPanelFullWidthRowTableRowCount(TableLayoutPanel a)
         {
             return a.RowCount;
         }
@@ -943,7 +943,7 @@ namespace HostDllCharTypeInfo
         /// A new timer starts disabled with a 100 ms interval and does nothing until Start is
         /// called.
         /// </summary>
-        private static Timer AccessInteropXmlElementEntry()
+        private static Timer NewPanelPreviewTimer()
         {
             return new Timer();
         }
@@ -952,17 +952,17 @@ namespace HostDllCharTypeInfo
         /// Increment is the step used by the arrow keys and the spin buttons. A negative value
         /// throws ArgumentOutOfRangeException.
         /// </summary>
-        private static void WinCEIsConstructor(NumericUpDown a, decimal b)
+        private static void SetPanelNumberBoxIncrement(NumericUpDown a, decimal b)
         {
             a.Increment = b;
         }
 
-        private static void TXNNToEventKeywords(OptionsPanel a, OptionsGroup b, string c, Control d, RowStyle e)
+        private static void AddPanelChoiceRow(OptionsPanel a, OptionsGroup b, string c, Control d, RowStyle e)
         {
             a.AddCaptionedRow(b, c, d, e);
         }
 
-        private static void UnwrapTryParseExact(OptionsPanel a, OptionsGroup b, string c, Control d, RowStyle e)
+        private static void AddPanelChoiceTextRow(OptionsPanel a, OptionsGroup b, string c, Control d, RowStyle e)
         {
             a.AddCaptionedRow(b, c, d, e);
         }
@@ -971,178 +971,178 @@ namespace HostDllCharTypeInfo
         {
             layoutSlots = new nint[118]
             {
-                (nint)(delegate*<Control, DockStyle, void>)(&RsaSignNTAccount),
-                (nint)(delegate*<int, int, int, Color>)(&TreatControlCAsInputIsTypeDef),
-                (nint)(delegate*<Control, Color, void>)(&GetMethodFromHandleWrappedException),
-                (nint)(delegate*<string, float, Font>)(&SByteArrayTypeInfoEventPayload),
-                (nint)(delegate*<Control, Font, void>)(&COREDIRECTORYNOTFOUNDDateOfBirth),
-                (nint)(delegate*<Panel>)(&GetAccessorsUTFEncoder),
-                (nint)(delegate*<OptionsPanel, Panel>)(&UnmarshalEventLevel),
-                (nint)(delegate*<Control, DockStyle, void>)(&CMSHASHTRANSFORMIDENTITYBrowserHome),
-                (nint)(delegate*<ScrollableControl, bool, void>)(&HandleRefSpecifyKind),
-                (nint)(delegate*<int, object>)(&ByteBgtS),
-                (nint)(delegate*<Control, Padding, void>)(&UTFBufferMarshalerWaitSleepJoin),
-                (nint)(delegate*<Control, Control.ControlCollection>)(&ExecuteKeyCustomMarshaler),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&StelemGF),
-                (nint)(delegate*<TableLayoutPanel>)(&getLevelCMSTIMEUNITTYPEHOURS),
-                (nint)(delegate*<Control, DockStyle, void>)(&MuiResourceMapResourceTypeIdIntSizesetParamTypes),
-                (nint)(delegate*<TableLayoutPanel, int, void>)(&OaepgetFinalStringMapped),
-                (nint)(delegate*<TableLayoutPanel, TableLayoutColumnStyleCollection>)(&ActivationContextDiscretionaryAclUntrusted),
-                (nint)(delegate*<SizeType, float, ColumnStyle>)(&ReplacegetILOffset),
-                (nint)(delegate*<TableLayoutColumnStyleCollection, ColumnStyle, int>)(&GetResponseStreamITokenReader),
-                (nint)(delegate*<TableLayoutPanel, int, void>)(&BinaryFormatterGetInstance),
-                (nint)(delegate*<TableLayoutPanel, TableLayoutRowStyleCollection>)(&InternalModuleBuildergetIsInitialized),
-                (nint)(delegate*<SizeType, float, RowStyle>)(&BufferMVID),
-                (nint)(delegate*<TableLayoutRowStyleCollection, RowStyle, int>)(&RSAOAEPKeyExchangeDeformattergetCursorVisible),
-                (nint)(delegate*<Control, int, void>)(&StageComponentgetIsAppEarlierThanWindowsPhone),
-                (nint)(delegate*<int, int, int, int, object>)(&PrivateUseStoreDeploymentMetadataEnumeration),
-                (nint)(delegate*<Control, Padding, void>)(&GetConsoleFallbackUICulturegrfLocksSupported),
-                (nint)(delegate*<int, int, int, Color>)(&UnsafePackInitializationFlags),
+                (nint)(delegate*<Control, DockStyle, void>)(&SetOptionsPanelDock),
+                (nint)(delegate*<int, int, int, Color>)(&GetOptionsPanelBackColor),
+                (nint)(delegate*<Control, Color, void>)(&SetOptionsPanelBackColor),
+                (nint)(delegate*<string, float, Font>)(&NewOptionsPanelFont),
+                (nint)(delegate*<Control, Font, void>)(&SetOptionsPanelFont),
+                (nint)(delegate*<Panel>)(&NewPanelScrollHolder),
+                (nint)(delegate*<OptionsPanel, Panel>)(&GetScrollHolderForPanelLayout),
+                (nint)(delegate*<Control, DockStyle, void>)(&SetPanelScrollHolderDock),
+                (nint)(delegate*<ScrollableControl, bool, void>)(&SetPanelScrollHolderAutoScroll),
+                (nint)(delegate*<int, object>)(&NewPanelScrollHolderPadding),
+                (nint)(delegate*<Control, Padding, void>)(&SetPanelScrollHolderPadding),
+                (nint)(delegate*<Control, Control.ControlCollection>)(&GetOptionsPanelControls),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddToScrollOrPanelControls),
+                (nint)(delegate*<TableLayoutPanel>)(&NewPanelRootTable),
+                (nint)(delegate*<Control, DockStyle, void>)(&SetPanelRootTableDock),
+                (nint)(delegate*<TableLayoutPanel, int, void>)(&SetPanelRootTableColumnCount),
+                (nint)(delegate*<TableLayoutPanel, TableLayoutColumnStyleCollection>)(&GetPanelRootTableColumnStyles),
+                (nint)(delegate*<SizeType, float, ColumnStyle>)(&NewPanelRootTableColumnStyle),
+                (nint)(delegate*<TableLayoutColumnStyleCollection, ColumnStyle, int>)(&AddPanelRootTableColumnStyle),
+                (nint)(delegate*<TableLayoutPanel, int, void>)(&SetPanelRootTableRowCount),
+                (nint)(delegate*<TableLayoutPanel, TableLayoutRowStyleCollection>)(&GetPanelRootTableRowStyles),
+                (nint)(delegate*<SizeType, float, RowStyle>)(&NewPanelRootTableRowStyle),
+                (nint)(delegate*<TableLayoutRowStyleCollection, RowStyle, int>)(&AddPanelRootTableRowStyle),
+                (nint)(delegate*<Control, int, void>)(&SetPanelLayoutHeightUnused),
+                (nint)(delegate*<int, int, int, int, object>)(&NewPanelRootTableMargin),
+                (nint)(delegate*<Control, Padding, void>)(&SetPanelRootTableMargin),
+                (nint)(delegate*<int, int, int, Color>)(&GetPanelPreviewButtonColor),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
-                (nint)(delegate*<OptionsPanel, TableLayoutPanel, string, Color, EventHandler, int, void>)(&ToDoubleRijndael),
-                (nint)(delegate*<Control, Control.ControlCollection>)(&etwSessionputCodebase),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&POLICYSETAUDITREQUIREMENTSVTERROR),
-                (nint)(delegate*<OptionsPanel, string, OptionsGroup>)(&getAssemblyFullNameEventChannel),
-                (nint)(delegate*<OptionsPanel, double, double, int, double, NumericUpDown>)(&DeconstructSorterGenericArray),
-                (nint)(delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)(&msystemTimeZonesIComparer),
-                (nint)(delegate*<OptionsGroup, GroupBox>)(&LowercaseLetterAppDomainInitializerInfo),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&TokenMandatoryPolicyEventItfInfo),
-                (nint)(delegate*<Panel>)(&XMLBuildNumber),
-                (nint)(delegate*<Control, int, void>)(&ALIASIsDefaultAttribute),
-                (nint)(delegate*<TrackBar>)(&LoggingLevelsMutexAccessRule),
-                (nint)(delegate*<OptionsPanel, TrackBar>)(&FromResultgetTaskScheduler),
-                (nint)(delegate*<Control, int, void>)(&TemplateLocked),
-                (nint)(delegate*<Control, int, void>)(&setAceFlagsCopyTo),
-                (nint)(delegate*<Control, int, void>)(&DaytimeDurationUsingNamespace),
-                (nint)(delegate*<Control, int, void>)(&SetLastWriteTimeNumberListCodes),
-                (nint)(delegate*<TrackBar, int, void>)(&StructureToPtrStloc),
-                (nint)(delegate*<TrackBar, int, void>)(&GenericDelegateCacheEmptyReadOnlyDictionaryInternal),
-                (nint)(delegate*<TrackBar, int, void>)(&DBCSDecoderElement),
-                (nint)(delegate*<TrackBar, int, void>)(&StartsWithICriticalNotifyCompletion),
-                (nint)(delegate*<TrackBar, int, void>)(&CMSFILEWRITABLETYPEBeq),
+                (nint)(delegate*<OptionsPanel, TableLayoutPanel, string, Color, EventHandler, int, void>)(&AddPanelPreviewCellButton),
+                (nint)(delegate*<Control, Control.ControlCollection>)(&GetPanelRootTableControls),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddPanelGroupToRootTable),
+                (nint)(delegate*<OptionsPanel, string, OptionsGroup>)(&CreateGroupForPanelLayout),
+                (nint)(delegate*<OptionsPanel, double, double, int, double, NumericUpDown>)(&CreateNumberBoxForPanelLayout),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)(&AddPanelSizeRow),
+                (nint)(delegate*<OptionsGroup, GroupBox>)(&GetPanelGroupOuterBox),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddPanelSizesGroupToRootTable),
+                (nint)(delegate*<Panel>)(&NewPairOrButtonPanel),
+                (nint)(delegate*<Control, int, void>)(&SetPanelTrackPairHeight),
+                (nint)(delegate*<TrackBar>)(&NewPanelValueTrackBar),
+                (nint)(delegate*<OptionsPanel, TrackBar>)(&GetValueTrackBarForPanelLayout),
+                (nint)(delegate*<Control, int, void>)(&SetPanelValueTrackBarLeft),
+                (nint)(delegate*<Control, int, void>)(&SetPanelValueTrackBarTop),
+                (nint)(delegate*<Control, int, void>)(&SetPanelValueTrackBarWidth),
+                (nint)(delegate*<Control, int, void>)(&SetPanelValueTrackBarHeight),
+                (nint)(delegate*<TrackBar, int, void>)(&SetPanelValueTrackBarMinimum),
+                (nint)(delegate*<TrackBar, int, void>)(&SetPanelValueTrackBarMaximum),
+                (nint)(delegate*<TrackBar, int, void>)(&SetPanelValueTrackBarTickFrequency),
+                (nint)(delegate*<TrackBar, int, void>)(&SetPanelValueTrackBarSmallChange),
+                (nint)(delegate*<TrackBar, int, void>)(&SetPanelValueTrackBarLargeChange),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
-                (nint)(delegate*<TrackBar, EventHandler, void>)(&TypeInitializationExceptionGetAmbiguousTimeOffsets),
-                (nint)(delegate*<OptionsPanel, double, double, int, double, NumericUpDown>)(&MuiResourceTypeIdIntIntegerIdsSizegetNamedPermissionSets),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&IBuiltInPermissionWaitTimeout),
-                (nint)(delegate*<Control, int, void>)(&ChildReplicaTypeLibFuncAttribute),
-                (nint)(delegate*<Control, int, void>)(&removeFirstChanceExceptionAssemblySupplied),
-                (nint)(delegate*<Control, int, void>)(&ProcessorFallbackListValidGetFunctionPointerForDelegate),
+                (nint)(delegate*<TrackBar, EventHandler, void>)(&AddPanelValueTrackBarValueChangedHandler),
+                (nint)(delegate*<OptionsPanel, double, double, int, double, NumericUpDown>)(&CreatePanelTrackNumberBox),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetTrackNumberBoxForPanelLayout),
+                (nint)(delegate*<Control, int, void>)(&SetPanelTrackNumberBoxLeft),
+                (nint)(delegate*<Control, int, void>)(&SetPanelTrackNumberBoxTop),
+                (nint)(delegate*<Control, int, void>)(&SetPanelTrackNumberBoxWidth),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
-                (nint)(delegate*<NumericUpDown, EventHandler, void>)(&ApplicationSecurityInfoModeKR),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&IReflectGetChannelSinkProperties),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&ToEvenNestedFamORAssem),
-                (nint)(delegate*<SizeType, float, RowStyle>)(&ObjectBeginGetSerializedString),
-                (nint)(delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)(&CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVTVARIANT),
-                (nint)(delegate*<OptionsPanel, int, FlowLayoutPanel>)(&TplEtwProviderrgvarg),
-                (nint)(delegate*<Control, Control.ControlCollection>)(&WindowsRuntimeMetadataFirstPermissionThatFailed),
-                (nint)(delegate*<int, int, int, Color>)(&PropertiesToTestInvalidPathChars),
+                (nint)(delegate*<NumericUpDown, EventHandler, void>)(&AddPanelTrackNumberBoxValueChangedHandler),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddPanelTrackBarToPair),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddPanelTrackNumberToPair),
+                (nint)(delegate*<SizeType, float, RowStyle>)(&NewPanelTrackPairRowStyle),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)(&AddPanelTrackPairRow),
+                (nint)(delegate*<OptionsPanel, int, FlowLayoutPanel>)(&CreatePanelPickFlow),
+                (nint)(delegate*<Control, Control.ControlCollection>)(&GetPanelPickFlowControls),
+                (nint)(delegate*<int, int, int, Color>)(&GetPanelPickButtonColor),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
-                (nint)(delegate*<OptionsPanel, string, Color, EventHandler, int, Button>)(&setDigestAlgorithmgetIsExplicitLayout),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&IsApplicationTrustedToRunGCNotificationStatus),
-                (nint)(delegate*<SizeType, float, RowStyle>)(&EntryPointFlagsGetMany),
-                (nint)(delegate*<OptionsPanel, OptionsGroup, Control, RowStyle, void>)(&InternalNameSpaceEGuidAttribute),
-                (nint)(delegate*<OptionsPanel, string[], ComboBox>)(&ArrayEnumeratorCommonNumberSeparator),
-                (nint)(delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)(&TXNNToEventKeywords),
-                (nint)(delegate*<string[]>)(&JmpMetadataSectionHashAlgorithm),
-                (nint)(delegate*<OptionsPanel, TextBox>)(&FaultActorTypedValue),
-                (nint)(delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)(&UnwrapTryParseExact),
-                (nint)(delegate*<string[]>)(&DemandedResourcesGetNextChar),
-                (nint)(delegate*<OptionsPanel, string, CheckBox>)(&DefaultInvariantDeniedPermissions),
-                (nint)(delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)(&SetDeploymentMetadataKnownAce),
-                (nint)(delegate*<string[]>)(&getManagedThreadIdVARFLAGS),
-                (nint)(delegate*<Label>)(&SafeBufferValueAtReturn),
-                (nint)(delegate*<OptionsPanel, Label>)(&IIDGuidsetAllLocalFiles),
-                (nint)(delegate*<Control, DockStyle, void>)(&RuntimeArgumentHandleCCMPWCDECL),
-                (nint)(delegate*<Control, bool, void>)(&TimeSpanTokenizerWriteTimeout),
-                (nint)(delegate*<int, int, int, Color>)(&MngdRefCustomMarshalerLocalSymInfo),
-                (nint)(delegate*<Control, Color, void>)(&ModuleBuiltIn),
-                (nint)(delegate*<int, object>)(&getAllMetadataSectionManifestFlags),
-                (nint)(delegate*<Control, Padding, void>)(&ArgumentInvalidRegistryOptionsCheckgetIsAuthenticated),
-                (nint)(delegate*<SizeType, RowStyle>)(&DescriptionMetadataEntryFieldIdAccountDomainAdminsSid),
-                (nint)(delegate*<OptionsPanel, OptionsGroup, Control, RowStyle, void>)(&SetTraitsGetFullPath),
-                (nint)(delegate*<FlowLayoutPanel>)(&WriteAllTextDisableActivateAsActivator),
-                (nint)(delegate*<Control, DockStyle, void>)(&MaxClaimsIdentity),
-                (nint)(delegate*<Control, int, void>)(&OperationStartedReflectionTypeLoadException),
-                (nint)(delegate*<FlowLayoutPanel, FlowDirection, void>)(&localFinallyMTA),
-                (nint)(delegate*<FlowLayoutPanel, bool, void>)(&KerbLogonSubmitTypeBoxed),
-                (nint)(delegate*<int, object>)(&OnFinalReleaseToSByte),
-                (nint)(delegate*<Control, Padding, void>)(&LdlenAllocCoTaskMem),
-                (nint)(delegate*<OptionsPanel, string, CheckBox>)(&FormatPKCSMaskGenerationMethod),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&SEPDateOrOffsetLdcIM),
-                (nint)(delegate*<int, int, int, Color>)(&SecurityAssertgetIdentity),
+                (nint)(delegate*<OptionsPanel, string, Color, EventHandler, int, Button>)(&CreatePanelPickButton),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddPanelPickButton),
+                (nint)(delegate*<SizeType, float, RowStyle>)(&NewPanelFlowRowStyle),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, Control, RowStyle, void>)(&AddPanelFlowRow),
+                (nint)(delegate*<OptionsPanel, string[], ComboBox>)(&CreatePanelChoiceDropDown),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)(&AddPanelChoiceRow),
+                (nint)(delegate*<string[]>)(&GetChoiceNamesForPanelLayout),
+                (nint)(delegate*<OptionsPanel, TextBox>)(&CreatePanelChoiceTextBox),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)(&AddPanelChoiceTextRow),
+                (nint)(delegate*<string[]>)(&GetOrderModeNamesForPanelLayout),
+                (nint)(delegate*<OptionsPanel, string, CheckBox>)(&CreatePanelChoiceCheckBox),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, string, Control, RowStyle, void>)(&AddPanelChoiceCheckRow),
+                (nint)(delegate*<string[]>)(&GetKindNamesForPanelLayout),
+                (nint)(delegate*<Label>)(&NewPanelSummaryOrStatusLabel),
+                (nint)(delegate*<OptionsPanel, Label>)(&GetPickSummaryLabelForPanelLayout),
+                (nint)(delegate*<Control, DockStyle, void>)(&SetPanelPickSummaryDock),
+                (nint)(delegate*<Control, bool, void>)(&SetPanelRootTableAutoSize),
+                (nint)(delegate*<int, int, int, Color>)(&GetPanelPickSummaryColor),
+                (nint)(delegate*<Control, Color, void>)(&SetPanelPickSummaryForeColor),
+                (nint)(delegate*<int, object>)(&NewPanelPickSummaryPadding),
+                (nint)(delegate*<Control, Padding, void>)(&SetPanelPickSummaryPadding),
+                (nint)(delegate*<SizeType, RowStyle>)(&NewPanelPickSummaryRowStyle),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, Control, RowStyle, void>)(&AddPanelPickSummaryRow),
+                (nint)(delegate*<FlowLayoutPanel>)(&NewPanelSwitchFlow),
+                (nint)(delegate*<Control, DockStyle, void>)(&SetPanelSwitchFlowDock),
+                (nint)(delegate*<Control, int, void>)(&SetPanelSwitchFlowHeight),
+                (nint)(delegate*<FlowLayoutPanel, FlowDirection, void>)(&SetPanelSwitchFlowFlowDirection),
+                (nint)(delegate*<FlowLayoutPanel, bool, void>)(&SetPanelSwitchFlowWrapContents),
+                (nint)(delegate*<int, object>)(&NewPanelSwitchFlowPadding),
+                (nint)(delegate*<Control, Padding, void>)(&SetPanelSwitchFlowPadding),
+                (nint)(delegate*<OptionsPanel, string, CheckBox>)(&CreatePanelSwitchCheckBox),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddPanelSwitchCheckBox),
+                (nint)(delegate*<int, int, int, Color>)(&GetPanelApplyButtonColor),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
-                (nint)(delegate*<OptionsPanel, string, Color, EventHandler, Button>)(&IsNestedgetKey),
-                (nint)(delegate*<OptionsPanel, Button>)(&getDefaultInvariantUnregister),
-                (nint)(delegate*<Control, int, void>)(&GetObjectUriInstances),
-                (nint)(delegate*<Control, int, void>)(&tdescIsSerializable),
-                (nint)(delegate*<Control, int, void>)(&getImportPathsetUserQuota),
-                (nint)(delegate*<Control, int, void>)(&RemoveAccessSpecificApplicationIsolationByMachine),
-                (nint)(delegate*<SizeType, float, RowStyle>)(&getCounterSetSectionGBDecoder),
-                (nint)(delegate*<OptionsPanel, OptionsGroup, Control, RowStyle, void>)(&getReflectionEmitsetWindow),
-                (nint)(delegate*<int, int, int, int, object>)(&SetLastErrorSecurityContextFrame),
-                (nint)(delegate*<Control, Padding, void>)(&VARDISPATCHSetSource),
-                (nint)(delegate*<OptionsPanel, Label>)(&TKINDMODULELdcIS),
-                (nint)(delegate*<Control, int, void>)(&DecimalOptimizeDefaultCase),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&DynamicILGeneratorReadOnlyCollectionBase),
-                (nint)(delegate*<OptionsPanel, Button>)(&EnumInstallationReferencesSoapLanguage),
-                (nint)(delegate*<Color>)(&FormatBasicMultiDomainHost),
-                (nint)(delegate*<OptionsPanel, Button>)(&ReRegisterForFinalizeApplicationData),
-                (nint)(delegate*<OptionsPanel, Button>)(&ResourceTypeResourcesDependencyClientSponsor),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AssemblyReferenceDependentAssemblyEntryFieldIdSetSwitch)
+                (nint)(delegate*<OptionsPanel, string, Color, EventHandler, Button>)(&CreatePanelActionButton),
+                (nint)(delegate*<OptionsPanel, Button>)(&GetRefreshButtonForPanelLayout),
+                (nint)(delegate*<Control, int, void>)(&SetButtonPanelWidth),
+                (nint)(delegate*<Control, int, void>)(&SetPanelActionButtonHeight),
+                (nint)(delegate*<Control, int, void>)(&SetPanelActionButtonLeft),
+                (nint)(delegate*<Control, int, void>)(&SetPanelActionButtonTop),
+                (nint)(delegate*<SizeType, float, RowStyle>)(&NewButtonPanelRowStyle),
+                (nint)(delegate*<OptionsPanel, OptionsGroup, Control, RowStyle, void>)(&AddButtonPanelRow),
+                (nint)(delegate*<int, int, int, int, object>)(&NewPanelStatusLineMargin),
+                (nint)(delegate*<Control, Padding, void>)(&SetPanelStatusLineMargin),
+                (nint)(delegate*<OptionsPanel, Label>)(&GetStatusLineLabelForPanelLayout),
+                (nint)(delegate*<Control, int, void>)(&SetPanelStatusLineHeight),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddPanelStatusLineToRootTable),
+                (nint)(delegate*<OptionsPanel, Button>)(&GetOptionsCancelButtonForPanelLayout),
+                (nint)(delegate*<Color>)(&GetPanelActionButtonNoColor),
+                (nint)(delegate*<OptionsPanel, Button>)(&GetResetButtonForPanelLayout),
+                (nint)(delegate*<OptionsPanel, Button>)(&GetOptionsApplyButtonForPanelLayout),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddActionButtonToPanel)
             };
         }
 
-        private static void FileObjectsetCustomErrorsMode(LayoutPreview a, Document b, List<TokenizerFreeBufferNull.LayoutWorkItem> c, AutoCadPlugin.Settings d, LayoutPlan e)
+        private static void DrawPanelPreviewLayout(LayoutPreview a, Document b, List<TokenizerFreeBufferNull.LayoutWorkItem> c, AutoCadPlugin.Settings d, LayoutPlan e)
         {
             a.getMethodBaseTokenPrivileges(b, c, d, e);
         }
 
-        private static void GetValueOrDefaultTakeOwnership(Control a, Padding b)
+        private static void SetPanelWrappingFlowPadding(Control a, Padding b)
         {
             a.Padding = b;
         }
 
-        private static void IsApplicationTrustedToRunGCNotificationStatus(Control.ControlCollection a, Control b)
+        private static void AddPanelPickButton(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
 
-        private static void AssemblyBuilderLockGetNextArg(OptionsPanel a)
+        private static void RestartPreviewTimerForPanelLoad(OptionsPanel a)
         {
             a.RestartPreviewTimer();
         }
 
-        private static void CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGVTVARIANT(OptionsPanel a, OptionsGroup b, string c, Control d, RowStyle e)
+        private static void AddPanelTrackPairRow(OptionsPanel a, OptionsGroup b, string c, Control d, RowStyle e)
         {
             a.AddCaptionedRow(b, c, d, e);
         }
 
-        private static void FindLastIndexDateTimeOffsetMarshaler(Control a, string b)
+        private static void SetPanelFlatButtonText(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void GetConsoleFallbackUICulturegrfLocksSupported(Control a, Padding b)
+        private static void SetPanelRootTableMargin(Control a, Padding b)
         {
             a.Margin = b;
         }
 
-        private static AutoCadPlugin.Settings BgetXmlNsForClrTypeWithAssembly(OptionsPanel a)
+        private static AutoCadPlugin.Settings GetSettingsForPanelLoad(OptionsPanel a)
         {
             return a.PanelSettings;
         }
 
-        private static Button GetRuntimeMethodIsDS()
+        private static Button NewPanelSizedButton()
         {
             return new Button();
         }
 
-        private static CheckBox KOREAAdjustDefault(OptionsPanel a)
+        private static CheckBox GetAutoValueCheckBoxForPanelRead(OptionsPanel a)
         {
             return a.autoValueCheckBox;
         }
 
-        private static void TriggerFailureTab(UpDownBase a, HorizontalAlignment b)
+        private static void SetPanelNumberBoxTextAlign(UpDownBase a, HorizontalAlignment b)
         {
             a.TextAlign = b;
         }
@@ -1151,32 +1151,32 @@ namespace HostDllCharTypeInfo
         /// A placeholder index at or beyond b.Length throws FormatException; for example "{1}" with
         /// one argument. A null format throws ArgumentNullException.
         /// </summary>
-        private static string ContextPropertiesXmlIgnoreMemberAttribute(string a, object[] b)
+        private static string FormatPanelPreviewStatus(string a, object[] b)
         {
             return string.Format(a, b);
         }
 
-        private static Panel XMLBuildNumber()
+        private static Panel NewPairOrButtonPanel()
         {
             return new Panel();
         }
 
-        private static CheckBox FindEnumerableElementTypeIsInterface(OptionsPanel a)
+        private static CheckBox GetChoiceCheckBoxForPanelRead(OptionsPanel a)
         {
             return a.choiceCheckBox;
         }
 
-        private static object getParameterTypeMCMWrapperDictionary(int a)
+        private static object NewPanelRowCaptionPadding(int a)
         {
             return new Padding(a);
         }
 
-        private static bool IRuntimeEvidenceFactorySubOvfUn(LayoutPlan a)
+        private static bool GetPlanSucceededForPanelPreview(LayoutPlan a)
         {
             return a.HasLayout;
         }
 
-        private static Control.ControlCollection WindowsRuntimeMetadataFirstPermissionThatFailed(Control a)
+        private static Control.ControlCollection GetPanelPickFlowControls(Control a)
         {
             return a.Controls;
         }
@@ -1188,59 +1188,59 @@ namespace HostDllCharTypeInfo
             // needs Stop first; otherwise a burst of edits would not push the refresh back.
             timerRestartSlots = new nint[4]
             {
-                (nint)(delegate*<OptionsPanel, bool>)(&endFunctionHasValue),
-                (nint)(delegate*<OptionsPanel, Timer>)(&ReadExtendedAttributesNoReturnValue),
-                (nint)(delegate*<Timer, void>)(&SafeViewOfFileHandlegetEventProvider),
-                (nint)(delegate*<Timer, void>)(&SoapMonthFreeNamedDataSlot)
+                (nint)(delegate*<OptionsPanel, bool>)(&GetShowingValuesForPanelTimerRestart),
+                (nint)(delegate*<OptionsPanel, Timer>)(&GetPreviewTimerForPanelTimerRestart),
+                (nint)(delegate*<Timer, void>)(&StopPreviewTimerForPanelRestart),
+                (nint)(delegate*<Timer, void>)(&StartPanelPreviewTimer)
             };
         }
 
-        private static CheckBox RemoveAuditSpecificsetTargetFrameworkName(OptionsPanel a)
+        private static CheckBox GetFourthSwitchCheckForPanelRead(OptionsPanel a)
         {
             return a.fourthSwitchCheck;
         }
 
-        private static void getIsConstructorSecurityUnmngdCodeAccess(Control a, Font b)
+        private static void SetPanelSizedButtonFont(Control a, Font b)
         {
             a.Font = b;
         }
 
-        private static double AddAuditRaiseDeserializationEvent(AutoCadPlugin.Settings a)
+        private static double ReadPanelLastChoiceValueSetting(AutoCadPlugin.Settings a)
         {
             return a.getDirectoryNamePermissionRequestEvidence;
         }
 
-        private static double UseDllDirectoryForDependenciessetReturnXmlElementName(AutoCadPlugin.Settings a)
+        private static double ReadPanelSpacingSetting(AutoCadPlugin.Settings a)
         {
             return a.rgdispidNamedArgsCurrentDirectory;
         }
 
-        private static ComboBox DecodeHexStringputSubscriptionId(OptionsPanel a)
+        private static ComboBox GetFirstYesNoListForPanelLoad(OptionsPanel a)
         {
             return a.firstYesNoList;
         }
 
-        private static int TEraTokenFindInterfaces(AutoCadPlugin.Settings a)
+        private static int ReadPanelFourthSizeSetting(AutoCadPlugin.Settings a)
         {
             return a.ManifestFormatsThreadPoolWaitCallback;
         }
 
-        private static Button ResourceTypeResourcesDependencyClientSponsor(OptionsPanel a)
+        private static Button GetOptionsApplyButtonForPanelLayout(OptionsPanel a)
         {
             return a.optionsApplyButton;
         }
 
-        private static NumericUpDown ResourceManagerStreamFoundModifiers(OptionsPanel a)
+        private static NumericUpDown GetFourthSizeBoxForPanelRead(OptionsPanel a)
         {
             return a.fourthSizeBox;
         }
 
-        private static void FirstStrongIsolateHostExecutionContext(Control a, int b)
+        private static void SetPanelTextBoxWidth(Control a, int b)
         {
             a.Width = b;
         }
 
-        private static NumericUpDown AutoDuali()
+        private static NumericUpDown NewPanelNumberBox()
         {
             return new NumericUpDown();
         }
@@ -1249,22 +1249,22 @@ namespace HostDllCharTypeInfo
         /// SelectedIndexChanged also fires when SelectedIndex is set from code, including a reset
         /// to -1.
         /// </summary>
-        private static void OpenStatusLevel(ComboBox a, EventHandler b)
+        private static void AddPanelDropDownSelectedIndexChangedHandler(ComboBox a, EventHandler b)
         {
             a.SelectedIndexChanged += b;
         }
 
-        private static void TokenImpersonationLevelICustomPropertyProvider(OptionsPanel a)
+        private static void BuildLayoutForPanelConstructor(OptionsPanel a)
         {
             a.BuildLayout();
         }
 
-        private static void SpinLockFastPathFailedGetRuntimeMethodHandleFromMetadataToken(Control a, int b)
+        private static void SetPanelNumberBoxWidth(Control a, int b)
         {
             a.Width = b;
         }
 
-        private static TableLayoutColumnStyleCollection ActivationContextDiscretionaryAclUntrusted(TableLayoutPanel a)
+        private static TableLayoutColumnStyleCollection GetPanelRootTableColumnStyles(TableLayoutPanel a)
         {
             return a.ColumnStyles;
         }
@@ -1273,12 +1273,12 @@ namespace HostDllCharTypeInfo
         /// The index must be 0 to Count - 1, or the List indexer throws
         /// ArgumentOutOfRangeException.
         /// </summary>
-        private static TokenizerFreeBufferNull.LayoutWorkItem BuiltinAdministratorsSidBeginThreadAffinity(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem GetChosenItemForPanelRead(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static void ExpandEnvironmentVariablesPOLICYSERVERADMIN(Control a, string b)
+        private static void SetPanelSizedButtonText(Control a, string b)
         {
             a.Text = b;
         }
@@ -1287,52 +1287,52 @@ namespace HostDllCharTypeInfo
         /// LargeChange is the step for Page Up, Page Down and clicks on the track. A negative value
         /// throws ArgumentOutOfRangeException.
         /// </summary>
-        private static void CMSFILEWRITABLETYPEBeq(TrackBar a, int b)
+        private static void SetPanelValueTrackBarLargeChange(TrackBar a, int b)
         {
             a.LargeChange = b;
         }
 
-        private static Label TKINDMODULELdcIS(OptionsPanel a)
+        private static Label GetStatusLineLabelForPanelLayout(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
 
-        private static NumericUpDown ValuesAndNamesgetAssemblyQualifiedName(OptionsPanel a)
+        private static NumericUpDown GetFineStepValueBoxForPanelLoad(OptionsPanel a)
         {
             return a.fineStepValueBox;
         }
 
-        private static Label SafeBufferValueAtReturn()
+        private static Label NewPanelSummaryOrStatusLabel()
         {
             return new Label();
         }
 
-        private static object ByteBgtS(int a)
+        private static object NewPanelScrollHolderPadding(int a)
         {
             return new Padding(a);
         }
 
-        private static double IEnumSTORECATEGORYSUBCATEGORYEnumSubcategoriesFlags(AutoCadPlugin.Settings a)
+        private static double ReadBasePointXForPanelPreview(AutoCadPlugin.Settings a)
         {
             return a.NegGetNextArg;
         }
 
-        private static int VTSTREAMEDOBJECTSTOREASSEMBLY(LayoutSeries a)
+        private static int GetSeriesColumnCountForPanelPreview(LayoutSeries a)
         {
             return a.GetLocalValueWaitOrTimerCallback;
         }
 
-        private static void NDatagetShortTimePattern(OptionsPanel a)
+        private static void ShowSettingsForPanelConstructor(OptionsPanel a)
         {
             a.ShowSettingsInControls();
         }
 
-        private static GroupBox FindMethodsetXML()
+        private static GroupBox NewPanelOptionsGroupBox()
         {
             return new GroupBox();
         }
 
-        private static bool GetDisplayNameCrossAppDomainData(AutoCadPlugin.Settings a)
+        private static bool ReadPanelSixthSwitchSetting(AutoCadPlugin.Settings a)
         {
             return a.ShadowCopyFilesGetTagForElement;
         }
@@ -1340,62 +1340,62 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// SelectedItem is null when no item is selected, so code reading it has to allow for null.
         /// </summary>
-        private static object getSaveEphemerisCorrectionAlgorithmMap(ComboBox a)
+        private static object GetNamedChoiceItemForPanelRead(ComboBox a)
         {
             return a.SelectedItem;
         }
 
-        private static void RemoveAccessSpecificApplicationIsolationByMachine(Control a, int b)
+        private static void SetPanelActionButtonTop(Control a, int b)
         {
             a.Top = b;
         }
 
-        private static void DynamicILGeneratorReadOnlyCollectionBase(Control.ControlCollection a, Control b)
+        private static void AddPanelStatusLineToRootTable(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
 
-        private static int StoreAssemblyFileEnumerationWeakTrackResurrection(AutoCadPlugin.Settings a)
+        private static int ReadPanelOrderModeSetting(AutoCadPlugin.Settings a)
         {
             return a.TYPEFLAGFDUALIdentityObject;
         }
 
-        private static int LibraryCleanupWorkListElement(TableLayoutPanel a)
+        private static int GetPanelCaptionedRowTableRowCount(TableLayoutPanel a)
         {
             return a.RowCount;
         }
 
-        private static void ActivityFilterAddDiscretionaryAcl(Control a, int b)
+        private static void SetPanelNumberBoxHeight(Control a, int b)
         {
             a.Height = b;
         }
 
-        private static void FirstStrongIsolateGetDeclaredField(Control a, int b)
+        private static void SetPanelDropDownHeight(Control a, int b)
         {
             a.Height = b;
         }
 
-        private static double DefaultThreadCurrentUICultureResolveAsmEvent(AutoCadPlugin.Settings a)
+        private static double ReadReferencePointXForPanelPreview(AutoCadPlugin.Settings a)
         {
             return a.LocalServerInitialLeaseTime;
         }
 
-        private static void SurrogateForCyclicalReferenceEventName(Control a, bool b)
+        private static void SetPanelOptionsGroupTableAutoSize(Control a, bool b)
         {
             a.AutoSize = b;
         }
 
-        private static Button CreateFloatingDateRuleGetHRForException(OptionsPanel a)
+        private static Button GetSwitchButtonForPanelLoad(OptionsPanel a)
         {
             return a.switchButton;
         }
 
-        private static NumericUpDown SourceNameResourceWriter(OptionsPanel a)
+        private static NumericUpDown GetFineStepValueBoxForPanelRead(OptionsPanel a)
         {
             return a.fineStepValueBox;
         }
 
-        private static int PostalCodegetStructuralEqualityComparer(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
+        private static int GetItemCountForPanelRead(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
         {
             return a.Count;
         }
@@ -1404,22 +1404,22 @@ namespace HostDllCharTypeInfo
         /// RowCount is the starting row count. With the default GrowStyle, adding a control to a
         /// full table adds another row.
         /// </summary>
-        private static void AuthenticationIgnoreWhiteSpaces(TableLayoutPanel a, int b)
+        private static void SetPanelFullWidthRowTableRowCount(TableLayoutPanel a, int b)
         {
             a.RowCount = b;
         }
 
-        private static void LdlocaSrgdispidNamedArgs(Control a, int b)
+        private static void SetPanelWrappingFlowHeight(Control a, int b)
         {
             a.Height = b;
         }
 
-        private static CheckBox CurrencyPositivePatternMajor(OptionsPanel a)
+        private static CheckBox GetFifthSwitchCheckForPanelRead(OptionsPanel a)
         {
             return a.fifthSwitchCheck;
         }
 
-        private static Color UnsafePackInitializationFlags(int a, int b, int c)
+        private static Color GetPanelPreviewButtonColor(int a, int b, int c)
         {
             return Color.FromArgb(a, b, c);
         }
@@ -1428,7 +1428,7 @@ namespace HostDllCharTypeInfo
         /// MdiActiveDocument can be null, for example when no drawing is open, so check it before
         /// using the result.
         /// </summary>
-        private static Document BinaryCrossAppDomainStringFileWritableType(DocumentCollection a)
+        private static Document GetActiveDocumentForPanelPreview(DocumentCollection a)
         {
             return a.MdiActiveDocument;
         }
@@ -1437,32 +1437,32 @@ namespace HostDllCharTypeInfo
         /// The point is wrapped in a one-element Point3d?[] and returned as object; read it back by
         /// casting to Point3d?[].
         /// </summary>
-        private static object FileSecurityAppendText(Point3d a)
+        private static object WrapPanelPreviewPointAsNullable(Point3d a)
         {
             return new Point3d?[1] { a };
         }
 
-        private static ComboBox IsDSInitializeSharedContext(OptionsPanel a)
+        private static ComboBox GetOrderModeListForPanelLoad(OptionsPanel a)
         {
             return a.orderModeList;
         }
 
         private unsafe static void InitRefreshSlots()
         {
-            refreshSlots = new nint[4] { (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&IntTypeInfoCancellationPending), (nint)(delegate*<OptionsPanel, LayoutPreview>)(&GetArrayMethodScrollLockOn), (nint)(delegate*<LayoutPreview, void>)(&CopyToAsyncRect), (nint)(delegate*<OptionsPanel, void>)(&IFileAssociationEntryIsErrorRedirected) };
+            refreshSlots = new nint[4] { (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&CopySettingsForPanelUpdate), (nint)(delegate*<OptionsPanel, LayoutPreview>)(&GetPreviewSessionForPanelUpdate), (nint)(delegate*<LayoutPreview, void>)(&ClearPreviewForPanelUpdate), (nint)(delegate*<OptionsPanel, void>)(&ShowSettingsForPanelUpdate) };
         }
 
-        private static void removeFirstChanceExceptionAssemblySupplied(Control a, int b)
+        private static void SetPanelTrackNumberBoxTop(Control a, int b)
         {
             a.Top = b;
         }
 
-        private static void OaepgetFinalStringMapped(TableLayoutPanel a, int b)
+        private static void SetPanelRootTableColumnCount(TableLayoutPanel a, int b)
         {
             a.ColumnCount = b;
         }
 
-        private static ComboBox.ObjectCollection getCurrentTimeZoneComposedOfNoStaticMembers(ComboBox a)
+        private static ComboBox.ObjectCollection GetPanelDropDownItems(ComboBox a)
         {
             return a.Items;
         }
@@ -1471,32 +1471,32 @@ namespace HostDllCharTypeInfo
         /// Add returns the index of the new style, which matches the column it sizes only if the
         /// styles are added in column order.
         /// </summary>
-        private static int SByteArrayTypeInfoExternalException(TableLayoutColumnStyleCollection a, ColumnStyle b)
+        private static int AddPanelOptionsGroupColumnStyle(TableLayoutColumnStyleCollection a, ColumnStyle b)
         {
             return a.Add(b);
         }
 
-        private static void RecoverModel(Control a, int b)
+        private static void SetPanelSizedButtonWidth(Control a, int b)
         {
             a.Width = b;
         }
 
-        private static CheckBox RequiredContractStackEnumerator(OptionsPanel a)
+        private static CheckBox GetFourthSwitchCheckForPanelLoad(OptionsPanel a)
         {
             return a.fourthSwitchCheck;
         }
 
-        private static ComboBox SequentialScanMSIL(OptionsPanel a)
+        private static ComboBox GetItemChoiceListForPanelLoad(OptionsPanel a)
         {
             return a.itemChoiceList;
         }
 
-        private static CheckBox EventResetModeMissing()
+        private static CheckBox NewPanelCheckBox()
         {
             return new CheckBox();
         }
 
-        private static int NotHebrewDigitgetChannelPriority(AutoCadPlugin.Settings a)
+        private static int ReadPanelCountedItemSetting(AutoCadPlugin.Settings a)
         {
             return a.DynamicTypeInfoOperationCompleted;
         }
@@ -1505,7 +1505,7 @@ namespace HostDllCharTypeInfo
         /// Raising Minimum above Maximum moves Maximum up with it, and Value is clamped into the
         /// new range.
         /// </summary>
-        private static void StructureToPtrStloc(TrackBar a, int b)
+        private static void SetPanelValueTrackBarMinimum(TrackBar a, int b)
         {
             a.Minimum = b;
         }
@@ -1514,12 +1514,12 @@ namespace HostDllCharTypeInfo
         /// ValueChanged fires for values typed by the user and for values assigned from code.
         /// Assigning the current value again does not fire it.
         /// </summary>
-        private static void ApplicationSecurityInfoModeKR(NumericUpDown a, EventHandler b)
+        private static void AddPanelTrackNumberBoxValueChangedHandler(NumericUpDown a, EventHandler b)
         {
             a.ValueChanged += b;
         }
 
-        private static void SetLastAccessTimesetShadowCopyDirectories(Control a, DockStyle b)
+        private static void SetPanelOptionsGroupBoxDock(Control a, DockStyle b)
         {
             a.Dock = b;
         }
@@ -1527,37 +1527,37 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// In string concatenation a null operand counts as empty, so this never throws.
         /// </summary>
-        private static string ValueCollectiongetIsFamilyAndAssembly(string a, string b)
+        private static string ConcatErrorForPanelPreview(string a, string b)
         {
             return a + b;
         }
 
-        private static CheckBox AssemblyReferenceDependentAssemblyGroupGetCountSafe(OptionsPanel a)
+        private static CheckBox GetChoiceCheckBoxForPanelLoad(OptionsPanel a)
         {
             return a.choiceCheckBox;
         }
 
-        private static object GetInvalidPathCharslpValue(int a)
+        private static object NewPanelCellButtonMargin(int a)
         {
             return new Padding(a);
         }
 
-        private static string InternalMemberTypeEremoveCancelKeyPress(Control a)
+        private static string GetChoiceTextForPanelRead(Control a)
         {
             return a.Text;
         }
 
-        private static LayoutPreview getIsBrowserDisplayEmbedAll(OptionsPanel a)
+        private static LayoutPreview GetPreviewSessionForPanelPreview(OptionsPanel a)
         {
             return a.previewSession;
         }
 
-        private static void ArgumentInvalidRegistryOptionsCheckgetIsAuthenticated(Control a, Padding b)
+        private static void SetPanelPickSummaryPadding(Control a, Padding b)
         {
             a.Padding = b;
         }
 
-        private static bool PositionPointerELEMDESC(Autodesk.AutoCAD.Runtime.DisposableWrapper a, Autodesk.AutoCAD.Runtime.DisposableWrapper b)
+        private static bool IsNoDocumentForPanelPreview(Autodesk.AutoCAD.Runtime.DisposableWrapper a, Autodesk.AutoCAD.Runtime.DisposableWrapper b)
         {
             return a == b;
         }
@@ -1566,12 +1566,12 @@ namespace HostDllCharTypeInfo
         /// TickFrequency is the spacing between tick marks in value units. Over a range of 0..100,
         /// a spacing of 10 draws 11 ticks.
         /// </summary>
-        private static void DBCSDecoderElement(TrackBar a, int b)
+        private static void SetPanelValueTrackBarTickFrequency(TrackBar a, int b)
         {
             a.TickFrequency = b;
         }
 
-        private static ColumnStyle setReflectionEmitRSASignaturePadding(SizeType a, float b)
+        private static ColumnStyle NewPanelOptionsGroupColumnStyle(SizeType a, float b)
         {
             return new ColumnStyle(a, b);
         }
@@ -1580,37 +1580,37 @@ namespace HostDllCharTypeInfo
         /// Each += adds another subscription. Adding the same handler twice makes it run twice per
         /// tick.
         /// </summary>
-        private static void UnkTransformBlock(Timer a, EventHandler b)
+        private static void AddPanelPreviewTimerTickHandler(Timer a, EventHandler b)
         {
             a.Tick += b;
         }
 
-        private static TableLayoutPanel WindowsFoundationEventHandlerAsymmetricSignatureFormatter(OptionsGroup a)
+        private static TableLayoutPanel GetPanelFullWidthRowGroupTable(OptionsGroup a)
         {
             return a.RowTable;
         }
 
-        private static TableLayoutControlCollection IDLDESCMonitoringTotalAllocatedMemorySize(TableLayoutPanel a)
+        private static TableLayoutControlCollection GetPanelCellButtonTableControls(TableLayoutPanel a)
         {
             return a.Controls;
         }
 
-        private static void ProcessorFallbackListValidGetFunctionPointerForDelegate(Control a, int b)
+        private static void SetPanelTrackNumberBoxWidth(Control a, int b)
         {
             a.Width = b;
         }
 
-        private static void TemplateLocked(Control a, int b)
+        private static void SetPanelValueTrackBarLeft(Control a, int b)
         {
             a.Left = b;
         }
 
-        private static ComboBox getEncodedTypereserved(OptionsPanel a)
+        private static ComboBox GetOrderModeListForPanelRead(OptionsPanel a)
         {
             return a.orderModeList;
         }
 
-        private static double infoMyPictures(AutoCadPlugin.Settings a)
+        private static double ReadReferencePointZForPanelPreview(AutoCadPlugin.Settings a)
         {
             return a.setHostContextPARAMFLAG;
         }
@@ -1619,20 +1619,20 @@ namespace HostDllCharTypeInfo
         {
             textBoxSlots = new nint[5]
             {
-                (nint)(delegate*<TextBox>)(&getPercentNegativePatternIncrement),
-                (nint)(delegate*<Control, int, void>)(&FirstStrongIsolateHostExecutionContext),
-                (nint)(delegate*<Control, int, void>)(&HijriEraNotCurrentlyProcessing),
+                (nint)(delegate*<TextBox>)(&NewPanelTextBox),
+                (nint)(delegate*<Control, int, void>)(&SetPanelTextBoxWidth),
+                (nint)(delegate*<Control, int, void>)(&SetPanelTextBoxHeight),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
-                (nint)(delegate*<Control, EventHandler, void>)(&setUIContextParentWindowHandle)
+                (nint)(delegate*<Control, EventHandler, void>)(&AddPanelTextBoxTextChangedHandler)
             };
         }
 
-        private static NumericUpDown ShortTimePatternReleaseReaderLock(OptionsPanel a)
+        private static NumericUpDown GetThirdSizeBoxForPanelLoad(OptionsPanel a)
         {
             return a.thirdSizeBox;
         }
 
-        private static Button StringToCoTaskMemAutoReturnValue(OptionsPanel a, string b, Color c, EventHandler d, int e)
+        private static Button CreateSizedButtonForPanelCell(OptionsPanel a, string b, Color c, EventHandler d, int e)
         {
             return a.CreateSizedButton(b, c, d, e);
         }
@@ -1640,47 +1640,47 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// A span below 1 throws ArgumentOutOfRangeException.
         /// </summary>
-        private static void ISTOREBINDREFERENCETOASSEMBLYFLAGFORCELIBRARYSEMANTICSPurgeAccessControl(TableLayoutPanel a, Control b, int c)
+        private static void SetPanelFullWidthRowColumnSpan(TableLayoutPanel a, Control b, int c)
         {
             a.SetColumnSpan(b, c);
         }
 
-        private static ComboBox FLicensedGetTimeSpanArray(OptionsPanel a)
+        private static ComboBox GetFirstYesNoListForPanelRead(OptionsPanel a)
         {
             return a.firstYesNoList;
         }
 
-        private static void MuiResourceMapResourceTypeIdIntSizesetParamTypes(Control a, DockStyle b)
+        private static void SetPanelRootTableDock(Control a, DockStyle b)
         {
             a.Dock = b;
         }
 
-        private static void IInfrastructure(Control a, Color b)
+        private static void SetPanelSizedButtonBackColor(Control a, Color b)
         {
             a.BackColor = b;
         }
 
-        private static CheckBox WebNameBinaryCrossAppDomainString(OptionsPanel a)
+        private static CheckBox GetFirstSwitchCheckForPanelLoad(OptionsPanel a)
         {
             return a.firstSwitchCheck;
         }
 
-        private static TrackBar FromResultgetTaskScheduler(OptionsPanel a)
+        private static TrackBar GetValueTrackBarForPanelLayout(OptionsPanel a)
         {
             return a.valueTrackBar;
         }
 
-        private static void CMSFILEWRITABLETYPENOTWRITABLEConsoleCancelEventArgs(Control a, Color b)
+        private static void SetSwitchButtonColorForPanelLoad(Control a, Color b)
         {
             a.BackColor = b;
         }
 
-        private static bool setAsBstrIsFullTypeNameSetExplicit(AutoCadPlugin.Settings a)
+        private static bool ReadPanelFirstSwitchSetting(AutoCadPlugin.Settings a)
         {
             return a.XmlNamespaceAssemblyTargetedPatchBandAttribute;
         }
 
-        private static NumericUpDown WIVARFLAGFREPLACEABLE(OptionsPanel a)
+        private static NumericUpDown GetSecondSizeBoxForPanelRead(OptionsPanel a)
         {
             return a.secondSizeBox;
         }
@@ -1737,7 +1737,7 @@ namespace HostDllCharTypeInfo
             InitConstructorSlots();
         }
 
-        private static ComboBox SetSourceInTypeMask(OptionsPanel a)
+        private static ComboBox GetSecondYesNoListForPanelRead(OptionsPanel a)
         {
             return a.secondYesNoList;
         }
@@ -1746,12 +1746,12 @@ namespace HostDllCharTypeInfo
         /// If b is above Maximum, Maximum is raised to b and Value is pulled up into range instead
         /// of throwing.
         /// </summary>
-        private static void AdminToolsGetGenericParamProps(NumericUpDown a, decimal b)
+        private static void SetPanelNumberBoxMinimum(NumericUpDown a, decimal b)
         {
             a.Minimum = b;
         }
 
-        private static void CMSHASHTRANSFORMIDENTITYBrowserHome(Control a, DockStyle b)
+        private static void SetPanelScrollHolderDock(Control a, DockStyle b)
         {
             a.Dock = b;
         }
@@ -1760,42 +1760,42 @@ namespace HostDllCharTypeInfo
         /// The same overflow rule applies: NaN, infinities and values beyond about 7.9e28 throw
         /// OverflowException.
         /// </summary>
-        private static decimal getWindowsIdentitygetSystemDirectory(double a)
+        private static decimal NumberToDecimalForPanelLoad(double a)
         {
             return (decimal)a;
         }
 
-        private static void StelemGF(Control.ControlCollection a, Control b)
+        private static void AddToScrollOrPanelControls(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
 
-        private static int TimerCallbacksetString(List<LayoutCell> a)
+        private static int GetPlanCellCountForPanelPreview(List<LayoutCell> a)
         {
             return a.Count;
         }
 
-        private static TableLayoutRowStyleCollection ProcessIdDescriptionMetadataProduct(TableLayoutPanel a)
+        private static TableLayoutRowStyleCollection GetPanelCaptionedRowTableRowStyles(TableLayoutPanel a)
         {
             return a.RowStyles;
         }
 
-        private static double MonthSpaceGlobalSwitch(AutoCadPlugin.Settings a)
+        private static double ReadPanelTrackValueSetting(AutoCadPlugin.Settings a)
         {
             return a.ThrowIfCancellationRequestedVTR;
         }
 
-        private static void ChildReplicaTypeLibFuncAttribute(Control a, int b)
+        private static void SetPanelTrackNumberBoxLeft(Control a, int b)
         {
             a.Left = b;
         }
 
-        private static GroupBox LowercaseLetterAppDomainInitializerInfo(OptionsGroup a)
+        private static GroupBox GetPanelGroupOuterBox(OptionsGroup a)
         {
             return a.OuterBox;
         }
 
-        private static CheckBox FormatPKCSMaskGenerationMethod(OptionsPanel a, string b)
+        private static CheckBox CreatePanelSwitchCheckBox(OptionsPanel a, string b)
         {
             return a.CreateCaptionedCheckBox(b);
         }
@@ -1804,52 +1804,52 @@ namespace HostDllCharTypeInfo
         /// With WrapContents false the controls stay on one line, and any that do not fit are
         /// clipped.
         /// </summary>
-        private static void IntegerIdsSizeElementCount(FlowLayoutPanel a, bool b)
+        private static void SetPanelWrappingFlowWrapContents(FlowLayoutPanel a, bool b)
         {
             a.WrapContents = b;
         }
 
-        private static void GetObjectUriInstances(Control a, int b)
+        private static void SetButtonPanelWidth(Control a, int b)
         {
             a.Width = b;
         }
 
-        private static RowStyle ObjectBeginGetSerializedString(SizeType a, float b)
+        private static RowStyle NewPanelTrackPairRowStyle(SizeType a, float b)
         {
             return new RowStyle(a, b);
         }
 
-        private static Button EnumInstallationReferencesSoapLanguage(OptionsPanel a)
+        private static Button GetOptionsCancelButtonForPanelLayout(OptionsPanel a)
         {
             return a.optionsCancelButton;
         }
 
-        private static CheckBox CallConvFastcallCatchType(OptionsPanel a)
+        private static CheckBox GetSeventhSwitchCheckForPanelLoad(OptionsPanel a)
         {
             return a.seventhSwitchCheck;
         }
 
-        private static void setAceFlagsCopyTo(Control a, int b)
+        private static void SetPanelValueTrackBarTop(Control a, int b)
         {
             a.Top = b;
         }
 
-        private static List<TokenizerFreeBufferNull.LayoutWorkItem> DsaKeyValueInheritable(OptionsPanel a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> GetItemsForPanelRead(OptionsPanel a)
         {
             return a.PanelItems;
         }
 
-        private static void eventMessageGetApplicationProperties(Control a, Padding b)
+        private static void SetPanelCheckBoxMargin(Control a, Padding b)
         {
             a.Margin = b;
         }
 
-        private static void PersianCalendarsetLargeObjectHeapCompactionMode(NumericUpDown a, EventHandler b)
+        private static void AddPanelNumberBoxValueChangedHandler(NumericUpDown a, EventHandler b)
         {
             a.ValueChanged += b;
         }
 
-        private static void OPTILResolveMatchingCodeGroups(OptionsPanel a, AutoCadPlugin.Settings b)
+        private static void ReadControlsForPanelPreview(OptionsPanel a, AutoCadPlugin.Settings b)
         {
             a.ReadControlsIntoSettings(b);
         }
@@ -1858,28 +1858,28 @@ namespace HostDllCharTypeInfo
         {
             fullWidthRowSlots = new nint[8]
             {
-                (nint)(delegate*<OptionsGroup, TableLayoutPanel>)(&WindowsFoundationEventHandlerAsymmetricSignatureFormatter),
-                (nint)(delegate*<TableLayoutPanel, int>)(&getNextSpinWillYieldTokenListCount),
-                (nint)(delegate*<TableLayoutPanel, int, void>)(&AuthenticationIgnoreWhiteSpaces),
-                (nint)(delegate*<TableLayoutPanel, TableLayoutRowStyleCollection>)(&DynamicPartitionEnumeratorForIndexRangeAbstractDateStart),
-                (nint)(delegate*<TableLayoutRowStyleCollection, RowStyle, int>)(&CreatorsSecurityInfoDisableFilter),
-                (nint)(delegate*<TableLayoutPanel, Control, int, void>)(&ISTOREBINDREFERENCETOASSEMBLYFLAGFORCELIBRARYSEMANTICSPurgeAccessControl),
-                (nint)(delegate*<TableLayoutPanel, TableLayoutControlCollection>)(&ImpersonationEnclosingMark),
-                (nint)(delegate*<TableLayoutControlCollection, Control, int, int, void>)(&setUnmanagedCodegetControlAppDomain)
+                (nint)(delegate*<OptionsGroup, TableLayoutPanel>)(&GetPanelFullWidthRowGroupTable),
+                (nint)(delegate*<TableLayoutPanel, int>)(&GetPanelFullWidthRowTableRowCount),
+                (nint)(delegate*<TableLayoutPanel, int, void>)(&SetPanelFullWidthRowTableRowCount),
+                (nint)(delegate*<TableLayoutPanel, TableLayoutRowStyleCollection>)(&GetPanelFullWidthRowTableRowStyles),
+                (nint)(delegate*<TableLayoutRowStyleCollection, RowStyle, int>)(&AddPanelFullWidthRowStyle),
+                (nint)(delegate*<TableLayoutPanel, Control, int, void>)(&SetPanelFullWidthRowColumnSpan),
+                (nint)(delegate*<TableLayoutPanel, TableLayoutControlCollection>)(&GetPanelFullWidthRowTableControls),
+                (nint)(delegate*<TableLayoutControlCollection, Control, int, int, void>)(&AddPanelFullWidthRowControl)
             };
         }
 
-        private static double setActionUnhandledExceptionEventHandler(AutoCadPlugin.Settings a)
+        private static double ReadBasePointYForPanelPreview(AutoCadPlugin.Settings a)
         {
             return a.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
         }
 
-        private static RowStyle getCounterSetSectionGBDecoder(SizeType a, float b)
+        private static RowStyle NewButtonPanelRowStyle(SizeType a, float b)
         {
             return new RowStyle(a, b);
         }
 
-        private static void LdlenAllocCoTaskMem(Control a, Padding b)
+        private static void SetPanelSwitchFlowPadding(Control a, Padding b)
         {
             a.Padding = b;
         }
@@ -1893,65 +1893,65 @@ namespace HostDllCharTypeInfo
         {
             constructorSlots = new nint[10]
             {
-                (nint)(delegate*<LayoutPreview>)(&setUseAttributePercentDecimalSeparator),
+                (nint)(delegate*<LayoutPreview>)(&NewPanelPreviewSession),
                 (nint)(delegate*<UserControl, void>)(&BaseConstructorStep),
-                (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&getKeySizeGetInteropFieldTypeAndNameFromXmlAttribute),
-                (nint)(delegate*<Timer>)(&AccessInteropXmlElementEntry),
-                (nint)(delegate*<OptionsPanel, Timer>)(&EvidenceEnumeratorGetEventItfType),
-                (nint)(delegate*<Timer, int, void>)(&WaitingForChildrenToCompleteClipboard),
+                (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&CopySettingsForPanelConstructor),
+                (nint)(delegate*<Timer>)(&NewPanelPreviewTimer),
+                (nint)(delegate*<OptionsPanel, Timer>)(&GetPreviewTimerForPanelConstructor),
+                (nint)(delegate*<Timer, int, void>)(&SetPanelPreviewTimerInterval),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
-                (nint)(delegate*<Timer, EventHandler, void>)(&UnkTransformBlock),
-                (nint)(delegate*<OptionsPanel, void>)(&TokenImpersonationLevelICustomPropertyProvider),
-                (nint)(delegate*<OptionsPanel, void>)(&NDatagetShortTimePattern)
+                (nint)(delegate*<Timer, EventHandler, void>)(&AddPanelPreviewTimerTickHandler),
+                (nint)(delegate*<OptionsPanel, void>)(&BuildLayoutForPanelConstructor),
+                (nint)(delegate*<OptionsPanel, void>)(&ShowSettingsForPanelConstructor)
             };
         }
 
-        private static void StageComponentgetIsAppEarlierThanWindowsPhone(Control a, int b)
+        private static void SetPanelLayoutHeightUnused(Control a, int b)
         {
             a.Height = b;
         }
 
-        private static void InternalRMEmptyTypes(Control a, Padding b)
+        private static void SetPanelRowCaptionPadding(Control a, Padding b)
         {
             a.Padding = b;
         }
 
-        private static void SEPDateOrOffsetLdcIM(Control.ControlCollection a, Control b)
+        private static void AddPanelSwitchCheckBox(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
 
-        private static Label IIDGuidsetAllLocalFiles(OptionsPanel a)
+        private static Label GetPickSummaryLabelForPanelLayout(OptionsPanel a)
         {
             return a.pickSummaryLabel;
         }
 
-        private static void PolicyLevelHasFalseValue(Control a, DockStyle b)
+        private static void SetPanelOptionsGroupTableDock(Control a, DockStyle b)
         {
             a.Dock = b;
         }
 
-        private static string UrlJAPAN(LayoutPlan a)
+        private static string GetPlanMessageForPanelPreview(LayoutPlan a)
         {
             return a.EventHandlerStringBuilderUnicode;
         }
 
-        private static Control.ControlCollection ExecuteKeyCustomMarshaler(Control a)
+        private static Control.ControlCollection GetOptionsPanelControls(Control a)
         {
             return a.Controls;
         }
 
-        private static bool IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONGetMinPrime(AutoCadPlugin.Settings a)
+        private static bool ReadPanelSecondYesNoSetting(AutoCadPlugin.Settings a)
         {
             return a.GetSingleIConnectionPoint;
         }
 
-        private static void getDeclaredFieldsgetIsTypeSpec(Stopwatch a)
+        private static void StopPanelPreviewStopwatch(Stopwatch a)
         {
             a.Stop();
         }
 
-        private static void SetLastWriteTimeNumberListCodes(Control a, int b)
+        private static void SetPanelValueTrackBarHeight(Control a, int b)
         {
             a.Height = b;
         }
@@ -1959,157 +1959,157 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// The value is whole milliseconds, truncated, so 1.9 ms reads as 1.
         /// </summary>
-        private static long ITokenReaderIDLFLAG(Stopwatch a)
+        private static long GetPanelPreviewElapsedMilliseconds(Stopwatch a)
         {
             return a.ElapsedMilliseconds;
         }
 
-        private static void ValueTupleIClosableToIDisposableAdapter(Control a, Padding b)
+        private static void SetPanelCellButtonMargin(Control a, Padding b)
         {
             a.Margin = b;
         }
 
-        private static string[] JmpMetadataSectionHashAlgorithm()
+        private static string[] GetChoiceNamesForPanelLayout()
         {
             return SharedConstants.ChoiceNames;
         }
 
-        private static void IFileAssociationEntryIsErrorRedirected(OptionsPanel a)
+        private static void ShowSettingsForPanelUpdate(OptionsPanel a)
         {
             a.ShowSettingsInControls();
         }
 
-        private static NumericUpDown AllowLeadingSigngetInfrastructure(OptionsPanel a)
+        private static NumericUpDown GetChoiceCountBoxForPanelRead(OptionsPanel a)
         {
             return a.choiceCountBox;
         }
 
-        private static void setUnmanagedCodegetControlAppDomain(TableLayoutControlCollection a, Control b, int c, int d)
+        private static void AddPanelFullWidthRowControl(TableLayoutControlCollection a, Control b, int c, int d)
         {
             a.Add(b, c, d);
         }
 
-        private static LayoutSeries KoreanCalendarEphemerisCorrectionAlgorithmMap(LayoutPlan a)
+        private static LayoutSeries GetPlanSeriesForPanelPreview(LayoutPlan a)
         {
             return a.PlanSeries;
         }
 
-        private static void SAKAAddKeyword(Control a, DockStyle b)
+        private static void SetPanelCellButtonDock(Control a, DockStyle b)
         {
             a.Dock = b;
         }
 
-        private static string ResolveSystemPolicygetHasValue(LayoutPreview a)
+        private static string GetPanelPreviewFailureMessage(LayoutPreview a)
         {
             return a.GetElementTypeGC;
         }
 
-        private static void LeaveHandle(Control a, Color b)
+        private static void SetPanelFlatButtonBackColor(Control a, Color b)
         {
             a.BackColor = b;
         }
 
-        private static void InternalNameSpaceEGuidAttribute(OptionsPanel a, OptionsGroup b, Control c, RowStyle d)
+        private static void AddPanelFlowRow(OptionsPanel a, OptionsGroup b, Control c, RowStyle d)
         {
             a.AddFullWidthRow(b, c, d);
         }
 
-        private static FlowLayoutPanel TplEtwProviderrgvarg(OptionsPanel a, int b)
+        private static FlowLayoutPanel CreatePanelPickFlow(OptionsPanel a, int b)
         {
             return a.CreateWrappingFlow(b);
         }
 
-        private static TableLayoutControlCollection ImpersonationEnclosingMark(TableLayoutPanel a)
+        private static TableLayoutControlCollection GetPanelFullWidthRowTableControls(TableLayoutPanel a)
         {
             return a.Controls;
         }
 
-        private static NumericUpDown DeconstructSorterGenericArray(OptionsPanel a, double b, double c, int d, double e)
+        private static NumericUpDown CreateNumberBoxForPanelLayout(OptionsPanel a, double b, double c, int d, double e)
         {
             return a.CreateNumberBox(b, c, d, e);
         }
 
-        private static void ToEvenNestedFamORAssem(Control.ControlCollection a, Control b)
+        private static void AddPanelTrackNumberToPair(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
 
-        private static void AssemblyReferenceDependentAssemblyEntryFieldIdSetSwitch(Control.ControlCollection a, Control b)
+        private static void AddActionButtonToPanel(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
 
-        private static decimal getResourceScopeISTOREENUMFILESFLAGINCLUDEMISSINGFILES(NumericUpDown a)
+        private static decimal GetNumberBoxValueForPanelRead(NumericUpDown a)
         {
             return a.Value;
         }
 
-        private static CheckBox ConsoleStreamPrivateProcessMessage(OptionsPanel a)
+        private static CheckBox GetFifthSwitchCheckForPanelLoad(OptionsPanel a)
         {
             return a.fifthSwitchCheck;
         }
 
-        private static Button ReRegisterForFinalizeApplicationData(OptionsPanel a)
+        private static Button GetResetButtonForPanelLayout(OptionsPanel a)
         {
             return a.resetButton;
         }
 
-        private static void ReadOnlyListStat(Control a, string b)
+        private static void SetPanelCheckBoxText(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static Button EnumeratorToIteratorAdapterGetRuntimeDirectory()
+        private static Button NewPanelFlatButton()
         {
             return new Button();
         }
 
-        private static int GetResponseStreamITokenReader(TableLayoutColumnStyleCollection a, ColumnStyle b)
+        private static int AddPanelRootTableColumnStyle(TableLayoutColumnStyleCollection a, ColumnStyle b)
         {
             return a.Add(b);
         }
 
-        private static int GetHashToMatchOpenRemoteBaseKey(ListControl a)
+        private static int GetItemChoiceIndexForPanelRead(ListControl a)
         {
             return a.SelectedIndex;
         }
 
-        private static Color RemoveAllCeq()
+        private static Color GetPanelSizedButtonTextColor()
         {
             return Color.White;
         }
 
-        private static void PKCSgetPss(Control a, string b)
+        private static void SetStatusTextForPanelPreview(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static object OnFinalReleaseToSByte(int a)
+        private static object NewPanelSwitchFlowPadding(int a)
         {
             return new Padding(a);
         }
 
-        private static CheckBox DefaultInvariantDeniedPermissions(OptionsPanel a, string b)
+        private static CheckBox CreatePanelChoiceCheckBox(OptionsPanel a, string b)
         {
             return a.CreateCaptionedCheckBox(b);
         }
 
-        private static void KerbLogonSubmitTypeBoxed(FlowLayoutPanel a, bool b)
+        private static void SetPanelSwitchFlowWrapContents(FlowLayoutPanel a, bool b)
         {
             a.WrapContents = b;
         }
 
-        private static void QualifiedAcePosition(Control a, Color b)
+        private static void SetPanelSizedButtonForeColor(Control a, Color b)
         {
             a.ForeColor = b;
         }
 
-        private static bool opAdditionTextToDefinition(OptionsPanel a)
+        private static bool GetShowingValuesForPanelPreview(OptionsPanel a)
         {
             return a.showingValues;
         }
 
-        private static void CryptAcquireContextFlagsExponent(Label a, ContentAlignment b)
+        private static void SetPanelRowCaptionTextAlign(Label a, ContentAlignment b)
         {
             a.TextAlign = b;
         }
@@ -2120,53 +2120,53 @@ namespace HostDllCharTypeInfo
             // raise it. A Checked value set in code afterwards does raise it.
             checkBoxSlots = new nint[8]
             {
-                (nint)(delegate*<CheckBox>)(&EventResetModeMissing),
-                (nint)(delegate*<Control, string, void>)(&ReadOnlyListStat),
-                (nint)(delegate*<Control, bool, void>)(&KerbTicketUnlockLogonFormatStubInfo),
-                (nint)(delegate*<Control, int, void>)(&NotifyEventCallbackExecuteKey),
-                (nint)(delegate*<int, int, int, int, object>)(&CursorSizeChannelURI),
-                (nint)(delegate*<Control, Padding, void>)(&eventMessageGetApplicationProperties),
+                (nint)(delegate*<CheckBox>)(&NewPanelCheckBox),
+                (nint)(delegate*<Control, string, void>)(&SetPanelCheckBoxText),
+                (nint)(delegate*<Control, bool, void>)(&SetPanelCheckBoxAutoSize),
+                (nint)(delegate*<Control, int, void>)(&SetPanelCheckBoxHeight),
+                (nint)(delegate*<int, int, int, int, object>)(&NewPanelCheckBoxMargin),
+                (nint)(delegate*<Control, Padding, void>)(&SetPanelCheckBoxMargin),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
-                (nint)(delegate*<CheckBox, EventHandler, void>)(&ContextAttributeIgnoreReturn)
+                (nint)(delegate*<CheckBox, EventHandler, void>)(&AddPanelCheckBoxCheckedChangedHandler)
             };
         }
 
-        private static int CreatorsSecurityInfoDisableFilter(TableLayoutRowStyleCollection a, RowStyle b)
+        private static int AddPanelFullWidthRowStyle(TableLayoutRowStyleCollection a, RowStyle b)
         {
             return a.Add(b);
         }
 
-        private static RowStyle EntryPointFlagsGetMany(SizeType a, float b)
+        private static RowStyle NewPanelFlowRowStyle(SizeType a, float b)
         {
             return new RowStyle(a, b);
         }
 
-        private static void TimeSpanTokenizerWriteTimeout(Control a, bool b)
+        private static void SetPanelRootTableAutoSize(Control a, bool b)
         {
             a.AutoSize = b;
         }
 
-        private static void SetOutCMSASSEMBLYDEPLOYMENTFLAG(Control a, int b)
+        private static void SetPanelDropDownWidth(Control a, int b)
         {
             a.Width = b;
         }
 
-        private static TextBox getLastWriteTimeUtcEnumCategoryInstances(OptionsPanel a)
+        private static TextBox GetChoiceTextBoxForPanelLoad(OptionsPanel a)
         {
             return a.choiceTextBox;
         }
 
-        private static Panel GetAccessorsUTFEncoder()
+        private static Panel NewPanelScrollHolder()
         {
             return new Panel();
         }
 
-        private static ComboBox LdsfldAddKeyword(OptionsPanel a)
+        private static ComboBox GetSecondYesNoListForPanelLoad(OptionsPanel a)
         {
             return a.secondYesNoList;
         }
 
-        private static object GetBaseExceptionProgIdRedirectionEntryFieldId(int a)
+        private static object NewPanelWrappingFlowPadding(int a)
         {
             return new Padding(a);
         }
@@ -2175,57 +2175,57 @@ namespace HostDllCharTypeInfo
         /// While this is true, a button drawn with visual styles uses the theme background instead
         /// of BackColor.
         /// </summary>
-        private static void getRootCodeGroupCanWrite(ButtonBase a, bool b)
+        private static void SetPanelSizedButtonUseVisualStyleBackColor(ButtonBase a, bool b)
         {
             a.UseVisualStyleBackColor = b;
         }
 
-        private static void ProfileSingleProcessAppDomainID(ButtonBase a, bool b)
+        private static void SetPanelFlatButtonUseVisualStyleBackColor(ButtonBase a, bool b)
         {
             a.UseVisualStyleBackColor = b;
         }
 
-        private static ComboBox NewLineAssemblyProductAttribute(OptionsPanel a)
+        private static ComboBox GetItemChoiceListForPanelRead(OptionsPanel a)
         {
             return a.itemChoiceList;
         }
 
-        private static bool IsAliveCapacity(AutoCadPlugin.Settings a)
+        private static bool ReadBasePointFlagForPanelPreview(AutoCadPlugin.Settings a)
         {
             return a.StackBehaviourPopGetRectArray;
         }
 
-        private static void DaytimeDurationUsingNamespace(Control a, int b)
+        private static void SetPanelValueTrackBarWidth(Control a, int b)
         {
             a.Width = b;
         }
 
-        private static AutoCadPlugin.Settings CallElementSubstringEquals(AutoCadPlugin.Settings a)
+        private static AutoCadPlugin.Settings CopySettingsForPanelPreview(AutoCadPlugin.Settings a)
         {
             return a.CopyForEditing();
         }
 
-        private static Control.ControlCollection etwSessionputCodebase(Control a)
+        private static Control.ControlCollection GetPanelRootTableControls(Control a)
         {
             return a.Controls;
         }
 
-        private static CheckBox VTSTREAMEDOBJECTcbSizeVft(OptionsPanel a)
+        private static CheckBox GetFirstSwitchCheckForPanelRead(OptionsPanel a)
         {
             return a.firstSwitchCheck;
         }
 
-        private static void ActivatedClientTypeEntryopUnaryNegation(TableLayoutControlCollection a, Control b, int c, int d)
+        private static void AddPanelRowCaptionToCell(TableLayoutControlCollection a, Control b, int c, int d)
         {
             a.Add(b, c, d);
         }
 
-        private static bool TextElementEnumeratorFrameworkEventSource(CheckBox a)
+        private static bool IsAutoValueCheckedForPanelRead(CheckBox a)
         {
             return a.Checked;
         }
 
-        private static Panel UnmarshalEventLevel(OptionsPanel a)
+        private static Panel GetScrollHolderForPanelLayout(OptionsPanel a)
         {
             return a.scrollHolder;
         }
@@ -2234,12 +2234,12 @@ namespace HostDllCharTypeInfo
         /// The comparison is ordinal and case-sensitive. Two nulls compare equal; null and a
         /// non-null string do not.
         /// </summary>
-        private static bool DataCollectorFrameworkEventSource(string a, string b)
+        private static bool NamedChoiceEqualsForPanelLoad(string a, string b)
         {
             return a == b;
         }
 
-        private static ComboBox TypeRequiresRegistrationAllocateDataSlot(OptionsPanel a)
+        private static ComboBox GetNamedChoiceListForPanelLoad(OptionsPanel a)
         {
             return a.namedChoiceList;
         }
@@ -2251,15 +2251,15 @@ namespace HostDllCharTypeInfo
             // last slot so that the initial selection does not fire it.
             dropDownSlots = new nint[9]
             {
-                (nint)(delegate*<ComboBox>)(&DefaultInvariantcbSize),
-                (nint)(delegate*<Control, int, void>)(&SetOutCMSASSEMBLYDEPLOYMENTFLAG),
-                (nint)(delegate*<Control, int, void>)(&FirstStrongIsolateGetDeclaredField),
-                (nint)(delegate*<ComboBox, ComboBoxStyle, void>)(&AlwaysIsMailNewsSave),
-                (nint)(delegate*<ComboBox, ComboBox.ObjectCollection>)(&getCurrentTimeZoneComposedOfNoStaticMembers),
-                (nint)(delegate*<ComboBox.ObjectCollection, object[], void>)(&DateTimeStylessign),
-                (nint)(delegate*<ListControl, int, void>)(&RevertDenyPardortaRexvoke),
+                (nint)(delegate*<ComboBox>)(&NewPanelDropDown),
+                (nint)(delegate*<Control, int, void>)(&SetPanelDropDownWidth),
+                (nint)(delegate*<Control, int, void>)(&SetPanelDropDownHeight),
+                (nint)(delegate*<ComboBox, ComboBoxStyle, void>)(&SetPanelDropDownDropDownStyle),
+                (nint)(delegate*<ComboBox, ComboBox.ObjectCollection>)(&GetPanelDropDownItems),
+                (nint)(delegate*<ComboBox.ObjectCollection, object[], void>)(&AddPanelDropDownItems),
+                (nint)(delegate*<ListControl, int, void>)(&SetPanelDropDownSelectedIndex),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
-                (nint)(delegate*<ComboBox, EventHandler, void>)(&OpenStatusLevel)
+                (nint)(delegate*<ComboBox, EventHandler, void>)(&AddPanelDropDownSelectedIndexChangedHandler)
             };
         }
 
@@ -2267,55 +2267,55 @@ namespace HostDllCharTypeInfo
         /// DecimalPlaces must be 0 to 99, or the setter throws ArgumentOutOfRangeException. It
         /// changes only how Value is displayed, not the stored decimal.
         /// </summary>
-        private static void getCertFileIVectorViewToIBindableVectorViewAdapter(NumericUpDown a, int b)
+        private static void SetPanelNumberBoxDecimalPlaces(NumericUpDown a, int b)
         {
             a.DecimalPlaces = b;
         }
 
-        private static TrackBar BinaryMethodCallgetCurrentInfo(OptionsPanel a)
+        private static TrackBar GetValueTrackBarForPanelLoad(OptionsPanel a)
         {
             return a.valueTrackBar;
         }
 
-        private static void SetDeploymentMetadataKnownAce(OptionsPanel a, OptionsGroup b, string c, Control d, RowStyle e)
+        private static void AddPanelChoiceCheckRow(OptionsPanel a, OptionsGroup b, string c, Control d, RowStyle e)
         {
             a.AddCaptionedRow(b, c, d, e);
         }
 
-        private static NumericUpDown RectangularObjectComparer(OptionsPanel a)
+        private static NumericUpDown GetChoiceCountBoxForPanelLoad(OptionsPanel a)
         {
             return a.choiceCountBox;
         }
 
-        private static int RSAOAEPKeyExchangeDeformattergetCursorVisible(TableLayoutRowStyleCollection a, RowStyle b)
+        private static int AddPanelRootTableRowStyle(TableLayoutRowStyleCollection a, RowStyle b)
         {
             return a.Add(b);
         }
 
-        private static void SETDEFAULTVALUESStopRequested(Control a, Padding b)
+        private static void SetPanelOptionsGroupBoxMargin(Control a, Padding b)
         {
             a.Margin = b;
         }
 
-        private static NumericUpDown EnvironmentPermissionAccessDisconnect(OptionsPanel a)
+        private static NumericUpDown GetSpacingBoxForPanelRead(OptionsPanel a)
         {
-            return a.bufferSizeNormal;
+            return a.spacingBox;
         }
 
         /// <summary>
         /// Disabling a container also disables every control inside it.
         /// </summary>
-        private static void SystemThreadingTasksFutureDebugViewThaiBuddhistCalendar(Control a, bool b)
+        private static void SetControlEnabledForPanelRead(Control a, bool b)
         {
             a.Enabled = b;
         }
 
-        private static bool CoshCommonProgramFiles(AutoCadPlugin.Settings a)
+        private static bool ReadPanelChoiceSwitchSetting(AutoCadPlugin.Settings a)
         {
             return a.getModuleHandleHasIdentities;
         }
 
-        private static ComboBox GetViewParseFlags(OptionsPanel a)
+        private static ComboBox GetNamedChoiceListForPanelRead(OptionsPanel a)
         {
             return a.namedChoiceList;
         }
@@ -2323,12 +2323,12 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// StartNew returns a stopwatch that is already running.
         /// </summary>
-        private static Stopwatch LicenseFileValueSite()
+        private static Stopwatch StartPanelPreviewStopwatch()
         {
             return Stopwatch.StartNew();
         }
 
-        private static double getShortTimePatternAPPXFLAGSINITIALIZED(AutoCadPlugin.Settings a)
+        private static double ReadPanelFineStepValueSetting(AutoCadPlugin.Settings a)
         {
             return a.MVarReleaseComObject;
         }
@@ -2337,72 +2337,72 @@ namespace HostDllCharTypeInfo
         {
             sizedButtonSlots = new nint[12]
             {
-                (nint)(delegate*<Button>)(&GetRuntimeMethodIsDS),
-                (nint)(delegate*<Control, string, void>)(&ExpandEnvironmentVariablesPOLICYSERVERADMIN),
-                (nint)(delegate*<Control, int, void>)(&getIsHomogenousEndChildren),
-                (nint)(delegate*<Control, int, void>)(&RecoverModel),
-                (nint)(delegate*<ButtonBase, FlatStyle, void>)(&ReflectionOnlyCaptureOptions),
-                (nint)(delegate*<ButtonBase, bool, void>)(&getRootCodeGroupCanWrite),
-                (nint)(delegate*<Control, Color, void>)(&IInfrastructure),
-                (nint)(delegate*<Color>)(&RemoveAllCeq),
-                (nint)(delegate*<Control, Color, void>)(&QualifiedAcePosition),
-                (nint)(delegate*<string, float, Font>)(&LegacyEvidenceListOleAutBinder),
-                (nint)(delegate*<Control, Font, void>)(&getIsConstructorSecurityUnmngdCodeAccess),
-                (nint)(delegate*<Control, EventHandler, void>)(&StringComparerworkQueue)
+                (nint)(delegate*<Button>)(&NewPanelSizedButton),
+                (nint)(delegate*<Control, string, void>)(&SetPanelSizedButtonText),
+                (nint)(delegate*<Control, int, void>)(&SetPanelSizedButtonHeight),
+                (nint)(delegate*<Control, int, void>)(&SetPanelSizedButtonWidth),
+                (nint)(delegate*<ButtonBase, FlatStyle, void>)(&SetPanelSizedButtonFlatStyle),
+                (nint)(delegate*<ButtonBase, bool, void>)(&SetPanelSizedButtonUseVisualStyleBackColor),
+                (nint)(delegate*<Control, Color, void>)(&SetPanelSizedButtonBackColor),
+                (nint)(delegate*<Color>)(&GetPanelSizedButtonTextColor),
+                (nint)(delegate*<Control, Color, void>)(&SetPanelSizedButtonForeColor),
+                (nint)(delegate*<string, float, Font>)(&NewPanelSizedButtonFont),
+                (nint)(delegate*<Control, Font, void>)(&SetPanelSizedButtonFont),
+                (nint)(delegate*<Control, EventHandler, void>)(&AddPanelSizedButtonClickHandler)
             };
         }
 
-        private static LayoutPreview setUseAttributePercentDecimalSeparator()
+        private static LayoutPreview NewPanelPreviewSession()
         {
             return new LayoutPreview();
         }
 
-        private static NumericUpDown MuiResourceTypeIdIntIntegerIdsSizegetNamedPermissionSets(OptionsPanel a, double b, double c, int d, double e)
+        private static NumericUpDown CreatePanelTrackNumberBox(OptionsPanel a, double b, double c, int d, double e)
         {
             return a.CreateNumberBox(b, c, d, e);
         }
 
-        private static CheckBox DriveNotFoundExceptiongetImplementedInterfaces(OptionsPanel a)
+        private static CheckBox GetSixthSwitchCheckForPanelRead(OptionsPanel a)
         {
             return a.sixthSwitchCheck;
         }
 
-        private static RowStyle BufferMVID(SizeType a, float b)
+        private static RowStyle NewPanelRootTableRowStyle(SizeType a, float b)
         {
             return new RowStyle(a, b);
         }
 
-        private static NumericUpDown ICollectiongetApplyToMembers(OptionsPanel a)
+        private static NumericUpDown GetFirstSizeBoxForPanelLoad(OptionsPanel a)
         {
             return a.firstSizeBox;
         }
 
-        private static bool grfStateBitsUnicode(AutoCadPlugin.Settings a)
+        private static bool ReadPanelFourthSwitchSetting(AutoCadPlugin.Settings a)
         {
             return a.EnumCategoriesNewEnum;
         }
 
-        private static int RuntimeWrappedExceptionRemoveAuditSpecific(AutoCadPlugin.Settings a)
+        private static int ReadPanelChoiceCountSetting(AutoCadPlugin.Settings a)
         {
             return a.WindowsOnlyCulturesLeftToRightOverride;
         }
 
-        private static int StringParserBinaryCrossAppDomainString(TableLayoutRowStyleCollection a, RowStyle b)
+        private static int AddPanelCaptionedRowStyle(TableLayoutRowStyleCollection a, RowStyle b)
         {
             return a.Add(b);
         }
 
-        private static void VARDISPATCHSetSource(Control a, Padding b)
+        private static void SetPanelStatusLineMargin(Control a, Padding b)
         {
             a.Margin = b;
         }
 
-        private static void ContextAttributeIgnoreReturn(CheckBox a, EventHandler b)
+        private static void AddPanelCheckBoxCheckedChangedHandler(CheckBox a, EventHandler b)
         {
             a.CheckedChanged += b;
         }
 
-        private static void IsByRefgetTickCount(ListControl a, int b)
+        private static void SetListSelectedIndexForPanelLoad(ListControl a, int b)
         {
             // The index must be -1 to Items.Count - 1, or the setter throws
             // ArgumentOutOfRangeException. -1 clears the selection.
@@ -2412,47 +2412,47 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// With DropDownList the user can only choose listed items and cannot type free text.
         /// </summary>
-        private static void AlwaysIsMailNewsSave(ComboBox a, ComboBoxStyle b)
+        private static void SetPanelDropDownDropDownStyle(ComboBox a, ComboBoxStyle b)
         {
             a.DropDownStyle = b;
         }
 
-        private static void POLICYSETAUDITREQUIREMENTSVTERROR(Control.ControlCollection a, Control b)
+        private static void AddPanelGroupToRootTable(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
 
-        private static void KerbTicketUnlockLogonFormatStubInfo(Control a, bool b)
+        private static void SetPanelCheckBoxAutoSize(Control a, bool b)
         {
             a.AutoSize = b;
         }
 
-        private static void GetMethodFromHandleWrappedException(Control a, Color b)
+        private static void SetOptionsPanelBackColor(Control a, Color b)
         {
             a.BackColor = b;
         }
 
-        private static void GenericDelegateCacheRSAOAEPKeyExchangeFormatter(FlowLayoutPanel a, FlowDirection b)
+        private static void SetPanelWrappingFlowFlowDirection(FlowLayoutPanel a, FlowDirection b)
         {
             a.FlowDirection = b;
         }
 
-        private static string GetAttributeForElementDS(AutoCadPlugin.Settings a)
+        private static string ReadPanelChoiceTextSetting(AutoCadPlugin.Settings a)
         {
             return a.IsUsedUpCSTRMarshaler;
         }
 
-        private static bool ContinuationResultTaskFromTaskNeedToRevert(AutoCadPlugin.Settings a)
+        private static bool ReadPanelAutoValueSwitchSetting(AutoCadPlugin.Settings a)
         {
             return a.InterfaceMethodsByteEqualityComparer;
         }
 
-        private static Color PropertiesToTestInvalidPathChars(int a, int b, int c)
+        private static Color GetPanelPickButtonColor(int a, int b, int c)
         {
             return Color.FromArgb(a, b, c);
         }
 
-        private static TableLayoutControlCollection CapiNativeGetInterfaceMap(TableLayoutPanel a)
+        private static TableLayoutControlCollection GetPanelCaptionedRowTableControls(TableLayoutPanel a)
         {
             return a.Controls;
         }
@@ -2461,42 +2461,42 @@ namespace HostDllCharTypeInfo
         {
             cellButtonSlots = new nint[7]
             {
-                (nint)(delegate*<OptionsPanel, string, Color, EventHandler, int, Button>)(&StringToCoTaskMemAutoReturnValue),
-                (nint)(delegate*<Control, DockStyle, void>)(&SAKAAddKeyword),
-                (nint)(delegate*<int, object>)(&GetInvalidPathCharslpValue),
-                (nint)(delegate*<Control, Padding, void>)(&ValueTupleIClosableToIDisposableAdapter),
-                (nint)(delegate*<string, string, bool>)(&SortIdDontKnow),
-                (nint)(delegate*<TableLayoutPanel, TableLayoutControlCollection>)(&IDLDESCMonitoringTotalAllocatedMemorySize),
-                (nint)(delegate*<TableLayoutControlCollection, Control, int, int, void>)(&DirectoryNotFoundExceptiongetMember)
+                (nint)(delegate*<OptionsPanel, string, Color, EventHandler, int, Button>)(&CreateSizedButtonForPanelCell),
+                (nint)(delegate*<Control, DockStyle, void>)(&SetPanelCellButtonDock),
+                (nint)(delegate*<int, object>)(&NewPanelCellButtonMargin),
+                (nint)(delegate*<Control, Padding, void>)(&SetPanelCellButtonMargin),
+                (nint)(delegate*<string, string, bool>)(&PanelCellButtonTextContains),
+                (nint)(delegate*<TableLayoutPanel, TableLayoutControlCollection>)(&GetPanelCellButtonTableControls),
+                (nint)(delegate*<TableLayoutControlCollection, Control, int, int, void>)(&AddPanelCellButtonToCell)
             };
         }
 
-        private static bool InternalApplicationIdentityHelperRootDirectory(AutoCadPlugin.Settings a)
+        private static bool ReadPanelFirstYesNoSetting(AutoCadPlugin.Settings a)
         {
             return a.ReadAttributesSetStateMachine;
         }
 
-        private static void getReflectionEmitsetWindow(OptionsPanel a, OptionsGroup b, Control c, RowStyle d)
+        private static void AddButtonPanelRow(OptionsPanel a, OptionsGroup b, Control c, RowStyle d)
         {
             a.AddFullWidthRow(b, c, d);
         }
 
-        private static NumericUpDown getReferenceIdentityMetadataSectionManifestHash(OptionsPanel a)
+        private static NumericUpDown GetTrackNumberBoxForPanelLoad(OptionsPanel a)
         {
             return a.trackNumberBox;
         }
 
-        private static NumericUpDown IBuiltInPermissionWaitTimeout(OptionsPanel a)
+        private static NumericUpDown GetTrackNumberBoxForPanelLayout(OptionsPanel a)
         {
             return a.trackNumberBox;
         }
 
-        private static void MemoryCopyUTFByteArray(NumericUpDown a, decimal b)
+        private static void SetNumberBoxValueForPanelLoad(NumericUpDown a, decimal b)
         {
             a.Value = b;
         }
 
-        private static void ForegroundBluegetPartialTrustVisibilityLevel(TableLayoutControlCollection a, Control b, int c, int d)
+        private static void AddPanelRowControlToCell(TableLayoutControlCollection a, Control b, int c, int d)
         {
             a.Add(b, c, d);
         }
@@ -2505,27 +2505,27 @@ namespace HostDllCharTypeInfo
         /// There is one document manager for the whole session, and its active document changes as
         /// the user switches drawings.
         /// </summary>
-        private static DocumentCollection DefaultCharSetAttributeCheckValueReadPermission()
+        private static DocumentCollection GetDocumentManagerForPanelPreview()
         {
             return Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
         }
 
-        private static TableLayoutPanel StrongNameKeyGenAnsiClass()
+        private static TableLayoutPanel NewPanelOptionsGroupTable()
         {
             return new TableLayoutPanel();
         }
 
-        private static void getCertificateExplicitLayout(Control a, Padding b)
+        private static void SetPanelOptionsGroupTablePadding(Control a, Padding b)
         {
             a.Padding = b;
         }
 
-        private static LayoutPreview GetArrayMethodScrollLockOn(OptionsPanel a)
+        private static LayoutPreview GetPreviewSessionForPanelUpdate(OptionsPanel a)
         {
             return a.previewSession;
         }
 
-        private static object CursorSizeChannelURI(int a, int b, int c, int d)
+        private static object NewPanelCheckBoxMargin(int a, int b, int c, int d)
         {
             return new Padding(a, b, c, d);
         }
@@ -2533,50 +2533,50 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// Length on a null string throws NullReferenceException, so b must not be null.
         /// </summary>
-        private static int FPreDeclIdgetMonthGenitiveNames(string a)
+        private static int GetNamedChoiceLengthForPanelLoad(string a)
         {
             return a.Length;
         }
 
-        private static void setCurrencyDecimalSeparatorConvRUn(Control a, DockStyle b)
+        private static void SetPanelRowCaptionDock(Control a, DockStyle b)
         {
             a.Dock = b;
         }
 
-        private static bool LoadPolicyLevelFromFileConsoleColor(string a)
+        private static bool IsNoFailureForPanelPreview(string a)
         {
             return string.IsNullOrEmpty(a);
         }
 
-        private static bool CacheTypeIPermission(AutoCadPlugin.Settings a)
+        private static bool ReadPanelFifthSwitchSetting(AutoCadPlugin.Settings a)
         {
             return a.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer;
         }
 
-        private static bool RemotingXmlConfigFileDatagetBestFitMapping(Color a, Color b)
+        private static bool PanelFlatButtonColorDiffers(Color a, Color b)
         {
             // Color comparison includes name and state. Color.White and Color.FromArgb(255, 255,
             // 255) therefore count as different here.
             return a != b;
         }
 
-        private static void RightCtrlPressedWaitUntilCountOrTimeoutAsyncd(CheckBox a, bool b)
+        private static void SetCheckBoxCheckedForPanelLoad(CheckBox a, bool b)
         {
             // Setting Checked from code raises CheckedChanged when the state actually changes.
             a.Checked = b;
         }
 
-        private static Color MngdRefCustomMarshalerLocalSymInfo(int a, int b, int c)
+        private static Color GetPanelPickSummaryColor(int a, int b, int c)
         {
             return Color.FromArgb(a, b, c);
         }
 
-        private static List<TokenizerFreeBufferNull.LayoutWorkItem> EntryPointIdentityAccessControlSections(OptionsPanel a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> GetItemsForPanelPreview(OptionsPanel a)
         {
             return a.PanelItems;
         }
 
-        private static Color MdFieldInfoSystemThreadingThreadLocalDebugView()
+        private static Color GetPanelFlatButtonNoColor()
         {
             return Color.Empty;
         }
@@ -2591,51 +2591,51 @@ namespace HostDllCharTypeInfo
             // the handler.
             numberBoxSlots = new nint[11]
             {
-                (nint)(delegate*<NumericUpDown>)(&AutoDuali),
-                (nint)(delegate*<Control, int, void>)(&SpinLockFastPathFailedGetRuntimeMethodHandleFromMetadataToken),
-                (nint)(delegate*<Control, int, void>)(&ActivityFilterAddDiscretionaryAcl),
-                (nint)(delegate*<double, decimal>)(&getElementTypeStackFrameHelper),
-                (nint)(delegate*<NumericUpDown, decimal, void>)(&AdminToolsGetGenericParamProps),
-                (nint)(delegate*<NumericUpDown, decimal, void>)(&LdindUTrace),
-                (nint)(delegate*<NumericUpDown, int, void>)(&getCertFileIVectorViewToIBindableVectorViewAdapter),
-                (nint)(delegate*<NumericUpDown, decimal, void>)(&WinCEIsConstructor),
-                (nint)(delegate*<UpDownBase, HorizontalAlignment, void>)(&TriggerFailureTab),
+                (nint)(delegate*<NumericUpDown>)(&NewPanelNumberBox),
+                (nint)(delegate*<Control, int, void>)(&SetPanelNumberBoxWidth),
+                (nint)(delegate*<Control, int, void>)(&SetPanelNumberBoxHeight),
+                (nint)(delegate*<double, decimal>)(&PanelNumberBoxValueToDecimal),
+                (nint)(delegate*<NumericUpDown, decimal, void>)(&SetPanelNumberBoxMinimum),
+                (nint)(delegate*<NumericUpDown, decimal, void>)(&SetPanelNumberBoxMaximum),
+                (nint)(delegate*<NumericUpDown, int, void>)(&SetPanelNumberBoxDecimalPlaces),
+                (nint)(delegate*<NumericUpDown, decimal, void>)(&SetPanelNumberBoxIncrement),
+                (nint)(delegate*<UpDownBase, HorizontalAlignment, void>)(&SetPanelNumberBoxTextAlign),
                 (nint)(delegate*<object, nint, EventHandler>)(&CreateEventHandler),
-                (nint)(delegate*<NumericUpDown, EventHandler, void>)(&PersianCalendarsetLargeObjectHeapCompactionMode)
+                (nint)(delegate*<NumericUpDown, EventHandler, void>)(&AddPanelNumberBoxValueChangedHandler)
             };
         }
 
-        private static void RevertDenyPardortaRexvoke(ListControl a, int b)
+        private static void SetPanelDropDownSelectedIndex(ListControl a, int b)
         {
             a.SelectedIndex = b;
         }
 
-        private static string[] getManagedThreadIdVARFLAGS()
+        private static string[] GetKindNamesForPanelLayout()
         {
             return SharedConstants.KindNames;
         }
 
-        private static double getIsFamilyAndAssemblyInvalidTimeZoneException(AutoCadPlugin.Settings a)
+        private static double ReadPanelAutoValueSetting(AutoCadPlugin.Settings a)
         {
             return a.ReturnXmlElementNameParallelLoopEnd;
         }
 
-        private static object PrivateUseStoreDeploymentMetadataEnumeration(int a, int b, int c, int d)
+        private static object NewPanelRootTableMargin(int a, int b, int c, int d)
         {
             return new Padding(a, b, c, d);
         }
 
-        private static NumericUpDown setFieldNamesgetInfrastructure(OptionsPanel a)
+        private static NumericUpDown GetSpacingBoxForPanelLoad(OptionsPanel a)
         {
-            return a.bufferSizeNormal;
+            return a.spacingBox;
         }
 
-        private static RowStyle setDateSeparatorUTFEncoder(SizeType a)
+        private static RowStyle NewPanelCaptionedRowAutoStyle(SizeType a)
         {
             return new RowStyle(a);
         }
 
-        private static NumericUpDown RefreshedAuthorizationRule(OptionsPanel a)
+        private static NumericUpDown GetAutoValueBoxForPanelRead(OptionsPanel a)
         {
             return a.autoValueBox;
         }
@@ -2643,27 +2643,27 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// The Point3d is boxed as object; read it back by unboxing to Point3d.
         /// </summary>
-        private static object TrySetExceptionEagerlyGenerateRandomAsymmKeys(double a, double b, double c)
+        private static object NewPanelBoxedPreviewPoint(double a, double b, double c)
         {
             return new Point3d(a, b, c);
         }
 
-        private static string[] getUseAttributeUserKeySet()
+        private static string[] GetKindNamesForPanelLoad()
         {
             return SharedConstants.KindNames;
         }
 
-        private static void GetModuleHandleDayOfYear(Control a, string b)
+        private static void SetPanelOptionsGroupBoxText(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void getTargetSchedulerArchitecture(Control a, bool b)
+        private static void SetPanelOptionsGroupBoxAutoSize(Control a, bool b)
         {
             a.AutoSize = b;
         }
 
-        private static Color SecurityAssertgetIdentity(int a, int b, int c)
+        private static Color GetPanelApplyButtonColor(int a, int b, int c)
         {
             return Color.FromArgb(a, b, c);
         }
@@ -2672,7 +2672,7 @@ namespace HostDllCharTypeInfo
         /// ToString on a null argument throws NullReferenceException, and ComboBox.SelectedItem is
         /// null when nothing is selected.
         /// </summary>
-        private static string getMonitoringTotalAllocatedMemorySizeOpenStandardOutput(object a)
+        private static string NamedChoiceToStringForPanelRead(object a)
         {
             return a.ToString();
         }
@@ -2681,57 +2681,57 @@ namespace HostDllCharTypeInfo
         /// SmallChange is the step used by the arrow keys. A negative value throws
         /// ArgumentOutOfRangeException.
         /// </summary>
-        private static void StartsWithICriticalNotifyCompletion(TrackBar a, int b)
+        private static void SetPanelValueTrackBarSmallChange(TrackBar a, int b)
         {
             a.SmallChange = b;
         }
 
-        private static void OperationStartedReflectionTypeLoadException(Control a, int b)
+        private static void SetPanelSwitchFlowHeight(Control a, int b)
         {
             a.Height = b;
         }
 
-        private static void IGetProxyTargetBufferHeight(Control a, Font b)
+        private static void SetPanelOptionsGroupBoxFont(Control a, Font b)
         {
             a.Font = b;
         }
 
-        private static object MemberInfoSerializationHoldergetEscapedCodeBase(int a, int b, int c, int d)
+        private static object NewPanelOptionsGroupBoxMargin(int a, int b, int c, int d)
         {
             return new Padding(a, b, c, d);
         }
 
-        private static NumericUpDown setPrimaryIdentitySelectorIsReady(OptionsPanel a)
+        private static NumericUpDown GetSecondSizeBoxForPanelLoad(OptionsPanel a)
         {
             return a.secondSizeBox;
         }
 
-        private static OptionsGroup getAssemblyFullNameEventChannel(OptionsPanel a, string b)
+        private static OptionsGroup CreateGroupForPanelLayout(OptionsPanel a, string b)
         {
             return a.CreateOptionsGroup(b);
         }
 
-        private static void CopyToAsyncRect(LayoutPreview a)
+        private static void ClearPreviewForPanelUpdate(LayoutPreview a)
         {
             a.TargetInvocationExceptionDBCSCodePageEncoding();
         }
 
-        private static Label ProcessorFallbackListValidgetReadTimeout(OptionsPanel a)
+        private static Label GetStatusLineLabelForPanelPreview(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
 
-        private static void getWrappersetProduceLegacyHmacValues(ButtonBase a, FlatStyle b)
+        private static void SetPanelFlatButtonFlatStyle(ButtonBase a, FlatStyle b)
         {
             a.FlatStyle = b;
         }
 
-        private static Timer ReadExtendedAttributesNoReturnValue(OptionsPanel a)
+        private static Timer GetPreviewTimerForPanelTimerRestart(OptionsPanel a)
         {
             return a.previewTimer;
         }
 
-        private static void getIsReEntrantgetDigitSubstitution(Control a, EventHandler b)
+        private static void AddPanelFlatButtonClickHandler(Control a, EventHandler b)
         {
             a.Click += b;
         }
@@ -2740,157 +2740,157 @@ namespace HostDllCharTypeInfo
         {
             flowSlots = new nint[7]
             {
-                (nint)(delegate*<FlowLayoutPanel>)(&ScheduledExclusiveXmlDecl),
-                (nint)(delegate*<Control, DockStyle, void>)(&GetSexagenaryYearIsEvent),
-                (nint)(delegate*<Control, int, void>)(&LdlocaSrgdispidNamedArgs),
-                (nint)(delegate*<FlowLayoutPanel, FlowDirection, void>)(&GenericDelegateCacheRSAOAEPKeyExchangeFormatter),
-                (nint)(delegate*<FlowLayoutPanel, bool, void>)(&IntegerIdsSizeElementCount),
-                (nint)(delegate*<int, object>)(&GetBaseExceptionProgIdRedirectionEntryFieldId),
-                (nint)(delegate*<Control, Padding, void>)(&GetValueOrDefaultTakeOwnership)
+                (nint)(delegate*<FlowLayoutPanel>)(&NewPanelWrappingFlow),
+                (nint)(delegate*<Control, DockStyle, void>)(&SetPanelWrappingFlowDock),
+                (nint)(delegate*<Control, int, void>)(&SetPanelWrappingFlowHeight),
+                (nint)(delegate*<FlowLayoutPanel, FlowDirection, void>)(&SetPanelWrappingFlowFlowDirection),
+                (nint)(delegate*<FlowLayoutPanel, bool, void>)(&SetPanelWrappingFlowWrapContents),
+                (nint)(delegate*<int, object>)(&NewPanelWrappingFlowPadding),
+                (nint)(delegate*<Control, Padding, void>)(&SetPanelWrappingFlowPadding)
             };
         }
 
-        private static double getAbbreviatedMonthGenitiveNamesAppDomainEvidenceFactory(LayoutPlan a)
+        private static double GetPlanCoveredAreaForPanelPreview(LayoutPlan a)
         {
             return a.CoveredArea;
         }
 
-        private static void RsaSignNTAccount(Control a, DockStyle b)
+        private static void SetOptionsPanelDock(Control a, DockStyle b)
         {
             a.Dock = b;
         }
 
-        private static void MemberHolderCreateGlobal(TableLayoutPanel a, int b)
+        private static void SetPanelCaptionedRowTableRowCount(TableLayoutPanel a, int b)
         {
             a.RowCount = b;
         }
 
-        private static Color TreatControlCAsInputIsTypeDef(int a, int b, int c)
+        private static Color GetOptionsPanelBackColor(int a, int b, int c)
         {
             return Color.FromArgb(a, b, c);
         }
 
-        private static void StringComparerworkQueue(Control a, EventHandler b)
+        private static void AddPanelSizedButtonClickHandler(Control a, EventHandler b)
         {
             a.Click += b;
         }
 
-        private static CheckBox StartDTDEventWaitHandleRights(OptionsPanel a)
+        private static CheckBox GetToggledSwitchCheckForPanelRead(OptionsPanel a)
         {
             return a.toggledSwitchCheck;
         }
 
-        private static AutoCadPlugin.Settings getKeySizeGetInteropFieldTypeAndNameFromXmlAttribute(AutoCadPlugin.Settings a)
+        private static AutoCadPlugin.Settings CopySettingsForPanelConstructor(AutoCadPlugin.Settings a)
         {
             return a.CopyForEditing();
         }
 
-        private static List<LayoutCell> ClaimsIdentitygetFileSystemRights(LayoutPlan a)
+        private static List<LayoutCell> GetPlanCellsForPanelPreview(LayoutPlan a)
         {
             return a.PlanCells;
         }
 
-        private static string getLargestWindowWidthDMNd(string a, string b, string c)
+        private static string AppendFailureForPanelPreview(string a, string b, string c)
         {
             return a + b + c;
         }
 
-        private static FlowLayoutPanel WriteAllTextDisableActivateAsActivator()
+        private static FlowLayoutPanel NewPanelSwitchFlow()
         {
             return new FlowLayoutPanel();
         }
 
-        private static void MaxClaimsIdentity(Control a, DockStyle b)
+        private static void SetPanelSwitchFlowDock(Control a, DockStyle b)
         {
             a.Dock = b;
         }
 
-        private static void ReflectionOnlyCaptureOptions(ButtonBase a, FlatStyle b)
+        private static void SetPanelSizedButtonFlatStyle(ButtonBase a, FlatStyle b)
         {
             a.FlatStyle = b;
         }
 
-        private static Button getDefaultInvariantUnregister(OptionsPanel a)
+        private static Button GetRefreshButtonForPanelLayout(OptionsPanel a)
         {
             return a.refreshButton;
         }
 
-        private static void LogMessageEnableActivateAsActivator(Control a, Color b)
+        private static void SetPanelFlatButtonForeColor(Control a, Color b)
         {
             a.ForeColor = b;
         }
 
-        private static void BinaryFormatterGetInstance(TableLayoutPanel a, int b)
+        private static void SetPanelRootTableRowCount(TableLayoutPanel a, int b)
         {
             a.RowCount = b;
         }
 
-        private static bool UserNameSpaceReleaseMutex(AutoCadPlugin.Settings a)
+        private static bool ReadReferencePointFlagForPanelPreview(AutoCadPlugin.Settings a)
         {
             return a.setMonthDayPatternCMSCOMSERVERFLAG;
         }
 
-        private static void msystemTimeZonesIComparer(OptionsPanel a, OptionsGroup b, string c, Control d, RowStyle e)
+        private static void AddPanelSizeRow(OptionsPanel a, OptionsGroup b, string c, Control d, RowStyle e)
         {
             a.AddCaptionedRow(b, c, d, e);
         }
 
-        private static void tdescIsSerializable(Control a, int b)
+        private static void SetPanelActionButtonHeight(Control a, int b)
         {
             a.Height = b;
         }
 
-        private static CheckBox TargetFrameworkNameParseConfigFile(OptionsPanel a)
+        private static CheckBox GetSeventhSwitchCheckForPanelRead(OptionsPanel a)
         {
             return a.seventhSwitchCheck;
         }
 
-        private static LayoutPlan setAllLocalFilesCookiePath(List<TokenizerFreeBufferNull.LayoutWorkItem> a, AutoCadPlugin.Settings b, Point3d? c, Point3d? d, Vector3d? e, Vector3d? f)
+        private static LayoutPlan BuildGridLayoutForPanelPreview(List<TokenizerFreeBufferNull.LayoutWorkItem> a, AutoCadPlugin.Settings b, Point3d? c, Point3d? d, Vector3d? e, Vector3d? f)
         {
             return GridLayout.BuildGridLayout(a, b, c, d, e, f);
         }
 
-        private static Control.ControlCollection CCMkeysImportParameters(Control a)
+        private static Control.ControlCollection GetPanelOptionsGroupBoxControls(Control a)
         {
             return a.Controls;
         }
 
-        private static ComboBox DefaultInvariantcbSize()
+        private static ComboBox NewPanelDropDown()
         {
             return new ComboBox();
         }
 
-        private static double setTreatControlCAsInputsetDetail(decimal a)
+        private static double NumberToDoubleForPanelRead(decimal a)
         {
             return (double)a;
         }
 
-        private static Font LegacyEvidenceListOleAutBinder(string a, float b)
+        private static Font NewPanelSizedButtonFont(string a, float b)
         {
             return new Font(a, b);
         }
 
-        private static NumericUpDown ReleaseSharedStringMakerCMSHASHDIGESTMETHOD(OptionsPanel a)
+        private static NumericUpDown GetFourthSizeBoxForPanelLoad(OptionsPanel a)
         {
             return a.fourthSizeBox;
         }
 
-        private static TrackBar LoggingLevelsMutexAccessRule()
+        private static TrackBar NewPanelValueTrackBar()
         {
             return new TrackBar();
         }
 
-        private static AutoCadPlugin.Settings IntTypeInfoCancellationPending(AutoCadPlugin.Settings a)
+        private static AutoCadPlugin.Settings CopySettingsForPanelUpdate(AutoCadPlugin.Settings a)
         {
             return a.CopyForEditing();
         }
 
-        private static Func<Point3d?> PrefixGetRegisteredActivatedClientTypes(OptionsPanel a)
+        private static Func<Point3d?> GetPointPickerForPanelBasePointPick(OptionsPanel a)
         {
             return a.PointPicker;
         }
 
-        private static Point3d? BooleanGetNamedDataSlot(OptionsPanel a, Func<Point3d?> b)
+        private static Point3d? RunPickForPanelBasePointPick(OptionsPanel a, Func<Point3d?> b)
         {
             return a.RunPickWithPaletteHidden(b);
         }
@@ -2899,74 +2899,74 @@ namespace HostDllCharTypeInfo
         /// Test this before reading Value; Value on an empty nullable throws
         /// InvalidOperationException.
         /// </summary>
-        private static bool PrimaryInteropAssemblyAttributeMakeArrayType(ref Point3d? a)
+        private static bool HasPanelPickedBasePoint(ref Point3d? a)
         {
             return a.HasValue;
         }
 
-        private static AutoCadPlugin.Settings getIsNestedFamilyEnvoyInfo(OptionsPanel a)
+        private static AutoCadPlugin.Settings GetSettingsForPanelBasePointPick(OptionsPanel a)
         {
             return a.PanelSettings;
         }
 
-        private static Point3d ForegroundYellowSilverlight(ref Point3d? a)
+        private static Point3d GetPanelPickedBasePointValue(ref Point3d? a)
         {
             // This throws InvalidOperationException when a holds no value, so call it only after
             // HasValue is true.
             return a.Value;
         }
 
-        private static double IAsyncLocalLease(ref Point3d a)
+        private static double GetPanelBasePointX(ref Point3d a)
         {
             return a.X;
         }
 
-        private static double FileSystemRightsObjectDisposedException(ref Point3d a)
+        private static double GetPanelBasePointY(ref Point3d a)
         {
             return a.Y;
         }
 
-        private static double IDRoleUserProtected(ref Point3d a)
+        private static double GetPanelBasePointZ(ref Point3d a)
         {
             return a.Z;
         }
 
-        private static void DictionaryEnumeratorByKeysShouldExitCurrentIteration(OptionsPanel a)
+        private static void UpdatePickSummaryForPanelBasePointPick(OptionsPanel a)
         {
             a.UpdatePickSummary();
         }
 
-        private static void setValueParagraphSeparator(OptionsPanel a)
+        private static void RefreshPreviewForPanelBasePointPick(OptionsPanel a)
         {
             a.RefreshPreview();
         }
 
-        private static Func<List<Point3d>> ASSEMBLYFLAGSFRAMEWORKFormatUInt(OptionsPanel a)
+        private static Func<List<Point3d>> GetPointListPickerForPanelPointsPick(OptionsPanel a)
         {
             return a.PointListPicker;
         }
 
-        private static List<Point3d> CriticalHandleMuiResourceTypeIdStringEntryFieldId(OptionsPanel a, Func<List<Point3d>> b)
+        private static List<Point3d> RunPickForPanelPointsPick(OptionsPanel a, Func<List<Point3d>> b)
         {
             return a.RunPickWithPaletteHidden(b);
         }
 
-        private static AutoCadPlugin.Settings SegmentListDirectory(OptionsPanel a)
+        private static AutoCadPlugin.Settings GetSettingsForPanelPointsPick(OptionsPanel a)
         {
             return a.PanelSettings;
         }
 
-        private static string LdcRgetPaths(List<Point3d> a)
+        private static string FormatPanelPickedPointList(List<Point3d> a)
         {
             return GridLayout.FormatPointList(a);
         }
 
-        private static void ConvertAssemblyToTypeLibNumAmpm(OptionsPanel a)
+        private static void UpdatePickSummaryForPanelPointsPick(OptionsPanel a)
         {
             a.UpdatePickSummary();
         }
 
-        private static void IsFamilyPrincipalPermission(OptionsPanel a)
+        private static void RefreshPreviewForPanelPointsPick(OptionsPanel a)
         {
             a.RefreshPreview();
         }
@@ -2975,21 +2975,21 @@ namespace HostDllCharTypeInfo
         {
             pointsPickSlots = new nint[6]
             {
-                (nint)(delegate*<OptionsPanel, Func<List<Point3d>>>)(&ASSEMBLYFLAGSFRAMEWORKFormatUInt),
-                (nint)(delegate*<OptionsPanel, Func<List<Point3d>>, List<Point3d>>)(&CriticalHandleMuiResourceTypeIdStringEntryFieldId),
-                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&SegmentListDirectory),
-                (nint)(delegate*<List<Point3d>, string>)(&LdcRgetPaths),
-                (nint)(delegate*<OptionsPanel, void>)(&ConvertAssemblyToTypeLibNumAmpm),
-                (nint)(delegate*<OptionsPanel, void>)(&IsFamilyPrincipalPermission)
+                (nint)(delegate*<OptionsPanel, Func<List<Point3d>>>)(&GetPointListPickerForPanelPointsPick),
+                (nint)(delegate*<OptionsPanel, Func<List<Point3d>>, List<Point3d>>)(&RunPickForPanelPointsPick),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GetSettingsForPanelPointsPick),
+                (nint)(delegate*<List<Point3d>, string>)(&FormatPanelPickedPointList),
+                (nint)(delegate*<OptionsPanel, void>)(&UpdatePickSummaryForPanelPointsPick),
+                (nint)(delegate*<OptionsPanel, void>)(&RefreshPreviewForPanelPointsPick)
             };
         }
 
-        private static Func<ObjectId?> pIntObjectComparer(OptionsPanel a)
+        private static Func<ObjectId?> GetEntityPickerForPanelDirectionPick(OptionsPanel a)
         {
             return a.EntityPicker;
         }
 
-        private static ObjectId? POLICYGETPRIVATEINFORMATIONCalendarId(OptionsPanel a, Func<ObjectId?> b)
+        private static ObjectId? RunPickForPanelDirectionPick(OptionsPanel a, Func<ObjectId?> b)
         {
             return a.RunPickWithPaletteHidden(b);
         }
@@ -2998,17 +2998,17 @@ namespace HostDllCharTypeInfo
         /// Test this before reading Value; Value on an empty ObjectId? throws
         /// InvalidOperationException.
         /// </summary>
-        private static bool TraceLoggingChannelConstructionResponse(ref ObjectId? a)
+        private static bool HasPanelPickedDirection(ref ObjectId? a)
         {
             return a.HasValue;
         }
 
-        private static AutoCadPlugin.Settings HeaderPrimaryIdentitySelector(OptionsPanel a)
+        private static AutoCadPlugin.Settings GetSettingsForPanelDirectionPick(OptionsPanel a)
         {
             return a.PanelSettings;
         }
 
-        private static ObjectId SurrogateGetTypeLibGuidForAssembly(ref ObjectId? a)
+        private static ObjectId GetPanelPickedDirectionId(ref ObjectId? a)
         {
             return a.Value;
         }
@@ -3017,87 +3017,87 @@ namespace HostDllCharTypeInfo
         /// The handle goes with the object in the drawing file. Its text can be used as a key that
         /// stays valid across sessions, which an ObjectId cannot.
         /// </summary>
-        private static Handle setTaskSchedulerGenGcCallback(ref ObjectId a)
+        private static Handle GetPanelDirectionHandle(ref ObjectId a)
         {
             return a.Handle;
         }
 
-        private static string millisecondsTimeoutGetRuntimeInterfaceAsObject(ref Handle a)
+        private static string PanelDirectionHandleToString(ref Handle a)
         {
             return a.ToString();
         }
 
-        private static void PanicLevelgetDateTime(OptionsPanel a)
+        private static void UpdatePickSummaryForPanelDirectionPick(OptionsPanel a)
         {
             a.UpdatePickSummary();
         }
 
-        private static void FileLoadFromOrdinalIgnoreCase(OptionsPanel a)
+        private static void RefreshPreviewForPanelDirectionPick(OptionsPanel a)
         {
             a.RefreshPreview();
         }
 
-        private static Func<Point3d?> MicrosoftTelemetryISymbolVariable(OptionsPanel a)
+        private static Func<Point3d?> GetCornerPickerForPanelReferencePointPick(OptionsPanel a)
         {
             return a.CornerPicker;
         }
 
-        private static Point3d? ForegroundGreenThumbprint(OptionsPanel a, Func<Point3d?> b)
+        private static Point3d? RunPickForPanelReferencePointPick(OptionsPanel a, Func<Point3d?> b)
         {
             return a.RunPickWithPaletteHidden(b);
         }
 
-        private static bool getOriginalExceptionStructLayoutAttribute(ref Point3d? a)
+        private static bool HasPanelPickedReferencePoint(ref Point3d? a)
         {
             return a.HasValue;
         }
 
-        private static AutoCadPlugin.Settings GREGORIANPreserveEventListnerObjectIdentity(OptionsPanel a)
+        private static AutoCadPlugin.Settings GetSettingsForPanelReferencePointPick(OptionsPanel a)
         {
             return a.PanelSettings;
         }
 
-        private static Point3d TraceLoggingTypeInfoActivatorCacheEntry(ref Point3d? a)
+        private static Point3d GetPanelPickedReferencePointValue(ref Point3d? a)
         {
             return a.Value;
         }
 
-        private static double TaskWrapperAsyncResultXdrString(ref Point3d a)
+        private static double GetPanelReferencePointX(ref Point3d a)
         {
             return a.X;
         }
 
-        private static double getAsyncWaitHandleSetURI(ref Point3d a)
+        private static double GetPanelReferencePointY(ref Point3d a)
         {
             return a.Y;
         }
 
-        private static double CryptoAPITransformModelpValue(ref Point3d a)
+        private static double GetPanelReferencePointZ(ref Point3d a)
         {
             return a.Z;
         }
 
-        private static void LegacyBehaviorIsolatedStoragePermission(OptionsPanel a)
+        private static void UpdatePickSummaryForPanelReferencePointPick(OptionsPanel a)
         {
             a.UpdatePickSummary();
         }
 
-        private static void BStrWrapperReadByte(OptionsPanel a)
+        private static void RefreshPreviewForPanelReferencePointPick(OptionsPanel a)
         {
             a.RefreshPreview();
         }
 
-        private static AutoCadPlugin.Settings GetAppIdHIJRI(OptionsPanel a)
+        private static AutoCadPlugin.Settings GetSettingsForPanelClearPicks(OptionsPanel a)
         {
             return a.PanelSettings;
         }
 
-        private static void modeReflectionExtensions(OptionsPanel a)
+        private static void UpdatePickSummaryForPanelClearPicks(OptionsPanel a)
         {
             a.UpdatePickSummary();
         }
 
-        private static void appendNewLineDefinitionAppIdApplication(OptionsPanel a)
+        private static void RefreshPreviewForPanelClearPicks(OptionsPanel a)
         {
             a.RefreshPreview();
         }
@@ -3106,98 +3106,98 @@ namespace HostDllCharTypeInfo
         {
             clearSlots = new nint[3]
             {
-                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GetAppIdHIJRI),
-                (nint)(delegate*<OptionsPanel, void>)(&modeReflectionExtensions),
-                (nint)(delegate*<OptionsPanel, void>)(&appendNewLineDefinitionAppIdApplication)
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GetSettingsForPanelClearPicks),
+                (nint)(delegate*<OptionsPanel, void>)(&UpdatePickSummaryForPanelClearPicks),
+                (nint)(delegate*<OptionsPanel, void>)(&RefreshPreviewForPanelClearPicks)
             };
         }
 
-        private static List<string> optionsIncrement()
+        private static List<string> NewPanelSummaryParts()
         {
             return new List<string>();
         }
 
-        private static AutoCadPlugin.Settings IntrospectionExtensionsTypeRequiresRegistration(OptionsPanel a)
+        private static AutoCadPlugin.Settings GetSettingsForPanelSummary(OptionsPanel a)
         {
             return a.PanelSettings;
         }
 
-        private static bool FilterOffsetEffectiveKeySize(AutoCadPlugin.Settings a)
+        private static bool ReadBasePointFlagForPanelSummary(AutoCadPlugin.Settings a)
         {
             return a.StackBehaviourPopGetRectArray;
         }
 
-        private static double PrevStackGetPartitions(AutoCadPlugin.Settings a)
+        private static double ReadBasePointXForPanelSummary(AutoCadPlugin.Settings a)
         {
             return a.NegGetNextArg;
         }
 
-        private static double PrincipalPermissionAttributegetMinutes(AutoCadPlugin.Settings a)
+        private static double ReadBasePointYForPanelSummary(AutoCadPlugin.Settings a)
         {
             return a.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
         }
 
-        private static double EmitWriteLineCrossAppDomainMap(AutoCadPlugin.Settings a)
+        private static double ReadBasePointZForPanelSummary(AutoCadPlugin.Settings a)
         {
             return a.FileNameDefineVersionInfoResource;
         }
 
-        private static string setTitleAceType(string a, object b, object c, object d)
+        private static string FormatPanelSummaryPoint(string a, object b, object c, object d)
         {
             return string.Format(a, b, c, d);
         }
 
-        private static void ISymbolWriterCapiNative(List<string> a, string b)
+        private static void AddPanelSummaryPart(List<string> a, string b)
         {
             a.Add(b);
         }
 
-        private static string getShortDatePatterngetMvidValue(AutoCadPlugin.Settings a)
+        private static string ReadReferencePointsSettingForPanelSummary(AutoCadPlugin.Settings a)
         {
             return a.VTNULLInTypeCountMask;
         }
 
-        private static List<Point3d> ResourceManagerControlDYN(string a)
+        private static List<Point3d> ParseReferencePointsForPanelSummary(string a)
         {
             return GridLayout.ParsePointText(a);
         }
 
-        private static int getKeyExchangeAlgorithmgetCurrentThreadActivityId(List<Point3d> a)
+        private static int GetReferencePointCountForPanelSummary(List<Point3d> a)
         {
             return a.Count;
         }
 
-        private static string ParseDefaultConfigurationgetKeysOrderedInEachPartition(ref int a)
+        private static string PointCountToStringForPanelSummary(ref int a)
         {
             return a.ToString();
         }
 
-        private static string getWantsToListenCODEBASELASTMOD(string a, string b, string c)
+        private static string ConcatPointCountForPanelSummary(string a, string b, string c)
         {
             return a + b + c;
         }
 
-        private static string getAuditRuleTypeEnvironmentPermissionAccess(AutoCadPlugin.Settings a)
+        private static string ReadDirectionHandleSettingForPanelSummary(AutoCadPlugin.Settings a)
         {
             return a.CurrentSizeFallbackBuffer;
         }
 
-        private static bool CMSSECTIONENTRYIDMETADATATemplate(string a)
+        private static bool IsNoDirectionHandleForPanelSummary(string a)
         {
             return string.IsNullOrEmpty(a);
         }
 
-        private static bool OffsetOfIRuntimeFieldInfo(AutoCadPlugin.Settings a)
+        private static bool ReadReferencePointFlagForPanelSummary(AutoCadPlugin.Settings a)
         {
             return a.setMonthDayPatternCMSCOMSERVERFLAG;
         }
 
-        private static Label IgnoreReturnRun(OptionsPanel a)
+        private static Label GetPickSummaryLabelForPanelSummary(OptionsPanel a)
         {
             return a.pickSummaryLabel;
         }
 
-        private static string[] LdcRsign(List<string> a)
+        private static string[] PanelSummaryPartsToArray(List<string> a)
         {
             return a.ToArray();
         }
@@ -3205,37 +3205,37 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// An empty array yields an empty result, and null elements are joined as empty.
         /// </summary>
-        private static string VolumeDownGetResourceString(string a, string[] b)
+        private static string JoinPanelSummaryParts(string a, string[] b)
         {
             return string.Join(a, b);
         }
 
-        private static void PrimitiveValueSupportsDaylightSavingTime(Control a, string b)
+        private static void SetPanelPickSummaryText(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static Func<ObjectId[]> ImportParametersDebuggerBrowsableAttribute(OptionsPanel a)
+        private static Func<ObjectId[]> GetSelectionPickerForPanelSelectionPick(OptionsPanel a)
         {
             return a.SelectionPicker;
         }
 
-        private static ObjectId[] StateMachineAttributeINVOCATIONFLAGS(OptionsPanel a, Func<ObjectId[]> b)
+        private static ObjectId[] RunPickForPanelSelectionPick(OptionsPanel a, Func<ObjectId[]> b)
         {
             return a.RunPickWithPaletteHidden(b);
         }
 
-        private static HashSet<string> exceptionQREDocument()
+        private static HashSet<string> NewPanelPickedHandleSet()
         {
             return new HashSet<string>();
         }
 
-        private static Handle RegisteredWaitHandleSafeForceLibrarySemantics(ref ObjectId a)
+        private static Handle GetPanelSelectionHandle(ref ObjectId a)
         {
             return a.Handle;
         }
 
-        private static string ReleaseLockControlPrincipal(ref Handle a)
+        private static string PanelSelectionHandleToString(ref Handle a)
         {
             return a.ToString();
         }
@@ -3244,112 +3244,112 @@ namespace HostDllCharTypeInfo
         /// Add returns false when b is already present, which separates a first sighting from a
         /// repeat. The default comparer is case-sensitive, so "ab" and "AB" are both kept.
         /// </summary>
-        private static bool GBEncodingSynchronousAsyncResult(HashSet<string> a, string b)
+        private static bool AddPanelPickedHandle(HashSet<string> a, string b)
         {
             return a.Add(b);
         }
 
-        private static List<TokenizerFreeBufferNull.LayoutWorkItem> IAssemblyReferenceDependentAssemblyEntryDeleteDirectory(OptionsPanel a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> GetItemsForPanelSelectionPick(OptionsPanel a)
         {
             return a.PanelItems;
         }
 
-        private static TokenizerFreeBufferNull.LayoutWorkItem SetDeploymentMetadataEnumerableTypeInfo(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem GetItemToMatchForPanelSelection(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static ObjectId[] ResolveFieldMethodCallMessageWrapper(TokenizerFreeBufferNull.LayoutWorkItem a)
+        private static ObjectId[] GetItemEntityIdsForPanelSelection(TokenizerFreeBufferNull.LayoutWorkItem a)
         {
             return a.ItemEntityIds;
         }
 
-        private static bool getCultureNameDarkGreen(HashSet<string> a, string b)
+        private static bool IsPanelHandlePicked(HashSet<string> a, string b)
         {
             return a.Contains(b);
         }
 
-        private static TokenizerFreeBufferNull.LayoutWorkItem IRuntimeEvidenceFactoryIIDIEnumSTOREASSEMBLY(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem GetMatchedItemForPanelSelection(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static TokenizerFreeBufferNull.LayoutWorkItem AssemblyTitleAttributeCallConvThiscall(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem GetItemForPanelSelectionUnused(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static TokenizerFreeBufferNull.LayoutWorkItem getDeviceClaimsdRegistry(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem GetItemForPanelSelectionSpare(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static int TimeZoneUtcCHARINFO(TokenizerFreeBufferNull.LayoutWorkItem a)
+        private static int GetItemNumberForPanelSelection(TokenizerFreeBufferNull.LayoutWorkItem a)
         {
             return a.FaceNumber;
         }
 
-        private static int UnhandledExceptionEventHandlerGetUInt(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
+        private static int GetItemCountForPanelSelection(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
         {
             return a.Count;
         }
 
-        private static Label SafeProcessHandlegetFirstDayOfWeek(OptionsPanel a)
+        private static Label GetStatusLineLabelForPanelSelectionPick(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
 
-        private static string TrustedCredentialManagerAccessFusion(ref int a)
+        private static string NumberToStringForPanelSelection(ref int a)
         {
             return a.ToString();
         }
 
-        private static string addDesignerNamespaceResolveNULLCUSTOM(string a, string b, string c)
+        private static string ConcatNumbersForPanelSelection(string a, string b, string c)
         {
             return a + b + c;
         }
 
-        private static void IdManagerIsString(Control a, string b)
+        private static void SetStatusTextForPanelSelection(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void CreateFixedDateRuleEnum(OptionsPanel a)
+        private static void RefreshPreviewForPanelSelectionPick(OptionsPanel a)
         {
             a.RefreshPreview();
         }
 
-        private static List<TokenizerFreeBufferNull.LayoutWorkItem> IDelayEvaluatedEvidenceMutex(OptionsPanel a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> GetItemsForPanelShowNumbers(OptionsPanel a)
         {
             return a.PanelItems;
         }
 
-        private static TokenizerFreeBufferNull.LayoutWorkItem SkipSecurityChecksgetDependentOSData(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem GetItemForPanelShowNumbers(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static int SetPermissionSiteIdentityPermissionAttribute(TokenizerFreeBufferNull.LayoutWorkItem a)
+        private static int GetItemNumberForPanelShowNumbers(TokenizerFreeBufferNull.LayoutWorkItem a)
         {
             return a.FaceNumber;
         }
 
-        private static int CreateDomainSimpleEventTypes(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
+        private static int GetItemCountForPanelShowNumbers(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
         {
             return a.Count;
         }
 
-        private static Label IsInterfaceIsWriterLockHeld(OptionsPanel a)
+        private static Label GetStatusLineLabelForPanelShowNumbers(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
 
-        private static void InternalImplNoPrincipal(Control a, string b)
+        private static void SetStatusTextForPanelShowNumbers(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void RegisterObjectParamFixedBufferAttribute(OptionsPanel a)
+        private static void RefreshPreviewForPanelShowNumbers(OptionsPanel a)
         {
             a.RefreshPreview();
         }
@@ -3358,42 +3358,42 @@ namespace HostDllCharTypeInfo
         {
             numbersSlots = new nint[7]
             {
-                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&IDelayEvaluatedEvidenceMutex),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&SkipSecurityChecksgetDependentOSData),
-                (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, int>)(&SetPermissionSiteIdentityPermissionAttribute),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&CreateDomainSimpleEventTypes),
-                (nint)(delegate*<OptionsPanel, Label>)(&IsInterfaceIsWriterLockHeld),
-                (nint)(delegate*<Control, string, void>)(&InternalImplNoPrincipal),
-                (nint)(delegate*<OptionsPanel, void>)(&RegisterObjectParamFixedBufferAttribute)
+                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&GetItemsForPanelShowNumbers),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetItemForPanelShowNumbers),
+                (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, int>)(&GetItemNumberForPanelShowNumbers),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&GetItemCountForPanelShowNumbers),
+                (nint)(delegate*<OptionsPanel, Label>)(&GetStatusLineLabelForPanelShowNumbers),
+                (nint)(delegate*<Control, string, void>)(&SetStatusTextForPanelShowNumbers),
+                (nint)(delegate*<OptionsPanel, void>)(&RefreshPreviewForPanelShowNumbers)
             };
         }
 
-        private static List<TokenizerFreeBufferNull.LayoutWorkItem> LegacyBehaviorAllInternalsVisible(OptionsPanel a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> GetItemsForPanelShowCount(OptionsPanel a)
         {
             return a.PanelItems;
         }
 
-        private static TokenizerFreeBufferNull.LayoutWorkItem TrackResurrectiongetKeyContainerName(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem GetItemForPanelShowCount(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static int getParameterCheckId(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
+        private static int GetItemCountForPanelShowCount(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
         {
             return a.Count;
         }
 
-        private static Label ObjectAuditRuleNonUniqueAuthority(OptionsPanel a)
+        private static Label GetStatusLineLabelForPanelShowCount(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
 
-        private static void EndNoGCRegionStatusgetMemberInfo(Control a, string b)
+        private static void SetStatusTextForPanelShowCount(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void getPartialTrustVisibilityLevelThreadStartException(OptionsPanel a)
+        private static void RefreshPreviewForPanelShowCount(OptionsPanel a)
         {
             a.RefreshPreview();
         }
@@ -3402,46 +3402,46 @@ namespace HostDllCharTypeInfo
         {
             countSlots = new nint[6]
             {
-                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&LegacyBehaviorAllInternalsVisible),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&TrackResurrectiongetKeyContainerName),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&getParameterCheckId),
-                (nint)(delegate*<OptionsPanel, Label>)(&ObjectAuditRuleNonUniqueAuthority),
-                (nint)(delegate*<Control, string, void>)(&EndNoGCRegionStatusgetMemberInfo),
-                (nint)(delegate*<OptionsPanel, void>)(&getPartialTrustVisibilityLevelThreadStartException)
+                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&GetItemsForPanelShowCount),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetItemForPanelShowCount),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&GetItemCountForPanelShowCount),
+                (nint)(delegate*<OptionsPanel, Label>)(&GetStatusLineLabelForPanelShowCount),
+                (nint)(delegate*<Control, string, void>)(&SetStatusTextForPanelShowCount),
+                (nint)(delegate*<OptionsPanel, void>)(&RefreshPreviewForPanelShowCount)
             };
         }
 
-        private static Func<ObjectId[]> IServerFormatterSinkProviderPropertyType(OptionsPanel a)
+        private static Func<ObjectId[]> GetSelectionPickerForPanelNamesPick(OptionsPanel a)
         {
             return a.SelectionPicker;
         }
 
-        private static ObjectId[] AccessAllowedCallbackObjectCallConvFastcall(OptionsPanel a, Func<ObjectId[]> b)
+        private static ObjectId[] RunPickForPanelNamesPick(OptionsPanel a, Func<ObjectId[]> b)
         {
             return a.RunPickWithPaletteHidden(b);
         }
 
-        private static AutoCadPlugin.Settings CallerLineNumberAttributeIDispatchImplType(OptionsPanel a)
+        private static AutoCadPlugin.Settings GetSettingsForPanelNamesPick(OptionsPanel a)
         {
             return a.PanelSettings;
         }
 
-        private static string ActionURLString(AutoCadPlugin.Settings a)
+        private static string ReadOrderNamesSettingForPanelNamesPick(AutoCadPlugin.Settings a)
         {
             return a.setBootstrapContextFailTerminate;
         }
 
-        private static List<string> getCOMRedirectionSectionFromBinary(string a)
+        private static List<string> SplitOrderNamesForPanelNamesPick(string a)
         {
             return ItemOrdering.SectionNameRenewalTime(a);
         }
 
-        private static Handle CategoryMembershipDataEntryFieldIdServerSecurity(ref ObjectId a)
+        private static Handle GetPanelPickedNameHandle(ref ObjectId a)
         {
             return a.Handle;
         }
 
-        private static string TargetLdargaS(ref Handle a)
+        private static string PanelNameHandleToString(ref Handle a)
         {
             return a.ToString();
         }
@@ -3450,89 +3450,89 @@ namespace HostDllCharTypeInfo
         /// Lowercasing is culture-independent, so the same key comes out on every machine, whatever
         /// the user's locale.
         /// </summary>
-        private static string MoveDirectoryPaths(string a)
+        private static string PanelNameToLowerInvariant(string a)
         {
             return a.ToLowerInvariant();
         }
 
-        private static bool MetadataExceptionTakeOwnership(List<string> a, string b)
+        private static bool RemovePanelOrderName(List<string> a, string b)
         {
             // Only the first equal entry is removed, and the call returns false when none is
             // found.
             return a.Remove(b);
         }
 
-        private static void FridayWindowsSubAuthority(List<string> a, string b)
+        private static void AddPanelOrderName(List<string> a, string b)
         {
             a.Add(b);
         }
 
-        private static string[] ILAssemblysetEndInvokeCalled(List<string> a)
+        private static string[] PanelOrderNamesToArray(List<string> a)
         {
             return a.ToArray();
         }
 
-        private static string VariantDisallowBindingRedirectsValue(string a, string[] b)
+        private static string JoinPanelOrderNames(string a, string[] b)
         {
             return string.Join(a, b);
         }
 
-        private static ComboBox SparseArrayDoNotExpandEnvironmentNames(OptionsPanel a)
+        private static ComboBox GetOrderModeListForPanelNamesPick(OptionsPanel a)
         {
             return a.orderModeList;
         }
 
-        private static void ComponentGuaranteesOptionsSEPYearSuff(ListControl a, int b)
+        private static void SelectPanelNamesOrderMode(ListControl a, int b)
         {
             a.SelectedIndex = b;
         }
 
-        private static Label IObjectHandlegetApplicationTrustManager(OptionsPanel a)
+        private static Label GetStatusLineLabelForPanelNamesPick(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
 
-        private static int LibraryFieldDef(List<string> a)
+        private static int GetPanelOrderNameCount(List<string> a)
         {
             return a.Count;
         }
 
-        private static string StoreOperationSetDeploymentMetadataTags(ref int a)
+        private static string PanelOrderNameCountToString(ref int a)
         {
             return a.ToString();
         }
 
-        private static string getClipboardFlattenHierarchy(string a, string b, string c)
+        private static string ConcatStatusForPanelNamesPick(string a, string b, string c)
         {
             return a + b + c;
         }
 
-        private static void IsMailNewsDisplayFilterNameIgnoreCase(Control a, string b)
+        private static void SetStatusTextForPanelNamesPick(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void addContractFailedMethodDef(OptionsPanel a)
+        private static void RefreshPreviewForPanelNamesPick(OptionsPanel a)
         {
             a.RefreshPreview();
         }
 
-        private static AutoCadPlugin.Settings GetTimeSpanDelay(OptionsPanel a)
+        private static AutoCadPlugin.Settings GetSettingsForPanelRefreshNow(OptionsPanel a)
         {
             return a.PanelSettings;
         }
 
-        private static Label ExpandPrimeSZGenericArrayEnumerator(OptionsPanel a)
+        private static Label GetStatusLineLabelForPanelRefreshNow(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
 
-        private static void SizeHResult(Control a, string b)
+        private static void SetStatusTextForPanelRefreshNow(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void TypeTokenControl(OptionsPanel a)
+        private static void RefreshPreviewForPanelRefreshNow(OptionsPanel a)
         {
             a.RefreshPreview();
         }
@@ -3541,39 +3541,39 @@ namespace HostDllCharTypeInfo
         {
             statusSlots = new nint[4]
             {
-                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GetTimeSpanDelay),
-                (nint)(delegate*<OptionsPanel, Label>)(&ExpandPrimeSZGenericArrayEnumerator),
-                (nint)(delegate*<Control, string, void>)(&SizeHResult),
-                (nint)(delegate*<OptionsPanel, void>)(&TypeTokenControl)
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GetSettingsForPanelRefreshNow),
+                (nint)(delegate*<OptionsPanel, Label>)(&GetStatusLineLabelForPanelRefreshNow),
+                (nint)(delegate*<Control, string, void>)(&SetStatusTextForPanelRefreshNow),
+                (nint)(delegate*<OptionsPanel, void>)(&RefreshPreviewForPanelRefreshNow)
             };
         }
 
-        private static AutoCadPlugin.Settings ExtendedNormalizationFormsSite()
+        private static AutoCadPlugin.Settings NewDefaultSettingsForPanelReset()
         {
             return new AutoCadPlugin.Settings();
         }
 
-        private static List<TokenizerFreeBufferNull.LayoutWorkItem> DangerousGetRawExecutionContextsetNamespace(OptionsPanel a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> GetItemsForPanelReset(OptionsPanel a)
         {
             return a.PanelItems;
         }
 
-        private static TokenizerFreeBufferNull.LayoutWorkItem PinnableBufferCacheConverter(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
+        private static TokenizerFreeBufferNull.LayoutWorkItem GetFirstItemForPanelReset(List<TokenizerFreeBufferNull.LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static int getPersistgetUserClaimsd(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
+        private static int GetItemCountForPanelReset(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
         {
             return a.Count;
         }
 
-        private static void IClosableFindMethod(OptionsPanel a)
+        private static void ShowSettingsForPanelReset(OptionsPanel a)
         {
             a.ShowSettingsInControls();
         }
 
-        private static void NumUTCTimeMarkResetColor(OptionsPanel a)
+        private static void RefreshPreviewForPanelReset(OptionsPanel a)
         {
             a.RefreshPreview();
         }
@@ -3582,51 +3582,51 @@ namespace HostDllCharTypeInfo
         {
             resetSlots = new nint[6]
             {
-                (nint)(delegate*<AutoCadPlugin.Settings>)(&ExtendedNormalizationFormsSite),
-                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&DangerousGetRawExecutionContextsetNamespace),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&PinnableBufferCacheConverter),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&getPersistgetUserClaimsd),
-                (nint)(delegate*<OptionsPanel, void>)(&IClosableFindMethod),
-                (nint)(delegate*<OptionsPanel, void>)(&NumUTCTimeMarkResetColor)
+                (nint)(delegate*<AutoCadPlugin.Settings>)(&NewDefaultSettingsForPanelReset),
+                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&GetItemsForPanelReset),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetFirstItemForPanelReset),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&GetItemCountForPanelReset),
+                (nint)(delegate*<OptionsPanel, void>)(&ShowSettingsForPanelReset),
+                (nint)(delegate*<OptionsPanel, void>)(&RefreshPreviewForPanelReset)
             };
         }
 
-        private static CheckBox getIsAppEarlierThanSilverlightReport(OptionsPanel a)
+        private static CheckBox GetToggledSwitchCheckForPanelSwitch(OptionsPanel a)
         {
             return a.toggledSwitchCheck;
         }
 
-        private static bool GetSigOfMethodDefRethrow(CheckBox a)
+        private static bool IsToggledSwitchCheckedForPanelFlip(CheckBox a)
         {
             return a.Checked;
         }
 
-        private static void WriteIntPtrGetFileName(CheckBox a, bool b)
+        private static void SetPanelToggledSwitchChecked(CheckBox a, bool b)
         {
             a.Checked = b;
         }
 
-        private static Button getDeclaredNestedTypesCreateFromBinaryForm(OptionsPanel a)
+        private static Button GetSwitchButtonForPanelSwitch(OptionsPanel a)
         {
             return a.switchButton;
         }
 
-        private static bool ReAllocHGlobalgetIsFinal(CheckBox a)
+        private static bool IsToggledSwitchCheckedForPanelColor(CheckBox a)
         {
             return a.Checked;
         }
 
-        private static Color TaskStartedWaitAsync(int a, int b, int c)
+        private static Color GetPanelSwitchButtonColor(int a, int b, int c)
         {
             return Color.FromArgb(a, b, c);
         }
 
-        private static void PrimaryInteropAssemblyGetCurrentDirectory(Control a, Color b)
+        private static void SetSwitchButtonColorForPanelSwitch(Control a, Color b)
         {
             a.BackColor = b;
         }
 
-        private static void KERBSULOGONResourceAttributes(OptionsPanel a)
+        private static void RefreshPreviewForPanelSwitch(OptionsPanel a)
         {
             a.RefreshPreview();
         }
@@ -3635,98 +3635,98 @@ namespace HostDllCharTypeInfo
         {
             switchSlots = new nint[8]
             {
-                (nint)(delegate*<OptionsPanel, CheckBox>)(&getIsAppEarlierThanSilverlightReport),
-                (nint)(delegate*<CheckBox, bool>)(&GetSigOfMethodDefRethrow),
-                (nint)(delegate*<CheckBox, bool, void>)(&WriteIntPtrGetFileName),
-                (nint)(delegate*<OptionsPanel, Button>)(&getDeclaredNestedTypesCreateFromBinaryForm),
-                (nint)(delegate*<CheckBox, bool>)(&ReAllocHGlobalgetIsFinal),
-                (nint)(delegate*<int, int, int, Color>)(&TaskStartedWaitAsync),
-                (nint)(delegate*<Control, Color, void>)(&PrimaryInteropAssemblyGetCurrentDirectory),
-                (nint)(delegate*<OptionsPanel, void>)(&KERBSULOGONResourceAttributes)
+                (nint)(delegate*<OptionsPanel, CheckBox>)(&GetToggledSwitchCheckForPanelSwitch),
+                (nint)(delegate*<CheckBox, bool>)(&IsToggledSwitchCheckedForPanelFlip),
+                (nint)(delegate*<CheckBox, bool, void>)(&SetPanelToggledSwitchChecked),
+                (nint)(delegate*<OptionsPanel, Button>)(&GetSwitchButtonForPanelSwitch),
+                (nint)(delegate*<CheckBox, bool>)(&IsToggledSwitchCheckedForPanelColor),
+                (nint)(delegate*<int, int, int, Color>)(&GetPanelSwitchButtonColor),
+                (nint)(delegate*<Control, Color, void>)(&SetSwitchButtonColorForPanelSwitch),
+                (nint)(delegate*<OptionsPanel, void>)(&RefreshPreviewForPanelSwitch)
             };
         }
 
-        private static AutoCadPlugin.Settings getIsCompliantHStringMarshaler(OptionsPanel a)
+        private static AutoCadPlugin.Settings GetSettingsForPanelApply(OptionsPanel a)
         {
             return a.PanelSettings;
         }
 
-        private static void IsAnonymousCustomAce(OptionsPanel a, AutoCadPlugin.Settings b)
+        private static void ReadControlsForPanelApply(OptionsPanel a, AutoCadPlugin.Settings b)
         {
             a.ReadControlsIntoSettings(b);
         }
 
-        private static bool getMemberNameProcessingExclusiveTask(AutoCadPlugin.Settings a)
+        private static bool ReadAutoValueSwitchSettingForPanelApply(AutoCadPlugin.Settings a)
         {
             return a.InterfaceMethodsByteEqualityComparer;
         }
 
-        private static double ProcessorArchitectureAMDKerbProxyLogon(AutoCadPlugin.Settings a)
+        private static double ReadAutoValueSettingForPanelApply(AutoCadPlugin.Settings a)
         {
             return a.ReturnXmlElementNameParallelLoopEnd;
         }
 
-        private static List<TokenizerFreeBufferNull.LayoutWorkItem> PARAMFLAGFOPTIsSoapActionValidForMethodBase(OptionsPanel a)
+        private static List<TokenizerFreeBufferNull.LayoutWorkItem> GetItemsForPanelApply(OptionsPanel a)
         {
             return a.PanelItems;
         }
 
-        private static double EXCEPINFOServerChannelSinkStack(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
+        private static double SumItemFirstSizesForPanelApply(List<TokenizerFreeBufferNull.LayoutWorkItem> a)
         {
             return GridLayout.SumItemFirstSizes(a);
         }
 
-        private static NumericUpDown getLogicalCallContextPowerUser(OptionsPanel a)
+        private static NumericUpDown GetAutoValueBoxForPanelApply(OptionsPanel a)
         {
             return a.autoValueBox;
         }
 
-        private static double DXNNgetSynchronization(double a, double b, double c)
+        private static double ClampAutoValueForPanelApply(double a, double b, double c)
         {
             return ClampOrLower(a, b, c);
         }
 
-        private static decimal BooleanArrayFromBaseString(double a)
+        private static decimal AutoValueToDecimalForPanelApply(double a)
         {
             return (decimal)a;
         }
 
-        private static void CurrentDirectoryExpired(NumericUpDown a, decimal b)
+        private static void SetAutoValueBoxValueForPanelApply(NumericUpDown a, decimal b)
         {
             a.Value = b;
         }
 
-        private static void AdjustSessionIdLengthInTextElements(AutoCadPlugin.Settings a)
+        private static void WriteSettingsFileForPanelApply(AutoCadPlugin.Settings a)
         {
             getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.WriteSettingsFile(a);
         }
 
-        private static LayoutPreview getObjectFlagsGetSignerCertificate(OptionsPanel a)
+        private static LayoutPreview GetPreviewSessionForPanelApply(OptionsPanel a)
         {
             return a.previewSession;
         }
 
-        private static void QueryValuesExecutionContext(LayoutPreview a)
+        private static void ClearPreviewForPanelApply(LayoutPreview a)
         {
             a.TargetInvocationExceptionDBCSCodePageEncoding();
         }
 
-        private static LayoutPlan WinNativeUniversalTime(OptionsPanel a)
+        private static LayoutPlan GetPreviewLayoutStateForPanelApply(OptionsPanel a)
         {
             return a.PreviewLayoutState;
         }
 
-        private static void DateTimeTokenBlt()
+        private static void ScheduleLayoutRunForPanelApply()
         {
             HostCallTable.ScheduleRunOnIdle();
         }
 
-        private static Label GacIdentityPermissionCallingConvention(OptionsPanel a)
+        private static Label GetStatusLineLabelForPanelApply(OptionsPanel a)
         {
             return a.statusLineLabel;
         }
 
-        private static void BackgroundColorsetSignedFile(Control a, string b)
+        private static void SetStatusTextForPanelApply(Control a, string b)
         {
             a.Text = b;
         }
@@ -3735,37 +3735,37 @@ namespace HostDllCharTypeInfo
         {
             applySlots = new nint[17]
             {
-                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&getIsCompliantHStringMarshaler),
-                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings, void>)(&IsAnonymousCustomAce),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&getMemberNameProcessingExclusiveTask),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ProcessorArchitectureAMDKerbProxyLogon),
-                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&PARAMFLAGFOPTIsSoapActionValidForMethodBase),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, double>)(&EXCEPINFOServerChannelSinkStack),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&getLogicalCallContextPowerUser),
-                (nint)(delegate*<double, double, double, double>)(&DXNNgetSynchronization),
-                (nint)(delegate*<double, decimal>)(&BooleanArrayFromBaseString),
-                (nint)(delegate*<NumericUpDown, decimal, void>)(&CurrentDirectoryExpired),
-                (nint)(delegate*<AutoCadPlugin.Settings, void>)(&AdjustSessionIdLengthInTextElements),
-                (nint)(delegate*<OptionsPanel, LayoutPreview>)(&getObjectFlagsGetSignerCertificate),
-                (nint)(delegate*<LayoutPreview, void>)(&QueryValuesExecutionContext),
-                (nint)(delegate*<OptionsPanel, LayoutPlan>)(&WinNativeUniversalTime),
-                (nint)(delegate*<void>)(&DateTimeTokenBlt),
-                (nint)(delegate*<OptionsPanel, Label>)(&GacIdentityPermissionCallingConvention),
-                (nint)(delegate*<Control, string, void>)(&BackgroundColorsetSignedFile)
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GetSettingsForPanelApply),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings, void>)(&ReadControlsForPanelApply),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadAutoValueSwitchSettingForPanelApply),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadAutoValueSettingForPanelApply),
+                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&GetItemsForPanelApply),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, double>)(&SumItemFirstSizesForPanelApply),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetAutoValueBoxForPanelApply),
+                (nint)(delegate*<double, double, double, double>)(&ClampAutoValueForPanelApply),
+                (nint)(delegate*<double, decimal>)(&AutoValueToDecimalForPanelApply),
+                (nint)(delegate*<NumericUpDown, decimal, void>)(&SetAutoValueBoxValueForPanelApply),
+                (nint)(delegate*<AutoCadPlugin.Settings, void>)(&WriteSettingsFileForPanelApply),
+                (nint)(delegate*<OptionsPanel, LayoutPreview>)(&GetPreviewSessionForPanelApply),
+                (nint)(delegate*<LayoutPreview, void>)(&ClearPreviewForPanelApply),
+                (nint)(delegate*<OptionsPanel, LayoutPlan>)(&GetPreviewLayoutStateForPanelApply),
+                (nint)(delegate*<void>)(&ScheduleLayoutRunForPanelApply),
+                (nint)(delegate*<OptionsPanel, Label>)(&GetStatusLineLabelForPanelApply),
+                (nint)(delegate*<Control, string, void>)(&SetStatusTextForPanelApply)
             };
         }
 
-        private static LayoutPreview syskindgetThrowExceptionIfDisposedCancellationTokenSource(OptionsPanel a)
+        private static LayoutPreview GetPreviewSessionForPanelDispose(OptionsPanel a)
         {
             return a.previewSession;
         }
 
-        private static void ApartmentStatesetPermitOnlySetInstance(LayoutPreview a)
+        private static void DisposePanelPreviewSession(LayoutPreview a)
         {
             a.Dispose();
         }
 
-        private static Timer SegmentStateReflectionOnlyGetAssemblies(OptionsPanel a)
+        private static Timer GetPreviewTimerForPanelDispose(OptionsPanel a)
         {
             return a.previewTimer;
         }
@@ -3773,7 +3773,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// Disposing a Windows Forms timer also stops it, so no Tick arrives afterwards.
         /// </summary>
-        private static void OEMCodePageMayCorruptInstance(Component a)
+        private static void DisposePanelPreviewTimer(Component a)
         {
             a.Dispose();
         }
@@ -3786,25 +3786,25 @@ namespace HostDllCharTypeInfo
         {
             disposeSlots = new nint[5]
             {
-                (nint)(delegate*<OptionsPanel, LayoutPreview>)(&syskindgetThrowExceptionIfDisposedCancellationTokenSource),
-                (nint)(delegate*<LayoutPreview, void>)(&ApartmentStatesetPermitOnlySetInstance),
-                (nint)(delegate*<OptionsPanel, Timer>)(&SegmentStateReflectionOnlyGetAssemblies),
-                (nint)(delegate*<Component, void>)(&OEMCodePageMayCorruptInstance),
+                (nint)(delegate*<OptionsPanel, LayoutPreview>)(&GetPreviewSessionForPanelDispose),
+                (nint)(delegate*<LayoutPreview, void>)(&DisposePanelPreviewSession),
+                (nint)(delegate*<OptionsPanel, Timer>)(&GetPreviewTimerForPanelDispose),
+                (nint)(delegate*<Component, void>)(&DisposePanelPreviewTimer),
                 (nint)(delegate*<OptionsPanel, bool, void>)(&DisposeControl)
             };
         }
 
-        private static Timer FUiDefaultUninstallDeployment(OptionsPanel a)
+        private static Timer GetPreviewTimerForPanelTick(OptionsPanel a)
         {
             return a.previewTimer;
         }
 
-        private static void GetFilenamesharedPStateFlags(Timer a)
+        private static void StopPreviewTimerForPanelTick(Timer a)
         {
             a.Stop();
         }
 
-        private static void GetNumberOfFramessetKeyPassword(OptionsPanel a)
+        private static void RefreshPreviewForPanelTick(OptionsPanel a)
         {
             a.RefreshPreview();
         }
@@ -3817,43 +3817,43 @@ namespace HostDllCharTypeInfo
         {
             tickSlots = new nint[3]
             {
-                (nint)(delegate*<OptionsPanel, Timer>)(&FUiDefaultUninstallDeployment),
-                (nint)(delegate*<Timer, void>)(&GetFilenamesharedPStateFlags),
-                (nint)(delegate*<OptionsPanel, void>)(&GetNumberOfFramessetKeyPassword)
+                (nint)(delegate*<OptionsPanel, Timer>)(&GetPreviewTimerForPanelTick),
+                (nint)(delegate*<Timer, void>)(&StopPreviewTimerForPanelTick),
+                (nint)(delegate*<OptionsPanel, void>)(&RefreshPreviewForPanelTick)
             };
         }
 
-        private static bool getLengthMoreData(OptionsPanel a)
+        private static bool GetShowingValuesForPanelTrackBarMove(OptionsPanel a)
         {
             return a.showingValues;
         }
 
-        private static NumericUpDown StoreSubcategoryEnumerationgetRegistryRights(OptionsPanel a)
+        private static NumericUpDown GetTrackNumberBoxForPanelTrackBarMove(OptionsPanel a)
         {
             return a.trackNumberBox;
         }
 
-        private static TrackBar FormatSerializationsetAbbreviatedDayNames(OptionsPanel a)
+        private static TrackBar GetValueTrackBarForPanelTrackBarMove(OptionsPanel a)
         {
             return a.valueTrackBar;
         }
 
-        private static int IgnoreSymbolswMajorVerNum(TrackBar a)
+        private static int GetPanelValueTrackBarValue(TrackBar a)
         {
             return a.Value;
         }
 
-        private static decimal MAXPARAMSgetIsBitOperatingSystem(int a)
+        private static decimal PanelTrackBarValueToDecimal(int a)
         {
             return (decimal)a;
         }
 
-        private static void HandleToInfoLdstr(NumericUpDown a, decimal b)
+        private static void SetTrackNumberBoxValueForPanelTrackBarMove(NumericUpDown a, decimal b)
         {
             a.Value = b;
         }
 
-        private static void PtrToStringHStringKeyNumber(OptionsPanel a)
+        private static void RestartPreviewTimerForPanelTrackBarMove(OptionsPanel a)
         {
             a.RestartPreviewTimer();
         }
@@ -3867,32 +3867,32 @@ namespace HostDllCharTypeInfo
         {
             trackSlots = new nint[7]
             {
-                (nint)(delegate*<OptionsPanel, bool>)(&getLengthMoreData),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&StoreSubcategoryEnumerationgetRegistryRights),
-                (nint)(delegate*<OptionsPanel, TrackBar>)(&FormatSerializationsetAbbreviatedDayNames),
-                (nint)(delegate*<TrackBar, int>)(&IgnoreSymbolswMajorVerNum),
-                (nint)(delegate*<int, decimal>)(&MAXPARAMSgetIsBitOperatingSystem),
-                (nint)(delegate*<NumericUpDown, decimal, void>)(&HandleToInfoLdstr),
-                (nint)(delegate*<OptionsPanel, void>)(&PtrToStringHStringKeyNumber)
+                (nint)(delegate*<OptionsPanel, bool>)(&GetShowingValuesForPanelTrackBarMove),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetTrackNumberBoxForPanelTrackBarMove),
+                (nint)(delegate*<OptionsPanel, TrackBar>)(&GetValueTrackBarForPanelTrackBarMove),
+                (nint)(delegate*<TrackBar, int>)(&GetPanelValueTrackBarValue),
+                (nint)(delegate*<int, decimal>)(&PanelTrackBarValueToDecimal),
+                (nint)(delegate*<NumericUpDown, decimal, void>)(&SetTrackNumberBoxValueForPanelTrackBarMove),
+                (nint)(delegate*<OptionsPanel, void>)(&RestartPreviewTimerForPanelTrackBarMove)
             };
         }
 
-        private static bool getThrowExceptionIfDisposedCancellationTokenSourceIsAllocated(OptionsPanel a)
+        private static bool GetShowingValuesForPanelTrackNumberChange(OptionsPanel a)
         {
             return a.showingValues;
         }
 
-        private static TrackBar DML(OptionsPanel a)
+        private static TrackBar GetValueTrackBarForPanelTrackNumberChange(OptionsPanel a)
         {
             return a.valueTrackBar;
         }
 
-        private static NumericUpDown ItemsbstrDescription(OptionsPanel a)
+        private static NumericUpDown GetTrackNumberBoxForPanelTrackNumberChange(OptionsPanel a)
         {
             return a.trackNumberBox;
         }
 
-        private static decimal getVisualizerObjectSourceTypeNameTypeResolveHandler(NumericUpDown a)
+        private static decimal GetPanelTrackNumberBoxValue(NumericUpDown a)
         {
             return a.Value;
         }
@@ -3901,22 +3901,22 @@ namespace HostDllCharTypeInfo
         /// Decimal to double never throws, but it may lose digits beyond about 15 to 17 significant
         /// figures.
         /// </summary>
-        private static double AliasSecurityCriticalAttribute(decimal a)
+        private static double PanelTrackNumberValueToDouble(decimal a)
         {
             return (double)a;
         }
 
-        private static double UnboxGetTypeArray(double a, double b)
+        private static double LimitPanelTrackNumberToMaximum(double a, double b)
         {
             return Math.Min(a, b);
         }
 
-        private static double IsValueTypeAddAlgorithm(double a, double b)
+        private static double LimitPanelTrackNumberToMinimum(double a, double b)
         {
             return Math.Max(a, b);
         }
 
-        private static void modesetDataPointer(TrackBar a, int b)
+        private static void SetValueTrackBarValueForPanelTrackNumberChange(TrackBar a, int b)
         {
             a.Value = b;
         }
@@ -3930,33 +3930,33 @@ namespace HostDllCharTypeInfo
         {
             trackNumberSlots = new nint[8]
             {
-                (nint)(delegate*<OptionsPanel, bool>)(&getThrowExceptionIfDisposedCancellationTokenSourceIsAllocated),
-                (nint)(delegate*<OptionsPanel, TrackBar>)(&DML),
-                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&ItemsbstrDescription),
-                (nint)(delegate*<NumericUpDown, decimal>)(&getVisualizerObjectSourceTypeNameTypeResolveHandler),
-                (nint)(delegate*<decimal, double>)(&AliasSecurityCriticalAttribute),
-                (nint)(delegate*<double, double, double>)(&UnboxGetTypeArray),
-                (nint)(delegate*<double, double, double>)(&IsValueTypeAddAlgorithm),
-                (nint)(delegate*<TrackBar, int, void>)(&modesetDataPointer)
+                (nint)(delegate*<OptionsPanel, bool>)(&GetShowingValuesForPanelTrackNumberChange),
+                (nint)(delegate*<OptionsPanel, TrackBar>)(&GetValueTrackBarForPanelTrackNumberChange),
+                (nint)(delegate*<OptionsPanel, NumericUpDown>)(&GetTrackNumberBoxForPanelTrackNumberChange),
+                (nint)(delegate*<NumericUpDown, decimal>)(&GetPanelTrackNumberBoxValue),
+                (nint)(delegate*<decimal, double>)(&PanelTrackNumberValueToDouble),
+                (nint)(delegate*<double, double, double>)(&LimitPanelTrackNumberToMaximum),
+                (nint)(delegate*<double, double, double>)(&LimitPanelTrackNumberToMinimum),
+                (nint)(delegate*<TrackBar, int, void>)(&SetValueTrackBarValueForPanelTrackNumberChange)
             };
         }
 
-        private static void IContributeServerContextSinkgetIsTerminating(OptionsPanel a)
+        private static void RefreshPreviewForPanelPreviewClick(OptionsPanel a)
         {
             a.RefreshPreview();
         }
 
         private unsafe static void InitPreviewClickSlots()
         {
-            previewClickSlots = new nint[1] { (nint)(delegate*<OptionsPanel, void>)(&IContributeServerContextSinkgetIsTerminating) };
+            previewClickSlots = new nint[1] { (nint)(delegate*<OptionsPanel, void>)(&RefreshPreviewForPanelPreviewClick) };
         }
 
-        private static PaletteSet getElementCountsetPartialTrustVisibleAssemblies(OptionsPanel a)
+        private static PaletteSet GetHostPaletteSetForPanelPalette(OptionsPanel a)
         {
             return a.HostPaletteSet;
         }
 
-        private static bool setLastAccessTimeGetStringAndRelease(Autodesk.AutoCAD.Runtime.DisposableWrapper a, Autodesk.AutoCAD.Runtime.DisposableWrapper b)
+        private static bool HasPanelHostPaletteSet(Autodesk.AutoCAD.Runtime.DisposableWrapper a, Autodesk.AutoCAD.Runtime.DisposableWrapper b)
         {
             return a != b;
         }
@@ -3964,7 +3964,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// This shows or hides the palette window only; the controls inside keep their values.
         /// </summary>
-        private static void DNdWriteInt(Window a, bool b)
+        private static void SetPanelPaletteSetVisible(Window a, bool b)
         {
             a.Visible = b;
         }
@@ -3973,50 +3973,50 @@ namespace HostDllCharTypeInfo
         {
             paletteSlots = new nint[3]
             {
-                (nint)(delegate*<OptionsPanel, PaletteSet>)(&getElementCountsetPartialTrustVisibleAssemblies),
-                (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&setLastAccessTimeGetStringAndRelease),
-                (nint)(delegate*<Window, bool, void>)(&DNdWriteInt)
+                (nint)(delegate*<OptionsPanel, PaletteSet>)(&GetHostPaletteSetForPanelPalette),
+                (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&HasPanelHostPaletteSet),
+                (nint)(delegate*<Window, bool, void>)(&SetPanelPaletteSetVisible)
             };
         }
 
-        private static void hashcollSafeArrayUserDefinedSubType(OptionsPanel a)
+        private static void RestartPreviewTimerForPanelNumberChange(OptionsPanel a)
         {
             a.RestartPreviewTimer();
         }
 
         private unsafe static void InitNumberChangedSlots()
         {
-            numberChangedSlots = new nint[1] { (nint)(delegate*<OptionsPanel, void>)(&hashcollSafeArrayUserDefinedSubType) };
+            numberChangedSlots = new nint[1] { (nint)(delegate*<OptionsPanel, void>)(&RestartPreviewTimerForPanelNumberChange) };
         }
 
-        private static void PermissionSetTripleValueType(OptionsPanel a)
+        private static void RestartPreviewTimerForPanelListChange(OptionsPanel a)
         {
             a.RestartPreviewTimer();
         }
 
         private unsafe static void InitListChangedSlots()
         {
-            listChangedSlots = new nint[1] { (nint)(delegate*<OptionsPanel, void>)(&PermissionSetTripleValueType) };
+            listChangedSlots = new nint[1] { (nint)(delegate*<OptionsPanel, void>)(&RestartPreviewTimerForPanelListChange) };
         }
 
-        private static void FileGroupParallelForEach(OptionsPanel a)
+        private static void RestartPreviewTimerForPanelCheckChange(OptionsPanel a)
         {
             a.RestartPreviewTimer();
         }
 
         private unsafe static void InitCheckChangedSlots()
         {
-            checkChangedSlots = new nint[1] { (nint)(delegate*<OptionsPanel, void>)(&FileGroupParallelForEach) };
+            checkChangedSlots = new nint[1] { (nint)(delegate*<OptionsPanel, void>)(&RestartPreviewTimerForPanelCheckChange) };
         }
 
-        private static void SinkProviderDataThreadPoolBoundHandle(OptionsPanel a)
+        private static void RestartPreviewTimerForPanelTextChange(OptionsPanel a)
         {
             a.RestartPreviewTimer();
         }
 
         private unsafe static void InitTextChangedSlots()
         {
-            textChangedSlots = new nint[1] { (nint)(delegate*<OptionsPanel, void>)(&SinkProviderDataThreadPoolBoundHandle) };
+            textChangedSlots = new nint[1] { (nint)(delegate*<OptionsPanel, void>)(&RestartPreviewTimerForPanelTextChange) };
         }
 
         // ---- Written from the tables (no copy holds these members) ----
@@ -4174,8 +4174,8 @@ namespace HostDllCharTypeInfo
             row(this, sizes, string.Empty, thirdSizeBox, null);
             fourthSizeBox = numeric(this, 0, 1000, 0, 1);
             row(this, sizes, string.Empty, fourthSizeBox, null);
-            bufferSizeNormal = numeric(this, 0, 100000, 2, 1);
-            row(this, sizes, string.Empty, bufferSizeNormal, null);
+            spacingBox = numeric(this, 0, 100000, 2, 1);
+            row(this, sizes, string.Empty, spacingBox, null);
             ((delegate*<Control.ControlCollection, Control, void>)t[35])(rootControls, ((delegate*<OptionsGroup, GroupBox>)t[34])(sizes));
             // The track bar with its number.
             Panel pair = ((delegate*<Panel>)t[36])();
@@ -4681,7 +4681,7 @@ namespace HostDllCharTypeInfo
                 if (((delegate*<AutoCadPlugin.Settings, bool>)t[10])(s))
                     reference = ((Point3d?[])((delegate*<Point3d, object>)t[9])((Point3d)((delegate*<double, double, double, object>)t[8])(((delegate*<AutoCadPlugin.Settings, double>)t[11])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[12])(s), ((delegate*<AutoCadPlugin.Settings, double>)t[13])(s))))[0];
                 Stopwatch watch = ((delegate*<Stopwatch>)t[15])();
-                LayoutPlan state = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, LayoutPlan>)t[14])(items ?? new List<TokenizerFreeBufferNull.LayoutWorkItem>(), s, previewBasePoint, reference, PARAMFLAGFHASDEFAULTEventChannelType, null);
+                LayoutPlan state = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, LayoutPlan>)t[14])(items ?? new List<TokenizerFreeBufferNull.LayoutWorkItem>(), s, previewBasePoint, reference, previewDirection, null);
                 PreviewLayoutState = state;
                 LayoutPreview preview = ((delegate*<OptionsPanel, LayoutPreview>)t[19])(this);
                 Document document = ((delegate*<DocumentCollection, Document>)t[17])(((delegate*<DocumentCollection>)t[16])());
@@ -5113,16 +5113,16 @@ namespace HostDllCharTypeInfo
         {
             basePointPickSlots = new nint[10]
             {
-                (nint)(delegate*<OptionsPanel, Func<Point3d?>>)(&PrefixGetRegisteredActivatedClientTypes),
-                (nint)(delegate*<OptionsPanel, Func<Point3d?>, Point3d?>)(&BooleanGetNamedDataSlot),
-                (nint)(delegate*<ref Point3d?, bool>)(&PrimaryInteropAssemblyAttributeMakeArrayType),
-                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&getIsNestedFamilyEnvoyInfo),
-                (nint)(delegate*<ref Point3d?, Point3d>)(&ForegroundYellowSilverlight),
-                (nint)(delegate*<ref Point3d, double>)(&IAsyncLocalLease),
-                (nint)(delegate*<ref Point3d, double>)(&FileSystemRightsObjectDisposedException),
-                (nint)(delegate*<ref Point3d, double>)(&IDRoleUserProtected),
-                (nint)(delegate*<OptionsPanel, void>)(&DictionaryEnumeratorByKeysShouldExitCurrentIteration),
-                (nint)(delegate*<OptionsPanel, void>)(&setValueParagraphSeparator)
+                (nint)(delegate*<OptionsPanel, Func<Point3d?>>)(&GetPointPickerForPanelBasePointPick),
+                (nint)(delegate*<OptionsPanel, Func<Point3d?>, Point3d?>)(&RunPickForPanelBasePointPick),
+                (nint)(delegate*<ref Point3d?, bool>)(&HasPanelPickedBasePoint),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GetSettingsForPanelBasePointPick),
+                (nint)(delegate*<ref Point3d?, Point3d>)(&GetPanelPickedBasePointValue),
+                (nint)(delegate*<ref Point3d, double>)(&GetPanelBasePointX),
+                (nint)(delegate*<ref Point3d, double>)(&GetPanelBasePointY),
+                (nint)(delegate*<ref Point3d, double>)(&GetPanelBasePointZ),
+                (nint)(delegate*<OptionsPanel, void>)(&UpdatePickSummaryForPanelBasePointPick),
+                (nint)(delegate*<OptionsPanel, void>)(&RefreshPreviewForPanelBasePointPick)
             };
         }
 
@@ -5133,16 +5133,16 @@ namespace HostDllCharTypeInfo
         {
             referencePointPickSlots = new nint[10]
             {
-                (nint)(delegate*<OptionsPanel, Func<Point3d?>>)(&MicrosoftTelemetryISymbolVariable),
-                (nint)(delegate*<OptionsPanel, Func<Point3d?>, Point3d?>)(&ForegroundGreenThumbprint),
-                (nint)(delegate*<ref Point3d?, bool>)(&getOriginalExceptionStructLayoutAttribute),
-                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GREGORIANPreserveEventListnerObjectIdentity),
-                (nint)(delegate*<ref Point3d?, Point3d>)(&TraceLoggingTypeInfoActivatorCacheEntry),
-                (nint)(delegate*<ref Point3d, double>)(&TaskWrapperAsyncResultXdrString),
-                (nint)(delegate*<ref Point3d, double>)(&getAsyncWaitHandleSetURI),
-                (nint)(delegate*<ref Point3d, double>)(&CryptoAPITransformModelpValue),
-                (nint)(delegate*<OptionsPanel, void>)(&LegacyBehaviorIsolatedStoragePermission),
-                (nint)(delegate*<OptionsPanel, void>)(&BStrWrapperReadByte)
+                (nint)(delegate*<OptionsPanel, Func<Point3d?>>)(&GetCornerPickerForPanelReferencePointPick),
+                (nint)(delegate*<OptionsPanel, Func<Point3d?>, Point3d?>)(&RunPickForPanelReferencePointPick),
+                (nint)(delegate*<ref Point3d?, bool>)(&HasPanelPickedReferencePoint),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GetSettingsForPanelReferencePointPick),
+                (nint)(delegate*<ref Point3d?, Point3d>)(&GetPanelPickedReferencePointValue),
+                (nint)(delegate*<ref Point3d, double>)(&GetPanelReferencePointX),
+                (nint)(delegate*<ref Point3d, double>)(&GetPanelReferencePointY),
+                (nint)(delegate*<ref Point3d, double>)(&GetPanelReferencePointZ),
+                (nint)(delegate*<OptionsPanel, void>)(&UpdatePickSummaryForPanelReferencePointPick),
+                (nint)(delegate*<OptionsPanel, void>)(&RefreshPreviewForPanelReferencePointPick)
             };
         }
 
@@ -5153,15 +5153,15 @@ namespace HostDllCharTypeInfo
         {
             directionPickSlots = new nint[9]
             {
-                (nint)(delegate*<OptionsPanel, Func<ObjectId?>>)(&pIntObjectComparer),
-                (nint)(delegate*<OptionsPanel, Func<ObjectId?>, ObjectId?>)(&POLICYGETPRIVATEINFORMATIONCalendarId),
-                (nint)(delegate*<ref ObjectId?, bool>)(&TraceLoggingChannelConstructionResponse),
-                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&HeaderPrimaryIdentitySelector),
-                (nint)(delegate*<ref ObjectId?, ObjectId>)(&SurrogateGetTypeLibGuidForAssembly),
-                (nint)(delegate*<ref ObjectId, Handle>)(&setTaskSchedulerGenGcCallback),
-                (nint)(delegate*<ref Handle, string>)(&millisecondsTimeoutGetRuntimeInterfaceAsObject),
-                (nint)(delegate*<OptionsPanel, void>)(&PanicLevelgetDateTime),
-                (nint)(delegate*<OptionsPanel, void>)(&FileLoadFromOrdinalIgnoreCase)
+                (nint)(delegate*<OptionsPanel, Func<ObjectId?>>)(&GetEntityPickerForPanelDirectionPick),
+                (nint)(delegate*<OptionsPanel, Func<ObjectId?>, ObjectId?>)(&RunPickForPanelDirectionPick),
+                (nint)(delegate*<ref ObjectId?, bool>)(&HasPanelPickedDirection),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GetSettingsForPanelDirectionPick),
+                (nint)(delegate*<ref ObjectId?, ObjectId>)(&GetPanelPickedDirectionId),
+                (nint)(delegate*<ref ObjectId, Handle>)(&GetPanelDirectionHandle),
+                (nint)(delegate*<ref Handle, string>)(&PanelDirectionHandleToString),
+                (nint)(delegate*<OptionsPanel, void>)(&UpdatePickSummaryForPanelDirectionPick),
+                (nint)(delegate*<OptionsPanel, void>)(&RefreshPreviewForPanelDirectionPick)
             };
         }
 
@@ -5172,47 +5172,47 @@ namespace HostDllCharTypeInfo
         {
             previewSlots = new nint[41]
             {
-                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&LPUTFStrLdvirtftn),
-                (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&CallElementSubstringEquals),
-                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings, void>)(&OPTILResolveMatchingCodeGroups),
-                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&EntryPointIdentityAccessControlSections),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&IsAliveCapacity),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&IEnumSTORECATEGORYSUBCATEGORYEnumSubcategoriesFlags),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&setActionUnhandledExceptionEventHandler),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&DiscretionaryAclAutoInheritedsetShortestDayNames),
-                (nint)(delegate*<double, double, double, object>)(&TrySetExceptionEagerlyGenerateRandomAsymmKeys),
-                (nint)(delegate*<Point3d, object>)(&FileSecurityAppendText),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&UserNameSpaceReleaseMutex),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&DefaultThreadCurrentUICultureResolveAsmEvent),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&CodebaseDeleteSubKeyTree),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&infoMyPictures),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, LayoutPlan>)(&setAllLocalFilesCookiePath),
-                (nint)(delegate*<Stopwatch>)(&LicenseFileValueSite),
-                (nint)(delegate*<DocumentCollection>)(&DefaultCharSetAttributeCheckValueReadPermission),
-                (nint)(delegate*<DocumentCollection, Document>)(&BinaryCrossAppDomainStringFileWritableType),
-                (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&PositionPointerELEMDESC),
-                (nint)(delegate*<OptionsPanel, LayoutPreview>)(&getIsBrowserDisplayEmbedAll),
-                (nint)(delegate*<LayoutPreview, Document, List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, LayoutPlan, void>)(&FileObjectsetCustomErrorsMode),
-                (nint)(delegate*<LayoutPlan, bool>)(&IRuntimeEvidenceFactorySubOvfUn),
-                (nint)(delegate*<LayoutPlan, string>)(&UrlJAPAN),
-                (nint)(delegate*<LayoutPlan, List<LayoutCell>>)(&ClaimsIdentitygetFileSystemRights),
-                (nint)(delegate*<List<LayoutCell>, int>)(&TimerCallbacksetString),
-                (nint)(delegate*<LayoutPlan, LayoutSeries>)(&KoreanCalendarEphemerisCorrectionAlgorithmMap),
-                (nint)(delegate*<LayoutSeries, int>)(&AssemblyReferenceFlagsToTicks),
-                (nint)(delegate*<LayoutSeries, int>)(&VTSTREAMEDOBJECTSTOREASSEMBLY),
-                (nint)(delegate*<LayoutPlan, double>)(&getAbbreviatedMonthGenitiveNamesAppDomainEvidenceFactory),
-                (nint)(delegate*<Stopwatch, void>)(&getDeclaredFieldsgetIsTypeSpec),
-                (nint)(delegate*<Stopwatch, long>)(&ITokenReaderIDLFLAG),
-                (nint)(delegate*<string, object[], string>)(&ContextPropertiesXmlIgnoreMemberAttribute),
-                (nint)(delegate*<OptionsPanel, Label>)(&ProcessorFallbackListValidgetReadTimeout),
-                (nint)(delegate*<Control, string, void>)(&PKCSgetPss),
-                (nint)(delegate*<LayoutPreview, string>)(&ResolveSystemPolicygetHasValue),
-                (nint)(delegate*<Exception, string>)(&ConsoleColorgetEndInvokeCalled),
-                (nint)(delegate*<string, string, string, string>)(&getLargestWindowWidthDMNd),
-                (nint)(delegate*<string, string, string>)(&ValueCollectiongetIsFamilyAndAssembly),
-                (nint)(delegate*<string, bool>)(&LoadPolicyLevelFromFileConsoleColor),
-                (nint)(delegate*<LayoutPreview, void>)(&GenericWriteFUNCFLAGFHIDDEN),
-                (nint)(delegate*<OptionsPanel, bool>)(&opAdditionTextToDefinition)
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GetSettingsForPanelPreview),
+                (nint)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&CopySettingsForPanelPreview),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings, void>)(&ReadControlsForPanelPreview),
+                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&GetItemsForPanelPreview),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadBasePointFlagForPanelPreview),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadBasePointXForPanelPreview),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadBasePointYForPanelPreview),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadBasePointZForPanelPreview),
+                (nint)(delegate*<double, double, double, object>)(&NewPanelBoxedPreviewPoint),
+                (nint)(delegate*<Point3d, object>)(&WrapPanelPreviewPointAsNullable),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadReferencePointFlagForPanelPreview),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadReferencePointXForPanelPreview),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadReferencePointYForPanelPreview),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadReferencePointZForPanelPreview),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, LayoutPlan>)(&BuildGridLayoutForPanelPreview),
+                (nint)(delegate*<Stopwatch>)(&StartPanelPreviewStopwatch),
+                (nint)(delegate*<DocumentCollection>)(&GetDocumentManagerForPanelPreview),
+                (nint)(delegate*<DocumentCollection, Document>)(&GetActiveDocumentForPanelPreview),
+                (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&IsNoDocumentForPanelPreview),
+                (nint)(delegate*<OptionsPanel, LayoutPreview>)(&GetPreviewSessionForPanelPreview),
+                (nint)(delegate*<LayoutPreview, Document, List<TokenizerFreeBufferNull.LayoutWorkItem>, AutoCadPlugin.Settings, LayoutPlan, void>)(&DrawPanelPreviewLayout),
+                (nint)(delegate*<LayoutPlan, bool>)(&GetPlanSucceededForPanelPreview),
+                (nint)(delegate*<LayoutPlan, string>)(&GetPlanMessageForPanelPreview),
+                (nint)(delegate*<LayoutPlan, List<LayoutCell>>)(&GetPlanCellsForPanelPreview),
+                (nint)(delegate*<List<LayoutCell>, int>)(&GetPlanCellCountForPanelPreview),
+                (nint)(delegate*<LayoutPlan, LayoutSeries>)(&GetPlanSeriesForPanelPreview),
+                (nint)(delegate*<LayoutSeries, int>)(&GetSeriesRowCountForPanelPreview),
+                (nint)(delegate*<LayoutSeries, int>)(&GetSeriesColumnCountForPanelPreview),
+                (nint)(delegate*<LayoutPlan, double>)(&GetPlanCoveredAreaForPanelPreview),
+                (nint)(delegate*<Stopwatch, void>)(&StopPanelPreviewStopwatch),
+                (nint)(delegate*<Stopwatch, long>)(&GetPanelPreviewElapsedMilliseconds),
+                (nint)(delegate*<string, object[], string>)(&FormatPanelPreviewStatus),
+                (nint)(delegate*<OptionsPanel, Label>)(&GetStatusLineLabelForPanelPreview),
+                (nint)(delegate*<Control, string, void>)(&SetStatusTextForPanelPreview),
+                (nint)(delegate*<LayoutPreview, string>)(&GetPanelPreviewFailureMessage),
+                (nint)(delegate*<Exception, string>)(&GetErrorMessageForPanelPreview),
+                (nint)(delegate*<string, string, string, string>)(&AppendFailureForPanelPreview),
+                (nint)(delegate*<string, string, string>)(&ConcatErrorForPanelPreview),
+                (nint)(delegate*<string, bool>)(&IsNoFailureForPanelPreview),
+                (nint)(delegate*<LayoutPreview, void>)(&ClearPanelPreviewWithoutDocument),
+                (nint)(delegate*<OptionsPanel, bool>)(&GetShowingValuesForPanelPreview)
             };
         }
 
@@ -5223,26 +5223,26 @@ namespace HostDllCharTypeInfo
         {
             selectionPickSlots = new nint[20]
             {
-                (nint)(delegate*<OptionsPanel, Func<ObjectId[]>>)(&ImportParametersDebuggerBrowsableAttribute),
-                (nint)(delegate*<OptionsPanel, Func<ObjectId[]>, ObjectId[]>)(&StateMachineAttributeINVOCATIONFLAGS),
-                (nint)(delegate*<HashSet<string>>)(&exceptionQREDocument),
-                (nint)(delegate*<ref ObjectId, Handle>)(&RegisteredWaitHandleSafeForceLibrarySemantics),
-                (nint)(delegate*<ref Handle, string>)(&ReleaseLockControlPrincipal),
-                (nint)(delegate*<HashSet<string>, string, bool>)(&GBEncodingSynchronousAsyncResult),
-                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&IAssemblyReferenceDependentAssemblyEntryDeleteDirectory),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&SetDeploymentMetadataEnumerableTypeInfo),
-                (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)(&ResolveFieldMethodCallMessageWrapper),
-                (nint)(delegate*<HashSet<string>, string, bool>)(&getCultureNameDarkGreen),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&IRuntimeEvidenceFactoryIIDIEnumSTOREASSEMBLY),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&AssemblyTitleAttributeCallConvThiscall),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&getDeviceClaimsdRegistry),
-                (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, int>)(&TimeZoneUtcCHARINFO),
-                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&UnhandledExceptionEventHandlerGetUInt),
-                (nint)(delegate*<OptionsPanel, Label>)(&SafeProcessHandlegetFirstDayOfWeek),
-                (nint)(delegate*<ref int, string>)(&TrustedCredentialManagerAccessFusion),
-                (nint)(delegate*<string, string, string, string>)(&addDesignerNamespaceResolveNULLCUSTOM),
-                (nint)(delegate*<Control, string, void>)(&IdManagerIsString),
-                (nint)(delegate*<OptionsPanel, void>)(&CreateFixedDateRuleEnum)
+                (nint)(delegate*<OptionsPanel, Func<ObjectId[]>>)(&GetSelectionPickerForPanelSelectionPick),
+                (nint)(delegate*<OptionsPanel, Func<ObjectId[]>, ObjectId[]>)(&RunPickForPanelSelectionPick),
+                (nint)(delegate*<HashSet<string>>)(&NewPanelPickedHandleSet),
+                (nint)(delegate*<ref ObjectId, Handle>)(&GetPanelSelectionHandle),
+                (nint)(delegate*<ref Handle, string>)(&PanelSelectionHandleToString),
+                (nint)(delegate*<HashSet<string>, string, bool>)(&AddPanelPickedHandle),
+                (nint)(delegate*<OptionsPanel, List<TokenizerFreeBufferNull.LayoutWorkItem>>)(&GetItemsForPanelSelectionPick),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetItemToMatchForPanelSelection),
+                (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)(&GetItemEntityIdsForPanelSelection),
+                (nint)(delegate*<HashSet<string>, string, bool>)(&IsPanelHandlePicked),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetMatchedItemForPanelSelection),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetItemForPanelSelectionUnused),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetItemForPanelSelectionSpare),
+                (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, int>)(&GetItemNumberForPanelSelection),
+                (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)(&GetItemCountForPanelSelection),
+                (nint)(delegate*<OptionsPanel, Label>)(&GetStatusLineLabelForPanelSelectionPick),
+                (nint)(delegate*<ref int, string>)(&NumberToStringForPanelSelection),
+                (nint)(delegate*<string, string, string, string>)(&ConcatNumbersForPanelSelection),
+                (nint)(delegate*<Control, string, void>)(&SetStatusTextForPanelSelection),
+                (nint)(delegate*<OptionsPanel, void>)(&RefreshPreviewForPanelSelectionPick)
             };
         }
 
@@ -5253,26 +5253,26 @@ namespace HostDllCharTypeInfo
         {
             summarySlots = new nint[20]
             {
-                (nint)(delegate*<List<string>>)(&optionsIncrement),
-                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&IntrospectionExtensionsTypeRequiresRegistration),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&FilterOffsetEffectiveKeySize),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&PrevStackGetPartitions),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&PrincipalPermissionAttributegetMinutes),
-                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&EmitWriteLineCrossAppDomainMap),
-                (nint)(delegate*<string, object, object, object, string>)(&setTitleAceType),
-                (nint)(delegate*<List<string>, string, void>)(&ISymbolWriterCapiNative),
-                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&getShortDatePatterngetMvidValue),
-                (nint)(delegate*<string, List<Point3d>>)(&ResourceManagerControlDYN),
-                (nint)(delegate*<List<Point3d>, int>)(&getKeyExchangeAlgorithmgetCurrentThreadActivityId),
-                (nint)(delegate*<ref int, string>)(&ParseDefaultConfigurationgetKeysOrderedInEachPartition),
-                (nint)(delegate*<string, string, string, string>)(&getWantsToListenCODEBASELASTMOD),
-                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&getAuditRuleTypeEnvironmentPermissionAccess),
-                (nint)(delegate*<string, bool>)(&CMSSECTIONENTRYIDMETADATATemplate),
-                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&OffsetOfIRuntimeFieldInfo),
-                (nint)(delegate*<OptionsPanel, Label>)(&IgnoreReturnRun),
-                (nint)(delegate*<List<string>, string[]>)(&LdcRsign),
-                (nint)(delegate*<string, string[], string>)(&VolumeDownGetResourceString),
-                (nint)(delegate*<Control, string, void>)(&PrimitiveValueSupportsDaylightSavingTime)
+                (nint)(delegate*<List<string>>)(&NewPanelSummaryParts),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GetSettingsForPanelSummary),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadBasePointFlagForPanelSummary),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadBasePointXForPanelSummary),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadBasePointYForPanelSummary),
+                (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadBasePointZForPanelSummary),
+                (nint)(delegate*<string, object, object, object, string>)(&FormatPanelSummaryPoint),
+                (nint)(delegate*<List<string>, string, void>)(&AddPanelSummaryPart),
+                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&ReadReferencePointsSettingForPanelSummary),
+                (nint)(delegate*<string, List<Point3d>>)(&ParseReferencePointsForPanelSummary),
+                (nint)(delegate*<List<Point3d>, int>)(&GetReferencePointCountForPanelSummary),
+                (nint)(delegate*<ref int, string>)(&PointCountToStringForPanelSummary),
+                (nint)(delegate*<string, string, string, string>)(&ConcatPointCountForPanelSummary),
+                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&ReadDirectionHandleSettingForPanelSummary),
+                (nint)(delegate*<string, bool>)(&IsNoDirectionHandleForPanelSummary),
+                (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadReferencePointFlagForPanelSummary),
+                (nint)(delegate*<OptionsPanel, Label>)(&GetPickSummaryLabelForPanelSummary),
+                (nint)(delegate*<List<string>, string[]>)(&PanelSummaryPartsToArray),
+                (nint)(delegate*<string, string[], string>)(&JoinPanelSummaryParts),
+                (nint)(delegate*<Control, string, void>)(&SetPanelPickSummaryText)
             };
         }
 
@@ -5283,26 +5283,26 @@ namespace HostDllCharTypeInfo
         {
             namesPickSlots = new nint[20]
             {
-                (nint)(delegate*<OptionsPanel, Func<ObjectId[]>>)(&IServerFormatterSinkProviderPropertyType),
-                (nint)(delegate*<OptionsPanel, Func<ObjectId[]>, ObjectId[]>)(&AccessAllowedCallbackObjectCallConvFastcall),
-                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&CallerLineNumberAttributeIDispatchImplType),
-                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&ActionURLString),
-                (nint)(delegate*<string, List<string>>)(&getCOMRedirectionSectionFromBinary),
-                (nint)(delegate*<ref ObjectId, Handle>)(&CategoryMembershipDataEntryFieldIdServerSecurity),
-                (nint)(delegate*<ref Handle, string>)(&TargetLdargaS),
-                (nint)(delegate*<string, string>)(&MoveDirectoryPaths),
-                (nint)(delegate*<List<string>, string, bool>)(&MetadataExceptionTakeOwnership),
-                (nint)(delegate*<List<string>, string, void>)(&FridayWindowsSubAuthority),
-                (nint)(delegate*<List<string>, string[]>)(&ILAssemblysetEndInvokeCalled),
-                (nint)(delegate*<string, string[], string>)(&VariantDisallowBindingRedirectsValue),
-                (nint)(delegate*<OptionsPanel, ComboBox>)(&SparseArrayDoNotExpandEnvironmentNames),
-                (nint)(delegate*<ListControl, int, void>)(&ComponentGuaranteesOptionsSEPYearSuff),
-                (nint)(delegate*<OptionsPanel, Label>)(&IObjectHandlegetApplicationTrustManager),
-                (nint)(delegate*<List<string>, int>)(&LibraryFieldDef),
-                (nint)(delegate*<ref int, string>)(&StoreOperationSetDeploymentMetadataTags),
-                (nint)(delegate*<string, string, string, string>)(&getClipboardFlattenHierarchy),
-                (nint)(delegate*<Control, string, void>)(&IsMailNewsDisplayFilterNameIgnoreCase),
-                (nint)(delegate*<OptionsPanel, void>)(&addContractFailedMethodDef)
+                (nint)(delegate*<OptionsPanel, Func<ObjectId[]>>)(&GetSelectionPickerForPanelNamesPick),
+                (nint)(delegate*<OptionsPanel, Func<ObjectId[]>, ObjectId[]>)(&RunPickForPanelNamesPick),
+                (nint)(delegate*<OptionsPanel, AutoCadPlugin.Settings>)(&GetSettingsForPanelNamesPick),
+                (nint)(delegate*<AutoCadPlugin.Settings, string>)(&ReadOrderNamesSettingForPanelNamesPick),
+                (nint)(delegate*<string, List<string>>)(&SplitOrderNamesForPanelNamesPick),
+                (nint)(delegate*<ref ObjectId, Handle>)(&GetPanelPickedNameHandle),
+                (nint)(delegate*<ref Handle, string>)(&PanelNameHandleToString),
+                (nint)(delegate*<string, string>)(&PanelNameToLowerInvariant),
+                (nint)(delegate*<List<string>, string, bool>)(&RemovePanelOrderName),
+                (nint)(delegate*<List<string>, string, void>)(&AddPanelOrderName),
+                (nint)(delegate*<List<string>, string[]>)(&PanelOrderNamesToArray),
+                (nint)(delegate*<string, string[], string>)(&JoinPanelOrderNames),
+                (nint)(delegate*<OptionsPanel, ComboBox>)(&GetOrderModeListForPanelNamesPick),
+                (nint)(delegate*<ListControl, int, void>)(&SelectPanelNamesOrderMode),
+                (nint)(delegate*<OptionsPanel, Label>)(&GetStatusLineLabelForPanelNamesPick),
+                (nint)(delegate*<List<string>, int>)(&GetPanelOrderNameCount),
+                (nint)(delegate*<ref int, string>)(&PanelOrderNameCountToString),
+                (nint)(delegate*<string, string, string, string>)(&ConcatStatusForPanelNamesPick),
+                (nint)(delegate*<Control, string, void>)(&SetStatusTextForPanelNamesPick),
+                (nint)(delegate*<OptionsPanel, void>)(&RefreshPreviewForPanelNamesPick)
             };
         }
 
