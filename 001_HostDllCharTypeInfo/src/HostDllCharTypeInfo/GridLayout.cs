@@ -2806,7 +2806,7 @@ namespace HostDllCharTypeInfo
 				result.HasLayout = false;
 				return result;
 			}
-			result.GetEraNameForm = allOutline;
+			result.AllItemsAxes = allOutline;
 			// The layout plane: world XY at the base point, or at the insert point of all items.
 			Point3d origin = default;
 			RalneZa_Template_NoNetLoad.Geometry.LocalFrame sizeFrame = GetOutlineFrame(allOutline, ref origin);
@@ -2874,7 +2874,7 @@ namespace HostDllCharTypeInfo
 				return result;
 			}
 			Int32[] order = ((delegate*<List<LayoutWorkItem>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, AutoCadPlugin.Settings, Point3d?, Vector3d?, Vector3d?, Int32[]>)helperTableG[0])(items, layout, options, point, firstHint, secondHint);
-			result.getIsSynchronizedSetHandled = order;
+			result.PlanItemOrder = order;
 			// Cell sizes: the item sizes with the options' margins, in layout order.
 			List<Double> widths = NewNumberList();
 			List<Double> heights = NewNumberList();
@@ -2941,8 +2941,8 @@ namespace HostDllCharTypeInfo
 				cell.LayoutCellHeight = height;
 				cell.CellColumn = column;
 				cell.CellRow = row;
-				cell.BootstrapConextCryptAcquireContextFlags = width;
-				cell.DefaultBindergetIsGlobalTypeDefToken = depth;
+				cell.CellPlacedWidth = width;
+				cell.CellPlacedDepth = depth;
 				cell.CellTransform = transform;
 				AddCell(cells, cell);
 			}
@@ -2958,18 +2958,18 @@ namespace HostDllCharTypeInfo
 			result.PlanCells = cells;
 			result.CoveredArea = (maxX - minX) * (maxY - minY);
 			result.TTTMkrefany = GetOptionFlag4(options);
-			result.ForegroundIntensityNotifyEventCallback = FramePoint1(ref layout, maxX, maxY);
-			result.getInvalidCultureNameAceEnumerator.Add(FramePoint1(ref layout, minX, minY));
-			result.getInvalidCultureNameAceEnumerator.Add(FramePoint1(ref layout, maxX, maxY));
+			result.PlanMaxCorner = FramePoint1(ref layout, maxX, maxY);
+			result.PlanExtentCorners.Add(FramePoint1(ref layout, minX, minY));
+			result.PlanExtentCorners.Add(FramePoint1(ref layout, maxX, maxY));
 			LayoutSeries series = CreateHelper();
-			series.GetLocalValueWaitOrTimerCallback = columns;
-			series.TokenAuditPolicygetHashValue = rows;
-			series.NotContentIndexedSegment = count;
-			series.AccountSchemaAdminsSidgetAbbreviatedMonthGenitiveNames = columnWidths;
-			series.GetServerContextSinkSecurityObjectToXmlString = rowHeights;
-			series.TargetSitegetInheritanceFlags = columnOffsets;
-			series.SymLanguageVendorEnumInstallerDeploymentProperties = rowOffsets;
-			series.AddClaimgetThrowExceptionIfDisposedCancellationTokenSource = spacing;
+			series.SeriesColumnCount = columns;
+			series.SeriesRowCount = rows;
+			series.SeriesItemCount = count;
+			series.SeriesColumnWidths = columnWidths;
+			series.SeriesRowHeights = rowHeights;
+			series.SeriesColumnOffsets = columnOffsets;
+			series.SeriesRowOffsets = rowOffsets;
+			series.SeriesSpacing = spacing;
 			series.UCOMIReflectSoapOption = GetOptionFlag4(options) && GetOptionValue7(options) > 0.0;
 			result.PlanSeries = series;
 			result.HasLayout = true;

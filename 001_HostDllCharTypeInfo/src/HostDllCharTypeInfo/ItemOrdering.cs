@@ -13,9 +13,9 @@ namespace HostDllCharTypeInfo
 {
     internal static partial class ItemOrdering
     {
-        public const int getExceptionTypeTokenSetWinContextInIDispatchAttribute = ((3));
+        public const int TransitionTableRows = ((3));
 
-        public const int ControlgetHashSize = 4;
+        public const int TransitionTableColumns = 4;
 
         private static readonly int[,] transitionTable;
         private static nint[] entityHelpers;
@@ -89,7 +89,7 @@ namespace HostDllCharTypeInfo
 
             // The >= test is negated, so a NaN result takes the same branch (state 1) as a
             // negative one.
-            int next = !(setMessageMLangEncoder(xDirection, axisX) >= 0.0) ? 1 : 2;
+            int next = !(ReadVectorCoordinate(xDirection, axisX) >= 0.0) ? 1 : 2;
             state = next;
         }
 
@@ -184,8 +184,8 @@ namespace HostDllCharTypeInfo
             // Each output value is the value read for the chosen axis, multiplied by its sign of
             // +1 or -1. This step runs only after pointIndex < count has been checked, so the
             // index is in range.
-            xs[pointIndex] = TraceOperationRelationProcessingExclusiveTask(points[pointIndex], axisX) * signX;
-            ys[pointIndex] = TraceOperationRelationProcessingExclusiveTask(points[pointIndex], axisY) * signY;
+            xs[pointIndex] = ReadPointCoordinate(points[pointIndex], axisX) * signX;
+            ys[pointIndex] = ReadPointCoordinate(points[pointIndex], axisY) * signY;
 
             int next = pointIndex + 1;
             pointIndex = next;
@@ -341,7 +341,7 @@ namespace HostDllCharTypeInfo
             axisY = best;
 
             // As with the X sign check, a NaN result takes the negative branch (state 9).
-            int nextState = !(setMessageMLangEncoder(yDirection, axisY) >= 0.0) ? 9 : 8;
+            int nextState = !(ReadVectorCoordinate(yDirection, axisY) >= 0.0) ? 9 : 8;
             state = nextState;
         }
 
@@ -518,7 +518,7 @@ namespace HostDllCharTypeInfo
 
             // This test is written as < 0.0, unlike the earlier sign checks. Here a NaN result
             // goes to state 13, together with the non-negative values.
-            int nextState = setMessageMLangEncoder(yDirection, axisY) < 0.0 ? 14 : 13;
+            int nextState = ReadVectorCoordinate(yDirection, axisY) < 0.0 ? 14 : 13;
             state = nextState;
         }
 
@@ -559,7 +559,7 @@ namespace HostDllCharTypeInfo
 
         private static Comparison<ProjectedItem> GetFirstComparison()
         {
-            return ComparisonCache.CustomAttributeFormatExceptiongetMethodImplementationFlags;
+            return ComparisonCache.ByFirstComparison;
         }
 
         /// <summary>
@@ -568,9 +568,9 @@ namespace HostDllCharTypeInfo
         /// </summary>
         internal class ProjectedItem
         {
-            public double GetChildrenPositionForElementReadTimeout;
-            public double RuntimeParameterInfoIsBitOperatingSystem;
-            public int INVOCATIONFLAGSISCTORgetPriority;
+            public double ProjectedFirst;
+            public double ProjectedSecond;
+            public int ProjectedIndex;
             private static nint[] helpers;
             static ProjectedItem() => InitHelpers();
 
@@ -582,7 +582,7 @@ namespace HostDllCharTypeInfo
             /// <summary>
             /// The constructor body: the values are set by the order that makes the item.
             /// </summary>
-            private static void ExceptionFromErrorCodeCreateLink(object value1)
+            private static void InitializeProjectedItem(object value1)
             {
             }
 
@@ -590,21 +590,21 @@ namespace HostDllCharTypeInfo
             {
                 helpers = new nint[1]
                 {
-                     (nint)(delegate*<object, void>)(&ExceptionFromErrorCodeCreateLink)
+                     (nint)(delegate*<object, void>)(&InitializeProjectedItem)
                 };
             }
         }
 
         /// <summary>
         /// Holds the two Comparison delegates that GetFirstComparison and GetSecondComparison
-        /// return. EqualsTaskToApm is the one shared instance.
+        /// return. SharedComparisonCache is the one shared instance.
         /// </summary>
         [Serializable]
         private sealed class ComparisonCache
         {
-            public static readonly ComparisonCache EqualsTaskToApm = new ComparisonCache();
-            public static Comparison<ProjectedItem> CustomAttributeFormatExceptiongetMethodImplementationFlags;
-            public static Comparison<ProjectedItem> CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGTYPEFLAGFREPLACEABLE;
+            public static readonly ComparisonCache SharedComparisonCache = new ComparisonCache();
+            public static Comparison<ProjectedItem> ByFirstComparison;
+            public static Comparison<ProjectedItem> BySecondComparison;
             private static nint[] factoryHelpers;
             private static nint[] callbackHelpers;
             private static nint[] helperTable3;
@@ -618,8 +618,8 @@ namespace HostDllCharTypeInfo
             {
                 InitFactoryHelpers();
                 InitCallbackHelpers();
-                CustomAttributeFormatExceptiongetMethodImplementationFlags = ((delegate*<object, nint, Comparison<ProjectedItem>>)groupingHelpers[16])(null, (nint)(delegate*<ProjectedItem, ProjectedItem, int>)(&CompareByFirst));
-                CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGTYPEFLAGFREPLACEABLE = ((delegate*<object, nint, Comparison<ProjectedItem>>)groupingHelpers[16])(null, (nint)(delegate*<ProjectedItem, ProjectedItem, int>)(&CompareBySecond));
+                ByFirstComparison = ((delegate*<object, nint, Comparison<ProjectedItem>>)groupingHelpers[16])(null, (nint)(delegate*<ProjectedItem, ProjectedItem, int>)(&CompareByFirst));
+                BySecondComparison = ((delegate*<object, nint, Comparison<ProjectedItem>>)groupingHelpers[16])(null, (nint)(delegate*<ProjectedItem, ProjectedItem, int>)(&CompareBySecond));
             }
 
             private static int CompareByFirst(ProjectedItem value1, ProjectedItem value2)
@@ -682,12 +682,12 @@ namespace HostDllCharTypeInfo
 
                 ProjectedItem value2 = (ProjectedItem)value1;
 
-                return ref value2.GetChildrenPositionForElementReadTimeout;
+                return ref value2.ProjectedFirst;
             }
 
             private static double ReadFirst(ProjectedItem value1)
             {
-                return value1.GetChildrenPositionForElementReadTimeout;
+                return value1.ProjectedFirst;
             }
 
             /// <summary>
@@ -704,12 +704,12 @@ namespace HostDllCharTypeInfo
 
                 ProjectedItem value2 = (ProjectedItem)value1;
 
-                return ref value2.RuntimeParameterInfoIsBitOperatingSystem;
+                return ref value2.ProjectedSecond;
             }
 
             private static double ReadSecond(ProjectedItem value1)
             {
-                return value1.RuntimeParameterInfoIsBitOperatingSystem;
+                return value1.ProjectedSecond;
             }
 
             private static ref int RefIndex(object value1, nint method, object[] arguments, int[] indices)
@@ -717,12 +717,12 @@ namespace HostDllCharTypeInfo
 
                 ProjectedItem value2 = (ProjectedItem)value1;
 
-                return ref value2.INVOCATIONFLAGSISCTORgetPriority;
+                return ref value2.ProjectedIndex;
             }
 
             private static int ReadIndex(ProjectedItem value1)
             {
-                return value1.INVOCATIONFLAGSISCTORgetPriority;
+                return value1.ProjectedIndex;
             }
 
             private static int CompareIndex(ref int value1, int value2)
@@ -735,12 +735,12 @@ namespace HostDllCharTypeInfo
 
                 ProjectedItem value2 = (ProjectedItem)value1;
 
-                return ref value2.RuntimeParameterInfoIsBitOperatingSystem;
+                return ref value2.ProjectedSecond;
             }
 
             private static double ReadSecondAgain(ProjectedItem value1)
             {
-                return value1.RuntimeParameterInfoIsBitOperatingSystem;
+                return value1.ProjectedSecond;
             }
 
             private static int CompareSecond(ref double value1, double value2)
@@ -753,12 +753,12 @@ namespace HostDllCharTypeInfo
 
                 ProjectedItem value2 = (ProjectedItem)value1;
 
-                return ref value2.INVOCATIONFLAGSISCTORgetPriority;
+                return ref value2.ProjectedIndex;
             }
 
             private static int ReadIndexAgain(ProjectedItem value1)
             {
-                return value1.INVOCATIONFLAGSISCTORgetPriority;
+                return value1.ProjectedIndex;
             }
 
             private static int CompareIndexAgain(ref int value1, int value2)
@@ -785,7 +785,7 @@ namespace HostDllCharTypeInfo
 
         private static double GetProjectedX(ProjectedItem value1)
         {
-            return value1.GetChildrenPositionForElementReadTimeout;
+            return value1.ProjectedFirst;
         }
 
         /// <summary>
@@ -799,7 +799,7 @@ namespace HostDllCharTypeInfo
 
         private static Comparison<ProjectedItem> GetSecondComparison()
         {
-            return ComparisonCache.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGTYPEFLAGFREPLACEABLE;
+            return ComparisonCache.BySecondComparison;
         }
 
         /// <summary>
@@ -817,12 +817,12 @@ namespace HostDllCharTypeInfo
 
         private static ComparisonCache GetComparisonCache()
         {
-            return ComparisonCache.EqualsTaskToApm;
+            return ComparisonCache.SharedComparisonCache;
         }
 
         private static int GetProjectedIndex(ProjectedItem value1)
         {
-            return value1.INVOCATIONFLAGSISCTORgetPriority;
+            return value1.ProjectedIndex;
         }
 
         private static void AddIndex(List<int> value1, int value2)
@@ -911,7 +911,7 @@ namespace HostDllCharTypeInfo
 
         private static void ProjectPoints(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, ref double[] value3, ref double[] value4)
         {
-            DeploymentMetadataDeploymentProviderCodebaseTotalHours(value1, value2, out value3, out value4);
+            RunProjectionSteps(value1, value2, out value3, out value4);
         }
 
 
@@ -935,7 +935,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static List<List<int>> GroupByTolerance(List<ProjectedItem> value1, double value2)
         {
-            return simpleBodyPrimaryIdentitySelector(value1, value2);
+            return GroupProjectedIntoRows(value1, value2);
         }
 
         private static List<int> NewIntList(int value1)
@@ -995,7 +995,7 @@ namespace HostDllCharTypeInfo
 
         private static void ProjectPointList(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, ref double[] value3, ref double[] value4)
         {
-            DeploymentMetadataDeploymentProviderCodebaseTotalHours(value1, value2, out value3, out value4);
+            RunProjectionSteps(value1, value2, out value3, out value4);
         }
 
         private static int CountPointItems(List<Point3d> value1)
@@ -1090,7 +1090,7 @@ namespace HostDllCharTypeInfo
 
         private static List<List<int>> GroupProjected(List<ProjectedItem> value1, double value2)
         {
-            return simpleBodyPrimaryIdentitySelector(value1, value2);
+            return GroupProjectedIntoRows(value1, value2);
         }
 
         private static List<int> CreateIntList(int value1)
@@ -1125,7 +1125,7 @@ namespace HostDllCharTypeInfo
 
         private static List<string> SplitNames(string value1)
         {
-            return SectionNameRenewalTime(value1);
+            return SplitItemNames(value1);
         }
 
         private static Dictionary<string, int> NewHandleMap()
@@ -1347,7 +1347,7 @@ namespace HostDllCharTypeInfo
 
         private static double ComputeSelectionValue(List<TokenizerFreeBufferNull.LayoutWorkItem> value1)
         {
-            return GetEnvironmentVariableid(value1);
+            return ComputeRowTolerance(value1);
         }
 
         private static string GetOptionText(AutoCadPlugin.Settings value1)
@@ -1356,17 +1356,17 @@ namespace HostDllCharTypeInfo
         }
         private static int[] OrderByNames(List<TokenizerFreeBufferNull.LayoutWorkItem> value1, string value2)
         {
-            return MyVideosReadInt(value1, value2);
+            return OrderItemsByNames(value1, value2);
         }
 
         private static int[] OrderFromPoint(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, Point3d? value3)
         {
-            return setIterationCountPowerUser(value1, value2, value3);
+            return OrderNearestFirst(value1, value2, value3);
         }
 
         private static int[] OrderByDirection(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, double value3, Vector3d? value4, Vector3d? value5)
         {
-            return getPaddinggetMaxDegreeOfParallelism(value1, value2, value3, value4, value5);
+            return OrderRowsByDirection(value1, value2, value3, value4, value5);
         }
 
         private static int MinInt(int value1, int value2)
@@ -1376,7 +1376,7 @@ namespace HostDllCharTypeInfo
 
         private static int[] OrderByGrid(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, int value3, double value4)
         {
-            return FAppObjectSetSymCustomAttribute(value1, value2, value3, value4);
+            return OrderPointsInGrid(value1, value2, value3, value4);
         }
 
         private static bool GetOptionFlag(AutoCadPlugin.Settings value1)
@@ -1647,15 +1647,15 @@ namespace HostDllCharTypeInfo
             {
                 ((delegate*<void>)initializers[i])();
             }
-            transitionTable = ((delegate*<int, int, int[,]>)initializers[10])(getExceptionTypeTokenSetWinContextInIDispatchAttribute, ControlgetHashSize);
+            transitionTable = ((delegate*<int, int, int[,]>)initializers[10])(TransitionTableRows, TransitionTableColumns);
         }
 
-        private static unsafe double TraceOperationRelationProcessingExclusiveTask(Point3d value1, int value2)
+        private static unsafe double ReadPointCoordinate(Point3d value1, int value2)
         {
             return ((delegate*<ref Point3d, double>)helperTable3[value2])(ref value1);
         }
 
-        private static unsafe double setMessageMLangEncoder(Vector3d value1, int value2)
+        private static unsafe double ReadVectorCoordinate(Vector3d value1, int value2)
         {
             return ((delegate*<ref Vector3d, double>)helperTable3[3 + value2])(ref value1);
         }
@@ -1664,7 +1664,7 @@ namespace HostDllCharTypeInfo
         /// Runs the projection steps from state 0 until StepFinish sets exitState: each point's
         /// coordinates on the world axes nearest the frame's two directions, with their signs.
         /// </summary>
-        private static unsafe void DeploymentMetadataDeploymentProviderCodebaseTotalHours(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, out double[] value3, out double[] value4)
+        private static unsafe void RunProjectionSteps(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, out double[] value3, out double[] value4)
         {
             int state = 0, exitState = -1, reserved = 0, count = 0, axisX = 0, axisY = 0, bestAxis = 0, axis = 0, orderIndex = 0, pointIndex = 0;
             double signX = 0, signY = 0;
@@ -1683,7 +1683,7 @@ namespace HostDllCharTypeInfo
         /// Rows of items: sorted by the first value, a row takes the items within the tolerance of
         /// its first one; each row is sorted by the second value. Gives the item indices per row.
         /// </summary>
-        private static unsafe List<List<int>> simpleBodyPrimaryIdentitySelector(List<ProjectedItem> value1, double value2)
+        private static unsafe List<List<int>> GroupProjectedIntoRows(List<ProjectedItem> value1, double value2)
         {
             var sorted = ((delegate*<IEnumerable<ProjectedItem>, List<ProjectedItem>>)groupingHelpers[0])(value1);
             ((delegate*<ComparisonCache>)groupingHelpers[2])();
@@ -1717,7 +1717,7 @@ namespace HostDllCharTypeInfo
         /// The names in a text: split at commas, semicolons and spaces, trimmed, lower case, each
         /// once, empty parts left out.
         /// </summary>
-        internal static unsafe List<string> SectionNameRenewalTime(string value1)
+        internal static unsafe List<string> SplitItemNames(string value1)
         {
             var names = ((delegate*<List<string>>)stringHelpers[0])();
             if (((delegate*<string, bool>)stringHelpers[1])(value1))
@@ -1742,7 +1742,7 @@ namespace HostDllCharTypeInfo
         /// The items named in the text (by the handle of one of their entities) first, in the
         /// text's order, then the others in their own order.
         /// </summary>
-        private static unsafe int[] MyVideosReadInt(List<TokenizerFreeBufferNull.LayoutWorkItem> value1, string value2)
+        private static unsafe int[] OrderItemsByNames(List<TokenizerFreeBufferNull.LayoutWorkItem> value1, string value2)
         {
             int count = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)helperTable4[0])(value1);
             var names = ((delegate*<string, List<string>>)helperTable4[1])(value2);
@@ -1784,7 +1784,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// Nearest first from the point, or from the frame's origin when there is none.
         /// </summary>
-        private static unsafe int[] setIterationCountPowerUser(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, Point3d? value3)
+        private static unsafe int[] OrderNearestFirst(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, Point3d? value3)
         {
             int count = ((delegate*<List<Point3d>, int>)helperTable6[0])(value1);
             var from = ((delegate*<ref Point3d?, bool>)helperTable6[1])(ref value3) ? ((delegate*<ref Point3d?, Point3d>)helperTable6[3])(ref value3) : ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d>)helperTable6[5])(value2);
@@ -1803,7 +1803,7 @@ namespace HostDllCharTypeInfo
         /// Rows across the first direction (within the tolerance), each row along the second; the
         /// directions default to the frame's and are normalised.
         /// </summary>
-        private static unsafe int[] getPaddinggetMaxDegreeOfParallelism(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, double value3, Vector3d? value4, Vector3d? value5)
+        private static unsafe int[] OrderRowsByDirection(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, double value3, Vector3d? value4, Vector3d? value5)
         {
             var firstDirection = ((delegate*<ref Vector3d?, bool>)helperTable8[1])(ref value4) ? ((delegate*<ref Vector3d?, Vector3d>)helperTable8[2])(ref value4) : ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)helperTable8[3])(value2);
             var secondDirection = ((delegate*<ref Vector3d?, bool>)helperTable8[1])(ref value5) ? ((delegate*<ref Vector3d?, Vector3d>)helperTable8[2])(ref value5) : ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)helperTable8[4])(value2);
@@ -1816,9 +1816,9 @@ namespace HostDllCharTypeInfo
             {
                 cachedVector = ((delegate*<Point3d, Point3d, Vector3d>)helperTable8[9])(((delegate*<List<Point3d>, int, Point3d>)helperTable8[8])(value1, i), cachedOrigin);
                 var item = ((delegate*<ProjectedItem>)helperTable8[12])();
-                item.GetChildrenPositionForElementReadTimeout = -((delegate*<ref Vector3d, Vector3d, double>)helperTable8[10])(ref cachedVector, firstDirection);
-                item.RuntimeParameterInfoIsBitOperatingSystem = ((delegate*<ref Vector3d, Vector3d, double>)helperTable8[10])(ref cachedVector, secondDirection);
-                item.INVOCATIONFLAGSISCTORgetPriority = i;
+                item.ProjectedFirst = -((delegate*<ref Vector3d, Vector3d, double>)helperTable8[10])(ref cachedVector, firstDirection);
+                item.ProjectedSecond = ((delegate*<ref Vector3d, Vector3d, double>)helperTable8[10])(ref cachedVector, secondDirection);
+                item.ProjectedIndex = i;
                 ((delegate*<List<ProjectedItem>, ProjectedItem, void>)helperTable8[13])(projected, item);
             }
             var groups = ((delegate*<List<ProjectedItem>, double, List<List<int>>>)helperTable8[14])(projected, value3);
@@ -1836,7 +1836,7 @@ namespace HostDllCharTypeInfo
         /// tolerance, top row first, each left to right; the column count is not needed to read
         /// the rows.
         /// </summary>
-        private static unsafe int[] FAppObjectSetSymCustomAttribute(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, int value3, double value4)
+        private static unsafe int[] OrderPointsInGrid(List<Point3d> value1, RalneZa_Template_NoNetLoad.Geometry.LocalFrame value2, int value3, double value4)
         {
             int count = ((delegate*<List<Point3d>, int>)helperTable9[0])(value1);
             double[] xs = null, ys = null;
@@ -1845,9 +1845,9 @@ namespace HostDllCharTypeInfo
             for (int i = 0; i < count; i++)
             {
                 var item = ((delegate*<ProjectedItem>)helperTable9[3])();
-                item.GetChildrenPositionForElementReadTimeout = -ys[i];
-                item.RuntimeParameterInfoIsBitOperatingSystem = xs[i];
-                item.INVOCATIONFLAGSISCTORgetPriority = i;
+                item.ProjectedFirst = -ys[i];
+                item.ProjectedSecond = xs[i];
+                item.ProjectedIndex = i;
                 ((delegate*<List<ProjectedItem>, ProjectedItem, void>)helperTable9[4])(projected, item);
             }
             var groups = ((delegate*<List<ProjectedItem>, double, List<List<int>>>)helperTable9[5])(projected, value4);
@@ -1864,7 +1864,7 @@ namespace HostDllCharTypeInfo
         /// Half the smallest of the items' larger sizes: the tolerance within which two items
         /// count as one row. 0 without items.
         /// </summary>
-        private static unsafe double GetEnvironmentVariableid(List<TokenizerFreeBufferNull.LayoutWorkItem> value1)
+        private static unsafe double ComputeRowTolerance(List<TokenizerFreeBufferNull.LayoutWorkItem> value1)
         {
             int count = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int>)entityHelpers[5])(value1);
             if (count == 0)
@@ -1905,7 +1905,7 @@ namespace HostDllCharTypeInfo
                     order = ((delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d?, int[]>)selectionHelpers[11])(centers, frame, point);
                     break;
                 case 2:
-                    order = ((delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, int, double, int[]>)selectionHelpers[14])(centers, frame, ((delegate*<int, int, int>)selectionHelpers[13])(count, ControlgetHashSize), tolerance);
+                    order = ((delegate*<List<Point3d>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, int, double, int[]>)selectionHelpers[14])(centers, frame, ((delegate*<int, int, int>)selectionHelpers[13])(count, TransitionTableColumns), tolerance);
                     break;
                 case 3:
                     order = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, string, int[]>)selectionHelpers[10])(items, ((delegate*<AutoCadPlugin.Settings, string>)selectionHelpers[9])(options));

@@ -20,42 +20,42 @@ namespace HostDllCharTypeInfo
         private static nint[] layerTable;
         private static nint[] styleInfoTable;
         private static FontDescriptor fontA;
-        private static nint[] callTableA;
+        private static nint[] textStyleStepTable;
         private static FontDescriptor fontB;
-        private static nint[] callTableB;
+        private static nint[] styleFontNameTable;
         private static nint[] fontFileTable;
-        private static nint[] callTableC;
+        private static nint[] labelTextTable;
         private static ObjectId objectIdA;
         private static nint[] dimStyleTable;
         private static nint[] dimSettingTable;
         private static nint[] lineTable;
         private static nint[] polylineTable;
         private static ObjectId objectIdB;
-        private static nint[] callTableD;
+        private static nint[] alignedDimensionTable;
         private static Vector3d vectorA;
         private static Point3d pointA;
         private static Point2d point2dA;
-        private static nint[] callTableE;
+        private static nint[] entityCopyTable;
         private static Extents3d extentsA;
         private static ObjectId objectIdC;
         private static Vector3d vectorB;
-        private static nint[] callTableF;
+        private static nint[] idGroupTable;
         private static ObjectId objectIdD;
         private static DateTime timestampA;
-        private static nint[] callTableG;
-        private static nint[] callTableH;
-        private static nint[] callTableI;
-        private static nint[] callTableJ;
+        private static nint[] labelFormatTable;
+        private static nint[] boxCornerTable;
+        private static nint[] centerCrossTable;
+        private static nint[] drawLayoutTable;
         private static Vector3d vectorC;
         private static Point3d pointB;
-        private static nint[] callTableK;
+        private static nint[] emptyDrawerTableK;
         private static ObjectId objectIdE;
         private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame frameA;
         private static ObjectId? optionalObjectId;
         private static Point3d pointC;
         private static Point2d point2dB;
         private static Vector3d vectorD;
-        private static nint[] callTableL;
+        private static nint[] emptyDrawerTableL;
 
         /// <summary>
         /// Throws NullReferenceException for null; the IsNullOrEmpty helpers test for that first.
@@ -95,17 +95,17 @@ namespace HostDllCharTypeInfo
 
         private static ObjectId StepOpenTextStyleTable(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
-            // info is built from fontFile before the table is read; its RecoverRSACspObject is the
+            // info is built from fontFile before the table is read; its RequestedStyleName is the
             // style name used by the Has test below, by the lookup in StepCompareExistingStyle and
             // as the start of the name built in StepBuildStyleName.
-            info = LayoutDrawer.IndexOfValueContractClassForAttribute(fontFile);
+            info = LayoutDrawer.MakeTextStyleRequestForFont(fontFile);
             // Opened ForRead with openErased false; adding a new style record to this table would
             // first need UpgradeOpen.
             table = (TextStyleTable)transaction.GetObject(database.TextStyleTableId, OpenMode.ForRead, false);
 
             // Branches on whether the style name is already in the table: a present name gives
             // state 4, an absent one gives 1 * 11 + 4 = 15.
-            state = (table.Has(info.RecoverRSACspObject) ? 0 : 1) * 11 + 4;
+            state = (table.Has(info.RequestedStyleName) ? 0 : 1) * 11 + 4;
 
             return default(ObjectId);
         }
@@ -148,7 +148,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static string[] GetSecondFileList(LayoutDrawer.TextStyleRequest info)
         {
-            return info.TokenImpersonationNested;
+            return info.RequestedAlternateFonts;
         }
 
         private static int GetNameLength(string text)
@@ -256,13 +256,13 @@ namespace HostDllCharTypeInfo
 
         private static ObjectId StepBuildStyleName(ref int state, ref int exitState, ref int nextState, System.Exception error, ref object scratch, ref ObjectId resultId, ref TextStyleTableRecord record, ref ObjectId existingId, ref LayoutDrawer.TextStyleRequest info, ref TextStyleTable table, ref ObjectId styleId, ref TextStyleTableRecord style, ref bool needsUpdate, ref TextStyleTableRecord newStyle, ref string styleName, string fontFile, Database database, Transaction transaction)
         {
-            string baseName = info.RecoverRSACspObject;
+            string baseName = info.RequestedStyleName;
             char[] opening = new char[1];
             scratch = opening;
             ((char[])scratch)[0] = (char)(192 ^ 65480);
             string openingText = new string(opening);
             // Reads from style, so style has to hold an opened record when this step runs.
-            string fileTitle = SpinWaitSingleArrayTypeInfo(style);
+            string fileTitle = GetStyleFontTitle(style);
             char[] closing = new char[1];
             scratch = closing;
             ((char[])scratch)[0] = (char)(32 ^ 65321);
@@ -375,23 +375,23 @@ namespace HostDllCharTypeInfo
         /// </summary>
         static LayoutDrawer()
         {
-            DataPointerResourceExposureLevel();
-            MissingMemberExceptionRevertAll();
-            SoapTimeDisallowCodeDownload();
-            IsolatedStorageFilePermissionAttributesetInputEncoding();
-            TopIActContext();
-            GetStringConstantCreateDecryptor();
-            setMayLeakOnAbortCheckSumAlgorithmId();
-            SoapLanguageSynchronizationContextAwaitTaskContinuation();
-            PostconditionOnExceptionFileSourcePath();
-            InArgsCheckLevel();
+            InitTextStyleStepTable();
+            InitStyleFontNameTable();
+            InitLabelTextTable();
+            InitAlignedDimensionTable();
+            InitEntityCopyTable();
+            InitIdGroupTable();
+            InitLabelFormatTable();
+            InitBoxCornerTable();
+            InitCenterCrossTable();
+            InitDrawLayoutTable();
             InitPolylineTable();
             InitLineTable();
             InitDimSettingTable();
             InitDimStyleTable();
             InitFontFileTable();
-            getClaimsPrincipalSelectorGetNonZeroBytes();
-            MonitoringSurvivedMemorySizeImageRuntimeVersion();
+            InitEmptyDrawerTableK();
+            InitEmptyDrawerTableL();
             InitStyleInfoTable();
             InitLayerTable();
             InitStringTable();
@@ -466,12 +466,12 @@ namespace HostDllCharTypeInfo
         /// </summary>
         private static string[] GetFirstFileList(LayoutDrawer.TextStyleRequest info)
         {
-            return info.FusionPreLoad;
+            return info.RequestedFontFiles;
         }
 
         private static string[] GetFirstFileListAlt(LayoutDrawer.TextStyleRequest info)
         {
-            return info.FusionPreLoad;
+            return info.RequestedFontFiles;
         }
 
         /// <summary>
@@ -490,7 +490,7 @@ namespace HostDllCharTypeInfo
 
         private static string ResolveLayerName(string name)
         {
-            return ResourceTypeCodeWindowsSubAuthority(name);
+            return CleanSymbolLayerName(name);
         }
 
         private static ObjectId GetLayerId(SymbolTable table, string name)
@@ -610,7 +610,7 @@ namespace HostDllCharTypeInfo
 
         private static bool StyleMatchesInfo(TextStyleTableRecord style, LayoutDrawer.TextStyleRequest info)
         {
-            return CheckTypeSecurityTEraToken(style, info);
+            return StyleUsesRequestedFont(style, info);
         }
 
         private static int GetValueLength(string text)
@@ -622,11 +622,11 @@ namespace HostDllCharTypeInfo
         {
             // The indexer throws for a name not in the table, so this step is only valid once the
             // Has test in StepOpenTextStyleTable has found the same name.
-            styleId = table[info.RecoverRSACspObject];
+            styleId = table[info.RequestedStyleName];
             style = (TextStyleTableRecord)transaction.GetObject(styleId, OpenMode.ForRead, false);
             // needsUpdate is the negation of the match test, so a style that already matches info
             // is not marked. styleId and style stay set for the steps that follow.
-            needsUpdate = !CheckTypeSecurityTEraToken(style, info);
+            needsUpdate = !StyleUsesRequestedFont(style, info);
             // Always continues at state 5, whatever needsUpdate became.
             state = 5;
 
@@ -645,7 +645,7 @@ namespace HostDllCharTypeInfo
             // to write before any property is changed; changing a property on an object opened
             // only for read throws.
             style.UpgradeOpen();
-            LayoutDrawer.SparselyPopulatedArrayDependentOSMetadataMinorVersion(style, info);
+            LayoutDrawer.ApplyRequestedFontToStyle(style, info);
             // Runs after the style data from info is applied, so whatever XScale that call leaves
             // behind is replaced by exactly 1.0.
             style.XScale = 1.0;
@@ -680,7 +680,7 @@ namespace HostDllCharTypeInfo
 
         private static void ApplyDimStyleSettings(DimStyleTableRecord record, double textHeight, bool flag, AutoCadPlugin.Settings settings)
         {
-            LayoutDrawer.IDRoleRevisionVersion(record, textHeight, flag, settings);
+            LayoutDrawer.WriteDimStyleValues(record, textHeight, flag, settings);
         }
 
         private static void UpgradeDimStyleTable(DBObject obj)
@@ -1083,7 +1083,7 @@ namespace HostDllCharTypeInfo
         {
             // styleName is an out argument of the called method, so whatever the caller passed in
             // is always overwritten.
-            return LayoutDrawer.getMethodChannelServices(database, transaction, fontFile, out styleName);
+            return LayoutDrawer.RunTextStyleSteps(database, transaction, fontFile, out styleName);
         }
 
         private static void SetTextStyle(DBText text, ObjectId styleId)
@@ -1280,7 +1280,7 @@ namespace HostDllCharTypeInfo
             return context.HostTransaction;
         }
 
-        private static bool GetSettingFlagA(AutoCadPlugin.Settings settings)
+        private static bool ReadWholeNumbersFlag(AutoCadPlugin.Settings settings)
         {
             return settings.XmlNamespaceAssemblyTargetedPatchBandAttribute;
         }
@@ -1573,7 +1573,7 @@ namespace HostDllCharTypeInfo
             return SelmeTix.PardortaRexvokeCollectFromClientContext.ItemCollector.FormatLengthValue(value, flag);
         }
 
-        private static bool GetSettingFlagB(AutoCadPlugin.Settings settings)
+        private static bool ReadLabelSizesFlag(AutoCadPlugin.Settings settings)
         {
             return settings.getWindowsInternalApplicationIdentityHelper;
         }
@@ -1583,12 +1583,12 @@ namespace HostDllCharTypeInfo
             return string.Concat(parts);
         }
 
-        private static bool GetSettingFlagC(AutoCadPlugin.Settings settings)
+        private static bool ReadLabelTextFlag(AutoCadPlugin.Settings settings)
         {
             return settings.MuiResourceIdLookupMapEntryGuidArray;
         }
 
-        private static string GetSettingText(AutoCadPlugin.Settings settings)
+        private static string ReadLabelTextSetting(AutoCadPlugin.Settings settings)
         {
             return settings.IsUsedUpCSTRMarshaler;
         }
@@ -1717,14 +1717,14 @@ namespace HostDllCharTypeInfo
             return context.HostTransaction;
         }
 
-        private static string GetSettingTextB(AutoCadPlugin.Settings settings)
+        private static string ReadLayerNameSetting(AutoCadPlugin.Settings settings)
         {
             return settings.ParallelLoopStategetFlowControl;
         }
 
         private static ObjectId EnsureLayer(Database database, Transaction transaction, string name)
         {
-            return LayoutDrawer.LegacyEvidenceWrapperKeyHandle(database, transaction, name);
+            return LayoutDrawer.FindOrAddLayer(database, transaction, name);
         }
 
         private static string DescribeDatabase(Database database)
@@ -1732,22 +1732,22 @@ namespace HostDllCharTypeInfo
             return SelmeTix.PardortaRexvokeCollectFromClientContext.ItemCollector.GetDrawingFileName(database);
         }
 
-        private static bool GetSettingFlagAAlt(AutoCadPlugin.Settings settings)
+        private static bool ReadWholeNumbersFlagAlt(AutoCadPlugin.Settings settings)
         {
             return settings.XmlNamespaceAssemblyTargetedPatchBandAttribute;
         }
 
-        private static double GetPlanValueA(LayoutPlan plan)
+        private static double GetPlanCoveredArea(LayoutPlan plan)
         {
             return plan.CoveredArea;
         }
 
-        private static double GetSettingValueA(AutoCadPlugin.Settings settings)
+        private static double ReadTextHeightSetting(AutoCadPlugin.Settings settings)
         {
             return settings.MVarReleaseComObject;
         }
 
-        private static string GetSettingTextC(AutoCadPlugin.Settings settings)
+        private static string ReadFontFileSetting(AutoCadPlugin.Settings settings)
         {
             return settings.GetRequestStreamIndexOf;
         }
@@ -1760,7 +1760,7 @@ namespace HostDllCharTypeInfo
         private static ObjectId EnsureTextStyleAlt(Database database, Transaction transaction, string fontFile, ref string styleName)
         {
             // Same as EnsureTextStyle, including the overwritten styleName.
-            return LayoutDrawer.getMethodChannelServices(database, transaction, fontFile, out styleName);
+            return LayoutDrawer.RunTextStyleSteps(database, transaction, fontFile, out styleName);
         }
 
         private static string GetErrorMessage(System.Exception error)
@@ -1810,7 +1810,7 @@ namespace HostDllCharTypeInfo
 
         private static List<ObjectId> CopyItem(TokenizerFreeBufferNull.DocumentScope context, ObjectId sourceId, Matrix3d matrix, ObjectId layerId, TokenizerFreeBufferNull.DrawingSummary result)
         {
-            return MkrefanysetZone(context, sourceId, matrix, layerId, result);
+            return CopyEntityToModelSpace(context, sourceId, matrix, layerId, result);
         }
 
         private static int GetResultCountB(TokenizerFreeBufferNull.DrawingSummary result)
@@ -1857,7 +1857,7 @@ namespace HostDllCharTypeInfo
             return frame.XAxis;
         }
 
-        private static bool GetSettingFlagD(AutoCadPlugin.Settings settings)
+        private static bool ReadDrawOutlineFlag(AutoCadPlugin.Settings settings)
         {
             return settings.getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI;
         }
@@ -1879,12 +1879,12 @@ namespace HostDllCharTypeInfo
 
         private static Point3d[] BuildOutline(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double width, double depth, double height)
         {
-            return SetGroupFreeHGlobal(frame, width, depth, height);
+            return GetFrameBaseCorners(frame, width, depth, height);
         }
 
         private static void DrawOutline(TokenizerFreeBufferNull.DocumentScope context, Point3d[] points, bool closed, ObjectId layerId)
         {
-            GetRangesCMSFILEWRITABLETYPE(context, points, closed, layerId);
+            AddPolyline3dToModelSpace(context, points, closed, layerId);
         }
 
         private static int GetResultCountC(TokenizerFreeBufferNull.DrawingSummary result)
@@ -1892,7 +1892,7 @@ namespace HostDllCharTypeInfo
             return result.DrawnOutlineCount;
         }
 
-        private static bool GetSettingFlagE(AutoCadPlugin.Settings settings)
+        private static bool ReadDrawBoxFacesFlag(AutoCadPlugin.Settings settings)
         {
             return settings.EnumerableDropIndicesNoKey;
         }
@@ -1904,7 +1904,7 @@ namespace HostDllCharTypeInfo
 
         private static List<Point3d[]> BuildFaces(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double width, double depth, double height)
         {
-            return LIBFLAGSCreateCustomTimeZone(frame, width, depth, height);
+            return GetFrameBoxFaces(frame, width, depth, height);
         }
 
         private static Point3d[] GetFaceAt(List<Point3d[]> faces, int index)
@@ -1919,7 +1919,7 @@ namespace HostDllCharTypeInfo
 
         private static ObjectId DrawSegment(TokenizerFreeBufferNull.DocumentScope context, Point3d start, Point3d end, ObjectId layerId, ObjectId? groupId)
         {
-            return BufferLdfld(context, start, end, layerId, groupId);
+            return AddLineToModelSpace(context, start, end, layerId, groupId);
         }
 
         private static int GetResultCountD(TokenizerFreeBufferNull.DrawingSummary result)
@@ -1932,7 +1932,7 @@ namespace HostDllCharTypeInfo
             return faces.Count;
         }
 
-        private static bool GetSettingFlagF(AutoCadPlugin.Settings settings)
+        private static bool ReadDrawDimensionsFlag(AutoCadPlugin.Settings settings)
         {
             return settings.TrimValuesAndNames;
         }
@@ -1957,7 +1957,7 @@ namespace HostDllCharTypeInfo
             return frame.PointAt(x, y);
         }
 
-        private static double GetSettingValueB(AutoCadPlugin.Settings settings)
+        private static double ReadDimensionDistanceSetting(AutoCadPlugin.Settings settings)
         {
             return settings.getDirectoryNamePermissionRequestEvidence;
         }
@@ -1971,7 +1971,7 @@ namespace HostDllCharTypeInfo
 
         private static ObjectId DrawDimension(TokenizerFreeBufferNull.DocumentScope context, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Point3d start, Point3d end, double distance, ObjectId layerId, AutoCadPlugin.Settings settings, double textHeight, Point2d? offset)
         {
-            return LayoutDrawer.DecoderFallbackExceptionIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION(context, frame, start, end, distance, layerId, settings, textHeight, offset);
+            return LayoutDrawer.AddAlignedDimensionToModelSpace(context, frame, start, end, distance, layerId, settings, textHeight, offset);
         }
 
         private static bool IsIdNull(ref ObjectId id)
@@ -1984,12 +1984,12 @@ namespace HostDllCharTypeInfo
             return result.DrawnDimensionCount;
         }
 
-        private static bool GetSettingFlagCAlt(AutoCadPlugin.Settings settings)
+        private static bool ReadLabelTextFlagAlt(AutoCadPlugin.Settings settings)
         {
             return settings.MuiResourceIdLookupMapEntryGuidArray;
         }
 
-        private static bool GetSettingFlagBAlt(AutoCadPlugin.Settings settings)
+        private static bool ReadLabelSizesFlagAlt(AutoCadPlugin.Settings settings)
         {
             return settings.getWindowsInternalApplicationIdentityHelper;
         }
@@ -2004,12 +2004,12 @@ namespace HostDllCharTypeInfo
 
         private static string BuildLabel(AutoCadPlugin.Settings settings, int index, double width, double depth, double height, bool flag, string prefix)
         {
-            return LayoutDrawer.IsNumberSIDANDATTRIBUTES(settings, index, width, depth, height, flag, prefix);
+            return LayoutDrawer.BuildItemLabelText(settings, index, width, depth, height, flag, prefix);
         }
 
         private static ObjectId DrawLabel(TokenizerFreeBufferNull.DocumentScope context, string text, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double height, ObjectId layerId, string fontFile, string layerName, ObjectId groupId)
         {
-            return LayoutDrawer.TNNtToObject(context, text, frame, height, layerId, fontFile, layerName, groupId);
+            return LayoutDrawer.AddLabelTextToModelSpace(context, text, frame, height, layerId, fontFile, layerName, groupId);
         }
 
         private static int GetResultCountF(TokenizerFreeBufferNull.DrawingSummary result)
@@ -2100,7 +2100,7 @@ namespace HostDllCharTypeInfo
             return plan.TTTMkrefany;
         }
 
-        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetPlanFrame(LayoutPlan plan)
+        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetPlanLayoutFrame(LayoutPlan plan)
         {
             return plan.LayoutFrame;
         }
@@ -2134,7 +2134,7 @@ namespace HostDllCharTypeInfo
             return GeometryHelper.SafeNormalize(vector);
         }
 
-        private static string GetSettingTextAlt(AutoCadPlugin.Settings settings)
+        private static string ReadLabelPrefixSetting(AutoCadPlugin.Settings settings)
         {
             return settings.IsUsedUpCSTRMarshaler;
         }
@@ -2149,12 +2149,12 @@ namespace HostDllCharTypeInfo
             return first + second;
         }
 
-        private static bool GetSettingFlagH(AutoCadPlugin.Settings settings)
+        private static bool ReadDrawCenterCrossFlag(AutoCadPlugin.Settings settings)
         {
             return settings.EventRegistrationTokenListgetHasProperties;
         }
 
-        private static int GetSettingCount(AutoCadPlugin.Settings settings)
+        private static int ReadCrossSizeFactor(AutoCadPlugin.Settings settings)
         {
             return settings.DynamicTypeInfoOperationCompleted;
         }
@@ -2179,7 +2179,7 @@ namespace HostDllCharTypeInfo
 
         private static List<Point3d[]> BuildRing(Point3d center, Vector3d normal, double radius)
         {
-            return SetConfigurationBytesLargestWindowHeight(center, normal, radius);
+            return GetCenterCrossSegments(center, normal, radius);
         }
 
         private static void AddIdAlt(List<ObjectId> ids, ObjectId id)
@@ -2209,7 +2209,7 @@ namespace HostDllCharTypeInfo
 
         private static ObjectId GroupIds(Database database, Transaction transaction, List<ObjectId> ids, string name)
         {
-            return IWindowClassEntryHour(database, transaction, ids, name);
+            return MakeTimedGroupOfIds(database, transaction, ids, name);
         }
 
         /// <summary>
@@ -2230,52 +2230,52 @@ namespace HostDllCharTypeInfo
         /// The style spec of a font file: its title as the style name, the file as the first
         /// choice and the same title with the other font extension as the alternate.
         /// </summary>
-        private static unsafe LayoutDrawer.TextStyleRequest IndexOfValueContractClassForAttribute(string fontFile)
+        private static unsafe LayoutDrawer.TextStyleRequest MakeTextStyleRequestForFont(string fontFile)
         {
             var info = ((delegate*<LayoutDrawer.TextStyleRequest>)styleInfoTable[0])();
             if (((delegate*<string, bool>)styleInfoTable[1])(fontFile))
             {
                 return info;
             }
-            info.RecoverRSACspObject = ((delegate*<string, string>)callTableB[0])(fontFile);
-            info.FusionPreLoad = new[] { fontFile };
-            info.TokenImpersonationNested = new[] { info.RecoverRSACspObject };
+            info.RequestedStyleName = ((delegate*<string, string>)styleFontNameTable[0])(fontFile);
+            info.RequestedFontFiles = new[] { fontFile };
+            info.RequestedAlternateFonts = new[] { info.RequestedStyleName };
             return info;
         }
 
         /// <summary>
         /// The font file of the style without folder and extension, else its type face.
         /// </summary>
-        private static unsafe string SpinWaitSingleArrayTypeInfo(TextStyleTableRecord style)
+        private static unsafe string GetStyleFontTitle(TextStyleTableRecord style)
         {
-            var file = ((delegate*<TextStyleTableRecord, string>)callTableB[1])(style);
-            if (!((delegate*<string, bool>)callTableB[2])(file))
+            var file = ((delegate*<TextStyleTableRecord, string>)styleFontNameTable[1])(style);
+            if (!((delegate*<string, bool>)styleFontNameTable[2])(file))
             {
-                return ((delegate*<string, string>)callTableB[0])(file);
+                return ((delegate*<string, string>)styleFontNameTable[0])(file);
             }
-            var font = ((delegate*<TextStyleTableRecord, FontDescriptor>)callTableB[3])(style);
-            return ((delegate*<ref FontDescriptor, string>)callTableB[4])(ref font);
+            var font = ((delegate*<TextStyleTableRecord, FontDescriptor>)styleFontNameTable[3])(style);
+            return ((delegate*<ref FontDescriptor, string>)styleFontNameTable[4])(ref font);
         }
 
         /// <summary>
         /// Whether the style already uses the spec's font: its file title, or its type face,
         /// equals the spec's name, ignoring case.
         /// </summary>
-        private static unsafe bool CheckTypeSecurityTEraToken(TextStyleTableRecord style, LayoutDrawer.TextStyleRequest info)
+        private static unsafe bool StyleUsesRequestedFont(TextStyleTableRecord style, LayoutDrawer.TextStyleRequest info)
         {
-            var name = info.RecoverRSACspObject;
+            var name = info.RequestedStyleName;
             if (((delegate*<string, bool>)styleInfoTable[1])(name))
             {
                 return true;
             }
-            var file = ((delegate*<TextStyleTableRecord, string>)callTableB[5])(style);
-            if (!((delegate*<string, bool>)callTableB[6])(file) && ((delegate*<string, string, StringComparison, int>)callTableB[7])(((delegate*<string, string>)callTableB[0])(file), name, StringComparison.OrdinalIgnoreCase) == 0 && ((delegate*<string, int>)callTableB[8])(((delegate*<string, string>)callTableB[0])(file)) == ((delegate*<string, int>)callTableB[9])(name))
+            var file = ((delegate*<TextStyleTableRecord, string>)styleFontNameTable[5])(style);
+            if (!((delegate*<string, bool>)styleFontNameTable[6])(file) && ((delegate*<string, string, StringComparison, int>)styleFontNameTable[7])(((delegate*<string, string>)styleFontNameTable[0])(file), name, StringComparison.OrdinalIgnoreCase) == 0 && ((delegate*<string, int>)styleFontNameTable[8])(((delegate*<string, string>)styleFontNameTable[0])(file)) == ((delegate*<string, int>)styleFontNameTable[9])(name))
             {
                 return true;
             }
-            var font = ((delegate*<TextStyleTableRecord, FontDescriptor>)callTableB[10])(style);
-            var face = ((delegate*<ref FontDescriptor, string>)callTableB[11])(ref font);
-            return !((delegate*<string, bool>)callTableB[6])(face) && ((delegate*<string, string, StringComparison, int>)styleInfoTable[3])(face, name, StringComparison.OrdinalIgnoreCase) == 0 && ((delegate*<string, int>)callTableB[12])(face) == ((delegate*<string, int>)callTableB[9])(name);
+            var font = ((delegate*<TextStyleTableRecord, FontDescriptor>)styleFontNameTable[10])(style);
+            var face = ((delegate*<ref FontDescriptor, string>)styleFontNameTable[11])(ref font);
+            return !((delegate*<string, bool>)styleFontNameTable[6])(face) && ((delegate*<string, string, StringComparison, int>)styleInfoTable[3])(face, name, StringComparison.OrdinalIgnoreCase) == 0 && ((delegate*<string, int>)styleFontNameTable[12])(face) == ((delegate*<string, int>)styleFontNameTable[9])(name);
         }
 
         /// <summary>
@@ -2283,11 +2283,11 @@ namespace HostDllCharTypeInfo
         /// the first that exists becomes the style's file. When none exists, the style takes the
         /// spec's name as its type face.
         /// </summary>
-        private static unsafe void SparselyPopulatedArrayDependentOSMetadataMinorVersion(TextStyleTableRecord style, LayoutDrawer.TextStyleRequest info)
+        private static unsafe void ApplyRequestedFontToStyle(TextStyleTableRecord style, LayoutDrawer.TextStyleRequest info)
         {
             var folder = ((delegate*<Environment.SpecialFolder, string>)fontFileTable[0])(Environment.SpecialFolder.Fonts);
             var found = ((delegate*<List<string>>)fontFileTable[1])();
-            foreach (var list in new[] { ((delegate*<LayoutDrawer.TextStyleRequest, string[]>)fontFileTable[3])(info), ((delegate*<LayoutDrawer.TextStyleRequest, string[]>)callTableB[13])(info) })
+            foreach (var list in new[] { ((delegate*<LayoutDrawer.TextStyleRequest, string[]>)fontFileTable[3])(info), ((delegate*<LayoutDrawer.TextStyleRequest, string[]>)styleFontNameTable[13])(info) })
             {
                 if (list == null)
                 {
@@ -2311,7 +2311,7 @@ namespace HostDllCharTypeInfo
                 style.FileName = ((delegate*<List<string>, int, string>)fontFileTable[8])(found, 0);
                 return;
             }
-            var font = (FontDescriptor)((delegate*<string, bool, bool, int, int, object>)fontFileTable[10])(((delegate*<string, string>)fontFileTable[9])(info.RecoverRSACspObject), false, false, 0, 0);
+            var font = (FontDescriptor)((delegate*<string, bool, bool, int, int, object>)fontFileTable[10])(((delegate*<string, string>)fontFileTable[9])(info.RequestedStyleName), false, false, 0, 0);
             ((delegate*<TextStyleTableRecord, FontDescriptor, void>)fontFileTable[11])(style, font);
         }
 
@@ -2324,8 +2324,8 @@ namespace HostDllCharTypeInfo
         {
             table.UpgradeOpen();
             newStyle = new TextStyleTableRecord();
-            newStyle.Name = info.RecoverRSACspObject;
-            SparselyPopulatedArrayDependentOSMetadataMinorVersion(newStyle, info);
+            newStyle.Name = info.RequestedStyleName;
+            ApplyRequestedFontToStyle(newStyle, info);
             styleId = table.Add(newStyle);
             transaction.AddNewlyCreatedDBObject(newStyle, true);
             style = newStyle;
@@ -2338,7 +2338,7 @@ namespace HostDllCharTypeInfo
         /// style steps from state 0. exitState 17 leaves a protected part and goes on at
         /// nextState; exitState 18 hands back the id. A font file that is empty gives no style.
         /// </summary>
-        private static unsafe ObjectId getMethodChannelServices(Database database, Transaction transaction, string fontFile, out string styleName)
+        private static unsafe ObjectId RunTextStyleSteps(Database database, Transaction transaction, string fontFile, out string styleName)
         {
             int state = 0, exitState = -1, nextState = 0;
             object scratch = null;
@@ -2350,7 +2350,7 @@ namespace HostDllCharTypeInfo
             string name = null;
             while (true)
             {
-                resultId = ((delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)callTableA[state])(ref state, ref exitState, ref nextState, null, ref scratch, ref resultId, ref record, ref existingId, ref info, ref table, ref styleId, ref style, ref needsUpdate, ref newStyle, ref name, fontFile, database, transaction);
+                resultId = ((delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)textStyleStepTable[state])(ref state, ref exitState, ref nextState, null, ref scratch, ref resultId, ref record, ref existingId, ref info, ref table, ref styleId, ref style, ref needsUpdate, ref newStyle, ref name, fontFile, database, transaction);
                 if (exitState == 18)
                 {
                     break;
@@ -2369,7 +2369,7 @@ namespace HostDllCharTypeInfo
         /// A name fit for a layer: trimmed, the characters a symbol name may not hold turned into
         /// underscores, at most 255 long.
         /// </summary>
-        internal static unsafe string ResourceTypeCodeWindowsSubAuthority(string name)
+        internal static unsafe string CleanSymbolLayerName(string name)
         {
             if (((delegate*<string, bool>)stringTable[0])(name))
             {
@@ -2386,7 +2386,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// The layer of the name, made when missing; the current layer for an empty name.
         /// </summary>
-        private static unsafe ObjectId LegacyEvidenceWrapperKeyHandle(Database database, Transaction transaction, string name)
+        private static unsafe ObjectId FindOrAddLayer(Database database, Transaction transaction, string name)
         {
             var layerName = ((delegate*<string, string>)layerTable[0])(name);
             if (((delegate*<string, bool>)stringTable[0])(layerName))
@@ -2436,7 +2436,7 @@ namespace HostDllCharTypeInfo
         /// extensions from it, scale and factor 1, whole numbers when the flag is set, text above
         /// the line and horizontal, trailing zeros left out, lines by layer.
         /// </summary>
-        private static unsafe void IDRoleRevisionVersion(DimStyleTableRecord record, double textHeight, bool flag, AutoCadPlugin.Settings settings)
+        private static unsafe void WriteDimStyleValues(DimStyleTableRecord record, double textHeight, bool flag, AutoCadPlugin.Settings settings)
         {
             if (((delegate*<double, bool>)dimSettingTable[0])(textHeight) || textHeight <= 0.0)
             {
@@ -2459,7 +2459,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// A line on the layer, added to model space.
         /// </summary>
-        private static unsafe ObjectId BufferLdfld(TokenizerFreeBufferNull.DocumentScope context, Point3d start, Point3d end, ObjectId layerId, ObjectId? groupId)
+        private static unsafe ObjectId AddLineToModelSpace(TokenizerFreeBufferNull.DocumentScope context, Point3d start, Point3d end, ObjectId layerId, ObjectId? groupId)
         {
             var line = ((delegate*<Point3d, Point3d, Line>)lineTable[0])(start, end);
             ((delegate*<Entity, void>)lineTable[1])(line);
@@ -2474,7 +2474,7 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// A 3D polyline through the points on the layer, closed when asked.
         /// </summary>
-        private static unsafe void GetRangesCMSFILEWRITABLETYPE(TokenizerFreeBufferNull.DocumentScope context, Point3d[] points, bool closed, ObjectId layerId)
+        private static unsafe void AddPolyline3dToModelSpace(TokenizerFreeBufferNull.DocumentScope context, Point3d[] points, bool closed, ObjectId layerId)
         {
             var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)polylineTable[0])(context);
             var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)polylineTable[2])(transaction, ((delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)polylineTable[1])(context), OpenMode.ForWrite);
@@ -2496,36 +2496,36 @@ namespace HostDllCharTypeInfo
         /// A text of the given height centred on the frame's origin, lying in the frame, in the
         /// font file's style, on the layer; none for an empty text.
         /// </summary>
-        private static unsafe ObjectId TNNtToObject(TokenizerFreeBufferNull.DocumentScope context, string text, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double height, ObjectId layerId, string fontFile, string layerName, ObjectId groupId)
+        private static unsafe ObjectId AddLabelTextToModelSpace(TokenizerFreeBufferNull.DocumentScope context, string text, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double height, ObjectId layerId, string fontFile, string layerName, ObjectId groupId)
         {
-            if (((delegate*<string, bool>)callTableC[0])(text))
+            if (((delegate*<string, bool>)labelTextTable[0])(text))
             {
-                return ((delegate*<ObjectId>)callTableC[1])();
+                return ((delegate*<ObjectId>)labelTextTable[1])();
             }
-            var label = ((delegate*<DBText>)callTableC[2])();
-            ((delegate*<Entity, void>)callTableC[3])(label);
-            ((delegate*<DBText, string, void>)callTableC[4])(label, text);
-            ((delegate*<DBText, double, void>)callTableC[5])(label, height);
-            ((delegate*<DBText, double, void>)callTableC[6])(label, 1.0);
-            ((delegate*<DBText, double, void>)callTableC[7])(label, 0.0);
-            ((delegate*<DBText, Vector3d, void>)callTableC[8])(label, ((delegate*<Vector3d>)callTableC[9])());
-            ((delegate*<DBText, Point3d, void>)callTableC[10])(label, ((delegate*<Point3d>)callTableC[11])());
-            ((delegate*<DBText, TextHorizontalMode, void>)callTableC[12])(label, TextHorizontalMode.TextCenter);
-            ((delegate*<DBText, TextVerticalMode, void>)callTableC[13])(label, TextVerticalMode.TextVerticalMid);
-            ((delegate*<DBText, Point3d, void>)callTableC[14])(label, ((delegate*<Point3d>)callTableC[11])());
-            var database = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)callTableC[15])(context);
-            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)callTableC[16])(context);
+            var label = ((delegate*<DBText>)labelTextTable[2])();
+            ((delegate*<Entity, void>)labelTextTable[3])(label);
+            ((delegate*<DBText, string, void>)labelTextTable[4])(label, text);
+            ((delegate*<DBText, double, void>)labelTextTable[5])(label, height);
+            ((delegate*<DBText, double, void>)labelTextTable[6])(label, 1.0);
+            ((delegate*<DBText, double, void>)labelTextTable[7])(label, 0.0);
+            ((delegate*<DBText, Vector3d, void>)labelTextTable[8])(label, ((delegate*<Vector3d>)labelTextTable[9])());
+            ((delegate*<DBText, Point3d, void>)labelTextTable[10])(label, ((delegate*<Point3d>)labelTextTable[11])());
+            ((delegate*<DBText, TextHorizontalMode, void>)labelTextTable[12])(label, TextHorizontalMode.TextCenter);
+            ((delegate*<DBText, TextVerticalMode, void>)labelTextTable[13])(label, TextVerticalMode.TextVerticalMid);
+            ((delegate*<DBText, Point3d, void>)labelTextTable[14])(label, ((delegate*<Point3d>)labelTextTable[11])());
+            var database = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)labelTextTable[15])(context);
+            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)labelTextTable[16])(context);
             string styleName = null;
-            var styleId = ((delegate*<Database, Transaction, string, ref string, ObjectId>)callTableC[17])(database, transaction, fontFile, ref styleName);
-            if (!((delegate*<ref ObjectId, bool>)callTableC[18])(ref styleId))
+            var styleId = ((delegate*<Database, Transaction, string, ref string, ObjectId>)labelTextTable[17])(database, transaction, fontFile, ref styleName);
+            if (!((delegate*<ref ObjectId, bool>)labelTextTable[18])(ref styleId))
             {
-                ((delegate*<DBText, ObjectId, void>)callTableC[19])(label, styleId);
+                ((delegate*<DBText, ObjectId, void>)labelTextTable[19])(label, styleId);
             }
-            ((delegate*<Entity, ObjectId, void>)callTableC[20])(label, layerId);
-            ((delegate*<Entity, Matrix3d, void>)callTableC[21])(label, ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)callTableC[22])(frame));
-            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableC[23])(transaction, ((delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)callTableC[24])(context), OpenMode.ForWrite);
-            var id = ((delegate*<BlockTableRecord, Entity, ObjectId>)callTableC[25])(space, label);
-            ((delegate*<Transaction, DBObject, bool, void>)callTableC[26])(transaction, label, true);
+            ((delegate*<Entity, ObjectId, void>)labelTextTable[20])(label, layerId);
+            ((delegate*<Entity, Matrix3d, void>)labelTextTable[21])(label, ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)labelTextTable[22])(frame));
+            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)labelTextTable[23])(transaction, ((delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)labelTextTable[24])(context), OpenMode.ForWrite);
+            var id = ((delegate*<BlockTableRecord, Entity, ObjectId>)labelTextTable[25])(space, label);
+            ((delegate*<Transaction, DBObject, bool, void>)labelTextTable[26])(transaction, label, true);
             return id;
         }
 
@@ -2534,47 +2534,47 @@ namespace HostDllCharTypeInfo
         /// direction in the frame's plane (moved by the offset when there is one), in the layout's
         /// dimension style, on the layer.
         /// </summary>
-        private static unsafe ObjectId DecoderFallbackExceptionIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION(TokenizerFreeBufferNull.DocumentScope context, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Point3d start, Point3d end, double distance, ObjectId layerId, AutoCadPlugin.Settings settings, double textHeight, Point2d? offset)
+        private static unsafe ObjectId AddAlignedDimensionToModelSpace(TokenizerFreeBufferNull.DocumentScope context, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Point3d start, Point3d end, double distance, ObjectId layerId, AutoCadPlugin.Settings settings, double textHeight, Point2d? offset)
         {
-            var along = ((delegate*<Point3d, Point3d, Vector3d>)callTableD[0])(end, start);
-            if (((delegate*<ref Vector3d, double>)callTableD[1])(ref along) < 1E-09)
+            var along = ((delegate*<Point3d, Point3d, Vector3d>)alignedDimensionTable[0])(end, start);
+            if (((delegate*<ref Vector3d, double>)alignedDimensionTable[1])(ref along) < 1E-09)
             {
-                return ((delegate*<ObjectId>)callTableD[2])();
+                return ((delegate*<ObjectId>)alignedDimensionTable[2])();
             }
-            var normal = ((delegate*<Vector3d, Vector3d>)callTableD[3])(((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)callTableD[4])(ref frame));
-            var across = ((delegate*<Vector3d, Vector3d>)callTableD[3])(((delegate*<Vector3d, Vector3d, Vector3d>)callTableD[5])(normal, along));
-            var middle = ((delegate*<Point3d, Vector3d, Point3d>)callTableD[6])(start, ((delegate*<Vector3d, double, Vector3d>)callTableD[7])(along, 0.5));
-            var linePoint = ((delegate*<Point3d, Vector3d, Point3d>)callTableD[6])(middle, ((delegate*<Vector3d, double, Vector3d>)callTableD[8])(across, distance));
-            if (((delegate*<ref Point2d?, bool>)callTableD[9])(ref offset))
+            var normal = ((delegate*<Vector3d, Vector3d>)alignedDimensionTable[3])(((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)alignedDimensionTable[4])(ref frame));
+            var across = ((delegate*<Vector3d, Vector3d>)alignedDimensionTable[3])(((delegate*<Vector3d, Vector3d, Vector3d>)alignedDimensionTable[5])(normal, along));
+            var middle = ((delegate*<Point3d, Vector3d, Point3d>)alignedDimensionTable[6])(start, ((delegate*<Vector3d, double, Vector3d>)alignedDimensionTable[7])(along, 0.5));
+            var linePoint = ((delegate*<Point3d, Vector3d, Point3d>)alignedDimensionTable[6])(middle, ((delegate*<Vector3d, double, Vector3d>)alignedDimensionTable[8])(across, distance));
+            if (((delegate*<ref Point2d?, bool>)alignedDimensionTable[9])(ref offset))
             {
-                var shift = ((delegate*<ref Point2d?, Point2d>)callTableD[10])(ref offset);
-                linePoint = ((delegate*<Point3d, Vector3d, Point3d>)callTableD[6])(linePoint, ((delegate*<Vector3d, Vector3d, Vector3d>)callTableD[11])(((delegate*<Vector3d, double, Vector3d>)callTableD[8])(((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)callTableD[12])(frame), ((delegate*<ref Point2d, double>)callTableD[13])(ref shift)), ((delegate*<Vector3d, double, Vector3d>)callTableD[14])(((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)callTableD[15])(frame), ((delegate*<ref Point2d, double>)callTableD[16])(ref shift))));
+                var shift = ((delegate*<ref Point2d?, Point2d>)alignedDimensionTable[10])(ref offset);
+                linePoint = ((delegate*<Point3d, Vector3d, Point3d>)alignedDimensionTable[6])(linePoint, ((delegate*<Vector3d, Vector3d, Vector3d>)alignedDimensionTable[11])(((delegate*<Vector3d, double, Vector3d>)alignedDimensionTable[8])(((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)alignedDimensionTable[12])(frame), ((delegate*<ref Point2d, double>)alignedDimensionTable[13])(ref shift)), ((delegate*<Vector3d, double, Vector3d>)alignedDimensionTable[14])(((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)alignedDimensionTable[15])(frame), ((delegate*<ref Point2d, double>)alignedDimensionTable[16])(ref shift))));
             }
-            var dimension = ((delegate*<AlignedDimension>)callTableD[17])();
-            ((delegate*<Entity, void>)callTableD[18])(dimension);
-            ((delegate*<AlignedDimension, Point3d, void>)callTableD[19])(dimension, start);
-            ((delegate*<AlignedDimension, Point3d, void>)callTableD[20])(dimension, end);
-            ((delegate*<AlignedDimension, Point3d, void>)callTableD[21])(dimension, linePoint);
-            ((delegate*<Dimension, Vector3d, void>)callTableD[22])(dimension, normal);
-            var database = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)callTableD[23])(context);
-            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)callTableD[24])(context);
-            var flag = ((delegate*<AutoCadPlugin.Settings, bool>)callTableD[25])(settings);
-            ((delegate*<Dimension, ObjectId, void>)callTableD[26])(dimension, ((delegate*<Database, Transaction, AutoCadPlugin.Settings, double, bool, ObjectId>)callTableD[27])(database, transaction, settings, textHeight, flag));
+            var dimension = ((delegate*<AlignedDimension>)alignedDimensionTable[17])();
+            ((delegate*<Entity, void>)alignedDimensionTable[18])(dimension);
+            ((delegate*<AlignedDimension, Point3d, void>)alignedDimensionTable[19])(dimension, start);
+            ((delegate*<AlignedDimension, Point3d, void>)alignedDimensionTable[20])(dimension, end);
+            ((delegate*<AlignedDimension, Point3d, void>)alignedDimensionTable[21])(dimension, linePoint);
+            ((delegate*<Dimension, Vector3d, void>)alignedDimensionTable[22])(dimension, normal);
+            var database = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)alignedDimensionTable[23])(context);
+            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)alignedDimensionTable[24])(context);
+            var flag = ((delegate*<AutoCadPlugin.Settings, bool>)alignedDimensionTable[25])(settings);
+            ((delegate*<Dimension, ObjectId, void>)alignedDimensionTable[26])(dimension, ((delegate*<Database, Transaction, AutoCadPlugin.Settings, double, bool, ObjectId>)alignedDimensionTable[27])(database, transaction, settings, textHeight, flag));
             if (textHeight > 0.0)
             {
-                ((delegate*<Dimension, double, void>)callTableD[28])(dimension, textHeight);
-                ((delegate*<Dimension, double, void>)callTableD[29])(dimension, textHeight);
-                ((delegate*<Dimension, double, void>)callTableD[30])(dimension, textHeight / 2.0);
-                ((delegate*<Dimension, double, void>)callTableD[31])(dimension, textHeight / 2.0);
+                ((delegate*<Dimension, double, void>)alignedDimensionTable[28])(dimension, textHeight);
+                ((delegate*<Dimension, double, void>)alignedDimensionTable[29])(dimension, textHeight);
+                ((delegate*<Dimension, double, void>)alignedDimensionTable[30])(dimension, textHeight / 2.0);
+                ((delegate*<Dimension, double, void>)alignedDimensionTable[31])(dimension, textHeight / 2.0);
             }
-            ((delegate*<Dimension, int, void>)callTableD[32])(dimension, flag ? 0 : 2);
-            ((delegate*<Dimension, double, void>)callTableD[33])(dimension, 1.0);
-            ((delegate*<Dimension, double, void>)callTableD[34])(dimension, 1.0);
-            ((delegate*<Dimension, int, void>)callTableD[35])(dimension, 8);
-            ((delegate*<Entity, ObjectId, void>)callTableD[36])(dimension, layerId);
-            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableD[37])(transaction, ((delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)callTableD[38])(context), OpenMode.ForWrite);
-            var id = ((delegate*<BlockTableRecord, Entity, ObjectId>)callTableD[39])(space, dimension);
-            ((delegate*<Transaction, DBObject, bool, void>)callTableD[40])(transaction, dimension, true);
+            ((delegate*<Dimension, int, void>)alignedDimensionTable[32])(dimension, flag ? 0 : 2);
+            ((delegate*<Dimension, double, void>)alignedDimensionTable[33])(dimension, 1.0);
+            ((delegate*<Dimension, double, void>)alignedDimensionTable[34])(dimension, 1.0);
+            ((delegate*<Dimension, int, void>)alignedDimensionTable[35])(dimension, 8);
+            ((delegate*<Entity, ObjectId, void>)alignedDimensionTable[36])(dimension, layerId);
+            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)alignedDimensionTable[37])(transaction, ((delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)alignedDimensionTable[38])(context), OpenMode.ForWrite);
+            var id = ((delegate*<BlockTableRecord, Entity, ObjectId>)alignedDimensionTable[39])(space, dimension);
+            ((delegate*<Transaction, DBObject, bool, void>)alignedDimensionTable[40])(transaction, dimension, true);
             return id;
         }
 
@@ -2582,32 +2582,32 @@ namespace HostDllCharTypeInfo
         /// A copy of the entity moved by the matrix onto the layer in model space; an object that
         /// is not an entity is counted as skipped.
         /// </summary>
-        private static unsafe List<ObjectId> MkrefanysetZone(TokenizerFreeBufferNull.DocumentScope context, ObjectId sourceId, Matrix3d matrix, ObjectId layerId, TokenizerFreeBufferNull.DrawingSummary result)
+        private static unsafe List<ObjectId> CopyEntityToModelSpace(TokenizerFreeBufferNull.DocumentScope context, ObjectId sourceId, Matrix3d matrix, ObjectId layerId, TokenizerFreeBufferNull.DrawingSummary result)
         {
-            var ids = ((delegate*<List<ObjectId>>)callTableE[0])();
-            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)callTableE[1])(context);
-            var source = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableE[2])(transaction, sourceId, OpenMode.ForRead) as Entity;
-            if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)callTableE[3])(source, null))
+            var ids = ((delegate*<List<ObjectId>>)entityCopyTable[0])();
+            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)entityCopyTable[1])(context);
+            var source = ((delegate*<Transaction, ObjectId, OpenMode, DBObject>)entityCopyTable[2])(transaction, sourceId, OpenMode.ForRead) as Entity;
+            if (((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)entityCopyTable[3])(source, null))
             {
-                result.SkippedEntityCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableE[4])(result) + 1;
+                result.SkippedEntityCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)entityCopyTable[4])(result) + 1;
                 return ids;
             }
-            var copy = ((delegate*<Autodesk.AutoCAD.Runtime.RXObject, object>)callTableE[5])(source) as Entity;
-            if (!((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)callTableE[6])(copy, null))
+            var copy = ((delegate*<Autodesk.AutoCAD.Runtime.RXObject, object>)entityCopyTable[5])(source) as Entity;
+            if (!((delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)entityCopyTable[6])(copy, null))
             {
-                result.SkippedEntityCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableE[4])(result) + 1;
+                result.SkippedEntityCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)entityCopyTable[4])(result) + 1;
                 return ids;
             }
             if (copy is Solid3d solid)
             {
-                ((delegate*<Solid3d, bool, void>)callTableE[7])(solid, false);
+                ((delegate*<Solid3d, bool, void>)entityCopyTable[7])(solid, false);
             }
-            ((delegate*<Entity, Matrix3d, void>)callTableE[8])(copy, matrix);
-            ((delegate*<Entity, ObjectId, void>)callTableE[9])(copy, layerId);
-            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableE[2])(transaction, ((delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)callTableE[10])(context), OpenMode.ForWrite);
-            var id = ((delegate*<BlockTableRecord, Entity, ObjectId>)callTableE[11])(space, copy);
-            ((delegate*<Transaction, DBObject, bool, void>)callTableE[12])(transaction, copy, true);
-            ((delegate*<List<ObjectId>, ObjectId, void>)callTableE[13])(ids, id);
+            ((delegate*<Entity, Matrix3d, void>)entityCopyTable[8])(copy, matrix);
+            ((delegate*<Entity, ObjectId, void>)entityCopyTable[9])(copy, layerId);
+            var space = (BlockTableRecord)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)entityCopyTable[2])(transaction, ((delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)entityCopyTable[10])(context), OpenMode.ForWrite);
+            var id = ((delegate*<BlockTableRecord, Entity, ObjectId>)entityCopyTable[11])(space, copy);
+            ((delegate*<Transaction, DBObject, bool, void>)entityCopyTable[12])(transaction, copy, true);
+            ((delegate*<List<ObjectId>, ObjectId, void>)entityCopyTable[13])(ids, id);
             return ids;
         }
 
@@ -2615,22 +2615,22 @@ namespace HostDllCharTypeInfo
         /// A selectable group of the ids, named by the name and the time, in the group
         /// dictionary; none without ids.
         /// </summary>
-        private static unsafe ObjectId IWindowClassEntryHour(Database database, Transaction transaction, List<ObjectId> ids, string name)
+        private static unsafe ObjectId MakeTimedGroupOfIds(Database database, Transaction transaction, List<ObjectId> ids, string name)
         {
-            if (((delegate*<List<ObjectId>, int>)callTableF[0])(ids) == 0)
+            if (((delegate*<List<ObjectId>, int>)idGroupTable[0])(ids) == 0)
             {
-                return ((delegate*<ObjectId>)callTableF[1])();
+                return ((delegate*<ObjectId>)idGroupTable[1])();
             }
-            var dictionary = (DBDictionary)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)callTableF[2])(transaction, ((delegate*<Database, ObjectId>)callTableF[3])(database), OpenMode.ForWrite);
-            var group = ((delegate*<string, bool, Group>)callTableF[4])(name ?? string.Empty, true);
-            var now = ((delegate*<DateTime>)callTableF[5])();
-            var ticks = ((delegate*<ref DateTime, long>)callTableF[6])(ref now);
-            var key = ((delegate*<string, string, string, string>)callTableF[7])(name ?? string.Empty, string.Empty, ((delegate*<ref long, string>)callTableF[8])(ref ticks));
-            var id = ((delegate*<DBDictionary, string, DBObject, ObjectId>)callTableF[9])(dictionary, key, group);
-            ((delegate*<Transaction, DBObject, bool, void>)callTableF[10])(transaction, group, true);
-            for (int i = 0; i < ((delegate*<List<ObjectId>, int>)callTableF[0])(ids); i++)
+            var dictionary = (DBDictionary)((delegate*<Transaction, ObjectId, OpenMode, DBObject>)idGroupTable[2])(transaction, ((delegate*<Database, ObjectId>)idGroupTable[3])(database), OpenMode.ForWrite);
+            var group = ((delegate*<string, bool, Group>)idGroupTable[4])(name ?? string.Empty, true);
+            var now = ((delegate*<DateTime>)idGroupTable[5])();
+            var ticks = ((delegate*<ref DateTime, long>)idGroupTable[6])(ref now);
+            var key = ((delegate*<string, string, string, string>)idGroupTable[7])(name ?? string.Empty, string.Empty, ((delegate*<ref long, string>)idGroupTable[8])(ref ticks));
+            var id = ((delegate*<DBDictionary, string, DBObject, ObjectId>)idGroupTable[9])(dictionary, key, group);
+            ((delegate*<Transaction, DBObject, bool, void>)idGroupTable[10])(transaction, group, true);
+            for (int i = 0; i < ((delegate*<List<ObjectId>, int>)idGroupTable[0])(ids); i++)
             {
-                ((delegate*<Group, ObjectId, void>)callTableF[11])(group, ((delegate*<List<ObjectId>, int, ObjectId>)callTableF[12])(ids, i));
+                ((delegate*<Group, ObjectId, void>)idGroupTable[11])(group, ((delegate*<List<ObjectId>, int, ObjectId>)idGroupTable[12])(ids, i));
             }
             return id;
         }
@@ -2639,16 +2639,16 @@ namespace HostDllCharTypeInfo
         /// The label of an item: the prefix and the number, then, when the settings ask for it,
         /// the sizes (whole numbers with the flag), separated by spaces.
         /// </summary>
-        internal static unsafe string IsNumberSIDANDATTRIBUTES(AutoCadPlugin.Settings settings, int index, double width, double depth, double height, bool flag, string prefix)
+        internal static unsafe string BuildItemLabelText(AutoCadPlugin.Settings settings, int index, double width, double depth, double height, bool flag, string prefix)
         {
-            var label = ((delegate*<string, string, string>)callTableG[0])(prefix ?? string.Empty, ((delegate*<ref int, string>)callTableG[1])(ref index));
-            if (((delegate*<AutoCadPlugin.Settings, bool>)callTableG[2])(settings))
+            var label = ((delegate*<string, string, string>)labelFormatTable[0])(prefix ?? string.Empty, ((delegate*<ref int, string>)labelFormatTable[1])(ref index));
+            if (((delegate*<AutoCadPlugin.Settings, bool>)labelFormatTable[2])(settings))
             {
-                label = ((delegate*<string[], string>)callTableG[3])(new[] { label, " ", ((delegate*<double, bool, string>)callTableG[4])(width, flag), " ", ((delegate*<double, bool, string>)callTableG[4])(depth, flag), " ", ((delegate*<double, bool, string>)callTableG[4])(height, flag) });
+                label = ((delegate*<string[], string>)labelFormatTable[3])(new[] { label, " ", ((delegate*<double, bool, string>)labelFormatTable[4])(width, flag), " ", ((delegate*<double, bool, string>)labelFormatTable[4])(depth, flag), " ", ((delegate*<double, bool, string>)labelFormatTable[4])(height, flag) });
             }
-            if (((delegate*<AutoCadPlugin.Settings, bool>)callTableG[5])(settings))
+            if (((delegate*<AutoCadPlugin.Settings, bool>)labelFormatTable[5])(settings))
             {
-                label = ((delegate*<string, string, string, string>)callTableG[6])(((delegate*<AutoCadPlugin.Settings, string>)callTableG[7])(settings) ?? string.Empty, " ", label);
+                label = ((delegate*<string, string, string, string>)labelFormatTable[6])(((delegate*<AutoCadPlugin.Settings, string>)labelFormatTable[7])(settings) ?? string.Empty, " ", label);
             }
             return label;
         }
@@ -2656,33 +2656,33 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// The four corners of the frame's base rectangle.
         /// </summary>
-        internal static unsafe Point3d[] SetGroupFreeHGlobal(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double width, double depth, double height)
+        internal static unsafe Point3d[] GetFrameBaseCorners(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double width, double depth, double height)
         {
-            return new[] { ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableH[0])(ref frame, 0.0, 0.0, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableH[0])(ref frame, width, 0.0, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableH[0])(ref frame, width, depth, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableH[0])(ref frame, 0.0, depth, 0.0) };
+            return new[] { ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)boxCornerTable[0])(ref frame, 0.0, 0.0, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)boxCornerTable[0])(ref frame, width, 0.0, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)boxCornerTable[0])(ref frame, width, depth, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)boxCornerTable[0])(ref frame, 0.0, depth, 0.0) };
         }
 
         /// <summary>
         /// The six faces of the box on the frame's base rectangle with the height.
         /// </summary>
-        private static unsafe List<Point3d[]> LIBFLAGSCreateCustomTimeZone(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double width, double depth, double height)
+        private static unsafe List<Point3d[]> GetFrameBoxFaces(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double width, double depth, double height)
         {
-            var faces = ((delegate*<List<Point3d[]>>)callTableH[1])();
-            var grid = ((delegate*<int, int, Point3d[,]>)callTableH[2])(2, 4);
+            var faces = ((delegate*<List<Point3d[]>>)boxCornerTable[1])();
+            var grid = ((delegate*<int, int, Point3d[,]>)boxCornerTable[2])(2, 4);
             var xs = new[] { 0.0, width, width, 0.0 };
             var ys = new[] { 0.0, 0.0, depth, depth };
             for (int level = 0; level < 2; level++)
             {
                 for (int corner = 0; corner < 4; corner++)
                 {
-                    ((delegate*<Point3d[, ], int, int, Point3d, void>)callTableH[3])(grid, level, corner, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableH[4])(ref frame, xs[corner], ys[corner], level * height));
+                    ((delegate*<Point3d[, ], int, int, Point3d, void>)boxCornerTable[3])(grid, level, corner, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)boxCornerTable[4])(ref frame, xs[corner], ys[corner], level * height));
                 }
             }
-            ((delegate*<List<Point3d[]>, Point3d[], void>)callTableH[5])(faces, new[] { ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 0, 0), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 0, 1), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 0, 2), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 0, 3) });
-            ((delegate*<List<Point3d[]>, Point3d[], void>)callTableH[5])(faces, new[] { ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 1, 0), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 1, 1), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 1, 2), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 1, 3) });
+            ((delegate*<List<Point3d[]>, Point3d[], void>)boxCornerTable[5])(faces, new[] { ((delegate*<Point3d[, ], int, int, Point3d>)boxCornerTable[6])(grid, 0, 0), ((delegate*<Point3d[, ], int, int, Point3d>)boxCornerTable[6])(grid, 0, 1), ((delegate*<Point3d[, ], int, int, Point3d>)boxCornerTable[6])(grid, 0, 2), ((delegate*<Point3d[, ], int, int, Point3d>)boxCornerTable[6])(grid, 0, 3) });
+            ((delegate*<List<Point3d[]>, Point3d[], void>)boxCornerTable[5])(faces, new[] { ((delegate*<Point3d[, ], int, int, Point3d>)boxCornerTable[6])(grid, 1, 0), ((delegate*<Point3d[, ], int, int, Point3d>)boxCornerTable[6])(grid, 1, 1), ((delegate*<Point3d[, ], int, int, Point3d>)boxCornerTable[6])(grid, 1, 2), ((delegate*<Point3d[, ], int, int, Point3d>)boxCornerTable[6])(grid, 1, 3) });
             for (int corner = 0; corner < 4; corner++)
             {
                 int next = (corner + 1) % 4;
-                ((delegate*<List<Point3d[]>, Point3d[], void>)callTableH[5])(faces, new[] { ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 0, corner), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 0, next), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 1, next), ((delegate*<Point3d[, ], int, int, Point3d>)callTableH[6])(grid, 1, corner) });
+                ((delegate*<List<Point3d[]>, Point3d[], void>)boxCornerTable[5])(faces, new[] { ((delegate*<Point3d[, ], int, int, Point3d>)boxCornerTable[6])(grid, 0, corner), ((delegate*<Point3d[, ], int, int, Point3d>)boxCornerTable[6])(grid, 0, next), ((delegate*<Point3d[, ], int, int, Point3d>)boxCornerTable[6])(grid, 1, next), ((delegate*<Point3d[, ], int, int, Point3d>)boxCornerTable[6])(grid, 1, corner) });
             }
             return faces;
         }
@@ -2691,23 +2691,23 @@ namespace HostDllCharTypeInfo
         /// A cross of the radius round the centre in the plane square to the normal: two
         /// segments.
         /// </summary>
-        private static unsafe List<Point3d[]> SetConfigurationBytesLargestWindowHeight(Point3d center, Vector3d normal, double radius)
+        private static unsafe List<Point3d[]> GetCenterCrossSegments(Point3d center, Vector3d normal, double radius)
         {
-            var segments = ((delegate*<List<Point3d[]>>)callTableI[0])();
-            var unit = ((delegate*<Vector3d, Vector3d>)callTableI[1])(normal);
-            if (((delegate*<ref Vector3d, double>)callTableI[2])(ref unit) < 1E-09)
+            var segments = ((delegate*<List<Point3d[]>>)centerCrossTable[0])();
+            var unit = ((delegate*<Vector3d, Vector3d>)centerCrossTable[1])(normal);
+            if (((delegate*<ref Vector3d, double>)centerCrossTable[2])(ref unit) < 1E-09)
             {
-                unit = ((delegate*<Vector3d>)callTableI[3])();
+                unit = ((delegate*<Vector3d>)centerCrossTable[3])();
             }
-            var first = ((delegate*<Vector3d, Vector3d, Vector3d>)callTableI[4])(unit, ((delegate*<Vector3d>)callTableI[5])());
-            if (((delegate*<ref Vector3d, double>)callTableI[2])(ref first) < 1E-09)
+            var first = ((delegate*<Vector3d, Vector3d, Vector3d>)centerCrossTable[4])(unit, ((delegate*<Vector3d>)centerCrossTable[5])());
+            if (((delegate*<ref Vector3d, double>)centerCrossTable[2])(ref first) < 1E-09)
             {
-                first = ((delegate*<Vector3d, Vector3d, Vector3d>)callTableI[4])(unit, ((delegate*<Vector3d>)callTableI[6])());
+                first = ((delegate*<Vector3d, Vector3d, Vector3d>)centerCrossTable[4])(unit, ((delegate*<Vector3d>)centerCrossTable[6])());
             }
-            first = ((delegate*<Vector3d, Vector3d>)callTableI[1])(first);
-            var second = ((delegate*<Vector3d, Vector3d>)callTableI[1])(((delegate*<Vector3d, Vector3d, Vector3d>)callTableI[4])(unit, first));
-            ((delegate*<List<Point3d[]>, Point3d[], void>)callTableI[7])(segments, new[] { ((delegate*<Point3d, Vector3d, Point3d>)callTableI[8])(center, ((delegate*<Vector3d, double, Vector3d>)callTableI[9])(first, radius)), ((delegate*<Point3d, Vector3d, Point3d>)callTableI[10])(center, ((delegate*<Vector3d, double, Vector3d>)callTableI[9])(first, radius)) });
-            ((delegate*<List<Point3d[]>, Point3d[], void>)callTableI[7])(segments, new[] { ((delegate*<Point3d, Vector3d, Point3d>)callTableI[8])(center, ((delegate*<Vector3d, double, Vector3d>)callTableI[9])(second, radius)), ((delegate*<Point3d, Vector3d, Point3d>)callTableI[10])(center, ((delegate*<Vector3d, double, Vector3d>)callTableI[9])(second, radius)) });
+            first = ((delegate*<Vector3d, Vector3d>)centerCrossTable[1])(first);
+            var second = ((delegate*<Vector3d, Vector3d>)centerCrossTable[1])(((delegate*<Vector3d, Vector3d, Vector3d>)centerCrossTable[4])(unit, first));
+            ((delegate*<List<Point3d[]>, Point3d[], void>)centerCrossTable[7])(segments, new[] { ((delegate*<Point3d, Vector3d, Point3d>)centerCrossTable[8])(center, ((delegate*<Vector3d, double, Vector3d>)centerCrossTable[9])(first, radius)), ((delegate*<Point3d, Vector3d, Point3d>)centerCrossTable[10])(center, ((delegate*<Vector3d, double, Vector3d>)centerCrossTable[9])(first, radius)) });
+            ((delegate*<List<Point3d[]>, Point3d[], void>)centerCrossTable[7])(segments, new[] { ((delegate*<Point3d, Vector3d, Point3d>)centerCrossTable[8])(center, ((delegate*<Vector3d, double, Vector3d>)centerCrossTable[9])(second, radius)), ((delegate*<Point3d, Vector3d, Point3d>)centerCrossTable[10])(center, ((delegate*<Vector3d, double, Vector3d>)centerCrossTable[9])(second, radius)) });
             return segments;
         }
 
@@ -2720,104 +2720,104 @@ namespace HostDllCharTypeInfo
         /// </summary>
         internal static unsafe TokenizerFreeBufferNull.DrawingSummary DrawLayout(TokenizerFreeBufferNull.DocumentScope context, List<TokenizerFreeBufferNull.LayoutWorkItem> items, AutoCadPlugin.Settings settings, LayoutPlan plan)
         {
-            var result = ((delegate*<TokenizerFreeBufferNull.DrawingSummary>)callTableJ[0])();
-            var database = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)callTableJ[1])(context);
-            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)callTableJ[2])(context);
-            var layerName = ((delegate*<AutoCadPlugin.Settings, string>)callTableJ[3])(settings);
-            var layerId = ((delegate*<Database, Transaction, string, ObjectId>)callTableJ[4])(database, transaction, layerName);
-            result.SummaryText = ((delegate*<Database, string>)callTableJ[5])(database);
-            var wholeNumbers = ((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[6])(settings);
-            var textHeight = ((delegate*<AutoCadPlugin.Settings, double>)callTableJ[7])(settings);
-            var fontFile = ((delegate*<AutoCadPlugin.Settings, string>)callTableJ[8])(settings);
+            var result = ((delegate*<TokenizerFreeBufferNull.DrawingSummary>)drawLayoutTable[0])();
+            var database = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)drawLayoutTable[1])(context);
+            var transaction = ((delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)drawLayoutTable[2])(context);
+            var layerName = ((delegate*<AutoCadPlugin.Settings, string>)drawLayoutTable[3])(settings);
+            var layerId = ((delegate*<Database, Transaction, string, ObjectId>)drawLayoutTable[4])(database, transaction, layerName);
+            result.SummaryText = ((delegate*<Database, string>)drawLayoutTable[5])(database);
+            var wholeNumbers = ((delegate*<AutoCadPlugin.Settings, bool>)drawLayoutTable[6])(settings);
+            var textHeight = ((delegate*<AutoCadPlugin.Settings, double>)drawLayoutTable[7])(settings);
+            var fontFile = ((delegate*<AutoCadPlugin.Settings, string>)drawLayoutTable[8])(settings);
             string styleName = null;
             try
             {
-                ((delegate*<Database, Transaction, string, ref string, ObjectId>)callTableJ[9])(database, transaction, fontFile, ref styleName);
+                ((delegate*<Database, Transaction, string, ref string, ObjectId>)drawLayoutTable[9])(database, transaction, fontFile, ref styleName);
             }
             catch (System.Exception error)
             {
-                result.SummaryText = ((delegate*<string, string, string>)callTableJ[10])(result.SummaryText, ((delegate*<System.Exception, string>)callTableJ[11])(error));
+                result.SummaryText = ((delegate*<string, string, string>)drawLayoutTable[10])(result.SummaryText, ((delegate*<System.Exception, string>)drawLayoutTable[11])(error));
             }
-            var made = ((delegate*<List<ObjectId>>)callTableJ[12])();
-            var cells = ((delegate*<LayoutPlan, List<LayoutCell>>)callTableJ[13])(plan);
-            for (int i = 0; i < ((delegate*<List<LayoutCell>, int>)callTableJ[14])(cells); i++)
+            var made = ((delegate*<List<ObjectId>>)drawLayoutTable[12])();
+            var cells = ((delegate*<LayoutPlan, List<LayoutCell>>)drawLayoutTable[13])(plan);
+            for (int i = 0; i < ((delegate*<List<LayoutCell>, int>)drawLayoutTable[14])(cells); i++)
             {
-                var cell = ((delegate*<List<LayoutCell>, int, LayoutCell>)callTableJ[15])(cells, i);
-                var segment = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)callTableJ[16])(items, ((delegate*<LayoutCell, int>)callTableJ[17])(cell));
-                foreach (var id in ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)callTableJ[18])(segment))
+                var cell = ((delegate*<List<LayoutCell>, int, LayoutCell>)drawLayoutTable[15])(cells, i);
+                var segment = ((delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)drawLayoutTable[16])(items, ((delegate*<LayoutCell, int>)drawLayoutTable[17])(cell));
+                foreach (var id in ((delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)drawLayoutTable[18])(segment))
                 {
-                    foreach (var copy in ((delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId, Matrix3d, ObjectId, TokenizerFreeBufferNull.DrawingSummary, List<ObjectId>>)callTableJ[19])(context, id, ((delegate*<LayoutCell, Matrix3d>)callTableJ[20])(cell), layerId, result))
+                    foreach (var copy in ((delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId, Matrix3d, ObjectId, TokenizerFreeBufferNull.DrawingSummary, List<ObjectId>>)drawLayoutTable[19])(context, id, ((delegate*<LayoutCell, Matrix3d>)drawLayoutTable[20])(cell), layerId, result))
                     {
-                        ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, copy);
-                        result.CopiedEntityCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableJ[22])(result) + 1;
+                        ((delegate*<List<ObjectId>, ObjectId, void>)drawLayoutTable[21])(made, copy);
+                        result.CopiedEntityCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)drawLayoutTable[22])(result) + 1;
                     }
                 }
-                ref var frame = ref ((delegate*<object, nint, object[], sbyte[], int[], double[], ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)callTableJ[23])(cell, 0, null, null, null, null);
-                var width = ((delegate*<LayoutCell, double>)callTableJ[24])(cell);
-                var depth = ((delegate*<LayoutCell, double>)callTableJ[25])(cell);
-                var height = ((delegate*<LayoutCell, double>)callTableJ[26])(cell);
-                if (((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[27])(settings))
+                ref var frame = ref ((delegate*<object, nint, object[], sbyte[], int[], double[], ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)drawLayoutTable[23])(cell, 0, null, null, null, null);
+                var width = ((delegate*<LayoutCell, double>)drawLayoutTable[24])(cell);
+                var depth = ((delegate*<LayoutCell, double>)drawLayoutTable[25])(cell);
+                var height = ((delegate*<LayoutCell, double>)drawLayoutTable[26])(cell);
+                if (((delegate*<AutoCadPlugin.Settings, bool>)drawLayoutTable[27])(settings))
                 {
-                    ((delegate*<TokenizerFreeBufferNull.DocumentScope, Point3d[], bool, ObjectId, void>)callTableJ[28])(context, ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)callTableJ[29])(frame, width, depth, height), true, layerId);
-                    result.DrawnOutlineCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableJ[30])(result) + 1;
+                    ((delegate*<TokenizerFreeBufferNull.DocumentScope, Point3d[], bool, ObjectId, void>)drawLayoutTable[28])(context, ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)drawLayoutTable[29])(frame, width, depth, height), true, layerId);
+                    result.DrawnOutlineCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)drawLayoutTable[30])(result) + 1;
                 }
-                if (((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[31])(settings))
+                if (((delegate*<AutoCadPlugin.Settings, bool>)drawLayoutTable[31])(settings))
                 {
-                    var faces = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, List<Point3d[]>>)callTableJ[32])(frame, width, depth, height);
-                    for (int f = 0; f < ((delegate*<List<Point3d[]>, int>)callTableJ[33])(faces); f++)
+                    var faces = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, List<Point3d[]>>)drawLayoutTable[32])(frame, width, depth, height);
+                    for (int f = 0; f < ((delegate*<List<Point3d[]>, int>)drawLayoutTable[33])(faces); f++)
                     {
-                        var face = ((delegate*<List<Point3d[]>, int, Point3d[]>)callTableJ[34])(faces, f);
+                        var face = ((delegate*<List<Point3d[]>, int, Point3d[]>)drawLayoutTable[34])(faces, f);
                         for (int k = 0; k < face.Length; k++)
                         {
-                            ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, ((delegate*<TokenizerFreeBufferNull.DocumentScope, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)callTableJ[35])(context, face[k], ((delegate*<List<Point3d[]>, int, Point3d[]>)callTableJ[36])(faces, f)[(k + 1) % face.Length], layerId, null));
-                            result.DrawnLineCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableJ[37])(result) + 1;
+                            ((delegate*<List<ObjectId>, ObjectId, void>)drawLayoutTable[21])(made, ((delegate*<TokenizerFreeBufferNull.DocumentScope, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)drawLayoutTable[35])(context, face[k], ((delegate*<List<Point3d[]>, int, Point3d[]>)drawLayoutTable[36])(faces, f)[(k + 1) % face.Length], layerId, null));
+                            result.DrawnLineCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)drawLayoutTable[37])(result) + 1;
                         }
                     }
                 }
-                if (((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[38])(settings))
+                if (((delegate*<AutoCadPlugin.Settings, bool>)drawLayoutTable[38])(settings))
                 {
-                    var distance = ((delegate*<AutoCadPlugin.Settings, double>)callTableJ[39])(settings);
-                    var first = ((delegate*<TokenizerFreeBufferNull.DocumentScope, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, AutoCadPlugin.Settings, double, Point2d?, ObjectId>)callTableJ[40])(context, frame, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, 0.0, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, 0.0), -distance, layerId, settings, textHeight, null);
-                    var second = ((delegate*<TokenizerFreeBufferNull.DocumentScope, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, AutoCadPlugin.Settings, double, Point2d?, ObjectId>)callTableJ[40])(context, frame, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)callTableJ[41])(ref frame, width, depth), -distance, layerId, settings, textHeight, null);
+                    var distance = ((delegate*<AutoCadPlugin.Settings, double>)drawLayoutTable[39])(settings);
+                    var first = ((delegate*<TokenizerFreeBufferNull.DocumentScope, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, AutoCadPlugin.Settings, double, Point2d?, ObjectId>)drawLayoutTable[40])(context, frame, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)drawLayoutTable[41])(ref frame, 0.0, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)drawLayoutTable[41])(ref frame, width, 0.0), -distance, layerId, settings, textHeight, null);
+                    var second = ((delegate*<TokenizerFreeBufferNull.DocumentScope, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, AutoCadPlugin.Settings, double, Point2d?, ObjectId>)drawLayoutTable[40])(context, frame, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)drawLayoutTable[41])(ref frame, width, 0.0), ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)drawLayoutTable[41])(ref frame, width, depth), -distance, layerId, settings, textHeight, null);
                     foreach (var made1 in new[] { first, second })
                     {
                         var dimensionId = made1;
-                        if (!((delegate*<ref ObjectId, bool>)callTableJ[42])(ref dimensionId))
+                        if (!((delegate*<ref ObjectId, bool>)drawLayoutTable[42])(ref dimensionId))
                         {
-                            ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, dimensionId);
-                            result.DrawnDimensionCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableJ[43])(result) + 1;
+                            ((delegate*<List<ObjectId>, ObjectId, void>)drawLayoutTable[21])(made, dimensionId);
+                            result.DrawnDimensionCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)drawLayoutTable[43])(result) + 1;
                         }
                     }
                 }
-                if (((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[44])(settings) || ((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[45])(settings))
+                if (((delegate*<AutoCadPlugin.Settings, bool>)drawLayoutTable[44])(settings) || ((delegate*<AutoCadPlugin.Settings, bool>)drawLayoutTable[45])(settings))
                 {
-                    var text = ((delegate*<AutoCadPlugin.Settings, int, double, double, double, bool, string, string>)callTableJ[46])(settings, ((delegate*<LayoutCell, int>)callTableJ[47])(cell), width, depth, height, wholeNumbers, ((delegate*<AutoCadPlugin.Settings, string>)callTableJ[48])(settings));
-                    var labelFrame = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableJ[49])(ref frame, width / 2.0, depth / 2.0, height), frame.XAxis, frame.YAxis);
-                    var labelHeight = textHeight > 0.0 ? textHeight : ((delegate*<double, double, double>)callTableJ[50])(((delegate*<double, double, double>)callTableJ[51])(width, depth) / 10.0, 1E-03);
-                    var labelId = ((delegate*<TokenizerFreeBufferNull.DocumentScope, string, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, ObjectId, string, string, ObjectId, ObjectId>)callTableJ[52])(context, text, labelFrame, labelHeight, layerId, fontFile, layerName, ObjectId.Null);
-                    if (!((delegate*<ref ObjectId, bool>)callTableJ[42])(ref labelId))
+                    var text = ((delegate*<AutoCadPlugin.Settings, int, double, double, double, bool, string, string>)drawLayoutTable[46])(settings, ((delegate*<LayoutCell, int>)drawLayoutTable[47])(cell), width, depth, height, wholeNumbers, ((delegate*<AutoCadPlugin.Settings, string>)drawLayoutTable[48])(settings));
+                    var labelFrame = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)drawLayoutTable[49])(ref frame, width / 2.0, depth / 2.0, height), frame.XAxis, frame.YAxis);
+                    var labelHeight = textHeight > 0.0 ? textHeight : ((delegate*<double, double, double>)drawLayoutTable[50])(((delegate*<double, double, double>)drawLayoutTable[51])(width, depth) / 10.0, 1E-03);
+                    var labelId = ((delegate*<TokenizerFreeBufferNull.DocumentScope, string, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, ObjectId, string, string, ObjectId, ObjectId>)drawLayoutTable[52])(context, text, labelFrame, labelHeight, layerId, fontFile, layerName, ObjectId.Null);
+                    if (!((delegate*<ref ObjectId, bool>)drawLayoutTable[42])(ref labelId))
                     {
-                        ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, labelId);
-                        result.DrawnLabelCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableJ[53])(result) + 1;
+                        ((delegate*<List<ObjectId>, ObjectId, void>)drawLayoutTable[21])(made, labelId);
+                        result.DrawnLabelCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)drawLayoutTable[53])(result) + 1;
                     }
                 }
-                if (((delegate*<AutoCadPlugin.Settings, bool>)callTableJ[54])(settings))
+                if (((delegate*<AutoCadPlugin.Settings, bool>)drawLayoutTable[54])(settings))
                 {
-                    var center = ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)callTableJ[55])(ref frame, width / 2.0, depth / 2.0, height);
-                    var radius = ((delegate*<double, double, double>)callTableJ[56])(((delegate*<double, double, double>)callTableJ[51])(width, depth) / 4.0, 1E-03) * ((delegate*<double, double, double>)callTableJ[56])(1.0, ((delegate*<AutoCadPlugin.Settings, int>)callTableJ[57])(settings));
-                    foreach (var part in ((delegate*<Point3d, Vector3d, double, List<Point3d[]>>)callTableJ[58])(center, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)callTableJ[59])(ref frame), radius))
+                    var center = ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)drawLayoutTable[55])(ref frame, width / 2.0, depth / 2.0, height);
+                    var radius = ((delegate*<double, double, double>)drawLayoutTable[56])(((delegate*<double, double, double>)drawLayoutTable[51])(width, depth) / 4.0, 1E-03) * ((delegate*<double, double, double>)drawLayoutTable[56])(1.0, ((delegate*<AutoCadPlugin.Settings, int>)drawLayoutTable[57])(settings));
+                    foreach (var part in ((delegate*<Point3d, Vector3d, double, List<Point3d[]>>)drawLayoutTable[58])(center, ((delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)drawLayoutTable[59])(ref frame), radius))
                     {
-                        ((delegate*<List<ObjectId>, ObjectId, void>)callTableJ[21])(made, ((delegate*<TokenizerFreeBufferNull.DocumentScope, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)callTableJ[35])(context, part[0], part[1], layerId, null));
-                        result.DrawnLineCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableJ[37])(result) + 1;
+                        ((delegate*<List<ObjectId>, ObjectId, void>)drawLayoutTable[21])(made, ((delegate*<TokenizerFreeBufferNull.DocumentScope, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)drawLayoutTable[35])(context, part[0], part[1], layerId, null));
+                        result.DrawnLineCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)drawLayoutTable[37])(result) + 1;
                     }
                 }
             }
-            if (((delegate*<List<ObjectId>, int>)callTableJ[60])(made) > 0)
+            if (((delegate*<List<ObjectId>, int>)drawLayoutTable[60])(made) > 0)
             {
-                ref var groupId = ref ((delegate*<object, nint, object[], sbyte[], int[], double[], ref ObjectId>)callTableJ[61])(result, 0, null, null, null, null);
-                var count = ((delegate*<List<ObjectId>, int>)callTableJ[62])(made);
-                groupId = ((delegate*<Database, Transaction, List<ObjectId>, string, ObjectId>)callTableJ[63])(database, transaction, made, ((delegate*<string, string, string>)callTableJ[64])(layerName ?? string.Empty, ((delegate*<ref int, string>)callTableJ[65])(ref count)));
-                result.CreatedGroupCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)callTableJ[66])(result) + 1;
+                ref var groupId = ref ((delegate*<object, nint, object[], sbyte[], int[], double[], ref ObjectId>)drawLayoutTable[61])(result, 0, null, null, null, null);
+                var count = ((delegate*<List<ObjectId>, int>)drawLayoutTable[62])(made);
+                groupId = ((delegate*<Database, Transaction, List<ObjectId>, string, ObjectId>)drawLayoutTable[63])(database, transaction, made, ((delegate*<string, string, string>)drawLayoutTable[64])(layerName ?? string.Empty, ((delegate*<ref int, string>)drawLayoutTable[65])(ref count)));
+                result.CreatedGroupCount = ((delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)drawLayoutTable[66])(result) + 1;
             }
             return result;
         }
@@ -2826,328 +2826,328 @@ namespace HostDllCharTypeInfo
         /// <summary>
         /// The text style steps in state order, 0 to 16 (1 and 16 hand back the empty id, 15 makes a new style).
         /// </summary>
-        private static unsafe void DataPointerResourceExposureLevel()
+        private static unsafe void InitTextStyleStepTable()
         {
-            callTableA = new nint[17];
-            callTableA[0] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCheckFontFile);
-            callTableA[1] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepReturnExisting);
-            callTableA[2] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveD);
-            callTableA[3] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepOpenTextStyleTable);
-            callTableA[4] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCompareExistingStyle);
-            callTableA[5] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepBranchOnUpdateAlt);
-            callTableA[6] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCheckWidthFactor);
-            callTableA[7] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepMarkForUpdate);
-            callTableA[8] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveC);
-            callTableA[9] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepBranchOnUpdate);
-            callTableA[10] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepUpdateStyle);
-            callTableA[11] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepResetTextSize);
-            callTableA[12] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveA);
-            callTableA[13] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveB);
-            callTableA[14] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepBuildStyleName);
-            callTableA[15] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCreateStyle);
-            callTableA[16] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepReturnExisting);
+            textStyleStepTable = new nint[17];
+            textStyleStepTable[0] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCheckFontFile);
+            textStyleStepTable[1] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepReturnExisting);
+            textStyleStepTable[2] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveD);
+            textStyleStepTable[3] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepOpenTextStyleTable);
+            textStyleStepTable[4] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCompareExistingStyle);
+            textStyleStepTable[5] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepBranchOnUpdateAlt);
+            textStyleStepTable[6] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCheckWidthFactor);
+            textStyleStepTable[7] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepMarkForUpdate);
+            textStyleStepTable[8] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveC);
+            textStyleStepTable[9] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepBranchOnUpdate);
+            textStyleStepTable[10] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepUpdateStyle);
+            textStyleStepTable[11] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepResetTextSize);
+            textStyleStepTable[12] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveA);
+            textStyleStepTable[13] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepLeaveB);
+            textStyleStepTable[14] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepBuildStyleName);
+            textStyleStepTable[15] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepCreateStyle);
+            textStyleStepTable[16] = (nint)(delegate*<ref int, ref int, ref int, System.Exception, ref object, ref ObjectId, ref TextStyleTableRecord, ref ObjectId, ref LayoutDrawer.TextStyleRequest, ref TextStyleTable, ref ObjectId, ref TextStyleTableRecord, ref bool, ref TextStyleTableRecord, ref string, string, Database, Transaction, ObjectId>)(&StepReturnExisting);
         }
 
         /// <summary>
         /// The entries its drawing step reads, in the order it first reads them.
         /// </summary>
-        private static unsafe void MissingMemberExceptionRevertAll()
+        private static unsafe void InitStyleFontNameTable()
         {
-            callTableB = new nint[14];
-            callTableB[0] = (nint)(delegate*<string, string>)(&GetFileTitle);
-            callTableB[1] = (nint)(delegate*<TextStyleTableRecord, string>)(&GetStyleFileName);
-            callTableB[2] = (nint)(delegate*<string, bool>)(&IsFontFileEmpty);
-            callTableB[3] = (nint)(delegate*<TextStyleTableRecord, FontDescriptor>)(&GetStyleFont);
-            callTableB[4] = (nint)(delegate*<ref FontDescriptor, string>)(&GetTypeFace);
-            callTableB[5] = (nint)(delegate*<TextStyleTableRecord, string>)(&GetStyleFileNameAlt);
-            callTableB[6] = (nint)(delegate*<string, bool>)(&IsNameEmpty);
-            callTableB[7] = (nint)(delegate*<string, string, StringComparison, int>)(&IndexOfTextAlt);
-            callTableB[8] = (nint)(delegate*<string, int>)(&GetValueLength);
-            callTableB[9] = (nint)(delegate*<string, int>)(&GetTextLength);
-            callTableB[10] = (nint)(delegate*<TextStyleTableRecord, FontDescriptor>)(&GetStyleFontAlt);
-            callTableB[11] = (nint)(delegate*<ref FontDescriptor, string>)(&GetTypeFaceAlt);
-            callTableB[12] = (nint)(delegate*<string, int>)(&GetStringLength);
-            callTableB[13] = (nint)(delegate*<LayoutDrawer.TextStyleRequest, string[]>)(&GetSecondFileList);
+            styleFontNameTable = new nint[14];
+            styleFontNameTable[0] = (nint)(delegate*<string, string>)(&GetFileTitle);
+            styleFontNameTable[1] = (nint)(delegate*<TextStyleTableRecord, string>)(&GetStyleFileName);
+            styleFontNameTable[2] = (nint)(delegate*<string, bool>)(&IsFontFileEmpty);
+            styleFontNameTable[3] = (nint)(delegate*<TextStyleTableRecord, FontDescriptor>)(&GetStyleFont);
+            styleFontNameTable[4] = (nint)(delegate*<ref FontDescriptor, string>)(&GetTypeFace);
+            styleFontNameTable[5] = (nint)(delegate*<TextStyleTableRecord, string>)(&GetStyleFileNameAlt);
+            styleFontNameTable[6] = (nint)(delegate*<string, bool>)(&IsNameEmpty);
+            styleFontNameTable[7] = (nint)(delegate*<string, string, StringComparison, int>)(&IndexOfTextAlt);
+            styleFontNameTable[8] = (nint)(delegate*<string, int>)(&GetValueLength);
+            styleFontNameTable[9] = (nint)(delegate*<string, int>)(&GetTextLength);
+            styleFontNameTable[10] = (nint)(delegate*<TextStyleTableRecord, FontDescriptor>)(&GetStyleFontAlt);
+            styleFontNameTable[11] = (nint)(delegate*<ref FontDescriptor, string>)(&GetTypeFaceAlt);
+            styleFontNameTable[12] = (nint)(delegate*<string, int>)(&GetStringLength);
+            styleFontNameTable[13] = (nint)(delegate*<LayoutDrawer.TextStyleRequest, string[]>)(&GetSecondFileList);
         }
 
         /// <summary>
         /// The entries its drawing step reads, in the order it first reads them.
         /// </summary>
-        private static unsafe void SoapTimeDisallowCodeDownload()
+        private static unsafe void InitLabelTextTable()
         {
-            callTableC = new nint[27];
-            callTableC[0] = (nint)(delegate*<string, bool>)(&IsLabelEmpty);
-            callTableC[1] = (nint)(delegate*<ObjectId>)(&GetNullTextId);
-            callTableC[2] = (nint)(delegate*<DBText>)(&CreateText);
-            callTableC[3] = (nint)(delegate*<Entity, void>)(&SetTextDefaults);
-            callTableC[4] = (nint)(delegate*<DBText, string, void>)(&SetTextString);
-            callTableC[5] = (nint)(delegate*<DBText, double, void>)(&SetTextHeight);
-            callTableC[6] = (nint)(delegate*<DBText, double, void>)(&SetTextWidthFactor);
-            callTableC[7] = (nint)(delegate*<DBText, double, void>)(&SetTextRotation);
-            callTableC[8] = (nint)(delegate*<DBText, Vector3d, void>)(&SetTextNormal);
-            callTableC[9] = (nint)(delegate*<Vector3d>)(&GetTextNormalAxis);
-            callTableC[10] = (nint)(delegate*<DBText, Point3d, void>)(&SetTextPosition);
-            callTableC[11] = (nint)(delegate*<Point3d>)(&GetOrigin);
-            callTableC[12] = (nint)(delegate*<DBText, TextHorizontalMode, void>)(&SetTextHorizontalMode);
-            callTableC[13] = (nint)(delegate*<DBText, TextVerticalMode, void>)(&SetTextVerticalMode);
-            callTableC[14] = (nint)(delegate*<DBText, Point3d, void>)(&SetTextAlignmentPoint);
-            callTableC[15] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)(&GetTextDatabase);
-            callTableC[16] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)(&GetTextTransaction);
-            callTableC[17] = (nint)(delegate*<Database, Transaction, string, ref string, ObjectId>)(&EnsureTextStyle);
-            callTableC[18] = (nint)(delegate*<ref ObjectId, bool>)(&IsTextIdNull);
-            callTableC[19] = (nint)(delegate*<DBText, ObjectId, void>)(&SetTextStyle);
-            callTableC[20] = (nint)(delegate*<Entity, ObjectId, void>)(&SetTextLayer);
-            callTableC[21] = (nint)(delegate*<Entity, Matrix3d, void>)(&TransformText);
-            callTableC[22] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)(&GetFrameMatrix);
-            callTableC[23] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetTextSpaceObject);
-            callTableC[24] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)(&GetTextModelSpace);
-            callTableC[25] = (nint)(delegate*<BlockTableRecord, Entity, ObjectId>)(&AppendText);
-            callTableC[26] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewText);
+            labelTextTable = new nint[27];
+            labelTextTable[0] = (nint)(delegate*<string, bool>)(&IsLabelEmpty);
+            labelTextTable[1] = (nint)(delegate*<ObjectId>)(&GetNullTextId);
+            labelTextTable[2] = (nint)(delegate*<DBText>)(&CreateText);
+            labelTextTable[3] = (nint)(delegate*<Entity, void>)(&SetTextDefaults);
+            labelTextTable[4] = (nint)(delegate*<DBText, string, void>)(&SetTextString);
+            labelTextTable[5] = (nint)(delegate*<DBText, double, void>)(&SetTextHeight);
+            labelTextTable[6] = (nint)(delegate*<DBText, double, void>)(&SetTextWidthFactor);
+            labelTextTable[7] = (nint)(delegate*<DBText, double, void>)(&SetTextRotation);
+            labelTextTable[8] = (nint)(delegate*<DBText, Vector3d, void>)(&SetTextNormal);
+            labelTextTable[9] = (nint)(delegate*<Vector3d>)(&GetTextNormalAxis);
+            labelTextTable[10] = (nint)(delegate*<DBText, Point3d, void>)(&SetTextPosition);
+            labelTextTable[11] = (nint)(delegate*<Point3d>)(&GetOrigin);
+            labelTextTable[12] = (nint)(delegate*<DBText, TextHorizontalMode, void>)(&SetTextHorizontalMode);
+            labelTextTable[13] = (nint)(delegate*<DBText, TextVerticalMode, void>)(&SetTextVerticalMode);
+            labelTextTable[14] = (nint)(delegate*<DBText, Point3d, void>)(&SetTextAlignmentPoint);
+            labelTextTable[15] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)(&GetTextDatabase);
+            labelTextTable[16] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)(&GetTextTransaction);
+            labelTextTable[17] = (nint)(delegate*<Database, Transaction, string, ref string, ObjectId>)(&EnsureTextStyle);
+            labelTextTable[18] = (nint)(delegate*<ref ObjectId, bool>)(&IsTextIdNull);
+            labelTextTable[19] = (nint)(delegate*<DBText, ObjectId, void>)(&SetTextStyle);
+            labelTextTable[20] = (nint)(delegate*<Entity, ObjectId, void>)(&SetTextLayer);
+            labelTextTable[21] = (nint)(delegate*<Entity, Matrix3d, void>)(&TransformText);
+            labelTextTable[22] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)(&GetFrameMatrix);
+            labelTextTable[23] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetTextSpaceObject);
+            labelTextTable[24] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)(&GetTextModelSpace);
+            labelTextTable[25] = (nint)(delegate*<BlockTableRecord, Entity, ObjectId>)(&AppendText);
+            labelTextTable[26] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewText);
         }
 
         /// <summary>
         /// The entries its drawing step reads, in the order it first reads them.
         /// </summary>
-        private static unsafe void IsolatedStorageFilePermissionAttributesetInputEncoding()
+        private static unsafe void InitAlignedDimensionTable()
         {
-            callTableD = new nint[41];
-            callTableD[0] = (nint)(delegate*<Point3d, Point3d, Vector3d>)(&SubtractPoints);
-            callTableD[1] = (nint)(delegate*<ref Vector3d, double>)(&GetVectorLength);
-            callTableD[2] = (nint)(delegate*<ObjectId>)(&GetNullDimensionId);
-            callTableD[3] = (nint)(delegate*<Vector3d, Vector3d>)(&NormalizeDirection);
-            callTableD[4] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&GetFrameNormal);
-            callTableD[5] = (nint)(delegate*<Vector3d, Vector3d, Vector3d>)(&CrossVectors);
-            callTableD[6] = (nint)(delegate*<Point3d, Vector3d, Point3d>)(&OffsetPoint);
-            callTableD[7] = (nint)(delegate*<Vector3d, double, Vector3d>)(&ScaleVectorC);
-            callTableD[8] = (nint)(delegate*<Vector3d, double, Vector3d>)(&ScaleVector);
-            callTableD[9] = (nint)(delegate*<ref Point2d?, bool>)(&HasOffset);
-            callTableD[10] = (nint)(delegate*<ref Point2d?, Point2d>)(&GetOffset);
-            callTableD[11] = (nint)(delegate*<Vector3d, Vector3d, Vector3d>)(&AddVectors);
-            callTableD[12] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&GetFrameFirstAxis);
-            callTableD[13] = (nint)(delegate*<ref Point2d, double>)(&GetOffsetX);
-            callTableD[14] = (nint)(delegate*<Vector3d, double, Vector3d>)(&ScaleVectorB);
-            callTableD[15] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&GetFrameSecondAxis);
-            callTableD[16] = (nint)(delegate*<ref Point2d, double>)(&GetOffsetY);
-            callTableD[17] = (nint)(delegate*<AlignedDimension>)(&CreateAlignedDimension);
-            callTableD[18] = (nint)(delegate*<Entity, void>)(&SetDimensionDefaults);
-            callTableD[19] = (nint)(delegate*<AlignedDimension, Point3d, void>)(&SetFirstExtensionPoint);
-            callTableD[20] = (nint)(delegate*<AlignedDimension, Point3d, void>)(&SetSecondExtensionPoint);
-            callTableD[21] = (nint)(delegate*<AlignedDimension, Point3d, void>)(&SetDimensionLinePoint);
-            callTableD[22] = (nint)(delegate*<Dimension, Vector3d, void>)(&SetDimensionNormal);
-            callTableD[23] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)(&GetDimensionDatabase);
-            callTableD[24] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)(&GetDimensionTransaction);
-            callTableD[25] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagA);
-            callTableD[26] = (nint)(delegate*<Dimension, ObjectId, void>)(&SetDimensionStyle);
-            callTableD[27] = (nint)(delegate*<Database, Transaction, AutoCadPlugin.Settings, double, bool, ObjectId>)(&EnsureDimensionStyle);
-            callTableD[28] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionTextHeight);
-            callTableD[29] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionArrowSize);
-            callTableD[30] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionExtension);
-            callTableD[31] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionOffset);
-            callTableD[32] = (nint)(delegate*<Dimension, int, void>)(&SetDimensionDecimals);
-            callTableD[33] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionScale);
-            callTableD[34] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionLinearFactor);
-            callTableD[35] = (nint)(delegate*<Dimension, int, void>)(&SetDimensionZeroSuppression);
-            callTableD[36] = (nint)(delegate*<Entity, ObjectId, void>)(&SetDimensionLayer);
-            callTableD[37] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetDimensionSpaceObject);
-            callTableD[38] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)(&GetDimensionModelSpace);
-            callTableD[39] = (nint)(delegate*<BlockTableRecord, Entity, ObjectId>)(&AppendDimension);
-            callTableD[40] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewDimension);
+            alignedDimensionTable = new nint[41];
+            alignedDimensionTable[0] = (nint)(delegate*<Point3d, Point3d, Vector3d>)(&SubtractPoints);
+            alignedDimensionTable[1] = (nint)(delegate*<ref Vector3d, double>)(&GetVectorLength);
+            alignedDimensionTable[2] = (nint)(delegate*<ObjectId>)(&GetNullDimensionId);
+            alignedDimensionTable[3] = (nint)(delegate*<Vector3d, Vector3d>)(&NormalizeDirection);
+            alignedDimensionTable[4] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&GetFrameNormal);
+            alignedDimensionTable[5] = (nint)(delegate*<Vector3d, Vector3d, Vector3d>)(&CrossVectors);
+            alignedDimensionTable[6] = (nint)(delegate*<Point3d, Vector3d, Point3d>)(&OffsetPoint);
+            alignedDimensionTable[7] = (nint)(delegate*<Vector3d, double, Vector3d>)(&ScaleVectorC);
+            alignedDimensionTable[8] = (nint)(delegate*<Vector3d, double, Vector3d>)(&ScaleVector);
+            alignedDimensionTable[9] = (nint)(delegate*<ref Point2d?, bool>)(&HasOffset);
+            alignedDimensionTable[10] = (nint)(delegate*<ref Point2d?, Point2d>)(&GetOffset);
+            alignedDimensionTable[11] = (nint)(delegate*<Vector3d, Vector3d, Vector3d>)(&AddVectors);
+            alignedDimensionTable[12] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&GetFrameFirstAxis);
+            alignedDimensionTable[13] = (nint)(delegate*<ref Point2d, double>)(&GetOffsetX);
+            alignedDimensionTable[14] = (nint)(delegate*<Vector3d, double, Vector3d>)(&ScaleVectorB);
+            alignedDimensionTable[15] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&GetFrameSecondAxis);
+            alignedDimensionTable[16] = (nint)(delegate*<ref Point2d, double>)(&GetOffsetY);
+            alignedDimensionTable[17] = (nint)(delegate*<AlignedDimension>)(&CreateAlignedDimension);
+            alignedDimensionTable[18] = (nint)(delegate*<Entity, void>)(&SetDimensionDefaults);
+            alignedDimensionTable[19] = (nint)(delegate*<AlignedDimension, Point3d, void>)(&SetFirstExtensionPoint);
+            alignedDimensionTable[20] = (nint)(delegate*<AlignedDimension, Point3d, void>)(&SetSecondExtensionPoint);
+            alignedDimensionTable[21] = (nint)(delegate*<AlignedDimension, Point3d, void>)(&SetDimensionLinePoint);
+            alignedDimensionTable[22] = (nint)(delegate*<Dimension, Vector3d, void>)(&SetDimensionNormal);
+            alignedDimensionTable[23] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)(&GetDimensionDatabase);
+            alignedDimensionTable[24] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)(&GetDimensionTransaction);
+            alignedDimensionTable[25] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadWholeNumbersFlag);
+            alignedDimensionTable[26] = (nint)(delegate*<Dimension, ObjectId, void>)(&SetDimensionStyle);
+            alignedDimensionTable[27] = (nint)(delegate*<Database, Transaction, AutoCadPlugin.Settings, double, bool, ObjectId>)(&EnsureDimensionStyle);
+            alignedDimensionTable[28] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionTextHeight);
+            alignedDimensionTable[29] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionArrowSize);
+            alignedDimensionTable[30] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionExtension);
+            alignedDimensionTable[31] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionOffset);
+            alignedDimensionTable[32] = (nint)(delegate*<Dimension, int, void>)(&SetDimensionDecimals);
+            alignedDimensionTable[33] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionScale);
+            alignedDimensionTable[34] = (nint)(delegate*<Dimension, double, void>)(&SetDimensionLinearFactor);
+            alignedDimensionTable[35] = (nint)(delegate*<Dimension, int, void>)(&SetDimensionZeroSuppression);
+            alignedDimensionTable[36] = (nint)(delegate*<Entity, ObjectId, void>)(&SetDimensionLayer);
+            alignedDimensionTable[37] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetDimensionSpaceObject);
+            alignedDimensionTable[38] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)(&GetDimensionModelSpace);
+            alignedDimensionTable[39] = (nint)(delegate*<BlockTableRecord, Entity, ObjectId>)(&AppendDimension);
+            alignedDimensionTable[40] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewDimension);
         }
 
         /// <summary>
         /// The entries its drawing step reads, in the order it first reads them.
         /// </summary>
-        private static unsafe void TopIActContext()
+        private static unsafe void InitEntityCopyTable()
         {
-            callTableE = new nint[14];
-            callTableE[0] = (nint)(delegate*<List<ObjectId>>)(&CreateIdList);
-            callTableE[1] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)(&GetCopyTransaction);
-            callTableE[2] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetCopyObject);
-            callTableE[3] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&WrappersEqual);
-            callTableE[4] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountA);
-            callTableE[5] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.RXObject, object>)(&CloneObject);
-            callTableE[6] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&WrappersDiffer);
-            callTableE[7] = (nint)(delegate*<Solid3d, bool, void>)(&SetRecordHistory);
-            callTableE[8] = (nint)(delegate*<Entity, Matrix3d, void>)(&TransformEntity);
-            callTableE[9] = (nint)(delegate*<Entity, ObjectId, void>)(&SetCopyLayer);
-            callTableE[10] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)(&GetCopyModelSpace);
-            callTableE[11] = (nint)(delegate*<BlockTableRecord, Entity, ObjectId>)(&AppendCopy);
-            callTableE[12] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewCopy);
-            callTableE[13] = (nint)(delegate*<List<ObjectId>, ObjectId, void>)(&AddId);
+            entityCopyTable = new nint[14];
+            entityCopyTable[0] = (nint)(delegate*<List<ObjectId>>)(&CreateIdList);
+            entityCopyTable[1] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)(&GetCopyTransaction);
+            entityCopyTable[2] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetCopyObject);
+            entityCopyTable[3] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&WrappersEqual);
+            entityCopyTable[4] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountA);
+            entityCopyTable[5] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.RXObject, object>)(&CloneObject);
+            entityCopyTable[6] = (nint)(delegate*<Autodesk.AutoCAD.Runtime.DisposableWrapper, Autodesk.AutoCAD.Runtime.DisposableWrapper, bool>)(&WrappersDiffer);
+            entityCopyTable[7] = (nint)(delegate*<Solid3d, bool, void>)(&SetRecordHistory);
+            entityCopyTable[8] = (nint)(delegate*<Entity, Matrix3d, void>)(&TransformEntity);
+            entityCopyTable[9] = (nint)(delegate*<Entity, ObjectId, void>)(&SetCopyLayer);
+            entityCopyTable[10] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId>)(&GetCopyModelSpace);
+            entityCopyTable[11] = (nint)(delegate*<BlockTableRecord, Entity, ObjectId>)(&AppendCopy);
+            entityCopyTable[12] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewCopy);
+            entityCopyTable[13] = (nint)(delegate*<List<ObjectId>, ObjectId, void>)(&AddId);
         }
 
         /// <summary>
         /// The entries its drawing step reads, in the order it first reads them.
         /// </summary>
-        private static unsafe void GetStringConstantCreateDecryptor()
+        private static unsafe void InitIdGroupTable()
         {
-            callTableF = new nint[13];
-            callTableF[0] = (nint)(delegate*<List<ObjectId>, int>)(&GetIdCountAlt);
-            callTableF[1] = (nint)(delegate*<ObjectId>)(&GetNullGroupId);
-            callTableF[2] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetGroupDictionary);
-            callTableF[3] = (nint)(delegate*<Database, ObjectId>)(&GetGroupDictionaryId);
-            callTableF[4] = (nint)(delegate*<string, bool, Group>)(&CreateGroup);
-            callTableF[5] = (nint)(delegate*<DateTime>)(&GetNow);
-            callTableF[6] = (nint)(delegate*<ref DateTime, long>)(&GetTicks);
-            callTableF[7] = (nint)(delegate*<string, string, string, string>)(&JoinGroupName);
-            callTableF[8] = (nint)(delegate*<ref long, string>)(&TicksToText);
-            callTableF[9] = (nint)(delegate*<DBDictionary, string, DBObject, ObjectId>)(&AddGroupToDictionary);
-            callTableF[10] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewGroup);
-            callTableF[11] = (nint)(delegate*<Group, ObjectId, void>)(&AppendToGroup);
-            callTableF[12] = (nint)(delegate*<List<ObjectId>, int, ObjectId>)(&GetIdAt);
+            idGroupTable = new nint[13];
+            idGroupTable[0] = (nint)(delegate*<List<ObjectId>, int>)(&GetIdCountAlt);
+            idGroupTable[1] = (nint)(delegate*<ObjectId>)(&GetNullGroupId);
+            idGroupTable[2] = (nint)(delegate*<Transaction, ObjectId, OpenMode, DBObject>)(&GetGroupDictionary);
+            idGroupTable[3] = (nint)(delegate*<Database, ObjectId>)(&GetGroupDictionaryId);
+            idGroupTable[4] = (nint)(delegate*<string, bool, Group>)(&CreateGroup);
+            idGroupTable[5] = (nint)(delegate*<DateTime>)(&GetNow);
+            idGroupTable[6] = (nint)(delegate*<ref DateTime, long>)(&GetTicks);
+            idGroupTable[7] = (nint)(delegate*<string, string, string, string>)(&JoinGroupName);
+            idGroupTable[8] = (nint)(delegate*<ref long, string>)(&TicksToText);
+            idGroupTable[9] = (nint)(delegate*<DBDictionary, string, DBObject, ObjectId>)(&AddGroupToDictionary);
+            idGroupTable[10] = (nint)(delegate*<Transaction, DBObject, bool, void>)(&RegisterNewGroup);
+            idGroupTable[11] = (nint)(delegate*<Group, ObjectId, void>)(&AppendToGroup);
+            idGroupTable[12] = (nint)(delegate*<List<ObjectId>, int, ObjectId>)(&GetIdAt);
         }
 
         /// <summary>
         /// The entries its drawing step reads, in the order it first reads them.
         /// </summary>
-        private static unsafe void setMayLeakOnAbortCheckSumAlgorithmId()
+        private static unsafe void InitLabelFormatTable()
         {
-            callTableG = new nint[8];
-            callTableG[0] = (nint)(delegate*<string, string, string>)(&JoinTwo);
-            callTableG[1] = (nint)(delegate*<ref int, string>)(&IntToText);
-            callTableG[2] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagB);
-            callTableG[3] = (nint)(delegate*<string[], string>)(&ConcatParts);
-            callTableG[4] = (nint)(delegate*<double, bool, string>)(&FormatLength);
-            callTableG[5] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagC);
-            callTableG[6] = (nint)(delegate*<string, string, string, string>)(&JoinThree);
-            callTableG[7] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetSettingText);
+            labelFormatTable = new nint[8];
+            labelFormatTable[0] = (nint)(delegate*<string, string, string>)(&JoinTwo);
+            labelFormatTable[1] = (nint)(delegate*<ref int, string>)(&IntToText);
+            labelFormatTable[2] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadLabelSizesFlag);
+            labelFormatTable[3] = (nint)(delegate*<string[], string>)(&ConcatParts);
+            labelFormatTable[4] = (nint)(delegate*<double, bool, string>)(&FormatLength);
+            labelFormatTable[5] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadLabelTextFlag);
+            labelFormatTable[6] = (nint)(delegate*<string, string, string, string>)(&JoinThree);
+            labelFormatTable[7] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&ReadLabelTextSetting);
         }
 
         /// <summary>
         /// The entries its drawing step reads, in the order it first reads them.
         /// </summary>
-        private static unsafe void SoapLanguageSynchronizationContextAwaitTaskContinuation()
+        private static unsafe void InitBoxCornerTable()
         {
-            callTableH = new nint[7];
-            callTableH[0] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3A);
-            callTableH[1] = (nint)(delegate*<List<Point3d[]>>)(&CreateFaceList);
-            callTableH[2] = (nint)(delegate*<int, int, Point3d[,]>)(&CreatePointGrid);
-            callTableH[3] = (nint)(delegate*<Point3d[, ], int, int, Point3d, void>)(&SetGridPoint);
-            callTableH[4] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3B);
-            callTableH[5] = (nint)(delegate*<List<Point3d[]>, Point3d[], void>)(&AddFace);
-            callTableH[6] = (nint)(delegate*<Point3d[, ], int, int, Point3d>)(&GetGridPoint);
+            boxCornerTable = new nint[7];
+            boxCornerTable[0] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3A);
+            boxCornerTable[1] = (nint)(delegate*<List<Point3d[]>>)(&CreateFaceList);
+            boxCornerTable[2] = (nint)(delegate*<int, int, Point3d[,]>)(&CreatePointGrid);
+            boxCornerTable[3] = (nint)(delegate*<Point3d[, ], int, int, Point3d, void>)(&SetGridPoint);
+            boxCornerTable[4] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3B);
+            boxCornerTable[5] = (nint)(delegate*<List<Point3d[]>, Point3d[], void>)(&AddFace);
+            boxCornerTable[6] = (nint)(delegate*<Point3d[, ], int, int, Point3d>)(&GetGridPoint);
         }
 
         /// <summary>
         /// The entries its drawing step reads, in the order it first reads them.
         /// </summary>
-        private static unsafe void PostconditionOnExceptionFileSourcePath()
+        private static unsafe void InitCenterCrossTable()
         {
-            callTableI = new nint[11];
-            callTableI[0] = (nint)(delegate*<List<Point3d[]>>)(&CreateFaceListAlt);
-            callTableI[1] = (nint)(delegate*<Vector3d, Vector3d>)(&NormalizeDirectionB);
-            callTableI[2] = (nint)(delegate*<ref Vector3d, double>)(&GetVectorLengthB);
-            callTableI[3] = (nint)(delegate*<Vector3d>)(&GetZAxis);
-            callTableI[4] = (nint)(delegate*<Vector3d, Vector3d, Vector3d>)(&CrossVectorsB);
-            callTableI[5] = (nint)(delegate*<Vector3d>)(&GetXAxis);
-            callTableI[6] = (nint)(delegate*<Vector3d>)(&GetYAxis);
-            callTableI[7] = (nint)(delegate*<List<Point3d[]>, Point3d[], void>)(&AddFaceAlt);
-            callTableI[8] = (nint)(delegate*<Point3d, Vector3d, Point3d>)(&OffsetPointBack);
-            callTableI[9] = (nint)(delegate*<Vector3d, double, Vector3d>)(&ScaleVectorD);
-            callTableI[10] = (nint)(delegate*<Point3d, Vector3d, Point3d>)(&OffsetPointB);
+            centerCrossTable = new nint[11];
+            centerCrossTable[0] = (nint)(delegate*<List<Point3d[]>>)(&CreateFaceListAlt);
+            centerCrossTable[1] = (nint)(delegate*<Vector3d, Vector3d>)(&NormalizeDirectionB);
+            centerCrossTable[2] = (nint)(delegate*<ref Vector3d, double>)(&GetVectorLengthB);
+            centerCrossTable[3] = (nint)(delegate*<Vector3d>)(&GetZAxis);
+            centerCrossTable[4] = (nint)(delegate*<Vector3d, Vector3d, Vector3d>)(&CrossVectorsB);
+            centerCrossTable[5] = (nint)(delegate*<Vector3d>)(&GetXAxis);
+            centerCrossTable[6] = (nint)(delegate*<Vector3d>)(&GetYAxis);
+            centerCrossTable[7] = (nint)(delegate*<List<Point3d[]>, Point3d[], void>)(&AddFaceAlt);
+            centerCrossTable[8] = (nint)(delegate*<Point3d, Vector3d, Point3d>)(&OffsetPointBack);
+            centerCrossTable[9] = (nint)(delegate*<Vector3d, double, Vector3d>)(&ScaleVectorD);
+            centerCrossTable[10] = (nint)(delegate*<Point3d, Vector3d, Point3d>)(&OffsetPointB);
         }
 
         /// <summary>
         /// The entries its drawing step reads, in the order it first reads them.
         /// </summary>
-        private static unsafe void InArgsCheckLevel()
+        private static unsafe void InitDrawLayoutTable()
         {
-            callTableJ = new nint[67];
-            callTableJ[0] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary>)(&CreateResult);
-            callTableJ[1] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)(&GetDrawDatabase);
-            callTableJ[2] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)(&GetDrawTransaction);
-            callTableJ[3] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetSettingTextB);
-            callTableJ[4] = (nint)(delegate*<Database, Transaction, string, ObjectId>)(&EnsureLayer);
-            callTableJ[5] = (nint)(delegate*<Database, string>)(&DescribeDatabase);
-            callTableJ[6] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagAAlt);
-            callTableJ[7] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetSettingValueA);
-            callTableJ[8] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetSettingTextC);
-            callTableJ[9] = (nint)(delegate*<Database, Transaction, string, ref string, ObjectId>)(&EnsureTextStyleAlt);
-            callTableJ[10] = (nint)(delegate*<string, string, string>)(&JoinTwoAlt);
-            callTableJ[11] = (nint)(delegate*<System.Exception, string>)(&GetErrorMessage);
-            callTableJ[12] = (nint)(delegate*<List<ObjectId>>)(&CreateIdListAlt);
-            callTableJ[13] = (nint)(delegate*<LayoutPlan, List<LayoutCell>>)(&GetPlanItems);
-            callTableJ[14] = (nint)(delegate*<List<LayoutCell>, int>)(&GetPlanItemCount);
-            callTableJ[15] = (nint)(delegate*<List<LayoutCell>, int, LayoutCell>)(&GetPlanItemAt);
-            callTableJ[16] = (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetSegmentAt);
-            callTableJ[17] = (nint)(delegate*<LayoutCell, int>)(&GetItemIndexA);
-            callTableJ[18] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)(&GetSegmentIds);
-            callTableJ[19] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId, Matrix3d, ObjectId, TokenizerFreeBufferNull.DrawingSummary, List<ObjectId>>)(&CopyItem);
-            callTableJ[20] = (nint)(delegate*<LayoutCell, Matrix3d>)(&GetItemMatrix);
-            callTableJ[21] = (nint)(delegate*<List<ObjectId>, ObjectId, void>)(&AddIdAlt);
-            callTableJ[22] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountB);
-            callTableJ[23] = (nint)(delegate*<object, nint, object[], sbyte[], int[], double[], ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&GetItemFrameRef);
-            callTableJ[24] = (nint)(delegate*<LayoutCell, double>)(&GetItemValueC);
-            callTableJ[25] = (nint)(delegate*<LayoutCell, double>)(&GetItemValueD);
-            callTableJ[26] = (nint)(delegate*<LayoutCell, double>)(&GetItemValueE);
-            callTableJ[27] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagD);
-            callTableJ[28] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Point3d[], bool, ObjectId, void>)(&DrawOutline);
-            callTableJ[29] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)(&BuildOutline);
-            callTableJ[30] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountC);
-            callTableJ[31] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagE);
-            callTableJ[32] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, List<Point3d[]>>)(&BuildFaces);
-            callTableJ[33] = (nint)(delegate*<List<Point3d[]>, int>)(&GetFaceCount);
-            callTableJ[34] = (nint)(delegate*<List<Point3d[]>, int, Point3d[]>)(&GetFaceAt);
-            callTableJ[35] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)(&DrawSegment);
-            callTableJ[36] = (nint)(delegate*<List<Point3d[]>, int, Point3d[]>)(&GetFaceAtAlt);
-            callTableJ[37] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountD);
-            callTableJ[38] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagF);
-            callTableJ[39] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&GetSettingValueB);
-            callTableJ[40] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, AutoCadPlugin.Settings, double, Point2d?, ObjectId>)(&DrawDimension);
-            callTableJ[41] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)(&GetFramePoint2C);
-            callTableJ[42] = (nint)(delegate*<ref ObjectId, bool>)(&IsIdNull);
-            callTableJ[43] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountE);
-            callTableJ[44] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagCAlt);
-            callTableJ[45] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagBAlt);
-            callTableJ[46] = (nint)(delegate*<AutoCadPlugin.Settings, int, double, double, double, bool, string, string>)(&BuildLabel);
-            callTableJ[47] = (nint)(delegate*<LayoutCell, int>)(&GetItemIndexB);
-            callTableJ[48] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&GetSettingTextAlt);
-            callTableJ[49] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3C);
-            callTableJ[50] = (nint)(delegate*<double, double, double>)(&MaxOf);
-            callTableJ[51] = (nint)(delegate*<double, double, double>)(&MinOf);
-            callTableJ[52] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, string, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, ObjectId, string, string, ObjectId, ObjectId>)(&DrawLabel);
-            callTableJ[53] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountF);
-            callTableJ[54] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&GetSettingFlagH);
-            callTableJ[55] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3D);
-            callTableJ[56] = (nint)(delegate*<double, double, double>)(&MaxOfB);
-            callTableJ[57] = (nint)(delegate*<AutoCadPlugin.Settings, int>)(&GetSettingCount);
-            callTableJ[58] = (nint)(delegate*<Point3d, Vector3d, double, List<Point3d[]>>)(&BuildRing);
-            callTableJ[59] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&GetFrameNormalC);
-            callTableJ[60] = (nint)(delegate*<List<ObjectId>, int>)(&GetIdCountC);
-            callTableJ[61] = (nint)(delegate*<object, nint, object[], sbyte[], int[], double[], ref ObjectId>)(&GetResultIdRef);
-            callTableJ[62] = (nint)(delegate*<List<ObjectId>, int>)(&GetIdCountD);
-            callTableJ[63] = (nint)(delegate*<Database, Transaction, List<ObjectId>, string, ObjectId>)(&GroupIds);
-            callTableJ[64] = (nint)(delegate*<string, string, string>)(&JoinTwoB);
-            callTableJ[65] = (nint)(delegate*<ref int, string>)(&IntToTextAlt);
-            callTableJ[66] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountG);
+            drawLayoutTable = new nint[67];
+            drawLayoutTable[0] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary>)(&CreateResult);
+            drawLayoutTable[1] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Database>)(&GetDrawDatabase);
+            drawLayoutTable[2] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Transaction>)(&GetDrawTransaction);
+            drawLayoutTable[3] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&ReadLayerNameSetting);
+            drawLayoutTable[4] = (nint)(delegate*<Database, Transaction, string, ObjectId>)(&EnsureLayer);
+            drawLayoutTable[5] = (nint)(delegate*<Database, string>)(&DescribeDatabase);
+            drawLayoutTable[6] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadWholeNumbersFlagAlt);
+            drawLayoutTable[7] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadTextHeightSetting);
+            drawLayoutTable[8] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&ReadFontFileSetting);
+            drawLayoutTable[9] = (nint)(delegate*<Database, Transaction, string, ref string, ObjectId>)(&EnsureTextStyleAlt);
+            drawLayoutTable[10] = (nint)(delegate*<string, string, string>)(&JoinTwoAlt);
+            drawLayoutTable[11] = (nint)(delegate*<System.Exception, string>)(&GetErrorMessage);
+            drawLayoutTable[12] = (nint)(delegate*<List<ObjectId>>)(&CreateIdListAlt);
+            drawLayoutTable[13] = (nint)(delegate*<LayoutPlan, List<LayoutCell>>)(&GetPlanItems);
+            drawLayoutTable[14] = (nint)(delegate*<List<LayoutCell>, int>)(&GetPlanItemCount);
+            drawLayoutTable[15] = (nint)(delegate*<List<LayoutCell>, int, LayoutCell>)(&GetPlanItemAt);
+            drawLayoutTable[16] = (nint)(delegate*<List<TokenizerFreeBufferNull.LayoutWorkItem>, int, TokenizerFreeBufferNull.LayoutWorkItem>)(&GetSegmentAt);
+            drawLayoutTable[17] = (nint)(delegate*<LayoutCell, int>)(&GetItemIndexA);
+            drawLayoutTable[18] = (nint)(delegate*<TokenizerFreeBufferNull.LayoutWorkItem, ObjectId[]>)(&GetSegmentIds);
+            drawLayoutTable[19] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, ObjectId, Matrix3d, ObjectId, TokenizerFreeBufferNull.DrawingSummary, List<ObjectId>>)(&CopyItem);
+            drawLayoutTable[20] = (nint)(delegate*<LayoutCell, Matrix3d>)(&GetItemMatrix);
+            drawLayoutTable[21] = (nint)(delegate*<List<ObjectId>, ObjectId, void>)(&AddIdAlt);
+            drawLayoutTable[22] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountB);
+            drawLayoutTable[23] = (nint)(delegate*<object, nint, object[], sbyte[], int[], double[], ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&GetItemFrameRef);
+            drawLayoutTable[24] = (nint)(delegate*<LayoutCell, double>)(&GetItemValueC);
+            drawLayoutTable[25] = (nint)(delegate*<LayoutCell, double>)(&GetItemValueD);
+            drawLayoutTable[26] = (nint)(delegate*<LayoutCell, double>)(&GetItemValueE);
+            drawLayoutTable[27] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadDrawOutlineFlag);
+            drawLayoutTable[28] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Point3d[], bool, ObjectId, void>)(&DrawOutline);
+            drawLayoutTable[29] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d[]>)(&BuildOutline);
+            drawLayoutTable[30] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountC);
+            drawLayoutTable[31] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadDrawBoxFacesFlag);
+            drawLayoutTable[32] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, List<Point3d[]>>)(&BuildFaces);
+            drawLayoutTable[33] = (nint)(delegate*<List<Point3d[]>, int>)(&GetFaceCount);
+            drawLayoutTable[34] = (nint)(delegate*<List<Point3d[]>, int, Point3d[]>)(&GetFaceAt);
+            drawLayoutTable[35] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, Point3d, Point3d, ObjectId, ObjectId?, ObjectId>)(&DrawSegment);
+            drawLayoutTable[36] = (nint)(delegate*<List<Point3d[]>, int, Point3d[]>)(&GetFaceAtAlt);
+            drawLayoutTable[37] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountD);
+            drawLayoutTable[38] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadDrawDimensionsFlag);
+            drawLayoutTable[39] = (nint)(delegate*<AutoCadPlugin.Settings, double>)(&ReadDimensionDistanceSetting);
+            drawLayoutTable[40] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Point3d, Point3d, double, ObjectId, AutoCadPlugin.Settings, double, Point2d?, ObjectId>)(&DrawDimension);
+            drawLayoutTable[41] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, Point3d>)(&GetFramePoint2C);
+            drawLayoutTable[42] = (nint)(delegate*<ref ObjectId, bool>)(&IsIdNull);
+            drawLayoutTable[43] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountE);
+            drawLayoutTable[44] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadLabelTextFlagAlt);
+            drawLayoutTable[45] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadLabelSizesFlagAlt);
+            drawLayoutTable[46] = (nint)(delegate*<AutoCadPlugin.Settings, int, double, double, double, bool, string, string>)(&BuildLabel);
+            drawLayoutTable[47] = (nint)(delegate*<LayoutCell, int>)(&GetItemIndexB);
+            drawLayoutTable[48] = (nint)(delegate*<AutoCadPlugin.Settings, string>)(&ReadLabelPrefixSetting);
+            drawLayoutTable[49] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3C);
+            drawLayoutTable[50] = (nint)(delegate*<double, double, double>)(&MaxOf);
+            drawLayoutTable[51] = (nint)(delegate*<double, double, double>)(&MinOf);
+            drawLayoutTable[52] = (nint)(delegate*<TokenizerFreeBufferNull.DocumentScope, string, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, ObjectId, string, string, ObjectId, ObjectId>)(&DrawLabel);
+            drawLayoutTable[53] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountF);
+            drawLayoutTable[54] = (nint)(delegate*<AutoCadPlugin.Settings, bool>)(&ReadDrawCenterCrossFlag);
+            drawLayoutTable[55] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, double, double, double, Point3d>)(&GetFramePoint3D);
+            drawLayoutTable[56] = (nint)(delegate*<double, double, double>)(&MaxOfB);
+            drawLayoutTable[57] = (nint)(delegate*<AutoCadPlugin.Settings, int>)(&ReadCrossSizeFactor);
+            drawLayoutTable[58] = (nint)(delegate*<Point3d, Vector3d, double, List<Point3d[]>>)(&BuildRing);
+            drawLayoutTable[59] = (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Vector3d>)(&GetFrameNormalC);
+            drawLayoutTable[60] = (nint)(delegate*<List<ObjectId>, int>)(&GetIdCountC);
+            drawLayoutTable[61] = (nint)(delegate*<object, nint, object[], sbyte[], int[], double[], ref ObjectId>)(&GetResultIdRef);
+            drawLayoutTable[62] = (nint)(delegate*<List<ObjectId>, int>)(&GetIdCountD);
+            drawLayoutTable[63] = (nint)(delegate*<Database, Transaction, List<ObjectId>, string, ObjectId>)(&GroupIds);
+            drawLayoutTable[64] = (nint)(delegate*<string, string, string>)(&JoinTwoB);
+            drawLayoutTable[65] = (nint)(delegate*<ref int, string>)(&IntToTextAlt);
+            drawLayoutTable[66] = (nint)(delegate*<TokenizerFreeBufferNull.DrawingSummary, int>)(&GetResultCountG);
         }
 
         /// <summary>
         /// The entries its drawing step reads, in the order it first reads them.
         /// </summary>
-        private static unsafe void getClaimsPrincipalSelectorGetNonZeroBytes()
+        private static unsafe void InitEmptyDrawerTableK()
         {
-            callTableK = new nint[0];
+            emptyDrawerTableK = new nint[0];
         }
 
         /// <summary>
         /// The entries its drawing step reads, in the order it first reads them.
         /// </summary>
-        private static unsafe void MonitoringSurvivedMemorySizeImageRuntimeVersion()
+        private static unsafe void InitEmptyDrawerTableL()
         {
-            callTableL = new nint[0];
+            emptyDrawerTableL = new nint[0];
         }
 
         private sealed partial class TextStyleRequest
         {
             /// <summary>
-            /// RecoverRSACspObject is the text style name tested and looked up in the style table
+            /// RequestedStyleName is the text style name tested and looked up in the style table
             /// and used as the start of the built style name; the two arrays are handed out by the
             /// getters without copying.
             /// </summary>
-            public string RecoverRSACspObject;
-            public string[] FusionPreLoad;
-            public string[] TokenImpersonationNested;
+            public string RequestedStyleName;
+            public string[] RequestedFontFiles;
+            public string[] RequestedAlternateFonts;
 
             private static nint[] callTable;
 
@@ -3163,12 +3163,12 @@ namespace HostDllCharTypeInfo
             /// <summary>
             /// The constructor body: no name and no font files yet.
             /// </summary>
-            private static void HasValueGetFolderPath(object target)
+            private static void InitializeTextStyleRequest(object target)
             {
                 var info = (TextStyleRequest)target;
-                info.RecoverRSACspObject = string.Empty;
-                info.FusionPreLoad = new string[0];
-                info.TokenImpersonationNested = new string[0];
+                info.RequestedStyleName = string.Empty;
+                info.RequestedFontFiles = new string[0];
+                info.RequestedAlternateFonts = new string[0];
             }
 
             static TextStyleRequest()
@@ -3179,7 +3179,7 @@ namespace HostDllCharTypeInfo
             private static unsafe void InitCallTable()
             {
                 callTable = new nint[1];
-                callTable[0] = (nint)(delegate*<object, void>)(&HasValueGetFolderPath);
+                callTable[0] = (nint)(delegate*<object, void>)(&InitializeTextStyleRequest);
             }
         }
     }

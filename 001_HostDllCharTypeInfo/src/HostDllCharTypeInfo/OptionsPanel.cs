@@ -244,7 +244,7 @@ namespace HostDllCharTypeInfo
 
         private static int GetSeriesRowCountForPanelPreview(LayoutSeries a)
         {
-            return a.TokenAuditPolicygetHashValue;
+            return a.SeriesRowCount;
         }
 
         /// <summary>
@@ -882,7 +882,7 @@ namespace HostDllCharTypeInfo
 
         private static void ClearPanelPreviewWithoutDocument(LayoutPreview a)
         {
-            a.TargetInvocationExceptionDBCSCodePageEncoding();
+            a.ClearPreview();
         }
 
         private static void AddPanelOptionsGroupTableToBox(Control.ControlCollection a, Control b)
@@ -1094,7 +1094,7 @@ namespace HostDllCharTypeInfo
 
         private static void DrawPanelPreviewLayout(LayoutPreview a, Document b, List<TokenizerFreeBufferNull.LayoutWorkItem> c, AutoCadPlugin.Settings d, LayoutPlan e)
         {
-            a.getMethodBaseTokenPrivileges(b, c, d, e);
+            a.DrawPreview(b, c, d, e);
         }
 
         private static void SetPanelWrappingFlowPadding(Control a, Padding b)
@@ -1319,7 +1319,7 @@ namespace HostDllCharTypeInfo
 
         private static int GetSeriesColumnCountForPanelPreview(LayoutSeries a)
         {
-            return a.GetLocalValueWaitOrTimerCallback;
+            return a.SeriesColumnCount;
         }
 
         private static void ShowSettingsForPanelConstructor(OptionsPanel a)
@@ -1933,7 +1933,7 @@ namespace HostDllCharTypeInfo
 
         private static string GetPlanMessageForPanelPreview(LayoutPlan a)
         {
-            return a.EventHandlerStringBuilderUnicode;
+            return a.PlanFailureMessage;
         }
 
         private static Control.ControlCollection GetOptionsPanelControls(Control a)
@@ -2001,7 +2001,7 @@ namespace HostDllCharTypeInfo
 
         private static string GetPanelPreviewFailureMessage(LayoutPreview a)
         {
-            return a.GetElementTypeGC;
+            return a.PreviewErrorText;
         }
 
         private static void SetPanelFlatButtonBackColor(Control a, Color b)
@@ -2713,7 +2713,7 @@ namespace HostDllCharTypeInfo
 
         private static void ClearPreviewForPanelUpdate(LayoutPreview a)
         {
-            a.TargetInvocationExceptionDBCSCodePageEncoding();
+            a.ClearPreview();
         }
 
         private static Label GetStatusLineLabelForPanelPreview(OptionsPanel a)
@@ -3433,7 +3433,7 @@ namespace HostDllCharTypeInfo
 
         private static List<string> SplitOrderNamesForPanelNamesPick(string a)
         {
-            return ItemOrdering.SectionNameRenewalTime(a);
+            return ItemOrdering.SplitItemNames(a);
         }
 
         private static Handle GetPanelPickedNameHandle(ref ObjectId a)
@@ -3708,7 +3708,7 @@ namespace HostDllCharTypeInfo
 
         private static void ClearPreviewForPanelApply(LayoutPreview a)
         {
-            a.TargetInvocationExceptionDBCSCodePageEncoding();
+            a.ClearPreview();
         }
 
         private static LayoutPlan GetPreviewLayoutStateForPanelApply(OptionsPanel a)

@@ -395,7 +395,7 @@ namespace SelmeTix
         /// </summary>
         private static HostDllCharTypeInfo.LayoutPlan Calculate(System.Collections.Generic.List<TokenizerFreeBufferNull.LayoutWorkItem> items, AutoCadPlugin.Settings settings, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> basePoint, System.Nullable<Autodesk.AutoCAD.Geometry.Point3d> point, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> direction, System.Nullable<Autodesk.AutoCAD.Geometry.Vector3d> offset) => HostDllCharTypeInfo.GridLayout.BuildGridLayout(items, settings, basePoint, point, direction, offset);
         private static bool IsResultValid(HostDllCharTypeInfo.LayoutPlan result) => result.HasLayout;
-        private static string GetResultMessage(HostDllCharTypeInfo.LayoutPlan result) => result.EventHandlerStringBuilderUnicode;
+        private static string GetResultMessage(HostDllCharTypeInfo.LayoutPlan result) => result.PlanFailureMessage;
         private static string ConcatResultText(string left, string right) => left + right;
         private static void WriteResultMessage(Autodesk.AutoCAD.EditorInput.Editor editor, string message) => editor.WriteMessage(message);
         /// <summary>
@@ -454,8 +454,8 @@ namespace SelmeTix
         /// running maximum built with it. Max(Abs(-3.5), 2.0) gives 3.5.
         /// </summary>
         private static double Max(double left, double right) => System.Math.Max(left, right);
-        private static double GetRowFirstValue(HostDllCharTypeInfo.LayoutCell row) => row.BootstrapConextCryptAcquireContextFlags;
-        private static double GetRowSecondValue(HostDllCharTypeInfo.LayoutCell row) => row.DefaultBindergetIsGlobalTypeDefToken;
+        private static double GetRowFirstValue(HostDllCharTypeInfo.LayoutCell row) => row.CellPlacedWidth;
+        private static double GetRowSecondValue(HostDllCharTypeInfo.LayoutCell row) => row.CellPlacedDepth;
         private static int CountRowsForSummary(System.Collections.Generic.List<HostDllCharTypeInfo.LayoutCell> rows) => rows.Count;
         private static int GetWarningCount(TokenizerFreeBufferNull.DrawingSummary summary) => summary.SkippedEntityCount;
         private static string FormatSingle(string format, object arg0) => string.Format(format, arg0);
@@ -475,7 +475,7 @@ namespace SelmeTix
         private static bool IsNullIdRef(ref Autodesk.AutoCAD.DatabaseServices.ObjectId id) => id.IsNull;
         private static string FormatTwo(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
         private static string GetSettingsLayerName(AutoCadPlugin.Settings settings) => settings.ParallelLoopStategetFlowControl;
-        private static string ConvertSettingsText(string text) => HostDllCharTypeInfo.LayoutDrawer.ResourceTypeCodeWindowsSubAuthority(text);
+        private static string ConvertSettingsText(string text) => HostDllCharTypeInfo.LayoutDrawer.CleanSymbolLayerName(text);
         /// <summary>
         /// Like GetResultObjectIdRef, the returned ref aliases CoveredArea on the result
         /// object itself. Formatting through it reads the live value, and a write through it

@@ -435,7 +435,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             AutoCadPlugin.Settings d,
             LayoutPlan e)
         {
-            a.getMethodBaseTokenPrivileges(b, c, d, e);
+            a.DrawPreview(b, c, d, e);
         }
 
         private static ComboBox COMServerTypeLibraryInlineMethod(OptionsDialog a)
@@ -1015,7 +1015,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static string getFormatterAlgorithmSessionMask(LayoutPreview a)
         {
-            return a.GetElementTypeGC;
+            return a.PreviewErrorText;
         }
 
         private static Label NonSpacingMarkFUNCFLAGFRESTRICTED(OptionsDialog a)
@@ -1744,7 +1744,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static string LdelemRefFUNCFLAGFDEFAULTBIND(LayoutPlan a)
         {
-            return a.EventHandlerStringBuilderUnicode;
+            return a.PlanFailureMessage;
         }
 
         private static ComboBox ResolveMethodHandleTripleDES(OptionsDialog a)
@@ -1942,7 +1942,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static void opSubtractiongetEncodingName(LayoutPreview a)
         {
-            a.TargetInvocationExceptionDBCSCodePageEncoding();
+            a.ClearPreview();
         }
 
         private static NumericUpDown BINDPTRIIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICAL(OptionsDialog a)
@@ -2058,7 +2058,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static int EnclosingMarkParallelLoopBegin(LayoutSeries a)
         {
-            return a.GetLocalValueWaitOrTimerCallback;
+            return a.SeriesColumnCount;
         }
 
         private static NumericUpDown StringSortSafeFileHandle(OptionsDialog a)
@@ -2257,7 +2257,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static int AlreadyInProgressDigestAuthenticationSid(LayoutSeries a)
         {
-            return a.TokenAuditPolicygetHashValue;
+            return a.SeriesRowCount;
         }
 
         private static ComboBox IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICALGuest(OptionsDialog a)
@@ -3277,7 +3277,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         {
             // The text passed in is split by getFilterVTARRAY; an empty or null string is passed
             // through unchanged.
-            return ItemOrdering.SectionNameRenewalTime(a);
+            return ItemOrdering.SplitItemNames(a);
         }
 
         private static Handle GetSurrogateForCyclicalReferencegetAppend(ref ObjectId a)
@@ -3526,7 +3526,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static void FreeNativeOverlappedFullTrustZoneIntranet(LayoutPreview a)
         {
-            a.TargetInvocationExceptionDBCSCodePageEncoding();
+            a.ClearPreview();
         }
 
         private static void CCMPWPASCALTwoLetterISOLanguageName(Form a, DialogResult b)

@@ -20,7 +20,7 @@ namespace HostDllCharTypeInfo
 
         public int CellNumber;
 
-        public double DefaultBindergetIsGlobalTypeDefToken;
+        public double CellPlacedDepth;
 
         public double LayoutCellWidth;
 
@@ -32,7 +32,7 @@ namespace HostDllCharTypeInfo
         /// </summary>
         public Autodesk.AutoCAD.Geometry.Matrix3d CellTransform;
 
-        public double BootstrapConextCryptAcquireContextFlags;
+        public double CellPlacedWidth;
 
         public double LayoutCellDepth;
 
@@ -40,76 +40,76 @@ namespace HostDllCharTypeInfo
         /// This single-entry table holds a method taking an object and returning nothing. It must
         /// be cast back to that exact type before calling.
         /// </summary>
-        private static nint[] RequestOptionalDictionaryKeyEnumerator;
+        private static nint[] CellCtorTable;
 
         /// <summary>
         /// Runs once before the type is first used, so the table is ready for any caller.
         /// </summary>
         public unsafe LayoutCell()
         {
-            ((delegate*<object, void>)RequestOptionalDictionaryKeyEnumerator[0])(this);
+            ((delegate*<object, void>)CellCtorTable[0])(this);
         }
 
         /// <summary>
         /// The constructor body: every field is set by the layout that makes the item.
         /// </summary>
-        private static void ApplicationDataFormKCDisallowUnassigned(object a)
+        private static void InitializeCell(object a)
         {
         }
 
         static LayoutCell()
         {
-            getCatchTypeJULIAN();
+            InitCellCtorTable();
         }
 
-        private static unsafe void getCatchTypeJULIAN()
+        private static unsafe void InitCellCtorTable()
         {
-            RequestOptionalDictionaryKeyEnumerator = new nint[]
+            CellCtorTable = new nint[]
             {
-                (nint)(delegate*<object, void>)&ApplicationDataFormKCDisallowUnassigned,
+                (nint)(delegate*<object, void>)&InitializeCell,
             };
         }
     }
 
     internal partial class LayoutSeries
     {
-        public int GetLocalValueWaitOrTimerCallback;
+        public int SeriesColumnCount;
         public bool UCOMIReflectSoapOption;
         /// <summary>
         /// Array fields start null, not empty, so check them before reading Length.
         /// </summary>
-        public double[] AccountSchemaAdminsSidgetAbbreviatedMonthGenitiveNames;
-        public double[] GetServerContextSinkSecurityObjectToXmlString;
-        public double[] TargetSitegetInheritanceFlags;
-        public double[] SymLanguageVendorEnumInstallerDeploymentProperties;
-        public int TokenAuditPolicygetHashValue;
-        public double AddClaimgetThrowExceptionIfDisposedCancellationTokenSource;
-        public int NotContentIndexedSegment;
+        public double[] SeriesColumnWidths;
+        public double[] SeriesRowHeights;
+        public double[] SeriesColumnOffsets;
+        public double[] SeriesRowOffsets;
+        public int SeriesRowCount;
+        public double SeriesSpacing;
+        public int SeriesItemCount;
 
-        private static nint[] ReadOnlyDictionaryHelpersdwCookie;
+        private static nint[] SeriesCtorTable;
 
         public unsafe LayoutSeries()
         {
-            ((delegate*<object, void>)ReadOnlyDictionaryHelpersdwCookie[0])(this);
+            ((delegate*<object, void>)SeriesCtorTable[0])(this);
         }
 
         /// <summary>
         /// The constructor body: arrays stay null, ints zero and flags false until set.
         /// </summary>
-        private static void SuspendRequestedbody(object a)
+        private static void InitializeSeries(object a)
         {
         }
 
         static LayoutSeries()
         {
-            CMSASSEMBLYDEPLOYMENTFLAGCREATEDESKTOPSHORTCUTManaged();
+            InitSeriesCtorTable();
         }
 
-        private static unsafe void CMSASSEMBLYDEPLOYMENTFLAGCREATEDESKTOPSHORTCUTManaged()
+        private static unsafe void InitSeriesCtorTable()
         {
-            ReadOnlyDictionaryHelpersdwCookie = new nint[]
+            SeriesCtorTable = new nint[]
             {
-                (nint)(delegate*<object, void>)&SuspendRequestedbody,
+                (nint)(delegate*<object, void>)&InitializeSeries,
             };
         }
     }
@@ -138,18 +138,18 @@ namespace HostDllCharTypeInfo
 
         public double CoveredArea;
 
-        public string EventHandlerStringBuilderUnicode;
+        public string PlanFailureMessage;
 
         /// <summary>
         /// Null until assigned. The factory below supplies an empty list.
         /// </summary>
-        public System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> getInvalidCultureNameAceEnumerator;
+        public System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> PlanExtentCorners;
 
-        public Autodesk.AutoCAD.Geometry.Point3d ForegroundIntensityNotifyEventCallback;
+        public Autodesk.AutoCAD.Geometry.Point3d PlanMaxCorner;
 
-        public FitAxes GetEraNameForm;
+        public FitAxes AllItemsAxes;
 
-        public int[] getIsSynchronizedSetHandled;
+        public int[] PlanItemOrder;
 
         public RalneZa_Template_NoNetLoad.Geometry.LocalFrame LayoutFrame;
 
@@ -171,55 +171,55 @@ namespace HostDllCharTypeInfo
             state.OutlineSizeFrame = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)PlanDefaultsTable[0])();
             state.LayoutFrame = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)PlanDefaultsTable[0])();
             state.LayoutOrigin = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)PlanDefaultsTable[1])();
-            state.ForegroundIntensityNotifyEventCallback = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)PlanDefaultsTable[1])();
-            state.getInvalidCultureNameAceEnumerator = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)PlanDefaultsTable[2])();
+            state.PlanMaxCorner = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)PlanDefaultsTable[1])();
+            state.PlanExtentCorners = ((delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)PlanDefaultsTable[2])();
             state.PlanCells = ((delegate*<System.Collections.Generic.List<LayoutCell>>)PlanDefaultsTable[3])();
             state.PlanSeries = ((delegate*<LayoutSeries>)PlanDefaultsTable[4])();
         }
 
         static LayoutPlan()
         {
-            GetFullPathgetExceptionObject();
+            InitPlanDefaultsTable();
         }
 
-        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame getEvidenceObjectgetIV()
+        private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame DefaultPlanFrame()
         {
             return RalneZa_Template_NoNetLoad.Geometry.LocalFrame.WorldXY;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Point3d KeyStoreStreamWrapper()
+        private static Autodesk.AutoCAD.Geometry.Point3d DefaultPlanPoint()
         {
             return Autodesk.AutoCAD.Geometry.Point3d.Origin;
         }
 
-        private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> getURILUNARETOKOR()
+        private static System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d> NewPlanPointList()
         {
             return new System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>();
         }
 
-        private static System.Collections.Generic.List<LayoutCell> SelectgetCanSeek()
+        private static System.Collections.Generic.List<LayoutCell> NewPlanCellList()
         {
             return new System.Collections.Generic.List<LayoutCell>();
         }
 
-        private static LayoutSeries FileObjectBatch()
+        private static LayoutSeries NewPlanSeries()
         {
             // The new instance has null arrays, zero ints and false flags until its fields are
             // set.
             return new LayoutSeries();
         }
 
-        private static unsafe void GetFullPathgetExceptionObject()
+        private static unsafe void InitPlanDefaultsTable()
         {
             // Callers read entries by position, so this order must match theirs. Each entry must
             // be cast back to its listed delegate* type.
             PlanDefaultsTable = new nint[]
             {
-                (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)&getEvidenceObjectgetIV,
-                (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&KeyStoreStreamWrapper,
-                (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)&getURILUNARETOKOR,
-                (nint)(delegate*<System.Collections.Generic.List<LayoutCell>>)&SelectgetCanSeek,
-                (nint)(delegate*<LayoutSeries>)&FileObjectBatch,
+                (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)&DefaultPlanFrame,
+                (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&DefaultPlanPoint,
+                (nint)(delegate*<System.Collections.Generic.List<Autodesk.AutoCAD.Geometry.Point3d>>)&NewPlanPointList,
+                (nint)(delegate*<System.Collections.Generic.List<LayoutCell>>)&NewPlanCellList,
+                (nint)(delegate*<LayoutSeries>)&NewPlanSeries,
                 (nint)(delegate*<object, void>)&InitializePlan,
             };
         }
