@@ -10,48 +10,48 @@ namespace HostDllCharTypeInfo {
         /// </summary>
         public const double Tolerance = 1e-09;
         private static int storedValue;
-        private static IntPtr[] helperCallsAlpha;
+        private static IntPtr[] minAreaRectangleStepCalls;
         private static Autodesk.AutoCAD.Geometry.Matrix3d storedMatrixAlpha;
         private static Autodesk.AutoCAD.Geometry.Point3d storedPointAlpha;
-        private static IntPtr[] helperCallsBeta;
+        private static IntPtr[] principalAxesStepCalls;
         private static IntPtr[] miscCalls;
         private static IntPtr[] transformCalls;
         private static Autodesk.AutoCAD.Geometry.Point3d storedPointBeta;
         private static Autodesk.AutoCAD.Geometry.Vector3d storedVectorAlpha;
         private static Autodesk.AutoCAD.Geometry.Matrix3d storedMatrixBeta;
-        private static IntPtr[] helperCallsGamma;
+        private static IntPtr[] vectorMathCalls;
         private static IntPtr[] coordinateSystemCalls;
         private static Autodesk.AutoCAD.Geometry.Vector3d storedVectorBeta;
         private static Autodesk.AutoCAD.Geometry.Point3d storedPointGamma;
-        private static IntPtr[] helperCallsDelta;
+        private static IntPtr[] point2dCoordinateCalls;
         private static Autodesk.AutoCAD.Geometry.Vector3d storedVectorGamma;
         private static Autodesk.AutoCAD.Geometry.Matrix3d storedMatrixGamma;
-        private static IntPtr[] helperCallsEpsilon;
+        private static IntPtr[] frameAlignmentCalls;
         private static Autodesk.AutoCAD.Geometry.Matrix3d storedMatrixDelta;
         private static Autodesk.AutoCAD.Geometry.Point3d storedPointDelta;
-        private static IntPtr[] helperCallsZeta;
-        private static IntPtr[] helperCallsEta;
-        private static IntPtr[] helperCallsTheta;
-        private static IntPtr[] helperCallsIota;
-        private static IntPtr[] helperCallsKappa;
+        private static IntPtr[] matrixInverseCalls;
+        private static IntPtr[] originCheckCalls;
+        private static IntPtr[] matrixProductCalls;
+        private static IntPtr[] originRotationCalls;
+        private static IntPtr[] pointThinningCalls;
         private static Autodesk.AutoCAD.Geometry.Vector3d storedVectorDelta;
-        private static IntPtr[] helperCallsLambda;
+        private static IntPtr[] pointSetFitCalls;
         private static IntPtr[] point3dListCalls;
         private static Autodesk.AutoCAD.Geometry.Point3d storedPointEpsilon;
         private static Autodesk.AutoCAD.Geometry.Vector3d storedVectorEpsilon;
-        private static IntPtr[] helperCallsMu;
-        private static IntPtr[] helperCallsNu;
+        private static IntPtr[] sampledItemFitCalls;
+        private static IntPtr[] boxedGeometryCalls;
         private static Autodesk.AutoCAD.Geometry.Point2d storedPoint2dAlpha;
         private static IntPtr[] point2dListCalls;
-        private static IntPtr[] helperCallsXi;
+        private static IntPtr[] identityDisplacementCalls;
         private static Autodesk.AutoCAD.Geometry.Point3d storedPointZeta;
-        private static IntPtr[] helperCallsOmicron;
+        private static IntPtr[] vectorListCalls;
         private static Autodesk.AutoCAD.Geometry.Point3d storedPointEta;
         private static Autodesk.AutoCAD.Geometry.Vector3d storedVectorZeta;
         private static Autodesk.AutoCAD.Geometry.Point2d storedPoint2dBeta;
-        private static IntPtr[] helperCallsPi;
+        private static IntPtr[] perpendicularVectorCalls;
         private static Autodesk.AutoCAD.Geometry.Vector3d storedVectorEta;
-        private static IntPtr[] helperCallsRho;
+        private static IntPtr[] angleMathCalls;
         private static double Point2dXAlpha(ref Autodesk.AutoCAD.Geometry.Point2d point) {
             return point.X;
         }
@@ -109,28 +109,28 @@ namespace HostDllCharTypeInfo {
         /// TypeInitializationException.
         /// </summary>
         static GeometryHelper() {
-            MemoryFailPointThaiBuddhistCalendar();
-            ImpersonationLevelExactSpelling();
-            StaticsHasSameRules();
-            FileTimeDTSubStringType();
+            FillMinAreaRectangleStepCalls();
+            FillPrincipalAxesStepCalls();
+            FillVectorMathCalls();
+            FillPoint2dCoordinateCalls();
             FillPoint2dListCalls();
-            CurrencyNativeNameTypeDef();
-            CompatibleFrameworksMetadataEntryFieldIdSparselyPopulatedArray();
+            FillFrameAlignmentCalls();
+            FillMatrixInverseCalls();
             FillPoint3dListCalls();
-            StelemIgetRuntimeImageVersion();
-            actiongetToken();
-            CryptDeriveKeyConditionalWeakTable();
-            AppDomainInitializerInfoNoContext();
-            FileAssociationProgIDDateStart();
-            TaskSchedulerManagedThreadId();
-            INotifyCompletionKeySizes();
-            ReadDecimalRest();
+            FillOriginCheckCalls();
+            FillMatrixProductCalls();
+            FillOriginRotationCalls();
+            FillPointThinningCalls();
+            FillPointSetFitCalls();
+            FillSampledItemFitCalls();
+            FillBoxedGeometryCalls();
+            FillIdentityDisplacementCalls();
             FillCoordinateSystemCalls();
-            UnwrapPromiseNameIdentifier();
+            FillVectorListCalls();
             FillTransformCalls();
             FillMiscCalls();
-            setEmbeddedWinCE();
-            NativeVersionInfoLocation();
+            FillPerpendicularVectorCalls();
+            FillAngleMathCalls();
         }
 
         private static object BoxVectorAlpha(double x, double y, double z) {
@@ -142,7 +142,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Matrix3d RotationAbout(double angle, Autodesk.AutoCAD.Geometry.Vector3d axis) {
-            return RightAltPressedWeakTrackResurrection(angle, axis);
+            return RotationAboutOrigin(angle, axis);
         }
 
         private static List<Autodesk.AutoCAD.Geometry.Point2d> NewPoint2dList() {
@@ -253,12 +253,12 @@ namespace HostDllCharTypeInfo {
             return Math.Abs(value);
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d SystemAxisAlpha(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d FrameXAxisAlpha(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
             return system.XAxis;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d CombineAlpha(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
-            return ProcessorArchitectureModuleBuilder(vector, other);
+        private static Autodesk.AutoCAD.Geometry.Vector3d VectorCrossProductAlpha(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
+            return VectorCrossProduct(vector, other);
         }
 
         private static unsafe void FillPoint2dListCalls() {
@@ -267,7 +267,7 @@ namespace HostDllCharTypeInfo {
             point2dListCalls = new IntPtr[] { (nint)(delegate*<System.Collections.Generic.IEnumerable<Autodesk.AutoCAD.Geometry.Point2d>, List<Autodesk.AutoCAD.Geometry.Point2d>>)&CopyPoints2d, (nint)(delegate*<Comparison<Autodesk.AutoCAD.Geometry.Point2d>>)&GetPoint2dComparison, (nint)(delegate*<PointOrdering>)&GetOrderingInstance, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, Comparison<Autodesk.AutoCAD.Geometry.Point2d>, void>)&SortPoints2d, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int>)&CountPoints2dGamma, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>>)&NewPoint2dList, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int, Autodesk.AutoCAD.Geometry.Point2d>)&Point2dAtAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int>)&CountPoints2dAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int, void>)&RemovePoint2dAt, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int>)&CountPoints2dBeta, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int, Autodesk.AutoCAD.Geometry.Point2d>)&Point2dAtBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point2d, Autodesk.AutoCAD.Geometry.Point2d, Autodesk.AutoCAD.Geometry.Point2d, double>)&TurnOf, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, Autodesk.AutoCAD.Geometry.Point2d, void>)&AddPoint2dAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, int>)&CountPoints2dDelta, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, System.Collections.Generic.IEnumerable<Autodesk.AutoCAD.Geometry.Point2d>, void>)&AddPoints2dRange, (nint)(delegate*<object, nint, Comparison<Autodesk.AutoCAD.Geometry.Point2d>>)&CreateComparison };
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorAlpha(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d SafeNormalizeAlpha(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return SafeNormalize(vector);
         }
 
@@ -332,7 +332,7 @@ namespace HostDllCharTypeInfo {
             return list.Count;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d SystemAxisBeta(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d FrameXAxisBeta(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
             return system.XAxis;
         }
 
@@ -341,11 +341,11 @@ namespace HostDllCharTypeInfo {
         }
 
         private static void CheckHandedness(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
-            // normal is built from axes[0] and axes[1] by ProcessorArchitectureModuleBuilder. A
+            // normal is built from axes[0] and axes[1] by VectorCrossProduct. A
             // negative dot product with axes[2] goes to state 73; zero or positive goes to 74.
             // Eigenvectors come with an arbitrary sign, and this test is the only place that ties
             // the third axis to the first two.
-            var cross = ProcessorArchitectureModuleBuilder(axes[0], axes[1]);
+            var cross = VectorCrossProduct(axes[0], axes[1]);
             normal = cross;
             var nextState = ((!(normal.DotProduct(axes[2]) >= 0d) ? 1 : 0) + -1) * -1 * 1 + 73;
             state = nextState;
@@ -368,7 +368,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Vector3d TransformVector(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Matrix3d matrix) {
-            return StackOverflowExceptionIsolatedStoragePermission(vector, matrix);
+            return TransformVectorByMatrix(vector, matrix);
         }
 
         private static void NextQIndex(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
@@ -461,8 +461,8 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static void RunSequence() {
-            SequenceRedirectedGuid();
+        private static void RunFitterNoOp() {
+            FitterNoOp();
         }
 
         private static Autodesk.AutoCAD.Geometry.Vector3d DivideBeta(Autodesk.AutoCAD.Geometry.Vector3d vector, double divisor) {
@@ -476,7 +476,7 @@ namespace HostDllCharTypeInfo {
             state = nextState;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Point3d SystemOriginAlpha(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+        private static Autodesk.AutoCAD.Geometry.Point3d FrameOriginAlpha(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
             return system.Origin;
         }
 
@@ -508,8 +508,8 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d CombineBeta(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
-            return ProcessorArchitectureModuleBuilder(vector, other);
+        private static Autodesk.AutoCAD.Geometry.Vector3d VectorCrossProductBeta(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
+            return VectorCrossProduct(vector, other);
         }
 
         private static void ComputeTheta(ref int state, ref int exitCode, ref int spare, ref double sumX, ref double sumY, ref double sumZ, ref int sumIndex, ref Autodesk.AutoCAD.Geometry.Point3d point, ref double[,] cov, ref int covIndex, ref double dx, ref double dy, ref double dz, ref double[,] vectors, ref int sweep, ref int pIndex, ref int qIndex, ref double theta, ref double tan, ref double cos, ref double sin, ref int rowIndex, ref double rowP, ref double rowQ, ref int colIndex, ref double colP, ref double colQ, ref int vecIndex, ref double vecP, ref double vecQ, ref double[] eigenValues, ref int[] order, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes, ref int axisIndex, ref int spareIndex, ref Autodesk.AutoCAD.Geometry.Vector3d axis, ref Autodesk.AutoCAD.Geometry.Vector3d normal, ref Autodesk.AutoCAD.Geometry.Vector3d[] resultAxes, ref Autodesk.AutoCAD.Geometry.Point3d center, List<Autodesk.AutoCAD.Geometry.Point3d> points) {
@@ -572,7 +572,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static double TurnOf(Autodesk.AutoCAD.Geometry.Point2d origin, Autodesk.AutoCAD.Geometry.Point2d first, Autodesk.AutoCAD.Geometry.Point2d second) {
-            return getUnwindsetEventHandleIntPtr(origin, first, second);
+            return TurnCrossZ(origin, first, second);
         }
 
         private static Autodesk.AutoCAD.Geometry.Vector3d ZAxisBeta() {
@@ -580,10 +580,10 @@ namespace HostDllCharTypeInfo {
         }
 
         private static bool PrepareHull(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
-            // hull comes from RemotingSurrogateopDivision, and every later step indexes hull, not
+            // hull comes from ConvexHullOfPoints, and every later step indexes hull, not
             // points. hullCount is read once here, so hull must not change during the edge and
             // vertex loops.
-            var built = RemotingSurrogateopDivision(points);
+            var built = ConvexHullOfPoints(points);
             hull = built;
             var count = hull.Count;
             hullCount = count;
@@ -605,7 +605,7 @@ namespace HostDllCharTypeInfo {
             return PointOrdering.Ordering;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d OtherAxisAlpha(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d FrameYAxisAlpha(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
             return system.YAxis;
         }
 
@@ -644,20 +644,20 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Matrix3d ComposeAlpha(Autodesk.AutoCAD.Geometry.Matrix3d first, Autodesk.AutoCAD.Geometry.Matrix3d second) {
-            return NumOverflowRijndaelManagedTransformMode(first, second);
+            return MatrixProduct(first, second);
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d SystemAxisGamma(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d FrameXAxisGamma(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
             return system.XAxis;
         }
 
         private static unsafe void FillTransformCalls() {
             // The same rule applies to these entries: each cast must match its method's signature
             // exactly.
-            transformCalls = new IntPtr[] { (nint)(delegate*<double, double>)&AbsAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d>)&IdentityBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)&AdjustVectorBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&OriginAlpha, (nint)(delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&RotationAlpha };
+            transformCalls = new IntPtr[] { (nint)(delegate*<double, double>)&AbsAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d>)&IdentityBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)&SafeNormalizeBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&OriginAlpha, (nint)(delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&RotationAlpha };
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d OtherAxisBeta(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d FrameYAxisBeta(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
             return system.YAxis;
         }
 
@@ -666,7 +666,7 @@ namespace HostDllCharTypeInfo {
             return Autodesk.AutoCAD.Geometry.Matrix3d.Displacement(offset);
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d SystemZAxis(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d FrameNormalAxis(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
             return system.Z;
         }
 
@@ -677,12 +677,12 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d CombineGamma(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
-            return ProcessorArchitectureModuleBuilder(vector, other);
+        private static Autodesk.AutoCAD.Geometry.Vector3d VectorCrossProductGamma(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
+            return VectorCrossProduct(vector, other);
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d DeriveVectorAlpha(Autodesk.AutoCAD.Geometry.Vector3d vector) {
-            return StoreCategoryInstanceEnumerationGetDayName(vector);
+        private static Autodesk.AutoCAD.Geometry.Vector3d PerpendicularVectorAlpha(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+            return PerpendicularUnitVector(vector);
         }
 
         private static bool StartBounds(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
@@ -717,7 +717,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static void FitAxesAlpha(List<Autodesk.AutoCAD.Geometry.Point3d> points, ref Autodesk.AutoCAD.Geometry.Point3d center, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes) {
-            RegistryAccessRulegetApplicationIdentity(points, out center, out axes);
+            FitPrincipalAxes(points, out center, out axes);
         }
 
         private static Autodesk.AutoCAD.Geometry.Point3d OriginBeta() {
@@ -750,7 +750,7 @@ namespace HostDllCharTypeInfo {
             return new Autodesk.AutoCAD.Geometry.Vector3d(x, y, z);
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d OtherAxisGamma(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d FrameYAxisGamma(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
             return system.YAxis;
         }
 
@@ -801,7 +801,7 @@ namespace HostDllCharTypeInfo {
             state = nextState;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorBeta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d SafeNormalizeBeta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return SafeNormalize(vector);
         }
 
@@ -830,7 +830,7 @@ namespace HostDllCharTypeInfo {
             return point.Z;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorGamma(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d SafeNormalizeGamma(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return SafeNormalize(vector);
         }
 
@@ -877,7 +877,7 @@ namespace HostDllCharTypeInfo {
             return point.TransformBy(matrix);
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorDelta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d SafeNormalizeDelta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return SafeNormalize(vector);
         }
 
@@ -902,7 +902,7 @@ namespace HostDllCharTypeInfo {
             return Autodesk.AutoCAD.Geometry.Vector3d.XAxis;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorEpsilon(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d SafeNormalizeEpsilon(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return SafeNormalize(vector);
         }
 
@@ -918,7 +918,7 @@ namespace HostDllCharTypeInfo {
             return vector.CrossProduct(other);
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorZeta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d SafeNormalizeZeta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return SafeNormalize(vector);
         }
 
@@ -1011,7 +1011,7 @@ namespace HostDllCharTypeInfo {
             return list.Count;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorEta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d SafeNormalizeEta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return SafeNormalize(vector);
         }
 
@@ -1121,7 +1121,7 @@ namespace HostDllCharTypeInfo {
             return list.Count;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorTheta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d SafeNormalizeTheta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return SafeNormalize(vector);
         }
 
@@ -1286,7 +1286,7 @@ namespace HostDllCharTypeInfo {
             return storedValue;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Point3d SystemOriginBeta(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+        private static Autodesk.AutoCAD.Geometry.Point3d FrameOriginBeta(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
             return system.Origin;
         }
 
@@ -1306,7 +1306,7 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorIota(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d SafeNormalizeIota(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return SafeNormalize(vector);
         }
 
@@ -1389,12 +1389,12 @@ namespace HostDllCharTypeInfo {
             return Autodesk.AutoCAD.Geometry.Vector3d.ZAxis;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Matrix3d SystemMatrixAlpha(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+        private static Autodesk.AutoCAD.Geometry.Matrix3d ReadWorldToFrameMatrix(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
             return WorldToFrameMatrix(system);
         }
 
-        private static Autodesk.AutoCAD.Geometry.Matrix3d SystemMatrixBeta(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
-            return AppDomainManagerTypegetTargetScheduler(system);
+        private static Autodesk.AutoCAD.Geometry.Matrix3d ReadFrameToWorldMatrix(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+            return FrameToWorldMatrix(system);
         }
 
         private static double VectorYGamma(ref Autodesk.AutoCAD.Geometry.Vector3d vector) {
@@ -1427,7 +1427,7 @@ namespace HostDllCharTypeInfo {
         }
 
         private static Autodesk.AutoCAD.Geometry.Matrix3d ComposeBeta(Autodesk.AutoCAD.Geometry.Matrix3d first, Autodesk.AutoCAD.Geometry.Matrix3d second) {
-            return NumOverflowRijndaelManagedTransformMode(first, second);
+            return MatrixProduct(first, second);
         }
 
         private static bool UpdateMaxY(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
@@ -1591,14 +1591,14 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static bool CheckSystems(Autodesk.AutoCAD.Geometry.Matrix3d matrix, RalneZa_Template_NoNetLoad.Geometry.LocalFrame from, RalneZa_Template_NoNetLoad.Geometry.LocalFrame to) {
-            return MustUnderstandgetObjectUri(matrix, from, to);
+        private static bool CheckMatrixCarriesFrameOrigin(Autodesk.AutoCAD.Geometry.Matrix3d matrix, RalneZa_Template_NoNetLoad.Geometry.LocalFrame from, RalneZa_Template_NoNetLoad.Geometry.LocalFrame to) {
+            return MatrixCarriesFrameOrigin(matrix, from, to);
         }
 
         private static unsafe void FillMiscCalls() {
             // The same rule applies to these entries: each cast must match its method's signature
             // exactly.
-            miscCalls = new IntPtr[] { (nint)(delegate*<int>)&GetStoredValue, (nint)(delegate*<void>)&RunSequence, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&MultiplyAlpha };
+            miscCalls = new IntPtr[] { (nint)(delegate*<int>)&GetStoredValue, (nint)(delegate*<void>)&RunFitterNoOp, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&MultiplyAlpha };
         }
 
         private static bool UpdateMinY(ref int state, ref int exitCode, ref int resumeState, Exception error, ref double minX, ref double maxX, ref double minY, ref double maxY, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator enumerator, ref Autodesk.AutoCAD.Geometry.Point2d current, ref List<Autodesk.AutoCAD.Geometry.Point2d> hull, ref int hullCount, ref double bestArea, ref int edgeIndex, ref Autodesk.AutoCAD.Geometry.Point2d start, ref Autodesk.AutoCAD.Geometry.Point2d end, ref double edgeX, ref double edgeY, ref double edgeLength, ref double dirX, ref double dirY, ref double minU, ref double maxU, ref double minV, ref double maxV, ref int vertexIndex, ref Autodesk.AutoCAD.Geometry.Point2d vertex, ref double projU, ref double projV, ref double width, ref double height, ref double area, ref double midU, ref double midV, ref double resultArea, ref Autodesk.AutoCAD.Geometry.Point2d resultCenter, ref double resultAngle, ref double resultWidth, ref double resultHeight, List<Autodesk.AutoCAD.Geometry.Point2d> points) {
@@ -1612,7 +1612,7 @@ namespace HostDllCharTypeInfo {
             return result;
         }
 
-        private static Autodesk.AutoCAD.Geometry.Point3d SystemOriginGamma(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+        private static Autodesk.AutoCAD.Geometry.Point3d FrameOriginGamma(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
             return system.Origin;
         }
 
@@ -1703,12 +1703,12 @@ namespace HostDllCharTypeInfo {
             return new SelmeTix.GenPt3dCollection.PrincipalAxes();
         }
 
-        private static SelmeTix.GenPt3dCollection.PrincipalAxes BuildResult(List<Autodesk.AutoCAD.Geometry.Point3d> points) {
+        private static SelmeTix.GenPt3dCollection.PrincipalAxes FitPointSetWrapper(List<Autodesk.AutoCAD.Geometry.Point3d> points) {
             return FitPointSet(points);
         }
 
         private static List<Autodesk.AutoCAD.Geometry.Point3d> SelectPoints(List<Autodesk.AutoCAD.Geometry.Point3d> points, int count) {
-            return VTCFgetStringSection(points, count);
+            return ThinPointsEvenly(points, count);
         }
 
         private static List<Autodesk.AutoCAD.Geometry.Vector3d> NewVectorListBeta() {
@@ -1735,7 +1735,7 @@ namespace HostDllCharTypeInfo {
             return list[index];
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d AdjustVectorKappa(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+        private static Autodesk.AutoCAD.Geometry.Vector3d SafeNormalizeKappa(Autodesk.AutoCAD.Geometry.Vector3d vector) {
             return SafeNormalize(vector);
         }
 
@@ -1743,8 +1743,8 @@ namespace HostDllCharTypeInfo {
             return vector.Length;
         }
 
-        private static double MeasureVectors(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
-            return getUtcDateTimeMuiResourceTypeIdIntStringIds(vector, other);
+        private static double VectorDotProductWrapper(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
+            return VectorDotProduct(vector, other);
         }
 
         private static double AbsGamma(double value) {
@@ -1768,15 +1768,15 @@ namespace HostDllCharTypeInfo {
         }
 
         private static void FitAxesBeta(List<Autodesk.AutoCAD.Geometry.Point3d> points, ref Autodesk.AutoCAD.Geometry.Point3d center, ref Autodesk.AutoCAD.Geometry.Vector3d[] axes) {
-            RegistryAccessRulegetApplicationIdentity(points, out center, out axes);
+            FitPrincipalAxes(points, out center, out axes);
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d DeriveVectorBeta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
-            return StoreCategoryInstanceEnumerationGetDayName(vector);
+        private static Autodesk.AutoCAD.Geometry.Vector3d PerpendicularVectorBeta(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+            return PerpendicularUnitVector(vector);
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d CombineDelta(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
-            return ProcessorArchitectureModuleBuilder(vector, other);
+        private static Autodesk.AutoCAD.Geometry.Vector3d VectorCrossProductDelta(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
+            return VectorCrossProduct(vector, other);
         }
 
         private static List<Autodesk.AutoCAD.Geometry.Point2d> NewPoint2dListWithCapacity(int capacity) {
@@ -1912,154 +1912,154 @@ namespace HostDllCharTypeInfo {
         /// <summary>
         /// Rectangle search steps in state order, 0 to 35.
         /// </summary>
-        private static unsafe void MemoryFailPointThaiBuddhistCalendar() {
-            helperCallsAlpha = new IntPtr[36];
-            helperCallsAlpha[0] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&InitializeRectangle;
-            helperCallsAlpha[1] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckEmpty;
-            helperCallsAlpha[2] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&FailRectangle;
-            helperCallsAlpha[3] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckHullSize;
-            helperCallsAlpha[4] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&StartBounds;
-            helperCallsAlpha[5] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&SkipToMoveNext;
-            helperCallsAlpha[6] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&ReadCurrent;
-            helperCallsAlpha[7] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMinX;
-            helperCallsAlpha[8] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMaxX;
-            helperCallsAlpha[9] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMaxX;
-            helperCallsAlpha[10] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMinY;
-            helperCallsAlpha[11] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMinY;
-            helperCallsAlpha[12] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMaxY;
-            helperCallsAlpha[13] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMaxY;
-            helperCallsAlpha[14] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&AdvanceEnumerator;
-            helperCallsAlpha[15] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&LeaveWithResume;
-            helperCallsAlpha[16] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&DisposeEnumerator;
-            helperCallsAlpha[17] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&BoundsResult;
-            helperCallsAlpha[18] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&PrepareHull;
-            helperCallsAlpha[19] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&ComputeEdge;
-            helperCallsAlpha[20] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&StartProjection;
-            helperCallsAlpha[21] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&ProjectVertex;
-            helperCallsAlpha[22] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMinU;
-            helperCallsAlpha[23] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMaxU;
-            helperCallsAlpha[24] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMaxU;
-            helperCallsAlpha[25] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMinV;
-            helperCallsAlpha[26] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMinV;
-            helperCallsAlpha[27] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMaxV;
-            helperCallsAlpha[28] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMaxV;
-            helperCallsAlpha[29] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&NextVertex;
-            helperCallsAlpha[30] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckVertexLoop;
-            helperCallsAlpha[31] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&ComputeArea;
-            helperCallsAlpha[32] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&RecordBest;
-            helperCallsAlpha[33] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&NextEdge;
-            helperCallsAlpha[34] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckEdgeLoop;
-            helperCallsAlpha[35] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&ReportBest;
+        private static unsafe void FillMinAreaRectangleStepCalls() {
+            minAreaRectangleStepCalls = new IntPtr[36];
+            minAreaRectangleStepCalls[0] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&InitializeRectangle;
+            minAreaRectangleStepCalls[1] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckEmpty;
+            minAreaRectangleStepCalls[2] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&FailRectangle;
+            minAreaRectangleStepCalls[3] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckHullSize;
+            minAreaRectangleStepCalls[4] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&StartBounds;
+            minAreaRectangleStepCalls[5] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&SkipToMoveNext;
+            minAreaRectangleStepCalls[6] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&ReadCurrent;
+            minAreaRectangleStepCalls[7] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMinX;
+            minAreaRectangleStepCalls[8] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMaxX;
+            minAreaRectangleStepCalls[9] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMaxX;
+            minAreaRectangleStepCalls[10] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMinY;
+            minAreaRectangleStepCalls[11] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMinY;
+            minAreaRectangleStepCalls[12] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMaxY;
+            minAreaRectangleStepCalls[13] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMaxY;
+            minAreaRectangleStepCalls[14] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&AdvanceEnumerator;
+            minAreaRectangleStepCalls[15] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&LeaveWithResume;
+            minAreaRectangleStepCalls[16] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&DisposeEnumerator;
+            minAreaRectangleStepCalls[17] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&BoundsResult;
+            minAreaRectangleStepCalls[18] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&PrepareHull;
+            minAreaRectangleStepCalls[19] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&ComputeEdge;
+            minAreaRectangleStepCalls[20] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&StartProjection;
+            minAreaRectangleStepCalls[21] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&ProjectVertex;
+            minAreaRectangleStepCalls[22] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMinU;
+            minAreaRectangleStepCalls[23] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMaxU;
+            minAreaRectangleStepCalls[24] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMaxU;
+            minAreaRectangleStepCalls[25] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMinV;
+            minAreaRectangleStepCalls[26] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMinV;
+            minAreaRectangleStepCalls[27] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckMaxV;
+            minAreaRectangleStepCalls[28] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&UpdateMaxV;
+            minAreaRectangleStepCalls[29] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&NextVertex;
+            minAreaRectangleStepCalls[30] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckVertexLoop;
+            minAreaRectangleStepCalls[31] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&ComputeArea;
+            minAreaRectangleStepCalls[32] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&RecordBest;
+            minAreaRectangleStepCalls[33] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&NextEdge;
+            minAreaRectangleStepCalls[34] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&CheckEdgeLoop;
+            minAreaRectangleStepCalls[35] = (nint)(delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)&ReportBest;
         }
         /// <summary>
         /// Axis fit steps in state order: slot k holds state 36 + k.
         /// </summary>
-        private static unsafe void ImpersonationLevelExactSpelling() {
-            helperCallsBeta = new IntPtr[39];
-            helperCallsBeta[0] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&InitializeFit;
-            helperCallsBeta[1] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckPointCount;
-            helperCallsBeta[2] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&FinishEmpty;
-            helperCallsBeta[3] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ResetSums;
-            helperCallsBeta[4] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&AccumulateSum;
-            helperCallsBeta[5] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckSumLoop;
-            helperCallsBeta[6] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ComputeCentroid;
-            helperCallsBeta[7] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&AccumulateCovariance;
-            helperCallsBeta[8] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckCovarianceLoop;
-            helperCallsBeta[9] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&PrepareRotation;
-            helperCallsBeta[10] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckConverged;
-            helperCallsBeta[11] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&StartPLoop;
-            helperCallsBeta[12] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&StartQLoop;
-            helperCallsBeta[13] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckOffDiagonal;
-            helperCallsBeta[14] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ComputeTheta;
-            helperCallsBeta[15] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ComputeTan;
-            helperCallsBeta[16] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ComputeTanDefault;
-            helperCallsBeta[17] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&UnitRotation;
-            helperCallsBeta[18] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ComputeCosSin;
-            helperCallsBeta[19] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&RotateColumnsStep;
-            helperCallsBeta[20] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckRowLoop;
-            helperCallsBeta[21] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&StartColumnLoop;
-            helperCallsBeta[22] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&RotateRowsStep;
-            helperCallsBeta[23] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckColumnLoop;
-            helperCallsBeta[24] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&StartVectorLoop;
-            helperCallsBeta[25] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&RotateVectorsStep;
-            helperCallsBeta[26] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckVectorLoop;
-            helperCallsBeta[27] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&NextQIndex;
-            helperCallsBeta[28] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckQIndexLoop;
-            helperCallsBeta[29] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&NextPIndex;
-            helperCallsBeta[30] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckPIndexLoop;
-            helperCallsBeta[31] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&NextSweep;
-            helperCallsBeta[32] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckSweepLoop;
-            helperCallsBeta[33] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&SortEigenValues;
-            helperCallsBeta[34] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CopyAxis;
-            helperCallsBeta[35] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckAxisLoop;
-            helperCallsBeta[36] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckHandedness;
-            helperCallsBeta[37] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&FlipThirdAxis;
-            helperCallsBeta[38] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&FinishAxes;
+        private static unsafe void FillPrincipalAxesStepCalls() {
+            principalAxesStepCalls = new IntPtr[39];
+            principalAxesStepCalls[0] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&InitializeFit;
+            principalAxesStepCalls[1] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckPointCount;
+            principalAxesStepCalls[2] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&FinishEmpty;
+            principalAxesStepCalls[3] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ResetSums;
+            principalAxesStepCalls[4] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&AccumulateSum;
+            principalAxesStepCalls[5] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckSumLoop;
+            principalAxesStepCalls[6] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ComputeCentroid;
+            principalAxesStepCalls[7] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&AccumulateCovariance;
+            principalAxesStepCalls[8] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckCovarianceLoop;
+            principalAxesStepCalls[9] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&PrepareRotation;
+            principalAxesStepCalls[10] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckConverged;
+            principalAxesStepCalls[11] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&StartPLoop;
+            principalAxesStepCalls[12] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&StartQLoop;
+            principalAxesStepCalls[13] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckOffDiagonal;
+            principalAxesStepCalls[14] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ComputeTheta;
+            principalAxesStepCalls[15] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ComputeTan;
+            principalAxesStepCalls[16] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ComputeTanDefault;
+            principalAxesStepCalls[17] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&UnitRotation;
+            principalAxesStepCalls[18] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&ComputeCosSin;
+            principalAxesStepCalls[19] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&RotateColumnsStep;
+            principalAxesStepCalls[20] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckRowLoop;
+            principalAxesStepCalls[21] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&StartColumnLoop;
+            principalAxesStepCalls[22] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&RotateRowsStep;
+            principalAxesStepCalls[23] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckColumnLoop;
+            principalAxesStepCalls[24] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&StartVectorLoop;
+            principalAxesStepCalls[25] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&RotateVectorsStep;
+            principalAxesStepCalls[26] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckVectorLoop;
+            principalAxesStepCalls[27] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&NextQIndex;
+            principalAxesStepCalls[28] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckQIndexLoop;
+            principalAxesStepCalls[29] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&NextPIndex;
+            principalAxesStepCalls[30] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckPIndexLoop;
+            principalAxesStepCalls[31] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&NextSweep;
+            principalAxesStepCalls[32] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckSweepLoop;
+            principalAxesStepCalls[33] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&SortEigenValues;
+            principalAxesStepCalls[34] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CopyAxis;
+            principalAxesStepCalls[35] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckAxisLoop;
+            principalAxesStepCalls[36] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&CheckHandedness;
+            principalAxesStepCalls[37] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&FlipThirdAxis;
+            principalAxesStepCalls[38] = (nint)(delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)&FinishAxes;
         }
 
-        private static unsafe void StaticsHasSameRules() {
+        private static unsafe void FillVectorMathCalls() {
             // The vector helpers: length, divide, cross and dot, in this order.
-            helperCallsGamma = new IntPtr[] { (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, double>)&VectorLengthAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, double, Autodesk.AutoCAD.Geometry.Vector3d>)&DivideAlpha, (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)&CrossAlpha, (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)&DotAlpha };
+            vectorMathCalls = new IntPtr[] { (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, double>)&VectorLengthAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, double, Autodesk.AutoCAD.Geometry.Vector3d>)&DivideAlpha, (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)&CrossAlpha, (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)&DotAlpha };
         }
 
-        private static unsafe void FileTimeDTSubStringType() {
-            helperCallsDelta = new IntPtr[] { (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point2d, double>)&Point2dXAlpha, (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point2d, double>)&Point2dYAlpha };
+        private static unsafe void FillPoint2dCoordinateCalls() {
+            point2dCoordinateCalls = new IntPtr[] { (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point2d, double>)&Point2dXAlpha, (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point2d, double>)&Point2dYAlpha };
         }
 
-        private static unsafe void CurrencyNativeNameTypeDef() {
+        private static unsafe void FillFrameAlignmentCalls() {
             // Frame origin, X, Y and normal, then the world origin and axes, then the alignment.
-            helperCallsEpsilon = new IntPtr[] { (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Point3d>)&SystemOriginAlpha, (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)&SystemAxisAlpha, (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)&OtherAxisAlpha, (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)&SystemZAxis, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&OriginBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&XAxisAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&YAxisAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&ZAxisAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&AlignSystems };
+            frameAlignmentCalls = new IntPtr[] { (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Point3d>)&FrameOriginAlpha, (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)&FrameXAxisAlpha, (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)&FrameYAxisAlpha, (nint)(delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)&FrameNormalAxis, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&OriginBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&XAxisAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&YAxisAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&ZAxisAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&AlignSystems };
         }
 
-        private static unsafe void CompatibleFrameworksMetadataEntryFieldIdSparselyPopulatedArray() {
-            helperCallsZeta = new IntPtr[] { (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&InverseAlpha };
+        private static unsafe void FillMatrixInverseCalls() {
+            matrixInverseCalls = new IntPtr[] { (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&InverseAlpha };
         }
 
-        private static unsafe void StelemIgetRuntimeImageVersion() {
-            helperCallsEta = new IntPtr[] { (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Point3d>)&TransformPointAlpha, (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, double>)&DistanceBetween };
+        private static unsafe void FillOriginCheckCalls() {
+            originCheckCalls = new IntPtr[] { (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Point3d>)&TransformPointAlpha, (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, double>)&DistanceBetween };
         }
 
-        private static unsafe void actiongetToken() {
-            helperCallsTheta = new IntPtr[] { (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&MultiplyAlpha };
+        private static unsafe void FillMatrixProductCalls() {
+            matrixProductCalls = new IntPtr[] { (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&MultiplyAlpha };
         }
 
-        private static unsafe void CryptDeriveKeyConditionalWeakTable() {
-            helperCallsIota = new IntPtr[] { (nint)(delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&RotationAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&OriginAlpha };
+        private static unsafe void FillOriginRotationCalls() {
+            originRotationCalls = new IntPtr[] { (nint)(delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&RotationAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d>)&OriginAlpha };
         }
 
-        private static unsafe void AppDomainInitializerInfoNoContext() {
+        private static unsafe void FillPointThinningCalls() {
             // The point thinning: count, new list, index set, add index, read, add point.
-            helperCallsKappa = new IntPtr[] { (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, int>)&CountPointsAlpha, (nint)(delegate*<int, List<Autodesk.AutoCAD.Geometry.Point3d>>)&NewPointListWithCapacity, (nint)(delegate*<HashSet<int>>)&NewIndexSet, (nint)(delegate*<HashSet<int>, int, bool>)&AddIndex, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, int, Autodesk.AutoCAD.Geometry.Point3d>)&PointAtAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, Autodesk.AutoCAD.Geometry.Point3d, void>)&AddPointAlpha };
+            pointThinningCalls = new IntPtr[] { (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, int>)&CountPointsAlpha, (nint)(delegate*<int, List<Autodesk.AutoCAD.Geometry.Point3d>>)&NewPointListWithCapacity, (nint)(delegate*<HashSet<int>>)&NewIndexSet, (nint)(delegate*<HashSet<int>, int, bool>)&AddIndex, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, int, Autodesk.AutoCAD.Geometry.Point3d>)&PointAtAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, Autodesk.AutoCAD.Geometry.Point3d, void>)&AddPointAlpha };
         }
 
-        private static unsafe void FileAssociationProgIDDateStart() {
+        private static unsafe void FillPointSetFitCalls() {
             // The fit result: new result, axes, projection to the plane, rectangle, turn of the
             // axes by its angle.
-            helperCallsLambda = new IntPtr[] { (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes>)&NewResultAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, ref Autodesk.AutoCAD.Geometry.Point3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], void>)&FitAxesAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d>)&PointDifferenceAlpha, (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)&DotBeta, (nint)(delegate*<int, List<Autodesk.AutoCAD.Geometry.Point2d>>)&NewPoint2dListWithCapacity, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, Autodesk.AutoCAD.Geometry.Point2d, void>)&AddPoint2dBeta, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, bool>)&FindRectangle, (nint)(delegate*<double, double>)&CosOf, (nint)(delegate*<double, double>)&SinOf, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, double, Autodesk.AutoCAD.Geometry.Vector3d>)&ScaleAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)&AddVectors, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d>)&OffsetPointAlpha };
+            pointSetFitCalls = new IntPtr[] { (nint)(delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes>)&NewResultAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, ref Autodesk.AutoCAD.Geometry.Point3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], void>)&FitAxesAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d>)&PointDifferenceAlpha, (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)&DotBeta, (nint)(delegate*<int, List<Autodesk.AutoCAD.Geometry.Point2d>>)&NewPoint2dListWithCapacity, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, Autodesk.AutoCAD.Geometry.Point2d, void>)&AddPoint2dBeta, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, bool>)&FindRectangle, (nint)(delegate*<double, double>)&CosOf, (nint)(delegate*<double, double>)&SinOf, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, double, Autodesk.AutoCAD.Geometry.Vector3d>)&ScaleAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)&AddVectors, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d>)&OffsetPointAlpha };
         }
 
-        private static unsafe void TaskSchedulerManagedThreadId() {
-            helperCallsMu = new IntPtr[] { (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)&BuildResult };
+        private static unsafe void FillSampledItemFitCalls() {
+            sampledItemFitCalls = new IntPtr[] { (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)&FitPointSetWrapper };
         }
 
-        private static unsafe void INotifyCompletionKeySizes() {
-            helperCallsNu = new IntPtr[] { (nint)(delegate*<double, double, double, object>)&BoxVectorAlpha, (nint)(delegate*<double, double, double, object>)&BoxPointAlpha, (nint)(delegate*<double, double, object>)&BoxPoint2d };
+        private static unsafe void FillBoxedGeometryCalls() {
+            boxedGeometryCalls = new IntPtr[] { (nint)(delegate*<double, double, double, object>)&BoxVectorAlpha, (nint)(delegate*<double, double, double, object>)&BoxPointAlpha, (nint)(delegate*<double, double, object>)&BoxPoint2d };
         }
 
-        private static unsafe void ReadDecimalRest() {
-            helperCallsXi = new IntPtr[] { (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d>)&IdentityAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&DisplacementAlpha };
+        private static unsafe void FillIdentityDisplacementCalls() {
+            identityDisplacementCalls = new IntPtr[] { (nint)(delegate*<Autodesk.AutoCAD.Geometry.Matrix3d>)&IdentityAlpha, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)&DisplacementAlpha };
         }
 
-        private static unsafe void UnwrapPromiseNameIdentifier() {
-            helperCallsOmicron = new IntPtr[] { (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Vector3d>>)&NewVectorListAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Vector3d>, Autodesk.AutoCAD.Geometry.Vector3d, void>)&AddVectorAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)&CountVectorsAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Vector3d>, int, Autodesk.AutoCAD.Geometry.Vector3d>)&VectorAtAlpha };
+        private static unsafe void FillVectorListCalls() {
+            vectorListCalls = new IntPtr[] { (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Vector3d>>)&NewVectorListAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Vector3d>, Autodesk.AutoCAD.Geometry.Vector3d, void>)&AddVectorAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Vector3d>, int>)&CountVectorsAlpha, (nint)(delegate*<List<Autodesk.AutoCAD.Geometry.Vector3d>, int, Autodesk.AutoCAD.Geometry.Vector3d>)&VectorAtAlpha };
         }
 
-        private static unsafe void setEmbeddedWinCE() {
-            helperCallsPi = new IntPtr[] { (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)&CrossBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&XAxisBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&YAxisBeta };
+        private static unsafe void FillPerpendicularVectorCalls() {
+            perpendicularVectorCalls = new IntPtr[] { (nint)(delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)&CrossBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&XAxisBeta, (nint)(delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)&YAxisBeta };
         }
 
-        private static unsafe void NativeVersionInfoLocation() {
-            helperCallsRho = new IntPtr[] { (nint)(delegate*<double, double, double>)&Atan2Of, (nint)(delegate*<double, double>)&AbsBeta };
+        private static unsafe void FillAngleMathCalls() {
+            angleMathCalls = new IntPtr[] { (nint)(delegate*<double, double, double>)&Atan2Of, (nint)(delegate*<double, double>)&AbsBeta };
         }
 
         /// <summary>
@@ -2073,28 +2073,28 @@ namespace HostDllCharTypeInfo {
         /// The vector divided by its length. A vector no longer than Tolerance is returned as it is.
         /// </summary>
         public static unsafe Autodesk.AutoCAD.Geometry.Vector3d SafeNormalize(Autodesk.AutoCAD.Geometry.Vector3d vector) {
-            var length = ((delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, double>)helperCallsGamma[0])(ref vector);
+            var length = ((delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, double>)vectorMathCalls[0])(ref vector);
             if (length <= Tolerance) {
                 return vector;
             }
-            return ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d, double, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsGamma[1])(vector, length);
+            return ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d, double, Autodesk.AutoCAD.Geometry.Vector3d>)vectorMathCalls[1])(vector, length);
         }
 
-        public static unsafe Autodesk.AutoCAD.Geometry.Vector3d ProcessorArchitectureModuleBuilder(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
-            return ((delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsGamma[2])(ref vector, other);
+        public static unsafe Autodesk.AutoCAD.Geometry.Vector3d VectorCrossProduct(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
+            return ((delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)vectorMathCalls[2])(ref vector, other);
         }
 
-        public static unsafe double getUtcDateTimeMuiResourceTypeIdIntStringIds(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
-            return ((delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)helperCallsGamma[3])(ref vector, other);
+        public static unsafe double VectorDotProduct(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Vector3d other) {
+            return ((delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)vectorMathCalls[3])(ref vector, other);
         }
 
         /// <summary>
         /// The z of (first - origin) × (second - origin): positive for a left turn, negative for a
         /// right turn, 0 when the three points are in line.
         /// </summary>
-        private static unsafe double getUnwindsetEventHandleIntPtr(Autodesk.AutoCAD.Geometry.Point2d origin, Autodesk.AutoCAD.Geometry.Point2d first, Autodesk.AutoCAD.Geometry.Point2d second) {
-            var x = (delegate*<ref Autodesk.AutoCAD.Geometry.Point2d, double>)helperCallsDelta[0];
-            var y = (delegate*<ref Autodesk.AutoCAD.Geometry.Point2d, double>)helperCallsDelta[1];
+        private static unsafe double TurnCrossZ(Autodesk.AutoCAD.Geometry.Point2d origin, Autodesk.AutoCAD.Geometry.Point2d first, Autodesk.AutoCAD.Geometry.Point2d second) {
+            var x = (delegate*<ref Autodesk.AutoCAD.Geometry.Point2d, double>)point2dCoordinateCalls[0];
+            var y = (delegate*<ref Autodesk.AutoCAD.Geometry.Point2d, double>)point2dCoordinateCalls[1];
             return (x(ref first) - x(ref origin)) * (y(ref second) - y(ref origin)) - (y(ref first) - y(ref origin)) * (x(ref second) - x(ref origin));
         }
 
@@ -2102,7 +2102,7 @@ namespace HostDllCharTypeInfo {
         /// Convex hull (monotone chain) counter-clockwise, without repeating the first point. Fewer
         /// than three points come back sorted as they are.
         /// </summary>
-        private static unsafe List<Autodesk.AutoCAD.Geometry.Point2d> RemotingSurrogateopDivision(List<Autodesk.AutoCAD.Geometry.Point2d> points) {
+        private static unsafe List<Autodesk.AutoCAD.Geometry.Point2d> ConvexHullOfPoints(List<Autodesk.AutoCAD.Geometry.Point2d> points) {
             var sorted = ((delegate*<IEnumerable<Autodesk.AutoCAD.Geometry.Point2d>, List<Autodesk.AutoCAD.Geometry.Point2d>>)point2dListCalls[0])(points);
             ((delegate*<PointOrdering>)point2dListCalls[2])();
             ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, Comparison<Autodesk.AutoCAD.Geometry.Point2d>, void>)point2dListCalls[3])(sorted, ((delegate*<Comparison<Autodesk.AutoCAD.Geometry.Point2d>>)point2dListCalls[1])());
@@ -2152,7 +2152,7 @@ namespace HostDllCharTypeInfo {
             List<Autodesk.AutoCAD.Geometry.Point2d> hull = null;
             bool result;
             while (true) {
-                result = ((delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)helperCallsAlpha[state])(ref state, ref exitCode, ref resumeState, null, ref minX, ref maxX, ref minY, ref maxY, ref enumerator, ref current, ref hull, ref hullCount, ref bestArea, ref edgeIndex, ref start, ref end, ref edgeX, ref edgeY, ref edgeLength, ref dirX, ref dirY, ref minU, ref maxU, ref minV, ref maxV, ref vertexIndex, ref vertex, ref projU, ref projV, ref rectWidth, ref rectHeight, ref rectArea, ref midU, ref midV, ref resultArea, ref resultCenter, ref resultAngle, ref resultWidth, ref resultHeight, points);
+                result = ((delegate*<ref int, ref int, ref int, Exception, ref double, ref double, ref double, ref double, ref List<Autodesk.AutoCAD.Geometry.Point2d>.Enumerator, ref Autodesk.AutoCAD.Geometry.Point2d, ref List<Autodesk.AutoCAD.Geometry.Point2d>, ref int, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, List<Autodesk.AutoCAD.Geometry.Point2d>, bool>)minAreaRectangleStepCalls[state])(ref state, ref exitCode, ref resumeState, null, ref minX, ref maxX, ref minY, ref maxY, ref enumerator, ref current, ref hull, ref hullCount, ref bestArea, ref edgeIndex, ref start, ref end, ref edgeX, ref edgeY, ref edgeLength, ref dirX, ref dirY, ref minU, ref maxU, ref minV, ref maxV, ref vertexIndex, ref vertex, ref projU, ref projV, ref rectWidth, ref rectHeight, ref rectArea, ref midU, ref midV, ref resultArea, ref resultCenter, ref resultAngle, ref resultWidth, ref resultHeight, points);
                 if (exitCode == 37) {
                     break;
                 }
@@ -2177,7 +2177,7 @@ namespace HostDllCharTypeInfo {
         /// Principal axes by Jacobi rotations: runs the fit steps from state 36 until one sets
         /// exitCode 0. The axes come largest spread first.
         /// </summary>
-        public static unsafe void RegistryAccessRulegetApplicationIdentity(List<Autodesk.AutoCAD.Geometry.Point3d> points, out Autodesk.AutoCAD.Geometry.Point3d center, out Autodesk.AutoCAD.Geometry.Vector3d[] axes) {
+        public static unsafe void FitPrincipalAxes(List<Autodesk.AutoCAD.Geometry.Point3d> points, out Autodesk.AutoCAD.Geometry.Point3d center, out Autodesk.AutoCAD.Geometry.Vector3d[] axes) {
             int state = 36, exitCode = -1, spare = 0, sumIndex = 0, covIndex = 0, sweep = 0, pIndex = 0, qIndex = 0, rowIndex = 0, colIndex = 0, vecIndex = 0, axisIndex = 0, spareIndex = 0;
             double sumX = 0, sumY = 0, sumZ = 0, dx = 0, dy = 0, dz = 0, theta = 0, tan = 0, cos = 0, sin = 0, rowP = 0, rowQ = 0, colP = 0, colQ = 0, vecP = 0, vecQ = 0;
             double[,] cov = null, vectors = null;
@@ -2187,7 +2187,7 @@ namespace HostDllCharTypeInfo {
             Autodesk.AutoCAD.Geometry.Vector3d axis = default, normal = default;
             Autodesk.AutoCAD.Geometry.Vector3d[] sortedAxes = null, resultAxes = null;
             while (exitCode < 0) {
-                ((delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)helperCallsBeta[state - 36])(ref state, ref exitCode, ref spare, ref sumX, ref sumY, ref sumZ, ref sumIndex, ref point, ref cov, ref covIndex, ref dx, ref dy, ref dz, ref vectors, ref sweep, ref pIndex, ref qIndex, ref theta, ref tan, ref cos, ref sin, ref rowIndex, ref rowP, ref rowQ, ref colIndex, ref colP, ref colQ, ref vecIndex, ref vecP, ref vecQ, ref eigenValues, ref order, ref sortedAxes, ref axisIndex, ref spareIndex, ref axis, ref normal, ref resultAxes, ref centre, points);
+                ((delegate*<ref int, ref int, ref int, ref double, ref double, ref double, ref int, ref Autodesk.AutoCAD.Geometry.Point3d, ref double[,], ref int, ref double, ref double, ref double, ref double[,], ref int, ref int, ref int, ref double, ref double, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref int, ref double, ref double, ref double[], ref int[], ref Autodesk.AutoCAD.Geometry.Vector3d[], ref int, ref int, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], ref Autodesk.AutoCAD.Geometry.Point3d, List<Autodesk.AutoCAD.Geometry.Point3d>, void>)principalAxesStepCalls[state - 36])(ref state, ref exitCode, ref spare, ref sumX, ref sumY, ref sumZ, ref sumIndex, ref point, ref cov, ref covIndex, ref dx, ref dy, ref dz, ref vectors, ref sweep, ref pIndex, ref qIndex, ref theta, ref tan, ref cos, ref sin, ref rowIndex, ref rowP, ref rowQ, ref colIndex, ref colP, ref colQ, ref vecIndex, ref vecP, ref vecQ, ref eigenValues, ref order, ref sortedAxes, ref axisIndex, ref spareIndex, ref axis, ref normal, ref resultAxes, ref centre, points);
             }
             center = centre;
             axes = resultAxes;
@@ -2197,17 +2197,17 @@ namespace HostDllCharTypeInfo {
         /// At most count points, taken evenly over the list; the list itself when it is short
         /// enough.
         /// </summary>
-        private static unsafe List<Autodesk.AutoCAD.Geometry.Point3d> VTCFgetStringSection(List<Autodesk.AutoCAD.Geometry.Point3d> points, int count) {
-            var total = ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, int>)helperCallsKappa[0])(points);
+        private static unsafe List<Autodesk.AutoCAD.Geometry.Point3d> ThinPointsEvenly(List<Autodesk.AutoCAD.Geometry.Point3d> points, int count) {
+            var total = ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, int>)pointThinningCalls[0])(points);
             if (total <= count) {
                 return points;
             }
-            var result = ((delegate*<int, List<Autodesk.AutoCAD.Geometry.Point3d>>)helperCallsKappa[1])(count);
-            var taken = ((delegate*<HashSet<int>>)helperCallsKappa[2])();
+            var result = ((delegate*<int, List<Autodesk.AutoCAD.Geometry.Point3d>>)pointThinningCalls[1])(count);
+            var taken = ((delegate*<HashSet<int>>)pointThinningCalls[2])();
             for (var i = 0; i < count; i++) {
                 var index = (int)((long)i * total / count);
-                if (((delegate*<HashSet<int>, int, bool>)helperCallsKappa[3])(taken, index)) {
-                    ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, Autodesk.AutoCAD.Geometry.Point3d, void>)helperCallsKappa[5])(result, ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, int, Autodesk.AutoCAD.Geometry.Point3d>)helperCallsKappa[4])(points, index));
+                if (((delegate*<HashSet<int>, int, bool>)pointThinningCalls[3])(taken, index)) {
+                    ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, Autodesk.AutoCAD.Geometry.Point3d, void>)pointThinningCalls[5])(result, ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, int, Autodesk.AutoCAD.Geometry.Point3d>)pointThinningCalls[4])(points, index));
                 }
             }
             return result;
@@ -2219,30 +2219,30 @@ namespace HostDllCharTypeInfo {
         /// axes give Values and the middle of the box gives Centroid.
         /// </summary>
         public static unsafe SelmeTix.GenPt3dCollection.PrincipalAxes FitPointSet(List<Autodesk.AutoCAD.Geometry.Point3d> points) {
-            var result = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes>)helperCallsLambda[0])();
+            var result = ((delegate*<SelmeTix.GenPt3dCollection.PrincipalAxes>)pointSetFitCalls[0])();
             Autodesk.AutoCAD.Geometry.Point3d center = default;
             Autodesk.AutoCAD.Geometry.Vector3d[] axes = null;
-            ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, ref Autodesk.AutoCAD.Geometry.Point3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], void>)helperCallsLambda[1])(points, ref center, ref axes);
+            ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, ref Autodesk.AutoCAD.Geometry.Point3d, ref Autodesk.AutoCAD.Geometry.Vector3d[], void>)pointSetFitCalls[1])(points, ref center, ref axes);
             result.Centroid = center;
             result.Axes = axes;
             result.Values = new double[3];
             if (points == null || points.Count == 0) {
                 return result;
             }
-            var difference = (delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsLambda[2];
-            var dot = (delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)helperCallsLambda[3];
-            var scale = (delegate*<Autodesk.AutoCAD.Geometry.Vector3d, double, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsLambda[9];
-            var add = (delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsLambda[10];
-            var plane = ((delegate*<int, List<Autodesk.AutoCAD.Geometry.Point2d>>)helperCallsLambda[4])(points.Count);
+            var difference = (delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d>)pointSetFitCalls[2];
+            var dot = (delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, double>)pointSetFitCalls[3];
+            var scale = (delegate*<Autodesk.AutoCAD.Geometry.Vector3d, double, Autodesk.AutoCAD.Geometry.Vector3d>)pointSetFitCalls[9];
+            var add = (delegate*<Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)pointSetFitCalls[10];
+            var plane = ((delegate*<int, List<Autodesk.AutoCAD.Geometry.Point2d>>)pointSetFitCalls[4])(points.Count);
             foreach (var point in points) {
                 var offset = difference(point, center);
-                ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, Autodesk.AutoCAD.Geometry.Point2d, void>)helperCallsLambda[5])(plane, new Autodesk.AutoCAD.Geometry.Point2d(dot(ref offset, axes[0]), dot(ref offset, axes[1])));
+                ((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, Autodesk.AutoCAD.Geometry.Point2d, void>)pointSetFitCalls[5])(plane, new Autodesk.AutoCAD.Geometry.Point2d(dot(ref offset, axes[0]), dot(ref offset, axes[1])));
             }
             double area = 0, angle = 0, width = 0, height = 0;
             Autodesk.AutoCAD.Geometry.Point2d middle = default;
-            if (((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, bool>)helperCallsLambda[6])(plane, ref area, ref middle, ref angle, ref width, ref height)) {
-                var c = ((delegate*<double, double>)helperCallsLambda[7])(angle);
-                var s = ((delegate*<double, double>)helperCallsLambda[8])(angle);
+            if (((delegate*<List<Autodesk.AutoCAD.Geometry.Point2d>, ref double, ref Autodesk.AutoCAD.Geometry.Point2d, ref double, ref double, ref double, bool>)pointSetFitCalls[6])(plane, ref area, ref middle, ref angle, ref width, ref height)) {
+                var c = ((delegate*<double, double>)pointSetFitCalls[7])(angle);
+                var s = ((delegate*<double, double>)pointSetFitCalls[8])(angle);
                 var first = add(scale(axes[0], c), scale(axes[1], s));
                 var second = add(scale(axes[1], c), scale(axes[0], -s));
                 axes = new[] { first, second, axes[2] };
@@ -2263,7 +2263,7 @@ namespace HostDllCharTypeInfo {
                 result.Values[k] = high[k] - low[k];
                 shift = add(shift, scale(axes[k], (low[k] + high[k]) / 2d));
             }
-            result.Centroid = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d>)helperCallsLambda[11])(center, shift);
+            result.Centroid = ((delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d>)pointSetFitCalls[11])(center, shift);
             return result;
         }
 
@@ -2271,7 +2271,7 @@ namespace HostDllCharTypeInfo {
         /// The fit of a sampled item. The normals are not needed by the fit.
         /// </summary>
         public static unsafe SelmeTix.GenPt3dCollection.PrincipalAxes FitSampledItem(List<Autodesk.AutoCAD.Geometry.Point3d> points, List<Autodesk.AutoCAD.Geometry.Vector3d> normals) {
-            return ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)helperCallsMu[0])(points);
+            return ((delegate*<List<Autodesk.AutoCAD.Geometry.Point3d>, SelmeTix.GenPt3dCollection.PrincipalAxes>)sampledItemFitCalls[0])(points);
         }
 
         /// <summary>
@@ -2284,20 +2284,20 @@ namespace HostDllCharTypeInfo {
         /// <summary>
         /// The inverse: carries the frame back onto the world frame.
         /// </summary>
-        public static unsafe Autodesk.AutoCAD.Geometry.Matrix3d AppDomainManagerTypegetTargetScheduler(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
+        public static unsafe Autodesk.AutoCAD.Geometry.Matrix3d FrameToWorldMatrix(RalneZa_Template_NoNetLoad.Geometry.LocalFrame system) {
             var matrix = WorldToFrameMatrix(system);
-            return ((delegate*<ref Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)helperCallsZeta[0])(ref matrix);
+            return ((delegate*<ref Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)matrixInverseCalls[0])(ref matrix);
         }
 
         /// <summary>
         /// The matrix that carries the first frame onto the second.
         /// </summary>
         public static unsafe Autodesk.AutoCAD.Geometry.Matrix3d FrameToFrameMatrix(RalneZa_Template_NoNetLoad.Geometry.LocalFrame from, RalneZa_Template_NoNetLoad.Geometry.LocalFrame to) {
-            var origin = (delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Point3d>)helperCallsEpsilon[0];
-            var x = (delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsEpsilon[1];
-            var y = (delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsEpsilon[2];
-            var z = (delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsEpsilon[3];
-            return ((delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)helperCallsEpsilon[8])(
+            var origin = (delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Point3d>)frameAlignmentCalls[0];
+            var x = (delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)frameAlignmentCalls[1];
+            var y = (delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)frameAlignmentCalls[2];
+            var z = (delegate*<ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Autodesk.AutoCAD.Geometry.Vector3d>)frameAlignmentCalls[3];
+            return ((delegate*<Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Matrix3d>)frameAlignmentCalls[8])(
                 origin(from), SafeNormalize(x(from)), SafeNormalize(y(from)), SafeNormalize(z(ref from)),
                 origin(to), SafeNormalize(x(to)), SafeNormalize(y(to)), SafeNormalize(z(ref to)));
         }
@@ -2305,36 +2305,36 @@ namespace HostDllCharTypeInfo {
         /// <summary>
         /// True when the matrix carries the origin of the first frame onto the origin of the second.
         /// </summary>
-        private static unsafe bool MustUnderstandgetObjectUri(Autodesk.AutoCAD.Geometry.Matrix3d matrix, RalneZa_Template_NoNetLoad.Geometry.LocalFrame from, RalneZa_Template_NoNetLoad.Geometry.LocalFrame to) {
+        private static unsafe bool MatrixCarriesFrameOrigin(Autodesk.AutoCAD.Geometry.Matrix3d matrix, RalneZa_Template_NoNetLoad.Geometry.LocalFrame from, RalneZa_Template_NoNetLoad.Geometry.LocalFrame to) {
             var moved = from.Origin;
-            moved = ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Point3d>)helperCallsEta[0])(ref moved, matrix);
-            return ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, double>)helperCallsEta[1])(ref moved, to.Origin) <= 1e-6;
+            moved = ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Point3d>)originCheckCalls[0])(ref moved, matrix);
+            return ((delegate*<ref Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Point3d, double>)originCheckCalls[1])(ref moved, to.Origin) <= 1e-6;
         }
 
-        public static unsafe Autodesk.AutoCAD.Geometry.Matrix3d NumOverflowRijndaelManagedTransformMode(Autodesk.AutoCAD.Geometry.Matrix3d first, Autodesk.AutoCAD.Geometry.Matrix3d second) {
-            return ((delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)helperCallsTheta[0])(first, second);
+        public static unsafe Autodesk.AutoCAD.Geometry.Matrix3d MatrixProduct(Autodesk.AutoCAD.Geometry.Matrix3d first, Autodesk.AutoCAD.Geometry.Matrix3d second) {
+            return ((delegate*<Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d, Autodesk.AutoCAD.Geometry.Matrix3d>)matrixProductCalls[0])(first, second);
         }
 
-        private static Autodesk.AutoCAD.Geometry.Vector3d StackOverflowExceptionIsolatedStoragePermission(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Matrix3d matrix) => vector.TransformBy(matrix);
+        private static Autodesk.AutoCAD.Geometry.Vector3d TransformVectorByMatrix(Autodesk.AutoCAD.Geometry.Vector3d vector, Autodesk.AutoCAD.Geometry.Matrix3d matrix) => vector.TransformBy(matrix);
 
         /// <summary>
         /// A unit vector square to the given one: its cross product with X, or with Y when it lies
         /// along X.
         /// </summary>
-        private static unsafe Autodesk.AutoCAD.Geometry.Vector3d StoreCategoryInstanceEnumerationGetDayName(Autodesk.AutoCAD.Geometry.Vector3d vector) {
-            var cross = (delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsPi[0];
-            var result = cross(ref vector, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsPi[1])());
+        private static unsafe Autodesk.AutoCAD.Geometry.Vector3d PerpendicularUnitVector(Autodesk.AutoCAD.Geometry.Vector3d vector) {
+            var cross = (delegate*<ref Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Vector3d>)perpendicularVectorCalls[0];
+            var result = cross(ref vector, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)perpendicularVectorCalls[1])());
             if (result.Length <= Tolerance) {
-                result = cross(ref vector, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)helperCallsPi[2])());
+                result = cross(ref vector, ((delegate*<Autodesk.AutoCAD.Geometry.Vector3d>)perpendicularVectorCalls[2])());
             }
             return SafeNormalize(result);
         }
 
-        private static unsafe Autodesk.AutoCAD.Geometry.Matrix3d RightAltPressedWeakTrackResurrection(double angle, Autodesk.AutoCAD.Geometry.Vector3d axis) {
-            return ((delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)helperCallsIota[0])(angle, axis, ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)helperCallsIota[1])());
+        private static unsafe Autodesk.AutoCAD.Geometry.Matrix3d RotationAboutOrigin(double angle, Autodesk.AutoCAD.Geometry.Vector3d axis) {
+            return ((delegate*<double, Autodesk.AutoCAD.Geometry.Vector3d, Autodesk.AutoCAD.Geometry.Point3d, Autodesk.AutoCAD.Geometry.Matrix3d>)originRotationCalls[0])(angle, axis, ((delegate*<Autodesk.AutoCAD.Geometry.Point3d>)originRotationCalls[1])());
         }
 
-        private static void SequenceRedirectedGuid() {
+        private static void FitterNoOp() {
         }
 
         [Serializable]
@@ -2369,7 +2369,7 @@ namespace HostDllCharTypeInfo {
                 return CompareValues(ref firstY, YBeta(ref second));
             }
 
-            private static void getIgnorePersistedDecisionWindowApplication(object target) {
+            private static void PointOrderingNoOpHandler(object target) {
             }
 
             private static PointOrdering Create() {
@@ -2382,7 +2382,7 @@ namespace HostDllCharTypeInfo {
             }
 
             private static unsafe void FillHandlerCalls() {
-                handlerCalls = new IntPtr[] { (nint)(delegate*<object, void>)&getIgnorePersistedDecisionWindowApplication };
+                handlerCalls = new IntPtr[] { (nint)(delegate*<object, void>)&PointOrderingNoOpHandler };
             }
 
             private static double XAlpha(ref Autodesk.AutoCAD.Geometry.Point2d point) {

@@ -20,27 +20,27 @@ namespace HostDllCharTypeInfo
 		
 		private static nint[] outlineHelperTable;
 		
-		private static nint[] helperTableA;
+		private static nint[] insertPointStepTable;
 		
 		private static nint[] optionFlagHelperTable;
 		
 		private static Point3d savedPointA;
 		
-		private static nint[] helperTableB;
+		private static nint[] allItemsFrameStepTable;
 		
-		private static nint[] helperTableC;
+		private static nint[] faceAxisStepTable;
 		
 		private static Point3d savedPointB;
 		
-		private static nint[] helperTableD;
+		private static nint[] faceFrameStepTable;
 		
-		private static nint[] helperTableE;
+		private static nint[] planeAxisStepTable;
 		
 		private static Vector3d savedVectorB;
 		
 		private static Vector3d? savedOptionalVectorA;
 		
-		private static nint[] helperTableF;
+		private static nint[] cellSizeStepTable;
 		
 		private static nint[] gridSizeHelperTable;
 		
@@ -56,7 +56,7 @@ namespace HostDllCharTypeInfo
 		
 		private static Matrix3d savedTransform;
 		
-		private static nint[] helperTableG;
+		private static nint[] layoutEntryTable;
 		
 		private static nint[] itemExtentHelperTable;
 		
@@ -265,16 +265,16 @@ namespace HostDllCharTypeInfo
 		/// </summary>
 		static GridLayout()
 		{
-			IsSealedgetEBCDICCodePage();
+			InitInsertPointSteps();
 			InitItemExtentHelpers();
-			RuntimeMethodHandleInternalSafeFileHandle();
+			InitAllItemsFrameSteps();
 			InitSpacingHelpers();
 			InitGridSizeHelpers();
-			CodeConnectAccessEventProviderWriter();
-			FormKCDisallowUnassignedSearchData();
-			LdftnIAsyncStateMachine();
-			CMSASSEMBLYREFERENCEFLAGInternalMemberValueE();
-			LowLatencygetTrackResurrection();
+			InitFaceAxisSteps();
+			InitFaceFrameSteps();
+			InitPlaneAxisSteps();
+			InitCellSizeSteps();
+			InitLayoutEntries();
 			InitOptionFlagHelpers();
 			InitOutlineHelpers();}
 		
@@ -339,10 +339,10 @@ namespace HostDllCharTypeInfo
 			 ref Boolean resultFlag, 
 			 ref Vector3d resultDirection)
 		{
-			ContextEventRegistrationToken(xDirection, firstEdge, secondEdge, normalHint, out frameX, out frameY, out frameFlag);
+			ChooseFaceAxes(xDirection, firstEdge, secondEdge, normalHint, out frameX, out frameY, out frameFlag);
 			resultFlag = frameFlag;
 			// resultDirection reports xDirection as set by the flip choice, not frameX. The two
-			// can differ once ContextEventRegistrationToken has produced the axes.
+			// can differ once ChooseFaceAxes has produced the axes.
 			resultDirection = xDirection;
 			var frame = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(origin, frameX, frameY);
 			loopState = 0; return frame;
@@ -393,7 +393,7 @@ namespace HostDllCharTypeInfo
 			nextState = state;
 		}
 		
-		private static Boolean GetOptionFlag1(AutoCadPlugin.Settings options)
+		private static Boolean ReadGridLiftGapFlag(AutoCadPlugin.Settings options)
 		{ return options.ReadAttributesSetStateMachine; }
 		
 		private static Int32 CountPoints2(List<Point3d> points)
@@ -457,7 +457,7 @@ namespace HostDllCharTypeInfo
 			// reference-to-center vector; zero counts as not away. toCenter is computed even
 			// without a reference. The hasReference branch (37 with a reference, 36 without)
 			// decides which step reads it.
-			Boolean away = ((GeometryHelper.getUtcDateTimeMuiResourceTypeIdIntStringIds(edgeNormal, toCenter) < 0.0)? true : false);
+			Boolean away = ((GeometryHelper.VectorDotProduct(edgeNormal, toCenter) < 0.0)? true : false);
 			facesAway = away;
 			Int32 state = (hasReference? 1 : 0) * 1 + 36;
 			nextState = state;
@@ -568,7 +568,7 @@ namespace HostDllCharTypeInfo
 			// must cast it back to that same signature, so the position and type of each entry
 			// have to stay matched.
 			gridSizeHelperTable = new nint[4];
-			gridSizeHelperTable[0] = (nint)(delegate*<AutoCadPlugin.Settings, Int32>)(&GetOptionCount1);
+			gridSizeHelperTable[0] = (nint)(delegate*<AutoCadPlugin.Settings, Int32>)(&ReadGridColumnOption);
 			gridSizeHelperTable[1] = (nint)(delegate*<Int32, Int32, Int32>)(&MaxInt);
 			gridSizeHelperTable[2] = (nint)(delegate*<Double, Double>)(&SquareRoot);
 			gridSizeHelperTable[3] = (nint)(delegate*<Double, Double>)(&RoundUp);
@@ -632,9 +632,9 @@ namespace HostDllCharTypeInfo
 			// These defaults are written before the hint is tried. If no projected hint results,
 			// the flow ends with the normalized primaryAxis and a false flag.
 			bestX = GeometryHelper.SafeNormalize(primaryAxis);
-			bestY = GeometryHelper.ProcessorArchitectureModuleBuilder(referenceAxis, bestX);
+			bestY = GeometryHelper.VectorCrossProduct(referenceAxis, bestX);
 			bestFlag = false;
-			Vector3d? hint = MulOvfUnListToVectorAdapter(normalHint, referenceAxis);
+			Vector3d? hint = ProjectHintIntoPlane(normalHint, referenceAxis);
 			projected = hint;
 			// A null projection gives 15, which leaves the defaults above in place. A present one
 			// gives 16, which starts the four-candidate search.
@@ -643,7 +643,7 @@ namespace HostDllCharTypeInfo
 		}
 		
 		private static Double DotOf1(Vector3d first, Vector3d second)
-		{ return GeometryHelper.getUtcDateTimeMuiResourceTypeIdIntStringIds(first, second); }
+		{ return GeometryHelper.VectorDotProduct(first, second); }
 		
 		private static Boolean PlaneAxesFromHint(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
@@ -657,13 +657,13 @@ namespace HostDllCharTypeInfo
 			xAxis = hintAxis.Value;
 			// yAxis comes from normal and xAxis in that argument order. Swapping the arguments
 			// would give the opposite sign.
-			yAxis = GeometryHelper.ProcessorArchitectureModuleBuilder(normal, xAxis);
+			yAxis = GeometryHelper.VectorCrossProduct(normal, xAxis);
 			Boolean found = true;
 			loopState = 0; return found;
 		}
 		
 		private static Double DotOf2(Vector3d first, Vector3d second)
-		{ return GeometryHelper.getUtcDateTimeMuiResourceTypeIdIntStringIds(first, second); }
+		{ return GeometryHelper.VectorDotProduct(first, second); }
 		
 		private static Int32 GetDefaultEdgeIndex(FitAxes outline)
 		{ return outline.ThinnestAxisIndex(); }
@@ -683,7 +683,7 @@ namespace HostDllCharTypeInfo
 		}
 		
 		private static Vector3d CrossOf(Vector3d first, Vector3d second)
-		{ return GeometryHelper.ProcessorArchitectureModuleBuilder(first, second); }
+		{ return GeometryHelper.VectorCrossProduct(first, second); }
 		
 		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame SizeUseSecond(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, 
@@ -763,7 +763,7 @@ namespace HostDllCharTypeInfo
 			nextState = state; return default;
 		}
 		
-		private static Int32 GetOptionCount1(AutoCadPlugin.Settings options)
+		private static Int32 ReadGridColumnOption(AutoCadPlugin.Settings options)
 		{ return options.ManifestFormatsThreadPoolWaitCallback; }
 		
 		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeSkipIndex(
@@ -804,8 +804,8 @@ namespace HostDllCharTypeInfo
 		private static String ToText(Object value)
 		{ return value.ToString(); }
 		
-		private static Double GetOptionValue1(AutoCadPlugin.Settings options)
-		{ return getOptionalCalendarsTrustManagerContext(options); }
+		private static Double GetGridLiftGap(AutoCadPlugin.Settings options)
+		{ return ComputeGridLiftGap(options); }
 		
 		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame EdgeInvertFacing(
 			 ref Int32 nextState, ref Int32 loopState, ref Int32 spare, ref Int32 edgeIndex, 
@@ -878,9 +878,9 @@ namespace HostDllCharTypeInfo
 		{
 			// The product is stored for every candidate so that, when this candidate wins, bestY
 			// is paired with the same bestX it was derived from.
-			Vector3d cross = GeometryHelper.ProcessorArchitectureModuleBuilder(referenceAxis, candidate);
+			Vector3d cross = GeometryHelper.VectorCrossProduct(referenceAxis, candidate);
 			candidateCross = cross;
-			Double candidateScore = GeometryHelper.getUtcDateTimeMuiResourceTypeIdIntStringIds(candidate, projected.Value);
+			Double candidateScore = GeometryHelper.VectorDotProduct(candidate, projected.Value);
 			score = candidateScore;
 			// A score strictly above bestScore gives 19 and replaces the best; ties and lower
 			// scores give 20 and are skipped. The order is primary, -primary, secondary,
@@ -978,7 +978,7 @@ namespace HostDllCharTypeInfo
 		{
 			// This uses the frame vector that GetFrameFirstAxis also returns. A null result gives
 			// 46, and a present one gives 47, which takes it as xAxis.
-			Vector3d? hint = MulOvfUnListToVectorAdapter(new Vector3d?(frame.XAxis), normal);
+			Vector3d? hint = ProjectHintIntoPlane(new Vector3d?(frame.XAxis), normal);
 			hintAxis = hint;
 			Int32 state = ((hintAxis.HasValue == true)? 1 : 0) * 1 + 46;
 			nextState = state; return default;
@@ -1050,7 +1050,7 @@ namespace HostDllCharTypeInfo
 		{
 			// This uses the frame vector that GetFrameSecondAxis also returns. A null result gives
 			// 44, and a present one gives 45.
-			Vector3d? hint = MulOvfUnListToVectorAdapter(new Vector3d?(frame.YAxis), normal);
+			Vector3d? hint = ProjectHintIntoPlane(new Vector3d?(frame.YAxis), normal);
 			hintAxis = hint;
 			Int32 state = ((hintAxis.HasValue == true)? 1 : 0) * 1 + 44;
 			nextState = state; return default;
@@ -1416,7 +1416,7 @@ namespace HostDllCharTypeInfo
 			xDirection = direction;
 			// The frame is built here directly instead of going to state 40. Any change to
 			// EdgeFinishFrame must be repeated in this step.
-			ContextEventRegistrationToken(xDirection, firstEdge, secondEdge, normalHint, out frameX, out frameY, out frameFlag);
+			ChooseFaceAxes(xDirection, firstEdge, secondEdge, normalHint, out frameX, out frameY, out frameFlag);
 			resultFlag = frameFlag;
 			resultDirection = xDirection;
 			var frame = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(origin, frameX, frameY);
@@ -1465,12 +1465,12 @@ namespace HostDllCharTypeInfo
 			firstEdge = first;
 			Vector3d second = outline.Axes[secondIndex];
 			secondEdge = second;
-			Vector3d normal = GeometryHelper.ProcessorArchitectureModuleBuilder(firstEdge, secondEdge);
+			Vector3d normal = GeometryHelper.VectorCrossProduct(firstEdge, secondEdge);
 			edgeNormal = normal;
 			// When the DotOf value of the new normal and edgeDirection is negative, the next state
 			// is 34, which redoes the product with the second edge reversed. A zero or positive
 			// value goes straight to 35.
-			Int32 state = (((GeometryHelper.getUtcDateTimeMuiResourceTypeIdIntStringIds(edgeNormal, edgeDirection) >= 0.0)? 0 : 1) + -1) * -1 * 1 + 34;
+			Int32 state = (((GeometryHelper.VectorDotProduct(edgeNormal, edgeDirection) >= 0.0)? 0 : 1) + -1) * -1 * 1 + 34;
 			nextState = state;
 			return default;
 		}
@@ -1514,8 +1514,8 @@ namespace HostDllCharTypeInfo
 		private static unsafe void InitOptionFlagHelpers()
 		{
 			optionFlagHelperTable = new nint[2];
-			optionFlagHelperTable[0] = (nint)(delegate*<AutoCadPlugin.Settings, Boolean>)(&GetOptionFlag1);
-			optionFlagHelperTable[1] = (nint)(delegate*<AutoCadPlugin.Settings, Double>)(&GetOptionValue2);
+			optionFlagHelperTable[0] = (nint)(delegate*<AutoCadPlugin.Settings, Boolean>)(&ReadGridLiftGapFlag);
+			optionFlagHelperTable[1] = (nint)(delegate*<AutoCadPlugin.Settings, Double>)(&ReadGridLiftGapValue);
 		}
 		
 		private static Int32 CountPoints5(List<Point3d> points)
@@ -1530,7 +1530,7 @@ namespace HostDllCharTypeInfo
 		private static Double RoundUp(Double value)
 		{ return Math.Ceiling(value); }
 		
-		private static Double GetOptionValue2(AutoCadPlugin.Settings options)
+		private static Double ReadGridLiftGapValue(AutoCadPlugin.Settings options)
 		{ return options.ThrowIfCancellationRequestedVTR; }
 		
 		private static CultureInfo GetInvariantCulture2()
@@ -1580,7 +1580,7 @@ namespace HostDllCharTypeInfo
 			// secondEdge sees the reversed edge as well.
 			Vector3d reversed = -secondEdge;
 			secondEdge = reversed;
-			Vector3d normal = GeometryHelper.ProcessorArchitectureModuleBuilder(firstEdge, secondEdge);
+			Vector3d normal = GeometryHelper.VectorCrossProduct(firstEdge, secondEdge);
 			edgeNormal = normal;
 			Point3d outlineCenter = outline.Centroid;
 			center = outlineCenter;
@@ -1588,7 +1588,7 @@ namespace HostDllCharTypeInfo
 			toCenter = offsetFromReference;
 			// This uses the same facing rule and branch as EdgeTestFacing, applied to the normal
 			// recomputed from the reversed edge.
-			Boolean away = ((GeometryHelper.getUtcDateTimeMuiResourceTypeIdIntStringIds(edgeNormal, toCenter) < 0.0)? true : false);
+			Boolean away = ((GeometryHelper.VectorDotProduct(edgeNormal, toCenter) < 0.0)? true : false);
 			facesAway = away;
 			Int32 state = (hasReference? 1 : 0) * 1 + 36;
 			nextState = state;
@@ -2083,7 +2083,7 @@ namespace HostDllCharTypeInfo
 			 Vector3d? normalHint, Vector3d secondaryAxis)
 		{ loopState = 0; }
 		
-		private static Double GetOptionValue3(AutoCadPlugin.Settings options)
+		private static Double ReadGridSpacingOption(AutoCadPlugin.Settings options)
 		{ return options.rgdispidNamedArgsCurrentDirectory; }
 		
 		private static Double NumberAt1(List<Double> numbers, Int32 index)
@@ -2095,7 +2095,7 @@ namespace HostDllCharTypeInfo
 		private static unsafe void InitSpacingHelpers()
 		{
 			spacingHelperTable = new nint[3];
-			spacingHelperTable[0] = (nint)(delegate*<AutoCadPlugin.Settings, Double>)(&GetOptionValue3);
+			spacingHelperTable[0] = (nint)(delegate*<AutoCadPlugin.Settings, Double>)(&ReadGridSpacingOption);
 			spacingHelperTable[1] = (nint)(delegate*<List<Double>, Int32, Double>)(&NumberAt1);
 			spacingHelperTable[2] = (nint)(delegate*<List<Double>, Int32>)(&CountNumbers);
 		}
@@ -2116,7 +2116,7 @@ namespace HostDllCharTypeInfo
 		{ return items.Count; }
 		
 		private static Boolean TryCollectFrame(List<LayoutWorkItem> items, ref FitAxes outline, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
-		{ return startIndexInlineBrTarget(items, out outline, out frame); }
+		{ return CollectAllItemsFrame(items, out outline, out frame); }
 		
 		private static Boolean HasPointValue(ref Point3d? value)
 		{ return value.HasValue; }
@@ -2124,8 +2124,8 @@ namespace HostDllCharTypeInfo
 		private static Point3d GetPointValue(ref Point3d? value)
 		{ return value.Value; }
 		
-		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetOutlineFrame(FitAxes outline, ref Point3d point)
-		{ return CurrentUICulturePriority(outline, out point); }
+		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetInsertPointFrame(FitAxes outline, ref Point3d point)
+		{ return ComputeInsertPointFrame(outline, out point); }
 		
 		private static Vector3d GetXAxis()
 		{ return Vector3d.XAxis; }
@@ -2133,7 +2133,7 @@ namespace HostDllCharTypeInfo
 		private static Vector3d GetYAxis()
 		{ return Vector3d.YAxis; }
 		
-		private static Boolean GetOptionFlag2(AutoCadPlugin.Settings options)
+		private static Boolean ReadGridUseItemsFrameAxes(AutoCadPlugin.Settings options)
 		{ return options.getIsValueCreatedICDF; }
 		
 		private static Vector3d GetFrameSecondAxis(RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
@@ -2144,8 +2144,8 @@ namespace HostDllCharTypeInfo
 			target = new Vector3d?(value);
 		}
 		
-		private static List<Point3d> GetOutlinePoints(FitAxes outline, AutoCadPlugin.Settings options)
-		{ return LoopKeyExchangeAlgorithm(outline, options); }
+		private static List<Point3d> GetGridReferencePoints(FitAxes outline, AutoCadPlugin.Settings options)
+		{ return ParseGridReferencePoints(outline, options); }
 		
 		private static Int32 CountPoints8(List<Point3d> points)
 		{ return points.Count; }
@@ -2153,10 +2153,10 @@ namespace HostDllCharTypeInfo
 		private static FitAxes GetItemOutline(LayoutWorkItem item)
 		{ return item.AxesFit; }
 		
-		private static Boolean GetOptionFlag3(AutoCadPlugin.Settings options)
+		private static Boolean ReadGridFaceMode(AutoCadPlugin.Settings options)
 		{ return options.GetSingleIConnectionPoint; }
 		
-		private static Int32 GetItemNumber1(LayoutWorkItem item)
+		private static Int32 ReadGridItemFaceNumber(LayoutWorkItem item)
 		{ return item.FaceNumber; }
 		
 		private static Point3d PointAt7(List<Point3d> points, Int32 index)
@@ -2166,7 +2166,7 @@ namespace HostDllCharTypeInfo
 		{ return outline.Centroid; }
 		
 		private static Point3d ResolvePoint(Point3d point, List<Point3d> points)
-		{ return IMPLTYPEFLAGFDEFAULTVTABLEDirectoryInfoResultHandler(point, points); }
+		{ return NearestGridReferencePoint(point, points); }
 		
 		private static Double[] GetEdgeLengths(FitAxes outline)
 		{ return outline.Values; }
@@ -2182,7 +2182,7 @@ namespace HostDllCharTypeInfo
 		{ return item.getXmlTypeNamespaceFromBaseString; }
 		
 		private static RalneZa_Template_NoNetLoad.Geometry.LocalFrame BuildEdgeFrame(FitAxes outline, Point3d referencePoint, Boolean hasReference, Vector3d? normalHint, Int32 edgeIndex, ref Vector3d direction, ref Boolean flipped, ref Boolean flag)
-		{ return GetReturnValueGetNativeVariantForObject(outline, referencePoint, hasReference, normalHint, edgeIndex, out direction, out flipped, out flag); }
+		{ return ComputeFaceFrame(outline, referencePoint, hasReference, normalHint, edgeIndex, out direction, out flipped, out flag); }
 		
 		private static Int32[] ComputeOrder(List<LayoutWorkItem> items, RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, AutoCadPlugin.Settings options, Point3d? point, Vector3d? firstAxis, Vector3d? secondAxis)
 		{ return ItemOrdering.ComputeItemOrder(items, frame, options, point, firstAxis, secondAxis); }
@@ -2193,13 +2193,13 @@ namespace HostDllCharTypeInfo
 		private static List<Double> NewNumberList()
 		{ return new List<Double>(); }
 		
-		private static Double GetItemValue1(LayoutWorkItem item)
+		private static Double ReadGridItemWidth(LayoutWorkItem item)
 		{ return item.ItemWidth; }
 		
-		private static Double GetOptionValue4(AutoCadPlugin.Settings options)
+		private static Double ReadGridWidthMargin(AutoCadPlugin.Settings options)
 		{ return options.StrongNameKeyDeleteIReadOnlyDictionary; }
 		
-		private static Double GetOptionValue5(AutoCadPlugin.Settings options)
+		private static Double ReadGridDepthMargin(AutoCadPlugin.Settings options)
 		{ return options.getHoursoutChars; }
 		
 		private static Double MaxOf1(Double first, Double second)
@@ -2208,17 +2208,17 @@ namespace HostDllCharTypeInfo
 		private static void AddNumber(List<Double> numbers, Double value)
 		{ numbers.Add(value); }
 		
-		private static Double GetItemValue2(LayoutWorkItem item)
+		private static Double ReadGridItemDepth(LayoutWorkItem item)
 		{ return item.ItemDepth; }
 		
-		private static Double GetOptionValue6(AutoCadPlugin.Settings options)
+		private static Double ReadGridMinimumCellSize(AutoCadPlugin.Settings options)
 		{ return options.setRestrictedMemberAccessOaep; }
 		
 		private static Int32 ResolveColumnCount(AutoCadPlugin.Settings options, Int32 itemCount)
 		{ return ComputeColumnCount(options, itemCount); }
 		
 		private static Double ResolveSpacing(AutoCadPlugin.Settings options, List<Double> widths, List<Double> heights)
-		{ return FormatJapaneseFirstYearAsANumbergetChannelName(options, widths, heights); }
+		{ return ComputeCellSpacing(options, widths, heights); }
 		
 		private static void ComputeGrid(
 			 Int32 itemCount, Int32 columns, List<Double> widths, List<Double> heights, Double minSize, 
@@ -2237,7 +2237,7 @@ namespace HostDllCharTypeInfo
 		private static Double NumberAt2(List<Double> numbers, Int32 index)
 		{ return numbers[index]; }
 		
-		private static Double GetItemValue3(LayoutWorkItem item)
+		private static Double ReadGridItemHeight(LayoutWorkItem item)
 		{ return item.ItemHeight; }
 		
 		private static Point3d FramePoint2(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, Double x, Double y, Double z)
@@ -2276,7 +2276,7 @@ namespace HostDllCharTypeInfo
 		private static LayoutCell NewCell()
 		{ return new LayoutCell(); }
 		
-		private static Int32 GetOptionCount2(AutoCadPlugin.Settings options)
+		private static Int32 ReadGridFirstCellNumber(AutoCadPlugin.Settings options)
 		{ return options.WindowsOnlyCulturesLeftToRightOverride; }
 		
 		private static void AddCell(List<LayoutCell> cells, LayoutCell cell)
@@ -2288,22 +2288,22 @@ namespace HostDllCharTypeInfo
 		private static LayoutCell CellAt1(List<LayoutCell> cells, Int32 index)
 		{ return cells[index]; }
 		
-		private static Double GetCellValue1(LayoutCell cell)
+		private static Double ReadGridCellWidth(LayoutCell cell)
 		{ return cell.LayoutCellWidth; }
 		
 		private static LayoutCell CellAt2(List<LayoutCell> cells, Int32 index)
 		{ return cells[index]; }
 		
-		private static Double GetCellValue2(LayoutCell cell)
+		private static Double ReadGridCellDepth(LayoutCell cell)
 		{ return cell.LayoutCellDepth; }
 		
 		private static Double MinOf1(Double first, Double second)
 		{ return Math.Min(first, second); }
 		
-		private static Double GetCellValue3(LayoutCell cell)
+		private static Double ReadGridCellX(LayoutCell cell)
 		{ return cell.LayoutCellX; }
 		
-		private static Double GetCellValue4(LayoutCell cell)
+		private static Double ReadGridCellY(LayoutCell cell)
 		{ return cell.LayoutCellY; }
 		
 		private static Double MaxOf2(Double first, Double second)
@@ -2315,7 +2315,7 @@ namespace HostDllCharTypeInfo
 		private static Double GetOptionValue7(AutoCadPlugin.Settings options)
 		{ return options.ReturnXmlElementNameParallelLoopEnd; }
 		
-		private static LayoutSeries CreateHelper()
+		private static LayoutSeries NewGridLayoutSeries()
 		{ return new LayoutSeries(); }
 		
 		private static Point3d PointAt8(List<Point3d> points, Int32 index)
@@ -2324,7 +2324,7 @@ namespace HostDllCharTypeInfo
 		private static LayoutWorkItem ItemAt2(List<LayoutWorkItem> items, Int32 index)
 		{ return items[index]; }
 		
-		private static Double GetItemValue4(LayoutWorkItem item)
+		private static Double ReadExtentItemWidth(LayoutWorkItem item)
 		{ return item.ItemWidth; }
 		
 		private static Double Absolute2(Double value)
@@ -2333,7 +2333,7 @@ namespace HostDllCharTypeInfo
 		private static LayoutWorkItem ItemAt3(List<LayoutWorkItem> items, Int32 index)
 		{ return items[index]; }
 		
-		private static Double GetItemValue5(LayoutWorkItem item)
+		private static Double ReadExtentItemDepth(LayoutWorkItem item)
 		{ return item.ItemDepth; }
 		
 		private static Double Absolute3(Double value)
@@ -2351,10 +2351,10 @@ namespace HostDllCharTypeInfo
 			// Slot 6 combines values with Math.Min, and slot 7 gives the item count.
 			itemExtentHelperTable = new nint[8];
 			itemExtentHelperTable[0] = (nint)(delegate*<List<LayoutWorkItem>, Int32, LayoutWorkItem>)(&ItemAt2);
-			itemExtentHelperTable[1] = (nint)(delegate*<LayoutWorkItem, Double>)(&GetItemValue4);
+			itemExtentHelperTable[1] = (nint)(delegate*<LayoutWorkItem, Double>)(&ReadExtentItemWidth);
 			itemExtentHelperTable[2] = (nint)(delegate*<Double, Double>)(&Absolute2);
 			itemExtentHelperTable[3] = (nint)(delegate*<List<LayoutWorkItem>, Int32, LayoutWorkItem>)(&ItemAt3);
-			itemExtentHelperTable[4] = (nint)(delegate*<LayoutWorkItem, Double>)(&GetItemValue5);
+			itemExtentHelperTable[4] = (nint)(delegate*<LayoutWorkItem, Double>)(&ReadExtentItemDepth);
 			itemExtentHelperTable[5] = (nint)(delegate*<Double, Double>)(&Absolute3);
 			itemExtentHelperTable[6] = (nint)(delegate*<Double, Double, Double>)(&MinOf2);
 			itemExtentHelperTable[7] = (nint)(delegate*<List<LayoutWorkItem>, Int32>)(&CountItems3);
@@ -2363,141 +2363,141 @@ namespace HostDllCharTypeInfo
 		/// <summary>
 		/// The insert point steps, states 0 to 2.
 		/// </summary>
-		private static unsafe void IsSealedgetEBCDICCodePage()
+		private static unsafe void InitInsertPointSteps()
 		{
-			helperTableA = new nint[3];
-			helperTableA[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, FitAxes, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&SizeRead);
-			helperTableA[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, FitAxes, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&SizeUseFirst);
-			helperTableA[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, FitAxes, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&SizeUseSecond);
+			insertPointStepTable = new nint[3];
+			insertPointStepTable[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, FitAxes, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&SizeRead);
+			insertPointStepTable[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, FitAxes, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&SizeUseFirst);
+			insertPointStepTable[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, FitAxes, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&SizeUseSecond);
 		}
 
 		/// <summary>
 		/// The outline-of-all-items steps: slot k is state 3 + k.
 		/// </summary>
-		private static unsafe void RuntimeMethodHandleInternalSafeFileHandle()
+		private static unsafe void InitAllItemsFrameSteps()
 		{
-			helperTableB = new nint[11];
-			helperTableB[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectInit);
-			helperTableB[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectStartPoints);
-			helperTableB[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectAddPoints);
-			helperTableB[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectTestPoints);
-			helperTableB[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectSkipToEnd);
-			helperTableB[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectStartCenters);
-			helperTableB[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectAddCenter);
-			helperTableB[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectTestCenter);
-			helperTableB[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectCheckEmpty);
-			helperTableB[9] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectFail);
-			helperTableB[10] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectBuildFrame);
+			allItemsFrameStepTable = new nint[11];
+			allItemsFrameStepTable[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectInit);
+			allItemsFrameStepTable[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectStartPoints);
+			allItemsFrameStepTable[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectAddPoints);
+			allItemsFrameStepTable[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectTestPoints);
+			allItemsFrameStepTable[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectSkipToEnd);
+			allItemsFrameStepTable[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectStartCenters);
+			allItemsFrameStepTable[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectAddCenter);
+			allItemsFrameStepTable[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectTestCenter);
+			allItemsFrameStepTable[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectCheckEmpty);
+			allItemsFrameStepTable[9] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectFail);
+			allItemsFrameStepTable[10] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)(&CollectBuildFrame);
 		}
 
 		/// <summary>
 		/// The face axis steps: slot k is state 14 + k.
 		/// </summary>
-		private static unsafe void CodeConnectAccessEventProviderWriter()
+		private static unsafe void InitFaceAxisSteps()
 		{
-			helperTableC = new nint[9];
-			helperTableC[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisUseDefault);
-			helperTableC[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisStop);
-			helperTableC[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisInitCandidates);
-			helperTableC[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisNormalizeCandidate);
-			helperTableC[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisScore);
-			helperTableC[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisTakeBest);
-			helperTableC[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisSkip);
-			helperTableC[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisTestIndex);
-			helperTableC[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisFinish);
+			faceAxisStepTable = new nint[9];
+			faceAxisStepTable[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisUseDefault);
+			faceAxisStepTable[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisStop);
+			faceAxisStepTable[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisInitCandidates);
+			faceAxisStepTable[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisNormalizeCandidate);
+			faceAxisStepTable[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisScore);
+			faceAxisStepTable[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisTakeBest);
+			faceAxisStepTable[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisSkip);
+			faceAxisStepTable[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisTestIndex);
+			faceAxisStepTable[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)(&AxisFinish);
 		}
 
 		/// <summary>
 		/// The face frame steps: slot k is state 23 + k.
 		/// </summary>
-		private static unsafe void FormKCDisallowUnassignedSearchData()
+		private static unsafe void InitFaceFrameSteps()
 		{
-			helperTableD = new nint[18];
-			helperTableD[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckNegative);
-			helperTableD[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckRange);
-			helperTableD[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeStartLongest);
-			helperTableD[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeStartRequested);
-			helperTableD[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckSame);
-			helperTableD[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckFirst);
-			helperTableD[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeTakeFirst);
-			helperTableD[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeTakeSecond);
-			helperTableD[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeSkipIndex);
-			helperTableD[9] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeLoopTest);
-			helperTableD[10] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeOrientPair);
-			helperTableD[11] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeReverseSecond);
-			helperTableD[12] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeTestFacing);
-			helperTableD[13] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeKeepFacing);
-			helperTableD[14] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeInvertFacing);
-			helperTableD[15] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeOriginForward);
-			helperTableD[16] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeOriginBackward);
-			helperTableD[17] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeFinishFrame);
+			faceFrameStepTable = new nint[18];
+			faceFrameStepTable[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckNegative);
+			faceFrameStepTable[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckRange);
+			faceFrameStepTable[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeStartLongest);
+			faceFrameStepTable[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeStartRequested);
+			faceFrameStepTable[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckSame);
+			faceFrameStepTable[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeCheckFirst);
+			faceFrameStepTable[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeTakeFirst);
+			faceFrameStepTable[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeTakeSecond);
+			faceFrameStepTable[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeSkipIndex);
+			faceFrameStepTable[9] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeLoopTest);
+			faceFrameStepTable[10] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeOrientPair);
+			faceFrameStepTable[11] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeReverseSecond);
+			faceFrameStepTable[12] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeTestFacing);
+			faceFrameStepTable[13] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeKeepFacing);
+			faceFrameStepTable[14] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeInvertFacing);
+			faceFrameStepTable[15] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeOriginForward);
+			faceFrameStepTable[16] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeOriginBackward);
+			faceFrameStepTable[17] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)(&EdgeFinishFrame);
 		}
 
 		/// <summary>
 		/// The plane axis steps: slot k is state 41 + k.
 		/// </summary>
-		private static unsafe void LdftnIAsyncStateMachine()
+		private static unsafe void InitPlaneAxisSteps()
 		{
-			helperTableE = new nint[7];
-			helperTableE[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesStart);
-			helperTableE[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesFail);
-			helperTableE[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesTryFirst);
-			helperTableE[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesGiveUp);
-			helperTableE[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesTestHint);
-			helperTableE[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesTrySecond);
-			helperTableE[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesFromHint);
+			planeAxisStepTable = new nint[7];
+			planeAxisStepTable[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesStart);
+			planeAxisStepTable[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesFail);
+			planeAxisStepTable[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesTryFirst);
+			planeAxisStepTable[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesGiveUp);
+			planeAxisStepTable[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesTestHint);
+			planeAxisStepTable[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesTrySecond);
+			planeAxisStepTable[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)(&PlaneAxesFromHint);
 		}
 
 		/// <summary>
 		/// The grid steps: slot k is state 48 + k. After the minimum size is seeded (state 59) the run goes on to state 60, where the item loop starts at item 0.
 		/// </summary>
-		private static unsafe void CMSASSEMBLYREFERENCEFLAGInternalMemberValueE()
+		private static unsafe void InitCellSizeSteps()
 		{
-			helperTableF = new nint[26];
-			helperTableF[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestColumns);
-			helperTableF[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridSingleColumn);
-			helperTableF[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridCountRows);
-			helperTableF[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridSingleRow);
-			helperTableF[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridAllocateSizes);
-			helperTableF[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartColumnFill);
-			helperTableF[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridFillColumn);
-			helperTableF[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestColumnFill);
-			helperTableF[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartRowFill);
-			helperTableF[9] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridFillRow);
-			helperTableF[10] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestRowFill);
-			helperTableF[11] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridSkipItems);
-			helperTableF[12] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartItems);
-			helperTableF[13] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridLocateItem);
-			helperTableF[14] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridWidenColumn);
-			helperTableF[15] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestRowHeight);
-			helperTableF[16] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridRaiseRow);
-			helperTableF[17] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridNextItem);
-			helperTableF[18] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestItem);
-			helperTableF[19] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartColumnOffsets);
-			helperTableF[20] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridAddColumnOffset);
-			helperTableF[21] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestColumnOffset);
-			helperTableF[22] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartRowOffsets);
-			helperTableF[23] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridAddRowOffset);
-			helperTableF[24] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestRowOffset);
-			helperTableF[25] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridFinish);
+			cellSizeStepTable = new nint[26];
+			cellSizeStepTable[0] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestColumns);
+			cellSizeStepTable[1] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridSingleColumn);
+			cellSizeStepTable[2] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridCountRows);
+			cellSizeStepTable[3] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridSingleRow);
+			cellSizeStepTable[4] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridAllocateSizes);
+			cellSizeStepTable[5] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartColumnFill);
+			cellSizeStepTable[6] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridFillColumn);
+			cellSizeStepTable[7] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestColumnFill);
+			cellSizeStepTable[8] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartRowFill);
+			cellSizeStepTable[9] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridFillRow);
+			cellSizeStepTable[10] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestRowFill);
+			cellSizeStepTable[11] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridSkipItems);
+			cellSizeStepTable[12] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartItems);
+			cellSizeStepTable[13] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridLocateItem);
+			cellSizeStepTable[14] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridWidenColumn);
+			cellSizeStepTable[15] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestRowHeight);
+			cellSizeStepTable[16] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridRaiseRow);
+			cellSizeStepTable[17] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridNextItem);
+			cellSizeStepTable[18] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestItem);
+			cellSizeStepTable[19] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartColumnOffsets);
+			cellSizeStepTable[20] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridAddColumnOffset);
+			cellSizeStepTable[21] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestColumnOffset);
+			cellSizeStepTable[22] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridStartRowOffsets);
+			cellSizeStepTable[23] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridAddRowOffset);
+			cellSizeStepTable[24] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridTestRowOffset);
+			cellSizeStepTable[25] = (nint)(delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)(&GridFinish);
 		}
 
 		/// <summary>
 		/// The entries the layout reads for its order, faces and grid.
 		/// </summary>
-		private static unsafe void LowLatencygetTrackResurrection()
+		private static unsafe void InitLayoutEntries()
 		{
-			helperTableG = new nint[3];
-			helperTableG[0] = (nint)(delegate*<List<LayoutWorkItem>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, AutoCadPlugin.Settings, Point3d?, Vector3d?, Vector3d?, Int32[]>)(&ComputeOrder);
-			helperTableG[1] = (nint)(delegate*<Int32, Int32, List<Double>, List<Double>, Double, ref Int32, ref Double[], ref Double[], ref Double[], ref Double[], void>)(&ComputeGrid);
-			helperTableG[2] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)(&FrameToFrame);
+			layoutEntryTable = new nint[3];
+			layoutEntryTable[0] = (nint)(delegate*<List<LayoutWorkItem>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, AutoCadPlugin.Settings, Point3d?, Vector3d?, Vector3d?, Int32[]>)(&ComputeOrder);
+			layoutEntryTable[1] = (nint)(delegate*<Int32, Int32, List<Double>, List<Double>, Double, ref Int32, ref Double[], ref Double[], ref Double[], ref Double[], void>)(&ComputeGrid);
+			layoutEntryTable[2] = (nint)(delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)(&FrameToFrame);
 		}
 
 		/// <summary>
 		/// Runs the steps of one machine of this class from a start state until a step sets
 		/// loopState; each table slot k holds state offset + k.
 		/// </summary>
-		private static unsafe RalneZa_Template_NoNetLoad.Geometry.LocalFrame CurrentUICulturePriority(FitAxes outline, out Point3d point)
+		private static unsafe RalneZa_Template_NoNetLoad.Geometry.LocalFrame ComputeInsertPointFrame(FitAxes outline, out Point3d point)
 		{
 			Int32 nextState = 0, loopState = -1, spare = 0;
 			Double[] sizes = null;
@@ -2506,7 +2506,7 @@ namespace HostDllCharTypeInfo
 			RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame = default;
 			while (loopState < 0)
 			{
-				frame = ((delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, FitAxes, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)helperTableA[nextState])(ref nextState, ref loopState, ref spare, ref sizes, ref width, ref height, outline, ref insertPoint);
+				frame = ((delegate*<ref Int32, ref Int32, ref Int32, ref Double[], ref Double, ref Double, FitAxes, ref Point3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)insertPointStepTable[nextState])(ref nextState, ref loopState, ref spare, ref sizes, ref width, ref height, outline, ref insertPoint);
 			}
 			point = insertPoint;
 			return frame;
@@ -2516,7 +2516,7 @@ namespace HostDllCharTypeInfo
 		/// The outline and frame of all items together (states 3 to 13): every point of up to
 		/// three items, otherwise one centre per item. False without points.
 		/// </summary>
-		private static unsafe Boolean startIndexInlineBrTarget(List<LayoutWorkItem> items, out FitAxes outline, out RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
+		private static unsafe Boolean CollectAllItemsFrame(List<LayoutWorkItem> items, out FitAxes outline, out RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame)
 		{
 			Int32 nextState = 3, loopState = -1, spare = 0, pointItemIndex = 0, centerItemIndex = 0;
 			List<Point3d> points = null;
@@ -2525,7 +2525,7 @@ namespace HostDllCharTypeInfo
 			Boolean found = false;
 			while (loopState < 0)
 			{
-				found = ((delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)helperTableB[nextState - 3])(ref nextState, ref loopState, ref spare, ref points, ref pointItemIndex, ref centerItemIndex, ref outline, ref frame, items);
+				found = ((delegate*<ref Int32, ref Int32, ref Int32, ref List<Point3d>, ref Int32, ref Int32, ref FitAxes, ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame, List<LayoutWorkItem>, Boolean>)allItemsFrameStepTable[nextState - 3])(ref nextState, ref loopState, ref spare, ref points, ref pointItemIndex, ref centerItemIndex, ref outline, ref frame, items);
 			}
 			return found;
 		}
@@ -2535,7 +2535,7 @@ namespace HostDllCharTypeInfo
 		/// and their reverses the one that best follows the hint projected into the face; Y is the
 		/// face normal crossed with X. The flag tells that X lies along the second edge.
 		/// </summary>
-		private static unsafe void ContextEventRegistrationToken(Vector3d referenceAxis, Vector3d primaryAxis, Vector3d secondaryAxis, Vector3d? normalHint, out Vector3d bestX, out Vector3d bestY, out Boolean bestFlag)
+		private static unsafe void ChooseFaceAxes(Vector3d referenceAxis, Vector3d primaryAxis, Vector3d secondaryAxis, Vector3d? normalHint, out Vector3d bestX, out Vector3d bestY, out Boolean bestFlag)
 		{
 			Int32 nextState = 14, loopState = -1, spare = 0, candidateIndex = 0;
 			Vector3d? projected = null;
@@ -2548,7 +2548,7 @@ namespace HostDllCharTypeInfo
 			bestFlag = false;
 			while (loopState < 0)
 			{
-				((delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)helperTableC[nextState - 14])(ref nextState, ref loopState, ref spare, ref projected, ref candidates, ref candidateFlags, ref bestScore, ref candidateIndex, ref candidate, ref candidateCross, ref score, ref bestX, primaryAxis, ref bestY, referenceAxis, ref bestFlag, normalHint, secondaryAxis);
+				((delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d?, ref Vector3d[], ref Boolean[], ref Double, ref Int32, ref Vector3d, ref Vector3d, ref Double, ref Vector3d, Vector3d, ref Vector3d, Vector3d, ref Boolean, Vector3d?, Vector3d, void>)faceAxisStepTable[nextState - 14])(ref nextState, ref loopState, ref spare, ref projected, ref candidates, ref candidateFlags, ref bestScore, ref candidateIndex, ref candidate, ref candidateCross, ref score, ref bestX, primaryAxis, ref bestY, referenceAxis, ref bestFlag, normalHint, secondaryAxis);
 			}
 		}
 
@@ -2557,7 +2557,7 @@ namespace HostDllCharTypeInfo
 		/// the outline's thinnest) is the face normal, turned by the reference point when there is
 		/// one; the origin is the face centre.
 		/// </summary>
-		private static unsafe RalneZa_Template_NoNetLoad.Geometry.LocalFrame GetReturnValueGetNativeVariantForObject(FitAxes outline, Point3d referencePoint, Boolean hasReference, Vector3d? normalHint, Int32 requestedEdge, out Vector3d direction, out Boolean flipped, out Boolean flag)
+		private static unsafe RalneZa_Template_NoNetLoad.Geometry.LocalFrame ComputeFaceFrame(FitAxes outline, Point3d referencePoint, Boolean hasReference, Vector3d? normalHint, Int32 requestedEdge, out Vector3d direction, out Boolean flipped, out Boolean flag)
 		{
 			Int32 nextState = 23, loopState = -1, spare = 0, edgeIndex = 0, firstIndex = 0, secondIndex = 0, scanIndex = 0;
 			Vector3d edgeDirection = default, firstEdge = default, secondEdge = default, edgeNormal = default, toCenter = default, xDirection = default, frameX = default, frameY = default, resultDirection = default;
@@ -2567,7 +2567,7 @@ namespace HostDllCharTypeInfo
 			RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame = default;
 			while (loopState < 0)
 			{
-				frame = ((delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)helperTableD[nextState - 23])(ref nextState, ref loopState, ref spare, ref edgeIndex, ref edgeDirection, ref firstIndex, ref secondIndex, ref scanIndex, ref firstEdge, ref secondEdge, ref edgeNormal, ref center, ref toCenter, ref facesAway, ref flip, ref halfLength, ref origin, ref xDirection, ref frameX, ref frameY, ref frameFlag, requestedEdge, outline, referencePoint, hasReference, ref wasFlipped, normalHint, ref resultFlag, ref resultDirection);
+				frame = ((delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d, ref Vector3d, ref Point3d, ref Vector3d, ref Boolean, ref Boolean, ref Double, ref Point3d, ref Vector3d, ref Vector3d, ref Vector3d, ref Boolean, Int32, FitAxes, Point3d, Boolean, ref Boolean, Vector3d?, ref Boolean, ref Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame>)faceFrameStepTable[nextState - 23])(ref nextState, ref loopState, ref spare, ref edgeIndex, ref edgeDirection, ref firstIndex, ref secondIndex, ref scanIndex, ref firstEdge, ref secondEdge, ref edgeNormal, ref center, ref toCenter, ref facesAway, ref flip, ref halfLength, ref origin, ref xDirection, ref frameX, ref frameY, ref frameFlag, requestedEdge, outline, referencePoint, hasReference, ref wasFlipped, normalHint, ref resultFlag, ref resultDirection);
 			}
 			direction = resultDirection;
 			flipped = wasFlipped;
@@ -2587,7 +2587,7 @@ namespace HostDllCharTypeInfo
 			Boolean found = false;
 			while (loopState < 0)
 			{
-				found = ((delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)helperTableE[nextState - 41])(ref nextState, ref loopState, ref spare, ref normal, ref hintAxis, ref xAxis, ref yAxis, direction, frame);
+				found = ((delegate*<ref Int32, ref Int32, ref Int32, ref Vector3d, ref Vector3d?, ref Vector3d, ref Vector3d, Vector3d, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Boolean>)planeAxisStepTable[nextState - 41])(ref nextState, ref loopState, ref spare, ref normal, ref hintAxis, ref xAxis, ref yAxis, direction, frame);
 			}
 			firstAxis = xAxis;
 			secondAxis = yAxis;
@@ -2608,7 +2608,7 @@ namespace HostDllCharTypeInfo
 			rowOffsets = null;
 			while (loopState < 0)
 			{
-				((delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)helperTableF[nextState - 48])(ref nextState, ref loopState, ref spare, ref columnFill, ref rowFill, ref itemIndex, ref column, ref row, ref offset, ref columnIndex, ref rowIndex, ref columns, ref rows, itemCount, ref columnWidths, ref rowHeights, minSize, widths, heights, ref columnOffsets, ref rowOffsets);
+				((delegate*<ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Int32, ref Double, ref Int32, ref Int32, ref Int32, ref Int32, Int32, ref Double[], ref Double[], Double, List<Double>, List<Double>, ref Double[], ref Double[], void>)cellSizeStepTable[nextState - 48])(ref nextState, ref loopState, ref spare, ref columnFill, ref rowFill, ref itemIndex, ref column, ref row, ref offset, ref columnIndex, ref rowIndex, ref columns, ref rows, itemCount, ref columnWidths, ref rowHeights, minSize, widths, heights, ref columnOffsets, ref rowOffsets);
 			}
 			rowCount = rows;
 		}
@@ -2617,7 +2617,7 @@ namespace HostDllCharTypeInfo
 		/// The hint put into the plane square to the axis and normalised; none when there is no
 		/// hint or it lies along the axis.
 		/// </summary>
-		private static Vector3d? MulOvfUnListToVectorAdapter(Vector3d? hint, Vector3d axis)
+		private static Vector3d? ProjectHintIntoPlane(Vector3d? hint, Vector3d axis)
 		{
 			if (!HasVectorValue(ref hint))
 			{
@@ -2654,7 +2654,7 @@ namespace HostDllCharTypeInfo
 		/// <summary>
 		/// The option's second value when its first flag is set, otherwise 0.
 		/// </summary>
-		private static unsafe Double getOptionalCalendarsTrustManagerContext(AutoCadPlugin.Settings options)
+		private static unsafe Double ComputeGridLiftGap(AutoCadPlugin.Settings options)
 		{
 			return ((delegate*<AutoCadPlugin.Settings, Boolean>)optionFlagHelperTable[0])(options) ? ((delegate*<AutoCadPlugin.Settings, Double>)optionFlagHelperTable[1])(options) : 0.0;
 		}
@@ -2676,7 +2676,7 @@ namespace HostDllCharTypeInfo
 		/// <summary>
 		/// The spacing between cells: the option's value, never below 0, or 0 without items.
 		/// </summary>
-		private static unsafe Double FormatJapaneseFirstYearAsANumbergetChannelName(AutoCadPlugin.Settings options, List<Double> widths, List<Double> heights)
+		private static unsafe Double ComputeCellSpacing(AutoCadPlugin.Settings options, List<Double> widths, List<Double> heights)
 		{
 			if (((delegate*<List<Double>, Int32>)spacingHelperTable[2])(widths) == 0)
 			{
@@ -2746,7 +2746,7 @@ namespace HostDllCharTypeInfo
 			Double sum = 0.0;
 			for (Int32 i = 0; i < CountItems2(items); i++)
 			{
-				sum += Absolute1(GetItemValue1(ItemAt1(items, i)));
+				sum += Absolute1(ReadGridItemWidth(ItemAt1(items, i)));
 			}
 			return sum;
 		}
@@ -2754,7 +2754,7 @@ namespace HostDllCharTypeInfo
 		/// <summary>
 		/// The reference points of the options' text.
 		/// </summary>
-		private static List<Point3d> LoopKeyExchangeAlgorithm(FitAxes outline, AutoCadPlugin.Settings options)
+		private static List<Point3d> ParseGridReferencePoints(FitAxes outline, AutoCadPlugin.Settings options)
 		{
 			return ParsePoints(GetOptionText(options));
 		}
@@ -2762,7 +2762,7 @@ namespace HostDllCharTypeInfo
 		/// <summary>
 		/// The nearest of the points to the given one, or the given one when there are none.
 		/// </summary>
-		private static Point3d IMPLTYPEFLAGFDEFAULTVTABLEDirectoryInfoResultHandler(Point3d point, List<Point3d> points)
+		private static Point3d NearestGridReferencePoint(Point3d point, List<Point3d> points)
 		{
 			Point3d nearest = point;
 			Double best = Double.MaxValue;
@@ -2809,14 +2809,14 @@ namespace HostDllCharTypeInfo
 			result.AllItemsAxes = allOutline;
 			// The layout plane: world XY at the base point, or at the insert point of all items.
 			Point3d origin = default;
-			RalneZa_Template_NoNetLoad.Geometry.LocalFrame sizeFrame = GetOutlineFrame(allOutline, ref origin);
+			RalneZa_Template_NoNetLoad.Geometry.LocalFrame sizeFrame = GetInsertPointFrame(allOutline, ref origin);
 			if (HasPointValue(ref basePoint))
 			{
 				origin = GetPointValue(ref basePoint);
 			}
 			Vector3d firstAxis = GetXAxis();
 			Vector3d secondAxis = GetYAxis();
-			if (GetOptionFlag2(options))
+			if (ReadGridUseItemsFrameAxes(options))
 			{
 				firstAxis = Normalize1(GetFrameFirstAxis(allFrame));
 				secondAxis = Normalize1(GetFrameSecondAxis(allFrame));
@@ -2843,7 +2843,7 @@ namespace HostDllCharTypeInfo
 			result.OutlineSizeFrame = sizeFrame;
 			result.LayoutOrigin = origin;
 			// Each item on its face: the face frame and its width, depth and height.
-			List<Point3d> references = GetOutlinePoints(allOutline, options);
+			List<Point3d> references = GetGridReferencePoints(allOutline, options);
 			Boolean useReference = HasPointValue(ref point) || CountPoints8(references) > 0;
 			for (Int32 i = 0; i < count; i++)
 			{
@@ -2852,7 +2852,7 @@ namespace HostDllCharTypeInfo
 				Point3d reference = HasPointValue(ref point) ? GetPointValue(ref point) : GetOutlineCenter3(allOutline);
 				reference = ResolvePoint(reference, references);
 				// The item's own face number in face mode, otherwise its largest face (thinnest axis).
-				Int32 face = GetOptionFlag3(options) ? GetItemNumber1(item) : -1;
+				Int32 face = ReadGridFaceMode(options) ? ReadGridItemFaceNumber(item) : -1;
 				Vector3d itemDirection = default;
 				Boolean flipped = false, alongSecond = false;
 				RalneZa_Template_NoNetLoad.Geometry.LocalFrame itemFrame = BuildEdgeFrame(outline, reference, useReference, firstHint, face, ref itemDirection, ref flipped, ref alongSecond);
@@ -2867,13 +2867,13 @@ namespace HostDllCharTypeInfo
 				item.ItemDirection = itemDirection;
 				item.IsFlipped = flipped;
 			}
-			if (ItemExtent(items) <= 1E-09)
+			if (SmallestItemSize(items) <= 1E-09)
 			{
 				// An item of no size: nothing to lay out.
 				result.HasLayout = false;
 				return result;
 			}
-			Int32[] order = ((delegate*<List<LayoutWorkItem>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, AutoCadPlugin.Settings, Point3d?, Vector3d?, Vector3d?, Int32[]>)helperTableG[0])(items, layout, options, point, firstHint, secondHint);
+			Int32[] order = ((delegate*<List<LayoutWorkItem>, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, AutoCadPlugin.Settings, Point3d?, Vector3d?, Vector3d?, Int32[]>)layoutEntryTable[0])(items, layout, options, point, firstHint, secondHint);
 			result.PlanItemOrder = order;
 			// Cell sizes: the item sizes with the options' margins, in layout order.
 			List<Double> widths = NewNumberList();
@@ -2881,10 +2881,10 @@ namespace HostDllCharTypeInfo
 			foreach (Int32 index in order)
 			{
 				LayoutWorkItem item = ItemAt1(items, index);
-				AddNumber(widths, MaxOf1(GetItemValue1(item) + GetOptionValue4(options), 0.0));
-				AddNumber(heights, MaxOf1(GetItemValue2(item) + GetOptionValue5(options), 0.0));
+				AddNumber(widths, MaxOf1(ReadGridItemWidth(item) + ReadGridWidthMargin(options), 0.0));
+				AddNumber(heights, MaxOf1(ReadGridItemDepth(item) + ReadGridDepthMargin(options), 0.0));
 			}
-			Double minSize = GetOptionValue6(options);
+			Double minSize = ReadGridMinimumCellSize(options);
 			Int32 columns = ResolveColumnCount(options, count);
 			Double spacing = ResolveSpacing(options, widths, heights);
 			for (Int32 i = 0; i < CountNumbers(widths); i++)
@@ -2894,25 +2894,25 @@ namespace HostDllCharTypeInfo
 			}
 			Int32 rows = 0;
 			Double[] columnWidths = null, rowHeights = null, columnOffsets = null, rowOffsets = null;
-			((delegate*<Int32, Int32, List<Double>, List<Double>, Double, ref Int32, ref Double[], ref Double[], ref Double[], ref Double[], void>)helperTableG[1])(count, columns, widths, heights, minSize, ref rows, ref columnWidths, ref rowHeights, ref columnOffsets, ref rowOffsets);
+			((delegate*<Int32, Int32, List<Double>, List<Double>, Double, ref Int32, ref Double[], ref Double[], ref Double[], ref Double[], void>)layoutEntryTable[1])(count, columns, widths, heights, minSize, ref rows, ref columnWidths, ref rowHeights, ref columnOffsets, ref rowOffsets);
 			// Cells: rows run along the first axis, one row after the other along the second.
 			List<Double> lifts = NewNumberList();
 			List<LayoutCell> cells = NewCellList();
-			Double gap = GetOptionValue1(options);
+			Double gap = GetGridLiftGap(options);
 			for (Int32 slot = 0; slot < count; slot++)
 			{
 				Int32 index = order[slot];
 				LayoutWorkItem item = ItemAt1(items, index);
 				Int32 column = slot % columns;
 				Int32 row = slot / columns;
-				Double width = GetItemValue1(item);
-				Double depth = GetItemValue2(item);
-				Double height = GetItemValue3(item);
+				Double width = ReadGridItemWidth(item);
+				Double depth = ReadGridItemDepth(item);
+				Double height = ReadGridItemHeight(item);
 				Double x = columnOffsets[column] + (columnWidths[column] - width) / 2.0;
 				Double y = rowOffsets[row] + (rowHeights[row] - depth) / 2.0;
 				RalneZa_Template_NoNetLoad.Geometry.LocalFrame itemFrame = GetItemFrame(item);
 				RalneZa_Template_NoNetLoad.Geometry.LocalFrame target = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(FramePoint1(ref layout, x + width / 2.0, y + depth / 2.0), GetFrameFirstAxis(layout), GetFrameSecondAxis(layout));
-				Matrix3d transform = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)helperTableG[2])(itemFrame, target);
+				Matrix3d transform = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)layoutEntryTable[2])(itemFrame, target);
 				// Lift: the lowest transformed point along the layout normal rests on the plane.
 				Vector3d normal = Normalize2(GetFrameNormal(ref layout));
 				List<Point3d> points = GetItemPoints(item);
@@ -2928,11 +2928,11 @@ namespace HostDllCharTypeInfo
 					lowest = 0.0;
 				}
 				target = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(FramePoint2(ref layout, x + width / 2.0, y + depth / 2.0, gap - lowest), GetFrameFirstAxis(layout), GetFrameSecondAxis(layout));
-				transform = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)helperTableG[2])(itemFrame, target);
+				transform = ((delegate*<RalneZa_Template_NoNetLoad.Geometry.LocalFrame, RalneZa_Template_NoNetLoad.Geometry.LocalFrame, Matrix3d>)layoutEntryTable[2])(itemFrame, target);
 				AddNumber(lifts, gap - lowest);
 				LayoutCell cell = NewCell();
 				cell.CellItemIndex = index;
-				cell.CellNumber = slot + GetOptionCount2(options);
+				cell.CellNumber = slot + ReadGridFirstCellNumber(options);
 				cell.CellFrame = new RalneZa_Template_NoNetLoad.Geometry.LocalFrame(FramePoint2(ref layout, x, y, gap), GetFrameFirstAxis(layout), GetFrameSecondAxis(layout));
 				cell.LayoutCellX = x;
 				cell.LayoutCellY = y;
@@ -2950,10 +2950,10 @@ namespace HostDllCharTypeInfo
 			Double minX = Double.MaxValue, minY = Double.MaxValue, maxX = Double.MinValue, maxY = Double.MinValue;
 			for (Int32 i = 0; i < CountCells(cells); i++)
 			{
-				minX = MinOf1(minX, GetCellValue3(CellAt1(cells, i)));
-				minY = MinOf1(minY, GetCellValue4(CellAt1(cells, i)));
-				maxX = MaxOf2(maxX, GetCellValue3(CellAt2(cells, i)) + GetCellValue1(CellAt2(cells, i)));
-				maxY = MaxOf2(maxY, GetCellValue4(CellAt2(cells, i)) + GetCellValue2(CellAt2(cells, i)));
+				minX = MinOf1(minX, ReadGridCellX(CellAt1(cells, i)));
+				minY = MinOf1(minY, ReadGridCellY(CellAt1(cells, i)));
+				maxX = MaxOf2(maxX, ReadGridCellX(CellAt2(cells, i)) + ReadGridCellWidth(CellAt2(cells, i)));
+				maxY = MaxOf2(maxY, ReadGridCellY(CellAt2(cells, i)) + ReadGridCellDepth(CellAt2(cells, i)));
 			}
 			result.PlanCells = cells;
 			result.CoveredArea = (maxX - minX) * (maxY - minY);
@@ -2961,7 +2961,7 @@ namespace HostDllCharTypeInfo
 			result.PlanMaxCorner = FramePoint1(ref layout, maxX, maxY);
 			result.PlanExtentCorners.Add(FramePoint1(ref layout, minX, minY));
 			result.PlanExtentCorners.Add(FramePoint1(ref layout, maxX, maxY));
-			LayoutSeries series = CreateHelper();
+			LayoutSeries series = NewGridLayoutSeries();
 			series.SeriesColumnCount = columns;
 			series.SeriesRowCount = rows;
 			series.SeriesItemCount = count;
@@ -2980,7 +2980,7 @@ namespace HostDllCharTypeInfo
 		/// The smallest item size through the item extent slots: the smaller absolute value of
 		/// each item's two sizes, the least of them.
 		/// </summary>
-		private static unsafe Double ItemExtent(List<LayoutWorkItem> items)
+		private static unsafe Double SmallestItemSize(List<LayoutWorkItem> items)
 		{
 			Double smallest = Double.MaxValue;
 			for (Int32 i = 0; i < ((delegate*<List<LayoutWorkItem>, Int32>)itemExtentHelperTable[7])(items); i++)

@@ -1215,12 +1215,12 @@ namespace HostDllCharTypeInfo
 
         private static Vector3d CrossVectors(Vector3d first, Vector3d second)
         {
-            return GeometryHelper.ProcessorArchitectureModuleBuilder(first, second);
+            return GeometryHelper.VectorCrossProduct(first, second);
         }
 
         private static double DotVectors(Vector3d first, Vector3d second)
         {
-            return GeometryHelper.getUtcDateTimeMuiResourceTypeIdIntStringIds(first, second);
+            return GeometryHelper.VectorDotProduct(first, second);
         }
 
         private static Point3d GetFramePoint2A(ref RalneZa_Template_NoNetLoad.Geometry.LocalFrame frame, double x, double y)
@@ -1689,7 +1689,7 @@ namespace HostDllCharTypeInfo
 
         private static Vector3d CrossVectorsB(Vector3d first, Vector3d second)
         {
-            return GeometryHelper.ProcessorArchitectureModuleBuilder(first, second);
+            return GeometryHelper.VectorCrossProduct(first, second);
         }
 
         private static void AddFaceAlt(List<Point3d[]> faces, Point3d[] face)
@@ -2121,7 +2121,7 @@ namespace HostDllCharTypeInfo
 
         private static Vector3d CrossVectorsC(Vector3d first, Vector3d second)
         {
-            return GeometryHelper.ProcessorArchitectureModuleBuilder(first, second);
+            return GeometryHelper.VectorCrossProduct(first, second);
         }
 
         private static Vector3d NormalizeDirectionE(Vector3d vector)

@@ -488,7 +488,7 @@ namespace HostDllCharTypeInfo
 
         static Vector3d RoleClaimTypeGetRectArray(Vector3d vector) => GeometryHelper.SafeNormalize(vector);
 
-        static Vector3d CrossPreviewVectors(Vector3d first, Vector3d second) => GeometryHelper.ProcessorArchitectureModuleBuilder(first, second);
+        static Vector3d CrossPreviewVectors(Vector3d first, Vector3d second) => GeometryHelper.VectorCrossProduct(first, second);
 
         static string GCHandleCookieTablePublicKeyAlgorithm(AutoCadPlugin.Settings options) => options.IsUsedUpCSTRMarshaler;
 

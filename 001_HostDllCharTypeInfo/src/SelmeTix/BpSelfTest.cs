@@ -79,7 +79,7 @@ namespace SelmeTix
         /// </summary>
         private static Autodesk.AutoCAD.Geometry.Matrix3d CreateRotation(double a, Autodesk.AutoCAD.Geometry.Vector3d b, Autodesk.AutoCAD.Geometry.Point3d c) => Autodesk.AutoCAD.Geometry.Matrix3d.Rotation(a, b, c);
 
-        private static Autodesk.AutoCAD.Geometry.Matrix3d CombineMatrices(Autodesk.AutoCAD.Geometry.Matrix3d a, Autodesk.AutoCAD.Geometry.Matrix3d b) => HostDllCharTypeInfo.GeometryHelper.NumOverflowRijndaelManagedTransformMode(a, b);
+        private static Autodesk.AutoCAD.Geometry.Matrix3d CombineMatrices(Autodesk.AutoCAD.Geometry.Matrix3d a, Autodesk.AutoCAD.Geometry.Matrix3d b) => HostDllCharTypeInfo.GeometryHelper.MatrixProduct(a, b);
 
         private static Autodesk.AutoCAD.Geometry.Vector3d GetYAxis() => Autodesk.AutoCAD.Geometry.Vector3d.YAxis;
 
