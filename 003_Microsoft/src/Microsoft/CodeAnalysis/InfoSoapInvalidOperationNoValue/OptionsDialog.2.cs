@@ -817,94 +817,94 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // Preview: guard, document, copy of the settings with the control values, the base
             // and second point, layout, preview session, timing and the status line.
             PreviewStepsTable = new IntPtr[41];
-            PreviewStepsTable[0] = (IntPtr)(delegate*<OptionsDialog, bool>)(&AddCustomHasVarArgs);
-            PreviewStepsTable[1] = (IntPtr)(delegate*<DocumentCollection>)(&SortIdDeserialize);
-            PreviewStepsTable[2] = (IntPtr)(delegate*<DocumentCollection, Document>)(&KeyAlgorithmFinalReleaseComObject);
-            PreviewStepsTable[3] = (IntPtr)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&ArraySingleStringoptions);
-            PreviewStepsTable[4] = (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings>)(&SupportsDaylightSavingTimeDumpStack);
+            PreviewStepsTable[0] = (IntPtr)(delegate*<OptionsDialog, bool>)(&IsSyncingForDialogRefresh);
+            PreviewStepsTable[1] = (IntPtr)(delegate*<DocumentCollection>)(&GetDocumentManagerForDialogRefresh);
+            PreviewStepsTable[2] = (IntPtr)(delegate*<DocumentCollection, Document>)(&GetActiveDocumentForDialogRefresh);
+            PreviewStepsTable[3] = (IntPtr)(delegate*<DisposableWrapper, DisposableWrapper, bool>)(&WrappersEqualForDialogRefresh);
+            PreviewStepsTable[4] = (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings>)(&GetSettingsForDialogRefresh);
             PreviewStepsTable[5] = (IntPtr)(delegate*<AutoCadPlugin.Settings, AutoCadPlugin.Settings>)(&CopySettingsForPreview);
-            PreviewStepsTable[6] = (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings, void>)(&FormatWithParameterHasFalseValue);
-            PreviewStepsTable[7] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>)(&DeferredDisposableLifetimegetXmlSegment);
-            PreviewStepsTable[8] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&getThreadStateAssemblyReferenceDependentAssemblyHashValueSize);
-            PreviewStepsTable[9] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&DangerousReleaseScopeTree);
-            PreviewStepsTable[10] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&CrossContextChannelChangePermissions);
-            PreviewStepsTable[11] = (IntPtr)(delegate*<double, double, double, object>)(&MaxMethodImplValMultiSeparate);
-            PreviewStepsTable[12] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>)(&MessageSmugglerUseAttribute);
-            PreviewStepsTable[13] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&setViewAndModifyITrackingHandler);
-            PreviewStepsTable[14] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&CLRSurrogateEntryIgnoreVisibility);
-            PreviewStepsTable[15] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&ResourceSetTypeEntry);
-            PreviewStepsTable[16] = (IntPtr)(delegate*<Point3d, object>)(&getDemandedResourcesJava);
-            PreviewStepsTable[17] = (IntPtr)(delegate*<OptionsDialog, List<LayoutWorkItem>>)(&NoRootDirectoryITuple);
-            PreviewStepsTable[18] = (IntPtr)(delegate*<Stopwatch>)(&EVENTACTIVITYCTRLCREATEIDsetPercentNegativePattern);
-            PreviewStepsTable[19] = (IntPtr)(delegate*<List<LayoutWorkItem>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, LayoutPlan>)(&CrossContextDelegategetStringSection);
-            PreviewStepsTable[20] = (IntPtr)(delegate*<OptionsDialog, LayoutPreview>)(&ReleaseAssemblyPathwVarFlags);
-            PreviewStepsTable[21] = (IntPtr)(delegate*<LayoutPreview, void>)(&opSubtractiongetEncodingName);
-            PreviewStepsTable[22] = (IntPtr)(delegate*<LayoutPreview, Document, List<LayoutWorkItem>, AutoCadPlugin.Settings, LayoutPlan, void>)(&XmlFieldOrderOptiongetRuntimeImageVersion);
-            PreviewStepsTable[23] = (IntPtr)(delegate*<Stopwatch, void>)(&AndHaveDate);
-            PreviewStepsTable[24] = (IntPtr)(delegate*<Stopwatch, long>)(&ToXmlTokenizerStringBlock);
-            PreviewStepsTable[25] = (IntPtr)(delegate*<LayoutPlan, bool>)(&ReadBytesSystemAcl);
-            PreviewStepsTable[26] = (IntPtr)(delegate*<LayoutPlan, string>)(&LdelemRefFUNCFLAGFDEFAULTBIND);
-            PreviewStepsTable[27] = (IntPtr)(delegate*<LayoutPlan, double>)(&AceQualifierGenerateAssemblyEvidence);
-            PreviewStepsTable[28] = (IntPtr)(delegate*<LayoutPlan, LayoutSeries>)(&IUnknownOtherSymbol);
-            PreviewStepsTable[29] = (IntPtr)(delegate*<LayoutSeries, int>)(&EnclosingMarkParallelLoopBegin);
-            PreviewStepsTable[30] = (IntPtr)(delegate*<LayoutSeries, int>)(&AlreadyInProgressDigestAuthenticationSid);
-            PreviewStepsTable[31] = (IntPtr)(delegate*<LayoutPlan, List<LayoutCell>>)(&TaskWaitBeginTrackingServices);
-            PreviewStepsTable[32] = (IntPtr)(delegate*<List<LayoutCell>, int>)(&ManualResetgetPropagationFlags);
-            PreviewStepsTable[33] = (IntPtr)(delegate*<LayoutPreview, string>)(&getFormatterAlgorithmSessionMask);
-            PreviewStepsTable[34] = (IntPtr)(delegate*<string, bool>)(&FUNCFLAGFUSESGETLASTERRORToDecimal);
-            PreviewStepsTable[35] = (IntPtr)(delegate*<string, object[], string>)(&TypeLimitingDeserializationBinderIComparer);
-            PreviewStepsTable[36] = (IntPtr)(delegate*<string, string, string>)(&getIsAutoClassExpiration);
-            PreviewStepsTable[37] = (IntPtr)(delegate*<string, string, string, string>)(&FGetUniqueObjectForIUnknown);
-            PreviewStepsTable[38] = (IntPtr)(delegate*<OptionsDialog, Label>)(&ALIASPEFileEvidenceFactory);
-            PreviewStepsTable[39] = (IntPtr)(delegate*<Control, string, void>)(&StringBuilderCacheFile);
-            PreviewStepsTable[40] = (IntPtr)(delegate*<System.Exception, string>)(&SignedFileGetKeyList);
+            PreviewStepsTable[6] = (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings, void>)(&ReadControlsForDialogRefresh);
+            PreviewStepsTable[7] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>)(&HasBasePointSettingForDialogRefresh);
+            PreviewStepsTable[8] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&ReadBasePointXForDialogRefresh);
+            PreviewStepsTable[9] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&ReadBasePointYForDialogRefresh);
+            PreviewStepsTable[10] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&ReadBasePointZForDialogRefresh);
+            PreviewStepsTable[11] = (IntPtr)(delegate*<double, double, double, object>)(&MakePointForDialogRefresh);
+            PreviewStepsTable[12] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>)(&HasSecondPointSettingForDialogRefresh);
+            PreviewStepsTable[13] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&ReadSecondPointXForDialogRefresh);
+            PreviewStepsTable[14] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&ReadSecondPointYForDialogRefresh);
+            PreviewStepsTable[15] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&ReadSecondPointZForDialogRefresh);
+            PreviewStepsTable[16] = (IntPtr)(delegate*<Point3d, object>)(&WrapPointForDialogRefresh);
+            PreviewStepsTable[17] = (IntPtr)(delegate*<OptionsDialog, List<LayoutWorkItem>>)(&GetItemsForDialogRefresh);
+            PreviewStepsTable[18] = (IntPtr)(delegate*<Stopwatch>)(&StartWatchForDialogRefresh);
+            PreviewStepsTable[19] = (IntPtr)(delegate*<List<LayoutWorkItem>, AutoCadPlugin.Settings, Point3d?, Point3d?, Vector3d?, Vector3d?, LayoutPlan>)(&BuildGridLayoutForDialogRefresh);
+            PreviewStepsTable[20] = (IntPtr)(delegate*<OptionsDialog, LayoutPreview>)(&GetTransientPreviewForDialogRefresh);
+            PreviewStepsTable[21] = (IntPtr)(delegate*<LayoutPreview, void>)(&ClearTransientPreviewForDialogRefresh);
+            PreviewStepsTable[22] = (IntPtr)(delegate*<LayoutPreview, Document, List<LayoutWorkItem>, AutoCadPlugin.Settings, LayoutPlan, void>)(&DrawTransientPreviewForDialogRefresh);
+            PreviewStepsTable[23] = (IntPtr)(delegate*<Stopwatch, void>)(&StopWatchForDialogRefresh);
+            PreviewStepsTable[24] = (IntPtr)(delegate*<Stopwatch, long>)(&GetElapsedMsForDialogRefresh);
+            PreviewStepsTable[25] = (IntPtr)(delegate*<LayoutPlan, bool>)(&HasLayoutForDialogRefresh);
+            PreviewStepsTable[26] = (IntPtr)(delegate*<LayoutPlan, string>)(&GetResultMessageForDialogRefresh);
+            PreviewStepsTable[27] = (IntPtr)(delegate*<LayoutPlan, double>)(&GetCoveredAreaForDialogRefresh);
+            PreviewStepsTable[28] = (IntPtr)(delegate*<LayoutPlan, LayoutSeries>)(&GetSeriesForDialogRefresh);
+            PreviewStepsTable[29] = (IntPtr)(delegate*<LayoutSeries, int>)(&GetSeriesColumnsForDialogRefresh);
+            PreviewStepsTable[30] = (IntPtr)(delegate*<LayoutSeries, int>)(&GetSeriesRowsForDialogRefresh);
+            PreviewStepsTable[31] = (IntPtr)(delegate*<LayoutPlan, List<LayoutCell>>)(&GetCellsForDialogRefresh);
+            PreviewStepsTable[32] = (IntPtr)(delegate*<List<LayoutCell>, int>)(&CountCellsForDialogRefresh);
+            PreviewStepsTable[33] = (IntPtr)(delegate*<LayoutPreview, string>)(&GetPreviewErrorForDialogRefresh);
+            PreviewStepsTable[34] = (IntPtr)(delegate*<string, bool>)(&IsEmptyTextForDialogRefresh);
+            PreviewStepsTable[35] = (IntPtr)(delegate*<string, object[], string>)(&FormatStatusForDialogRefresh);
+            PreviewStepsTable[36] = (IntPtr)(delegate*<string, string, string>)(&AppendElapsedForDialogRefresh);
+            PreviewStepsTable[37] = (IntPtr)(delegate*<string, string, string, string>)(&AppendErrorForDialogRefresh);
+            PreviewStepsTable[38] = (IntPtr)(delegate*<OptionsDialog, Label>)(&GetStatusLineForDialogRefresh);
+            PreviewStepsTable[39] = (IntPtr)(delegate*<Control, string, void>)(&SetStatusTextForDialogRefresh);
+            PreviewStepsTable[40] = (IntPtr)(delegate*<System.Exception, string>)(&GetExceptionMessageForDialogRefresh);
         }
 
         private static unsafe void FillPickBasePointTable()
         {
             // Base point: picker, run it, test, settings, value, X, Y, Z, info, preview.
             PickBasePointTable = new IntPtr[10];
-            PickBasePointTable[0] = (IntPtr)(delegate*<OptionsDialog, Func<Point3d?>>)(&RemotingAssertTaskCompleted);
-            PickBasePointTable[1] = (IntPtr)(delegate*<OptionsDialog, Func<Point3d?>, Point3d?>)(&GetMethodBodyPrepareForExecution);
-            PickBasePointTable[2] = (IntPtr)(delegate*<ref Point3d?, bool>)(&NothingNow);
-            PickBasePointTable[3] = (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings>)(&ContractClassForAttributeDWord);
-            PickBasePointTable[4] = (IntPtr)(delegate*<ref Point3d?, Point3d>)(&XmlElementEventDescriptor);
-            PickBasePointTable[5] = (IntPtr)(delegate*<ref Point3d, double>)(&ProgIDReleaseApplicationPath);
-            PickBasePointTable[6] = (IntPtr)(delegate*<ref Point3d, double>)(&getMonthTXNN);
-            PickBasePointTable[7] = (IntPtr)(delegate*<ref Point3d, double>)(&WindowsBuiltInRoleChannelSinkChain);
-            PickBasePointTable[8] = (IntPtr)(delegate*<OptionsDialog, void>)(&DaysInMonthBytesUnknown);
-            PickBasePointTable[9] = (IntPtr)(delegate*<OptionsDialog, void>)(&InlineTokEnsureState);
+            PickBasePointTable[0] = (IntPtr)(delegate*<OptionsDialog, Func<Point3d?>>)(&GetDialogBasePointPicker);
+            PickBasePointTable[1] = (IntPtr)(delegate*<OptionsDialog, Func<Point3d?>, Point3d?>)(&RunDialogBasePointPicker);
+            PickBasePointTable[2] = (IntPtr)(delegate*<ref Point3d?, bool>)(&HasDialogBasePointPick);
+            PickBasePointTable[3] = (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings>)(&GetSettingsForDialogBasePointPick);
+            PickBasePointTable[4] = (IntPtr)(delegate*<ref Point3d?, Point3d>)(&GetDialogBasePointPickValue);
+            PickBasePointTable[5] = (IntPtr)(delegate*<ref Point3d, double>)(&GetDialogBasePointPickX);
+            PickBasePointTable[6] = (IntPtr)(delegate*<ref Point3d, double>)(&GetDialogBasePointPickY);
+            PickBasePointTable[7] = (IntPtr)(delegate*<ref Point3d, double>)(&GetDialogBasePointPickZ);
+            PickBasePointTable[8] = (IntPtr)(delegate*<OptionsDialog, void>)(&UpdateInfoLineAfterDialogBasePointPick);
+            PickBasePointTable[9] = (IntPtr)(delegate*<OptionsDialog, void>)(&RefreshPreviewAfterDialogBasePointPick);
         }
 
         private static unsafe void FillPickEntityTable()
         {
             // Entity: picker, run it, test, settings, value, handle, handle text, info, preview.
             PickEntityTable = new IntPtr[9];
-            PickEntityTable[0] = (IntPtr)(delegate*<OptionsDialog, Func<ObjectId?>>)(&QUOTALIMITSRaiseOnSerializedEvent);
-            PickEntityTable[1] = (IntPtr)(delegate*<OptionsDialog, Func<ObjectId?>, ObjectId?>)(&WorkItemVisibleOnly);
-            PickEntityTable[2] = (IntPtr)(delegate*<ref ObjectId?, bool>)(&ISCIIEncodergetOaepHashAlgorithm);
-            PickEntityTable[3] = (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings>)(&ResourceTypeResourcesDependencygetRequestingAssembly);
-            PickEntityTable[4] = (IntPtr)(delegate*<ref ObjectId?, ObjectId>)(&ReflectionMemberAccessCleanupWorkList);
-            PickEntityTable[5] = (IntPtr)(delegate*<ref ObjectId, Handle>)(&UIPermissionFromBaseString);
-            PickEntityTable[6] = (IntPtr)(delegate*<ref Handle, string>)(&EvidenceLockHolderVTBLOBOBJECT);
-            PickEntityTable[7] = (IntPtr)(delegate*<OptionsDialog, void>)(&RNGGetPrimary);
-            PickEntityTable[8] = (IntPtr)(delegate*<OptionsDialog, void>)(&ObjectManagerIsVisible);
+            PickEntityTable[0] = (IntPtr)(delegate*<OptionsDialog, Func<ObjectId?>>)(&GetDialogEntityPicker);
+            PickEntityTable[1] = (IntPtr)(delegate*<OptionsDialog, Func<ObjectId?>, ObjectId?>)(&RunDialogEntityPicker);
+            PickEntityTable[2] = (IntPtr)(delegate*<ref ObjectId?, bool>)(&HasDialogEntityPick);
+            PickEntityTable[3] = (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings>)(&GetSettingsForDialogEntityPick);
+            PickEntityTable[4] = (IntPtr)(delegate*<ref ObjectId?, ObjectId>)(&GetDialogEntityPickValue);
+            PickEntityTable[5] = (IntPtr)(delegate*<ref ObjectId, Handle>)(&GetDialogEntityPickHandle);
+            PickEntityTable[6] = (IntPtr)(delegate*<ref Handle, string>)(&DialogEntityHandleToText);
+            PickEntityTable[7] = (IntPtr)(delegate*<OptionsDialog, void>)(&UpdateInfoLineAfterDialogEntityPick);
+            PickEntityTable[8] = (IntPtr)(delegate*<OptionsDialog, void>)(&RefreshPreviewAfterDialogEntityPick);
         }
 
         private static unsafe void FillPickSecondPointTable()
         {
             // Second point: same shape as the base point table.
             PickSecondPointTable = new IntPtr[10];
-            PickSecondPointTable[0] = (IntPtr)(delegate*<OptionsDialog, Func<Point3d?>>)(&ResourceManagerLookupStartedAccessControlSections);
-            PickSecondPointTable[1] = (IntPtr)(delegate*<OptionsDialog, Func<Point3d?>, Point3d?>)(&SecurityInfosNumLocalTimeMark);
-            PickSecondPointTable[2] = (IntPtr)(delegate*<ref Point3d?, bool>)(&AccessDeniedM);
-            PickSecondPointTable[3] = (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings>)(&STATryPeek);
-            PickSecondPointTable[4] = (IntPtr)(delegate*<ref Point3d?, Point3d>)(&GetDefaultWriterDoesTextualDefinitionMatchTextualReference);
-            PickSecondPointTable[5] = (IntPtr)(delegate*<ref Point3d, double>)(&getHashSizegetMaximumConcurrencyLevel);
-            PickSecondPointTable[6] = (IntPtr)(delegate*<ref Point3d, double>)(&DynamicTimeZoneInformationgetOutputEncoding);
-            PickSecondPointTable[7] = (IntPtr)(delegate*<ref Point3d, double>)(&removeAssemblyResolveDownArrow);
-            PickSecondPointTable[8] = (IntPtr)(delegate*<OptionsDialog, void>)(&GetDynamicDirectoryFieldBuilder);
-            PickSecondPointTable[9] = (IntPtr)(delegate*<OptionsDialog, void>)(&IContextPropertyActivatorRegistrationServices);
+            PickSecondPointTable[0] = (IntPtr)(delegate*<OptionsDialog, Func<Point3d?>>)(&GetDialogSecondPointPicker);
+            PickSecondPointTable[1] = (IntPtr)(delegate*<OptionsDialog, Func<Point3d?>, Point3d?>)(&RunDialogSecondPointPicker);
+            PickSecondPointTable[2] = (IntPtr)(delegate*<ref Point3d?, bool>)(&HasDialogSecondPointPick);
+            PickSecondPointTable[3] = (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings>)(&GetSettingsForDialogSecondPointPick);
+            PickSecondPointTable[4] = (IntPtr)(delegate*<ref Point3d?, Point3d>)(&GetDialogSecondPointPickValue);
+            PickSecondPointTable[5] = (IntPtr)(delegate*<ref Point3d, double>)(&GetDialogSecondPointPickX);
+            PickSecondPointTable[6] = (IntPtr)(delegate*<ref Point3d, double>)(&GetDialogSecondPointPickY);
+            PickSecondPointTable[7] = (IntPtr)(delegate*<ref Point3d, double>)(&GetDialogSecondPointPickZ);
+            PickSecondPointTable[8] = (IntPtr)(delegate*<OptionsDialog, void>)(&UpdateInfoLineAfterDialogSecondPointPick);
+            PickSecondPointTable[9] = (IntPtr)(delegate*<OptionsDialog, void>)(&RefreshPreviewAfterDialogSecondPointPick);
         }
 
         private static unsafe void FillInfoLineTable()
@@ -912,26 +912,26 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // Info line: lines list, settings, base point, points text, entity, second point flag,
             // the info label, join and write.
             InfoLineTable = new IntPtr[20];
-            InfoLineTable[0] = (IntPtr)(delegate*<List<string>>)(&AlgorithmConsoleColor);
-            InfoLineTable[1] = (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings>)(&IEnumSTORECATEGORYINSTANCEgetBuild);
-            InfoLineTable[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>)(&CurrentAppDomainPow);
-            InfoLineTable[3] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&TypeLibTypeAttributeGetRunningObjectTable);
-            InfoLineTable[4] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&StoreListValidIDLDESC);
-            InfoLineTable[5] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&IntPtrTypeGetShortestDayName);
-            InfoLineTable[6] = (IntPtr)(delegate*<string, object, object, object, string>)(&ManualResetWindowsAccountName);
-            InfoLineTable[7] = (IntPtr)(delegate*<List<string>, string, void>)(&DynamicDirectoryResourceManagerNeutralResourcesNotFound);
-            InfoLineTable[8] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>)(&getResponseXmlNamespaceFailContinueFilter);
-            InfoLineTable[9] = (IntPtr)(delegate*<string, List<Point3d>>)(&HaveTimeTypeIdentifierAttribute);
-            InfoLineTable[10] = (IntPtr)(delegate*<List<Point3d>, int>)(&GetAbbreviatedEraNameAny);
-            InfoLineTable[11] = (IntPtr)(delegate*<ref int, string>)(&EtwEnableCallbackIEnumString);
-            InfoLineTable[12] = (IntPtr)(delegate*<string, string, string, string>)(&AttentionKoreanLunisolarCalendar);
-            InfoLineTable[13] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>)(&GetTypesgetDayNames);
-            InfoLineTable[14] = (IntPtr)(delegate*<string, bool>)(&EnumerateQueuedWorkItemsdTarget);
-            InfoLineTable[15] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>)(&StrongNameSignatureVerificationFromImageIsEntered);
-            InfoLineTable[16] = (IntPtr)(delegate*<OptionsDialog, Label>)(&KeyContainerPermissionAccessEntryEnumeratorDataCollector);
-            InfoLineTable[17] = (IntPtr)(delegate*<List<string>, string[]>)(&InvalidTimeZoneExceptionBeginRead);
-            InfoLineTable[18] = (IntPtr)(delegate*<string, string[], string>)(&GetRefTypeInfoFormatWithParameter);
-            InfoLineTable[19] = (IntPtr)(delegate*<Control, string, void>)(&RenewgetString);
+            InfoLineTable[0] = (IntPtr)(delegate*<List<string>>)(&NewLinesForDialogInfoLine);
+            InfoLineTable[1] = (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings>)(&GetSettingsForDialogInfoLine);
+            InfoLineTable[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>)(&HasBasePointForDialogInfoLine);
+            InfoLineTable[3] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&ReadBasePointXForDialogInfoLine);
+            InfoLineTable[4] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&ReadBasePointYForDialogInfoLine);
+            InfoLineTable[5] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>)(&ReadBasePointZForDialogInfoLine);
+            InfoLineTable[6] = (IntPtr)(delegate*<string, object, object, object, string>)(&FormatPointForDialogInfoLine);
+            InfoLineTable[7] = (IntPtr)(delegate*<List<string>, string, void>)(&AddLineForDialogInfoLine);
+            InfoLineTable[8] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>)(&ReadPointsTextForDialogInfoLine);
+            InfoLineTable[9] = (IntPtr)(delegate*<string, List<Point3d>>)(&ParsePointsForDialogInfoLine);
+            InfoLineTable[10] = (IntPtr)(delegate*<List<Point3d>, int>)(&CountPointsForDialogInfoLine);
+            InfoLineTable[11] = (IntPtr)(delegate*<ref int, string>)(&IntToTextForDialogInfoLine);
+            InfoLineTable[12] = (IntPtr)(delegate*<string, string, string, string>)(&ConcatForDialogInfoLine);
+            InfoLineTable[13] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>)(&ReadEntityHandleForDialogInfoLine);
+            InfoLineTable[14] = (IntPtr)(delegate*<string, bool>)(&IsEmptyForDialogInfoLine);
+            InfoLineTable[15] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>)(&HasSecondPointForDialogInfoLine);
+            InfoLineTable[16] = (IntPtr)(delegate*<OptionsDialog, Label>)(&GetInfoLabelForDialogInfoLine);
+            InfoLineTable[17] = (IntPtr)(delegate*<List<string>, string[]>)(&LinesToArrayForDialogInfoLine);
+            InfoLineTable[18] = (IntPtr)(delegate*<string, string[], string>)(&JoinLinesForDialogInfoLine);
+            InfoLineTable[19] = (IntPtr)(delegate*<Control, string, void>)(&SetTextForDialogInfoLine);
         }
 
         private static unsafe void FillPickSelectionTable()
@@ -939,26 +939,26 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // Selection: picker, run it, handle set, handles, items and their ids, counts, the
             // status label, then the preview.
             PickSelectionTable = new IntPtr[20];
-            PickSelectionTable[0] = (IntPtr)(delegate*<OptionsDialog, Func<ObjectId[]>>)(&CustomAttributeDataremoveTracingStatusChanged);
-            PickSelectionTable[1] = (IntPtr)(delegate*<OptionsDialog, Func<ObjectId[]>, ObjectId[]>)(&ModulesAtIdrefs);
-            PickSelectionTable[2] = (IntPtr)(delegate*<HashSet<string>>)(&ParamsArrayProgIdRedirectionEntryFieldId);
-            PickSelectionTable[3] = (IntPtr)(delegate*<ref ObjectId, Handle>)(&getNoAsyncCurrentCulturePERSIAN);
-            PickSelectionTable[4] = (IntPtr)(delegate*<ref Handle, string>)(&IConnectionPointgetUserMessage);
-            PickSelectionTable[5] = (IntPtr)(delegate*<HashSet<string>, string, bool>)(&NonSpacingMarkNodeKeyValueEnumerator);
-            PickSelectionTable[6] = (IntPtr)(delegate*<OptionsDialog, List<LayoutWorkItem>>)(&RegistryIsLcid);
-            PickSelectionTable[7] = (IntPtr)(delegate*<List<LayoutWorkItem>, int, LayoutWorkItem>)(&WindowsPrincipalLoaderAllocator);
-            PickSelectionTable[8] = (IntPtr)(delegate*<LayoutWorkItem, ObjectId[]>)(&AddMethodValue);
-            PickSelectionTable[9] = (IntPtr)(delegate*<HashSet<string>, string, bool>)(&InvalidOperationCannotRemoveFromStackOrQueueIncludeInstalled);
-            PickSelectionTable[10] = (IntPtr)(delegate*<List<LayoutWorkItem>, int, LayoutWorkItem>)(&AsIntTotalSeconds);
-            PickSelectionTable[11] = (IntPtr)(delegate*<List<LayoutWorkItem>, int, LayoutWorkItem>)(&SelectPropertycVars);
-            PickSelectionTable[12] = (IntPtr)(delegate*<LayoutWorkItem, int>)(&AllocgetSetting);
-            PickSelectionTable[13] = (IntPtr)(delegate*<List<LayoutWorkItem>, int>)(&CreateQualifiedNameIsInteropXmlElement);
-            PickSelectionTable[14] = (IntPtr)(delegate*<OptionsDialog, Label>)(&NameInfoSchedulerPair);
-            PickSelectionTable[15] = (IntPtr)(delegate*<ref int, string>)(&StateOrProvinceGetGuid);
-            PickSelectionTable[16] = (IntPtr)(delegate*<ref int, string>)(&StateOrProvinceGetGuid);
-            PickSelectionTable[17] = (IntPtr)(delegate*<string, string, string, string>)(&ALIASgetTaskScheduler);
-            PickSelectionTable[18] = (IntPtr)(delegate*<Control, string, void>)(&getTypeInitializerPublisher);
-            PickSelectionTable[19] = (IntPtr)(delegate*<OptionsDialog, void>)(&ToSByteLdindR);
+            PickSelectionTable[0] = (IntPtr)(delegate*<OptionsDialog, Func<ObjectId[]>>)(&GetDialogSelectionPicker);
+            PickSelectionTable[1] = (IntPtr)(delegate*<OptionsDialog, Func<ObjectId[]>, ObjectId[]>)(&RunDialogSelectionPicker);
+            PickSelectionTable[2] = (IntPtr)(delegate*<HashSet<string>>)(&NewHandleSetForDialogSelectionPick);
+            PickSelectionTable[3] = (IntPtr)(delegate*<ref ObjectId, Handle>)(&GetObjectHandleForDialogSelectionPick);
+            PickSelectionTable[4] = (IntPtr)(delegate*<ref Handle, string>)(&HandleToTextForDialogSelectionPick);
+            PickSelectionTable[5] = (IntPtr)(delegate*<HashSet<string>, string, bool>)(&AddHandleForDialogSelectionPick);
+            PickSelectionTable[6] = (IntPtr)(delegate*<OptionsDialog, List<LayoutWorkItem>>)(&GetItemsForDialogSelectionPick);
+            PickSelectionTable[7] = (IntPtr)(delegate*<List<LayoutWorkItem>, int, LayoutWorkItem>)(&GetItemAtForDialogSelectionPick);
+            PickSelectionTable[8] = (IntPtr)(delegate*<LayoutWorkItem, ObjectId[]>)(&GetItemEntityIdsForDialogSelectionPick);
+            PickSelectionTable[9] = (IntPtr)(delegate*<HashSet<string>, string, bool>)(&ContainsHandleForDialogSelectionPick);
+            PickSelectionTable[10] = (IntPtr)(delegate*<List<LayoutWorkItem>, int, LayoutWorkItem>)(&GetSpareItemAtForDialogSelectionPick);
+            PickSelectionTable[11] = (IntPtr)(delegate*<List<LayoutWorkItem>, int, LayoutWorkItem>)(&GetOtherSpareItemAtForDialogSelectionPick);
+            PickSelectionTable[12] = (IntPtr)(delegate*<LayoutWorkItem, int>)(&GetFaceNumberForDialogSelectionPick);
+            PickSelectionTable[13] = (IntPtr)(delegate*<List<LayoutWorkItem>, int>)(&CountItemsForDialogSelectionPick);
+            PickSelectionTable[14] = (IntPtr)(delegate*<OptionsDialog, Label>)(&GetStatusLineForDialogSelectionPick);
+            PickSelectionTable[15] = (IntPtr)(delegate*<ref int, string>)(&IntToTextForDialogSelectionPick);
+            PickSelectionTable[16] = (IntPtr)(delegate*<ref int, string>)(&IntToTextForDialogSelectionPick);
+            PickSelectionTable[17] = (IntPtr)(delegate*<string, string, string, string>)(&ConcatForDialogSelectionPick);
+            PickSelectionTable[18] = (IntPtr)(delegate*<Control, string, void>)(&SetStatusTextForDialogSelectionPick);
+            PickSelectionTable[19] = (IntPtr)(delegate*<OptionsDialog, void>)(&RefreshPreviewAfterDialogSelectionPick);
         }
 
         private static unsafe void FillPickHandlesTable()
@@ -966,26 +966,26 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // Handle list: picker, run it, settings, the list text split, handle, text, lower
             // case, remove, add, back to text, the mode combo, the status label, the preview.
             PickHandlesTable = new IntPtr[20];
-            PickHandlesTable[0] = (IntPtr)(delegate*<OptionsDialog, Func<ObjectId[]>>)(&ActivationTypeNameRegistryAuditRule);
-            PickHandlesTable[1] = (IntPtr)(delegate*<OptionsDialog, Func<ObjectId[]>, ObjectId[]>)(&getIsFamilyAndAssemblySinkProviderData);
-            PickHandlesTable[2] = (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings>)(&setDigitSubstitutionFirstFullWeek);
-            PickHandlesTable[3] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>)(&InTypeFixedCountFlagListToBindableVectorViewAdapter);
-            PickHandlesTable[4] = (IntPtr)(delegate*<string, List<string>>)(&MemberPrimitiveTypedIMapView);
-            PickHandlesTable[5] = (IntPtr)(delegate*<ref ObjectId, Handle>)(&GetSurrogateForCyclicalReferencegetAppend);
-            PickHandlesTable[6] = (IntPtr)(delegate*<ref Handle, string>)(&setFieldNamesUCOMIConnectionPoint);
-            PickHandlesTable[7] = (IntPtr)(delegate*<string, string>)(&AccessgetCurrentManagedThreadId);
-            PickHandlesTable[8] = (IntPtr)(delegate*<List<string>, string, bool>)(&getChannelPriorityIsInteropXmlElement);
-            PickHandlesTable[9] = (IntPtr)(delegate*<List<string>, string, void>)(&ParsingInfoFCanCreate);
-            PickHandlesTable[10] = (IntPtr)(delegate*<List<string>, string[]>)(&SZArrayHelperSetDynamicBase);
-            PickHandlesTable[11] = (IntPtr)(delegate*<string, string[], string>)(&PortIIDIStore);
-            PickHandlesTable[12] = (IntPtr)(delegate*<OptionsDialog, ComboBox>)(&getCurrentStateDynamicBaseValue);
-            PickHandlesTable[13] = (IntPtr)(delegate*<ListControl, int, void>)(&ModeGBReplaceAll);
-            PickHandlesTable[14] = (IntPtr)(delegate*<OptionsDialog, Label>)(&TryPopCryptoAPITransformMode);
-            PickHandlesTable[15] = (IntPtr)(delegate*<List<string>, int>)(&getIsMailNewsSaveLocalBuilder);
-            PickHandlesTable[16] = (IntPtr)(delegate*<ref int, string>)(&DomainIsolationByUserGetSafeUninitializedObject);
-            PickHandlesTable[17] = (IntPtr)(delegate*<string, string, string, string>)(&TokenizerStringBlocksign);
-            PickHandlesTable[18] = (IntPtr)(delegate*<Control, string, void>)(&LgetPropertyName);
-            PickHandlesTable[19] = (IntPtr)(delegate*<OptionsDialog, void>)(&BeginEndAwaitableAdapterDictionary);
+            PickHandlesTable[0] = (IntPtr)(delegate*<OptionsDialog, Func<ObjectId[]>>)(&GetDialogHandlesPicker);
+            PickHandlesTable[1] = (IntPtr)(delegate*<OptionsDialog, Func<ObjectId[]>, ObjectId[]>)(&RunDialogHandlesPicker);
+            PickHandlesTable[2] = (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings>)(&GetSettingsForDialogHandlePick);
+            PickHandlesTable[3] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>)(&ReadHandleListSettingForDialogHandlePick);
+            PickHandlesTable[4] = (IntPtr)(delegate*<string, List<string>>)(&SplitHandleListForDialogHandlePick);
+            PickHandlesTable[5] = (IntPtr)(delegate*<ref ObjectId, Handle>)(&GetObjectHandleForDialogHandlePick);
+            PickHandlesTable[6] = (IntPtr)(delegate*<ref Handle, string>)(&HandleToTextForDialogHandlePick);
+            PickHandlesTable[7] = (IntPtr)(delegate*<string, string>)(&LowerCaseForDialogHandlePick);
+            PickHandlesTable[8] = (IntPtr)(delegate*<List<string>, string, bool>)(&RemoveHandleForDialogHandlePick);
+            PickHandlesTable[9] = (IntPtr)(delegate*<List<string>, string, void>)(&AddHandleForDialogHandlePick);
+            PickHandlesTable[10] = (IntPtr)(delegate*<List<string>, string[]>)(&HandlesToArrayForDialogHandlePick);
+            PickHandlesTable[11] = (IntPtr)(delegate*<string, string[], string>)(&JoinHandlesForDialogHandlePick);
+            PickHandlesTable[12] = (IntPtr)(delegate*<OptionsDialog, ComboBox>)(&GetOrderModeComboForDialogHandlePick);
+            PickHandlesTable[13] = (IntPtr)(delegate*<ListControl, int, void>)(&SetSelectedIndexForDialogHandlePick);
+            PickHandlesTable[14] = (IntPtr)(delegate*<OptionsDialog, Label>)(&GetStatusLineForDialogHandlePick);
+            PickHandlesTable[15] = (IntPtr)(delegate*<List<string>, int>)(&CountHandlesForDialogHandlePick);
+            PickHandlesTable[16] = (IntPtr)(delegate*<ref int, string>)(&IntToTextForDialogHandlePick);
+            PickHandlesTable[17] = (IntPtr)(delegate*<string, string, string, string>)(&ConcatForDialogHandlePick);
+            PickHandlesTable[18] = (IntPtr)(delegate*<Control, string, void>)(&SetStatusTextForDialogHandlePick);
+            PickHandlesTable[19] = (IntPtr)(delegate*<OptionsDialog, void>)(&RefreshPreviewAfterDialogHandlePick);
         }
     }
 }

@@ -222,7 +222,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
 
         private static IntPtr[] CancelTable;
 
-        private static ComboBox getImportPathAreAuditRulesCanonical(OptionsDialog a)
+        private static ComboBox GetOrderModeComboForDialogLoad(OptionsDialog a)
         {
             return a.OrderModeCombo;
         }
@@ -232,12 +232,12 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return SharedConstants.ChoiceNames;
         }
 
-        private static CheckBox UrlMembershipConditionRIPEMDManaged(OptionsDialog a)
+        private static CheckBox GetDisablesItemChoiceCheckForDialogLoad(OptionsDialog a)
         {
             return a.DisablesItemChoiceCheck;
         }
 
-        private static void getParentWindowHandleUnboxAny(Control a, int b)
+        private static void SetDialogButtonHeight(Control a, int b)
         {
             a.Height = b;
         }
@@ -257,154 +257,154 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // to decimal, then write NumericUpDown.Value. Slots 6 to 15 repeat the first two links
             // as control/field pairs for further spin boxes.
             LoadControlsTable[0] = (IntPtr)(delegate*<OptionsDialog, NumericUpDown>)
-                &SequentialLayoutDebuggerStepperBoundaryAttribute;
+                &GetSizeBox1ForDialogLoad;
             LoadControlsTable[1] =
-                (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings>) (&CancellationTokenAllocateBufferCreatingNewBuffers);
-            LoadControlsTable[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&TypeContractsAreForFinalReleaseComObject);
+                (IntPtr)(delegate*<OptionsDialog, AutoCadPlugin.Settings>) (&GetSettingsForDialogLoad);
+            LoadControlsTable[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&ReadSize1SettingForDialogLoad);
             LoadControlsTable[3] =
-                (IntPtr)(delegate*<double, double, double, double>) (&GetIDispatchForObjectGetGeneration);
+                (IntPtr)(delegate*<double, double, double, double>) (&ClampSpinValueForDialogLoad);
             // A double-to-decimal cast throws OverflowException for NaN, for either infinity, and
             // for any magnitude above about 7.9e28. The double must therefore be finite and in
             // range before it gets here.
             LoadControlsTable[4] = (IntPtr)(delegate*<double, decimal>)
-                &getDigestMethodMonitoringTotalAllocatedMemorySize;
+                &ToDecimalForDialogLoad;
             // NumericUpDown.Value throws ArgumentOutOfRangeException for a value outside
             // Minimum..Maximum. The control's range has to be set before a stored value is written
             // through this slot.
             LoadControlsTable[5] =
-                (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&VarEnumGetComponentPayloadPath);
+                (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&SetSpinValueForDialogLoad);
             LoadControlsTable[6] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&setAssertionServerChannelSinkStack);
-            LoadControlsTable[7] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&VTHRESULTCurrencyNegativePattern);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetSizeBox2ForDialogLoad);
+            LoadControlsTable[7] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&ReadSize2SettingForDialogLoad);
             LoadControlsTable[8] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&SetPathListGetManagedCategoryGuid);
-            LoadControlsTable[9] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&opLessThansetPersistKeyInCsp);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetSizeBox3ForDialogLoad);
+            LoadControlsTable[9] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&ReadSize3SettingForDialogLoad);
             LoadControlsTable[10] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&Ldargmemid);
-            LoadControlsTable[11] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&ConfigEventsMethodAttributes);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetSizeCountBoxForDialogLoad);
+            LoadControlsTable[11] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&ReadSizeCountSettingForDialogLoad);
             LoadControlsTable[12] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&SparseFileUnicodeDataHeader);
-            LoadControlsTable[13] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&SetGroupsetURI);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetSpacingBoxForDialogLoad);
+            LoadControlsTable[13] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&ReadSpacingSettingForDialogLoad);
             LoadControlsTable[14] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&getPartialTrustVisibilityLevelBlock);
-            LoadControlsTable[15] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&capacityIsByRef);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetShareBoxForDialogLoad);
+            LoadControlsTable[15] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&ReadShareSettingForDialogLoad);
             // Slots 16 to 18 form the slider chain: fetch the TrackBar, pass three doubles through
             // the helper, write an int Value. TrackBar.Value also throws
             // ArgumentOutOfRangeException outside Minimum..Maximum.
             LoadControlsTable[16] =
-                (IntPtr)(delegate*<OptionsDialog, TrackBar>) (&UseDigitPrefixInTokensTKINDMAX);
+                (IntPtr)(delegate*<OptionsDialog, TrackBar>) (&GetShareSliderForDialogLoad);
             LoadControlsTable[17] =
-                (IntPtr)(delegate*<double, double, double, double>) (&FoundYearPatternFlagIDefinitionIdentity);
+                (IntPtr)(delegate*<double, double, double, double>) (&ClampSliderValueForDialogLoad);
             LoadControlsTable[18] =
-                (IntPtr)(delegate*<TrackBar, int, void>) (&UtcIsInvalid);
+                (IntPtr)(delegate*<TrackBar, int, void>) (&SetSliderValueForDialogLoad);
             // Slots 19 to 21 go combo box, bool field, then SelectedIndex setter. SelectedIndex
             // accepts only -1, which clears the selection, or 0 to Items.Count - 1. Any other
             // value throws ArgumentOutOfRangeException.
             LoadControlsTable[19] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&COMServerTypeLibraryInlineMethod);
-            LoadControlsTable[20] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&FileWritableTypeProgramFilesX);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetFirstChoiceComboForDialogLoad);
+            LoadControlsTable[20] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ReadFirstChoiceSettingForDialogLoad);
             LoadControlsTable[21] =
-                (IntPtr)(delegate*<ListControl, int, void>) (&CommonAceCallerLineNumberAttribute);
+                (IntPtr)(delegate*<ListControl, int, void>) (&SetSelectedIndexForDialogLoad);
             LoadControlsTable[22] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&HexBinaryConsoleApplication);
-            LoadControlsTable[23] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&RegistryValueKindBindingFlags);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetSecondChoiceComboForDialogLoad);
+            LoadControlsTable[23] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ReadSecondChoiceSettingForDialogLoad);
             LoadControlsTable[24] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&startIndexAdministerIsolatedStorageByUser);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetItemChoiceComboForDialogLoad);
             LoadControlsTable[25] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&getImportPathAreAuditRulesCanonical);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetOrderModeComboForDialogLoad);
             LoadControlsTable[26] = (IntPtr)(delegate*<string[]>) (&GetOrderModeNamesForLoad);
-            LoadControlsTable[27] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&SoapAttributegetXmlNsForClrTypeWithAssembly);
+            LoadControlsTable[27] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&ReadOrderModeSettingForDialogLoad);
             // Slots 28 and 29 are Math.Min and Math.Max on ints. Together they can clamp an index
             // into a list. Example: with three items, Max(0, Min(7, 2)) = 2, so a stored index of
             // 7 becomes the last valid index.
             LoadControlsTable[28] =
-                (IntPtr)(delegate*<int, int, int>) (&SiteServerAuthorityIsHideBySig);
+                (IntPtr)(delegate*<int, int, int>) (&MinIndexForDialogLoad);
             LoadControlsTable[29] =
-                (IntPtr)(delegate*<int, int, int>) (&StrongNameIdentityPermissionsetHandle);
+                (IntPtr)(delegate*<int, int, int>) (&MaxIndexForDialogLoad);
             LoadControlsTable[30] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&IsNullTokenStartEntity);
-            LoadControlsTable[31] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&ManifestEtwIsContextOK);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetCountBoxForDialogLoad);
+            LoadControlsTable[31] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&ReadCountSettingForDialogLoad);
             // Slots 32 to 34 go text box, string field, then Text setter. Setting Text raises
             // TextChanged whenever the text differs.
             LoadControlsTable[32] =
-                (IntPtr)(delegate*<OptionsDialog, TextBox>) (&ForEachStageComponent);
-            LoadControlsTable[33] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>) (&ECBMajorVersion);
+                (IntPtr)(delegate*<OptionsDialog, TextBox>) (&GetFreeTextBoxForDialogLoad);
+            LoadControlsTable[33] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>) (&ReadFreeTextSettingForDialogLoad);
             LoadControlsTable[34] =
-                (IntPtr)(delegate*<Control, string, void>) (&InvalidOleVariantTypeExceptionDisplayName);
+                (IntPtr)(delegate*<Control, string, void>) (&SetFreeTextForDialogLoad);
             // Slots 35 to 37 go check box, bool field, then Checked setter. Writing Checked raises
             // CheckedChanged when the value changes, so any handler already attached runs during
             // this write.
             LoadControlsTable[35] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&UrlMembershipConditionRIPEMDManaged);
-            LoadControlsTable[36] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&DeclaringTypeAllowParentheses);
-            LoadControlsTable[37] = (IntPtr)(delegate*<CheckBox, bool, void>) (&DefineDynamicModuleIDeploymentMetadataEntry);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetDisablesItemChoiceCheckForDialogLoad);
+            LoadControlsTable[36] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ReadDisablesItemChoiceSettingForDialogLoad);
+            LoadControlsTable[37] = (IntPtr)(delegate*<CheckBox, bool, void>) (&SetCheckedForDialogLoad);
             LoadControlsTable[38] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&SwapMethodBodygetPss);
-            LoadControlsTable[39] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ExecuteFileReturnParameter);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetAutoMeasureCheckForDialogLoad);
+            LoadControlsTable[39] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ReadAutoMeasureSettingForDialogLoad);
             LoadControlsTable[40] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&ReadBufferAsyncdgetManifestFlags);
-            LoadControlsTable[41] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&PortableRestrictedErrorObject);
-            LoadControlsTable[42] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>) (&IsInheritedMessageDictionary);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetMeasuredSizeBoxForDialogLoad);
+            LoadControlsTable[41] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&ReadMeasuredSizeSettingForDialogLoad);
+            LoadControlsTable[42] = (IntPtr)(delegate*<AutoCadPlugin.Settings, string>) (&ReadKindSettingForDialogLoad);
             // Slots 43 to 45 give a string's length, a string list and an equality test. The == in
             // slot 45 is ordinal and case-sensitive: "Abc" == "abc" is false.
             LoadControlsTable[43] =
-                (IntPtr)(delegate*<string, int>) (&BinaryArrayNonSerializedAttribute);
+                (IntPtr)(delegate*<string, int>) (&GetKindTextLengthForDialogLoad);
             LoadControlsTable[44] = (IntPtr)(delegate*<string[]>) (&GetKindNamesForLoad);
-            LoadControlsTable[45] = (IntPtr)(delegate*<string, string, bool>) (&setSelfAffectingProcessMgmtIsWaitNotificationRequired);
+            LoadControlsTable[45] = (IntPtr)(delegate*<string, string, bool>) (&IsSameKindForDialogLoad);
             LoadControlsTable[46] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&setAssemblyNameBaseStream);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetKindComboForDialogLoad);
             LoadControlsTable[47] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&DateTimeKindIsResource);
-            LoadControlsTable[48] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&RegistryViewgetStructuralComparer);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetOutputSizeBox1ForDialogLoad);
+            LoadControlsTable[48] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&ReadOutputSize1SettingForDialogLoad);
             LoadControlsTable[49] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&RegisteredChannelListCOMServerImplementedClsid);
-            LoadControlsTable[50] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&BuiltinPerformanceMonitoringUsersSidgetKeyName);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetOutputSizeBox2ForDialogLoad);
+            LoadControlsTable[50] = (IntPtr)(delegate*<AutoCadPlugin.Settings, double>) (&ReadOutputSize2SettingForDialogLoad);
             LoadControlsTable[51] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&BinaryCrossAppDomainStringComEventsInfo);
-            LoadControlsTable[52] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&WriteToUnderlyingStreamAsyncdUseLeapYearMonth);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetOutputCheck1ForDialogLoad);
+            LoadControlsTable[52] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ReadOutputFlag1SettingForDialogLoad);
             LoadControlsTable[53] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&getWindowTopOSINFOARRAY);
-            LoadControlsTable[54] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&EnumCategoryInstancesSetDynamicBase);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetOutputCheck2ForDialogLoad);
+            LoadControlsTable[54] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ReadOutputFlag2SettingForDialogLoad);
             LoadControlsTable[55] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&NotSupportedExceptionBCLDebug);
-            LoadControlsTable[56] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&getUsageAllowedSurrogateHashtable);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetOutputModeComboForDialogLoad);
+            LoadControlsTable[56] = (IntPtr)(delegate*<AutoCadPlugin.Settings, int>) (&ReadOutputModeSettingForDialogLoad);
             LoadControlsTable[57] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&getIsConstructorRectArray);
-            LoadControlsTable[58] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&CalendarAlgorithmTypeProcessorFallbackListValid);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetFlagCheck1ForDialogLoad);
+            LoadControlsTable[58] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ReadFlag1SettingForDialogLoad);
             LoadControlsTable[59] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&getNextSpinWillYieldSetAccessRule);
-            LoadControlsTable[60] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&NumLockOngetApproximateSize);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetFlagCheck2ForDialogLoad);
+            LoadControlsTable[60] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ReadFlag2SettingForDialogLoad);
             LoadControlsTable[61] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&RemoveFullTrustAssemblyConvU);
-            LoadControlsTable[62] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&getVariantTypeGetEventProviderName);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetFlagCheck3ForDialogLoad);
+            LoadControlsTable[62] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ReadFlag3SettingForDialogLoad);
             LoadControlsTable[63] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&AddOnLoopTimer);
-            LoadControlsTable[64] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ConvertHexDigitRead);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetFlagCheck4ForDialogLoad);
+            LoadControlsTable[64] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ReadFlag4SettingForDialogLoad);
             LoadControlsTable[65] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&ImplementedClsidGetArguments);
-            LoadControlsTable[66] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&IsHeldBestFitEnabled);
-            LoadControlsTable[67] = (IntPtr)(delegate*<OptionsDialog, void>) (&CreateFromBinaryFormCultureNotFoundException);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetFlagCheck5ForDialogLoad);
+            LoadControlsTable[66] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ReadFlag5SettingForDialogLoad);
+            LoadControlsTable[67] = (IntPtr)(delegate*<OptionsDialog, void>) (&UpdateInfoLineAfterDialogLoad);
             LoadControlsTable[68] =
-                (IntPtr)(delegate*<OptionsDialog, void>) (&DangerousGetRawExecutionContextImporterEventKind);
+                (IntPtr)(delegate*<OptionsDialog, void>) (&SchedulePreviewAfterDialogLoad);
         }
 
-        private static CheckBox ClearCachedDataBeq(OptionsDialog a, string b, int c, int d, int e)
+        private static CheckBox CreateCheckBoxForDialogLayout(OptionsDialog a, string b, int c, int d, int e)
         {
             return a.CreateDialogCheckBox(b, c, d, e);
         }
 
-        private static NumericUpDown Ldargmemid(OptionsDialog a)
+        private static NumericUpDown GetSizeCountBoxForDialogLoad(OptionsDialog a)
         {
             return a.SizeCountBox;
         }
 
 
-        private static int GetOtherMethodsgetCreationTime(ListControl a)
+        private static int GetSelectedIndexForDialogReadBack(ListControl a)
         {
             return a.SelectedIndex;
         }
 
-        private static void GCLargeObjectHeapCompactionModeSystemThreadingSpinLockDebugView(Control a, int b)
+        private static void SetDialogGroupTop(Control a, int b)
         {
             a.Top = b;
         }
@@ -414,12 +414,12 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return SharedConstants.OrderModeNames;
         }
 
-        private static CheckBox SetLastAccessTimePureAttribute(OptionsDialog a)
+        private static CheckBox GetFlagCheck4ForDialogLayout(OptionsDialog a)
         {
             return a.FlagCheck4;
         }
 
-        private static void SortableDateTimePatternCultureFallbackList(ButtonBase a, FlatStyle b)
+        private static void SetDialogButtonFlatStyle(ButtonBase a, FlatStyle b)
         {
             a.FlatStyle = b;
         }
@@ -430,7 +430,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
 
-        private static void XmlFieldOrderOptiongetRuntimeImageVersion(LayoutPreview a, Document b,
+        private static void DrawTransientPreviewForDialogRefresh(LayoutPreview a, Document b,
             List<LayoutWorkItem> c,
             AutoCadPlugin.Settings d,
             LayoutPlan e)
@@ -438,7 +438,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.DrawPreview(b, c, d, e);
         }
 
-        private static ComboBox COMServerTypeLibraryInlineMethod(OptionsDialog a)
+        private static ComboBox GetFirstChoiceComboForDialogLoad(OptionsDialog a)
         {
             return a.FirstChoiceCombo;
         }
@@ -446,12 +446,12 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         /// <summary>
         /// Adding a control that already has a parent moves it out of the old parent.
         /// </summary>
-        private static void GetComponentStringTableStringsgetFullTypeName(Control.ControlCollection a, Control b)
+        private static void AddLabelForDialogLayout(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
 
-        private static object MaxMethodImplValMultiSeparate(double a, double b, double c)
+        private static object MakePointForDialogRefresh(double a, double b, double c)
         {
             // Returns a boxed Point3d. Unboxing to anything but Point3d throws
             // InvalidCastException.
@@ -504,65 +504,65 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             FillDialogConstructorTable();
         }
 
-        private static void getEndOfStreamgetGenericParameterPosition(Control a, int b)
+        private static void SetDialogButtonLeft(Control a, int b)
         {
             a.Left = b;
         }
 
-        private static NumericUpDown InvalidOperationEmptyQueueInterfaceImpl(OptionsDialog a)
+        private static NumericUpDown GetSizeBox3ForDialogLayout(OptionsDialog a)
         {
             return a.SizeBox3;
         }
 
-        private static NumericUpDown GetMethodSignatureTYPEFLAGFNONEXTENSIBLE(OptionsDialog a)
+        private static NumericUpDown GetOutputSizeBox1ForDialogLayout(OptionsDialog a)
         {
             return a.OutputSizeBox1;
         }
 
-        private static int getUsageAllowedSurrogateHashtable(
+        private static int ReadOutputModeSettingForDialogLoad(
             AutoCadPlugin.Settings a)
         {
             return a.DynamicTypeInfoOperationCompleted;
         }
 
-        private static void CreateDecryptorgetAuthenticationType(Form a, IButtonControl b)
+        private static void SetCancelButtonForDialogLayout(Form a, IButtonControl b)
         {
             a.CancelButton = b;
         }
 
-        private static void DangerousGetRawExecutionContextImporterEventKind(OptionsDialog a)
+        private static void SchedulePreviewAfterDialogLoad(OptionsDialog a)
         {
             a.SchedulePreview();
         }
 
-        private static void NoScrubDataWindowsSubAuthority(ButtonBase a, bool b)
+        private static void SetDialogButtonUseVisualStyleBackColor(ButtonBase a, bool b)
         {
             a.UseVisualStyleBackColor = b;
         }
 
-        private static void getCompressedStacktypeName(TrackBar a, int b)
+        private static void SetSliderMaximumForDialogLayout(TrackBar a, int b)
         {
             a.Maximum = b;
         }
 
-        private static Button TimerQueueTimerNewLine(OptionsDialog a)
+        private static Button GetOkButtonForDialogLayout(OptionsDialog a)
         {
             return a.OkDialogButton;
         }
 
-        private static void BinderPermissionSetTriple(Control a, int b)
+        private static void SetDialogLabelWidth(Control a, int b)
         {
             a.Width = b;
         }
 
-        private static void FavoritesgetResolver(Control a, bool b)
+        private static void SetItemChoiceEnabledForDialogReadBack(Control a, bool b)
         {
             // A disabled control ignores input and greys out, and its child controls become
             // disabled along with it.
             a.Enabled = b;
         }
 
-        private static CheckBox lpvarValuegetMayLeakOnAbort(OptionsDialog a)
+        private static CheckBox GetOutputCheck1ForDialogReadBack(OptionsDialog a)
         {
             return a.OutputCheck1;
         }
@@ -573,72 +573,72 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // Height, FlatStyle, the empty colour, a colour compare, UseVisualStyleBackColor,
             // BackColor, white, ForeColor and the Click subscription.
             ButtonFactoryTable = new IntPtr[14];
-            ButtonFactoryTable[0] = (IntPtr)(delegate*<Button>)(&OtherNotAssignedTokenPrimaryGroup);
+            ButtonFactoryTable[0] = (IntPtr)(delegate*<Button>)(&NewDialogButton);
             ButtonFactoryTable[1] = (IntPtr)(delegate*<Control, string, void>)
-                (&PropagationFlagsResourceWriter);
-            ButtonFactoryTable[2] = (IntPtr)(delegate*<Control, int, void>) (&getEndOfStreamgetGenericParameterPosition);
-            ButtonFactoryTable[3] = (IntPtr)(delegate*<Control, int, void>) (&IDescriptionMetadataEntryDigestMethod);
+                (&SetDialogButtonText);
+            ButtonFactoryTable[2] = (IntPtr)(delegate*<Control, int, void>) (&SetDialogButtonLeft);
+            ButtonFactoryTable[3] = (IntPtr)(delegate*<Control, int, void>) (&SetDialogButtonTop);
             ButtonFactoryTable[4] =
-                (IntPtr)(delegate*<Control, int, void>) (&AuthenticatedUserSidCos);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogButtonWidth);
             ButtonFactoryTable[5] =
-                (IntPtr)(delegate*<Control, int, void>) (&getParentWindowHandleUnboxAny);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogButtonHeight);
             ButtonFactoryTable[6] =
-                (IntPtr)(delegate*<ButtonBase, FlatStyle, void>) (&SortableDateTimePatternCultureFallbackList);
+                (IntPtr)(delegate*<ButtonBase, FlatStyle, void>) (&SetDialogButtonFlatStyle);
             // Color.Empty is the standard unset colour, so comparing against it in slot 8 tells a
             // passed colour apart from none. Color equality also compares known-colour identity
             // and name: Color.White != Color.FromArgb(255, 255, 255) is true even though both are
             // white.
             ButtonFactoryTable[7] =
-                (IntPtr)(delegate*<Color>) (&IsCanceledsetSelfAffectingProcessMgmt);
+                (IntPtr)(delegate*<Color>) (&GetEmptyDialogButtonColor);
             ButtonFactoryTable[8] =
-                (IntPtr)(delegate*<Color, Color, bool>) (&UndefinedVisibleToAllHosts);
+                (IntPtr)(delegate*<Color, Color, bool>) (&DialogButtonColorsDiffer);
             // While UseVisualStyleBackColor is true the themed background is drawn instead of
             // BackColor. It has to be false for a custom back colour to show.
             ButtonFactoryTable[9] =
-                (IntPtr)(delegate*<ButtonBase, bool, void>) (&NoScrubDataWindowsSubAuthority);
+                (IntPtr)(delegate*<ButtonBase, bool, void>) (&SetDialogButtonUseVisualStyleBackColor);
             ButtonFactoryTable[10] =
-                (IntPtr)(delegate*<Control, Color, void>) (&UIPermissionAttributeUCOMIPersistFile);
-            ButtonFactoryTable[11] = (IntPtr)(delegate*<Color>) (&CollapsedPOLICYNOTIFICATION);
+                (IntPtr)(delegate*<Control, Color, void>) (&SetDialogButtonBackColor);
+            ButtonFactoryTable[11] = (IntPtr)(delegate*<Color>) (&GetWhiteDialogButtonTextColor);
             ButtonFactoryTable[12] =
-                (IntPtr)(delegate*<Control, Color, void>) (&RetvalReadArray);
+                (IntPtr)(delegate*<Control, Color, void>) (&SetDialogButtonForeColor);
             // Click += adds a handler. Wiring the same button twice runs the handler twice per
             // click.
             ButtonFactoryTable[13] = (IntPtr)(delegate*<Control, EventHandler, void>)
-                (&AssignDelegatetypeName);
+                (&AddDialogButtonClick);
         }
 
-        private static NumericUpDown setAssertionServerChannelSinkStack(OptionsDialog a)
+        private static NumericUpDown GetSizeBox2ForDialogLoad(OptionsDialog a)
         {
             return a.SizeBox2;
         }
 
-        private static ComboBox setAssemblyNameBaseStream(OptionsDialog a)
+        private static ComboBox GetKindComboForDialogLoad(OptionsDialog a)
         {
             return a.KindCombo;
         }
 
         private static double
-            VTHRESULTCurrencyNegativePattern(AutoCadPlugin.Settings
+            ReadSize2SettingForDialogLoad(AutoCadPlugin.Settings
                 a)
         {
             return a.getHoursoutChars;
         }
 
-        private static void CommonAceCallerLineNumberAttribute(ListControl a, int b)
+        private static void SetSelectedIndexForDialogLoad(ListControl a, int b)
         {
             // Only -1 or an index below Items.Count is accepted, and SelectedIndexChanged fires
             // even when code sets it.
             a.SelectedIndex = b;
         }
 
-        private static LayoutPlan CrossContextDelegategetStringSection(List<LayoutWorkItem> a,
+        private static LayoutPlan BuildGridLayoutForDialogRefresh(List<LayoutWorkItem> a,
             AutoCadPlugin.Settings b, Point3d? c,
             Point3d? d, Vector3d? e, Vector3d? f)
         {
             return GridLayout.BuildGridLayout(a, b, c, d, e, f);
         }
 
-        private static Label ArrayDecodeHexString(OptionsDialog a, string b, int c, int d, int e)
+        private static Label CreateInfoLabelForDialogLayout(OptionsDialog a, string b, int c, int d, int e)
         {
             return a.CreateDialogLabel(b, c, d, e);
         }
@@ -653,243 +653,243 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // events. Slots 96 and 97 set the accept and cancel buttons.
             DialogLayoutTable = new IntPtr[98];
             DialogLayoutTable[0] =
-                (IntPtr)(delegate*<Control, string, void>) (&CancelFullGCNotificationgetCer);
+                (IntPtr)(delegate*<Control, string, void>) (&SetFormTextForDialogLayout);
             DialogLayoutTable[1] =
-                (IntPtr)(delegate*<Form, FormBorderStyle, void>) (&SafeLsaLogonProcessHandleReadCache);
+                (IntPtr)(delegate*<Form, FormBorderStyle, void>) (&SetBorderStyleForDialogLayout);
             DialogLayoutTable[2] =
-                (IntPtr)(delegate*<Form, bool, void>) (&BuiltInPermissionIndexCMSHASHTRANSFORMIDENTITY);
-            DialogLayoutTable[3] = (IntPtr)(delegate*<Form, bool, void>) (&IgnorableSymbolBox);
+                (IntPtr)(delegate*<Form, bool, void>) (&SetMaximizeBoxForDialogLayout);
+            DialogLayoutTable[3] = (IntPtr)(delegate*<Form, bool, void>) (&SetMinimizeBoxForDialogLayout);
             // StartPosition only takes effect if it is set before the form is first shown.
             DialogLayoutTable[4] =
-                (IntPtr)(delegate*<Form, FormStartPosition, void>) (&CdfIdentityParseFlags);
+                (IntPtr)(delegate*<Form, FormStartPosition, void>) (&SetStartPositionForDialogLayout);
             // Returns a Size boxed as object. The caller must unbox it to Size exactly, since
             // unboxing to any other type throws InvalidCastException, before passing it to the
             // Size setter in slot 6.
             DialogLayoutTable[5] = (IntPtr)(delegate*<int, int, object>)
-                &GetPropertiesForNewContextGetRuntimeFields;
+                &MakeClientSizeForDialogLayout;
             DialogLayoutTable[6] =
-                (IntPtr)(delegate*<Form, Size, void>) (&GetDeclaredNestedTypePrivateBinPathProbeValue);
+                (IntPtr)(delegate*<Form, Size, void>) (&SetClientSizeForDialogLayout);
             // Font(name, size) takes the size in points. A size of zero or less, or one that is
             // not finite, throws ArgumentException.
             DialogLayoutTable[7] =
-                (IntPtr)(delegate*<string, float, Font>) (&ClipboardToByteArray);
+                (IntPtr)(delegate*<string, float, Font>) (&MakeFontForDialogLayout);
             DialogLayoutTable[8] =
-                (IntPtr)(delegate*<Control, Font, void>) (&PardortaRexvokeEndNMToken);
+                (IntPtr)(delegate*<Control, Font, void>) (&SetFontForDialogLayout);
             // Color.FromArgb(r, g, b) sets alpha to 255 and throws ArgumentException if any part
             // lies outside 0 to 255.
             DialogLayoutTable[9] =
-                (IntPtr)(delegate*<int, int, int, Color>) (&PacketLdftn);
+                (IntPtr)(delegate*<int, int, int, Color>) (&MakeBackColorForDialogLayout);
             DialogLayoutTable[10] =
-                (IntPtr)(delegate*<Control, Color, void>) (&ClipboardUtcNow);
+                (IntPtr)(delegate*<Control, Color, void>) (&SetBackColorForDialogLayout);
             DialogLayoutTable[11] =
-                (IntPtr)(delegate*<OptionsDialog, string, int, int, int, int, GroupBox>) (&GenericAceReadInt);
+                (IntPtr)(delegate*<OptionsDialog, string, int, int, int, int, GroupBox>) (&CreateGroupForDialogLayout);
             DialogLayoutTable[12] =
-                (IntPtr)(delegate*<Control, Control.ControlCollection>) (&MetadataSectionKeyInfoElementSetNativeFunction);
+                (IntPtr)(delegate*<Control, Control.ControlCollection>) (&GetControlsForDialogLayout);
             DialogLayoutTable[13] =
-                (IntPtr)(delegate*<OptionsDialog, string, int, int, int, Label>) (&NonVersionableAttributeRegisterChannel);
+                (IntPtr)(delegate*<OptionsDialog, string, int, int, int, Label>) (&CreateLabelForDialogLayout);
             DialogLayoutTable[14] =
-                (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&GetComponentStringTableStringsgetFullTypeName);
+                (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&AddLabelForDialogLayout);
             // Spin-box factory taking three ints, two doubles, an int and a double. The meaning of
             // each argument is fixed by CreateSpinBox, so the order must match
             // that method.
             DialogLayoutTable[15] = (IntPtr)(delegate*<OptionsDialog, int, int, int, double, double,
-                int, double, NumericUpDown>) &getAddressKindCMSSECTIONIDCATEGORYINSTANCESECTION;
+                int, double, NumericUpDown>) &CreateSpinBoxForDialogLayout;
             DialogLayoutTable[16] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&INormalizeForIsolatedStorageEventRegistrationTokenTable);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetSizeBox1ForDialogLayout);
             DialogLayoutTable[17] =
-                (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&IsByRefsetChangeAccessControl);
+                (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&AddSizeBoxForDialogLayout);
             DialogLayoutTable[18] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&ExceptionObjectLinkDemand);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetSizeBox2ForDialogLayout);
             DialogLayoutTable[19] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&InvalidOperationEmptyQueueInterfaceImpl);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetSizeBox3ForDialogLayout);
             DialogLayoutTable[20] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&DisablePrivateReflectionAttributeConsoleCancelEventArgs);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetSizeCountBoxForDialogLayout);
             DialogLayoutTable[21] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&KeyContainerNameInterfaceMethods);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetSpacingBoxForDialogLayout);
             DialogLayoutTable[22] = (IntPtr)(delegate*<Control, Control.ControlCollection>)
-                &SerializationEventsCachePrivateBinPath;
+                &GetSizeGroupControlsForDialogLayout;
             DialogLayoutTable[23] =
-                (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&LdcIISCIIDecoder);
+                (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&AddSpacingBoxForDialogLayout);
             DialogLayoutTable[24] =
-                (IntPtr)(delegate*<TrackBar>) (&setKeepAliveGetHashFromAssemblyFile);
+                (IntPtr)(delegate*<TrackBar>) (&NewShareSliderForDialogLayout);
             DialogLayoutTable[25] =
-                (IntPtr)(delegate*<OptionsDialog, TrackBar>) (&OrdinalCleanUpManagedData);
+                (IntPtr)(delegate*<OptionsDialog, TrackBar>) (&GetShareSliderForDialogLayout);
             DialogLayoutTable[26] =
-                (IntPtr)(delegate*<Control, int, void>) (&getChannelUrisIsAnsiClass);
+                (IntPtr)(delegate*<Control, int, void>) (&SetSliderLeftForDialogLayout);
             DialogLayoutTable[27] =
-                (IntPtr)(delegate*<Control, int, void>) (&ReadOnlyDictionaryKeyCollectiongetIdentity);
+                (IntPtr)(delegate*<Control, int, void>) (&SetSliderTopForDialogLayout);
             DialogLayoutTable[28] =
-                (IntPtr)(delegate*<Control, int, void>) (&InfoMarshalDirectiveException);
+                (IntPtr)(delegate*<Control, int, void>) (&SetSliderWidthForDialogLayout);
             DialogLayoutTable[29] =
-                (IntPtr)(delegate*<Control, int, void>) (&setAuthenticatedGetStandardSandbox);
+                (IntPtr)(delegate*<Control, int, void>) (&SetSliderHeightForDialogLayout);
             // Slots 30 to 34 set TrackBar Minimum, Maximum, TickFrequency, SmallChange and
             // LargeChange, in that order. SmallChange and LargeChange throw
             // ArgumentOutOfRangeException for negative values.
             DialogLayoutTable[30] =
-                (IntPtr)(delegate*<TrackBar, int, void>) (&ArrayListEnumeratorGeoId);
+                (IntPtr)(delegate*<TrackBar, int, void>) (&SetSliderMinimumForDialogLayout);
             DialogLayoutTable[31] =
-                (IntPtr)(delegate*<TrackBar, int, void>) (&getCompressedStacktypeName);
+                (IntPtr)(delegate*<TrackBar, int, void>) (&SetSliderMaximumForDialogLayout);
             DialogLayoutTable[32] =
-                (IntPtr)(delegate*<TrackBar, int, void>) (&RemotingConfigHandlerIsOutputRedirected);
+                (IntPtr)(delegate*<TrackBar, int, void>) (&SetSliderTickFrequencyForDialogLayout);
             DialogLayoutTable[33] =
-                (IntPtr)(delegate*<TrackBar, int, void>) (&AssemblyEvidenceCreateEphemeralKey);
+                (IntPtr)(delegate*<TrackBar, int, void>) (&SetSliderSmallChangeForDialogLayout);
             DialogLayoutTable[34] = (IntPtr)(delegate*<TrackBar, int, void>)
-                &SoapLanguageClose;
+                &SetSliderLargeChangeForDialogLayout;
             // Each of these factories builds an EventHandler from a target object and a raw method
             // pointer. The pointer must address a method with EventHandler's signature: an
             // instance method of the target, or a static method with a null target. Nothing here
             // checks that.
             DialogLayoutTable[35] = (IntPtr)(delegate*<object, nint, EventHandler>)
-                &SimpleXmlFormatgetPermitOnlySetInstance;
+                &MakeSliderHandlerForDialogLayout;
             DialogLayoutTable[36] =
-                (IntPtr)(delegate*<TrackBar, EventHandler, void>) (&TryParseTaskCompleted);
+                (IntPtr)(delegate*<TrackBar, EventHandler, void>) (&AddSliderValueChangedForDialogLayout);
             DialogLayoutTable[37] = (IntPtr)(delegate*<Control.ControlCollection, Control, void>)
-                &GetRuntimeInterfaceAsIntPtrsetTag;
+                &AddShareControlForDialogLayout;
             DialogLayoutTable[38] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&SetURIMuiResourceTypeIdIntIntegerIds);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetShareBoxForDialogLayout);
             DialogLayoutTable[39] = (IntPtr)(delegate*<object, nint, EventHandler>)
-                &ValuesArglist;
+                &MakeShareBoxHandlerForDialogLayout;
             DialogLayoutTable[40] =
-                (IntPtr)(delegate*<NumericUpDown, EventHandler, void>) (&setGuidRecordDelayedFixup);
+                (IntPtr)(delegate*<NumericUpDown, EventHandler, void>) (&AddShareBoxValueChangedForDialogLayout);
             DialogLayoutTable[41] = (IntPtr)(delegate*<OptionsDialog, int, int, int, string[], ComboBox>)
-                &JapaneseLunisolarCalendarSTORECATEGORYSUBCATEGORY;
+                &CreateComboForDialogLayout;
             DialogLayoutTable[42] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&getProgIdRedirectionSectionRemUn);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetFirstChoiceComboForDialogLayout);
             DialogLayoutTable[43] =
-                (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&GetInspectableArrayMillisecond);
+                (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&AddModeControlForDialogLayout);
             DialogLayoutTable[44] =
-                (IntPtr)(delegate*<int, int, int, Color>) (&SourceValidBuffer);
+                (IntPtr)(delegate*<int, int, int, Color>) (&MakePickColorForDialogLayout);
             DialogLayoutTable[45] = (IntPtr)(delegate*<object, nint, EventHandler>)
-                &RegisterObjectParamIdentifierAuthority;
+                &MakePickHandlerForDialogLayout;
             DialogLayoutTable[46] =
-                (IntPtr)(delegate*<OptionsDialog, string, int, int, int, Color, EventHandler, Button>) (&EnablePropertyFCanCreate);
+                (IntPtr)(delegate*<OptionsDialog, string, int, int, int, Color, EventHandler, Button>) (&CreatePickButtonForDialogLayout);
             DialogLayoutTable[47] =
-                (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&BltUnSLunisolarCalendar);
+                (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&AddPickButtonForDialogLayout);
             DialogLayoutTable[48] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&ResolveMethodHandleTripleDES);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetSecondChoiceComboForDialogLayout);
             DialogLayoutTable[49] = (IntPtr)(delegate*<string[]>) (&GetChoiceNames);
             DialogLayoutTable[50] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&AddSurrogateSystemOperator);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetItemChoiceComboForDialogLayout);
             DialogLayoutTable[51] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&InheritOnlyIsApplicationTrustedToRun);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetCountBoxForDialogLayout);
             DialogLayoutTable[52] =
-                (IntPtr)(delegate*<TextBox>) (&removeReflectionOnlyAssemblyResolveGuidAttribute);
+                (IntPtr)(delegate*<TextBox>) (&NewFreeTextBoxForDialogLayout);
             DialogLayoutTable[53] =
-                (IntPtr)(delegate*<OptionsDialog, TextBox>) (&AsyncWorkItemgetAceFlags);
+                (IntPtr)(delegate*<OptionsDialog, TextBox>) (&GetFreeTextBoxForDialogLayout);
             DialogLayoutTable[54] =
-                (IntPtr)(delegate*<Control, int, void>) (&EmailCMSFILEWRITABLETYPEAPPLICATIONDATA);
+                (IntPtr)(delegate*<Control, int, void>) (&SetFreeTextLeftForDialogLayout);
             DialogLayoutTable[55] =
-                (IntPtr)(delegate*<Control, int, void>) (&setPathDiscoveryTypeDependencyAttribute);
+                (IntPtr)(delegate*<Control, int, void>) (&SetFreeTextTopForDialogLayout);
             DialogLayoutTable[56] =
-                (IntPtr)(delegate*<Control, int, void>) (&MarkUsedResourceTableMappingEntryFieldId);
+                (IntPtr)(delegate*<Control, int, void>) (&SetFreeTextWidthForDialogLayout);
             DialogLayoutTable[57] = (IntPtr)(delegate*<object, nint, EventHandler>)
-                &getIdentityObjectWriteAttributes;
+                &MakeTextHandlerForDialogLayout;
             DialogLayoutTable[58] =
-                (IntPtr)(delegate*<Control, EventHandler, void>) (&BUILDNUMBERsetUI);
+                (IntPtr)(delegate*<Control, EventHandler, void>) (&AddFreeTextChangedForDialogLayout);
             DialogLayoutTable[59] =
-                (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&AllClipboardIsNaN);
+                (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&AddFreeTextBoxForDialogLayout);
             DialogLayoutTable[60] = (IntPtr)(delegate*<string[]>) (&GetOrderModeNamesForLayout);
             DialogLayoutTable[61] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&KeyContainerNamegetDigestMethod);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetOrderModeComboForDialogLayout);
             DialogLayoutTable[62] = (IntPtr)(delegate*<OptionsDialog, string, int, int, int, CheckBox>)
-                &ClearCachedDataBeq;
+                &CreateCheckBoxForDialogLayout;
             DialogLayoutTable[63] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&MyComputerRawAcl);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetDisablesItemChoiceCheckForDialogLayout);
             DialogLayoutTable[64] =
-                (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&FavoritesgetMessageId);
+                (IntPtr)(delegate*<Control.ControlCollection, Control, void>) (&AddControlForDialogLayout);
             DialogLayoutTable[65] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&TicksSystemCollectionsConcurrentProducerConsumerCollectionDebugView);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetAutoMeasureCheckForDialogLayout);
             DialogLayoutTable[66] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&ITypeLibExporterNotifySinkIDLFLAGFRETVAL);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetMeasuredSizeBoxForDialogLayout);
             DialogLayoutTable[67] =
                 (IntPtr)(delegate*<string[]>) (&GetKindNamesForLayout);
             DialogLayoutTable[68] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&CountedUtfStringgetDateTime);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetKindComboForDialogLayout);
             DialogLayoutTable[69] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetMethodSignatureTYPEFLAGFNONEXTENSIBLE);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetOutputSizeBox1ForDialogLayout);
             DialogLayoutTable[70] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&BINDPTRIIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICAL);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetOutputSizeBox2ForDialogLayout);
             DialogLayoutTable[71] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&StringArrayDeviceClaims);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetOutputCheck1ForDialogLayout);
             DialogLayoutTable[72] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&setReturnValueOrdinalComparer);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetOutputCheck2ForDialogLayout);
             DialogLayoutTable[73] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&EnumApplicationPrivateFilesRegistryPermissionAttribute);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetOutputModeComboForDialogLayout);
             DialogLayoutTable[74] = (IntPtr)(delegate*<OptionsDialog, string, int, int, int, Label>)
-                &ArrayDecodeHexString;
+                &CreateInfoLabelForDialogLayout;
             DialogLayoutTable[75] =
-                (IntPtr)(delegate*<OptionsDialog, Label>) (&NonSpacingMarkFUNCFLAGFRESTRICTED);
+                (IntPtr)(delegate*<OptionsDialog, Label>) (&GetInfoLineForDialogLayout);
             DialogLayoutTable[76] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&SetOnInvokeMresSafeSerializationEventArgs);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetFlagCheck1ForDialogLayout);
             DialogLayoutTable[77] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&UseHebrewParsingIdnMapping);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetFlagCheck2ForDialogLayout);
             DialogLayoutTable[78] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&AppDomainHandleReservedMask);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetFlagCheck3ForDialogLayout);
             DialogLayoutTable[79] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&SetLastAccessTimePureAttribute);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetFlagCheck4ForDialogLayout);
             DialogLayoutTable[80] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetScopePropsWaitingForActivation);
-            DialogLayoutTable[81] = (IntPtr)(delegate*<Label>) (&setCertificateOtherArray);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetFlagCheck5ForDialogLayout);
+            DialogLayoutTable[81] = (IntPtr)(delegate*<Label>) (&NewStatusLineForDialogLayout);
             DialogLayoutTable[82] =
-                (IntPtr)(delegate*<OptionsDialog, Label>) (&GetArrayMethodTokenBStr);
+                (IntPtr)(delegate*<OptionsDialog, Label>) (&GetStatusLineForDialogLayout);
             DialogLayoutTable[83] =
-                (IntPtr)(delegate*<Control, int, void>) (&ImplgetManagedThreadId);
+                (IntPtr)(delegate*<Control, int, void>) (&SetStatusLeftForDialogLayout);
             DialogLayoutTable[84] =
-                (IntPtr)(delegate*<Control, int, void>) (&IMessageSinkCMSCOMSERVERFLAG);
+                (IntPtr)(delegate*<Control, int, void>) (&SetStatusTopForDialogLayout);
             DialogLayoutTable[85] =
-                (IntPtr)(delegate*<Control, int, void>) (&ClientSendTTT);
+                (IntPtr)(delegate*<Control, int, void>) (&SetStatusWidthForDialogLayout);
             DialogLayoutTable[86] =
-                (IntPtr)(delegate*<Control, int, void>) (&setFaultCodeHexadecimal);
+                (IntPtr)(delegate*<Control, int, void>) (&SetStatusHeightForDialogLayout);
             DialogLayoutTable[87] =
-                (IntPtr)(delegate*<int, int, int, Color>) (&AsymmetricKeyExchangeDeformatterCharSetAuto);
+                (IntPtr)(delegate*<int, int, int, Color>) (&MakeStatusColorForDialogLayout);
             DialogLayoutTable[88] =
-                (IntPtr)(delegate*<Control, Color, void>) (&Abstractencoder);
+                (IntPtr)(delegate*<Control, Color, void>) (&SetStatusForeColorForDialogLayout);
             DialogLayoutTable[89] =
-                (IntPtr)(delegate*<int, int, int, Color>) (&ITypeInfoGetEnvironmentVariables);
+                (IntPtr)(delegate*<int, int, int, Color>) (&MakeOkColorForDialogLayout);
             DialogLayoutTable[90] = (IntPtr)(delegate*<object, nint, EventHandler>)
-                &UnmanagedMarshalRequireDashes;
+                &MakeButtonHandlerForDialogLayout;
             DialogLayoutTable[91] =
-                (IntPtr)(delegate*<OptionsDialog, string, int, int, int, Color, EventHandler, Button>) (&UnverifiableCodeAttributesetCodeBase);
+                (IntPtr)(delegate*<OptionsDialog, string, int, int, int, Color, EventHandler, Button>) (&CreateBottomButtonForDialogLayout);
             DialogLayoutTable[92] =
-                (IntPtr)(delegate*<OptionsDialog, Button>) (&SetNativeFunctiongetDriveType);
+                (IntPtr)(delegate*<OptionsDialog, Button>) (&GetResetButtonForDialogLayout);
             DialogLayoutTable[93] =
-                (IntPtr)(delegate*<OptionsDialog, Button>) (&TimerQueueTimerNewLine);
-            DialogLayoutTable[94] = (IntPtr)(delegate*<Color>) (&PayloadgetEventHandle);
+                (IntPtr)(delegate*<OptionsDialog, Button>) (&GetOkButtonForDialogLayout);
+            DialogLayoutTable[94] = (IntPtr)(delegate*<Color>) (&GetEmptyColorForDialogLayout);
             DialogLayoutTable[95] =
-                (IntPtr)(delegate*<OptionsDialog, Button>) (&SubtractApplicationStateDisposition);
+                (IntPtr)(delegate*<OptionsDialog, Button>) (&GetCancelButtonForDialogLayout);
             DialogLayoutTable[96] =
-                (IntPtr)(delegate*<Form, IButtonControl, void>) (&LinuxFormatInt);
+                (IntPtr)(delegate*<Form, IButtonControl, void>) (&SetAcceptButtonForDialogLayout);
             DialogLayoutTable[97] =
-                (IntPtr)(delegate*<Form, IButtonControl, void>) (&CreateDecryptorgetAuthenticationType);
+                (IntPtr)(delegate*<Form, IButtonControl, void>) (&SetCancelButtonForDialogLayout);
         }
 
 
-        private static object GetPropertiesForNewContextGetRuntimeFields(int a, int b)
+        private static object MakeClientSizeForDialogLayout(int a, int b)
         {
             return new Size(a, b);
         }
 
-        private static void SoapLanguageClose(TrackBar a, int b)
+        private static void SetSliderLargeChangeForDialogLayout(TrackBar a, int b)
         {
             a.LargeChange = b;
         }
 
-        private static CheckBox GetScopePropsWaitingForActivation(OptionsDialog a)
+        private static CheckBox GetFlagCheck5ForDialogLayout(OptionsDialog a)
         {
             return a.FlagCheck5;
         }
 
-        private static void AssemblyEvidenceCreateEphemeralKey(TrackBar a, int b)
+        private static void SetSliderSmallChangeForDialogLayout(TrackBar a, int b)
         {
             a.SmallChange = b;
         }
 
-        private static string FGetUniqueObjectForIUnknown(string a, string b, string c)
+        private static string AppendErrorForDialogRefresh(string a, string b, string c)
         {
             return a + b + c;
         }
 
-        private static CheckBox ProgIdRedirectionEntryGetEventProps(OptionsDialog a)
+        private static CheckBox GetDisablesItemChoiceCheckForDialogReadBack(OptionsDialog a)
         {
             return a.DisablesItemChoiceCheck;
         }
@@ -900,65 +900,65 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static double
-            CrossContextChannelChangePermissions(AutoCadPlugin.Settings
+            ReadBasePointZForDialogRefresh(AutoCadPlugin.Settings
                 a)
         {
             return a.FileNameDefineVersionInfoResource;
         }
 
-        private static int getElementCountSETDEFAULTVALUES(ListControl a)
+        private static int GetItemChoiceIndexForDialogReadBack(ListControl a)
         {
             return a.SelectedIndex;
         }
 
-        private static void CreateFromBinaryFormCultureNotFoundException(OptionsDialog a)
+        private static void UpdateInfoLineAfterDialogLoad(OptionsDialog a)
         {
             a.UpdateInfoLine();
         }
 
-        private static NumericUpDown RegisteredChannelListCOMServerImplementedClsid(OptionsDialog a)
+        private static NumericUpDown GetOutputSizeBox2ForDialogLoad(OptionsDialog a)
         {
             return a.OutputSizeBox2;
         }
 
-        private static void ReadOnlyDictionaryKeyCollectiongetIdentity(Control a, int b)
+        private static void SetSliderTopForDialogLayout(Control a, int b)
         {
             a.Top = b;
         }
 
-        private static void IsByRefsetChangeAccessControl(Control.ControlCollection a, Control b)
+        private static void AddSizeBoxForDialogLayout(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
 
-        private static void SafeLsaLogonProcessHandleReadCache(Form a, FormBorderStyle b)
+        private static void SetBorderStyleForDialogLayout(Form a, FormBorderStyle b)
         {
             a.FormBorderStyle = b;
         }
 
-        private static ComboBox ConstructorInfoClt(OptionsDialog a)
+        private static ComboBox GetOrderModeComboForDialogReadBack(OptionsDialog a)
         {
             return a.OrderModeCombo;
         }
 
         private static double
-            setViewAndModifyITrackingHandler(AutoCadPlugin.Settings
+            ReadSecondPointXForDialogRefresh(AutoCadPlugin.Settings
                 a)
         {
             return a.LocalServerInitialLeaseTime;
         }
 
-        private static int getWindowWidthIsReadOnlyAttribute(List<LayoutWorkItem> a)
+        private static int CountItemsForDialogReadBack(List<LayoutWorkItem> a)
         {
             return a.Count;
         }
 
-        private static NumericUpDown ITypeLibImporterNotifySinkCheckSubTreePermission(OptionsDialog a)
+        private static NumericUpDown GetMeasuredSizeBoxForDialogReadBack(OptionsDialog a)
         {
             return a.MeasuredSizeBox;
         }
 
-        private static int StrongNameIdentityPermissionsetHandle(int a, int b)
+        private static int MaxIndexForDialogLoad(int a, int b)
         {
             return Math.Max(a, b);
         }
@@ -973,52 +973,52 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // order, the initial selection does not reach the handler.
             ComboFactoryTable = new IntPtr[10];
             ComboFactoryTable[0] = (IntPtr)(delegate*<ComboBox>)
-                &RuntimeEventInfoZoneIdentityPermissionAttribute;
+                &NewDialogCombo;
             ComboFactoryTable[1] =
-                (IntPtr)(delegate*<Control, int, void>) (&BindToFieldReadToEndAsyncd);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogComboLeft);
             ComboFactoryTable[2] =
-                (IntPtr)(delegate*<Control, int, void>) (&ConsoleCancelEventHandlerIReferenceArray);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogComboTop);
             ComboFactoryTable[3] =
-                (IntPtr)(delegate*<Control, int, void>) (&EvidenceLockHolderCodePageDataFileHeader);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogComboWidth);
             // DropDownList allows only the listed items. DropDown also accepts typed text, in
             // which case SelectedIndex can be -1 while Text is non-empty.
             ComboFactoryTable[4] =
-                (IntPtr)(delegate*<ComboBox, ComboBoxStyle, void>) (&PausingCMSSECTIONIDCATEGORYINSTANCESECTION);
+                (IntPtr)(delegate*<ComboBox, ComboBoxStyle, void>) (&SetDialogComboDropDownStyle);
             ComboFactoryTable[5] = (IntPtr)(delegate*<ComboBox, ComboBox.ObjectCollection>)
-                &MetadataSectionDescriptionDataUnmanagedMemoryStreamWrapper;
+                &GetDialogComboItems;
             ComboFactoryTable[6] =
-                (IntPtr)(delegate*<ComboBox.ObjectCollection, object[], void>) (&ArithmeticExceptionGetCorrespondingKind);
+                (IntPtr)(delegate*<ComboBox.ObjectCollection, object[], void>) (&AddDialogComboItems);
             ComboFactoryTable[7] =
-                (IntPtr)(delegate*<ListControl, int, void>) (&TryRemoveTypeBuilderInstantiation);
+                (IntPtr)(delegate*<ListControl, int, void>) (&SetDialogComboSelectedIndex);
             ComboFactoryTable[8] = (IntPtr)(delegate*<object, nint, EventHandler>)
-                &FuncgetBuild;
+                &MakeDialogComboHandler;
             ComboFactoryTable[9] =
-                (IntPtr)(delegate*<ComboBox, EventHandler, void>) (&getAsyncResultSYSTEMINFO);
+                (IntPtr)(delegate*<ComboBox, EventHandler, void>) (&AddDialogComboSelectionChanged);
         }
 
-        private static NumericUpDown BgeUnBinaryArrayTypeEnum()
+        private static NumericUpDown NewDialogSpinBox()
         {
             return new NumericUpDown();
         }
 
-        private static ComboBox HelpLinkEventSection(OptionsDialog a)
+        private static ComboBox GetFirstChoiceComboForDialogReadBack(OptionsDialog a)
         {
             return a.FirstChoiceCombo;
         }
 
         private static double
-            RegistryViewgetStructuralComparer(AutoCadPlugin.Settings
+            ReadOutputSize1SettingForDialogLoad(AutoCadPlugin.Settings
                 a)
         {
             return a.MVarReleaseComObject;
         }
 
-        private static string getFormatterAlgorithmSessionMask(LayoutPreview a)
+        private static string GetPreviewErrorForDialogRefresh(LayoutPreview a)
         {
             return a.PreviewErrorText;
         }
 
-        private static Label NonSpacingMarkFUNCFLAGFRESTRICTED(OptionsDialog a)
+        private static Label GetInfoLineForDialogLayout(OptionsDialog a)
         {
             return a.InfoLine;
         }
@@ -1027,71 +1027,71 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         /// Compares known-colour identity and name as well as the ARGB value, so two visually equal
         /// colours can still differ.
         /// </summary>
-        private static bool UndefinedVisibleToAllHosts(Color a, Color b)
+        private static bool DialogButtonColorsDiffer(Color a, Color b)
         {
             return a != b;
         }
 
-        private static bool CalendarAlgorithmTypeProcessorFallbackListValid(
+        private static bool ReadFlag1SettingForDialogLoad(
             AutoCadPlugin.Settings a)
         {
             return a.setReturnValueGetHeaders;
         }
 
-        private static double AceQualifierGenerateAssemblyEvidence(LayoutPlan a)
+        private static double GetCoveredAreaForDialogRefresh(LayoutPlan a)
         {
             return a.CoveredArea;
         }
 
         private static double
-            capacityIsByRef(AutoCadPlugin.Settings a)
+            ReadShareSettingForDialogLoad(AutoCadPlugin.Settings a)
         {
             return a.ThrowIfCancellationRequestedVTR;
         }
 
-        private static string IsInheritedMessageDictionary(
+        private static string ReadKindSettingForDialogLoad(
             AutoCadPlugin.Settings a)
         {
             return a.GetRequestStreamIndexOf;
         }
 
-        private static NumericUpDown getCoClassReRegisterForFinalize(OptionsDialog a)
+        private static NumericUpDown GetSizeBox2ForDialogReadBack(OptionsDialog a)
         {
             return a.SizeBox2;
         }
 
-        private static DocumentCollection SortIdDeserialize()
+        private static DocumentCollection GetDocumentManagerForDialogRefresh()
         {
             return Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
         }
 
-        private static void AndHaveDate(Stopwatch a)
+        private static void StopWatchForDialogRefresh(Stopwatch a)
         {
             a.Stop();
         }
 
-        private static void BuiltInPermissionIndexCMSHASHTRANSFORMIDENTITY(Form a, bool b)
+        private static void SetMaximizeBoxForDialogLayout(Form a, bool b)
         {
             a.MaximizeBox = b;
         }
 
-        private static Color PayloadgetEventHandle()
+        private static Color GetEmptyColorForDialogLayout()
         {
             return Color.Empty;
         }
 
-        private static Stopwatch EVENTACTIVITYCTRLCREATEIDsetPercentNegativePattern()
+        private static Stopwatch StartWatchForDialogRefresh()
         {
             // The returned watch is already running.
             return Stopwatch.StartNew();
         }
 
-        private static void ConditionEscapedCodeBase(Control a, int b)
+        private static void SetDialogLabelHeight(Control a, int b)
         {
             a.Height = b;
         }
 
-        private static void AllClipboardIsNaN(Control.ControlCollection a, Control b)
+        private static void AddFreeTextBoxForDialogLayout(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
@@ -1099,28 +1099,28 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         /// <summary>
         /// Ordinal and case-sensitive, and two nulls compare equal.
         /// </summary>
-        private static bool setSelfAffectingProcessMgmtIsWaitNotificationRequired(string a, string b)
+        private static bool IsSameKindForDialogLoad(string a, string b)
         {
             return a == b;
         }
 
-        private static Document KeyAlgorithmFinalReleaseComObject(DocumentCollection a)
+        private static Document GetActiveDocumentForDialogRefresh(DocumentCollection a)
         {
             // Null when no drawing is open, so callers must handle that case.
             return a.MdiActiveDocument;
         }
 
-        private static void InfoMarshalDirectiveException(Control a, int b)
+        private static void SetSliderWidthForDialogLayout(Control a, int b)
         {
             a.Width = b;
         }
 
-        private static void setHashNamesetTask(Control a, int b)
+        private static void SetDialogSpinBoxTop(Control a, int b)
         {
             a.Top = b;
         }
 
-        private static EventHandler RegisterObjectParamIdentifierAuthority(object a, nint b)
+        private static EventHandler MakePickHandlerForDialogLayout(object a, nint b)
         {
             // Activator.CreateInstance on a delegate type with (object, IntPtr) runs the
             // delegate's (object, native int) constructor, the same one C# uses for a method
@@ -1129,30 +1129,30 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return (EventHandler)Activator.CreateInstance(typeof(EventHandler), a, (IntPtr)b);
         }
 
-        private static bool MessageSmugglerUseAttribute(
+        private static bool HasSecondPointSettingForDialogRefresh(
             AutoCadPlugin.Settings a)
         {
             return a.setMonthDayPatternCMSCOMSERVERFLAG;
         }
 
-        private static Button OtherNotAssignedTokenPrimaryGroup()
+        private static Button NewDialogButton()
         {
             return new Button();
         }
 
-        private static void FormatWithParameterHasFalseValue(OptionsDialog a,
+        private static void ReadControlsForDialogRefresh(OptionsDialog a,
             AutoCadPlugin.Settings b)
         {
             a.ReadDialogControlsIntoSettings(b);
         }
 
-        private static void IMessageSinkCMSCOMSERVERFLAG(Control a, int b)
+        private static void SetStatusTopForDialogLayout(Control a, int b)
         {
             a.Top = b;
         }
 
         private static double
-            BuiltinPerformanceMonitoringUsersSidgetKeyName(AutoCadPlugin.Settings
+            ReadOutputSize2SettingForDialogLoad(AutoCadPlugin.Settings
                 a)
         {
             return a.getDirectoryNamePermissionRequestEvidence;
@@ -1163,47 +1163,47 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return SharedConstants.KindNames;
         }
 
-        private static double ResourceSetTypeEntry(
+        private static double ReadSecondPointZForDialogRefresh(
             AutoCadPlugin.Settings a)
         {
             return a.setHostContextPARAMFLAG;
         }
 
-        private static NumericUpDown getAddressKindCMSSECTIONIDCATEGORYINSTANCESECTION(OptionsDialog a, int b, int c,
+        private static NumericUpDown CreateSpinBoxForDialogLayout(OptionsDialog a, int b, int c,
             int d, double e, double f, int g, double h)
         {
             return a.CreateSpinBox(b, c, d, e, f, g, h);
         }
 
-        private static NumericUpDown ExceptionObjectLinkDemand(OptionsDialog a)
+        private static NumericUpDown GetSizeBox2ForDialogLayout(OptionsDialog a)
         {
             return a.SizeBox2;
         }
 
-        private static int ConfigEventsMethodAttributes(
+        private static int ReadSizeCountSettingForDialogLoad(
             AutoCadPlugin.Settings a)
         {
             return a.ManifestFormatsThreadPoolWaitCallback;
         }
 
-        private static void RetvalReadArray(Control a, Color b)
+        private static void SetDialogButtonForeColor(Control a, Color b)
         {
             a.ForeColor = b;
         }
 
-        private static NumericUpDown FRestrictedFileSection(OptionsDialog a)
+        private static NumericUpDown GetCountBoxForDialogReadBack(OptionsDialog a)
         {
             return a.CountBox;
         }
 
-        private static void VarEnumGetComponentPayloadPath(NumericUpDown a, decimal b)
+        private static void SetSpinValueForDialogLoad(NumericUpDown a, decimal b)
         {
             // Throws ArgumentOutOfRangeException outside Minimum..Maximum. ValueChanged fires only
             // when the new value differs from the old.
             a.Value = b;
         }
 
-        private static TrackBar UseDigitPrefixInTokensTKINDMAX(OptionsDialog a)
+        private static TrackBar GetShareSliderForDialogLoad(OptionsDialog a)
         {
             return a.ShareSlider;
         }
@@ -1213,56 +1213,56 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return SharedConstants.FindTextStartingWith(a);
         }
 
-        private static void ClipboardUtcNow(Control a, Color b)
+        private static void SetBackColorForDialogLayout(Control a, Color b)
         {
             a.BackColor = b;
         }
 
-        private static decimal COREENDOFSTREAMToDateTime(NumericUpDown a)
+        private static decimal GetSpinValueForDialogReadBack(NumericUpDown a)
         {
             return a.Value;
         }
 
         private static double
-            PortableRestrictedErrorObject(AutoCadPlugin.Settings
+            ReadMeasuredSizeSettingForDialogLoad(AutoCadPlugin.Settings
                 a)
         {
             return a.ReturnXmlElementNameParallelLoopEnd;
         }
 
-        private static NumericUpDown SequentialLayoutDebuggerStepperBoundaryAttribute(OptionsDialog a)
+        private static NumericUpDown GetSizeBox1ForDialogLoad(OptionsDialog a)
         {
             return a.SizeBox1;
         }
 
-        private static Label NonVersionableAttributeRegisterChannel(OptionsDialog a, string b, int c, int d, int e)
+        private static Label CreateLabelForDialogLayout(OptionsDialog a, string b, int c, int d, int e)
         {
             return a.CreateDialogLabel(b, c, d, e);
         }
 
-        private static string StoreOperationScavengeSecond(object a)
+        private static string KindToTextForDialogReadBack(object a)
         {
             // Throws NullReferenceException for a null argument, such as an empty SelectedItem.
             return a.ToString();
         }
 
-        private static bool EnumCategoryInstancesSetDynamicBase(
+        private static bool ReadOutputFlag2SettingForDialogLoad(
             AutoCadPlugin.Settings a)
         {
             return a.getIsValueCreatedICDF;
         }
 
-        private static void IgnorableSymbolBox(Form a, bool b)
+        private static void SetMinimizeBoxForDialogLayout(Form a, bool b)
         {
             a.MinimizeBox = b;
         }
 
-        private static bool AddCustomHasVarArgs(OptionsDialog a)
+        private static bool IsSyncingForDialogRefresh(OptionsDialog a)
         {
             return a.IsSyncingControls;
         }
 
-        private static int SoapAttributegetXmlNsForClrTypeWithAssembly(
+        private static int ReadOrderModeSettingForDialogLoad(
             AutoCadPlugin.Settings a)
         {
             return a.TYPEFLAGFDUALIdentityObject;
@@ -1274,53 +1274,53 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // and AutoSize.
             LabelFactoryTable = new IntPtr[9];
             LabelFactoryTable[0] =
-                (IntPtr)(delegate*<Label>) (&SyncSortedListGetRequiredCustomModifiers);
+                (IntPtr)(delegate*<Label>) (&NewDialogLabel);
             LabelFactoryTable[1] =
-                (IntPtr)(delegate*<Control, string, void>) (&EventTaskgetKeyData);
+                (IntPtr)(delegate*<Control, string, void>) (&SetDialogLabelText);
             LabelFactoryTable[2] =
-                (IntPtr)(delegate*<Control, int, void>) (&SEPDateOrOffsetReadObjectInfo);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogLabelLeft);
             LabelFactoryTable[3] =
-                (IntPtr)(delegate*<Control, int, void>) (&CMSHASHTRANSFORMIDENTITYCalendarData);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogLabelTop);
             LabelFactoryTable[4] =
-                (IntPtr)(delegate*<Control, int, void>) (&BinderPermissionSetTriple);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogLabelWidth);
             LabelFactoryTable[5] =
-                (IntPtr)(delegate*<Control, int, void>) (&ConditionEscapedCodeBase);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogLabelHeight);
             LabelFactoryTable[6] =
-                (IntPtr)(delegate*<int, int, int, Color>) (&AssemblyKeyFileAttributeNotImpersonated);
+                (IntPtr)(delegate*<int, int, int, Color>) (&MakeDialogLabelColor);
             LabelFactoryTable[7] =
-                (IntPtr)(delegate*<Control, Color, void>) (&getIsValueFaultedgetDataPointer);
+                (IntPtr)(delegate*<Control, Color, void>) (&SetDialogLabelForeColor);
             LabelFactoryTable[8] =
-                (IntPtr)(delegate*<Control, bool, void>) (&INVOKEPROPERTYGETApplicationName);
+                (IntPtr)(delegate*<Control, bool, void>) (&SetDialogLabelAutoSize);
         }
 
-        private static CheckBox setReturnValueOrdinalComparer(OptionsDialog a)
+        private static CheckBox GetOutputCheck2ForDialogLayout(OptionsDialog a)
         {
             return a.OutputCheck2;
         }
 
-        private static double EventCacheKeyEqualityComparerApplicationTrust(decimal a)
+        private static double ToDoubleForDialogReadBack(decimal a)
         {
             // Decimal to double can drop digits past about 15 to 17 significant figures. Simple
             // values such as 0.1m come through as 0.1.
             return (double)a;
         }
 
-        private static NumericUpDown SetPathListGetManagedCategoryGuid(OptionsDialog a)
+        private static NumericUpDown GetSizeBox3ForDialogLoad(OptionsDialog a)
         {
             return a.SizeBox3;
         }
 
-        private static void GetFramesComponentGuaranteesAttribute(Control a, int b)
+        private static void SetDialogCheckBoxWidth(Control a, int b)
         {
             a.Width = b;
         }
 
-        private static void getInheritedObjectTypeRaiseOnDeserializingEvent(Control a, string b)
+        private static void SetDialogCheckBoxText(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void LdcIISCIIDecoder(Control.ControlCollection a, Control b)
+        private static void AddSpacingBoxForDialogLayout(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
@@ -1331,47 +1331,47 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static double
-            DangerousReleaseScopeTree(AutoCadPlugin.Settings
+            ReadBasePointYForDialogRefresh(AutoCadPlugin.Settings
                 a)
         {
             return a.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
         }
 
-        private static object getDemandedResourcesJava(Point3d a)
+        private static object WrapPointForDialogRefresh(Point3d a)
         {
             // Wraps one point in a one-element Point3d? array and returns it as object. The caller
             // must cast it back to Point3d?[].
             return new Point3d?[] { a };
         }
 
-        private static bool IsHeldBestFitEnabled(
+        private static bool ReadFlag5SettingForDialogLoad(
             AutoCadPlugin.Settings a)
         {
             return a.FromSerializedStringSerializationObjectManager;
         }
 
-        private static TextBox ForEachStageComponent(OptionsDialog a)
+        private static TextBox GetFreeTextBoxForDialogLoad(OptionsDialog a)
         {
             return a.FreeTextBox;
         }
 
-        private static Button SubtractApplicationStateDisposition(OptionsDialog a)
+        private static Button GetCancelButtonForDialogLayout(OptionsDialog a)
         {
             return a.CancelDialogButton;
         }
 
         private static AutoCadPlugin.Settings
-            CancellationTokenAllocateBufferCreatingNewBuffers(OptionsDialog a)
+            GetSettingsForDialogLoad(OptionsDialog a)
         {
             return a.EditedSettings;
         }
 
-        private static NumericUpDown DateTimeKindIsResource(OptionsDialog a)
+        private static NumericUpDown GetOutputSizeBox1ForDialogLoad(OptionsDialog a)
         {
             return a.OutputSizeBox1;
         }
 
-        private static void IDescriptionMetadataEntryDigestMethod(Control a, int b)
+        private static void SetDialogButtonTop(Control a, int b)
         {
             a.Top = b;
         }
@@ -1380,17 +1380,17 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         /// Throws OverflowException for NaN, infinities or values beyond about 7.9e28. The result
         /// keeps at most 15 significant digits, so (decimal)0.1 is exactly 0.1m.
         /// </summary>
-        private static decimal ISectionWithStringKeyGuidParseThrowStyle(double a)
+        private static decimal ToDecimalForDialogSpinBox(double a)
         {
             return (decimal)a;
         }
 
-        private static ComboBox EnumApplicationPrivateFilesRegistryPermissionAttribute(OptionsDialog a)
+        private static ComboBox GetOutputModeComboForDialogLayout(OptionsDialog a)
         {
             return a.OutputModeCombo;
         }
 
-        private static ComboBox ChainSelectorIsDBNull(OptionsDialog a)
+        private static ComboBox GetItemChoiceComboForDialogReadBack(OptionsDialog a)
         {
             return a.ItemChoiceCombo;
         }
@@ -1401,128 +1401,128 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         }
 
         private static double
-            TypeContractsAreForFinalReleaseComObject(AutoCadPlugin.Settings
+            ReadSize1SettingForDialogLoad(AutoCadPlugin.Settings
                 a)
         {
             return a.StrongNameKeyDeleteIReadOnlyDictionary;
         }
 
         private static double
-            SetGroupsetURI(AutoCadPlugin.Settings a)
+            ReadSpacingSettingForDialogLoad(AutoCadPlugin.Settings a)
         {
             return a.rgdispidNamedArgsCurrentDirectory;
         }
 
-        private static CheckBox RemoveFullTrustAssemblyConvU(OptionsDialog a)
+        private static CheckBox GetFlagCheck3ForDialogLoad(OptionsDialog a)
         {
             return a.FlagCheck3;
         }
 
-        private static void SetObjectUriForMarshalCharTypeInfo(Control a, int b)
+        private static void SetDialogGroupWidth(Control a, int b)
         {
             a.Width = b;
         }
 
-        private static double getThreadStateAssemblyReferenceDependentAssemblyHashValueSize(
+        private static double ReadBasePointXForDialogRefresh(
             AutoCadPlugin.Settings a)
         {
             return a.NegGetNextArg;
         }
 
-        private static NumericUpDown EnumerateSubKeysCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGINSTALL(OptionsDialog a)
+        private static NumericUpDown GetOutputSizeBox2ForDialogReadBack(OptionsDialog a)
         {
             return a.OutputSizeBox2;
         }
 
-        private static NumericUpDown KeyContainerNameInterfaceMethods(OptionsDialog a)
+        private static NumericUpDown GetSpacingBoxForDialogLayout(OptionsDialog a)
         {
             return a.SpacingBox;
         }
 
-        private static void IEnumSTORECATEGORYFixedSizeList(NumericUpDown a, int b)
+        private static void SetDialogSpinBoxDecimalPlaces(NumericUpDown a, int b)
         {
             // DecimalPlaces must be 0 to 99, or ArgumentOutOfRangeException is thrown.
             a.DecimalPlaces = b;
         }
 
-        private static NumericUpDown getIIDGuidDefinitionIdentity(OptionsDialog a)
+        private static NumericUpDown GetSizeBox3ForDialogReadBack(OptionsDialog a)
         {
             return a.SizeBox3;
         }
 
-        private static Label setCertificateOtherArray()
+        private static Label NewStatusLineForDialogLayout()
         {
             return new Label();
         }
 
-        private static void PropagationFlagsResourceWriter(Control a, string b)
+        private static void SetDialogButtonText(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static Button SetNativeFunctiongetDriveType(OptionsDialog a)
+        private static Button GetResetButtonForDialogLayout(OptionsDialog a)
         {
             return a.ResetDialogButton;
         }
 
-        private static CheckBox getIsConstructorRectArray(OptionsDialog a)
+        private static CheckBox GetFlagCheck1ForDialogLoad(OptionsDialog a)
         {
             return a.FlagCheck1;
         }
 
-        private static GroupBox GenericAceReadInt(OptionsDialog a, string b, int c, int d, int e, int f)
+        private static GroupBox CreateGroupForDialogLayout(OptionsDialog a, string b, int c, int d, int e, int f)
         {
             return a.CreateGroupFrame(b, c, d, e, f);
         }
 
-        private static void AssemblyReferenceDependentAssemblyGetArg(Control a, int b)
+        private static void SetDialogCheckBoxLeft(Control a, int b)
         {
             a.Left = b;
         }
 
-        private static void CancelFullGCNotificationgetCer(Control a, string b)
+        private static void SetFormTextForDialogLayout(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static Font ClipboardToByteArray(string a, float b)
+        private static Font MakeFontForDialogLayout(string a, float b)
         {
             return new Font(a, b);
         }
 
-        private static LayoutWorkItem SegmentSetDynamicBase(
+        private static LayoutWorkItem GetItemAtForDialogReadBack(
             List<LayoutWorkItem> a, int b)
         {
             // Throws ArgumentOutOfRangeException when the index is negative or not below Count.
             return a[b];
         }
 
-        private static void getKeyContainerNameAllData(Control a, int b)
+        private static void SetDialogSpinBoxLeft(Control a, int b)
         {
             a.Left = b;
         }
 
-        private static void StringBuilderCacheFile(Control a, string b)
+        private static void SetStatusTextForDialogRefresh(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static bool ReadBytesSystemAcl(LayoutPlan a)
+        private static bool HasLayoutForDialogRefresh(LayoutPlan a)
         {
             return a.HasLayout;
         }
 
-        private static NumericUpDown IContributeDynamicSinkSecurityBindingRedirects(OptionsDialog a)
+        private static NumericUpDown GetSizeBox1ForDialogReadBack(OptionsDialog a)
         {
             return a.SizeBox1;
         }
 
-        private static void ConsoleCancelEventHandlerIReferenceArray(Control a, int b)
+        private static void SetDialogComboTop(Control a, int b)
         {
             a.Top = b;
         }
 
-        private static bool WriteToUnderlyingStreamAsyncdUseLeapYearMonth(
+        private static bool ReadOutputFlag1SettingForDialogLoad(
             AutoCadPlugin.Settings a)
         {
             return a.XmlNamespaceAssemblyTargetedPatchBandAttribute;
@@ -1547,76 +1547,76 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // ArgumentOutOfRangeException below 1. Tick runs on the UI thread, so its handler can
             // touch controls directly.
             DialogConstructorTable[5] =
-                (IntPtr)(delegate*<Timer, int, void>) (&WellKnownGroupgetInitialLeaseTime);
+                (IntPtr)(delegate*<Timer, int, void>) (&SetDialogPreviewTimerInterval);
             DialogConstructorTable[6] = (IntPtr)(delegate*<object, nint, EventHandler>)
-                &RSAParametersEnvironmentPermissionAttribute;
+                &MakeDialogPreviewTimerHandler;
             DialogConstructorTable[7] = (IntPtr)(delegate*<Timer, EventHandler, void>)
-                &WorldAuthorityLastSubNodeType;
+                &AddDialogPreviewTimerTick;
             DialogConstructorTable[8] =
                 (IntPtr)(delegate*<OptionsDialog, void>) (&RunBuildDialogLayout);
             DialogConstructorTable[9] =
                 (IntPtr)(delegate*<OptionsDialog, void>) (&RunLoadSettingsIntoControls);
         }
 
-        private static void FailedAccessbodyWithEverything(Control a, int b)
+        private static void SetDialogGroupLeft(Control a, int b)
         {
             a.Left = b;
         }
 
-        private static ComboBox HexBinaryConsoleApplication(OptionsDialog a)
+        private static ComboBox GetSecondChoiceComboForDialogLoad(OptionsDialog a)
         {
             return a.SecondChoiceCombo;
         }
 
-        private static TextBox AsyncWorkItemgetAceFlags(OptionsDialog a)
+        private static TextBox GetFreeTextBoxForDialogLayout(OptionsDialog a)
         {
             return a.FreeTextBox;
         }
 
-        private static void CMSHASHTRANSFORMIDENTITYCalendarData(Control a, int b)
+        private static void SetDialogLabelTop(Control a, int b)
         {
             a.Top = b;
         }
 
-        private static CheckBox StringArrayDeviceClaims(OptionsDialog a)
+        private static CheckBox GetOutputCheck1ForDialogLayout(OptionsDialog a)
         {
             return a.OutputCheck1;
         }
 
-        private static ComboBox CountedUtfStringgetDateTime(OptionsDialog a)
+        private static ComboBox GetKindComboForDialogLayout(OptionsDialog a)
         {
             return a.KindCombo;
         }
 
-        private static bool ConvertHexDigitRead(
+        private static bool ReadFlag4SettingForDialogLoad(
             AutoCadPlugin.Settings a)
         {
             return a.ShadowCopyFilesGetTagForElement;
         }
 
-        private static Control.ControlCollection MetadataSectionKeyInfoElementSetNativeFunction(Control a)
+        private static Control.ControlCollection GetControlsForDialogLayout(Control a)
         {
             return a.Controls;
         }
 
-        private static Color IsCanceledsetSelfAffectingProcessMgmt()
+        private static Color GetEmptyDialogButtonColor()
         {
             return Color.Empty;
         }
 
-        private static string ECBMajorVersion(
+        private static string ReadFreeTextSettingForDialogLoad(
             AutoCadPlugin.Settings a)
         {
             return a.IsUsedUpCSTRMarshaler;
         }
 
-        private static bool FileWritableTypeProgramFilesX(
+        private static bool ReadFirstChoiceSettingForDialogLoad(
             AutoCadPlugin.Settings a)
         {
             return a.ReadAttributesSetStateMachine;
         }
 
-        private static bool NumLockOngetApproximateSize(
+        private static bool ReadFlag2SettingForDialogLoad(
             AutoCadPlugin.Settings a)
         {
             return a.EnumCategoriesNewEnum;
@@ -1627,50 +1627,50 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.DialogPreviewTimer;
         }
 
-        private static string SignedFileGetKeyList(System.Exception a)
+        private static string GetExceptionMessageForDialogRefresh(System.Exception a)
         {
             return a.Message;
         }
 
-        private static EventHandler RSAParametersEnvironmentPermissionAttribute(object a, nint b)
+        private static EventHandler MakeDialogPreviewTimerHandler(object a, nint b)
         {
             return (EventHandler)Activator.CreateInstance(typeof(EventHandler), a, (IntPtr)b);
         }
 
-        private static void GetAttributeIDynamicMessageSink(Control a, int b)
+        private static void SetDialogGroupHeight(Control a, int b)
         {
             a.Height = b;
         }
 
-        private static NumericUpDown ReadBufferAsyncdgetManifestFlags(OptionsDialog a)
+        private static NumericUpDown GetMeasuredSizeBoxForDialogLoad(OptionsDialog a)
         {
             return a.MeasuredSizeBox;
         }
 
-        private static void GenerateHashAsymmetricKeyExchangeFormatter(Control a, int b)
+        private static void SetDialogCheckBoxTop(Control a, int b)
         {
             a.Top = b;
         }
 
-        private static Button EnablePropertyFCanCreate(OptionsDialog a, string b, int c, int d, int e, Color f,
+        private static Button CreatePickButtonForDialogLayout(OptionsDialog a, string b, int c, int d, int e, Color f,
             EventHandler g)
         {
             return a.CreateDialogButton(b, c, d, e, f, g);
         }
 
-        private static void ReleaseWriterLockCMSASSEMBLYDEPLOYMENTFLAGMAPFILEEXTENSIONS(UpDownBase a,
+        private static void SetDialogSpinBoxTextAlign(UpDownBase a,
             HorizontalAlignment b)
         {
             // Aligns only the text inside the edit box, not the up/down arrows.
             a.TextAlign = b;
         }
 
-        private static void LinuxFormatInt(Form a, IButtonControl b)
+        private static void SetAcceptButtonForDialogLayout(Form a, IButtonControl b)
         {
             a.AcceptButton = b;
         }
 
-        private static CheckBox AppDomainHandleReservedMask(OptionsDialog a)
+        private static CheckBox GetFlagCheck3ForDialogLayout(OptionsDialog a)
         {
             return a.FlagCheck3;
         }
@@ -1682,40 +1682,40 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // CheckedChanged subscription.
             CheckBoxFactoryTable = new IntPtr[8];
             CheckBoxFactoryTable[0] =
-                (IntPtr)(delegate*<CheckBox>) (&FormatterAssemblyStyleContractFailedEventArgs);
+                (IntPtr)(delegate*<CheckBox>) (&NewDialogCheckBox);
             CheckBoxFactoryTable[1] =
-                (IntPtr)(delegate*<Control, string, void>) (&getInheritedObjectTypeRaiseOnDeserializingEvent);
+                (IntPtr)(delegate*<Control, string, void>) (&SetDialogCheckBoxText);
             CheckBoxFactoryTable[2] =
-                (IntPtr)(delegate*<Control, int, void>) (&AssemblyReferenceDependentAssemblyGetArg);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogCheckBoxLeft);
             CheckBoxFactoryTable[3] =
-                (IntPtr)(delegate*<Control, int, void>) (&GenerateHashAsymmetricKeyExchangeFormatter);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogCheckBoxTop);
             CheckBoxFactoryTable[4] =
-                (IntPtr)(delegate*<Control, int, void>) (&GetFramesComponentGuaranteesAttribute);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogCheckBoxWidth);
             CheckBoxFactoryTable[5] =
-                (IntPtr)(delegate*<Control, int, void>) (&pvReservedgetIdentityAuthority);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogCheckBoxHeight);
             CheckBoxFactoryTable[6] = (IntPtr)(delegate*<object, nint, EventHandler>)
-                &GetGetMethodSuspendRequested;
+                &MakeDialogCheckBoxHandler;
             CheckBoxFactoryTable[7] =
-                (IntPtr)(delegate*<CheckBox, EventHandler, void>) (&HandlerOffsetSetWindowPosition);
+                (IntPtr)(delegate*<CheckBox, EventHandler, void>) (&AddDialogCheckBoxCheckedChanged);
         }
 
-        private static bool TokenRestrictedUserClaimAttributesFileLoadException(CheckBox a)
+        private static bool IsCheckedForDialogReadBack(CheckBox a)
         {
             return a.Checked;
         }
 
-        private static ComboBox ArraySegmentIsField(OptionsDialog a)
+        private static ComboBox GetKindComboForDialogReadBack(OptionsDialog a)
         {
             return a.KindCombo;
         }
 
-        private static void TryParseTaskCompleted(TrackBar a, EventHandler b)
+        private static void AddSliderValueChangedForDialogLayout(TrackBar a, EventHandler b)
         {
             // TrackBar.ValueChanged fires for code writes to Value as well as for dragging.
             a.ValueChanged += b;
         }
 
-        private static void EventTaskgetKeyData(Control a, string b)
+        private static void SetDialogLabelText(Control a, string b)
         {
             a.Text = b;
         }
@@ -1725,105 +1725,105 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.Stop();
         }
 
-        private static object getIsNetFxLegacySecurityPolicypwcsName(ComboBox a)
+        private static object GetSelectedKindForDialogReadBack(ComboBox a)
         {
             // Null when nothing is selected.
             return a.SelectedItem;
         }
 
-        private static void CdfIdentityParseFlags(Form a, FormStartPosition b)
+        private static void SetStartPositionForDialogLayout(Form a, FormStartPosition b)
         {
             // Ignored once the form has been shown.
             a.StartPosition = b;
         }
 
-        private static ComboBox AddSurrogateSystemOperator(OptionsDialog a)
+        private static ComboBox GetItemChoiceComboForDialogLayout(OptionsDialog a)
         {
             return a.ItemChoiceCombo;
         }
 
-        private static string LdelemRefFUNCFLAGFDEFAULTBIND(LayoutPlan a)
+        private static string GetResultMessageForDialogRefresh(LayoutPlan a)
         {
             return a.PlanFailureMessage;
         }
 
-        private static ComboBox ResolveMethodHandleTripleDES(OptionsDialog a)
+        private static ComboBox GetSecondChoiceComboForDialogLayout(OptionsDialog a)
         {
             return a.SecondChoiceCombo;
         }
 
-        private static double CLRSurrogateEntryIgnoreVisibility(
+        private static double ReadSecondPointYForDialogRefresh(
             AutoCadPlugin.Settings a)
         {
             return a.ICustomPropertyProviderImplASSEMBLYFLAGSSAFEREFLECTION;
         }
 
-        private static string VTSTREAMJoin(Control a)
+        private static string GetTextForDialogReadBack(Control a)
         {
             return a.Text;
         }
 
-        private static void BltUnSLunisolarCalendar(Control.ControlCollection a, Control b)
+        private static void AddPickButtonForDialogLayout(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
 
-        private static NumericUpDown InheritOnlyIsApplicationTrustedToRun(OptionsDialog a)
+        private static NumericUpDown GetCountBoxForDialogLayout(OptionsDialog a)
         {
             return a.CountBox;
         }
 
-        private static ComboBox KeyContainerNamegetDigestMethod(OptionsDialog a)
+        private static ComboBox GetOrderModeComboForDialogLayout(OptionsDialog a)
         {
             return a.OrderModeCombo;
         }
 
-        private static long ToXmlTokenizerStringBlock(Stopwatch a)
+        private static long GetElapsedMsForDialogRefresh(Stopwatch a)
         {
             // Keeps growing until Stop is called, and is frozen after it.
             return a.ElapsedMilliseconds;
         }
 
-        private static LayoutSeries IUnknownOtherSymbol(LayoutPlan a)
+        private static LayoutSeries GetSeriesForDialogRefresh(LayoutPlan a)
         {
             return a.PlanSeries;
         }
 
-        private static bool RegistryValueKindBindingFlags(
+        private static bool ReadSecondChoiceSettingForDialogLoad(
             AutoCadPlugin.Settings a)
         {
             return a.GetSingleIConnectionPoint;
         }
 
-        private static bool DeclaringTypeAllowParentheses(
+        private static bool ReadDisablesItemChoiceSettingForDialogLoad(
             AutoCadPlugin.Settings a)
         {
             return a.getModuleHandleHasIdentities;
         }
 
-        private static void WorldAuthorityLastSubNodeType(Timer a, EventHandler b)
+        private static void AddDialogPreviewTimerTick(Timer a, EventHandler b)
         {
             // Tick += adds a handler. Attaching the same handler twice makes it run twice per
             // tick.
             a.Tick += b;
         }
 
-        private static void UIPermissionAttributeUCOMIPersistFile(Control a, Color b)
+        private static void SetDialogButtonBackColor(Control a, Color b)
         {
             a.BackColor = b;
         }
 
-        private static LayoutPreview ReleaseAssemblyPathwVarFlags(OptionsDialog a)
+        private static LayoutPreview GetTransientPreviewForDialogRefresh(OptionsDialog a)
         {
             return a.TransientPreview;
         }
 
-        private static CheckBox ReadToEndAsynclpstrSchema(OptionsDialog a)
+        private static CheckBox GetAutoMeasureCheckForDialogReadBack(OptionsDialog a)
         {
             return a.AutoMeasureCheck;
         }
 
-        private static ComboBox JapaneseLunisolarCalendarSTORECATEGORYSUBCATEGORY(OptionsDialog a, int b, int c, int d,
+        private static ComboBox CreateComboForDialogLayout(OptionsDialog a, int b, int c, int d,
             string[] e)
         {
             return a.CreateDropDown(b, c, d, e);
@@ -1837,157 +1837,157 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // up too: Minimum 150 on a fresh box gives Maximum 150 and Value 150.
             SpinBoxFactoryTable = new IntPtr[12];
             SpinBoxFactoryTable[0] =
-                (IntPtr)(delegate*<NumericUpDown>) (&BgeUnBinaryArrayTypeEnum);
+                (IntPtr)(delegate*<NumericUpDown>) (&NewDialogSpinBox);
             SpinBoxFactoryTable[1] =
-                (IntPtr)(delegate*<Control, int, void>) (&getKeyContainerNameAllData);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogSpinBoxLeft);
             SpinBoxFactoryTable[2] = (IntPtr)(delegate*<Control, int, void>)
-                &setHashNamesetTask;
+                &SetDialogSpinBoxTop;
             SpinBoxFactoryTable[3] =
-                (IntPtr)(delegate*<Control, int, void>) (&EndBufferedArrayManifestRunner);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogSpinBoxWidth);
             SpinBoxFactoryTable[4] = (IntPtr)(delegate*<double, decimal>)
-                &ISectionWithStringKeyGuidParseThrowStyle;
+                &ToDecimalForDialogSpinBox;
             SpinBoxFactoryTable[5] =
-                (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&IMapViewToIReadOnlyDictionaryAdapterEra);
+                (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&SetDialogSpinBoxMinimum);
             SpinBoxFactoryTable[6] =
-                (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&InternalCallGetAssemblyName);
+                (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&SetDialogSpinBoxMaximum);
             SpinBoxFactoryTable[7] =
-                (IntPtr)(delegate*<NumericUpDown, int, void>) (&IEnumSTORECATEGORYFixedSizeList);
+                (IntPtr)(delegate*<NumericUpDown, int, void>) (&SetDialogSpinBoxDecimalPlaces);
             SpinBoxFactoryTable[8] =
-                (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&InterfaceMarshalerAllowDecimalPoint);
+                (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&SetDialogSpinBoxIncrement);
             SpinBoxFactoryTable[9] =
-                (IntPtr)(delegate*<UpDownBase, HorizontalAlignment, void>) (&ReleaseWriterLockCMSASSEMBLYDEPLOYMENTFLAGMAPFILEEXTENSIONS);
+                (IntPtr)(delegate*<UpDownBase, HorizontalAlignment, void>) (&SetDialogSpinBoxTextAlign);
             SpinBoxFactoryTable[10] = (IntPtr)(delegate*<object, nint, EventHandler>)
-                &SoapMonthDayISTOREENUMFILESFLAGS;
+                &MakeDialogSpinBoxHandler;
             SpinBoxFactoryTable[11] =
-                (IntPtr)(delegate*<NumericUpDown, EventHandler, void>) (&GuidTypeInfoIMPLTYPEFLAGFDEFAULTVTABLE);
+                (IntPtr)(delegate*<NumericUpDown, EventHandler, void>) (&AddDialogSpinBoxValueChanged);
         }
 
-        private static GroupBox DangerousAddRefBaseStream()
+        private static GroupBox NewDialogGroup()
         {
             return new GroupBox();
         }
 
-        private static NumericUpDown ApplicationNameValueDEFAULT(OptionsDialog a)
+        private static NumericUpDown GetShareBoxForDialogReadBack(OptionsDialog a)
         {
             return a.ShareBox;
         }
 
-        private static void pvReservedgetIdentityAuthority(Control a, int b)
+        private static void SetDialogCheckBoxHeight(Control a, int b)
         {
             a.Height = b;
         }
 
-        private static string getIsAutoClassExpiration(string a, string b)
+        private static string AppendElapsedForDialogRefresh(string a, string b)
         {
             return a + b;
         }
 
-        private static void InvalidOleVariantTypeExceptionDisplayName(Control a, string b)
+        private static void SetFreeTextForDialogLoad(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void GuidTypeInfoIMPLTYPEFLAGFDEFAULTVTABLE(NumericUpDown a, EventHandler b)
+        private static void AddDialogSpinBoxValueChanged(NumericUpDown a, EventHandler b)
         {
             // ValueChanged fires for code writes and spin clicks alike.
             a.ValueChanged += b;
         }
 
-        private static TrackBar setKeepAliveGetHashFromAssemblyFile()
+        private static TrackBar NewShareSliderForDialogLayout()
         {
             return new TrackBar();
         }
 
-        private static Button UnverifiableCodeAttributesetCodeBase(OptionsDialog a, string b, int c, int d, int e,
+        private static Button CreateBottomButtonForDialogLayout(OptionsDialog a, string b, int c, int d, int e,
             Color f, EventHandler g)
         {
             return a.CreateDialogButton(b, c, d, e, f, g);
         }
 
-        private static CheckBox getWindowTopOSINFOARRAY(OptionsDialog a)
+        private static CheckBox GetOutputCheck2ForDialogLoad(OptionsDialog a)
         {
             return a.OutputCheck2;
         }
 
-        private static Color PacketLdftn(int a, int b, int c)
+        private static Color MakeBackColorForDialogLayout(int a, int b, int c)
         {
             return Color.FromArgb(a, b, c);
         }
 
-        private static EventHandler SoapMonthDayISTOREENUMFILESFLAGS(object a, nint b)
+        private static EventHandler MakeDialogSpinBoxHandler(object a, nint b)
         {
             return (EventHandler)Activator.CreateInstance(typeof(EventHandler), a, (IntPtr)b);
         }
 
-        private static void GetRuntimeInterfaceAsIntPtrsetTag(Control.ControlCollection a, Control b)
+        private static void AddShareControlForDialogLayout(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
 
-        private static List<LayoutWorkItem> DesktopDirectorysetOpcode(OptionsDialog a)
+        private static List<LayoutWorkItem> GetItemsForDialogReadBack(OptionsDialog a)
         {
             return a.LayoutItems;
         }
 
-        private static void RegistryPermissionAttributeAdministrator(Control a, string b)
+        private static void SetDialogGroupText(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void getAsyncResultSYSTEMINFO(ComboBox a, EventHandler b)
+        private static void AddDialogComboSelectionChanged(ComboBox a, EventHandler b)
         {
             // SelectedIndexChanged fires for code-driven selection too, not only for the user.
             a.SelectedIndexChanged += b;
         }
 
-        private static void opSubtractiongetEncodingName(LayoutPreview a)
+        private static void ClearTransientPreviewForDialogRefresh(LayoutPreview a)
         {
             a.ClearPreview();
         }
 
-        private static NumericUpDown BINDPTRIIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICAL(OptionsDialog a)
+        private static NumericUpDown GetOutputSizeBox2ForDialogLayout(OptionsDialog a)
         {
             return a.OutputSizeBox2;
         }
 
-        private static void InternalCallGetAssemblyName(NumericUpDown a, decimal b)
+        private static void SetDialogSpinBoxMaximum(NumericUpDown a, decimal b)
         {
             // If the new Maximum is below Minimum, Minimum is lowered to match. Value is pulled
             // down if it falls above.
             a.Maximum = b;
         }
 
-        private static void FavoritesgetMessageId(Control.ControlCollection a, Control b)
+        private static void AddControlForDialogLayout(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
 
-        private static CheckBox UseHebrewParsingIdnMapping(OptionsDialog a)
+        private static CheckBox GetFlagCheck2ForDialogLayout(OptionsDialog a)
         {
             return a.FlagCheck2;
         }
 
-        private static void PausingCMSSECTIONIDCATEGORYINSTANCESECTION(ComboBox a, ComboBoxStyle b)
+        private static void SetDialogComboDropDownStyle(ComboBox a, ComboBoxStyle b)
         {
             a.DropDownStyle = b;
         }
 
-        private static CheckBox AddOnLoopTimer(OptionsDialog a)
+        private static CheckBox GetFlagCheck4ForDialogLoad(OptionsDialog a)
         {
             return a.FlagCheck4;
         }
 
-        private static TextBox removeReflectionOnlyAssemblyResolveGuidAttribute()
+        private static TextBox NewFreeTextBoxForDialogLayout()
         {
             return new TextBox();
         }
 
-        private static void SEPDateOrOffsetReadObjectInfo(Control a, int b)
+        private static void SetDialogLabelLeft(Control a, int b)
         {
             a.Left = b;
         }
 
-        private static NumericUpDown getPartialTrustVisibilityLevelBlock(OptionsDialog a)
+        private static NumericUpDown GetShareBoxForDialogLoad(OptionsDialog a)
         {
             return a.ShareBox;
         }
@@ -2003,171 +2003,171 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             SchedulePreviewTable[3] = (IntPtr)(delegate*<Timer, void>) (&StartPreviewTimer);
         }
 
-        private static void setFaultCodeHexadecimal(Control a, int b)
+        private static void SetStatusHeightForDialogLayout(Control a, int b)
         {
             a.Height = b;
         }
 
-        private static void UtcIsInvalid(TrackBar a, int b)
+        private static void SetSliderValueForDialogLoad(TrackBar a, int b)
         {
             // TrackBar.Value throws ArgumentOutOfRangeException outside Minimum..Maximum.
             a.Value = b;
         }
 
-        private static double GetIDispatchForObjectGetGeneration(double a, double b, double c)
+        private static double ClampSpinValueForDialogLoad(double a, double b, double c)
         {
             return ClampToRange(a, b, c);
         }
 
-        private static CheckBox ILogicalThreadAffinativeISymbolWriter(OptionsDialog a)
+        private static CheckBox GetFlagCheck3ForDialogReadBack(OptionsDialog a)
         {
             return a.FlagCheck3;
         }
 
-        private static void ClientSendTTT(Control a, int b)
+        private static void SetStatusWidthForDialogLayout(Control a, int b)
         {
             a.Width = b;
         }
 
-        private static int ManifestEtwIsContextOK(
+        private static int ReadCountSettingForDialogLoad(
             AutoCadPlugin.Settings a)
         {
             return a.WindowsOnlyCulturesLeftToRightOverride;
         }
 
-        private static ComboBox startIndexAdministerIsolatedStorageByUser(OptionsDialog a)
+        private static ComboBox GetItemChoiceComboForDialogLoad(OptionsDialog a)
         {
             return a.ItemChoiceCombo;
         }
 
-        private static Color SourceValidBuffer(int a, int b, int c)
+        private static Color MakePickColorForDialogLayout(int a, int b, int c)
         {
             return Color.FromArgb(a, b, c);
         }
 
-        private static void BUILDNUMBERsetUI(Control a, EventHandler b)
+        private static void AddFreeTextChangedForDialogLayout(Control a, EventHandler b)
         {
             // TextChanged fires on every keystroke and on every code write to Text.
             a.TextChanged += b;
         }
 
-        private static Color AssemblyKeyFileAttributeNotImpersonated(int a, int b, int c)
+        private static Color MakeDialogLabelColor(int a, int b, int c)
         {
             return Color.FromArgb(a, b, c);
         }
 
-        private static int EnclosingMarkParallelLoopBegin(LayoutSeries a)
+        private static int GetSeriesColumnsForDialogRefresh(LayoutSeries a)
         {
             return a.SeriesColumnCount;
         }
 
-        private static NumericUpDown StringSortSafeFileHandle(OptionsDialog a)
+        private static NumericUpDown GetSizeCountBoxForDialogReadBack(OptionsDialog a)
         {
             return a.SizeCountBox;
         }
 
-        private static CheckBox AddNonscalarBestFitMask(OptionsDialog a)
+        private static CheckBox GetOutputCheck2ForDialogReadBack(OptionsDialog a)
         {
             return a.OutputCheck2;
         }
 
-        private static Color AsymmetricKeyExchangeDeformatterCharSetAuto(int a, int b, int c)
+        private static Color MakeStatusColorForDialogLayout(int a, int b, int c)
         {
             return Color.FromArgb(a, b, c);
         }
 
-        private static CheckBox BStrWrappergetMethodName(OptionsDialog a)
+        private static CheckBox GetFlagCheck4ForDialogReadBack(OptionsDialog a)
         {
             return a.FlagCheck4;
         }
 
-        private static CheckBox ImplementedClsidGetArguments(OptionsDialog a)
+        private static CheckBox GetFlagCheck5ForDialogLoad(OptionsDialog a)
         {
             return a.FlagCheck5;
         }
 
-        private static EventHandler UnmanagedMarshalRequireDashes(object a, nint b)
+        private static EventHandler MakeButtonHandlerForDialogLayout(object a, nint b)
         {
             return (EventHandler)Activator.CreateInstance(typeof(EventHandler), a, (IntPtr)b);
         }
 
-        private static TextBox DeclaredPropertiesLoggerId(OptionsDialog a)
+        private static TextBox GetFreeTextBoxForDialogReadBack(OptionsDialog a)
         {
             return a.FreeTextBox;
         }
 
-        private static CheckBox MyComputerRawAcl(OptionsDialog a)
+        private static CheckBox GetDisablesItemChoiceCheckForDialogLayout(OptionsDialog a)
         {
             return a.DisablesItemChoiceCheck;
         }
 
-        private static NumericUpDown InTypeMaskConvertTimeToUtc(OptionsDialog a)
+        private static NumericUpDown GetSpacingBoxForDialogReadBack(OptionsDialog a)
         {
             return a.SpacingBox;
         }
 
-        private static void GetDeclaredNestedTypePrivateBinPathProbeValue(Form a, Size b)
+        private static void SetClientSizeForDialogLayout(Form a, Size b)
         {
             // Sets the inside area. The border and title bar are added on top of it.
             a.ClientSize = b;
         }
 
-        private static CheckBox varkindgetImageRuntimeVersion(OptionsDialog a)
+        private static CheckBox GetFlagCheck5ForDialogReadBack(OptionsDialog a)
         {
             return a.FlagCheck5;
         }
 
-        private static Color CollapsedPOLICYNOTIFICATION()
+        private static Color GetWhiteDialogButtonTextColor()
         {
             return Color.White;
         }
 
-        private static Control.ControlCollection SerializationEventsCachePrivateBinPath(Control a)
+        private static Control.ControlCollection GetSizeGroupControlsForDialogLayout(Control a)
         {
             return a.Controls;
         }
 
-        private static Label GetArrayMethodTokenBStr(OptionsDialog a)
+        private static Label GetStatusLineForDialogLayout(OptionsDialog a)
         {
             return a.DialogStatusLine;
         }
 
-        private static bool ArraySingleStringoptions(DisposableWrapper a, DisposableWrapper b)
+        private static bool WrappersEqualForDialogRefresh(DisposableWrapper a, DisposableWrapper b)
         {
             return a == b;
         }
 
-        private static NumericUpDown SparseFileUnicodeDataHeader(OptionsDialog a)
+        private static NumericUpDown GetSpacingBoxForDialogLoad(OptionsDialog a)
         {
             return a.SpacingBox;
         }
 
-        private static ComboBox getSignaturedwReserved(OptionsDialog a)
+        private static ComboBox GetOutputModeComboForDialogReadBack(OptionsDialog a)
         {
             return a.OutputModeCombo;
         }
 
-        private static CheckBox getNextSpinWillYieldSetAccessRule(OptionsDialog a)
+        private static CheckBox GetFlagCheck2ForDialogLoad(OptionsDialog a)
         {
             return a.FlagCheck2;
         }
 
-        private static void EndBufferedArrayManifestRunner(Control a, int b)
+        private static void SetDialogSpinBoxWidth(Control a, int b)
         {
             a.Width = b;
         }
 
-        private static void ImplgetManagedThreadId(Control a, int b)
+        private static void SetStatusLeftForDialogLayout(Control a, int b)
         {
             a.Left = b;
         }
 
-        private static CheckBox SwapMethodBodygetPss(OptionsDialog a)
+        private static CheckBox GetAutoMeasureCheckForDialogLoad(OptionsDialog a)
         {
             return a.AutoMeasureCheck;
         }
 
-        private static string TypeLimitingDeserializationBinderIComparer(string a, object[] b)
+        private static string FormatStatusForDialogRefresh(string a, object[] b)
         {
             // Throws FormatException if the format names a placeholder beyond the arguments, for
             // example "{3}" with three values.
@@ -2179,47 +2179,47 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.IsSyncingControls;
         }
 
-        private static int BinaryArrayNonSerializedAttribute(string a)
+        private static int GetKindTextLengthForDialogLoad(string a)
         {
             // Throws NullReferenceException for a null string.
             return a.Length;
         }
 
-        private static EventHandler ValuesArglist(object a, nint b)
+        private static EventHandler MakeShareBoxHandlerForDialogLayout(object a, nint b)
         {
             return (EventHandler)Activator.CreateInstance(typeof(EventHandler), a, (IntPtr)b);
         }
 
-        private static void DefineDynamicModuleIDeploymentMetadataEntry(CheckBox a, bool b)
+        private static void SetCheckedForDialogLoad(CheckBox a, bool b)
         {
             // Raises CheckedChanged when the value actually changes.
             a.Checked = b;
         }
 
-        private static void AssignDelegatetypeName(Control a, EventHandler b)
+        private static void AddDialogButtonClick(Control a, EventHandler b)
         {
             a.Click += b;
         }
 
-        private static int HResultExceptionMarshalerBinaryUtil(decimal a)
+        private static int ToIntForDialogReadBack(decimal a)
         {
             // Decimal to int truncates toward zero: 2.9m gives 2 and -2.9m gives -2. Anything
             // outside the Int32 range throws OverflowException.
             return (int)a;
         }
 
-        private static int ManualResetgetPropagationFlags(
+        private static int CountCellsForDialogRefresh(
             List<LayoutCell> a)
         {
             return a.Count;
         }
 
-        private static CheckBox BinaryCrossAppDomainStringComEventsInfo(OptionsDialog a)
+        private static CheckBox GetOutputCheck1ForDialogLoad(OptionsDialog a)
         {
             return a.OutputCheck1;
         }
 
-        private static void AuthenticatedUserSidCos(Control a, int b)
+        private static void SetDialogButtonWidth(Control a, int b)
         {
             a.Width = b;
         }
@@ -2231,7 +2231,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.CopyForEditing();
         }
 
-        private static TrackBar OrdinalCleanUpManagedData(OptionsDialog a)
+        private static TrackBar GetShareSliderForDialogLayout(OptionsDialog a)
         {
             return a.ShareSlider;
         }
@@ -2242,81 +2242,81 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // Group box table: create, Text, Left, Top, Width, Height.
             GroupFactoryTable = new IntPtr[6];
             GroupFactoryTable[0] =
-                (IntPtr)(delegate*<GroupBox>) (&DangerousAddRefBaseStream);
+                (IntPtr)(delegate*<GroupBox>) (&NewDialogGroup);
             GroupFactoryTable[1] = (IntPtr)(delegate*<Control, string, void>)
-                &RegistryPermissionAttributeAdministrator;
+                &SetDialogGroupText;
             GroupFactoryTable[2] =
-                (IntPtr)(delegate*<Control, int, void>) (&FailedAccessbodyWithEverything);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogGroupLeft);
             GroupFactoryTable[3] =
-                (IntPtr)(delegate*<Control, int, void>) (&GCLargeObjectHeapCompactionModeSystemThreadingSpinLockDebugView);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogGroupTop);
             GroupFactoryTable[4] =
-                (IntPtr)(delegate*<Control, int, void>) (&SetObjectUriForMarshalCharTypeInfo);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogGroupWidth);
             GroupFactoryTable[5] =
-                (IntPtr)(delegate*<Control, int, void>) (&GetAttributeIDynamicMessageSink);
+                (IntPtr)(delegate*<Control, int, void>) (&SetDialogGroupHeight);
         }
 
-        private static int AlreadyInProgressDigestAuthenticationSid(LayoutSeries a)
+        private static int GetSeriesRowsForDialogRefresh(LayoutSeries a)
         {
             return a.SeriesRowCount;
         }
 
-        private static ComboBox IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICALGuest(OptionsDialog a)
+        private static ComboBox GetSecondChoiceComboForDialogReadBack(OptionsDialog a)
         {
             return a.SecondChoiceCombo;
         }
 
-        private static EventHandler FuncgetBuild(object a, nint b)
+        private static EventHandler MakeDialogComboHandler(object a, nint b)
         {
             return (EventHandler)Activator.CreateInstance(typeof(EventHandler), a, (IntPtr)b);
         }
 
-        private static void getIsValueFaultedgetDataPointer(Control a, Color b)
+        private static void SetDialogLabelForeColor(Control a, Color b)
         {
             a.ForeColor = b;
         }
 
-        private static ComboBox NotSupportedExceptionBCLDebug(OptionsDialog a)
+        private static ComboBox GetOutputModeComboForDialogLoad(OptionsDialog a)
         {
             return a.OutputModeCombo;
         }
 
-        private static void BindToFieldReadToEndAsyncd(Control a, int b)
+        private static void SetDialogComboLeft(Control a, int b)
         {
             a.Left = b;
         }
 
-        private static void setAuthenticatedGetStandardSandbox(Control a, int b)
+        private static void SetSliderHeightForDialogLayout(Control a, int b)
         {
             a.Height = b;
         }
 
         private static List<LayoutCell>
-            TaskWaitBeginTrackingServices(LayoutPlan a)
+            GetCellsForDialogRefresh(LayoutPlan a)
         {
             return a.PlanCells;
         }
 
-        private static double FoundYearPatternFlagIDefinitionIdentity(double a, double b, double c)
+        private static double ClampSliderValueForDialogLoad(double a, double b, double c)
         {
             return ClampToRange(a, b, c);
         }
 
-        private static bool FUNCFLAGFUSESGETLASTERRORToDecimal(string a)
+        private static bool IsEmptyTextForDialogRefresh(string a)
         {
             return string.IsNullOrEmpty(a);
         }
 
-        private static NumericUpDown INormalizeForIsolatedStorageEventRegistrationTokenTable(OptionsDialog a)
+        private static NumericUpDown GetSizeBox1ForDialogLayout(OptionsDialog a)
         {
             return a.SizeBox1;
         }
 
-        private static void RemotingConfigHandlerIsOutputRedirected(TrackBar a, int b)
+        private static void SetSliderTickFrequencyForDialogLayout(TrackBar a, int b)
         {
             a.TickFrequency = b;
         }
 
-        private static CheckBox FormatterAssemblyStyleContractFailedEventArgs()
+        private static CheckBox NewDialogCheckBox()
         {
             return new CheckBox();
         }
@@ -2326,75 +2326,75 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             a.LoadSettingsIntoControls();
         }
 
-        private static void Abstractencoder(Control a, Color b)
+        private static void SetStatusForeColorForDialogLayout(Control a, Color b)
         {
             a.ForeColor = b;
         }
 
-        private static EventHandler getIdentityObjectWriteAttributes(object a, nint b)
+        private static EventHandler MakeTextHandlerForDialogLayout(object a, nint b)
         {
             return (EventHandler)Activator.CreateInstance(typeof(EventHandler), a, (IntPtr)b);
         }
 
-        private static List<LayoutWorkItem> NoRootDirectoryITuple(OptionsDialog a)
+        private static List<LayoutWorkItem> GetItemsForDialogRefresh(OptionsDialog a)
         {
             return a.LayoutItems;
         }
 
-        private static EventHandler GetGetMethodSuspendRequested(object a, nint b)
+        private static EventHandler MakeDialogCheckBoxHandler(object a, nint b)
         {
             return (EventHandler)Activator.CreateInstance(typeof(EventHandler), a, (IntPtr)b);
         }
 
-        private static NumericUpDown SpinLockFastPathFailedResourceManagerCaseInsensitiveResourceStreamLookupSucceeded(
+        private static NumericUpDown GetOutputSizeBox1ForDialogReadBack(
             OptionsDialog a)
         {
             return a.OutputSizeBox1;
         }
 
         private static bool
-            AssemblyReferenceDependentAssemblyDescriptionAllocateBufferCreatingNewBuffers(CheckBox a)
+            IsItemChoiceDisabledForDialogReadBack(CheckBox a)
         {
             return a.Checked;
         }
 
-        private static CheckBox getArgumentTypeResourceTypeCode(OptionsDialog a)
+        private static CheckBox GetFlagCheck1ForDialogReadBack(OptionsDialog a)
         {
             return a.FlagCheck1;
         }
 
-        private static void InterfaceMarshalerAllowDecimalPoint(NumericUpDown a, decimal b)
+        private static void SetDialogSpinBoxIncrement(NumericUpDown a, decimal b)
         {
             // A negative Increment throws ArgumentOutOfRangeException.
             a.Increment = b;
         }
 
-        private static int SiteServerAuthorityIsHideBySig(int a, int b)
+        private static int MinIndexForDialogLoad(int a, int b)
         {
             return Math.Min(a, b);
         }
 
-        private static void PardortaRexvokeEndNMToken(Control a, Font b)
+        private static void SetFontForDialogLayout(Control a, Font b)
         {
             a.Font = b;
         }
 
-        private static void GetInspectableArrayMillisecond(Control.ControlCollection a, Control b)
+        private static void AddModeControlForDialogLayout(Control.ControlCollection a, Control b)
         {
             a.Add(b);
         }
 
-        private static Color ITypeInfoGetEnvironmentVariables(int a, int b, int c)
+        private static Color MakeOkColorForDialogLayout(int a, int b, int c)
         {
             return Color.FromArgb(a, b, c);
         }
 
-        private static void ArithmeticExceptionGetCorrespondingKind(ComboBox.ObjectCollection a, object[] b)
+        private static void AddDialogComboItems(ComboBox.ObjectCollection a, object[] b)
         {
             a.AddRange(b);
         }
 
-        private static void setPathDiscoveryTypeDependencyAttribute(Control a, int b)
+        private static void SetFreeTextTopForDialogLayout(Control a, int b)
         {
             a.Top = b;
         }
@@ -2404,7 +2404,7 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.DialogPreviewTimer;
         }
 
-        private static Label SyncSortedListGetRequiredCustomModifiers()
+        private static Label NewDialogLabel()
         {
             return new Label();
         }
@@ -2414,17 +2414,17 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return SharedConstants.KindNames;
         }
 
-        private static Label ALIASPEFileEvidenceFactory(OptionsDialog a)
+        private static Label GetStatusLineForDialogRefresh(OptionsDialog a)
         {
             return a.DialogStatusLine;
         }
 
-        private static NumericUpDown DisablePrivateReflectionAttributeConsoleCancelEventArgs(OptionsDialog a)
+        private static NumericUpDown GetSizeCountBoxForDialogLayout(OptionsDialog a)
         {
             return a.SizeCountBox;
         }
 
-        private static void getChannelUrisIsAnsiClass(Control a, int b)
+        private static void SetSliderLeftForDialogLayout(Control a, int b)
         {
             a.Left = b;
         }
@@ -2438,120 +2438,120 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // sets Enabled.
             ReadControlsTable = new IntPtr[41];
             ReadControlsTable[0] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&IContributeDynamicSinkSecurityBindingRedirects);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetSizeBox1ForDialogReadBack);
             ReadControlsTable[1] =
-                (IntPtr)(delegate*<NumericUpDown, decimal>) (&COREENDOFSTREAMToDateTime);
+                (IntPtr)(delegate*<NumericUpDown, decimal>) (&GetSpinValueForDialogReadBack);
             ReadControlsTable[2] = (IntPtr)(delegate*<decimal, double>)
-                &EventCacheKeyEqualityComparerApplicationTrust;
+                &ToDoubleForDialogReadBack;
             ReadControlsTable[3] = (IntPtr)(delegate*<OptionsDialog, NumericUpDown>)
-                &getCoClassReRegisterForFinalize;
+                &GetSizeBox2ForDialogReadBack;
             ReadControlsTable[4] = (IntPtr)(delegate*<OptionsDialog, NumericUpDown>)
-                &getIIDGuidDefinitionIdentity;
+                &GetSizeBox3ForDialogReadBack;
             ReadControlsTable[5] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&StringSortSafeFileHandle);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetSizeCountBoxForDialogReadBack);
             ReadControlsTable[6] =
-                (IntPtr)(delegate*<decimal, int>) (&HResultExceptionMarshalerBinaryUtil);
+                (IntPtr)(delegate*<decimal, int>) (&ToIntForDialogReadBack);
             ReadControlsTable[7] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&InTypeMaskConvertTimeToUtc);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetSpacingBoxForDialogReadBack);
             ReadControlsTable[8] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&ApplicationNameValueDEFAULT);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetShareBoxForDialogReadBack);
             ReadControlsTable[9] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&HelpLinkEventSection);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetFirstChoiceComboForDialogReadBack);
             ReadControlsTable[10] =
-                (IntPtr)(delegate*<ListControl, int>) (&GetOtherMethodsgetCreationTime);
+                (IntPtr)(delegate*<ListControl, int>) (&GetSelectedIndexForDialogReadBack);
             ReadControlsTable[11] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGCANONICALGuest);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetSecondChoiceComboForDialogReadBack);
             ReadControlsTable[12] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&ConstructorInfoClt);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetOrderModeComboForDialogReadBack);
             ReadControlsTable[13] = (IntPtr)(delegate*<OptionsDialog, CheckBox>)
-                &ProgIdRedirectionEntryGetEventProps;
+                &GetDisablesItemChoiceCheckForDialogReadBack;
             ReadControlsTable[14] = (IntPtr)(delegate*<CheckBox, bool>)
-                &TokenRestrictedUserClaimAttributesFileLoadException;
+                &IsCheckedForDialogReadBack;
             ReadControlsTable[15] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&FRestrictedFileSection);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetCountBoxForDialogReadBack);
             ReadControlsTable[16] =
-                (IntPtr)(delegate*<OptionsDialog, TextBox>) (&DeclaredPropertiesLoggerId);
+                (IntPtr)(delegate*<OptionsDialog, TextBox>) (&GetFreeTextBoxForDialogReadBack);
             ReadControlsTable[17] =
-                (IntPtr)(delegate*<Control, string>) (&VTSTREAMJoin);
+                (IntPtr)(delegate*<Control, string>) (&GetTextForDialogReadBack);
             ReadControlsTable[18] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&ReadToEndAsynclpstrSchema);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetAutoMeasureCheckForDialogReadBack);
             ReadControlsTable[19] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&ITypeLibImporterNotifySinkCheckSubTreePermission);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetMeasuredSizeBoxForDialogReadBack);
             ReadControlsTable[20] = (IntPtr)(delegate*<OptionsDialog, ComboBox>)
-                &ArraySegmentIsField;
+                &GetKindComboForDialogReadBack;
             ReadControlsTable[21] = (IntPtr)(delegate*<ComboBox, object>)
-                &getIsNetFxLegacySecurityPolicypwcsName;
+                &GetSelectedKindForDialogReadBack;
             ReadControlsTable[22] = (IntPtr)(delegate*<object, string>)
-                &StoreOperationScavengeSecond;
+                &KindToTextForDialogReadBack;
             ReadControlsTable[23] =
                 (IntPtr)(delegate*<string, string>) (&ExpandKindText);
             ReadControlsTable[24] = (IntPtr)(delegate*<OptionsDialog, NumericUpDown>)
-                &SpinLockFastPathFailedResourceManagerCaseInsensitiveResourceStreamLookupSucceeded;
+                &GetOutputSizeBox1ForDialogReadBack;
             ReadControlsTable[25] = (IntPtr)(delegate*<OptionsDialog, NumericUpDown>)
-                &EnumerateSubKeysCMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGINSTALL;
+                &GetOutputSizeBox2ForDialogReadBack;
             ReadControlsTable[26] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&lpvarValuegetMayLeakOnAbort);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetOutputCheck1ForDialogReadBack);
             ReadControlsTable[27] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&AddNonscalarBestFitMask);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetOutputCheck2ForDialogReadBack);
             ReadControlsTable[28] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&getSignaturedwReserved);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetOutputModeComboForDialogReadBack);
             ReadControlsTable[29] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&getArgumentTypeResourceTypeCode);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetFlagCheck1ForDialogReadBack);
             ReadControlsTable[30] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&IsPrefixWindowObject);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetFlagCheck2ForDialogReadBack);
             ReadControlsTable[31] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&ILogicalThreadAffinativeISymbolWriter);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetFlagCheck3ForDialogReadBack);
             ReadControlsTable[32] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&BStrWrappergetMethodName);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetFlagCheck4ForDialogReadBack);
             ReadControlsTable[33] =
-                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&varkindgetImageRuntimeVersion);
+                (IntPtr)(delegate*<OptionsDialog, CheckBox>) (&GetFlagCheck5ForDialogReadBack);
             ReadControlsTable[34] =
-                (IntPtr)(delegate*<OptionsDialog, List<LayoutWorkItem>>) (&DesktopDirectorysetOpcode);
+                (IntPtr)(delegate*<OptionsDialog, List<LayoutWorkItem>>) (&GetItemsForDialogReadBack);
             ReadControlsTable[35] = (IntPtr)(delegate*<
-                List<LayoutWorkItem>, int, LayoutWorkItem>) (&SegmentSetDynamicBase);
+                List<LayoutWorkItem>, int, LayoutWorkItem>) (&GetItemAtForDialogReadBack);
             ReadControlsTable[36] =
-                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&ChainSelectorIsDBNull);
+                (IntPtr)(delegate*<OptionsDialog, ComboBox>) (&GetItemChoiceComboForDialogReadBack);
             ReadControlsTable[37] =
-                (IntPtr)(delegate*<ListControl, int>) (&getElementCountSETDEFAULTVALUES);
+                (IntPtr)(delegate*<ListControl, int>) (&GetItemChoiceIndexForDialogReadBack);
             ReadControlsTable[38] =
-                (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&getWindowWidthIsReadOnlyAttribute);
+                (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&CountItemsForDialogReadBack);
             ReadControlsTable[39] = (IntPtr)
-                (delegate*<CheckBox, bool>) (&AssemblyReferenceDependentAssemblyDescriptionAllocateBufferCreatingNewBuffers);
+                (delegate*<CheckBox, bool>) (&IsItemChoiceDisabledForDialogReadBack);
             ReadControlsTable[40] =
-                (IntPtr)(delegate*<Control, bool, void>) (&FavoritesgetResolver);
+                (IntPtr)(delegate*<Control, bool, void>) (&SetItemChoiceEnabledForDialogReadBack);
         }
 
-        private static CheckBox SetOnInvokeMresSafeSerializationEventArgs(OptionsDialog a)
+        private static CheckBox GetFlagCheck1ForDialogLayout(OptionsDialog a)
         {
             return a.FlagCheck1;
         }
 
-        private static void HandlerOffsetSetWindowPosition(CheckBox a, EventHandler b)
+        private static void AddDialogCheckBoxCheckedChanged(CheckBox a, EventHandler b)
         {
             // CheckedChanged fires when code sets Checked as well as on a click.
             a.CheckedChanged += b;
         }
 
         private static double
-            opLessThansetPersistKeyInCsp(AutoCadPlugin.Settings
+            ReadSize3SettingForDialogLoad(AutoCadPlugin.Settings
                 a)
         {
             return a.setRestrictedMemberAccessOaep;
         }
 
-        private static decimal getDigestMethodMonitoringTotalAllocatedMemorySize(double a)
+        private static decimal ToDecimalForDialogLoad(double a)
         {
             // Same rules as the other double-to-decimal helpers: finite input only, at most 15
             // significant digits.
             return (decimal)a;
         }
 
-        private static NumericUpDown ITypeLibExporterNotifySinkIDLFLAGFRETVAL(OptionsDialog a)
+        private static NumericUpDown GetMeasuredSizeBoxForDialogLayout(OptionsDialog a)
         {
             return a.MeasuredSizeBox;
         }
 
-        private static bool DeferredDisposableLifetimegetXmlSegment(
+        private static bool HasBasePointSettingForDialogRefresh(
             AutoCadPlugin.Settings a)
         {
             return a.StackBehaviourPopGetRectArray;
@@ -2561,38 +2561,38 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         /// If the new Minimum exceeds Maximum, Maximum is raised to match. Value is pulled up if it
         /// falls below.
         /// </summary>
-        private static void IMapViewToIReadOnlyDictionaryAdapterEra(NumericUpDown a, decimal b)
+        private static void SetDialogSpinBoxMinimum(NumericUpDown a, decimal b)
         {
             a.Minimum = b;
         }
 
-        private static void MarkUsedResourceTableMappingEntryFieldId(Control a, int b)
+        private static void SetFreeTextWidthForDialogLayout(Control a, int b)
         {
             a.Width = b;
         }
 
-        private static CheckBox TicksSystemCollectionsConcurrentProducerConsumerCollectionDebugView(OptionsDialog a)
+        private static CheckBox GetAutoMeasureCheckForDialogLayout(OptionsDialog a)
         {
             return a.AutoMeasureCheck;
         }
 
-        private static NumericUpDown IsNullTokenStartEntity(OptionsDialog a)
+        private static NumericUpDown GetCountBoxForDialogLoad(OptionsDialog a)
         {
             return a.CountBox;
         }
 
-        private static CheckBox IsPrefixWindowObject(OptionsDialog a)
+        private static CheckBox GetFlagCheck2ForDialogReadBack(OptionsDialog a)
         {
             return a.FlagCheck2;
         }
 
-        private static void ArrayListEnumeratorGeoId(TrackBar a, int b)
+        private static void SetSliderMinimumForDialogLayout(TrackBar a, int b)
         {
             a.Minimum = b;
         }
 
         private static AutoCadPlugin.Settings
-            SupportsDaylightSavingTimeDumpStack(OptionsDialog a)
+            GetSettingsForDialogRefresh(OptionsDialog a)
         {
             return a.EditedSettings;
         }
@@ -2604,74 +2604,74 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return a.CopyForEditing();
         }
 
-        private static void INVOKEPROPERTYGETApplicationName(Control a, bool b)
+        private static void SetDialogLabelAutoSize(Control a, bool b)
         {
             // With AutoSize true a label resizes to fit its text, so a Width or Height set earlier
             // is replaced.
             a.AutoSize = b;
         }
 
-        private static void setGuidRecordDelayedFixup(NumericUpDown a, EventHandler b)
+        private static void AddShareBoxValueChangedForDialogLayout(NumericUpDown a, EventHandler b)
         {
             a.ValueChanged += b;
         }
 
-        private static EventHandler SimpleXmlFormatgetPermitOnlySetInstance(object a, nint b)
+        private static EventHandler MakeSliderHandlerForDialogLayout(object a, nint b)
         {
             return (EventHandler)Activator.CreateInstance(typeof(EventHandler), a, (IntPtr)b);
         }
 
         private static bool
-            ExecuteFileReturnParameter(AutoCadPlugin.Settings
+            ReadAutoMeasureSettingForDialogLoad(AutoCadPlugin.Settings
                 a)
         {
             return a.InterfaceMethodsByteEqualityComparer;
         }
 
-        private static void EmailCMSFILEWRITABLETYPEAPPLICATIONDATA(Control a, int b)
+        private static void SetFreeTextLeftForDialogLayout(Control a, int b)
         {
             a.Left = b;
         }
 
-        private static NumericUpDown SetURIMuiResourceTypeIdIntIntegerIds(OptionsDialog a)
+        private static NumericUpDown GetShareBoxForDialogLayout(OptionsDialog a)
         {
             return a.ShareBox;
         }
 
-        private static void TryRemoveTypeBuilderInstantiation(ListControl a, int b)
+        private static void SetDialogComboSelectedIndex(ListControl a, int b)
         {
             a.SelectedIndex = b;
         }
 
-        private static ComboBox getProgIdRedirectionSectionRemUn(OptionsDialog a)
+        private static ComboBox GetFirstChoiceComboForDialogLayout(OptionsDialog a)
         {
             return a.FirstChoiceCombo;
         }
 
-        private static ComboBox.ObjectCollection MetadataSectionDescriptionDataUnmanagedMemoryStreamWrapper(ComboBox a)
+        private static ComboBox.ObjectCollection GetDialogComboItems(ComboBox a)
         {
             return a.Items;
         }
 
-        private static ComboBox RuntimeEventInfoZoneIdentityPermissionAttribute()
+        private static ComboBox NewDialogCombo()
         {
             return new ComboBox();
         }
 
-        private static void WellKnownGroupgetInitialLeaseTime(Timer a, int b)
+        private static void SetDialogPreviewTimerInterval(Timer a, int b)
         {
             // In milliseconds; values below 1 throw ArgumentOutOfRangeException.
             a.Interval = b;
         }
 
         private static bool
-            getVariantTypeGetEventProviderName(AutoCadPlugin.Settings
+            ReadFlag3SettingForDialogLoad(AutoCadPlugin.Settings
                 a)
         {
             return a.AssemblyReferenceDependentAssemblyResourceFallbackCultureAllocateBuffer;
         }
 
-        private static void EvidenceLockHolderCodePageDataFileHeader(Control a, int b)
+        private static void SetDialogComboWidth(Control a, int b)
         {
             a.Width = b;
         }
@@ -2681,12 +2681,12 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             return new Timer();
         }
 
-        private static Func<Point3d?> RemotingAssertTaskCompleted(OptionsDialog a)
+        private static Func<Point3d?> GetDialogBasePointPicker(OptionsDialog a)
         {
             return a.BasePointPicker;
         }
 
-        private static Point3d? GetMethodBodyPrepareForExecution(OptionsDialog a, Func<Point3d?> b)
+        private static Point3d? RunDialogBasePointPicker(OptionsDialog a, Func<Point3d?> b)
         {
             return a.RunPicker(b);
         }
@@ -2695,75 +2695,75 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         /// Must be checked before Value is read, since Value on an empty nullable throws
         /// InvalidOperationException.
         /// </summary>
-        private static bool NothingNow(ref Point3d? a)
+        private static bool HasDialogBasePointPick(ref Point3d? a)
         {
             return a.HasValue;
         }
 
         private static AutoCadPlugin.Settings
-            ContractClassForAttributeDWord(OptionsDialog a)
+            GetSettingsForDialogBasePointPick(OptionsDialog a)
         {
             return a.EditedSettings;
         }
 
-        private static Point3d XmlElementEventDescriptor(ref Point3d? a)
+        private static Point3d GetDialogBasePointPickValue(ref Point3d? a)
         {
             // Throws InvalidOperationException when the nullable holds no point.
             return a.Value;
         }
 
-        private static double ProgIDReleaseApplicationPath(ref Point3d a)
+        private static double GetDialogBasePointPickX(ref Point3d a)
         {
             return a.X;
         }
 
-        private static double getMonthTXNN(ref Point3d a)
+        private static double GetDialogBasePointPickY(ref Point3d a)
         {
             return a.Y;
         }
 
-        private static double WindowsBuiltInRoleChannelSinkChain(ref Point3d a)
+        private static double GetDialogBasePointPickZ(ref Point3d a)
         {
             return a.Z;
         }
 
-        private static void DaysInMonthBytesUnknown(OptionsDialog a)
+        private static void UpdateInfoLineAfterDialogBasePointPick(OptionsDialog a)
         {
             a.UpdateInfoLine();
         }
 
-        private static void InlineTokEnsureState(OptionsDialog a)
+        private static void RefreshPreviewAfterDialogBasePointPick(OptionsDialog a)
         {
             a.RefreshDialogPreview();
         }
 
-        private static Func<List<Point3d>> SoapBaseBinaryDispose(OptionsDialog a)
+        private static Func<List<Point3d>> GetDialogPointsPicker(OptionsDialog a)
         {
             return a.PointsPicker;
         }
 
-        private static List<Point3d> SkipVisibilityChecksSign(OptionsDialog a, Func<List<Point3d>> b)
+        private static List<Point3d> RunDialogPointsPicker(OptionsDialog a, Func<List<Point3d>> b)
         {
             return a.RunPicker(b);
         }
 
         private static AutoCadPlugin.Settings
-            IsValidTextTYPEFLAGFAGGREGATABLE(OptionsDialog a)
+            GetSettingsForDialogPointsPick(OptionsDialog a)
         {
             return a.EditedSettings;
         }
 
-        private static string SurrogateHashtableSetAt(List<Point3d> a)
+        private static string FormatDialogPickedPoints(List<Point3d> a)
         {
             return GridLayout.FormatPointList(a);
         }
 
-        private static void RevertAllUseArchivableKey(OptionsDialog a)
+        private static void UpdateInfoLineAfterDialogPointsPick(OptionsDialog a)
         {
             a.UpdateInfoLine();
         }
 
-        private static void FoundDayPatternFlagWinapi(OptionsDialog a)
+        private static void RefreshPreviewAfterDialogPointsPick(OptionsDialog a)
         {
             a.RefreshDialogPreview();
         }
@@ -2775,43 +2775,43 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // settings, turn the list into text, then two form actions.
             PickPointsTable = new IntPtr[6];
             PickPointsTable[0] =
-                (IntPtr)(delegate*<OptionsDialog, Func<List<Point3d>>>) (&SoapBaseBinaryDispose);
+                (IntPtr)(delegate*<OptionsDialog, Func<List<Point3d>>>) (&GetDialogPointsPicker);
             PickPointsTable[1] = (IntPtr)(delegate*<OptionsDialog, Func<List<Point3d>>, List<Point3d>>)
-                &SkipVisibilityChecksSign;
+                &RunDialogPointsPicker;
             PickPointsTable[2] = (IntPtr)(delegate*<OptionsDialog,
-                AutoCadPlugin.Settings>) (&IsValidTextTYPEFLAGFAGGREGATABLE);
+                AutoCadPlugin.Settings>) (&GetSettingsForDialogPointsPick);
             PickPointsTable[3] = (IntPtr)(delegate*<List<Point3d>, string>)
-                &SurrogateHashtableSetAt;
+                &FormatDialogPickedPoints;
             PickPointsTable[4] =
-                (IntPtr)(delegate*<OptionsDialog, void>) (&RevertAllUseArchivableKey);
+                (IntPtr)(delegate*<OptionsDialog, void>) (&UpdateInfoLineAfterDialogPointsPick);
             PickPointsTable[5] =
-                (IntPtr)(delegate*<OptionsDialog, void>) (&FoundDayPatternFlagWinapi);
+                (IntPtr)(delegate*<OptionsDialog, void>) (&RefreshPreviewAfterDialogPointsPick);
         }
 
-        private static Func<ObjectId?> QUOTALIMITSRaiseOnSerializedEvent(OptionsDialog a)
+        private static Func<ObjectId?> GetDialogEntityPicker(OptionsDialog a)
         {
             return a.DialogEntityPicker;
         }
 
-        private static ObjectId? WorkItemVisibleOnly(OptionsDialog a, Func<ObjectId?> b)
+        private static ObjectId? RunDialogEntityPicker(OptionsDialog a, Func<ObjectId?> b)
         {
             return a.RunPicker(b);
         }
 
-        private static bool ISCIIEncodergetOaepHashAlgorithm(ref ObjectId? a)
+        private static bool HasDialogEntityPick(ref ObjectId? a)
         {
-            // Test this before ReflectionMemberAccessCleanupWorkList, which throws on an empty
+            // Test this before GetDialogEntityPickValue, which throws on an empty
             // ObjectId?.
             return a.HasValue;
         }
 
         private static AutoCadPlugin.Settings
-            ResourceTypeResourcesDependencygetRequestingAssembly(OptionsDialog a)
+            GetSettingsForDialogEntityPick(OptionsDialog a)
         {
             return a.EditedSettings;
         }
 
-        private static ObjectId ReflectionMemberAccessCleanupWorkList(ref ObjectId? a)
+        private static ObjectId GetDialogEntityPickValue(ref ObjectId? a)
         {
             return a.Value;
         }
@@ -2820,89 +2820,89 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         /// The handle is the persistent identity of the object across save and reopen, unlike the
         /// session-bound ObjectId.
         /// </summary>
-        private static Handle UIPermissionFromBaseString(ref ObjectId a)
+        private static Handle GetDialogEntityPickHandle(ref ObjectId a)
         {
             return a.Handle;
         }
 
-        private static string EvidenceLockHolderVTBLOBOBJECT(ref Handle a)
+        private static string DialogEntityHandleToText(ref Handle a)
         {
             return a.ToString();
         }
 
-        private static void RNGGetPrimary(OptionsDialog a)
+        private static void UpdateInfoLineAfterDialogEntityPick(OptionsDialog a)
         {
             a.UpdateInfoLine();
         }
 
-        private static void ObjectManagerIsVisible(OptionsDialog a)
+        private static void RefreshPreviewAfterDialogEntityPick(OptionsDialog a)
         {
             a.RefreshDialogPreview();
         }
 
-        private static Func<Point3d?> ResourceManagerLookupStartedAccessControlSections(OptionsDialog a)
+        private static Func<Point3d?> GetDialogSecondPointPicker(OptionsDialog a)
         {
             return a.SecondPointPicker;
         }
 
-        private static Point3d? SecurityInfosNumLocalTimeMark(OptionsDialog a, Func<Point3d?> b)
+        private static Point3d? RunDialogSecondPointPicker(OptionsDialog a, Func<Point3d?> b)
         {
             return a.RunPicker(b);
         }
 
-        private static bool AccessDeniedM(ref Point3d? a)
+        private static bool HasDialogSecondPointPick(ref Point3d? a)
         {
             return a.HasValue;
         }
 
         private static AutoCadPlugin.Settings
-            STATryPeek(OptionsDialog a)
+            GetSettingsForDialogSecondPointPick(OptionsDialog a)
         {
             return a.EditedSettings;
         }
 
-        private static Point3d GetDefaultWriterDoesTextualDefinitionMatchTextualReference(ref Point3d? a)
+        private static Point3d GetDialogSecondPointPickValue(ref Point3d? a)
         {
             return a.Value;
         }
 
-        private static double getHashSizegetMaximumConcurrencyLevel(ref Point3d a)
+        private static double GetDialogSecondPointPickX(ref Point3d a)
         {
             return a.X;
         }
 
-        private static double DynamicTimeZoneInformationgetOutputEncoding(ref Point3d a)
+        private static double GetDialogSecondPointPickY(ref Point3d a)
         {
             return a.Y;
         }
 
-        private static double removeAssemblyResolveDownArrow(ref Point3d a)
+        private static double GetDialogSecondPointPickZ(ref Point3d a)
         {
             return a.Z;
         }
 
-        private static void GetDynamicDirectoryFieldBuilder(OptionsDialog a)
+        private static void UpdateInfoLineAfterDialogSecondPointPick(OptionsDialog a)
         {
             a.UpdateInfoLine();
         }
 
-        private static void IContextPropertyActivatorRegistrationServices(OptionsDialog a)
+        private static void RefreshPreviewAfterDialogSecondPointPick(OptionsDialog a)
         {
             a.RefreshDialogPreview();
         }
 
         private static AutoCadPlugin.Settings
-            EventWaitHandleAuditRuleSecurityAssert(OptionsDialog a)
+            GetSettingsForDialogInfoAndPreview(OptionsDialog a)
         {
             return a.EditedSettings;
         }
 
-        private static void GetAssemblyIdentityUIPermissionWindow(OptionsDialog a)
+        private static void UpdateInfoLineForDialogInfoAndPreview(OptionsDialog a)
         {
             a.UpdateInfoLine();
         }
 
-        private static void AnsiBSTRMarshalerSafeProcessHandle(OptionsDialog a)
+        private static void RefreshPreviewForDialogInfoAndPreview(OptionsDialog a)
         {
             a.RefreshDialogPreview();
         }
@@ -2912,265 +2912,265 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // Three slots: fetch settings, then two form actions in a fixed order.
             RefreshInfoAndPreviewTable = new IntPtr[3];
             RefreshInfoAndPreviewTable[0] = (IntPtr)(delegate*<OptionsDialog,
-                AutoCadPlugin.Settings>) (&EventWaitHandleAuditRuleSecurityAssert);
+                AutoCadPlugin.Settings>) (&GetSettingsForDialogInfoAndPreview);
             RefreshInfoAndPreviewTable[1] =
-                (IntPtr)(delegate*<OptionsDialog, void>) (&GetAssemblyIdentityUIPermissionWindow);
+                (IntPtr)(delegate*<OptionsDialog, void>) (&UpdateInfoLineForDialogInfoAndPreview);
             RefreshInfoAndPreviewTable[2] =
-                (IntPtr)(delegate*<OptionsDialog, void>) (&AnsiBSTRMarshalerSafeProcessHandle);
+                (IntPtr)(delegate*<OptionsDialog, void>) (&RefreshPreviewForDialogInfoAndPreview);
         }
 
-        private static List<string> AlgorithmConsoleColor()
+        private static List<string> NewLinesForDialogInfoLine()
         {
             return new List<string>();
         }
 
         private static AutoCadPlugin.Settings
-            IEnumSTORECATEGORYINSTANCEgetBuild(OptionsDialog a)
+            GetSettingsForDialogInfoLine(OptionsDialog a)
         {
             return a.EditedSettings;
         }
 
         private static bool
-            CurrentAppDomainPow(AutoCadPlugin.Settings
+            HasBasePointForDialogInfoLine(AutoCadPlugin.Settings
                 a)
         {
             return a.StackBehaviourPopGetRectArray;
         }
 
-        private static double TypeLibTypeAttributeGetRunningObjectTable(
+        private static double ReadBasePointXForDialogInfoLine(
             AutoCadPlugin.Settings a)
         {
             return a.NegGetNextArg;
         }
 
-        private static double StoreListValidIDLDESC(
+        private static double ReadBasePointYForDialogInfoLine(
             AutoCadPlugin.Settings a)
         {
             return a.IAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSIONHostSecurityManagerOptions;
         }
 
-        private static double IntPtrTypeGetShortestDayName(
+        private static double ReadBasePointZForDialogInfoLine(
             AutoCadPlugin.Settings a)
         {
             return a.FileNameDefineVersionInfoResource;
         }
 
-        private static string ManualResetWindowsAccountName(string a, object b, object c, object d)
+        private static string FormatPointForDialogInfoLine(string a, object b, object c, object d)
         {
             // Exactly three arguments are available, so only placeholders {0} to {2} are valid.
             return string.Format(a, b, c, d);
         }
 
-        private static void DynamicDirectoryResourceManagerNeutralResourcesNotFound(List<string> a, string b)
+        private static void AddLineForDialogInfoLine(List<string> a, string b)
         {
             a.Add(b);
         }
 
-        private static string getResponseXmlNamespaceFailContinueFilter(
+        private static string ReadPointsTextForDialogInfoLine(
             AutoCadPlugin.Settings a)
         {
             return a.VTNULLInTypeCountMask;
         }
 
-        private static List<Point3d> HaveTimeTypeIdentifierAttribute(string a)
+        private static List<Point3d> ParsePointsForDialogInfoLine(string a)
         {
             // Builds the point list from the text given; the format is whatever
             // setXmlNameSpaceSTOREASSEMBLYFILE accepts.
             return GridLayout.ParsePointText(a);
         }
 
-        private static int GetAbbreviatedEraNameAny(List<Point3d> a)
+        private static int CountPointsForDialogInfoLine(List<Point3d> a)
         {
             return a.Count;
         }
 
-        private static string EtwEnableCallbackIEnumString(ref int a)
+        private static string IntToTextForDialogInfoLine(ref int a)
         {
             return a.ToString();
         }
 
-        private static string AttentionKoreanLunisolarCalendar(string a, string b, string c)
+        private static string ConcatForDialogInfoLine(string a, string b, string c)
         {
             return a + b + c;
         }
 
-        private static string GetTypesgetDayNames(
+        private static string ReadEntityHandleForDialogInfoLine(
             AutoCadPlugin.Settings a)
         {
             return a.CurrentSizeFallbackBuffer;
         }
 
-        private static bool EnumerateQueuedWorkItemsdTarget(string a)
+        private static bool IsEmptyForDialogInfoLine(string a)
         {
             return string.IsNullOrEmpty(a);
         }
 
-        private static bool StrongNameSignatureVerificationFromImageIsEntered(
+        private static bool HasSecondPointForDialogInfoLine(
             AutoCadPlugin.Settings a)
         {
             return a.setMonthDayPatternCMSCOMSERVERFLAG;
         }
 
-        private static Label KeyContainerPermissionAccessEntryEnumeratorDataCollector(OptionsDialog a)
+        private static Label GetInfoLabelForDialogInfoLine(OptionsDialog a)
         {
             return a.InfoLine;
         }
 
-        private static string[] InvalidTimeZoneExceptionBeginRead(List<string> a)
+        private static string[] LinesToArrayForDialogInfoLine(List<string> a)
         {
             return a.ToArray();
         }
 
-        private static string GetRefTypeInfoFormatWithParameter(string a, string[] b)
+        private static string JoinLinesForDialogInfoLine(string a, string[] b)
         {
             // A null separator acts as empty, and null elements become empty strings.
             return string.Join(a, b);
         }
 
-        private static void RenewgetString(Control a, string b)
+        private static void SetTextForDialogInfoLine(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static Func<ObjectId[]> CustomAttributeDataremoveTracingStatusChanged(OptionsDialog a)
+        private static Func<ObjectId[]> GetDialogSelectionPicker(OptionsDialog a)
         {
             return a.DialogSelectionPicker;
         }
 
-        private static ObjectId[] ModulesAtIdrefs(OptionsDialog a, Func<ObjectId[]> b)
+        private static ObjectId[] RunDialogSelectionPicker(OptionsDialog a, Func<ObjectId[]> b)
         {
             return a.RunPicker(b);
         }
 
-        private static HashSet<string> ParamsArrayProgIdRedirectionEntryFieldId()
+        private static HashSet<string> NewHandleSetForDialogSelectionPick()
         {
             return new HashSet<string>();
         }
 
-        private static Handle getNoAsyncCurrentCulturePERSIAN(ref ObjectId a)
+        private static Handle GetObjectHandleForDialogSelectionPick(ref ObjectId a)
         {
             return a.Handle;
         }
 
-        private static string IConnectionPointgetUserMessage(ref Handle a)
+        private static string HandleToTextForDialogSelectionPick(ref Handle a)
         {
             return a.ToString();
         }
 
-        private static bool NonSpacingMarkNodeKeyValueEnumerator(HashSet<string> a, string b)
+        private static bool AddHandleForDialogSelectionPick(HashSet<string> a, string b)
         {
             // Returns false for a string already in the set, so a repeated entry is skipped. With
             // the default comparer, "A" and "a" count as different entries.
             return a.Add(b);
         }
 
-        private static List<LayoutWorkItem> RegistryIsLcid(OptionsDialog a)
+        private static List<LayoutWorkItem> GetItemsForDialogSelectionPick(OptionsDialog a)
         {
             return a.LayoutItems;
         }
 
-        private static LayoutWorkItem WindowsPrincipalLoaderAllocator(
+        private static LayoutWorkItem GetItemAtForDialogSelectionPick(
             List<LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static ObjectId[] AddMethodValue(LayoutWorkItem a)
+        private static ObjectId[] GetItemEntityIdsForDialogSelectionPick(LayoutWorkItem a)
         {
             return a.ItemEntityIds;
         }
 
-        private static bool InvalidOperationCannotRemoveFromStackOrQueueIncludeInstalled(HashSet<string> a, string b)
+        private static bool ContainsHandleForDialogSelectionPick(HashSet<string> a, string b)
         {
             // Uses the set's ordinal, case-sensitive default comparison.
             return a.Contains(b);
         }
 
-        private static LayoutWorkItem AsIntTotalSeconds(
+        private static LayoutWorkItem GetSpareItemAtForDialogSelectionPick(
             List<LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static LayoutWorkItem SelectPropertycVars(
+        private static LayoutWorkItem GetOtherSpareItemAtForDialogSelectionPick(
             List<LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static LayoutWorkItem FullTrustZoneTrustedEnableEvents(
+        private static LayoutWorkItem GetDialogItemAt(
             List<LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static int AllocgetSetting(LayoutWorkItem a)
+        private static int GetFaceNumberForDialogSelectionPick(LayoutWorkItem a)
         {
             return a.FaceNumber;
         }
 
-        private static int CreateQualifiedNameIsInteropXmlElement(List<LayoutWorkItem> a)
+        private static int CountItemsForDialogSelectionPick(List<LayoutWorkItem> a)
         {
             return a.Count;
         }
 
-        private static Label NameInfoSchedulerPair(OptionsDialog a)
+        private static Label GetStatusLineForDialogSelectionPick(OptionsDialog a)
         {
             return a.DialogStatusLine;
         }
 
-        private static string StateOrProvinceGetGuid(ref int a)
+        private static string IntToTextForDialogSelectionPick(ref int a)
         {
             return a.ToString();
         }
 
-        private static string ALIASgetTaskScheduler(string a, string b, string c)
+        private static string ConcatForDialogSelectionPick(string a, string b, string c)
         {
             return a + b + c;
         }
 
-        private static void getTypeInitializerPublisher(Control a, string b)
+        private static void SetStatusTextForDialogSelectionPick(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void ToSByteLdindR(OptionsDialog a)
+        private static void RefreshPreviewAfterDialogSelectionPick(OptionsDialog a)
         {
             a.RefreshDialogPreview();
         }
 
-        private static List<LayoutWorkItem> TransactIsFamilyAndAssembly(OptionsDialog a)
+        private static List<LayoutWorkItem> GetItemsForDialogItemStatus(OptionsDialog a)
         {
             return a.LayoutItems;
         }
 
-        private static LayoutWorkItem VisibleOnlyIsMulticast(
+        private static LayoutWorkItem GetItemAtForDialogItemStatus(
             List<LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static int UIPermissionProcessingMode(LayoutWorkItem a)
+        private static int GetFaceNumberForDialogItemStatus(LayoutWorkItem a)
         {
             return a.FaceNumber;
         }
 
-        private static int IsMulticastPrimarySid(List<LayoutWorkItem> a)
+        private static int CountItemsForDialogItemStatus(List<LayoutWorkItem> a)
         {
             return a.Count;
         }
 
-        private static Label forkJoinContextIDFastCall(OptionsDialog a)
+        private static Label GetStatusLineForDialogItemStatus(OptionsDialog a)
         {
             return a.DialogStatusLine;
         }
 
-        private static void MemberFilterwFuncFlags(Control a, string b)
+        private static void SetStatusTextForDialogItemStatus(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void addDomainUnloadMath(OptionsDialog a)
+        private static void RefreshPreviewForDialogItemStatus(OptionsDialog a)
         {
             a.RefreshDialogPreview();
         }
@@ -3183,49 +3183,49 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // below the count from slot 3.
             ItemValueStatusTable = new IntPtr[7];
             ItemValueStatusTable[0] = (IntPtr)(delegate*<OptionsDialog,
-                List<LayoutWorkItem>>) (&TransactIsFamilyAndAssembly);
+                List<LayoutWorkItem>>) (&GetItemsForDialogItemStatus);
             ItemValueStatusTable[1] = (IntPtr)(delegate*<List<LayoutWorkItem>, int,
                     LayoutWorkItem>)
-                &VisibleOnlyIsMulticast;
+                &GetItemAtForDialogItemStatus;
             ItemValueStatusTable[2] =
-                (IntPtr)(delegate*<LayoutWorkItem, int>) (&UIPermissionProcessingMode);
+                (IntPtr)(delegate*<LayoutWorkItem, int>) (&GetFaceNumberForDialogItemStatus);
             ItemValueStatusTable[3] =
-                (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&IsMulticastPrimarySid);
+                (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&CountItemsForDialogItemStatus);
             ItemValueStatusTable[4] =
-                (IntPtr)(delegate*<OptionsDialog, Label>) (&forkJoinContextIDFastCall);
+                (IntPtr)(delegate*<OptionsDialog, Label>) (&GetStatusLineForDialogItemStatus);
             ItemValueStatusTable[5] = (IntPtr)(delegate*<Control, string, void>)
-                &MemberFilterwFuncFlags;
+                &SetStatusTextForDialogItemStatus;
             ItemValueStatusTable[6] =
-                (IntPtr)(delegate*<OptionsDialog, void>) (&addDomainUnloadMath);
+                (IntPtr)(delegate*<OptionsDialog, void>) (&RefreshPreviewForDialogItemStatus);
         }
 
-        private static List<LayoutWorkItem> TYPEFLAGFPROXYFileImportPath(OptionsDialog a)
+        private static List<LayoutWorkItem> GetItemsForDialogCountStatus(OptionsDialog a)
         {
             return a.LayoutItems;
         }
 
-        private static LayoutWorkItem setAsIntTraverse(
+        private static LayoutWorkItem GetItemAtForDialogCountStatus(
             List<LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static int IncreaseQuotaSerializedStreamHeader(List<LayoutWorkItem> a)
+        private static int CountItemsForDialogCountStatus(List<LayoutWorkItem> a)
         {
             return a.Count;
         }
 
-        private static Label ConfigNodeSubTypelpfuncdesc(OptionsDialog a)
+        private static Label GetStatusLineForDialogCountStatus(OptionsDialog a)
         {
             return a.DialogStatusLine;
         }
 
-        private static void AsyncTaskCacheZeroFreeCoTaskMemUnicode(Control a, string b)
+        private static void SetStatusTextForDialogCountStatus(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void CategoryMembershipDataEntryFieldIdSystemTime(OptionsDialog a)
+        private static void RefreshPreviewForDialogCountStatus(OptionsDialog a)
         {
             a.RefreshDialogPreview();
         }
@@ -3237,78 +3237,78 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // the count.
             ItemCountStatusTable = new IntPtr[6];
             ItemCountStatusTable[0] =
-                (IntPtr)(delegate*<OptionsDialog, List<LayoutWorkItem>>) (&TYPEFLAGFPROXYFileImportPath);
+                (IntPtr)(delegate*<OptionsDialog, List<LayoutWorkItem>>) (&GetItemsForDialogCountStatus);
             ItemCountStatusTable[1] = (IntPtr)(delegate*<List<LayoutWorkItem>, int,
                     LayoutWorkItem>)
-                &setAsIntTraverse;
+                &GetItemAtForDialogCountStatus;
             ItemCountStatusTable[2] =
-                (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&IncreaseQuotaSerializedStreamHeader);
+                (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&CountItemsForDialogCountStatus);
             ItemCountStatusTable[3] =
-                (IntPtr)(delegate*<OptionsDialog, Label>) (&ConfigNodeSubTypelpfuncdesc);
+                (IntPtr)(delegate*<OptionsDialog, Label>) (&GetStatusLineForDialogCountStatus);
             ItemCountStatusTable[4] = (IntPtr)(delegate*<Control, string, void>)
-                &AsyncTaskCacheZeroFreeCoTaskMemUnicode;
+                &SetStatusTextForDialogCountStatus;
             ItemCountStatusTable[5] =
-                (IntPtr)(delegate*<OptionsDialog, void>) (&CategoryMembershipDataEntryFieldIdSystemTime);
+                (IntPtr)(delegate*<OptionsDialog, void>) (&RefreshPreviewForDialogCountStatus);
         }
 
-        private static Func<ObjectId[]> ActivationTypeNameRegistryAuditRule(OptionsDialog a)
+        private static Func<ObjectId[]> GetDialogHandlesPicker(OptionsDialog a)
         {
             return a.DialogSelectionPicker;
         }
 
-        private static ObjectId[] getIsFamilyAndAssemblySinkProviderData(OptionsDialog a, Func<ObjectId[]> b)
+        private static ObjectId[] RunDialogHandlesPicker(OptionsDialog a, Func<ObjectId[]> b)
         {
             return a.RunPicker(b);
         }
 
         private static AutoCadPlugin.Settings
-            setDigitSubstitutionFirstFullWeek(OptionsDialog a)
+            GetSettingsForDialogHandlePick(OptionsDialog a)
         {
             return a.EditedSettings;
         }
 
-        private static string InTypeFixedCountFlagListToBindableVectorViewAdapter(
+        private static string ReadHandleListSettingForDialogHandlePick(
             AutoCadPlugin.Settings a)
         {
             return a.setBootstrapContextFailTerminate;
         }
 
-        private static List<string> MemberPrimitiveTypedIMapView(string a)
+        private static List<string> SplitHandleListForDialogHandlePick(string a)
         {
             // The text passed in is split by getFilterVTARRAY; an empty or null string is passed
             // through unchanged.
             return ItemOrdering.SplitItemNames(a);
         }
 
-        private static Handle GetSurrogateForCyclicalReferencegetAppend(ref ObjectId a)
+        private static Handle GetObjectHandleForDialogHandlePick(ref ObjectId a)
         {
             return a.Handle;
         }
 
-        private static string setFieldNamesUCOMIConnectionPoint(ref Handle a)
+        private static string HandleToTextForDialogHandlePick(ref Handle a)
         {
             return a.ToString();
         }
 
-        private static string AccessgetCurrentManagedThreadId(string a)
+        private static string LowerCaseForDialogHandlePick(string a)
         {
             // Uses invariant casing, so the result is the same on every machine. Culture-dependent
             // lowering would turn "I" into a dotless i under Turkish culture.
             return a.ToLowerInvariant();
         }
 
-        private static bool getChannelPriorityIsInteropXmlElement(List<string> a, string b)
+        private static bool RemoveHandleForDialogHandlePick(List<string> a, string b)
         {
             // Removes only the first match and returns false when none exists.
             return a.Remove(b);
         }
 
-        private static void ParsingInfoFCanCreate(List<string> a, string b)
+        private static void AddHandleForDialogHandlePick(List<string> a, string b)
         {
             a.Add(b);
         }
 
-        private static string[] SZArrayHelperSetDynamicBase(List<string> a)
+        private static string[] HandlesToArrayForDialogHandlePick(List<string> a)
         {
             return a.ToArray();
         }
@@ -3317,68 +3317,68 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         /// Same rules as the other join helper: a null separator or null element becomes empty
         /// text.
         /// </summary>
-        private static string PortIIDIStore(string a, string[] b)
+        private static string JoinHandlesForDialogHandlePick(string a, string[] b)
         {
             return string.Join(a, b);
         }
 
-        private static ComboBox getCurrentStateDynamicBaseValue(OptionsDialog a)
+        private static ComboBox GetOrderModeComboForDialogHandlePick(OptionsDialog a)
         {
             return a.OrderModeCombo;
         }
 
-        private static void ModeGBReplaceAll(ListControl a, int b)
+        private static void SetSelectedIndexForDialogHandlePick(ListControl a, int b)
         {
             a.SelectedIndex = b;
         }
 
-        private static Label TryPopCryptoAPITransformMode(OptionsDialog a)
+        private static Label GetStatusLineForDialogHandlePick(OptionsDialog a)
         {
             return a.DialogStatusLine;
         }
 
-        private static int getIsMailNewsSaveLocalBuilder(List<string> a)
+        private static int CountHandlesForDialogHandlePick(List<string> a)
         {
             return a.Count;
         }
 
-        private static string DomainIsolationByUserGetSafeUninitializedObject(ref int a)
+        private static string IntToTextForDialogHandlePick(ref int a)
         {
             return a.ToString();
         }
 
-        private static string TokenizerStringBlocksign(string a, string b, string c)
+        private static string ConcatForDialogHandlePick(string a, string b, string c)
         {
             return a + b + c;
         }
 
-        private static void LgetPropertyName(Control a, string b)
+        private static void SetStatusTextForDialogHandlePick(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void BeginEndAwaitableAdapterDictionary(OptionsDialog a)
+        private static void RefreshPreviewAfterDialogHandlePick(OptionsDialog a)
         {
             a.RefreshDialogPreview();
         }
 
         private static AutoCadPlugin.Settings
-            FDisplayBindCreateInstance(OptionsDialog a)
+            GetSettingsForDialogStatusPreview(OptionsDialog a)
         {
             return a.EditedSettings;
         }
 
-        private static Label TrueStringOption(OptionsDialog a)
+        private static Label GetStatusLineForDialogStatusPreview(OptionsDialog a)
         {
             return a.DialogStatusLine;
         }
 
-        private static void getObjectUriAddAssemblyEvidence(Control a, string b)
+        private static void SetStatusTextForDialogStatusPreview(Control a, string b)
         {
             a.Text = b;
         }
 
-        private static void CausalitySourceSequential(OptionsDialog a)
+        private static void RefreshPreviewForDialogStatusPreview(OptionsDialog a)
         {
             a.RefreshDialogPreview();
         }
@@ -3389,45 +3389,45 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // Four slots: fetch settings, fetch a label, set its text, run a form action.
             StatusPreviewTable = new IntPtr[4];
             StatusPreviewTable[0] = (IntPtr)(delegate*<OptionsDialog,
-                AutoCadPlugin.Settings>) (&FDisplayBindCreateInstance);
+                AutoCadPlugin.Settings>) (&GetSettingsForDialogStatusPreview);
             StatusPreviewTable[1] =
-                (IntPtr)(delegate*<OptionsDialog, Label>) (&TrueStringOption);
+                (IntPtr)(delegate*<OptionsDialog, Label>) (&GetStatusLineForDialogStatusPreview);
             StatusPreviewTable[2] = (IntPtr)(delegate*<Control, string, void>)
-                &getObjectUriAddAssemblyEvidence;
+                &SetStatusTextForDialogStatusPreview;
             StatusPreviewTable[3] =
-                (IntPtr)(delegate*<OptionsDialog, void>) (&CausalitySourceSequential);
+                (IntPtr)(delegate*<OptionsDialog, void>) (&RefreshPreviewForDialogStatusPreview);
         }
 
         private static
             AutoCadPlugin.Settings
-            setModeSystemAlarmObject()
+            CreateDefaultSettingsForDialogReset()
         {
             return new AutoCadPlugin.Settings();
         }
 
-        private static List<LayoutWorkItem> UriMarshalerTaskSchedulerException(OptionsDialog a)
+        private static List<LayoutWorkItem> GetItemsForDialogReset(OptionsDialog a)
         {
             return a.LayoutItems;
         }
 
-        private static LayoutWorkItem setUseAttributeUCOMIReflect(
+        private static LayoutWorkItem GetItemAtForDialogReset(
             List<LayoutWorkItem> a, int b)
         {
             return a[b];
         }
 
-        private static int ISTOREENUMFILESFLAGINCLUDEINSTALLEDFILESgetTextInfo(
+        private static int CountItemsForDialogReset(
             List<LayoutWorkItem> a)
         {
             return a.Count;
         }
 
-        private static void CreateEncryptorGetEntryAssembly(OptionsDialog a)
+        private static void LoadSettingsIntoControlsForDialogReset(OptionsDialog a)
         {
             a.LoadSettingsIntoControls();
         }
 
-        private static void PARAMFLAGFRETVALEnumFiles(OptionsDialog a)
+        private static void RefreshPreviewForDialogReset(OptionsDialog a)
         {
             a.RefreshDialogPreview();
         }
@@ -3438,62 +3438,62 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // Six slots: create a fresh settings object, reach the list, index it, count it, then
             // two form actions.
             ResetSettingsTable = new IntPtr[6];
-            ResetSettingsTable[0] = (IntPtr)(delegate*<AutoCadPlugin.Settings>) (&setModeSystemAlarmObject);
+            ResetSettingsTable[0] = (IntPtr)(delegate*<AutoCadPlugin.Settings>) (&CreateDefaultSettingsForDialogReset);
             ResetSettingsTable[1] = (IntPtr)(delegate*<OptionsDialog,
-                List<LayoutWorkItem>>) (&UriMarshalerTaskSchedulerException);
+                List<LayoutWorkItem>>) (&GetItemsForDialogReset);
             ResetSettingsTable[2] = (IntPtr)(delegate*<List<LayoutWorkItem>, int,
                     LayoutWorkItem>)
-                &setUseAttributeUCOMIReflect;
+                &GetItemAtForDialogReset;
             ResetSettingsTable[3] =
-                (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&ISTOREENUMFILESFLAGINCLUDEINSTALLEDFILESgetTextInfo);
+                (IntPtr)(delegate*<List<LayoutWorkItem>, int>) (&CountItemsForDialogReset);
             ResetSettingsTable[4] =
-                (IntPtr)(delegate*<OptionsDialog, void>) (&CreateEncryptorGetEntryAssembly);
+                (IntPtr)(delegate*<OptionsDialog, void>) (&LoadSettingsIntoControlsForDialogReset);
             ResetSettingsTable[5] =
-                (IntPtr)(delegate*<OptionsDialog, void>) (&PARAMFLAGFRETVALEnumFiles);
+                (IntPtr)(delegate*<OptionsDialog, void>) (&RefreshPreviewForDialogReset);
         }
 
         private static AutoCadPlugin.Settings
-            WaitingForActivationITokenReader(OptionsDialog a)
+            GetSettingsForDialogApply(OptionsDialog a)
         {
             return a.EditedSettings;
         }
 
-        private static void IChannelInfoEvidenceUpgradeLockHolder(OptionsDialog a,
+        private static void ReadControlsForDialogApply(OptionsDialog a,
             AutoCadPlugin.Settings b)
         {
             a.ReadDialogControlsIntoSettings(b);
         }
 
-        private static bool IResourceTableMappingEntrygetKeyPair(
+        private static bool ReadAutoMeasureSettingForDialogApply(
             AutoCadPlugin.Settings a)
         {
             return a.InterfaceMethodsByteEqualityComparer;
         }
 
         private static double
-            getPathssetAllFiles(AutoCadPlugin.Settings
+            ReadMeasuredSizeSettingForDialogApply(AutoCadPlugin.Settings
                 a)
         {
             return a.ReturnXmlElementNameParallelLoopEnd;
         }
 
-        private static List<LayoutWorkItem> getBytesUnknownsetFrameworkDisplayName(
+        private static List<LayoutWorkItem> GetItemsForDialogApply(
             OptionsDialog a)
         {
             return a.LayoutItems;
         }
 
-        private static double ConfigIdIServerFormatterSinkProvider(List<LayoutWorkItem> a)
+        private static double SumItemFirstSizesForDialogApply(List<LayoutWorkItem> a)
         {
             return GridLayout.SumItemFirstSizes(a);
         }
 
-        private static NumericUpDown SaveSetRemoveOnMethod(OptionsDialog a)
+        private static NumericUpDown GetMeasuredSizeBoxForDialogApply(OptionsDialog a)
         {
             return a.MeasuredSizeBox;
         }
 
-        private static double ChannelUrisCurrentInfo(double a, double b, double c)
+        private static double ClampMeasuredSizeForDialogApply(double a, double b, double c)
         {
             return ClampToRange(a, b, c);
         }
@@ -3502,41 +3502,41 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
         /// Throws OverflowException for a non-finite or out-of-range double. The result holds at
         /// most 15 significant digits.
         /// </summary>
-        private static decimal setCurrentPrincipalCheckSubTreeReadWritePermission(double a)
+        private static decimal ToDecimalForDialogApply(double a)
         {
             return (decimal)a;
         }
 
-        private static void ICOMServerEntryDictionaryEnumerator(NumericUpDown a, decimal b)
+        private static void SetMeasuredSizeForDialogApply(NumericUpDown a, decimal b)
         {
             // Same range rule as every NumericUpDown.Value write: set the bounds first.
             a.Value = b;
         }
 
-        private static void CalendarAlgorithmTypeMetadataSectionRequestedExecutionLevelUIAccess(
+        private static void SaveSettingsFileForDialogApply(
             AutoCadPlugin.Settings a)
         {
             getDaylightDeltaFileIOPermissionAttribute.getDateTimeFormatgetIsFamilyOrAssembly.WriteSettingsFile(a);
         }
 
-        private static LayoutPreview DequeuegetCapacity(OptionsDialog a)
+        private static LayoutPreview GetTransientPreviewForDialogApply(OptionsDialog a)
         {
             return a.TransientPreview;
         }
 
-        private static void FreeNativeOverlappedFullTrustZoneIntranet(LayoutPreview a)
+        private static void ClearTransientPreviewForDialogApply(LayoutPreview a)
         {
             a.ClearPreview();
         }
 
-        private static void CCMPWPASCALTwoLetterISOLanguageName(Form a, DialogResult b)
+        private static void SetResultForDialogApply(Form a, DialogResult b)
         {
             // On a form shown with ShowDialog, assigning DialogResult hides the form once the
             // current handler returns.
             a.DialogResult = b;
         }
 
-        private static void NotOnCanceledUTFTokens(Form a)
+        private static void CloseForDialogApply(Form a)
         {
             a.Close();
         }
@@ -3550,37 +3550,37 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // None turns it into Cancel.
             ApplyTable = new IntPtr[15];
             ApplyTable[0] = (IntPtr)(delegate*<OptionsDialog,
-                AutoCadPlugin.Settings>) (&WaitingForActivationITokenReader);
+                AutoCadPlugin.Settings>) (&GetSettingsForDialogApply);
             ApplyTable[1] = (IntPtr)(delegate*<OptionsDialog,
-                AutoCadPlugin.Settings, void>) (&IChannelInfoEvidenceUpgradeLockHolder);
-            ApplyTable[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&IResourceTableMappingEntrygetKeyPair);
+                AutoCadPlugin.Settings, void>) (&ReadControlsForDialogApply);
+            ApplyTable[2] = (IntPtr)(delegate*<AutoCadPlugin.Settings, bool>) (&ReadAutoMeasureSettingForDialogApply);
             ApplyTable[3] =
                 (IntPtr)(delegate*<AutoCadPlugin.Settings
-                    , double>) (&getPathssetAllFiles);
+                    , double>) (&ReadMeasuredSizeSettingForDialogApply);
             ApplyTable[4] = (IntPtr)(delegate*<OptionsDialog,
-                List<LayoutWorkItem>>) (&getBytesUnknownsetFrameworkDisplayName);
+                List<LayoutWorkItem>>) (&GetItemsForDialogApply);
             ApplyTable[5] =
-                (IntPtr)(delegate*<List<LayoutWorkItem>, double>) (&ConfigIdIServerFormatterSinkProvider);
+                (IntPtr)(delegate*<List<LayoutWorkItem>, double>) (&SumItemFirstSizesForDialogApply);
             ApplyTable[6] =
-                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&SaveSetRemoveOnMethod);
+                (IntPtr)(delegate*<OptionsDialog, NumericUpDown>) (&GetMeasuredSizeBoxForDialogApply);
             ApplyTable[7] =
-                (IntPtr)(delegate*<double, double, double, double>) (&ChannelUrisCurrentInfo);
+                (IntPtr)(delegate*<double, double, double, double>) (&ClampMeasuredSizeForDialogApply);
             ApplyTable[8] =
-                (IntPtr)(delegate*<double, decimal>) (&setCurrentPrincipalCheckSubTreeReadWritePermission);
+                (IntPtr)(delegate*<double, decimal>) (&ToDecimalForDialogApply);
             ApplyTable[9] = (IntPtr)(delegate*<NumericUpDown, decimal, void>)
-                &ICOMServerEntryDictionaryEnumerator;
+                &SetMeasuredSizeForDialogApply;
             ApplyTable[10] =
                 (IntPtr)(delegate*<
                     AutoCadPlugin.Settings, void>) (&
-                    CalendarAlgorithmTypeMetadataSectionRequestedExecutionLevelUIAccess);
+                    SaveSettingsFileForDialogApply);
             ApplyTable[11] =
-                (IntPtr)(delegate*<OptionsDialog, LayoutPreview>) (&DequeuegetCapacity);
+                (IntPtr)(delegate*<OptionsDialog, LayoutPreview>) (&GetTransientPreviewForDialogApply);
             ApplyTable[12] =
-                (IntPtr)(delegate*<LayoutPreview, void>) (&FreeNativeOverlappedFullTrustZoneIntranet);
+                (IntPtr)(delegate*<LayoutPreview, void>) (&ClearTransientPreviewForDialogApply);
             ApplyTable[13] =
-                (IntPtr)(delegate*<Form, DialogResult, void>) (&CCMPWPASCALTwoLetterISOLanguageName);
+                (IntPtr)(delegate*<Form, DialogResult, void>) (&SetResultForDialogApply);
             ApplyTable[14] =
-                (IntPtr)(delegate*<Form, void>) (&NotOnCanceledUTFTokens);
+                (IntPtr)(delegate*<Form, void>) (&CloseForDialogApply);
         }
 
         private static LayoutPreview GetTransientPreviewOnClose(OptionsDialog a)
@@ -3693,39 +3693,39 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
                 (IntPtr)(delegate*<OptionsDialog, void>) (&SchedulePreviewOnCheckedChanged);
         }
 
-        private static bool IsSemiWeakKeyVarArgMethod(OptionsDialog a)
+        private static bool IsSyncingOnDialogSliderMove(OptionsDialog a)
         {
             return a.IsSyncingControls;
         }
 
-        private static NumericUpDown setViewAccessControlAbandonedMutexException(OptionsDialog a)
+        private static NumericUpDown GetShareBoxOnDialogSliderMove(OptionsDialog a)
         {
             return a.ShareBox;
         }
 
-        private static TrackBar SponsorStateInfoGenericDelegateCache(OptionsDialog a)
+        private static TrackBar GetShareSliderOnDialogSliderMove(OptionsDialog a)
         {
             return a.ShareSlider;
         }
 
-        private static int IncrementStructFieldCountDecoder(TrackBar a)
+        private static int GetSliderValueOnDialogSliderMove(TrackBar a)
         {
             return a.Value;
         }
 
-        private static decimal MdConstantTriggerFailure(int a)
+        private static decimal ToDecimalOnDialogSliderMove(int a)
         {
             // Int to decimal is always exact.
             return (decimal)a;
         }
 
-        private static void CeqIgnoreReturn(NumericUpDown a, decimal b)
+        private static void SetShareBoxValueOnDialogSliderMove(NumericUpDown a, decimal b)
         {
             // The slider value must lie within this box's Minimum..Maximum or the write throws.
             a.Value = b;
         }
 
-        private static void ThreadStartFormatJapaneseFirstYearAsANumber(OptionsDialog a)
+        private static void SchedulePreviewOnDialogSliderMove(OptionsDialog a)
         {
             a.SchedulePreview();
         }
@@ -3738,57 +3738,57 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // every slider value, or the write throws ArgumentOutOfRangeException.
             SliderChangedTable = new IntPtr[7];
             SliderChangedTable[0] =
-                (IntPtr)(delegate*<OptionsDialog, bool>) (&IsSemiWeakKeyVarArgMethod);
+                (IntPtr)(delegate*<OptionsDialog, bool>) (&IsSyncingOnDialogSliderMove);
             SliderChangedTable[1] = (IntPtr)(delegate*<OptionsDialog, NumericUpDown>)
-                &setViewAccessControlAbandonedMutexException;
+                &GetShareBoxOnDialogSliderMove;
             SliderChangedTable[2] = (IntPtr)(delegate*<OptionsDialog, TrackBar>)
-                &SponsorStateInfoGenericDelegateCache;
+                &GetShareSliderOnDialogSliderMove;
             SliderChangedTable[3] =
-                (IntPtr)(delegate*<TrackBar, int>) (&IncrementStructFieldCountDecoder);
+                (IntPtr)(delegate*<TrackBar, int>) (&GetSliderValueOnDialogSliderMove);
             SliderChangedTable[4] = (IntPtr)(delegate*<int, decimal>)
-                &MdConstantTriggerFailure;
+                &ToDecimalOnDialogSliderMove;
             SliderChangedTable[5] =
-                (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&CeqIgnoreReturn);
+                (IntPtr)(delegate*<NumericUpDown, decimal, void>) (&SetShareBoxValueOnDialogSliderMove);
             SliderChangedTable[6] =
-                (IntPtr)(delegate*<OptionsDialog, void>) (&ThreadStartFormatJapaneseFirstYearAsANumber);
+                (IntPtr)(delegate*<OptionsDialog, void>) (&SchedulePreviewOnDialogSliderMove);
         }
 
-        private static bool DispatchExceptionTaskToApm(OptionsDialog a)
+        private static bool IsSyncingOnDialogShareBoxChange(OptionsDialog a)
         {
             return a.IsSyncingControls;
         }
 
-        private static TrackBar rootPrincipalPolicy(OptionsDialog a)
+        private static TrackBar GetShareSliderOnDialogShareBoxChange(OptionsDialog a)
         {
             return a.ShareSlider;
         }
 
-        private static NumericUpDown getArgumentsgetMetadataSectionEntry(OptionsDialog a)
+        private static NumericUpDown GetShareBoxOnDialogShareBoxChange(OptionsDialog a)
         {
             return a.ShareBox;
         }
 
-        private static decimal CMSTIMEUNITTYPEWEEKSOperationCanceledException(NumericUpDown a)
+        private static decimal GetShareBoxValueOnDialogShareBoxChange(NumericUpDown a)
         {
             return a.Value;
         }
 
-        private static double GetPropertiesAsDayFraction(decimal a)
+        private static double ToDoubleOnDialogShareBoxChange(decimal a)
         {
             return (double)a;
         }
 
-        private static double DirectoryInfoResultHandlerITokenReader(double a, double b)
+        private static double MinOnDialogShareBoxChange(double a, double b)
         {
             return Math.Min(a, b);
         }
 
-        private static double CMSENTRYPOINTFLAGCUSTOMUXLastCalledMethodClass(double a, double b)
+        private static double MaxOnDialogShareBoxChange(double a, double b)
         {
             return Math.Max(a, b);
         }
 
-        private static void SolarCalendarYieldAwaitable(TrackBar a, int b)
+        private static void SetSliderValueOnDialogShareBoxChange(TrackBar a, int b)
         {
             // The int must already be clamped into the slider range.
             a.Value = b;
@@ -3803,21 +3803,21 @@ namespace Microsoft.CodeAnalysis.InfoSoapInvalidOperationNoValue
             // slot 7 must still lie within the slider range.
             SliderBoxChangedTable = new IntPtr[8];
             SliderBoxChangedTable[0] =
-                (IntPtr)(delegate*<OptionsDialog, bool>) (&DispatchExceptionTaskToApm);
+                (IntPtr)(delegate*<OptionsDialog, bool>) (&IsSyncingOnDialogShareBoxChange);
             SliderBoxChangedTable[1] =
-                (IntPtr)(delegate*<OptionsDialog, TrackBar>) (&rootPrincipalPolicy);
+                (IntPtr)(delegate*<OptionsDialog, TrackBar>) (&GetShareSliderOnDialogShareBoxChange);
             SliderBoxChangedTable[2] = (IntPtr)(delegate*<OptionsDialog, NumericUpDown>)
-                &getArgumentsgetMetadataSectionEntry;
+                &GetShareBoxOnDialogShareBoxChange;
             SliderBoxChangedTable[3] =
-                (IntPtr)(delegate*<NumericUpDown, decimal>) (&CMSTIMEUNITTYPEWEEKSOperationCanceledException);
+                (IntPtr)(delegate*<NumericUpDown, decimal>) (&GetShareBoxValueOnDialogShareBoxChange);
             SliderBoxChangedTable[4] = (IntPtr)(delegate*<decimal, double>)
-                &GetPropertiesAsDayFraction;
+                &ToDoubleOnDialogShareBoxChange;
             SliderBoxChangedTable[5] =
-                (IntPtr)(delegate*<double, double, double>) (&DirectoryInfoResultHandlerITokenReader);
+                (IntPtr)(delegate*<double, double, double>) (&MinOnDialogShareBoxChange);
             SliderBoxChangedTable[6] =
-                (IntPtr)(delegate*<double, double, double>) (&CMSENTRYPOINTFLAGCUSTOMUXLastCalledMethodClass);
+                (IntPtr)(delegate*<double, double, double>) (&MaxOnDialogShareBoxChange);
             SliderBoxChangedTable[7] =
-                (IntPtr)(delegate*<TrackBar, int, void>) (&SolarCalendarYieldAwaitable);
+                (IntPtr)(delegate*<TrackBar, int, void>) (&SetSliderValueOnDialogShareBoxChange);
         }
 
         private static void SchedulePreviewOnTextChanged(OptionsDialog a)
