@@ -1,4 +1,4 @@
-// The product client of PLACEBRICK and RELOAD (BpCommands.2.cs). No copy holds it: written from its callers.
+// The product client of PLACEBRICK and RELOAD (BpCommands.ProductCommands.cs). No copy holds it: written from its callers.
 using System;
 using System.Collections.Generic;
 using System.IO;
