@@ -114,7 +114,7 @@ namespace SelmeTix.Tests
                 host.Run("BOX", "0,0,0", "10,4,2", "30", "BOX", "50,0,0", "6,6,3", "0", "BOX", "0,50,0", "8,2,5", "75");
                 var db = host.Document.Database;
                 var settings = Activator.CreateInstance(Settings, true);
-                Set(settings, "ParallelLoopStategetFlowControl", "P001E");              // layer
+                Set(settings, "ParallelLoopStategetFlowControl", "LAYOUT");              // layer
                 Set(settings, "getNumberGroupSizesINVOCATIONFLAGSNONWPFXAPI", true);    // outlines
                 Set(settings, "TrimValuesAndNames", true);                             // dimensions
                 Set(settings, "MuiResourceIdLookupMapEntryGuidArray", true);           // labels
@@ -142,7 +142,7 @@ namespace SelmeTix.Tests
                 {
                     var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(db), OpenMode.ForRead);
                     var all = ms.Cast<ObjectId>().Select(id => (Entity)tr.GetObject(id, OpenMode.ForRead)).ToList();
-                    var copies = all.OfType<Solid3d>().Where(e => e.Layer == "P001E").ToList();
+                    var copies = all.OfType<Solid3d>().Where(e => e.Layer == "LAYOUT").ToList();
                     Assert.Equal(3, copies.Count);
                     // Each copy keeps its box's size and lies on the layout plane, in its own cell.
                     var sizes = copies.Select(e => { var x = e.GeometricExtents; var d = x.MaxPoint - x.MinPoint; return new[] { d.X, d.Y, d.Z }.OrderBy(v => v).Select(v => Math.Round(v, 6)).ToArray(); }).ToList();
@@ -155,13 +155,13 @@ namespace SelmeTix.Tests
                         for (int j = i + 1; j < 3; j++)
                             Assert.True(boxes[i].MaxPoint.X <= boxes[j].MinPoint.X + 1e-6 || boxes[j].MaxPoint.X <= boxes[i].MinPoint.X + 1e-6
                                 || boxes[i].MaxPoint.Y <= boxes[j].MinPoint.Y + 1e-6 || boxes[j].MaxPoint.Y <= boxes[i].MinPoint.Y + 1e-6);
-                    Assert.Equal(3, all.OfType<Polyline3d>().Count(e => e.Layer == "P001E"));
-                    Assert.Equal(6, all.OfType<AlignedDimension>().Count(e => e.Layer == "P001E"));
-                    Assert.Equal(3, all.OfType<DBText>().Count(e => e.Layer == "P001E"));
+                    Assert.Equal(3, all.OfType<Polyline3d>().Count(e => e.Layer == "LAYOUT"));
+                    Assert.Equal(6, all.OfType<AlignedDimension>().Count(e => e.Layer == "LAYOUT"));
+                    Assert.Equal(3, all.OfType<DBText>().Count(e => e.Layer == "LAYOUT"));
                     var groups = (DBDictionary)tr.GetObject(db.GroupDictionaryId, OpenMode.ForRead);
                     var group = (Group)tr.GetObject(groups.Cast<DBDictionaryEntry>().Single().Value, OpenMode.ForRead);
                     Assert.Equal(3 + 6 + 3, group.GetAllEntityIds().Length);   // copies, dimensions, labels (outlines are drawn outside the group)
-                    Assert.True(((LayerTable)tr.GetObject(db.LayerTableId, OpenMode.ForRead)).Has("P001E"));
+                    Assert.True(((LayerTable)tr.GetObject(db.LayerTableId, OpenMode.ForRead)).Has("LAYOUT"));
                 }
                 Assert.Contains("AlignedDimension", host.Run("LIST"));
             }

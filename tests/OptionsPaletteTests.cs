@@ -26,7 +26,7 @@ namespace SelmeTix.Tests
 
         static string UseTempConfigFolder()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "p001u-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(Path.GetTempPath(), "selmetix-panel-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
             return (string)Call(Store, "GetSettingsFileLocation");
@@ -99,7 +99,7 @@ namespace SelmeTix.Tests
         static object NewSettings()
         {
             object s = Activator.CreateInstance(SettingsType, true);
-            Set(s, "ParallelLoopStategetFlowControl", "P001U");   // the layer of the drawing
+            Set(s, "ParallelLoopStategetFlowControl", "PANEL");   // the layer of the drawing
             Set(s, "rgdispidNamedArgsCurrentDirectory", 1.0);    // spacing
             return s;
         }
@@ -143,7 +143,7 @@ namespace SelmeTix.Tests
             using (var tr = doc.Database.TransactionManager.StartTransaction())
             {
                 var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(doc.Database), OpenMode.ForRead);
-                return ms.Cast<ObjectId>().Select(id => tr.GetObject(id, OpenMode.ForRead)).OfType<Solid3d>().Where(e => e.Layer == "P001U")
+                return ms.Cast<ObjectId>().Select(id => tr.GetObject(id, OpenMode.ForRead)).OfType<Solid3d>().Where(e => e.Layer == "PANEL")
                     .Select(e => e.GeometricExtents.MinPoint.X).OrderBy(x => x).ToArray();
             }
         }

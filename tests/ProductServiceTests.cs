@@ -24,7 +24,7 @@ namespace SelmeTix.Tests
             Environment.SetEnvironmentVariable("BpAPI_address", "http://127.0.0.1:" + Port + "/");
             Environment.SetEnvironmentVariable("BpAPI_user", "brick");
             Environment.SetEnvironmentVariable("BpAPI_password", "brick");
-            Environment.SetEnvironmentVariable("BpAPI_fileLocation", Path.Combine(Path.GetTempPath(), "p002-pick-" + Port));
+            Environment.SetEnvironmentVariable("BpAPI_fileLocation", Path.Combine(Path.GetTempPath(), "selmetix-pick-" + Port));
         }
 
         static int FreePort()

@@ -79,7 +79,7 @@ namespace SelmeTix.Tests
 
         static string UseTempConfigFolder()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "p003-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(Path.GetTempPath(), "selmetix-dialog-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
             return (string)Call(Store, "GetSettingsFileLocation");
@@ -90,7 +90,7 @@ namespace SelmeTix.Tests
         {
             s.Run("BOX", "0,0,0", "10,4,2", "30", "BOX", "50,0,0", "6,6,3", "0", "BOX", "0,50,0", "8,2,5", "75");
             var settings = Activator.CreateInstance(SettingsType, true);
-            SettingsType.GetField("ParallelLoopStategetFlowControl").SetValue(settings, "P003");
+            SettingsType.GetField("ParallelLoopStategetFlowControl").SetValue(settings, "DIALOG");
             return settings;
         }
 
@@ -189,7 +189,7 @@ namespace SelmeTix.Tests
                 {
                     var ms = (BlockTableRecord)tr.GetObject(SymbolUtilityServices.GetBlockModelSpaceId(db), OpenMode.ForRead);
                     var copies = ms.Cast<ObjectId>().Select(id => (Entity)tr.GetObject(id, OpenMode.ForRead))
-                        .OfType<Solid3d>().Where(e => e.Layer == "P003").Select(e => e.GeometricExtents).ToList();
+                        .OfType<Solid3d>().Where(e => e.Layer == "DIALOG").Select(e => e.GeometricExtents).ToList();
                     Assert.Equal(3, copies.Count);
                     for (int i = 0; i < 3; i++)
                         for (int j = i + 1; j < 3; j++)
