@@ -24,7 +24,7 @@ from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 
 HERE = os.path.dirname(os.path.abspath(__file__))
 sys.path.insert(0, os.path.join(HERE, "product"))
-import products  # noqa: E402  (the product service stand-in)
+import products  # noqa: E402  (p002's product service stand-in)
 
 STATE = os.environ.get("SELMETIX_STATE", "/tmp/selmetix-standin")
 USERS = os.path.join(STATE, "users.json")
