@@ -108,6 +108,11 @@ namespace SelmeTix.Tests
                         var table = (LayerTable)tr.GetObject(s.Document.Database.LayerTableId, OpenMode.ForRead);
                         Assert.All(layers.Values, name => Assert.True(table.Has(name)));
                     }
+                    // A pick whose Z is not whole: Z is cut toward zero before the division.
+                    s.Run("PLACEBRICK", "0,0,0.5");
+                    using (var tr = s.Document.Database.TransactionManager.StartTransaction())
+                        Assert.Equal(new Dictionary<double, string> { [0.5] = "A零件", [64.5] = "2", [96.5] = "3", [192.5] = "6", [-31.5] = "A零件" },
+                            References(s, tr).Where(r => r.Position.Z % 1 != 0).ToDictionary(r => r.Position.Z, r => r.Layer));
                 }
             }
             finally { service.Kill(); }

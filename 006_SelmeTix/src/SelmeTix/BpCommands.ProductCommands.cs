@@ -118,19 +118,20 @@ namespace SelmeTix
                     low.Count, mid.Count, high.Count, top.Count, obj.Count);
 
                 //圖層互斥 + BLOCK參考 + 繪圖空間顯示CAD
+                int blockNo = 0; //同一時刻放置的塊以序號區分
                 foreach (GEOM.Point3d point in result)
                 {
                     //決定放到哪個圖層的判定邏輯(單純單座標模塊的問題)
-                    int layer = int.Parse(point.Z.ToString()) / 32; //獲得編號+1
+                    int layer = (int)point.Z / 32; //獲得編號+1
 
                     //年月日時分秒%直接呼叫，從系統時間來排除同名問題
-                    var blockName = DateTime.Now.Ticks.ToString();
+                    var blockName = DateTime.Now.Ticks.ToString() + "_" + blockNo++;
 
                     //使用塊表tblBlock
                     var blockTable = tx.GetObject(Doc.Database.BlockTableId,
                                 DB.OpenMode.ForWrite) as DB.BlockTable; //取得當前圖檔的BLOCK TABLE
                     // Each placed point gets its own block definition, named from
-                    // DateTime.Now.Ticks, with its origin at that point.
+                    // DateTime.Now.Ticks and its number in this run, with its origin at that point.
                     var blockTableRecord = new DB.BlockTableRecord()
                     {
                         Name = blockName,
@@ -166,8 +167,8 @@ namespace SelmeTix
                     //圖層
                     var layerManager = new LayerManager(Doc);
                     // Z / 32 uses integer division. Z 64 gives "2", Z 0 to 31 gives "A零件", and Z
-                    // -32 or lower gives "Dlayer". int.Parse accepts Z only when it prints as a
-                    // whole number, and Z includes the picked point's Z.
+                    // -32 or lower gives "Dlayer". A Z that is not whole (the picked point's Z is
+                    // part of it) is cut toward zero first.
                     Layer layerData = new Layer(layer < 0 ? "Dlayer" : (layer == 0 ? "A零件" : layer.ToString()), false, "");
                     // The layer must exist before the reference is put on it by name.
                     layerManager.CreateLayer(layerData);
@@ -245,8 +246,8 @@ namespace SelmeTix
 
             //呼叫多執行緒
             Task<(PostModel, List<string[]>)> tasks = MultiThread();
-            // Wait blocks the command thread for the whole fetch, including up to 5000 ms of
-            // waiting for the file path.
+            // MultiThread runs the whole fetch on the command thread, including up to 5000 ms of
+            // waiting for the file path, so Wait finds the task done.
             tasks.Wait();
             var (resultReply, resultSC) = tasks.Result;
 
@@ -270,10 +271,10 @@ namespace SelmeTix
         }
         public async Task<(PostModel, List<string[]>)> MultiThread()
         {
-            //非同步，呼叫API
-            // The caller waits on this task on the host thread, so the rest must not be posted
-            // back to that thread's synchronization context (it would never run).
-            return await Task.Run(() =>
+            //於指令執行緒呼叫API
+            // The body runs on the command thread, where the editor and message boxes may be used;
+            // only the file poller below runs on a pool thread.
+            return await Task.FromResult(new Func<(PostModel, List<string[]>)>(() =>
             {
                 APP.Document curdoc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
                 // A null result makes the caller report a token failure.
@@ -391,7 +392,7 @@ namespace SelmeTix
                 }
 
                 return (resultT, productList);
-            }).ConfigureAwait(false);
+            })()).ConfigureAwait(false);
         }
         #endregion
     }

@@ -118,19 +118,20 @@ namespace SelmeTix
 
 
                 //放在該圖層上
+                int blockNo = 0; //同一時刻放置的塊以序號區分
                 foreach (GEOM.Point3d point in result)
                 {
                     //決定放到哪個圖層的判定邏輯(單純單座標模塊的問題)
-                    int layer = int.Parse(point.Z.ToString()) / 32; //獲得編號+1
+                    int layer = (int)point.Z / 32; //獲得編號+1
 
                     //年月日時分秒%直接呼叫，從系統時間來排除同名問題
-                    var blockName = DateTime.Now.Ticks.ToString();
+                    var blockName = DateTime.Now.Ticks.ToString() + "_" + blockNo++;
 
                     //使用塊表tblBlock
                     var blockTable = tx.GetObject(Doc.Database.BlockTableId,
                                 DB.OpenMode.ForWrite) as DB.BlockTable; //取得當前圖檔的BLOCK TABLE
                     // Each placed point gets its own block definition, named from
-                    // DateTime.Now.Ticks, with its origin at that point.
+                    // DateTime.Now.Ticks and its number in this run, with its origin at that point.
                     var blockTableRecord = new DB.BlockTableRecord()
                     {
                         Name = blockName,
@@ -166,8 +167,8 @@ namespace SelmeTix
                     //圖層
                     var layerManager = new LayerManager(Doc);
                     // The layer is Z divided by 32, truncated toward zero. Z 0 to 31 gives "A零件",
-                    // 96 gives "3", -32 gives "Dlayer", and -16 truncates to 0. int.Parse needs Z
-                    // to print as a whole number, and Z includes the picked point's Z.
+                    // 96 gives "3", -32 gives "Dlayer", and -16 truncates to 0. A Z that is not
+                    // whole (the picked point's Z is part of it) is cut toward zero first.
                     Layer layerData = new Layer(layer < 0 ? "Dlayer" : (layer == 0 ? "A零件" : layer.ToString()), false, ""); //宣告圖層屬性
                     // The layer is created before the reference is assigned to it by name.
                     layerManager.CreateLayer(layerData);
@@ -236,8 +237,8 @@ namespace SelmeTix
             if (loginInfo == null) { ed.WriteMessage("===系統登入資訊錯誤!!!===\n"); return null; }
 
 
-            // Wait blocks the command thread until MultiThread finishes, which may include a 5000
-            // ms file wait and the web requests.
+            // MultiThread runs on the command thread until it finishes, which may include a 5000
+            // ms file wait and the web requests, so Wait finds the task done.
             Task<(PostModel, List<string[]>)> tasks = MultiThread();
             tasks.Wait();
             var (resultReply, resultSC) = tasks.Result;
@@ -261,8 +262,8 @@ namespace SelmeTix
         }
         public async Task<(PostModel, List<string[]>)> MultiThread()
         {
-            //非同步，呼叫API
-            return await Task.Run(() =>
+            //於指令執行緒呼叫API
+            return await Task.FromResult(new Func<(PostModel, List<string[]>)>(() =>
             {
                 APP.Document curdoc = APP.Application.DocumentManager.MdiActiveDocument;
                 if (curdoc == null) return (null, null);
@@ -368,7 +369,7 @@ namespace SelmeTix
 
                 // With no data, the previous productList is returned together with the reply.
                 return (resultT, productList);
-            });
+            })());
         }
         #endregion
     }
