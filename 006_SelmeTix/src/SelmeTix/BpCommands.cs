@@ -125,7 +125,8 @@ namespace SelmeTix
                     int layer = (int)point.Z / 32; //獲得編號+1
 
                     //年月日時分秒%直接呼叫，從系統時間來排除同名問題
-                    var blockName = DateTime.Now.Ticks.ToString() + "_" + blockNo++;
+                    var blockName = DateTime.Now.Ticks.ToString();
+                    blockName += "_" + blockNo++;
 
                     //使用塊表tblBlock
                     var blockTable = tx.GetObject(Doc.Database.BlockTableId,
